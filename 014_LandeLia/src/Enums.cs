@@ -1,0 +1,16 @@
+using System;
+
+namespace LandeLia
+{
+    /// <summary>
+    /// Monday is 0 and Sunday is 6, unlike DayOfWeek, where Sunday is 0.
+    /// </summary>
+    [Obsolete("Jó lenne kivezetni")]
+    public enum Napok { Hétfő, Kedd, Szerda, Csütörtök, Péntek, Szombat, Vasárnap }
+
+    /// <summary>
+    /// Values are explicit, so they can be stored or compared as numbers regardless of member
+    /// order.
+    /// </summary>
+    public enum IdoszakTipus { NINCS = 0, SZIGORUPEREM = 1, PEREM = 2, TORZS = 3, ELMELETI = 4, PIHENO = 5, HETVEGE = 6, UNNEP = 7, ATHELYEZETTPIHENONAP = 8, MOZGASPAR = 9, MUSZAK = 10, HIANYZAS = 11, NEMFIZETETT = 12, LEVONAS = 13 }
+}

@@ -1,0 +1,180 @@
+namespace Admin.helyek
+{
+    partial class frmHelyek
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmHelyek));
+            this.taHelyek = new WorktimeDAL.dsUgyfelhivasTableAdapters.HelyekTableAdapter();
+            this.bsHelyek = new System.Windows.Forms.BindingSource(this.components);
+            this.colNev = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colID_Felhasznalo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colmegjegyzes = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.dsUgyfelhivas1 = new WorktimeDAL.dsUgyfelhivas();
+            ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.view)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGyorskereses)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.clientPanel)).BeginInit();
+            this.clientPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueRestoreFromUser)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueFelhasznaloSablon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueRendszerSablon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsHelyek)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsUgyfelhivas1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grid
+            // 
+            this.grid.DataSource = this.bsHelyek;
+            resources.ApplyResources(this.grid, "grid");
+            // 
+            // view
+            // 
+            this.view.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colNev,
+            this.colID_Felhasznalo,
+            this.colmegjegyzes});
+            this.view.OptionsBehavior.AllowIncrementalSearch = true;
+            this.view.OptionsBehavior.Editable = false;
+            this.view.OptionsDetail.EnableMasterViewMode = false;
+            this.view.OptionsView.ShowAutoFilterRow = true;
+            this.view.OptionsView.ShowFooter = true;
+            this.view.OptionsView.ShowGroupPanel = false;
+            // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
+            // 
+            // bbiModosit
+            // 
+            this.bbiModosit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiModosit_ItemClick);
+            // 
+            // bbiUj
+            // 
+            this.bbiUj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiUj_ItemClick);
+            // 
+            // bbiTorol
+            // 
+            this.bbiTorol.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiTorol_ItemClick);
+            // 
+            // clientPanel
+            // 
+            this.defaultToolTipController1.SetAllowHtmlText(this.clientPanel, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("clientPanel.AllowHtmlText"))));
+            resources.ApplyResources(this.clientPanel, "clientPanel");
+            // 
+            // defaultToolTipController1
+            // 
+            this.defaultToolTipController1.DefaultController.AutoPopDelay = 10000;
+            // 
+            // bsiHelyiMenu
+            // 
+            this.bsiHelyiMenu.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            // 
+            // rilueFelhasznaloSablon
+            // 
+            this.rilueFelhasznaloSablon.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("rilueFelhasznaloSablon.Appearance.Font")));
+            this.rilueFelhasznaloSablon.Appearance.Options.UseFont = true;
+            // 
+            // rilueRendszerSablon
+            // 
+            this.rilueRendszerSablon.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("rilueRendszerSablon.Appearance.Font")));
+            this.rilueRendszerSablon.Appearance.Options.UseFont = true;
+            // 
+            // beiSajatSablon
+            // 
+            this.beiSajatSablon.ItemAppearance.Pressed.BackColor = ((System.Drawing.Color)(resources.GetObject("beiSajatSablon.ItemAppearance.Pressed.BackColor")));
+            this.beiSajatSablon.ItemAppearance.Pressed.Options.UseBackColor = true;
+            // 
+            // ribbon
+            // 
+            this.ribbon.ExpandCollapseItem.Id = 0;
+            resources.ApplyResources(this.ribbon, "ribbon");
+            // 
+            // taHelyek
+            // 
+            this.taHelyek.ClearBeforeFill = true;
+            // 
+            // bsHelyek
+            // 
+            this.bsHelyek.DataMember = "Helyek";
+            this.bsHelyek.DataSource = this.dsUgyfelhivas1;
+            // 
+            // colNev
+            // 
+            resources.ApplyResources(this.colNev, "colNev");
+            this.colNev.FieldName = "Nev";
+            this.colNev.Name = "colNev";
+            // 
+            // colID_Felhasznalo
+            // 
+            this.colID_Felhasznalo.FieldName = "ID_Felhasznalo";
+            this.colID_Felhasznalo.Name = "colID_Felhasznalo";
+            // 
+            // colmegjegyzes
+            // 
+            resources.ApplyResources(this.colmegjegyzes, "colmegjegyzes");
+            this.colmegjegyzes.FieldName = "megjegyzes";
+            this.colmegjegyzes.Name = "colmegjegyzes";
+            // 
+            // dsUgyfelhivas1
+            // 
+            this.dsUgyfelhivas1.DataSetName = "dsUgyfelhivas";
+            this.dsUgyfelhivas1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // frmHelyek
+            // 
+            this.defaultToolTipController1.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "frmHelyek";
+            ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.view)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riGyorskereses)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.clientPanel)).EndInit();
+            this.clientPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.rilueRestoreFromUser)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueFelhasznaloSablon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueRendszerSablon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsHelyek)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsUgyfelhivas1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private WorktimeDAL.dsUgyfelhivasTableAdapters.HelyekTableAdapter taHelyek;
+        private System.Windows.Forms.BindingSource bsHelyek;
+        private DevExpress.XtraGrid.Columns.GridColumn colNev;
+        private DevExpress.XtraGrid.Columns.GridColumn colID_Felhasznalo;
+        private DevExpress.XtraGrid.Columns.GridColumn colmegjegyzes;
+        private WorktimeDAL.dsUgyfelhivas dsUgyfelhivas1;
+    }
+}

@@ -1,0 +1,12 @@
+namespace ObroTro
+{
+    /// <summary>
+    /// Unit of a rule limit: hours, days or a count.
+    /// </summary>
+    public enum ErtekTipus
+    {
+        Ora,
+        Nap,
+        Darab
+    } // ErtekTipus vége
+}

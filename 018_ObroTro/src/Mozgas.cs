@@ -1,0 +1,102 @@
+using System;
+using LandeLia;
+using WorktimeDAL;
+
+namespace ObroTro
+{
+    /// <summary>
+    /// Mozgást kezelő és tároló adatstruktúra;
+    /// </summary>
+    public struct Mozgas
+    {
+        /// <summary>
+        /// Irány modifikációja a létrejötténél
+        /// </summary>
+        public enum MozgasIrany
+        {
+            BE, KI
+        }
+
+        /// <summary>
+        /// Hogyan lett létrehozva a mozgás?
+        /// </summary>
+        public enum LetrehozasTipus
+        {
+            EREDETI,
+            MODOSITOTT,
+            MODOSITASTERVEZETT
+        }
+
+        /// <summary>
+        /// Kezelésre utal
+        /// </summary>
+        public enum BlokkolasTipus
+        {
+            NORMAL,
+            VIRTUALIS,
+            HIANYZO,
+            MINOSITETT,
+            FIGYELMENKIVULHAGYOTT
+        }
+
+        /// <summary>
+        /// Hogyan lett létrehozva a mozgás?
+        /// </summary>
+        public LetrehozasTipus letrehozasTipusa;
+
+        /// <summary>
+        /// Mozgáskód származtatása
+        /// </summary>
+        public MozgasKod mozgasKod;
+
+        /// <summary>
+        /// Munkakód származtatása
+        /// </summary>
+        public MunkaKod munkaKod;
+
+        /// <summary>
+        /// Mire utal a Mozgás blokkolása
+        /// </summary>
+        public BlokkolasTipus blokkolasTipus;
+
+        /// <summary>
+        /// Mozgás dátuma
+        /// </summary>
+        public DateTime datum;
+
+        /// <summary>
+        /// Mozgáshoz tartozó azonosító
+        /// </summary>
+        public long? id;
+
+        /// <summary>
+        /// Mozgás időszaka.
+        /// </summary>
+        public Idoszak idoszak;
+
+        /// <summary>
+        /// Melyik naphoz tartozik a mozgás a megjelenítésnél?
+        /// </summary>
+        public DateTime naphozTartozik;
+
+        /// <summary>
+        /// Tervezet id
+        /// </summary>
+        public long? TervezetId;
+
+        /// <summary>
+        /// Mozgás forrásadatai
+        /// </summary>
+        public Olvaso olvaso;
+
+        /// <summary>
+        /// Igaz-e, hogy a Mozgas üres?
+        /// </summary>
+        /// <returns></returns>
+        public bool IsNull()
+        {
+            // Empty means every field, including the nested structs, has its default value.
+            return Equals(default(Mozgas));
+        }
+    }
+}

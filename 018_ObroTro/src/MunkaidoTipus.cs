@@ -1,0 +1,14 @@
+namespace ObroTro
+{
+    /// <summary>
+    /// The result of MozgasIdoszak.MunkaidoTipus; NORMAL is what it returns when nothing else
+    /// matches.
+    /// </summary>
+    public enum MunkaidoTipus
+    {
+        NORMAL,
+        TULORA,
+        HIANYZAS,
+        NEMFIZETETTBENTLET
+    } // MunkaidoTipus vége
+}

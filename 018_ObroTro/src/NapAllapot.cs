@@ -1,0 +1,34 @@
+using LandeLia;
+using ObroTro.Szabalyok;
+
+namespace ObroTro
+{
+    /// <summary>
+    /// Napok fajtái
+    /// </summary>
+    public enum NapAllapot
+    {
+        /// <summary>
+        /// <para>Teljesen ledolgozott munkanap</para>
+        /// <para>Nem betegszabi, nem munkaidotlan, nem fizetéstlen</para>
+        /// .</summary>
+        LEDOLGOZOTT,
+        /// <summary>
+        /// <para>Szabadsággal telt munkanap</para>
+        /// <para>Pl. szabadság, betegszabi, munkaidőtlen</para>
+        /// </summary>
+        NEMDOLGOZOTT,
+        /// <summary>
+        /// Olyan munkanap amire leadtak ugyan valamennyit, viszont túlóra megadása nélkül vagy nem teljesítette a napi 100%-ot
+        /// </summary>
+        HIANYOS,
+        /// <summary>
+        /// A munkanap minősítve van, tehát nem áll fenn semmilyen szabály jogvesztéssel sem.
+        /// </summary>
+        MINOSITETT,
+        /// <summary>
+        /// Akkor van, ha a nap hétvége vagy pihenőnap
+        /// </summary>
+        PIHENONAP
+    }
+}

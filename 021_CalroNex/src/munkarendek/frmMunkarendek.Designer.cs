@@ -1,0 +1,5 @@
+using CalroNex;
+namespace CalroNex.munkarendek {
+    public partial class frmMunkarendek {
+    }
+}

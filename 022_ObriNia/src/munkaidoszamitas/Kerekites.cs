@@ -1,0 +1,58 @@
+using ObriNia.munkaidoszamitas;
+using System;
+
+namespace ObriNia.munkaidoszamitas
+{
+    public class Kerekites
+    {
+        /// <summary>
+        /// Átalakítja a TotalMinutes -t kerekítés
+        /// </summary>
+        /// <param name="kt">kerekítési eljárás(matematika, mindíg lefelé, mindíg fefelé)</param>
+        /// <param name="kerekitesperc">maximális kerekítés mértéke percben</param>
+        /// <param name="perc">atalakítandó percértéke float-ban</param>
+        /// <returns>kerekitett érték float-ban</returns>
+        public static double KerekitPerc(KerekitesTipus kt, int kerekitesperc, double perc)
+        {
+            // Fractional seconds are truncated before rounding, e.g. perc 7.99 becomes 479
+            // seconds, which is 7.983 minutes.
+            TimeSpan ts = new TimeSpan(0,0,(int)(perc * 60.0));
+
+            if (kerekitesperc > 0)
+            {
+                if (kt == KerekitesTipus.Matematikai)
+                {
+                    double feleperc = kerekitesperc / 2.0;
+                    int maradek = -1;
+                    // Below one step, the whole value is the remainder. For example, with step 15
+                    // and 7 minutes the remainder is 7 and 7 < 7.5, so it rounds down to 0.
+                    if (kerekitesperc < ts.TotalMinutes) maradek = (int)ts.TotalMinutes % kerekitesperc; else maradek = ((int)ts.TotalMinutes);
+                    // Ties round up. With step 10 and 25 minutes the remainder is 5 >= 5.0, so the
+                    // result is 30.
+                    if (maradek >= feleperc) // felfele kerekítünk
+                        ts = ts.Add(new TimeSpan(0, (kerekitesperc - maradek), 0));
+                    else // lefele kerekítünk
+                        ts = ts.Add(new TimeSpan(0, (-1 * maradek), 0));
+                }
+                else if (kt == KerekitesTipus.Le)
+                {
+                    // Only the minute component is used, not TotalMinutes, so hours are ignored.
+                    // With step 15, 1:07 gives 7 % 15 = 7, so the result is 1:00.
+                    int maradek = ts.Minutes % kerekitesperc;
+                    ts = ts.Add(new TimeSpan(0, (-1) * maradek, 0));
+                }
+                else if (kt == KerekitesTipus.Fel)
+                {
+                    int maradek = -1;
+                    if (kerekitesperc < ts.TotalMinutes) maradek = (int)ts.TotalMinutes % kerekitesperc; else maradek = ((int)ts.TotalMinutes);
+                    // A full step is always added, even on an exact multiple. With step 15, 30
+                    // minutes becomes 45, and 0 becomes 15.
+                    ts = ts.Add(new TimeSpan(0, kerekitesperc - maradek, 0));
+                }
+            }
+            // Leftover seconds stay in the result, so it may not be a whole number.
+            return ts.TotalMinutes;
+        }
+
+    }
+}

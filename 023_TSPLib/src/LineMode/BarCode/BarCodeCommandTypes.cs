@@ -1,0 +1,26 @@
+namespace TSPLib.LineMode.BarCode
+{
+    /// <summary>
+    /// Holds a barcode symbology code; the constructor does not check it against the listed
+    /// constants, and the value is sent as a single byte.
+    /// </summary>
+    public class BarCodeCommandTypes
+    {
+        public const int UPC_E = 0;
+        public const int UPC_A = 1;
+        public const int JAN_EAN8 = 2;
+        public const int JAN_EAN13 = 3;
+        public const int Code39 = 4;
+        public const int ITF = 5;
+        public const int Code128 = 6;
+        public const int Code93 = 7;
+        public const int NW_7 = 8;
+
+        public BarCodeCommandTypes(int value)
+        {
+            this.Value = value;
+        }
+
+        public int Value { get; private set; }
+    }
+}
