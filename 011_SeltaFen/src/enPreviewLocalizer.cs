@@ -413,7 +413,7 @@ namespace SeltaFen
                 case PreviewStringId.Description_Text_SizeParameters: return "Choose document's page size.";
                 case PreviewStringId.Description_Text_MarginsParameters: return "Select a margin size in relation to the entire document. To set a custom margin, click Custom margins settings.";
                 case PreviewStringId.Description_Text_ZoomParameters: return "The degree of zoom in the document preview.";
-                case PreviewStringId.Description_Text_PageSetupItem: return "Displays the page Setup dialog box.";
+                // (second case of the same id; the one above stands) case PreviewStringId.Description_Text_PageSetupItem: return "Displays the page Setup dialog box.";
                 case PreviewStringId.Description_Text_SaveFileItem: return "Save this document.";
                 case PreviewStringId.Description_Text_OpenFileItem: return "Open the document.";
                 case PreviewStringId.Bar_Text_ExportPdfButton: return "PDF file";

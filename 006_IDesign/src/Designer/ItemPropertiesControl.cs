@@ -9,6 +9,7 @@ using IDesign.Data.Items.Collections;
 using IDesign.Data.Items;
 using System.Drawing.Drawing2D;
 using IDesign.Data.Items.TypeConverters;
+using static IDesign.Data.Items.Collections.ItemList;
 
 namespace IDesign.Designer
 {

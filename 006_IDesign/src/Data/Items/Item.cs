@@ -31,7 +31,7 @@ namespace IDesign.Data.Items
 
         [DisplayName("Adatforrás kulcs")]
         [Description("Az adatforrás mezőjének neve")]
-        [TypeConverter(typeof(IDesign.Data.Items.TypeConverters.FieldNameStringConverter))]
+        [TypeConverter(typeof(global::IDesign.Data.Items.TypeConverters.FieldNameStringConverter))]
         public String DSKey { get; set; }
 
         public abstract void drawTo(Graphics g);
