@@ -19,17 +19,17 @@ namespace LibMunkaidosSzabalyEllenorzo
         /// <param name="connectionString">Az adatbáziskapcsolathoz szükséges connectionstring</param>
         public static void Inditas(string connectionString)
         {
-            WorktimeDAL.Adatbaziskapcsolat.connectionString = connectionString;
-            ProxerNetWorktimeCalc.Properties.Connection.ConnectionString = WorktimeDAL.Adatbaziskapcsolat.connectionString;
+            WorktimeDAL.AdatbazisKapcsolat.ConnectionString = connectionString;
+            ObroTro.Properties.Connection.ConnectionString = WorktimeDAL.AdatbazisKapcsolat.ConnectionString;
             using (WorktimeDAL.ProxernetEntities entities = WorktimeDAL.ProxernetEntities.GetProxernetEntities())
             {
                 // The range runs from 1 January of the current year up to midnight starting
                 // tomorrow, so today's attendance is included. Every person ID is passed, so each
                 // employee gets one attendance sheet.
-                ProxerNetWorktimeCalc.Lekerdezo lekerdezo = new ProxerNetWorktimeCalc.Lekerdezo(new DateTime(DateTime.Now.Year, 1, 1), DateTime.Now.Date.AddDays(1), entities.Szemelyek.Select(sz => sz.ID).ToList(), false, ProxerNetWorktimeCalc.Szepites.None, true);
-                lekerdezo.start();
+                ObroTro.JelenletiIvGenerator lekerdezo = new ObroTro.JelenletiIvGenerator() { Tol = new DateTime(DateTime.Now.Year, 1, 1), Ig = DateTime.Now.Date.AddDays(1), SzemelyIDk = entities.Szemelyek.Select(sz => sz.ID).ToList(), Tervezetekkel = false, Szepites = ObroTro.Szepites.NINCS, UresNapokLetrehozasa = true };
+                lekerdezo.GeneralasInditasa();
 
-                foreach (var jelenletiIv in lekerdezo.jelenletiIvek)
+                foreach (var jelenletiIv in lekerdezo.JelenletiIvek)
                 {
                     // Each sheet is checked on its own and sends its own e-mails, so one person's
                     // violations are never merged with another's.
@@ -45,36 +45,36 @@ namespace LibMunkaidosSzabalyEllenorzo
         /// </summary>
         /// <param name="jelenletiIv"> A személy jelenléti íve, amire az
         /// érvényben levő szabályokat ráillesztjük</param>
-        private static void TuloraFigyelese(ProxerNetWorktimeCalc.Adatstrukturak.JelenletiIv jelenletiIv)
+        private static void TuloraFigyelese(ObroTro.Adatstrukturak.JelenletiIv jelenletiIv)
         {
             // The rules are re-read from the database for every attendance sheet, so each check
             // sees the current rule set.
-            Dictionary<ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama, ProxerNetWorktimeCalc.Szabalyok.MunkaidosSzabaly> munkaidosSzabalyok = SzabalyokLekerese();
+            Dictionary<ObroTro.Szabalyok.SzabalyIdotartama, ObroTro.Szabalyok.MunkaidosSzabaly> munkaidosSzabalyok = SzabalyokLekerese();
 
-            ProxerNetWorktimeCalc.Szabalyok.MunkaidoEllenorzo munkaidoEllenorzo = new ProxerNetWorktimeCalc.Szabalyok.MunkaidoEllenorzo(jelenletiIv, munkaidosSzabalyok);
+            ObroTro.Szabalyok.MunkaidoEllenorzo munkaidoEllenorzo = new ObroTro.Szabalyok.MunkaidoEllenorzo(jelenletiIv, munkaidosSzabalyok);
             munkaidoEllenorzo.EllenorzesInditasa();
 
             // Violations are ordered by date, so the e-mail lists them oldest first and log rows
             // are added in that order.
-            var megsertettSzabalyok = munkaidoEllenorzo.megsertettSzabalyok.OrderBy(msz => msz.MegsertesDatuma);
+            var megsertettSzabalyok = munkaidoEllenorzo.megsertettSzabalyok.OrderBy(msz => msz.SzabalysertesIdoszaka.Tol);
             
             LibMunkaidosSzabalyEllenorzo.Strukturak.HibasBlokkolasokOsztalyonkentCsoportositva hibasBlokkolasokOsztalyonkentCsoportositva = new Strukturak.HibasBlokkolasokOsztalyonkentCsoportositva();
 
             //Lekérdezzük a személyt, hogy melyik osztályokhoz tartozik
-            WorktimeDAL.Szemelyek szemely;
+            WorktimeDAL.Szemely szemely;
             using (WorktimeDAL.ProxernetEntities entities = WorktimeDAL.ProxernetEntities.GetProxernetEntities())
             {
                 // The person is loaded through this context, so their department and its managers
                 // can be read as long as the context is alive.
-                szemely = entities.Szemelyek.FirstOrDefault(sz => sz.ID == jelenletiIv.szemely.ID);
+                szemely = entities.Szemelyek.FirstOrDefault(sz => sz.ID == jelenletiIv.Szemely.ID);
 
-                foreach (ProxerNetWorktimeCalc.Szabalyok.MegsertettSzabaly szabaly in megsertettSzabalyok)
+                foreach (ObroTro.Szabalyok.MunkaidosSzabalysertes szabaly in megsertettSzabalyok)
                 {
                     // A violation already in the notification log for this rule and date is
                     // skipped, so it is never reported twice. The check does not look at the
                     // person ID.
-                    if (entities.MunkaidosSzabalysertesrolErtesitoNaplo.Count(x => x.IdMunkaidosSzabaly == szabaly.szabalyId
-                                && x.MegsertesDatuma == szabaly.MegsertesDatuma) > 0) continue;
+                    if (entities.MunkaidosSzabalysertesrolErtesitoNaplo.Count(x => x.IdMunkaidosSzabaly == szabaly.MegsertettSzabaly.Id
+                                && x.MegsertesDatuma == szabaly.SzabalysertesIdoszaka.Tol) > 0) continue;
                     try {
                         // This throws when the person has no department. The violation is then
                         // dropped and not logged, so it is checked again on the next run.
@@ -103,34 +103,34 @@ namespace LibMunkaidosSzabalyEllenorzo
                             // A log row is built for every violation listed in the body, so
                             // whatever was e-mailed can be marked as sent.
                             WorktimeDAL.MunkaidosSzabalysertesrolErtesitoNaplo szabalyErtesitoNaplo = new WorktimeDAL.MunkaidosSzabalysertesrolErtesitoNaplo();
-                            szabalyErtesitoNaplo.IdMunkaidosSzabaly = megsertettSzabaly.szabalyId;
+                            szabalyErtesitoNaplo.IdMunkaidosSzabaly = megsertettSzabaly.MegsertettSzabaly.Id;
                             szabalyErtesitoNaplo.IdSzemely = szemelyHibasBlokkolt.Key;
-                            szabalyErtesitoNaplo.MegsertesDatuma = megsertettSzabaly.MegsertesDatuma;
+                            szabalyErtesitoNaplo.MegsertesDatuma = megsertettSzabaly.SzabalysertesIdoszaka.Tol;
 
                             szabalysertesrolErtesiteniNaplo.Add(szabalyErtesitoNaplo);
 
                             string nev = string.Empty;
                             // Maps the rule's duration to the period word shown in the e-mail.
-                            // Both individual working-day kinds show as "Havi".
-                            switch(megsertettSzabaly.MunkaidosSzabaly.szabalyIdotartama)
+                            // Every duration kind of the rule has its own word.
+                            switch(megsertettSzabaly.MegsertettSzabaly.szabalyIdotartama)
                             {
-                                case ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama.HAVI_FUGGO:
+                                case ObroTro.Szabalyok.SzabalyIdotartama.EVI:
                                     nev = "Éves";
                                     break;
                                 
-                                case ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama.EGYENI_MUNKANAP_1:
+                                case ObroTro.Szabalyok.SzabalyIdotartama.HAVI:
                                     nev = "Havi";
                                     break;
 
-                                case ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama.EGYENI_MUNKANAP_2:
-                                    nev = "Havi";
+                                case ObroTro.Szabalyok.SzabalyIdotartama.HETI:
+                                    nev = "Heti";
                                     break;
 
-                                case ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama.HETKOZNAP:
+                                case ObroTro.Szabalyok.SzabalyIdotartama.HETKOZNAPI:
                                     nev = "Hétköznapi";
                                     break;
 
-                                case ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama.HETVEGE:
+                                case ObroTro.Szabalyok.SzabalyIdotartama.HETVEGE_PIHENONAP:
                                     nev = "Hétvégi/Pihenőnapi";
                                     break;
 
@@ -141,11 +141,11 @@ namespace LibMunkaidosSzabalyEllenorzo
 
 
                             emailBody += "\n\t\tEz a szabály: " + nev + " " +
-                                (megsertettSzabaly.MunkaidosSzabaly.szabalyTipusa == ProxerNetWorktimeCalc.Szabalyok.SzabalyTipusa.TULORAS ? "túlóra"
+                                (megsertettSzabaly.MegsertettSzabaly.szabalyTipusa == ObroTro.Szabalyok.SzabalyTipusa.TULORA ? "túlóra"
                                 : "(hiba)szabály")
                                 + "," + "ekkor: "
-                                + megsertettSzabaly.MegsertesDatuma.Date + " meg lett sértve, aminek a mértéke: "
-                                + megsertettSzabaly.MegsertesMerteke.ToString();
+                                + megsertettSzabaly.SzabalysertesIdoszaka.Tol.Date + " meg lett sértve, aminek a mértéke: "
+                                + megsertettSzabaly.SzabalysertesMerteke.ToString();
                         }
                     }
 
@@ -169,15 +169,15 @@ namespace LibMunkaidosSzabalyEllenorzo
         /// <summary>
         /// Builds a map with one rule per duration kind.
         /// </summary>
-        private static Dictionary<ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama, ProxerNetWorktimeCalc.Szabalyok.MunkaidosSzabaly> SzabalyokLekerese()
+        private static Dictionary<ObroTro.Szabalyok.SzabalyIdotartama, ObroTro.Szabalyok.MunkaidosSzabaly> SzabalyokLekerese()
         {
-            Dictionary<ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama, ProxerNetWorktimeCalc.Szabalyok.MunkaidosSzabaly> munkaidosSzabalyok
-                            = new Dictionary<ProxerNetWorktimeCalc.Szabalyok.SzabalyIdotartama, ProxerNetWorktimeCalc.Szabalyok.MunkaidosSzabaly>();
+            Dictionary<ObroTro.Szabalyok.SzabalyIdotartama, ObroTro.Szabalyok.MunkaidosSzabaly> munkaidosSzabalyok
+                            = new Dictionary<ObroTro.Szabalyok.SzabalyIdotartama, ObroTro.Szabalyok.MunkaidosSzabaly>();
             using (WorktimeDAL.ProxernetEntities entit = WorktimeDAL.ProxernetEntities.GetProxernetEntities())
             {
-                foreach (WorktimeDAL.MunkaidosSzabalyok msz in entit.MunkaidosSzabalyok)
+                foreach (WorktimeDAL.MunkaidosSzabaly msz in entit.MunkaidosSzabalyok)
                 {
-                    ProxerNetWorktimeCalc.Szabalyok.MunkaidosSzabaly munkaidosSzabaly = new ProxerNetWorktimeCalc.Szabalyok.MunkaidosSzabaly(msz);
+                    ObroTro.Szabalyok.MunkaidosSzabaly munkaidosSzabaly = new ObroTro.Szabalyok.MunkaidosSzabaly(msz);
                     // Dictionary.Add throws if two stored rules share the same duration kind.
                     munkaidosSzabalyok.Add(munkaidosSzabaly.szabalyIdotartama, munkaidosSzabaly);
                 }
@@ -199,7 +199,7 @@ namespace LibMunkaidosSzabalyEllenorzo
             {
                 // The SMTP settings are read from the "HWServer\SMTP" category on every send. A
                 // missing key leaves its value null.
-                List<WorktimeDAL.beallitas> beasutgatasok = entit.beallitas.Where(b => b.kategoria == @"HWServer\SMTP")
+                List<WorktimeDAL.Beallitas> beasutgatasok = entit.Beallitasok.Where(b => b.kategoria == @"HWServer\SMTP")
                     .ToList();
                 string smtpServer = beasutgatasok.Where(b => b.kulcs == "SMTPServer")?.FirstOrDefault()?.ertek;
                 string smtpPort = beasutgatasok.Where(b => b.kulcs == "SMTPPort")?.FirstOrDefault()?.ertek;

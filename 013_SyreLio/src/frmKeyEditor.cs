@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using DevExpress.XtraEditors;
 using WorktimeDAL;
 using ObviVia.OsFormok;

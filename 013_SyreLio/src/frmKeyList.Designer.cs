@@ -10,7 +10,7 @@ using DevExpress.Utils;
 using System.Drawing;
 using SolraLor;
 using SolraLor.CardReader;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using ObviVia.OsFormok;
 
 namespace SyreLio

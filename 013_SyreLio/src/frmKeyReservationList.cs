@@ -3,7 +3,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using ObviVia.OsFormok;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using System;
 using System.Data;
 using System.Windows.Forms;

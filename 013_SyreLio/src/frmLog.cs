@@ -14,7 +14,7 @@ using static LandeLia.BaseClasses.BaseObjectsOm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Globalization;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 
 namespace SyreLio
 {

@@ -1,6 +1,6 @@
 using DevExpress.XtraBars;
 using ObviVia.OsFormok;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using System;
 using System.ComponentModel;
 using System.Data;

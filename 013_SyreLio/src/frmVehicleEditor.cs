@@ -8,7 +8,7 @@ using WorktimeDAL;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using ObviVia.OsFormok;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 
 namespace SyreLio
 {

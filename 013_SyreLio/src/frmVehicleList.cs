@@ -2,7 +2,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ObviVia.OsFormok;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using System;
 using System.ComponentModel;
 using System.Text;

@@ -8,7 +8,7 @@ namespace LandeLia
         {
             // Short numbers are kept as they are only when that hardware parameter exists and is
             // enabled; otherwise only the low 16 bits are kept, e.g. 70000 gives 4464.
-            if (kartyaszam <= 99999 && ProgramSettings.HWSParameters.STIRenvarenNyomda.Letezik && ProgramSettings.HWSParameters.STIRenvarenNyomda.Value)
+            if (kartyaszam <= 99999 && ProgramSettings.HWSParameters.ZennoLinNyomda.Letezik && ProgramSettings.HWSParameters.ZennoLinNyomda.Value)
             {
                 return kartyaszam;
             }

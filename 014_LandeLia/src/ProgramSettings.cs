@@ -20,6 +20,7 @@ namespace LandeLia
         private static WorkstationParameters wsParameters;
         private static IParamManager iroOlvaso;
         private static HWServerParameter hwsParameters;
+        private static NWServerParameter nwsParameters;
 
         public static string UserName { get; set; }
 
@@ -69,6 +70,15 @@ namespace LandeLia
                 // Created with whatever iroOlvaso holds at first access, which may still be null.
                 if (hwsParameters == null) hwsParameters = new HWServerParameter(iroOlvaso);
                 return hwsParameters;
+            }
+        }
+
+        public static NWServerParameter NWSParameters
+        {
+            get
+            {
+                if (nwsParameters == null) nwsParameters = new NWServerParameter(iroOlvaso);
+                return nwsParameters;
             }
         }
 

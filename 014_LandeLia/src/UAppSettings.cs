@@ -19,6 +19,7 @@ namespace LandeLia
         {
             All,
             DoNotSaveIntoDatabase,
+            User,
         };
 
         protected UAppSettings(Configuration cfg)

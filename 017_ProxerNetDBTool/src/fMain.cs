@@ -66,7 +66,7 @@ namespace ProxerNetDBTool
             d.CreateBackUp = Global.BackUp;
             d.NoTransaction = Global.Notran;
             d.OnProgress += du_OnProgress;
-            int res= d.UpdateDatabase(Global.ConnectionString, Path.Combine(Application.StartupPath, "dbUpdate.xml "));
+            int res= d.UpdateDatabase(Global.ConnectionString, Path.Combine(Application.StartupPath, "dbUpdate.xml"));
                
             Trace.TraceInformation("Worker thread end");
 

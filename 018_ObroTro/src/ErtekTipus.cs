@@ -7,6 +7,8 @@ namespace ObroTro
     {
         Ora,
         Nap,
-        Darab
+        Darab,
+        ORA = Ora,
+        NAP = Nap
     } // ErtekTipus vége
 }

@@ -1,21 +1,13 @@
 using System.Collections.Generic;
-using ObroTro.ErtesitesEmailKuldes;
-using ObroTro.Exporters;
-using ObroTro.Lib;
-using ObroTro.Report;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using WorktimeDAL;
 using System.Data.Common;
 using System.Data.SqlClient;
-using LandeLia.Exceptions;
 using System.Runtime.CompilerServices;
-using LandeLia.Jogosultsagkezeles;
-using ObroTro.Billing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using DateTimeUtil;
-using ObroTro.Billing.Controls;
 
 namespace ObroTro
 {

@@ -114,6 +114,54 @@ namespace ObroTro
         /// <summary>
         /// A napi beosztás alapján több mint lehetséges lenne ledolgozni a napi 12 órát.
         /// </summary>
-        TulSokNapiLedolgozottMunkaido
+        TulSokNapiLedolgozottMunkaido,
+
+        /// <summary>
+        /// The names used by the faulty-punch report (CalroNex) for the kinds above: the producer
+        /// names and the filter names of the same kind share one value.
+        /// </summary>
+        PihenoIdo = NapiPihenoido,
+        napinMeniniKellSzabaditani = NapiPihenoido,
+        HetiPihenoIdo = HetiPihenoido,
+        hetinMeniniKellSzabaditani = HetiPihenoido,
+        Tuloraido = NapiTulora,
+        napiTuloraTobbet = NapiTulora,
+        NemelegLedolgozottNapiTuloraShortmenetele = NapiHiany,
+        napiHianyTobbet = NapiHiany,
+        HetiTuloraIdo = HetiTulora,
+        hetiTuloraTobbet = HetiTulora,
+        NapiHianyzas = NapiTeljesHianyzas,
+        hianyzas = NapiTeljesHianyzas,
+        EvesTuloraIdo = EvesTulora,
+        evesTuloraTobbet = EvesTulora,
+        RendelkezesMegsertesNemJottBeMegMegvanMozgas = NemJottBeDeElmentNemMinositettre,
+        napKiDeNincsBe = NemJottBeDeElmentNemMinositettre,
+        RendelkezesMegsertesBeJottDeNemELment = BejottDeNemMentHaza,
+        napBeDeNincsKi = BejottDeNemMentHaza,
+        BeMarBent = KetszerJottBeEgymasUtan,
+        hibasBelepKilepSorrend = KetszerJottBeEgymasUtan,
+        KiMarKint = KetszerMentKiEgymasUtanMindkettoMinositetlen,
+        hianyzoBelepKilep = KetszerMentKiEgymasUtanMindkettoMinositetlen,
+        MozgasKodIdo = TulSokIdoJogcimen,
+        napiJogcimTobbet = TulSokIdoJogcimen,
+        TorzsIdoAlsoHatarSerteses = TorzsidoSertesNapiKezd,
+        torzsidoEleerteHatarertekenNapiMegelozoIdoben = TorzsidoSertesNapiKezd,
+        TorzsIdoFelsoHatarSerteses = TorzsidoSertesNapiVegez,
+        torzsidoEleerteHatarertekenNapiMogottiIdoben = TorzsidoSertesNapiVegez,
+        TorzsIdoBennVanSerteses = TorzsidoSertes,
+        torzsidoMunkaTobbetEgyhuzamban = TorzsidoSertes,
+        ElmeletiIdoAlsoHatarSerteses = ElmeletiIdoSertesNapiKezd,
+        elmidoEleerteHatarertekenNapiMegelozoIdoben = ElmeletiIdoSertesNapiKezd,
+        ElmeletiIdoFelsoHatarSerteses = ElmeletiIdoSertesNapiVegez,
+        elmidoEleerteHatarertekenNapiMogottiIdoben = ElmeletiIdoSertesNapiVegez,
+        ElmeletiIdoBennVanSerteses = ElmeletiIdoSertes,
+        elmidoMunkaTobbetEgyhuzamban = ElmeletiIdoSertes,
+        PeridoeIdAlsoHatarSerteses = PeremidoSertesNapiKezd,
+        peremidoEleerteHatarertekenNapiMegelozoIdoben = PeremidoSertesNapiKezd,
+        PeridoeIdFelsoHatarSerteses = PeremidoSertesNapiVegez,
+        peremidoEleerteHatarertekenNapiMogottiIdoben = PeremidoSertesNapiVegez,
+        PeridoeIdBennVanSerteses = PeremidoSertes,
+        peremidoMunkaTobbetEgyhuzamban = PeremidoSertes,
+        MaximumLedolgozottIdo = TulSokNapiLedolgozottMunkaido
     }
 }

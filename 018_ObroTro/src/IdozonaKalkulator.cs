@@ -15,7 +15,7 @@ namespace ObroTro
         /// <param name="nap"></param>
         /// <param name="muszak"></param>
         /// <returns>IdozonaTetel</returns>
-        public static IdozonaTetel AdjMegfeleloIdozonat(DateTime nap, Muszak muszak)
+        public static IdozonaTetel AdjMegfeleloIdozonat(DateTime nap, WorktimeDAL.Muszak muszak)
         {
             // Finds the day's slot in the repeating cycle of the shift's theoretical time zone;
             // returns null if no item has that slot.

@@ -49,7 +49,7 @@ namespace ObroTro
         public void GeneralasInditasa()
         {
             // Read for its side effect; the value itself is not used.
-            int tmp = Mozgaskodok.Count;
+            long tmp = Mozgaskodok.Count;
 
             JelenletiIvGeneratorSzemelynek.NaptarNullazas();
             // Makes the schedule cache reload so changes since the last run are picked up.

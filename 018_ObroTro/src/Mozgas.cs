@@ -24,7 +24,15 @@ namespace ObroTro
         {
             EREDETI,
             MODOSITOTT,
-            MODOSITASTERVEZETT
+            MODOSITASTERVEZETT,
+            /// <summary>
+            /// Names used by the attendance sheet: a punch as recorded (Gepi), a changed one
+            /// (Kezi, reszben_modositott) and one changed by an approved draft.
+            /// </summary>
+            Gepi = EREDETI,
+            Kezi = MODOSITOTT,
+            reszben_modositott = MODOSITOTT,
+            tervezetre_modositott = MODOSITASTERVEZETT
         }
 
         /// <summary>
@@ -36,7 +44,16 @@ namespace ObroTro
             VIRTUALIS,
             HIANYZO,
             MINOSITETT,
-            FIGYELMENKIVULHAGYOTT
+            FIGYELMENKIVULHAGYOTT,
+            /// <summary>
+            /// Names used by the attendance sheet: nyers is a raw punch, Kituro a filler, Jogcim a
+            /// punch under a title; Idokedv and Peresz are the time-allowance and edge-time kinds.
+            /// </summary>
+            nyers = NORMAL,
+            Kituro = VIRTUALIS,
+            Jogcim = MINOSITETT,
+            Idokedv = 5,
+            Peresz = 6
         }
 
         /// <summary>

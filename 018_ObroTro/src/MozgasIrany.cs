@@ -7,6 +7,9 @@ namespace ObroTro
     {
         IranyNelkuli,
         Be,
-        Ki
+        Ki,
+        NincsIrany = IranyNelkuli,
+        BE = Be,
+        KI = Ki
     } // MozgasIrany vége
 }

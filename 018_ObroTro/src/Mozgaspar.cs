@@ -1,5 +1,4 @@
 using System;
-using WorkTime;
 using LandeLia;
 using WorktimeDAL;
 using ObroTro.Adatstrukturak;
@@ -32,6 +31,18 @@ namespace ObroTro
             /// Virtuális mozgáspár
             /// </summary>
             VIRTUALIS,
+            /// <summary>
+            /// A day part without any punch (it counts like a qualified pair for the rest checks)
+            /// </summary>
+            NINCS_BLOKKOLAS = 4,
+            /// <summary>
+            /// Names used by the faulty-punch report and the printout: an entry-only and an
+            /// exit-only pair, a pair under a title, and an edge-time pair.
+            /// </summary>
+            Belepes = 5,
+            Kilepes = 6,
+            Jogcim = MINOSITETT,
+            Peresz = 7,
         };
 
         /// <summary>

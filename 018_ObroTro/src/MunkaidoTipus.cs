@@ -9,6 +9,10 @@ namespace ObroTro
         NORMAL,
         TULORA,
         HIANYZAS,
-        NEMFIZETETTBENTLET
+        NEMFIZETETTBENTLET,
+        /// <summary>
+        /// Plain working time, the same as NORMAL.
+        /// </summary>
+        MUNKAIDO = NORMAL
     } // MunkaidoTipus vége
 }

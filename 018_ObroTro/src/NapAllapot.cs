@@ -29,6 +29,15 @@ namespace ObroTro
         /// <summary>
         /// Akkor van, ha a nap hétvége vagy pihenőnap
         /// </summary>
-        PIHENONAP
+        PIHENONAP,
+        /// <summary>
+        /// Names used by the exports: a day to work (worked), an absence or leave, a rest day, and
+        /// a day covered by a title.
+        /// </summary>
+        LEDOLGOZANDO = LEDOLGOZOTT,
+        TAVOLLET = NEMDOLGOZOTT,
+        Szabadsag = NEMDOLGOZOTT,
+        Pihenonap = PIHENONAP,
+        JogcimesNap = MINOSITETT
     }
 }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Threading;
 using WorktimeDAL;
-using WorkTime;
 
 namespace ObroTro
 {

@@ -1050,7 +1050,7 @@ namespace ObroTro
             ki.Tol = masnapiMozgasok.Tol;
             ki.Ig = mostMozgas.Ig;
 
-            Idoszak[] iiss = keresendoIdoszak.Kulonbseg(ki);
+            List<Idoszak> iiss = keresendoIdoszak.Kulonbseg(ki);
 
             foreach (Idoszak idoszak in iiss)
             {

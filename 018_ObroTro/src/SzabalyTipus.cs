@@ -77,5 +77,12 @@ namespace ObroTro
         /// A ledolgozható vasárnapok száma, amit nem kell pihenőnapra beosztani.
         /// </summary>
         LedolgozhatoVasarnapok,
+        /// <summary>
+        /// Older names of the last four kinds (keys 19 to 22 of the attendance-sheet checks).
+        /// </summary>
+        NapiMaximumLedolgozhato = MaximumLedolgozottMunkaido,
+        NapiMinimumLedolgozando = MinimumLedolgozandoMunkaido,
+        KiralyLedolgozhato = EgymasUtaniMaximumMunkanapokSzama,
+        VasarnapMunkanapos = LedolgozhatoVasarnapok,
     };
 }

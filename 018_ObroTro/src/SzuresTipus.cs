@@ -55,5 +55,32 @@ namespace ObroTro
         MinimumLedolgozandoMunkaido,
         EgymasUtaniMaximumMunkanapokSzama,
         LedolgozhatoVasarnapok,
+        /// <summary>
+        /// The names used by the faulty-punch report (CalroNex); each is the filter of the same
+        /// position above, so the values stay distinct.
+        /// </summary>
+        napiNettoIdo = NapiPihenoido,
+        hetiNettoIdo = HetiPihenoido,
+        napiTulora = NapiTulora,
+        napiHianyAbszolut = NapiHiany,
+        hetiTulora = HetiTulora,
+        napiHianyzas = NapiHianyzas,
+        eveseTulora = EvesTulora,
+        napiHianyzasTobbNapos = NapiHianyzasTobbnaposokkal,
+        napiMissingIO = HianyzoBlokkolas,
+        torzsidoSertesNapiElsoKezdes = TorzsidoSertesNapiKezd,
+        torzsidoSertesNapiUtolsoVegzes = TorzsidoSertesNapiVegez,
+        torzsidoSertesAzIdokozbenMunka = TorzsidoSertes,
+        elmIdoSertesNapiElsoKezdes = ElmeletiIdoSertesNapiKezd,
+        elmIdoSertesNapiUtolsoVegzes = ElmeletiIdoSertesNapiVegez,
+        elmIdoSertesAzIdokozbenMunka = ElmeletiIdoSertes,
+        peremIdoSertesNapiElsoKezdes = PeremidoSertesNapiKezd,
+        peremIdoSertesNapiUtolsoVegzes = PeremidoSertesNapiVegez,
+        peremIdoSertesAzIdokozbenMunka = PeremidoSertes,
+        napiJogcim = TulSokIdoJogcimen,
+        napiMaximumMunka = MaximumLedolgozottMunkaido,
+        napiMinimumMunkaUtanEgyOraRendelkezesreallas = MinimumLedolgozandoMunkaido,
+        egymasUtantMunkanapokSzama = EgymasUtaniMaximumMunkanapokSzama,
+        egyHONapbanVasarnapokSzama = LedolgozhatoVasarnapok,
     }
 }

@@ -1,4 +1,3 @@
-using LandeLiaCore.Entities;
 using System.Data.Linq;
 using System.Security.Policy;
 using System.Windows.Forms;

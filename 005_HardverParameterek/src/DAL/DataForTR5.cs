@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using Proxer.DAL;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;

@@ -1,4 +1,3 @@
-using LandeLiaCore;
 using System;
 using System.Data.Linq;
 using System.Linq;

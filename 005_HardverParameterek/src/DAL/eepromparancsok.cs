@@ -1,4 +1,3 @@
-using LandeLiaCore;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-using ProxerNetWorktimeCalc.Szabalyok;
+using ObroTro.Szabalyok;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,27 +32,27 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
         /// Groups a violation under the ID of the person's department, creating the department
         /// entry the first time that department is seen.
         /// </summary>
-        public void MegsertettSzabalyHozzaadasa(WorktimeDAL.Szemelyek szemely, MegsertettSzabaly megsertettSzabaly)
+        public void MegsertettSzabalyHozzaadasa(WorktimeDAL.Szemely szemely, MunkaidosSzabalysertes megsertettSzabaly)
         {
             // A person with no department cannot be grouped. The caller catches this exception and
             // skips the violation.
-            if (szemely.Osztalyok1 == null)
+            if (szemely.Osztaly == null)
             {
                throw new NotClassifiedToInClassException("A személy nincs besorolva egyetlen osztályba sem");
             }
             if (osztalyonkentiHibasanBlokkoltSzemelyek == null) osztalyonkentiHibasanBlokkoltSzemelyek = new Dictionary<long, OsztalyonkentiHibasanBlokkoltSzemelyek>();
 
-            if (!osztalyonkentiHibasanBlokkoltSzemelyek.ContainsKey(szemely.Osztalyok1.ID))
+            if (!osztalyonkentiHibasanBlokkoltSzemelyek.ContainsKey(szemely.Osztaly.ID))
             {
                 OsztalyonkentiHibasanBlokkoltSzemelyek hibasbk = new OsztalyonkentiHibasanBlokkoltSzemelyek(szemely, megsertettSzabaly);
-                osztalyonkentiHibasanBlokkoltSzemelyek.Add(szemely.Osztalyok1.ID, hibasbk);
+                osztalyonkentiHibasanBlokkoltSzemelyek.Add(szemely.Osztaly.ID, hibasbk);
                 
             }
             else
             {
                 // The indexer returns a copy of the struct. The change still takes effect because
                 // the copy shares the same inner dictionary reference.
-                osztalyonkentiHibasanBlokkoltSzemelyek[szemely.Osztalyok1.ID].MegsertettSzabalyHozzaadasa(szemely, megsertettSzabaly);
+                osztalyonkentiHibasanBlokkoltSzemelyek[szemely.Osztaly.ID].MegsertettSzabalyHozzaadasa(szemely, megsertettSzabaly);
             }
         }
     }
@@ -74,7 +74,7 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
     /// </summary>
     struct OsztalyonkentiHibasanBlokkoltSzemelyek
     {
-        public WorktimeDAL.Osztalyok Osztaly { get; private set; }
+        public WorktimeDAL.Osztaly Osztaly { get; private set; }
 
         Dictionary<long, SzemelyHibasBlokkolasai> szemelyekHibasBlokkolasai;
         public Dictionary<long, SzemelyHibasBlokkolasai> SzemelyekHibasBlokkolasai
@@ -91,7 +91,7 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
         /// Chains to this() so that every auto-property backing field is assigned before it is set
         /// here, as the struct rules require.
         /// </summary>
-        public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Osztalyok osztaly) : this()
+        public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Osztaly osztaly) : this()
         {
             this.Osztaly = osztaly;
             szemelyekHibasBlokkolasai = new Dictionary<long, SzemelyHibasBlokkolasai>();
@@ -100,12 +100,12 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
         /// <summary>
         /// The person is added with an empty violation list.
         /// </summary>
-        public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Szemelyek szemely) : this(szemely.Osztalyok1)
+        public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Szemely szemely) : this(szemely.Osztaly)
         {
             szemelyekHibasBlokkolasai.Add(szemely.ID, new SzemelyHibasBlokkolasai(szemely));
         }
 
-        public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Szemelyek szemely, MegsertettSzabaly megsertettSzabaly) : this(szemely.Osztalyok1)
+        public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Szemely szemely, MunkaidosSzabalysertes megsertettSzabaly) : this(szemely.Osztaly)
         {
         SzemelyHibasBlokkolasai sh = new SzemelyHibasBlokkolasai(szemely, megsertettSzabaly);
 
@@ -117,7 +117,7 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
         /// KeyNotFoundException. The callers only reach this after the department was created from
         /// the same person.
         /// </summary>
-        public void MegsertettSzabalyHozzaadasa(WorktimeDAL.Szemelyek szemely, MegsertettSzabaly megsertettSzabaly)
+        public void MegsertettSzabalyHozzaadasa(WorktimeDAL.Szemely szemely, MunkaidosSzabalysertes megsertettSzabaly)
         {
             szemelyekHibasBlokkolasai[szemely.ID].MegsertettSzabalyHozzaadasa(megsertettSzabaly);
         }
@@ -130,9 +130,9 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
         {
             List<string> emailcimek = new List<string>();
 
-            foreach(WorktimeDAL.OsztalyokFelelosSzemelyei felelos in this.Osztaly.OsztalyokFelelosSzemelyei)
+            foreach(WorktimeDAL.OsztalyFelelosSzemely felelos in this.Osztaly.OsztalyokFelelosSzemelyei)
             {
-                emailcimek.Add(felelos.Szemelyek.Email);
+                emailcimek.Add(felelos.Szemely.Email);
             }
 
             return emailcimek;
@@ -146,31 +146,31 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
     /// </summary>
     struct SzemelyHibasBlokkolasai
     {
-        public WorktimeDAL.Szemelyek Szemely { get; private set; }
+        public WorktimeDAL.Szemely Szemely { get; private set; }
 
-        public List<MegsertettSzabaly> MegsertettSzabalyok { get; private set; }
+        public List<MunkaidosSzabalysertes> MegsertettSzabalyok { get; private set; }
 
-        public SzemelyHibasBlokkolasai(WorktimeDAL.Szemelyek szemely) : this()
+        public SzemelyHibasBlokkolasai(WorktimeDAL.Szemely szemely) : this()
         {
             Szemely = szemely;
 
-            MegsertettSzabalyok = new List<MegsertettSzabaly>();
+            MegsertettSzabalyok = new List<MunkaidosSzabalysertes>();
         }
 
         /// <summary>
         /// This initial violation is added without the duplicate check.
         /// </summary>
-        public SzemelyHibasBlokkolasai(WorktimeDAL.Szemelyek szemely, MegsertettSzabaly megsertettSzabaly) : this(szemely)
+        public SzemelyHibasBlokkolasai(WorktimeDAL.Szemely szemely, MunkaidosSzabalysertes megsertettSzabaly) : this(szemely)
         {
             MegsertettSzabalyok.Add(megsertettSzabaly);
         }
 
-        public void MegsertettSzabalyHozzaadasa(MegsertettSzabaly megsertettSzabaly)
+        public void MegsertettSzabalyHozzaadasa(MunkaidosSzabalysertes megsertettSzabaly)
         {
             // A default struct value has a null list, so the list is created here before it is
             // used.
-            if (MegsertettSzabalyok == null) MegsertettSzabalyok = new List<MegsertettSzabaly>();
-            // Contains uses the equality of MegsertettSzabaly, so a repeated violation is listed,
+            if (MegsertettSzabalyok == null) MegsertettSzabalyok = new List<MunkaidosSzabalysertes>();
+            // Contains uses the equality of MunkaidosSzabalysertes, so a repeated violation is listed,
             // and therefore logged, only once.
             if(!MegsertettSzabalyok.Contains(megsertettSzabaly))
             {

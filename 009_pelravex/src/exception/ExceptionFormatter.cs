@@ -52,7 +52,7 @@ namespace pelravex.exception
                              , Environment.MachineName
                              , Environment.UserName
                              , Application.ExecutablePath, Application.ProductVersion
-                             , ApplicationDeployment.IsNetworkDeployed ? ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString()  : " - "
+                             , webesKiadasVerzioja()
                              , parameter.Message
                              , parameter.InnerException != null ? parameter.InnerException.ToString() : "null"
                              , parameter.TargetSite.Module.Name
@@ -78,6 +78,28 @@ namespace pelravex.exception
                 adat += "\nOpen forms: \n" + data;
 
             return adat;
+        }
+
+        /// <summary>
+        /// Mono's System.Deployment has no ApplicationDeployment: there the type does not load, and
+        /// the run counts as not network-deployed.
+        /// </summary>
+        private static string webesKiadasVerzioja()
+        {
+            try
+            {
+                return clickOnceVerzio();
+            }
+            catch (TypeLoadException)
+            {
+                return " - ";
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static string clickOnceVerzio()
+        {
+            return ApplicationDeployment.IsNetworkDeployed ? ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString()  : " - ";
         }
     }
 }

@@ -22,6 +22,7 @@ namespace LandeLia.HWSProtocol
         /// the implicit members before them change.
         /// </summary>
         bptAbortCurrentTask, bptClearTaskList, bptSetCommLogOn, bptSetCommLogOff, bptListRefreshStarted, bptListRefreshEnded, bptSendReport, bptBackupLogs, bptReloadListedTerminals, bptRemoteCardEvent, bptBalanszokSoronKivul, bptVonalkodolvasas, bptTuzriadoStartStop, bptMainLog, bptRequestSensorList, bptSensorData, iptMonRequest, iptPollNow, iptRestart, iptWDPoll, iptSetRelayState, bptSetRelayState, bptFingerPrintPatternReq = 60, bptFingerPrintPatternAck = 61, bptFingerPrintPatternSuc = 62, bptFingerPrintPatternErr = 63, bptFingerPrintPatternUploaded = 64, bptFingerPrintPatternDeleted = 65, bptFingPrFlashCleared = 66,
+        AddUjjlenyomat = 67, OnFingerprintAdd_ACK = 68, OnFingerprintAdded_SUC = 69, OnFingerprintAdded_ERR = 70, OnFingerprintMultipleAdd_SUC = 71, OnFingerprintMultipleDelete_SUC = 72,
     }
 
     #endregion Enums / core types

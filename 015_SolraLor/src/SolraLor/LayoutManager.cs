@@ -8,7 +8,7 @@ using System;
 using System.IO;
 using WorktimeDAL;
 using WorktimeDAL.dsLayoutsTableAdapters;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 
 namespace SolraLor
 {

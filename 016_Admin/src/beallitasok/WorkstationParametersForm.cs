@@ -9,7 +9,7 @@ using ObviVia.OsFormok;
 using LandeLia;
 using LandeLia.HWSProtocol;
 using SolraLor.CardReader;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using SolraLor.Controlok;
 
 namespace Admin.beallitasok

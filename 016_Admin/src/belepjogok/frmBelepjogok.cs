@@ -1,7 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using SolraLor;
 using QuataVia;
 using QuataVia.AdatLoc;

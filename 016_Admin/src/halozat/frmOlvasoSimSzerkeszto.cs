@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using WorktimeDAL.dsMozgasesemenySimTableAdapters;
 using WorktimeDAL;
 using DevExpress.XtraGrid.Views.Base;

@@ -11,8 +11,8 @@ using WorktimeDAL;
 using WorktimeDAL.dsEvtaRiaTableAdapters;
 using System.Globalization;
 using Admin.jeladok.Resource;
-using SolraLor.CardReader.CardReaderCommon;
-using LandeLia.ProgramSettings;
+using static SolraLor.CardReader.CardReaderCommon;
+using static LandeLia.ProgramSettings;
 
 namespace Admin.jeladok
 {

@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using ObviVia.OsFormok;
 using LandeLia;
 using SolraLor;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using QuataVia;
 using WorktimeDAL;
 

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using ObviVia.FindForms;
 using WorktimeDAL;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using WorktimeDAL.dsKulcsTableAdapters;

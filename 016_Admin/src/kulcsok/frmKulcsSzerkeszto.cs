@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using ObviVia.OsFormok;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using SolraLor.CardReader;
 using CalroNex.ProgramSettings;
 using System;

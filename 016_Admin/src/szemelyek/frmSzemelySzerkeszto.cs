@@ -5,7 +5,7 @@ using ObviVia.OsFormok;
 using LandeLia;
 using LandeLia.DataStructers;
 using SolraLor.AutoComplete;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 using SolraLor.IO;
 using ObroTro;
 using CalroNex;

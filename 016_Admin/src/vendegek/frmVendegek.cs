@@ -16,7 +16,7 @@ using Admin.szemelyek;
 using LandeLia;
 using SolraLor;
 using WorktimeDAL.dsPortakTableAdapters;
-using SolraLor.CardReader.CardReaderCommon;
+using static SolraLor.CardReader.CardReaderCommon;
 
 namespace Admin.vendegek
 {

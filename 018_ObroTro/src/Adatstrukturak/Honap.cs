@@ -24,6 +24,14 @@ namespace ObroTro.Adatstrukturak
             get;
             set;
         }
+        /// <summary>
+        /// True when the month is already closed (set by the caller that lists the months).
+        /// </summary>
+        public bool Lezart
+        {
+            get;
+            set;
+        }
         string szoveg = string.Empty;
         public string Szoveg
         {

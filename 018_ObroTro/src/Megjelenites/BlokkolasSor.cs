@@ -44,7 +44,7 @@ namespace ObroTro.Megjelenites
         /// <param name="mbst"></param>
         /// <param name="napiJelenlet"></param>
         /// <param name="freeTextUresJelzeshezSorhoz"></param>
-        public BlokkolasSor(Szemely sz, DateTime nap, int parIndex, BlokkolasSorTipus mbst, NapiJelenlet napiJelenlet, String freeTextUresJelzeshezSorhoz)
+        public BlokkolasSor(Szemely sz, DateTime nap, int parIndex, BlokkolasSorTipus mbst, NapiJelenlet napiJelenlet, String freeTextUresJelzeshezSorhoz = null)
         {
             this.nap = nap;
             this.sz = sz;

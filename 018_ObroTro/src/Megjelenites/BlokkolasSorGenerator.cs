@@ -18,7 +18,7 @@ namespace ObroTro.Megjelenites
         /// so rows of the same day and person stay distinguishable.
         /// </summary>
         private string azonosito = Guid.NewGuid().ToString();
-        private NapiJelenlet napiJelenlet= null;
+        private NapiJelenlet napiJelenlet;
 
         /// <summary>
         /// The pair indexes point into napiJelenlet.Mozgasparok. -1 or an index past the end means

@@ -10,6 +10,10 @@ namespace ObroTro.Megjelenites
         /// <summary>
         /// Unlike BlokkolasSor3oTipus, this adds a row kind for the unchanged punch.
         /// </summary>
-        Eredeti
+        Eredeti,
+        /// <summary>
+        /// The default row kind of a day's first pair.
+        /// </summary>
+        NormalisMozgas = Feljec
     } // BlokkolasSorTipus vége
 }

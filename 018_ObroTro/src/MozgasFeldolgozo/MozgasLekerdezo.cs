@@ -4,7 +4,6 @@ using System.Linq;
 using WorktimeDAL;
 using LandeLia;
 using System.Data.SqlClient;
-using NorlavoNet;
 
 namespace ObroTro.MozgasFeldolgozo
 {

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using WelvaVel.data.dsGyartasTableAdapters;
 using WelvaVel.megrendelesek;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using LandeLia.datamodules.GlobalDataTableAdapters;
 using ObviVia.OsFormok;
 using DevExpress.XtraGrid.Views.Base;

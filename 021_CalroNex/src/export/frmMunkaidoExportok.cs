@@ -19,7 +19,7 @@ using SolraLor.CustomLayout;
 using ObroTro;
 using CalroNex.export.jelenleti;
 using WorktimeDAL.AdatbazisKapcsolat;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 
 namespace CalroNex.export
 {

@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using ObroTro.DTO;
 using Microsoft.CSharp;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;

@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using OfficeOpenXml;
 using ObviVia.OsFormok;
 using LandeLia;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using SolraLor;
 using SolraLor.Controlok;
 using ObroTro;

@@ -2,7 +2,7 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ObviVia.OsFormok;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using SolraLor;
 using QuataVia;
 using System;

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using SolraLor.funkciok;
 using ObroTro;
 using ObriNia;

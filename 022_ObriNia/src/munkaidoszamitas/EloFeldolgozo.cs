@@ -1,5 +1,3 @@
-using ObriNia.kozos;
-using ObriNia.munkaidoszamitas.adatbazis.Olvaso_norlavo2DataSetTableAdapters;
 using ObriNia.munkaidoszamitas.model;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using ObviVia.OsFormok;
-using LandeLia.ProgramSettings;
+using static LandeLia.ProgramSettings;
 using System;
 using System.Windows.Forms;
 using WorktimeDAL;

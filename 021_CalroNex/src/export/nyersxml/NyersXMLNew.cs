@@ -1,4 +1,4 @@
-using LandeLia.Extensions;
+using static LandeLia.Extensions;
 using ObroTro;
 using ObroTro.Adatstrukturak;
 using ObriNia;

@@ -2,6 +2,9 @@
 // One Active localizer per string-id enum; the built-in texts are plain English.
 using System.Collections.Generic;
 using System.Text;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Localization;
+using DevExpress.XtraPrinting.Localization;
 
 namespace DevExpress.Utils.Localization
 {
@@ -23,11 +26,20 @@ namespace DevExpress.Utils.Localization
     }
 
     /// <summary>Built-in texts: the few the stand-in shows, else the id's name in words.</summary>
-    public static class LocalizerDefaults
+    internal static class LocalizerDefaults
     {
-        static readonly Dictionary<object, string> texts = new Dictionary<object, string>();
-
-        public static void Add(object id, string text) { texts[id] = text; }
+        static readonly Dictionary<object, string> texts = new Dictionary<object, string>
+        {
+            { StringId.OK, "OK" }, { StringId.Cancel, "Cancel" },
+            { StringId.XtraMessageBoxOkButtonText, "OK" }, { StringId.XtraMessageBoxCancelButtonText, "Cancel" },
+            { StringId.XtraMessageBoxYesButtonText, "Yes" }, { StringId.XtraMessageBoxNoButtonText, "No" },
+            { StringId.XtraMessageBoxAbortButtonText, "Abort" }, { StringId.XtraMessageBoxRetryButtonText, "Retry" },
+            { StringId.XtraMessageBoxIgnoreButtonText, "Ignore" }, { StringId.DateEditToday, "Today" }, { StringId.DateEditClear, "Clear" },
+            { GridStringId.GridGroupPanelText, "Drag a column header here to group by that column" },
+            { GridStringId.FindControlButtonFindCaption, "Find" }, { GridStringId.FindControlButtonClearCaption, "Clear" },
+            { PreviewStringId.PrintButton_Text, "Print" }, { PreviewStringId.PrintPreview_Strings_ExportCaptions_Pdf, "PDF file" },
+            { PreviewStringId.PrintPreview_Strings_Print_PrintPreview, "Print Preview" },
+        };
 
         public static string Get(object id)
         {

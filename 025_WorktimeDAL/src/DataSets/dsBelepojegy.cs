@@ -1,0 +1,68 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsBelepojegy : DataSet
+    {
+        public dsBelepojegy()
+        {
+            DataSetName = "dsBelepojegy";
+            Tables.Add(new JGE_OsztalyokLekDataTable());
+        }
+
+        public JGE_OsztalyokLekDataTable JGE_OsztalyokLek { get { return (JGE_OsztalyokLekDataTable)Tables["JGE_OsztalyokLek"]; } }
+
+        public partial class JGE_OsztalyokLekDataTable : TypedTable<JGE_OsztalyokLekRow>
+        {
+            public JGE_OsztalyokLekDataTable() : base("JGE_OsztalyokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public JGE_OsztalyokLekRow NewJGE_OsztalyokLekRow() { return (JGE_OsztalyokLekRow)NewRow(); }
+            public void AddJGE_OsztalyokLekRow(JGE_OsztalyokLekRow row) { Rows.Add(row); }
+            public void RemoveJGE_OsztalyokLekRow(JGE_OsztalyokLekRow row) { Rows.Remove(row); }
+            public JGE_OsztalyokLekRow FindByID(long ID) { return (JGE_OsztalyokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JGE_OsztalyokLekRow(builder); }
+        }
+
+        public partial class JGE_OsztalyokLekRow : TypedRow
+        {
+            internal JGE_OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsBelepojegyTableAdapters
+{
+    public partial class JGE_OsztalyokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "JGE_OsztalyokLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
+
+        public virtual int Fill(dsBelepojegy.JGE_OsztalyokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class QueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object UjBelepojegy(int Ervenyes, long? intOsztalyID, long? JegyID, DateTime? ErvenyessegKezdete, DateTime? ErvenyessegVege) { return Scalar(@"SELECT NULL -- TODO", "Ervenyes", Ervenyes, "intOsztalyID", intOsztalyID, "JegyID", JegyID, "ErvenyessegKezdete", ErvenyessegKezdete, "ErvenyessegVege", ErvenyessegVege); }
+    }
+
+}

@@ -1,0 +1,391 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsExport : DataSet
+    {
+        public dsExport()
+        {
+            DataSetName = "dsExport";
+            Tables.Add(new alapadatokDataTable());
+            Tables.Add(new hardvertipusokDataTable());
+            Tables.Add(new IdozonakDataTable());
+            Tables.Add(new jeladonaploDataTable());
+            Tables.Add(new jogosultsagDataTable());
+            Tables.Add(new olvasokDataTable());
+            Tables.Add(new OsztalyokLekDataTable());
+            Tables.Add(new TelephelyekDataTable());
+        }
+
+        public alapadatokDataTable alapadatok { get { return (alapadatokDataTable)Tables["alapadatok"]; } }
+
+        public hardvertipusokDataTable hardvertipusok { get { return (hardvertipusokDataTable)Tables["hardvertipusok"]; } }
+
+        public IdozonakDataTable Idozonak { get { return (IdozonakDataTable)Tables["Idozonak"]; } }
+
+        public jeladonaploDataTable jeladonaplo { get { return (jeladonaploDataTable)Tables["jeladonaplo"]; } }
+
+        public jogosultsagDataTable jogosultsag { get { return (jogosultsagDataTable)Tables["jogosultsag"]; } }
+
+        public olvasokDataTable olvasok { get { return (olvasokDataTable)Tables["olvasok"]; } }
+
+        public OsztalyokLekDataTable OsztalyokLek { get { return (OsztalyokLekDataTable)Tables["OsztalyokLek"]; } }
+
+        public TelephelyekDataTable Telephelyek { get { return (TelephelyekDataTable)Tables["Telephelyek"]; } }
+
+        public partial class alapadatokDataTable : TypedTable<alapadatokRow>
+        {
+            public alapadatokDataTable() : base("alapadatok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("cegnev", typeof(string));
+                Col("divizio", typeof(string));
+                Col("excel_oszlop", typeof(long));
+                Col("ID_Osztaly", typeof(long));
+                Col("ID_Telephely", typeof(long));
+                Col("Munkakor", typeof(string));
+                Col("MunkatarsiSzam", typeof(string));
+                Col("Nev", typeof(string));
+                Col("Torzsszam", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn cegnevColumn { get { return Columns["cegnev"]; } }
+            public DataColumn divizioColumn { get { return Columns["divizio"]; } }
+            public DataColumn excel_oszlopColumn { get { return Columns["excel_oszlop"]; } }
+            public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
+            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
+            public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
+            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
+            public alapadatokRow NewalapadatokRow() { return (alapadatokRow)NewRow(); }
+            public void AddalapadatokRow(alapadatokRow row) { Rows.Add(row); }
+            public void RemovealapadatokRow(alapadatokRow row) { Rows.Remove(row); }
+            public alapadatokRow FindByID(long ID) { return (alapadatokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new alapadatokRow(builder); }
+        }
+
+        public partial class alapadatokRow : TypedRow
+        {
+            internal alapadatokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string cegnev { get { return Get<string>("cegnev"); } set { Set("cegnev", value); } }
+            public bool IscegnevNull() { return IsNull("cegnev"); }
+            public void SetcegnevNull() { this["cegnev"] = DBNull.Value; }
+            public string divizio { get { return Get<string>("divizio"); } set { Set("divizio", value); } }
+            public bool IsdivizioNull() { return IsNull("divizio"); }
+            public void SetdivizioNull() { this["divizio"] = DBNull.Value; }
+            public long excel_oszlop { get { return Get<long>("excel_oszlop"); } set { Set("excel_oszlop", value); } }
+            public bool Isexcel_oszlopNull() { return IsNull("excel_oszlop"); }
+            public void Setexcel_oszlopNull() { this["excel_oszlop"] = DBNull.Value; }
+            public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
+            public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
+            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
+            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
+            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
+            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
+            public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
+            public bool IsMunkakorNull() { return IsNull("Munkakor"); }
+            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
+            public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
+            public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
+            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
+        }
+
+        public partial class hardvertipusokDataTable : TypedTable<hardvertipusokRow>
+        {
+            public hardvertipusokDataTable() : base("hardvertipusok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public hardvertipusokRow NewhardvertipusokRow() { return (hardvertipusokRow)NewRow(); }
+            public void AddhardvertipusokRow(hardvertipusokRow row) { Rows.Add(row); }
+            public void RemovehardvertipusokRow(hardvertipusokRow row) { Rows.Remove(row); }
+            public hardvertipusokRow FindByid(long id) { return (hardvertipusokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvertipusokRow(builder); }
+        }
+
+        public partial class hardvertipusokRow : TypedRow
+        {
+            internal hardvertipusokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+        public partial class IdozonakDataTable : TypedTable<IdozonakRow>
+        {
+            public IdozonakDataTable() : base("Idozonak") { }
+
+            protected override void InitColumns()
+            {
+                Col("Nev", typeof(string));
+            }
+
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public IdozonakRow NewIdozonakRow() { return (IdozonakRow)NewRow(); }
+            public void AddIdozonakRow(IdozonakRow row) { Rows.Add(row); }
+            public void RemoveIdozonakRow(IdozonakRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakRow(builder); }
+        }
+
+        public partial class IdozonakRow : TypedRow
+        {
+            internal IdozonakRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class jeladonaploDataTable : TypedTable<jeladonaploRow>
+        {
+            public jeladonaploDataTable() : base("jeladonaplo") { }
+
+            protected override void InitColumns()
+            {
+                Col("kartyaszam", typeof(string));
+            }
+
+            public DataColumn kartyaszamColumn { get { return Columns["kartyaszam"]; } }
+            public jeladonaploRow NewjeladonaploRow() { return (jeladonaploRow)NewRow(); }
+            public void AddjeladonaploRow(jeladonaploRow row) { Rows.Add(row); }
+            public void RemovejeladonaploRow(jeladonaploRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new jeladonaploRow(builder); }
+        }
+
+        public partial class jeladonaploRow : TypedRow
+        {
+            internal jeladonaploRow(DataRowBuilder rb) : base(rb) { }
+
+            public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
+            public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
+            public void SetkartyaszamNull() { this["kartyaszam"] = DBNull.Value; }
+        }
+
+        public partial class jogosultsagDataTable : TypedTable<jogosultsagRow>
+        {
+            public jogosultsagDataTable() : base("jogosultsag") { }
+
+            protected override void InitColumns()
+            {
+                Col("id_olvaso", typeof(long));
+            }
+
+            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
+            public jogosultsagRow NewjogosultsagRow() { return (jogosultsagRow)NewRow(); }
+            public void AddjogosultsagRow(jogosultsagRow row) { Rows.Add(row); }
+            public void RemovejogosultsagRow(jogosultsagRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new jogosultsagRow(builder); }
+        }
+
+        public partial class jogosultsagRow : TypedRow
+        {
+            internal jogosultsagRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
+            public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
+            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
+        }
+
+        public partial class olvasokDataTable : TypedTable<olvasokRow>
+        {
+            public olvasokDataTable() : base("olvasok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("excel_oszlop", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn excel_oszlopColumn { get { return Columns["excel_oszlop"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public olvasokRow NewolvasokRow() { return (olvasokRow)NewRow(); }
+            public void AddolvasokRow(olvasokRow row) { Rows.Add(row); }
+            public void RemoveolvasokRow(olvasokRow row) { Rows.Remove(row); }
+            public olvasokRow FindByID(long ID) { return (olvasokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new olvasokRow(builder); }
+        }
+
+        public partial class olvasokRow : TypedRow
+        {
+            internal olvasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long excel_oszlop { get { return Get<long>("excel_oszlop"); } set { Set("excel_oszlop", value); } }
+            public bool Isexcel_oszlopNull() { return IsNull("excel_oszlop"); }
+            public void Setexcel_oszlopNull() { this["excel_oszlop"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class OsztalyokLekDataTable : TypedTable<OsztalyokLekRow>
+        {
+            public OsztalyokLekDataTable() : base("OsztalyokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public OsztalyokLekRow NewOsztalyokLekRow() { return (OsztalyokLekRow)NewRow(); }
+            public void AddOsztalyokLekRow(OsztalyokLekRow row) { Rows.Add(row); }
+            public void RemoveOsztalyokLekRow(OsztalyokLekRow row) { Rows.Remove(row); }
+            public OsztalyokLekRow FindByID(long ID) { return (OsztalyokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokLekRow(builder); }
+        }
+
+        public partial class OsztalyokLekRow : TypedRow
+        {
+            internal OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class TelephelyekDataTable : TypedTable<TelephelyekRow>
+        {
+            public TelephelyekDataTable() : base("Telephelyek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public TelephelyekRow NewTelephelyekRow() { return (TelephelyekRow)NewRow(); }
+            public void AddTelephelyekRow(TelephelyekRow row) { Rows.Add(row); }
+            public void RemoveTelephelyekRow(TelephelyekRow row) { Rows.Remove(row); }
+            public TelephelyekRow FindByID(long ID) { return (TelephelyekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekRow(builder); }
+        }
+
+        public partial class TelephelyekRow : TypedRow
+        {
+            internal TelephelyekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsExportTableAdapters
+{
+    public partial class alapadatokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "alapadatok"; } }
+        private const string SelectSql = @"SELECT ID, cegnev, divizio, excel_oszlop, ID_Osztaly, ID_Telephely, Munkakor, MunkatarsiSzam, Nev, Torzsszam FROM Alapadatok";
+
+        public virtual int Fill(dsExport.alapadatokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class hardvertipusokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "hardvertipusok"; } }
+        private const string SelectSql = @"SELECT id, nev FROM hardvertipusok";
+
+        public virtual int Fill(dsExport.hardvertipusokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class IdozonakTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "Idozonak"; } }
+        private const string SelectSql = @"SELECT Nev FROM Idozonak";
+
+        public virtual int Fill(dsExport.IdozonakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class jeladonaploTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "jeladonaplo"; } }
+        private const string SelectSql = @"SELECT kartyaszam FROM Jeladonaplo";
+
+        public virtual int Fill(dsExport.jeladonaploDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+    }
+
+    public partial class jogosultsagTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "jogosultsag"; } }
+        private const string SelectSql = @"SELECT id_olvaso FROM Jogosultsag";
+
+        public virtual int Fill(dsExport.jogosultsagDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+    }
+
+    public partial class olvasokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "olvasok"; } }
+        private const string SelectSql = @"SELECT ID, excel_oszlop, Nev FROM Olvasok";
+
+        public virtual int FillMindenNulladikOlvaso(dsExport.olvasokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillMindenNulladikOlvaso(dsExport.olvasokDataTable dataTable, string HardverTipusok) { return FillTable(dataTable, SelectSql, "HardverTipusok", HardverTipusok); }
+        public virtual int FillMindenOlvaso(dsExport.olvasokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillMindenOlvaso(dsExport.olvasokDataTable dataTable, string HardverTipusok) { return FillTable(dataTable, SelectSql, "HardverTipusok", HardverTipusok); }
+    }
+
+    public partial class OsztalyokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "OsztalyokLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
+
+        public virtual int Fill(dsExport.OsztalyokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class TelephelyekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "Telephelyek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Telephelyek";
+
+        public virtual int Fill(dsExport.TelephelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+}

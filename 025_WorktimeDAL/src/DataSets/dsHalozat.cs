@@ -1,0 +1,2003 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsHalozat : DataSet
+    {
+        public dsHalozat()
+        {
+            DataSetName = "dsHalozat";
+            Tables.Add(new AjtokNyitvaTartasiIdoszakaiDataTable());
+            Tables.Add(new editHardvereszkozokDataTable());
+            Tables.Add(new edithardvertipusokDataTable());
+            Tables.Add(new editKommCsatornakDataTable());
+            Tables.Add(new editOlvasokDataTable());
+            Tables.Add(new editSzenzorokDataTable());
+            Tables.Add(new editSzenzortipusokDataTable());
+            Tables.Add(new eepromszerkezetekDataTable());
+            Tables.Add(new firmware_tipusokDataTable());
+            Tables.Add(new halozatDataTable());
+            Tables.Add(new hardverekAllDataTable());
+            Tables.Add(new hardvereszkoz_nemeeprom_parameterDataTable());
+            Tables.Add(new hardvereszkoz_parameterDataTable());
+            Tables.Add(new HardvereszkozokDataTable());
+            Tables.Add(new HardverTerkepEditDataTable());
+            Tables.Add(new HardverTerkepLekDataTable());
+            Tables.Add(new hardvertipus_parameterDataTable());
+            Tables.Add(new hardvertipusokDataTable());
+            Tables.Add(new IdozonakLekDataTable());
+            Tables.Add(new JogCsoportokDataTable());
+            Tables.Add(new KommCsatornakLekDataTable());
+            Tables.Add(new LehetsegesSzekrenyJeladokDataTable());
+            Tables.Add(new mindenhardvertipusDataTable());
+            Tables.Add(new OlvasonJogosultakDataTable());
+            Tables.Add(new OsztalyokDataTable());
+            Tables.Add(new TelephelyekDataTable());
+            Tables.Add(new teruletekDataTable());
+        }
+
+        public AjtokNyitvaTartasiIdoszakaiDataTable AjtokNyitvaTartasiIdoszakai { get { return (AjtokNyitvaTartasiIdoszakaiDataTable)Tables["AjtokNyitvaTartasiIdoszakai"]; } }
+
+        public editHardvereszkozokDataTable editHardvereszkozok { get { return (editHardvereszkozokDataTable)Tables["editHardvereszkozok"]; } }
+
+        public edithardvertipusokDataTable edithardvertipusok { get { return (edithardvertipusokDataTable)Tables["edithardvertipusok"]; } }
+
+        public editKommCsatornakDataTable editKommCsatornak { get { return (editKommCsatornakDataTable)Tables["editKommCsatornak"]; } }
+
+        public editOlvasokDataTable editOlvasok { get { return (editOlvasokDataTable)Tables["editOlvasok"]; } }
+
+        public editSzenzorokDataTable editSzenzorok { get { return (editSzenzorokDataTable)Tables["editSzenzorok"]; } }
+
+        public editSzenzortipusokDataTable editSzenzortipusok { get { return (editSzenzortipusokDataTable)Tables["editSzenzortipusok"]; } }
+
+        public eepromszerkezetekDataTable eepromszerkezetek { get { return (eepromszerkezetekDataTable)Tables["eepromszerkezetek"]; } }
+
+        public firmware_tipusokDataTable firmware_tipusok { get { return (firmware_tipusokDataTable)Tables["firmware_tipusok"]; } }
+
+        public halozatDataTable halozat { get { return (halozatDataTable)Tables["halozat"]; } }
+
+        public hardverekAllDataTable hardverekAll { get { return (hardverekAllDataTable)Tables["hardverekAll"]; } }
+
+        public hardvereszkoz_nemeeprom_parameterDataTable hardvereszkoz_nemeeprom_parameter { get { return (hardvereszkoz_nemeeprom_parameterDataTable)Tables["hardvereszkoz_nemeeprom_parameter"]; } }
+
+        public hardvereszkoz_parameterDataTable hardvereszkoz_parameter { get { return (hardvereszkoz_parameterDataTable)Tables["hardvereszkoz_parameter"]; } }
+
+        public HardvereszkozokDataTable Hardvereszkozok { get { return (HardvereszkozokDataTable)Tables["Hardvereszkozok"]; } }
+
+        public HardverTerkepEditDataTable HardverTerkepEdit { get { return (HardverTerkepEditDataTable)Tables["HardverTerkepEdit"]; } }
+
+        public HardverTerkepLekDataTable HardverTerkepLek { get { return (HardverTerkepLekDataTable)Tables["HardverTerkepLek"]; } }
+
+        public hardvertipus_parameterDataTable hardvertipus_parameter { get { return (hardvertipus_parameterDataTable)Tables["hardvertipus_parameter"]; } }
+
+        public hardvertipusokDataTable hardvertipusok { get { return (hardvertipusokDataTable)Tables["hardvertipusok"]; } }
+
+        public IdozonakLekDataTable IdozonakLek { get { return (IdozonakLekDataTable)Tables["IdozonakLek"]; } }
+
+        public JogCsoportokDataTable JogCsoportok { get { return (JogCsoportokDataTable)Tables["JogCsoportok"]; } }
+
+        public KommCsatornakLekDataTable KommCsatornakLek { get { return (KommCsatornakLekDataTable)Tables["KommCsatornakLek"]; } }
+
+        public LehetsegesSzekrenyJeladokDataTable LehetsegesSzekrenyJeladok { get { return (LehetsegesSzekrenyJeladokDataTable)Tables["LehetsegesSzekrenyJeladok"]; } }
+
+        public mindenhardvertipusDataTable mindenhardvertipus { get { return (mindenhardvertipusDataTable)Tables["mindenhardvertipus"]; } }
+
+        public OlvasonJogosultakDataTable OlvasonJogosultak { get { return (OlvasonJogosultakDataTable)Tables["OlvasonJogosultak"]; } }
+
+        public OsztalyokDataTable Osztalyok { get { return (OsztalyokDataTable)Tables["Osztalyok"]; } }
+
+        public TelephelyekDataTable Telephelyek { get { return (TelephelyekDataTable)Tables["Telephelyek"]; } }
+
+        public teruletekDataTable teruletek { get { return (teruletekDataTable)Tables["teruletek"]; } }
+
+        public partial class AjtokNyitvaTartasiIdoszakaiDataTable : TypedTable<AjtokNyitvaTartasiIdoszakaiRow>
+        {
+            public AjtokNyitvaTartasiIdoszakaiDataTable() : base("AjtokNyitvaTartasiIdoszakai") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("id_hardvereszkoz", typeof(long));
+                Col("id_idozona", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
+            public DataColumn id_idozonaColumn { get { return Columns["id_idozona"]; } }
+            public AjtokNyitvaTartasiIdoszakaiRow NewAjtokNyitvaTartasiIdoszakaiRow() { return (AjtokNyitvaTartasiIdoszakaiRow)NewRow(); }
+            public void AddAjtokNyitvaTartasiIdoszakaiRow(AjtokNyitvaTartasiIdoszakaiRow row) { Rows.Add(row); }
+            public void RemoveAjtokNyitvaTartasiIdoszakaiRow(AjtokNyitvaTartasiIdoszakaiRow row) { Rows.Remove(row); }
+            public AjtokNyitvaTartasiIdoszakaiRow FindByID(long ID) { return (AjtokNyitvaTartasiIdoszakaiRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AjtokNyitvaTartasiIdoszakaiRow(builder); }
+        }
+
+        public partial class AjtokNyitvaTartasiIdoszakaiRow : TypedRow
+        {
+            internal AjtokNyitvaTartasiIdoszakaiRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
+            public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
+            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
+            public long id_idozona { get { return Get<long>("id_idozona"); } set { Set("id_idozona", value); } }
+            public bool Isid_idozonaNull() { return IsNull("id_idozona"); }
+            public void Setid_idozonaNull() { this["id_idozona"] = DBNull.Value; }
+        }
+
+        public partial class editHardvereszkozokDataTable : TypedTable<editHardvereszkozokRow>
+        {
+            public editHardvereszkozokDataTable() : base("editHardvereszkozok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("id_hardvertipus", typeof(long));
+                Col("ID_KommCsatorna", typeof(long));
+                Col("ID_Telephely", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Releido", typeof(int));
+                Col("zar_zarva", typeof(bool));
+                Col("aktiv", typeof(bool));
+                Col("befele_motozas_lehetseges", typeof(bool));
+                Col("blokk", typeof(string));
+                Col("feladatlista", typeof(string));
+                Col("feladatlista_egyszer", typeof(string));
+                Col("ferfiszekreny", typeof(bool));
+                Col("ID_Terkep", typeof(long));
+                Col("kifele_motozas_lehetseges", typeof(bool));
+                Col("letiltva_pc", typeof(bool));
+                Col("PCSCim", typeof(int));
+                Col("sorszam", typeof(string));
+                Col("szektor", typeof(string));
+                Col("torolve", typeof(bool));
+                Col("X_Terkep", typeof(string));
+                Col("Y_Terkep", typeof(string));
+                Col("CsatlakozasIntervallum", typeof(string));
+                Col("KulsoOlvasoja", typeof(string));
+                Col("KulsoOlvasoja2", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("UtolsoRekordIdo", typeof(string));
+                Col("UtolsoRekordSzam", typeof(string));
+                Col("WT2oraid", typeof(string));
+                Col("id_gyartasimuvelet", typeof(long));
+                Col("id_szekreny_jelado", typeof(long));
+                Col("nemlehethozzajog", typeof(string));
+                Col("tarseszkoz", typeof(string));
+                Col("utolsoasysi", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn id_hardvertipusColumn { get { return Columns["id_hardvertipus"]; } }
+            public DataColumn ID_KommCsatornaColumn { get { return Columns["ID_KommCsatorna"]; } }
+            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn ReleidoColumn { get { return Columns["Releido"]; } }
+            public DataColumn zar_zarvaColumn { get { return Columns["zar_zarva"]; } }
+            public DataColumn aktivColumn { get { return Columns["aktiv"]; } }
+            public DataColumn befele_motozas_lehetsegesColumn { get { return Columns["befele_motozas_lehetseges"]; } }
+            public DataColumn blokkColumn { get { return Columns["blokk"]; } }
+            public DataColumn feladatlistaColumn { get { return Columns["feladatlista"]; } }
+            public DataColumn feladatlista_egyszerColumn { get { return Columns["feladatlista_egyszer"]; } }
+            public DataColumn ferfiszekrenyColumn { get { return Columns["ferfiszekreny"]; } }
+            public DataColumn ID_TerkepColumn { get { return Columns["ID_Terkep"]; } }
+            public DataColumn kifele_motozas_lehetsegesColumn { get { return Columns["kifele_motozas_lehetseges"]; } }
+            public DataColumn letiltva_pcColumn { get { return Columns["letiltva_pc"]; } }
+            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
+            public DataColumn sorszamColumn { get { return Columns["sorszam"]; } }
+            public DataColumn szektorColumn { get { return Columns["szektor"]; } }
+            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
+            public DataColumn X_TerkepColumn { get { return Columns["X_Terkep"]; } }
+            public DataColumn Y_TerkepColumn { get { return Columns["Y_Terkep"]; } }
+            public DataColumn CsatlakozasIntervallumColumn { get { return Columns["CsatlakozasIntervallum"]; } }
+            public DataColumn KulsoOlvasojaColumn { get { return Columns["KulsoOlvasoja"]; } }
+            public DataColumn KulsoOlvasoja2Column { get { return Columns["KulsoOlvasoja2"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn UtolsoRekordIdoColumn { get { return Columns["UtolsoRekordIdo"]; } }
+            public DataColumn UtolsoRekordSzamColumn { get { return Columns["UtolsoRekordSzam"]; } }
+            public DataColumn WT2oraidColumn { get { return Columns["WT2oraid"]; } }
+            public DataColumn id_gyartasimuveletColumn { get { return Columns["id_gyartasimuvelet"]; } }
+            public DataColumn id_szekreny_jeladoColumn { get { return Columns["id_szekreny_jelado"]; } }
+            public DataColumn nemlehethozzajogColumn { get { return Columns["nemlehethozzajog"]; } }
+            public DataColumn tarseszkozColumn { get { return Columns["tarseszkoz"]; } }
+            public DataColumn utolsoasysiColumn { get { return Columns["utolsoasysi"]; } }
+            public editHardvereszkozokRow NeweditHardvereszkozokRow() { return (editHardvereszkozokRow)NewRow(); }
+            public void AddeditHardvereszkozokRow(editHardvereszkozokRow row) { Rows.Add(row); }
+            public void RemoveeditHardvereszkozokRow(editHardvereszkozokRow row) { Rows.Remove(row); }
+            public editHardvereszkozokRow FindByID(long ID) { return (editHardvereszkozokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editHardvereszkozokRow(builder); }
+        }
+
+        public partial class editHardvereszkozokRow : TypedRow
+        {
+            internal editHardvereszkozokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long id_hardvertipus { get { return Get<long>("id_hardvertipus"); } set { Set("id_hardvertipus", value); } }
+            public bool Isid_hardvertipusNull() { return IsNull("id_hardvertipus"); }
+            public void Setid_hardvertipusNull() { this["id_hardvertipus"] = DBNull.Value; }
+            public long ID_KommCsatorna { get { return Get<long>("ID_KommCsatorna"); } set { Set("ID_KommCsatorna", value); } }
+            public bool IsID_KommCsatornaNull() { return IsNull("ID_KommCsatorna"); }
+            public void SetID_KommCsatornaNull() { this["ID_KommCsatorna"] = DBNull.Value; }
+            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
+            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
+            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public int Releido { get { return Get<int>("Releido"); } set { Set("Releido", value); } }
+            public bool IsReleidoNull() { return IsNull("Releido"); }
+            public void SetReleidoNull() { this["Releido"] = DBNull.Value; }
+            public bool zar_zarva { get { return Get<bool>("zar_zarva"); } set { Set("zar_zarva", value); } }
+            public bool Iszar_zarvaNull() { return IsNull("zar_zarva"); }
+            public void Setzar_zarvaNull() { this["zar_zarva"] = DBNull.Value; }
+            public bool aktiv { get { return Get<bool>("aktiv"); } set { Set("aktiv", value); } }
+            public bool IsaktivNull() { return IsNull("aktiv"); }
+            public void SetaktivNull() { this["aktiv"] = DBNull.Value; }
+            public bool befele_motozas_lehetseges { get { return Get<bool>("befele_motozas_lehetseges"); } set { Set("befele_motozas_lehetseges", value); } }
+            public bool Isbefele_motozas_lehetsegesNull() { return IsNull("befele_motozas_lehetseges"); }
+            public void Setbefele_motozas_lehetsegesNull() { this["befele_motozas_lehetseges"] = DBNull.Value; }
+            public string blokk { get { return Get<string>("blokk"); } set { Set("blokk", value); } }
+            public bool IsblokkNull() { return IsNull("blokk"); }
+            public void SetblokkNull() { this["blokk"] = DBNull.Value; }
+            public string feladatlista { get { return Get<string>("feladatlista"); } set { Set("feladatlista", value); } }
+            public bool IsfeladatlistaNull() { return IsNull("feladatlista"); }
+            public void SetfeladatlistaNull() { this["feladatlista"] = DBNull.Value; }
+            public string feladatlista_egyszer { get { return Get<string>("feladatlista_egyszer"); } set { Set("feladatlista_egyszer", value); } }
+            public bool Isfeladatlista_egyszerNull() { return IsNull("feladatlista_egyszer"); }
+            public void Setfeladatlista_egyszerNull() { this["feladatlista_egyszer"] = DBNull.Value; }
+            public bool ferfiszekreny { get { return Get<bool>("ferfiszekreny"); } set { Set("ferfiszekreny", value); } }
+            public bool IsferfiszekrenyNull() { return IsNull("ferfiszekreny"); }
+            public void SetferfiszekrenyNull() { this["ferfiszekreny"] = DBNull.Value; }
+            public long ID_Terkep { get { return Get<long>("ID_Terkep"); } set { Set("ID_Terkep", value); } }
+            public bool IsID_TerkepNull() { return IsNull("ID_Terkep"); }
+            public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
+            public bool kifele_motozas_lehetseges { get { return Get<bool>("kifele_motozas_lehetseges"); } set { Set("kifele_motozas_lehetseges", value); } }
+            public bool Iskifele_motozas_lehetsegesNull() { return IsNull("kifele_motozas_lehetseges"); }
+            public void Setkifele_motozas_lehetsegesNull() { this["kifele_motozas_lehetseges"] = DBNull.Value; }
+            public bool letiltva_pc { get { return Get<bool>("letiltva_pc"); } set { Set("letiltva_pc", value); } }
+            public bool Isletiltva_pcNull() { return IsNull("letiltva_pc"); }
+            public void Setletiltva_pcNull() { this["letiltva_pc"] = DBNull.Value; }
+            public int PCSCim { get { return Get<int>("PCSCim"); } set { Set("PCSCim", value); } }
+            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
+            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
+            public string sorszam { get { return Get<string>("sorszam"); } set { Set("sorszam", value); } }
+            public bool IssorszamNull() { return IsNull("sorszam"); }
+            public void SetsorszamNull() { this["sorszam"] = DBNull.Value; }
+            public string szektor { get { return Get<string>("szektor"); } set { Set("szektor", value); } }
+            public bool IsszektorNull() { return IsNull("szektor"); }
+            public void SetszektorNull() { this["szektor"] = DBNull.Value; }
+            public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
+            public bool IstorolveNull() { return IsNull("torolve"); }
+            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+            public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
+            public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
+            public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
+            public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
+            public string CsatlakozasIntervallum { get { return Get<string>("CsatlakozasIntervallum"); } set { Set("CsatlakozasIntervallum", value); } }
+            public bool IsCsatlakozasIntervallumNull() { return IsNull("CsatlakozasIntervallum"); }
+            public void SetCsatlakozasIntervallumNull() { this["CsatlakozasIntervallum"] = DBNull.Value; }
+            public string KulsoOlvasoja { get { return Get<string>("KulsoOlvasoja"); } set { Set("KulsoOlvasoja", value); } }
+            public bool IsKulsoOlvasojaNull() { return IsNull("KulsoOlvasoja"); }
+            public void SetKulsoOlvasojaNull() { this["KulsoOlvasoja"] = DBNull.Value; }
+            public string KulsoOlvasoja2 { get { return Get<string>("KulsoOlvasoja2"); } set { Set("KulsoOlvasoja2", value); } }
+            public bool IsKulsoOlvasoja2Null() { return IsNull("KulsoOlvasoja2"); }
+            public void SetKulsoOlvasoja2Null() { this["KulsoOlvasoja2"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public string UtolsoRekordIdo { get { return Get<string>("UtolsoRekordIdo"); } set { Set("UtolsoRekordIdo", value); } }
+            public bool IsUtolsoRekordIdoNull() { return IsNull("UtolsoRekordIdo"); }
+            public void SetUtolsoRekordIdoNull() { this["UtolsoRekordIdo"] = DBNull.Value; }
+            public string UtolsoRekordSzam { get { return Get<string>("UtolsoRekordSzam"); } set { Set("UtolsoRekordSzam", value); } }
+            public bool IsUtolsoRekordSzamNull() { return IsNull("UtolsoRekordSzam"); }
+            public void SetUtolsoRekordSzamNull() { this["UtolsoRekordSzam"] = DBNull.Value; }
+            public string WT2oraid { get { return Get<string>("WT2oraid"); } set { Set("WT2oraid", value); } }
+            public bool IsWT2oraidNull() { return IsNull("WT2oraid"); }
+            public void SetWT2oraidNull() { this["WT2oraid"] = DBNull.Value; }
+            public long id_gyartasimuvelet { get { return Get<long>("id_gyartasimuvelet"); } set { Set("id_gyartasimuvelet", value); } }
+            public bool Isid_gyartasimuveletNull() { return IsNull("id_gyartasimuvelet"); }
+            public void Setid_gyartasimuveletNull() { this["id_gyartasimuvelet"] = DBNull.Value; }
+            public long id_szekreny_jelado { get { return Get<long>("id_szekreny_jelado"); } set { Set("id_szekreny_jelado", value); } }
+            public bool Isid_szekreny_jeladoNull() { return IsNull("id_szekreny_jelado"); }
+            public void Setid_szekreny_jeladoNull() { this["id_szekreny_jelado"] = DBNull.Value; }
+            public string nemlehethozzajog { get { return Get<string>("nemlehethozzajog"); } set { Set("nemlehethozzajog", value); } }
+            public bool IsnemlehethozzajogNull() { return IsNull("nemlehethozzajog"); }
+            public void SetnemlehethozzajogNull() { this["nemlehethozzajog"] = DBNull.Value; }
+            public string tarseszkoz { get { return Get<string>("tarseszkoz"); } set { Set("tarseszkoz", value); } }
+            public bool IstarseszkozNull() { return IsNull("tarseszkoz"); }
+            public void SettarseszkozNull() { this["tarseszkoz"] = DBNull.Value; }
+            public string utolsoasysi { get { return Get<string>("utolsoasysi"); } set { Set("utolsoasysi", value); } }
+            public bool IsutolsoasysiNull() { return IsNull("utolsoasysi"); }
+            public void SetutolsoasysiNull() { this["utolsoasysi"] = DBNull.Value; }
+        }
+
+        public partial class edithardvertipusokDataTable : TypedTable<edithardvertipusokRow>
+        {
+            public edithardvertipusokDataTable() : base("edithardvertipusok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("lathato", typeof(string));
+                Col("nev", typeof(string));
+                Col("id_bootloader_tipus", typeof(long));
+                Col("id_eepromszerkezet", typeof(long));
+                Col("id_firmware_tipus", typeof(long));
+                Col("id_infranyakfw_tipus", typeof(long));
+                Col("id_olvasonyakfw_tipus", typeof(long));
+                Col("jogesemenyazonnalfeld", typeof(string));
+                Col("jogoknemkiadhatoak", typeof(string));
+                Col("kulso_olvaso", typeof(string));
+                Col("mobileszkoz", typeof(string));
+                Col("pcs", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn lathatoColumn { get { return Columns["lathato"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn id_bootloader_tipusColumn { get { return Columns["id_bootloader_tipus"]; } }
+            public DataColumn id_eepromszerkezetColumn { get { return Columns["id_eepromszerkezet"]; } }
+            public DataColumn id_firmware_tipusColumn { get { return Columns["id_firmware_tipus"]; } }
+            public DataColumn id_infranyakfw_tipusColumn { get { return Columns["id_infranyakfw_tipus"]; } }
+            public DataColumn id_olvasonyakfw_tipusColumn { get { return Columns["id_olvasonyakfw_tipus"]; } }
+            public DataColumn jogesemenyazonnalfeldColumn { get { return Columns["jogesemenyazonnalfeld"]; } }
+            public DataColumn jogoknemkiadhatoakColumn { get { return Columns["jogoknemkiadhatoak"]; } }
+            public DataColumn kulso_olvasoColumn { get { return Columns["kulso_olvaso"]; } }
+            public DataColumn mobileszkozColumn { get { return Columns["mobileszkoz"]; } }
+            public DataColumn pcsColumn { get { return Columns["pcs"]; } }
+            public edithardvertipusokRow NewedithardvertipusokRow() { return (edithardvertipusokRow)NewRow(); }
+            public void AddedithardvertipusokRow(edithardvertipusokRow row) { Rows.Add(row); }
+            public void RemoveedithardvertipusokRow(edithardvertipusokRow row) { Rows.Remove(row); }
+            public edithardvertipusokRow FindByid(long id) { return (edithardvertipusokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new edithardvertipusokRow(builder); }
+        }
+
+        public partial class edithardvertipusokRow : TypedRow
+        {
+            internal edithardvertipusokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string lathato { get { return Get<string>("lathato"); } set { Set("lathato", value); } }
+            public bool IslathatoNull() { return IsNull("lathato"); }
+            public void SetlathatoNull() { this["lathato"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public long id_bootloader_tipus { get { return Get<long>("id_bootloader_tipus"); } set { Set("id_bootloader_tipus", value); } }
+            public bool Isid_bootloader_tipusNull() { return IsNull("id_bootloader_tipus"); }
+            public void Setid_bootloader_tipusNull() { this["id_bootloader_tipus"] = DBNull.Value; }
+            public long id_eepromszerkezet { get { return Get<long>("id_eepromszerkezet"); } set { Set("id_eepromszerkezet", value); } }
+            public bool Isid_eepromszerkezetNull() { return IsNull("id_eepromszerkezet"); }
+            public void Setid_eepromszerkezetNull() { this["id_eepromszerkezet"] = DBNull.Value; }
+            public long id_firmware_tipus { get { return Get<long>("id_firmware_tipus"); } set { Set("id_firmware_tipus", value); } }
+            public bool Isid_firmware_tipusNull() { return IsNull("id_firmware_tipus"); }
+            public void Setid_firmware_tipusNull() { this["id_firmware_tipus"] = DBNull.Value; }
+            public long id_infranyakfw_tipus { get { return Get<long>("id_infranyakfw_tipus"); } set { Set("id_infranyakfw_tipus", value); } }
+            public bool Isid_infranyakfw_tipusNull() { return IsNull("id_infranyakfw_tipus"); }
+            public void Setid_infranyakfw_tipusNull() { this["id_infranyakfw_tipus"] = DBNull.Value; }
+            public long id_olvasonyakfw_tipus { get { return Get<long>("id_olvasonyakfw_tipus"); } set { Set("id_olvasonyakfw_tipus", value); } }
+            public bool Isid_olvasonyakfw_tipusNull() { return IsNull("id_olvasonyakfw_tipus"); }
+            public void Setid_olvasonyakfw_tipusNull() { this["id_olvasonyakfw_tipus"] = DBNull.Value; }
+            public string jogesemenyazonnalfeld { get { return Get<string>("jogesemenyazonnalfeld"); } set { Set("jogesemenyazonnalfeld", value); } }
+            public bool IsjogesemenyazonnalfeldNull() { return IsNull("jogesemenyazonnalfeld"); }
+            public void SetjogesemenyazonnalfeldNull() { this["jogesemenyazonnalfeld"] = DBNull.Value; }
+            public string jogoknemkiadhatoak { get { return Get<string>("jogoknemkiadhatoak"); } set { Set("jogoknemkiadhatoak", value); } }
+            public bool IsjogoknemkiadhatoakNull() { return IsNull("jogoknemkiadhatoak"); }
+            public void SetjogoknemkiadhatoakNull() { this["jogoknemkiadhatoak"] = DBNull.Value; }
+            public string kulso_olvaso { get { return Get<string>("kulso_olvaso"); } set { Set("kulso_olvaso", value); } }
+            public bool Iskulso_olvasoNull() { return IsNull("kulso_olvaso"); }
+            public void Setkulso_olvasoNull() { this["kulso_olvaso"] = DBNull.Value; }
+            public string mobileszkoz { get { return Get<string>("mobileszkoz"); } set { Set("mobileszkoz", value); } }
+            public bool IsmobileszkozNull() { return IsNull("mobileszkoz"); }
+            public void SetmobileszkozNull() { this["mobileszkoz"] = DBNull.Value; }
+            public string pcs { get { return Get<string>("pcs"); } set { Set("pcs", value); } }
+            public bool IspcsNull() { return IsNull("pcs"); }
+            public void SetpcsNull() { this["pcs"] = DBNull.Value; }
+        }
+
+        public partial class editKommCsatornakDataTable : TypedTable<editKommCsatornakRow>
+        {
+            public editKommCsatornakDataTable() : base("editKommCsatornak") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("IPCim", typeof(string));
+                Col("Nev", typeof(string));
+                Col("aktiv", typeof(bool));
+                Col("AutoSyncTime", typeof(bool));
+                Col("DailyBroadcastRestart", typeof(bool));
+                Col("MindenCsomagCimzettjeAPC", typeof(bool));
+                Col("pcs", typeof(bool));
+                Col("PeriodicBroadcastRestartMinutes", typeof(int));
+                Col("Pollingolt", typeof(bool));
+                Col("PollIntervalMs", typeof(int));
+                Col("Port", typeof(int));
+                Col("ReInit", typeof(bool));
+                Col("RepeatPcks", typeof(int));
+                Col("szerver", typeof(bool));
+                Col("Timeout1", typeof(int));
+                Col("Timeout2", typeof(int));
+                Col("Timeout3", typeof(int));
+                Col("torolve", typeof(bool));
+                Col("Megjegyzes", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn IPCimColumn { get { return Columns["IPCim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn aktivColumn { get { return Columns["aktiv"]; } }
+            public DataColumn AutoSyncTimeColumn { get { return Columns["AutoSyncTime"]; } }
+            public DataColumn DailyBroadcastRestartColumn { get { return Columns["DailyBroadcastRestart"]; } }
+            public DataColumn MindenCsomagCimzettjeAPCColumn { get { return Columns["MindenCsomagCimzettjeAPC"]; } }
+            public DataColumn pcsColumn { get { return Columns["pcs"]; } }
+            public DataColumn PeriodicBroadcastRestartMinutesColumn { get { return Columns["PeriodicBroadcastRestartMinutes"]; } }
+            public DataColumn PollingoltColumn { get { return Columns["Pollingolt"]; } }
+            public DataColumn PollIntervalMsColumn { get { return Columns["PollIntervalMs"]; } }
+            public DataColumn PortColumn { get { return Columns["Port"]; } }
+            public DataColumn ReInitColumn { get { return Columns["ReInit"]; } }
+            public DataColumn RepeatPcksColumn { get { return Columns["RepeatPcks"]; } }
+            public DataColumn szerverColumn { get { return Columns["szerver"]; } }
+            public DataColumn Timeout1Column { get { return Columns["Timeout1"]; } }
+            public DataColumn Timeout2Column { get { return Columns["Timeout2"]; } }
+            public DataColumn Timeout3Column { get { return Columns["Timeout3"]; } }
+            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public editKommCsatornakRow NeweditKommCsatornakRow() { return (editKommCsatornakRow)NewRow(); }
+            public void AddeditKommCsatornakRow(editKommCsatornakRow row) { Rows.Add(row); }
+            public void RemoveeditKommCsatornakRow(editKommCsatornakRow row) { Rows.Remove(row); }
+            public editKommCsatornakRow FindByID(long ID) { return (editKommCsatornakRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editKommCsatornakRow(builder); }
+        }
+
+        public partial class editKommCsatornakRow : TypedRow
+        {
+            internal editKommCsatornakRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
+            public bool IsIPCimNull() { return IsNull("IPCim"); }
+            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public bool aktiv { get { return Get<bool>("aktiv"); } set { Set("aktiv", value); } }
+            public bool IsaktivNull() { return IsNull("aktiv"); }
+            public void SetaktivNull() { this["aktiv"] = DBNull.Value; }
+            public bool AutoSyncTime { get { return Get<bool>("AutoSyncTime"); } set { Set("AutoSyncTime", value); } }
+            public bool IsAutoSyncTimeNull() { return IsNull("AutoSyncTime"); }
+            public void SetAutoSyncTimeNull() { this["AutoSyncTime"] = DBNull.Value; }
+            public bool DailyBroadcastRestart { get { return Get<bool>("DailyBroadcastRestart"); } set { Set("DailyBroadcastRestart", value); } }
+            public bool IsDailyBroadcastRestartNull() { return IsNull("DailyBroadcastRestart"); }
+            public void SetDailyBroadcastRestartNull() { this["DailyBroadcastRestart"] = DBNull.Value; }
+            public bool MindenCsomagCimzettjeAPC { get { return Get<bool>("MindenCsomagCimzettjeAPC"); } set { Set("MindenCsomagCimzettjeAPC", value); } }
+            public bool IsMindenCsomagCimzettjeAPCNull() { return IsNull("MindenCsomagCimzettjeAPC"); }
+            public void SetMindenCsomagCimzettjeAPCNull() { this["MindenCsomagCimzettjeAPC"] = DBNull.Value; }
+            public bool pcs { get { return Get<bool>("pcs"); } set { Set("pcs", value); } }
+            public bool IspcsNull() { return IsNull("pcs"); }
+            public void SetpcsNull() { this["pcs"] = DBNull.Value; }
+            public int PeriodicBroadcastRestartMinutes { get { return Get<int>("PeriodicBroadcastRestartMinutes"); } set { Set("PeriodicBroadcastRestartMinutes", value); } }
+            public bool IsPeriodicBroadcastRestartMinutesNull() { return IsNull("PeriodicBroadcastRestartMinutes"); }
+            public void SetPeriodicBroadcastRestartMinutesNull() { this["PeriodicBroadcastRestartMinutes"] = DBNull.Value; }
+            public bool Pollingolt { get { return Get<bool>("Pollingolt"); } set { Set("Pollingolt", value); } }
+            public bool IsPollingoltNull() { return IsNull("Pollingolt"); }
+            public void SetPollingoltNull() { this["Pollingolt"] = DBNull.Value; }
+            public int PollIntervalMs { get { return Get<int>("PollIntervalMs"); } set { Set("PollIntervalMs", value); } }
+            public bool IsPollIntervalMsNull() { return IsNull("PollIntervalMs"); }
+            public void SetPollIntervalMsNull() { this["PollIntervalMs"] = DBNull.Value; }
+            public int Port { get { return Get<int>("Port"); } set { Set("Port", value); } }
+            public bool IsPortNull() { return IsNull("Port"); }
+            public void SetPortNull() { this["Port"] = DBNull.Value; }
+            public bool ReInit { get { return Get<bool>("ReInit"); } set { Set("ReInit", value); } }
+            public bool IsReInitNull() { return IsNull("ReInit"); }
+            public void SetReInitNull() { this["ReInit"] = DBNull.Value; }
+            public int RepeatPcks { get { return Get<int>("RepeatPcks"); } set { Set("RepeatPcks", value); } }
+            public bool IsRepeatPcksNull() { return IsNull("RepeatPcks"); }
+            public void SetRepeatPcksNull() { this["RepeatPcks"] = DBNull.Value; }
+            public bool szerver { get { return Get<bool>("szerver"); } set { Set("szerver", value); } }
+            public bool IsszerverNull() { return IsNull("szerver"); }
+            public void SetszerverNull() { this["szerver"] = DBNull.Value; }
+            public int Timeout1 { get { return Get<int>("Timeout1"); } set { Set("Timeout1", value); } }
+            public bool IsTimeout1Null() { return IsNull("Timeout1"); }
+            public void SetTimeout1Null() { this["Timeout1"] = DBNull.Value; }
+            public int Timeout2 { get { return Get<int>("Timeout2"); } set { Set("Timeout2", value); } }
+            public bool IsTimeout2Null() { return IsNull("Timeout2"); }
+            public void SetTimeout2Null() { this["Timeout2"] = DBNull.Value; }
+            public int Timeout3 { get { return Get<int>("Timeout3"); } set { Set("Timeout3", value); } }
+            public bool IsTimeout3Null() { return IsNull("Timeout3"); }
+            public void SetTimeout3Null() { this["Timeout3"] = DBNull.Value; }
+            public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
+            public bool IstorolveNull() { return IsNull("torolve"); }
+            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+        }
+
+        public partial class editOlvasokDataTable : TypedTable<editOlvasokRow>
+        {
+            public editOlvasokDataTable() : base("editOlvasok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Hardvereszkoz", typeof(long));
+                Col("Nev", typeof(string));
+                Col("antipassbackNemTelepitesiTeruletrolBelepesTilt", typeof(bool));
+                Col("antipassbackTobbszorosBelepesTilt", typeof(bool));
+                Col("belepeskredit_hasznalata", typeof(bool));
+                Col("ID_Terkep", typeof(long));
+                Col("IranyKezelesCODE", typeof(int));
+                Col("feltartoztatas_motozaskor", typeof(string));
+                Col("ismeretlenjarmufelvetel", typeof(bool));
+                Col("motozas_lehetseges", typeof(string));
+                Col("motozasok_gyakorisaga", typeof(string));
+                Col("motozasnyugtazo_olvaso", typeof(bool));
+                Col("OlvasoSorSzam", typeof(int));
+                Col("MunkaidoFelulbiralasOlvasokon", typeof(string));
+                Col("telephelyBejarat", typeof(bool));
+                Col("X_Terkep", typeof(string));
+                Col("Y_Terkep", typeof(string));
+                Col("BlokkoloOra", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("antipassback", typeof(string));
+                Col("antipassbacknapiegyszer", typeof(string));
+                Col("id_Terulet", typeof(long));
+                Col("id_jogcsoport_default", typeof(long));
+                Col("id_osztaly_default", typeof(long));
+                Col("id_terulet_telepites", typeof(long));
+                Col("id_terulet_vedett", typeof(long));
+                Col("jovahagyasvizsgalat", typeof(string));
+                Col("mindenkiserletjogosantipassbackhez", typeof(string));
+                Col("mozgasantipassbackhez", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn antipassbackNemTelepitesiTeruletrolBelepesTiltColumn { get { return Columns["antipassbackNemTelepitesiTeruletrolBelepesTilt"]; } }
+            public DataColumn antipassbackTobbszorosBelepesTiltColumn { get { return Columns["antipassbackTobbszorosBelepesTilt"]; } }
+            public DataColumn belepeskredit_hasznalataColumn { get { return Columns["belepeskredit_hasznalata"]; } }
+            public DataColumn ID_TerkepColumn { get { return Columns["ID_Terkep"]; } }
+            public DataColumn IranyKezelesCODEColumn { get { return Columns["IranyKezelesCODE"]; } }
+            public DataColumn feltartoztatas_motozaskorColumn { get { return Columns["feltartoztatas_motozaskor"]; } }
+            public DataColumn ismeretlenjarmufelvetelColumn { get { return Columns["ismeretlenjarmufelvetel"]; } }
+            public DataColumn motozas_lehetsegesColumn { get { return Columns["motozas_lehetseges"]; } }
+            public DataColumn motozasok_gyakorisagaColumn { get { return Columns["motozasok_gyakorisaga"]; } }
+            public DataColumn motozasnyugtazo_olvasoColumn { get { return Columns["motozasnyugtazo_olvaso"]; } }
+            public DataColumn OlvasoSorSzamColumn { get { return Columns["OlvasoSorSzam"]; } }
+            public DataColumn MunkaidoFelulbiralasOlvasokonColumn { get { return Columns["MunkaidoFelulbiralasOlvasokon"]; } }
+            public DataColumn telephelyBejaratColumn { get { return Columns["telephelyBejarat"]; } }
+            public DataColumn X_TerkepColumn { get { return Columns["X_Terkep"]; } }
+            public DataColumn Y_TerkepColumn { get { return Columns["Y_Terkep"]; } }
+            public DataColumn BlokkoloOraColumn { get { return Columns["BlokkoloOra"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn antipassbackColumn { get { return Columns["antipassback"]; } }
+            public DataColumn antipassbacknapiegyszerColumn { get { return Columns["antipassbacknapiegyszer"]; } }
+            public DataColumn id_TeruletColumn { get { return Columns["id_Terulet"]; } }
+            public DataColumn id_jogcsoport_defaultColumn { get { return Columns["id_jogcsoport_default"]; } }
+            public DataColumn id_osztaly_defaultColumn { get { return Columns["id_osztaly_default"]; } }
+            public DataColumn id_terulet_telepitesColumn { get { return Columns["id_terulet_telepites"]; } }
+            public DataColumn id_terulet_vedettColumn { get { return Columns["id_terulet_vedett"]; } }
+            public DataColumn jovahagyasvizsgalatColumn { get { return Columns["jovahagyasvizsgalat"]; } }
+            public DataColumn mindenkiserletjogosantipassbackhezColumn { get { return Columns["mindenkiserletjogosantipassbackhez"]; } }
+            public DataColumn mozgasantipassbackhezColumn { get { return Columns["mozgasantipassbackhez"]; } }
+            public editOlvasokRow NeweditOlvasokRow() { return (editOlvasokRow)NewRow(); }
+            public void AddeditOlvasokRow(editOlvasokRow row) { Rows.Add(row); }
+            public void RemoveeditOlvasokRow(editOlvasokRow row) { Rows.Remove(row); }
+            public editOlvasokRow FindByID(long ID) { return (editOlvasokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editOlvasokRow(builder); }
+        }
+
+        public partial class editOlvasokRow : TypedRow
+        {
+            internal editOlvasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
+            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
+            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public bool antipassbackNemTelepitesiTeruletrolBelepesTilt { get { return Get<bool>("antipassbackNemTelepitesiTeruletrolBelepesTilt"); } set { Set("antipassbackNemTelepitesiTeruletrolBelepesTilt", value); } }
+            public bool IsantipassbackNemTelepitesiTeruletrolBelepesTiltNull() { return IsNull("antipassbackNemTelepitesiTeruletrolBelepesTilt"); }
+            public void SetantipassbackNemTelepitesiTeruletrolBelepesTiltNull() { this["antipassbackNemTelepitesiTeruletrolBelepesTilt"] = DBNull.Value; }
+            public bool antipassbackTobbszorosBelepesTilt { get { return Get<bool>("antipassbackTobbszorosBelepesTilt"); } set { Set("antipassbackTobbszorosBelepesTilt", value); } }
+            public bool IsantipassbackTobbszorosBelepesTiltNull() { return IsNull("antipassbackTobbszorosBelepesTilt"); }
+            public void SetantipassbackTobbszorosBelepesTiltNull() { this["antipassbackTobbszorosBelepesTilt"] = DBNull.Value; }
+            public bool belepeskredit_hasznalata { get { return Get<bool>("belepeskredit_hasznalata"); } set { Set("belepeskredit_hasznalata", value); } }
+            public bool Isbelepeskredit_hasznalataNull() { return IsNull("belepeskredit_hasznalata"); }
+            public void Setbelepeskredit_hasznalataNull() { this["belepeskredit_hasznalata"] = DBNull.Value; }
+            public long ID_Terkep { get { return Get<long>("ID_Terkep"); } set { Set("ID_Terkep", value); } }
+            public bool IsID_TerkepNull() { return IsNull("ID_Terkep"); }
+            public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
+            public int IranyKezelesCODE { get { return Get<int>("IranyKezelesCODE"); } set { Set("IranyKezelesCODE", value); } }
+            public bool IsIranyKezelesCODENull() { return IsNull("IranyKezelesCODE"); }
+            public void SetIranyKezelesCODENull() { this["IranyKezelesCODE"] = DBNull.Value; }
+            public string feltartoztatas_motozaskor { get { return Get<string>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
+            public bool Isfeltartoztatas_motozaskorNull() { return IsNull("feltartoztatas_motozaskor"); }
+            public void Setfeltartoztatas_motozaskorNull() { this["feltartoztatas_motozaskor"] = DBNull.Value; }
+            public bool ismeretlenjarmufelvetel { get { return Get<bool>("ismeretlenjarmufelvetel"); } set { Set("ismeretlenjarmufelvetel", value); } }
+            public bool IsismeretlenjarmufelvetelNull() { return IsNull("ismeretlenjarmufelvetel"); }
+            public void SetismeretlenjarmufelvetelNull() { this["ismeretlenjarmufelvetel"] = DBNull.Value; }
+            public string motozas_lehetseges { get { return Get<string>("motozas_lehetseges"); } set { Set("motozas_lehetseges", value); } }
+            public bool Ismotozas_lehetsegesNull() { return IsNull("motozas_lehetseges"); }
+            public void Setmotozas_lehetsegesNull() { this["motozas_lehetseges"] = DBNull.Value; }
+            public string motozasok_gyakorisaga { get { return Get<string>("motozasok_gyakorisaga"); } set { Set("motozasok_gyakorisaga", value); } }
+            public bool Ismotozasok_gyakorisagaNull() { return IsNull("motozasok_gyakorisaga"); }
+            public void Setmotozasok_gyakorisagaNull() { this["motozasok_gyakorisaga"] = DBNull.Value; }
+            public bool motozasnyugtazo_olvaso { get { return Get<bool>("motozasnyugtazo_olvaso"); } set { Set("motozasnyugtazo_olvaso", value); } }
+            public bool Ismotozasnyugtazo_olvasoNull() { return IsNull("motozasnyugtazo_olvaso"); }
+            public void Setmotozasnyugtazo_olvasoNull() { this["motozasnyugtazo_olvaso"] = DBNull.Value; }
+            public int OlvasoSorSzam { get { return Get<int>("OlvasoSorSzam"); } set { Set("OlvasoSorSzam", value); } }
+            public bool IsOlvasoSorSzamNull() { return IsNull("OlvasoSorSzam"); }
+            public void SetOlvasoSorSzamNull() { this["OlvasoSorSzam"] = DBNull.Value; }
+            public string MunkaidoFelulbiralasOlvasokon { get { return Get<string>("MunkaidoFelulbiralasOlvasokon"); } set { Set("MunkaidoFelulbiralasOlvasokon", value); } }
+            public bool IsMunkaidoFelulbiralasOlvasokonNull() { return IsNull("MunkaidoFelulbiralasOlvasokon"); }
+            public void SetMunkaidoFelulbiralasOlvasokonNull() { this["MunkaidoFelulbiralasOlvasokon"] = DBNull.Value; }
+            public bool telephelyBejarat { get { return Get<bool>("telephelyBejarat"); } set { Set("telephelyBejarat", value); } }
+            public bool IstelephelyBejaratNull() { return IsNull("telephelyBejarat"); }
+            public void SettelephelyBejaratNull() { this["telephelyBejarat"] = DBNull.Value; }
+            public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
+            public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
+            public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
+            public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
+            public string BlokkoloOra { get { return Get<string>("BlokkoloOra"); } set { Set("BlokkoloOra", value); } }
+            public bool IsBlokkoloOraNull() { return IsNull("BlokkoloOra"); }
+            public void SetBlokkoloOraNull() { this["BlokkoloOra"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public string antipassback { get { return Get<string>("antipassback"); } set { Set("antipassback", value); } }
+            public bool IsantipassbackNull() { return IsNull("antipassback"); }
+            public void SetantipassbackNull() { this["antipassback"] = DBNull.Value; }
+            public string antipassbacknapiegyszer { get { return Get<string>("antipassbacknapiegyszer"); } set { Set("antipassbacknapiegyszer", value); } }
+            public bool IsantipassbacknapiegyszerNull() { return IsNull("antipassbacknapiegyszer"); }
+            public void SetantipassbacknapiegyszerNull() { this["antipassbacknapiegyszer"] = DBNull.Value; }
+            public long id_Terulet { get { return Get<long>("id_Terulet"); } set { Set("id_Terulet", value); } }
+            public bool Isid_TeruletNull() { return IsNull("id_Terulet"); }
+            public void Setid_TeruletNull() { this["id_Terulet"] = DBNull.Value; }
+            public long id_jogcsoport_default { get { return Get<long>("id_jogcsoport_default"); } set { Set("id_jogcsoport_default", value); } }
+            public bool Isid_jogcsoport_defaultNull() { return IsNull("id_jogcsoport_default"); }
+            public void Setid_jogcsoport_defaultNull() { this["id_jogcsoport_default"] = DBNull.Value; }
+            public long id_osztaly_default { get { return Get<long>("id_osztaly_default"); } set { Set("id_osztaly_default", value); } }
+            public bool Isid_osztaly_defaultNull() { return IsNull("id_osztaly_default"); }
+            public void Setid_osztaly_defaultNull() { this["id_osztaly_default"] = DBNull.Value; }
+            public long id_terulet_telepites { get { return Get<long>("id_terulet_telepites"); } set { Set("id_terulet_telepites", value); } }
+            public bool Isid_terulet_telepitesNull() { return IsNull("id_terulet_telepites"); }
+            public void Setid_terulet_telepitesNull() { this["id_terulet_telepites"] = DBNull.Value; }
+            public long id_terulet_vedett { get { return Get<long>("id_terulet_vedett"); } set { Set("id_terulet_vedett", value); } }
+            public bool Isid_terulet_vedettNull() { return IsNull("id_terulet_vedett"); }
+            public void Setid_terulet_vedettNull() { this["id_terulet_vedett"] = DBNull.Value; }
+            public string jovahagyasvizsgalat { get { return Get<string>("jovahagyasvizsgalat"); } set { Set("jovahagyasvizsgalat", value); } }
+            public bool IsjovahagyasvizsgalatNull() { return IsNull("jovahagyasvizsgalat"); }
+            public void SetjovahagyasvizsgalatNull() { this["jovahagyasvizsgalat"] = DBNull.Value; }
+            public string mindenkiserletjogosantipassbackhez { get { return Get<string>("mindenkiserletjogosantipassbackhez"); } set { Set("mindenkiserletjogosantipassbackhez", value); } }
+            public bool IsmindenkiserletjogosantipassbackhezNull() { return IsNull("mindenkiserletjogosantipassbackhez"); }
+            public void SetmindenkiserletjogosantipassbackhezNull() { this["mindenkiserletjogosantipassbackhez"] = DBNull.Value; }
+            public string mozgasantipassbackhez { get { return Get<string>("mozgasantipassbackhez"); } set { Set("mozgasantipassbackhez", value); } }
+            public bool IsmozgasantipassbackhezNull() { return IsNull("mozgasantipassbackhez"); }
+            public void SetmozgasantipassbackhezNull() { this["mozgasantipassbackhez"] = DBNull.Value; }
+        }
+
+        public partial class editSzenzorokDataTable : TypedTable<editSzenzorokRow>
+        {
+            public editSzenzorokDataTable() : base("editSzenzorok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("Megnevezes", typeof(string));
+                Col("ID_Hardvereszkoz", typeof(long));
+                Col("intervallumtarolas_kuszoberteke", typeof(int));
+                Col("lekerdezes_surusege_sec", typeof(int));
+                Col("szenzorsorszam", typeof(int));
+                Col("tarolas_surusege_sec", typeof(int));
+                Col("ID_Szenzortipus", typeof(long));
+                Col("ID_Terulet", typeof(long));
+                Col("hardvercim", typeof(string));
+                Col("io_ertek_atforditando", typeof(string));
+                Col("ipthermo_id", typeof(long));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn MegnevezesColumn { get { return Columns["Megnevezes"]; } }
+            public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
+            public DataColumn intervallumtarolas_kuszobertekeColumn { get { return Columns["intervallumtarolas_kuszoberteke"]; } }
+            public DataColumn lekerdezes_surusege_secColumn { get { return Columns["lekerdezes_surusege_sec"]; } }
+            public DataColumn szenzorsorszamColumn { get { return Columns["szenzorsorszam"]; } }
+            public DataColumn tarolas_surusege_secColumn { get { return Columns["tarolas_surusege_sec"]; } }
+            public DataColumn ID_SzenzortipusColumn { get { return Columns["ID_Szenzortipus"]; } }
+            public DataColumn ID_TeruletColumn { get { return Columns["ID_Terulet"]; } }
+            public DataColumn hardvercimColumn { get { return Columns["hardvercim"]; } }
+            public DataColumn io_ertek_atforditandoColumn { get { return Columns["io_ertek_atforditando"]; } }
+            public DataColumn ipthermo_idColumn { get { return Columns["ipthermo_id"]; } }
+            public editSzenzorokRow NeweditSzenzorokRow() { return (editSzenzorokRow)NewRow(); }
+            public void AddeditSzenzorokRow(editSzenzorokRow row) { Rows.Add(row); }
+            public void RemoveeditSzenzorokRow(editSzenzorokRow row) { Rows.Remove(row); }
+            public editSzenzorokRow FindByid(long id) { return (editSzenzorokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editSzenzorokRow(builder); }
+        }
+
+        public partial class editSzenzorokRow : TypedRow
+        {
+            internal editSzenzorokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string Megnevezes { get { return Get<string>("Megnevezes"); } set { Set("Megnevezes", value); } }
+            public bool IsMegnevezesNull() { return IsNull("Megnevezes"); }
+            public void SetMegnevezesNull() { this["Megnevezes"] = DBNull.Value; }
+            public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
+            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
+            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
+            public int intervallumtarolas_kuszoberteke { get { return Get<int>("intervallumtarolas_kuszoberteke"); } set { Set("intervallumtarolas_kuszoberteke", value); } }
+            public bool Isintervallumtarolas_kuszobertekeNull() { return IsNull("intervallumtarolas_kuszoberteke"); }
+            public void Setintervallumtarolas_kuszobertekeNull() { this["intervallumtarolas_kuszoberteke"] = DBNull.Value; }
+            public int lekerdezes_surusege_sec { get { return Get<int>("lekerdezes_surusege_sec"); } set { Set("lekerdezes_surusege_sec", value); } }
+            public bool Islekerdezes_surusege_secNull() { return IsNull("lekerdezes_surusege_sec"); }
+            public void Setlekerdezes_surusege_secNull() { this["lekerdezes_surusege_sec"] = DBNull.Value; }
+            public int szenzorsorszam { get { return Get<int>("szenzorsorszam"); } set { Set("szenzorsorszam", value); } }
+            public bool IsszenzorsorszamNull() { return IsNull("szenzorsorszam"); }
+            public void SetszenzorsorszamNull() { this["szenzorsorszam"] = DBNull.Value; }
+            public int tarolas_surusege_sec { get { return Get<int>("tarolas_surusege_sec"); } set { Set("tarolas_surusege_sec", value); } }
+            public bool Istarolas_surusege_secNull() { return IsNull("tarolas_surusege_sec"); }
+            public void Settarolas_surusege_secNull() { this["tarolas_surusege_sec"] = DBNull.Value; }
+            public long ID_Szenzortipus { get { return Get<long>("ID_Szenzortipus"); } set { Set("ID_Szenzortipus", value); } }
+            public bool IsID_SzenzortipusNull() { return IsNull("ID_Szenzortipus"); }
+            public void SetID_SzenzortipusNull() { this["ID_Szenzortipus"] = DBNull.Value; }
+            public long ID_Terulet { get { return Get<long>("ID_Terulet"); } set { Set("ID_Terulet", value); } }
+            public bool IsID_TeruletNull() { return IsNull("ID_Terulet"); }
+            public void SetID_TeruletNull() { this["ID_Terulet"] = DBNull.Value; }
+            public string hardvercim { get { return Get<string>("hardvercim"); } set { Set("hardvercim", value); } }
+            public bool IshardvercimNull() { return IsNull("hardvercim"); }
+            public void SethardvercimNull() { this["hardvercim"] = DBNull.Value; }
+            public string io_ertek_atforditando { get { return Get<string>("io_ertek_atforditando"); } set { Set("io_ertek_atforditando", value); } }
+            public bool Isio_ertek_atforditandoNull() { return IsNull("io_ertek_atforditando"); }
+            public void Setio_ertek_atforditandoNull() { this["io_ertek_atforditando"] = DBNull.Value; }
+            public long ipthermo_id { get { return Get<long>("ipthermo_id"); } set { Set("ipthermo_id", value); } }
+            public bool Isipthermo_idNull() { return IsNull("ipthermo_id"); }
+            public void Setipthermo_idNull() { this["ipthermo_id"] = DBNull.Value; }
+        }
+
+        public partial class editSzenzortipusokDataTable : TypedTable<editSzenzortipusokRow>
+        {
+            public editSzenzortipusokDataTable() : base("editSzenzortipusok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("Megnevezes", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn MegnevezesColumn { get { return Columns["Megnevezes"]; } }
+            public editSzenzortipusokRow NeweditSzenzortipusokRow() { return (editSzenzortipusokRow)NewRow(); }
+            public void AddeditSzenzortipusokRow(editSzenzortipusokRow row) { Rows.Add(row); }
+            public void RemoveeditSzenzortipusokRow(editSzenzortipusokRow row) { Rows.Remove(row); }
+            public editSzenzortipusokRow FindByid(long id) { return (editSzenzortipusokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editSzenzortipusokRow(builder); }
+        }
+
+        public partial class editSzenzortipusokRow : TypedRow
+        {
+            internal editSzenzortipusokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string Megnevezes { get { return Get<string>("Megnevezes"); } set { Set("Megnevezes", value); } }
+            public bool IsMegnevezesNull() { return IsNull("Megnevezes"); }
+            public void SetMegnevezesNull() { this["Megnevezes"] = DBNull.Value; }
+        }
+
+        public partial class eepromszerkezetekDataTable : TypedTable<eepromszerkezetekRow>
+        {
+            public eepromszerkezetekDataTable() : base("eepromszerkezetek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("leiras", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
+            public eepromszerkezetekRow NeweepromszerkezetekRow() { return (eepromszerkezetekRow)NewRow(); }
+            public void AddeepromszerkezetekRow(eepromszerkezetekRow row) { Rows.Add(row); }
+            public void RemoveeepromszerkezetekRow(eepromszerkezetekRow row) { Rows.Remove(row); }
+            public eepromszerkezetekRow FindByID(long ID) { return (eepromszerkezetekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new eepromszerkezetekRow(builder); }
+        }
+
+        public partial class eepromszerkezetekRow : TypedRow
+        {
+            internal eepromszerkezetekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
+            public bool IsleirasNull() { return IsNull("leiras"); }
+            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
+        }
+
+        public partial class firmware_tipusokDataTable : TypedTable<firmware_tipusokRow>
+        {
+            public firmware_tipusokDataTable() : base("firmware_tipusok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Col("nev_loc", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn nev_locColumn { get { return Columns["nev_loc"]; } }
+            public firmware_tipusokRow Newfirmware_tipusokRow() { return (firmware_tipusokRow)NewRow(); }
+            public void Addfirmware_tipusokRow(firmware_tipusokRow row) { Rows.Add(row); }
+            public void Removefirmware_tipusokRow(firmware_tipusokRow row) { Rows.Remove(row); }
+            public firmware_tipusokRow FindByid(long id) { return (firmware_tipusokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new firmware_tipusokRow(builder); }
+        }
+
+        public partial class firmware_tipusokRow : TypedRow
+        {
+            internal firmware_tipusokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public string nev_loc { get { return Get<string>("nev_loc"); } set { Set("nev_loc", value); } }
+            public bool Isnev_locNull() { return IsNull("nev_loc"); }
+            public void Setnev_locNull() { this["nev_loc"] = DBNull.Value; }
+        }
+
+        public partial class halozatDataTable : TypedTable<halozatRow>
+        {
+            public halozatDataTable() : base("halozat") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(string));
+                Col("egyeb", typeof(string));
+                Col("id_hardvereszkoz", typeof(long));
+                Col("id_kommcsatorna", typeof(long));
+                Col("id_olvaso", typeof(int));
+                Col("id_szenzor", typeof(long));
+                Col("id_szulo", typeof(string));
+                Col("ID_Terkep", typeof(long));
+                Col("nev", typeof(string));
+                Col("X_Terkep", typeof(string));
+                Col("Y_Terkep", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn egyebColumn { get { return Columns["egyeb"]; } }
+            public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
+            public DataColumn id_kommcsatornaColumn { get { return Columns["id_kommcsatorna"]; } }
+            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
+            public DataColumn id_szenzorColumn { get { return Columns["id_szenzor"]; } }
+            public DataColumn id_szuloColumn { get { return Columns["id_szulo"]; } }
+            public DataColumn ID_TerkepColumn { get { return Columns["ID_Terkep"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn X_TerkepColumn { get { return Columns["X_Terkep"]; } }
+            public DataColumn Y_TerkepColumn { get { return Columns["Y_Terkep"]; } }
+            public halozatRow NewhalozatRow() { return (halozatRow)NewRow(); }
+            public void AddhalozatRow(halozatRow row) { Rows.Add(row); }
+            public void RemovehalozatRow(halozatRow row) { Rows.Remove(row); }
+            public halozatRow FindByid(string id) { return (halozatRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new halozatRow(builder); }
+        }
+
+        public partial class halozatRow : TypedRow
+        {
+            internal halozatRow(DataRowBuilder rb) : base(rb) { }
+
+            public string id { get { return Get<string>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string egyeb { get { return Get<string>("egyeb"); } set { Set("egyeb", value); } }
+            public bool IsegyebNull() { return IsNull("egyeb"); }
+            public void SetegyebNull() { this["egyeb"] = DBNull.Value; }
+            public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
+            public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
+            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
+            public long id_kommcsatorna { get { return Get<long>("id_kommcsatorna"); } set { Set("id_kommcsatorna", value); } }
+            public bool Isid_kommcsatornaNull() { return IsNull("id_kommcsatorna"); }
+            public void Setid_kommcsatornaNull() { this["id_kommcsatorna"] = DBNull.Value; }
+            public int id_olvaso { get { return Get<int>("id_olvaso"); } set { Set("id_olvaso", value); } }
+            public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
+            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
+            public long id_szenzor { get { return Get<long>("id_szenzor"); } set { Set("id_szenzor", value); } }
+            public bool Isid_szenzorNull() { return IsNull("id_szenzor"); }
+            public void Setid_szenzorNull() { this["id_szenzor"] = DBNull.Value; }
+            public string id_szulo { get { return Get<string>("id_szulo"); } set { Set("id_szulo", value); } }
+            public bool Isid_szuloNull() { return IsNull("id_szulo"); }
+            public void Setid_szuloNull() { this["id_szulo"] = DBNull.Value; }
+            public long ID_Terkep { get { return Get<long>("ID_Terkep"); } set { Set("ID_Terkep", value); } }
+            public bool IsID_TerkepNull() { return IsNull("ID_Terkep"); }
+            public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
+            public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
+            public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
+            public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
+        }
+
+        public partial class hardverekAllDataTable : TypedTable<hardverekAllRow>
+        {
+            public hardverekAllDataTable() : base("hardverekAll") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("JavitasAlatt", typeof(string));
+                Col("KCSIP", typeof(string));
+                Col("KCSPort", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("Nev", typeof(string));
+                Col("PCSCim", typeof(string));
+                Col("Telephely", typeof(string));
+                Col("TipusNev", typeof(string));
+                Col("UtolsoAdatcsomagIdeje", typeof(string));
+                Col("aktiv", typeof(bool));
+                Col("id_hardvertipus", typeof(long));
+                Col("torolve", typeof(bool));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn JavitasAlattColumn { get { return Columns["JavitasAlatt"]; } }
+            public DataColumn KCSIPColumn { get { return Columns["KCSIP"]; } }
+            public DataColumn KCSPortColumn { get { return Columns["KCSPort"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
+            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
+            public DataColumn TipusNevColumn { get { return Columns["TipusNev"]; } }
+            public DataColumn UtolsoAdatcsomagIdejeColumn { get { return Columns["UtolsoAdatcsomagIdeje"]; } }
+            public DataColumn aktivColumn { get { return Columns["aktiv"]; } }
+            public DataColumn id_hardvertipusColumn { get { return Columns["id_hardvertipus"]; } }
+            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
+            public hardverekAllRow NewhardverekAllRow() { return (hardverekAllRow)NewRow(); }
+            public void AddhardverekAllRow(hardverekAllRow row) { Rows.Add(row); }
+            public void RemovehardverekAllRow(hardverekAllRow row) { Rows.Remove(row); }
+            public hardverekAllRow FindByID(long ID) { return (hardverekAllRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardverekAllRow(builder); }
+        }
+
+        public partial class hardverekAllRow : TypedRow
+        {
+            internal hardverekAllRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string JavitasAlatt { get { return Get<string>("JavitasAlatt"); } set { Set("JavitasAlatt", value); } }
+            public bool IsJavitasAlattNull() { return IsNull("JavitasAlatt"); }
+            public void SetJavitasAlattNull() { this["JavitasAlatt"] = DBNull.Value; }
+            public string KCSIP { get { return Get<string>("KCSIP"); } set { Set("KCSIP", value); } }
+            public bool IsKCSIPNull() { return IsNull("KCSIP"); }
+            public void SetKCSIPNull() { this["KCSIP"] = DBNull.Value; }
+            public string KCSPort { get { return Get<string>("KCSPort"); } set { Set("KCSPort", value); } }
+            public bool IsKCSPortNull() { return IsNull("KCSPort"); }
+            public void SetKCSPortNull() { this["KCSPort"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string PCSCim { get { return Get<string>("PCSCim"); } set { Set("PCSCim", value); } }
+            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
+            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
+            public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
+            public bool IsTelephelyNull() { return IsNull("Telephely"); }
+            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
+            public string TipusNev { get { return Get<string>("TipusNev"); } set { Set("TipusNev", value); } }
+            public bool IsTipusNevNull() { return IsNull("TipusNev"); }
+            public void SetTipusNevNull() { this["TipusNev"] = DBNull.Value; }
+            public string UtolsoAdatcsomagIdeje { get { return Get<string>("UtolsoAdatcsomagIdeje"); } set { Set("UtolsoAdatcsomagIdeje", value); } }
+            public bool IsUtolsoAdatcsomagIdejeNull() { return IsNull("UtolsoAdatcsomagIdeje"); }
+            public void SetUtolsoAdatcsomagIdejeNull() { this["UtolsoAdatcsomagIdeje"] = DBNull.Value; }
+            public bool aktiv { get { return Get<bool>("aktiv"); } set { Set("aktiv", value); } }
+            public bool IsaktivNull() { return IsNull("aktiv"); }
+            public void SetaktivNull() { this["aktiv"] = DBNull.Value; }
+            public long id_hardvertipus { get { return Get<long>("id_hardvertipus"); } set { Set("id_hardvertipus", value); } }
+            public bool Isid_hardvertipusNull() { return IsNull("id_hardvertipus"); }
+            public void Setid_hardvertipusNull() { this["id_hardvertipus"] = DBNull.Value; }
+            public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
+            public bool IstorolveNull() { return IsNull("torolve"); }
+            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+        }
+
+        public partial class hardvereszkoz_nemeeprom_parameterDataTable : TypedTable<hardvereszkoz_nemeeprom_parameterRow>
+        {
+            public hardvereszkoz_nemeeprom_parameterDataTable() : base("hardvereszkoz_nemeeprom_parameter") { }
+
+            protected override void InitColumns()
+            {
+                Col("kulcs", typeof(string));
+            }
+
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public hardvereszkoz_nemeeprom_parameterRow Newhardvereszkoz_nemeeprom_parameterRow() { return (hardvereszkoz_nemeeprom_parameterRow)NewRow(); }
+            public void Addhardvereszkoz_nemeeprom_parameterRow(hardvereszkoz_nemeeprom_parameterRow row) { Rows.Add(row); }
+            public void Removehardvereszkoz_nemeeprom_parameterRow(hardvereszkoz_nemeeprom_parameterRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvereszkoz_nemeeprom_parameterRow(builder); }
+        }
+
+        public partial class hardvereszkoz_nemeeprom_parameterRow : TypedRow
+        {
+            internal hardvereszkoz_nemeeprom_parameterRow(DataRowBuilder rb) : base(rb) { }
+
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+        }
+
+        public partial class hardvereszkoz_parameterDataTable : TypedTable<hardvereszkoz_parameterRow>
+        {
+            public hardvereszkoz_parameterDataTable() : base("hardvereszkoz_parameter") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("id_hardvereszkoz", typeof(long));
+                Col("eepromparam", typeof(string));
+                Col("ertek", typeof(string));
+                Col("hossz", typeof(string));
+                Col("kulcs", typeof(string));
+                Col("leiras", typeof(string));
+                Col("min_irasi_jogszint", typeof(string));
+                Col("min_olvasasi_jogszint", typeof(string));
+                Col("tipuskod", typeof(string));
+                Col("utolso_iras", typeof(string));
+                Col("utolso_olvasas", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
+            public DataColumn eepromparamColumn { get { return Columns["eepromparam"]; } }
+            public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public DataColumn hosszColumn { get { return Columns["hossz"]; } }
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
+            public DataColumn min_irasi_jogszintColumn { get { return Columns["min_irasi_jogszint"]; } }
+            public DataColumn min_olvasasi_jogszintColumn { get { return Columns["min_olvasasi_jogszint"]; } }
+            public DataColumn tipuskodColumn { get { return Columns["tipuskod"]; } }
+            public DataColumn utolso_irasColumn { get { return Columns["utolso_iras"]; } }
+            public DataColumn utolso_olvasasColumn { get { return Columns["utolso_olvasas"]; } }
+            public hardvereszkoz_parameterRow Newhardvereszkoz_parameterRow() { return (hardvereszkoz_parameterRow)NewRow(); }
+            public void Addhardvereszkoz_parameterRow(hardvereszkoz_parameterRow row) { Rows.Add(row); }
+            public void Removehardvereszkoz_parameterRow(hardvereszkoz_parameterRow row) { Rows.Remove(row); }
+            public hardvereszkoz_parameterRow FindByid(long id) { return (hardvereszkoz_parameterRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvereszkoz_parameterRow(builder); }
+        }
+
+        public partial class hardvereszkoz_parameterRow : TypedRow
+        {
+            internal hardvereszkoz_parameterRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
+            public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
+            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
+            public string eepromparam { get { return Get<string>("eepromparam"); } set { Set("eepromparam", value); } }
+            public bool IseepromparamNull() { return IsNull("eepromparam"); }
+            public void SeteepromparamNull() { this["eepromparam"] = DBNull.Value; }
+            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
+            public bool IsertekNull() { return IsNull("ertek"); }
+            public void SetertekNull() { this["ertek"] = DBNull.Value; }
+            public string hossz { get { return Get<string>("hossz"); } set { Set("hossz", value); } }
+            public bool IshosszNull() { return IsNull("hossz"); }
+            public void SethosszNull() { this["hossz"] = DBNull.Value; }
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+            public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
+            public bool IsleirasNull() { return IsNull("leiras"); }
+            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
+            public string min_irasi_jogszint { get { return Get<string>("min_irasi_jogszint"); } set { Set("min_irasi_jogszint", value); } }
+            public bool Ismin_irasi_jogszintNull() { return IsNull("min_irasi_jogszint"); }
+            public void Setmin_irasi_jogszintNull() { this["min_irasi_jogszint"] = DBNull.Value; }
+            public string min_olvasasi_jogszint { get { return Get<string>("min_olvasasi_jogszint"); } set { Set("min_olvasasi_jogszint", value); } }
+            public bool Ismin_olvasasi_jogszintNull() { return IsNull("min_olvasasi_jogszint"); }
+            public void Setmin_olvasasi_jogszintNull() { this["min_olvasasi_jogszint"] = DBNull.Value; }
+            public string tipuskod { get { return Get<string>("tipuskod"); } set { Set("tipuskod", value); } }
+            public bool IstipuskodNull() { return IsNull("tipuskod"); }
+            public void SettipuskodNull() { this["tipuskod"] = DBNull.Value; }
+            public string utolso_iras { get { return Get<string>("utolso_iras"); } set { Set("utolso_iras", value); } }
+            public bool Isutolso_irasNull() { return IsNull("utolso_iras"); }
+            public void Setutolso_irasNull() { this["utolso_iras"] = DBNull.Value; }
+            public string utolso_olvasas { get { return Get<string>("utolso_olvasas"); } set { Set("utolso_olvasas", value); } }
+            public bool Isutolso_olvasasNull() { return IsNull("utolso_olvasas"); }
+            public void Setutolso_olvasasNull() { this["utolso_olvasas"] = DBNull.Value; }
+        }
+
+        public partial class HardvereszkozokDataTable : TypedTable<HardvereszkozokRow>
+        {
+            public HardvereszkozokDataTable() : base("Hardvereszkozok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public HardvereszkozokRow NewHardvereszkozokRow() { return (HardvereszkozokRow)NewRow(); }
+            public void AddHardvereszkozokRow(HardvereszkozokRow row) { Rows.Add(row); }
+            public void RemoveHardvereszkozokRow(HardvereszkozokRow row) { Rows.Remove(row); }
+            public HardvereszkozokRow FindByID(long ID) { return (HardvereszkozokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HardvereszkozokRow(builder); }
+        }
+
+        public partial class HardvereszkozokRow : TypedRow
+        {
+            internal HardvereszkozokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class HardverTerkepEditDataTable : TypedTable<HardverTerkepEditRow>
+        {
+            public HardverTerkepEditDataTable() : base("HardverTerkepEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kep", typeof(byte[]));
+                Col("Cim", typeof(string));
+                Col("Emelet", typeof(string));
+                Col("Lat", typeof(string));
+                Col("Lng", typeof(string));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KepColumn { get { return Columns["Kep"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn EmeletColumn { get { return Columns["Emelet"]; } }
+            public DataColumn LatColumn { get { return Columns["Lat"]; } }
+            public DataColumn LngColumn { get { return Columns["Lng"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public HardverTerkepEditRow NewHardverTerkepEditRow() { return (HardverTerkepEditRow)NewRow(); }
+            public void AddHardverTerkepEditRow(HardverTerkepEditRow row) { Rows.Add(row); }
+            public void RemoveHardverTerkepEditRow(HardverTerkepEditRow row) { Rows.Remove(row); }
+            public HardverTerkepEditRow FindByID(long ID) { return (HardverTerkepEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HardverTerkepEditRow(builder); }
+        }
+
+        public partial class HardverTerkepEditRow : TypedRow
+        {
+            internal HardverTerkepEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public byte[] Kep { get { return Get<byte[]>("Kep"); } set { Set("Kep", value); } }
+            public bool IsKepNull() { return IsNull("Kep"); }
+            public void SetKepNull() { this["Kep"] = DBNull.Value; }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Emelet { get { return Get<string>("Emelet"); } set { Set("Emelet", value); } }
+            public bool IsEmeletNull() { return IsNull("Emelet"); }
+            public void SetEmeletNull() { this["Emelet"] = DBNull.Value; }
+            public string Lat { get { return Get<string>("Lat"); } set { Set("Lat", value); } }
+            public bool IsLatNull() { return IsNull("Lat"); }
+            public void SetLatNull() { this["Lat"] = DBNull.Value; }
+            public string Lng { get { return Get<string>("Lng"); } set { Set("Lng", value); } }
+            public bool IsLngNull() { return IsNull("Lng"); }
+            public void SetLngNull() { this["Lng"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class HardverTerkepLekDataTable : TypedTable<HardverTerkepLekRow>
+        {
+            public HardverTerkepLekDataTable() : base("HardverTerkepLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Cim", typeof(string));
+                Col("Emelet", typeof(string));
+                Col("Lat", typeof(string));
+                Col("Lng", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn EmeletColumn { get { return Columns["Emelet"]; } }
+            public DataColumn LatColumn { get { return Columns["Lat"]; } }
+            public DataColumn LngColumn { get { return Columns["Lng"]; } }
+            public HardverTerkepLekRow NewHardverTerkepLekRow() { return (HardverTerkepLekRow)NewRow(); }
+            public void AddHardverTerkepLekRow(HardverTerkepLekRow row) { Rows.Add(row); }
+            public void RemoveHardverTerkepLekRow(HardverTerkepLekRow row) { Rows.Remove(row); }
+            public HardverTerkepLekRow FindByID(long ID) { return (HardverTerkepLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HardverTerkepLekRow(builder); }
+        }
+
+        public partial class HardverTerkepLekRow : TypedRow
+        {
+            internal HardverTerkepLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Emelet { get { return Get<string>("Emelet"); } set { Set("Emelet", value); } }
+            public bool IsEmeletNull() { return IsNull("Emelet"); }
+            public void SetEmeletNull() { this["Emelet"] = DBNull.Value; }
+            public string Lat { get { return Get<string>("Lat"); } set { Set("Lat", value); } }
+            public bool IsLatNull() { return IsNull("Lat"); }
+            public void SetLatNull() { this["Lat"] = DBNull.Value; }
+            public string Lng { get { return Get<string>("Lng"); } set { Set("Lng", value); } }
+            public bool IsLngNull() { return IsNull("Lng"); }
+            public void SetLngNull() { this["Lng"] = DBNull.Value; }
+        }
+
+        public partial class hardvertipus_parameterDataTable : TypedTable<hardvertipus_parameterRow>
+        {
+            public hardvertipus_parameterDataTable() : base("hardvertipus_parameter") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("id_hardvertipus", typeof(long));
+                Col("defertek", typeof(string));
+                Col("kulcs", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn id_hardvertipusColumn { get { return Columns["id_hardvertipus"]; } }
+            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public hardvertipus_parameterRow Newhardvertipus_parameterRow() { return (hardvertipus_parameterRow)NewRow(); }
+            public void Addhardvertipus_parameterRow(hardvertipus_parameterRow row) { Rows.Add(row); }
+            public void Removehardvertipus_parameterRow(hardvertipus_parameterRow row) { Rows.Remove(row); }
+            public hardvertipus_parameterRow FindByid(long id) { return (hardvertipus_parameterRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvertipus_parameterRow(builder); }
+        }
+
+        public partial class hardvertipus_parameterRow : TypedRow
+        {
+            internal hardvertipus_parameterRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public long id_hardvertipus { get { return Get<long>("id_hardvertipus"); } set { Set("id_hardvertipus", value); } }
+            public bool Isid_hardvertipusNull() { return IsNull("id_hardvertipus"); }
+            public void Setid_hardvertipusNull() { this["id_hardvertipus"] = DBNull.Value; }
+            public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
+            public bool IsdefertekNull() { return IsNull("defertek"); }
+            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+        }
+
+        public partial class hardvertipusokDataTable : TypedTable<hardvertipusokRow>
+        {
+            public hardvertipusokDataTable() : base("hardvertipusok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public hardvertipusokRow NewhardvertipusokRow() { return (hardvertipusokRow)NewRow(); }
+            public void AddhardvertipusokRow(hardvertipusokRow row) { Rows.Add(row); }
+            public void RemovehardvertipusokRow(hardvertipusokRow row) { Rows.Remove(row); }
+            public hardvertipusokRow FindByid(long id) { return (hardvertipusokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvertipusokRow(builder); }
+        }
+
+        public partial class hardvertipusokRow : TypedRow
+        {
+            internal hardvertipusokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+        public partial class IdozonakLekDataTable : TypedTable<IdozonakLekRow>
+        {
+            public IdozonakLekDataTable() : base("IdozonakLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public IdozonakLekRow NewIdozonakLekRow() { return (IdozonakLekRow)NewRow(); }
+            public void AddIdozonakLekRow(IdozonakLekRow row) { Rows.Add(row); }
+            public void RemoveIdozonakLekRow(IdozonakLekRow row) { Rows.Remove(row); }
+            public IdozonakLekRow FindByID(long ID) { return (IdozonakLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakLekRow(builder); }
+        }
+
+        public partial class IdozonakLekRow : TypedRow
+        {
+            internal IdozonakLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class JogCsoportokDataTable : TypedTable<JogCsoportokRow>
+        {
+            public JogCsoportokDataTable() : base("JogCsoportok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public JogCsoportokRow NewJogCsoportokRow() { return (JogCsoportokRow)NewRow(); }
+            public void AddJogCsoportokRow(JogCsoportokRow row) { Rows.Add(row); }
+            public void RemoveJogCsoportokRow(JogCsoportokRow row) { Rows.Remove(row); }
+            public JogCsoportokRow FindByID(long ID) { return (JogCsoportokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogCsoportokRow(builder); }
+        }
+
+        public partial class JogCsoportokRow : TypedRow
+        {
+            internal JogCsoportokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class KommCsatornakLekDataTable : TypedTable<KommCsatornakLekRow>
+        {
+            public KommCsatornakLekDataTable() : base("KommCsatornakLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("IPCim", typeof(string));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn IPCimColumn { get { return Columns["IPCim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KommCsatornakLekRow NewKommCsatornakLekRow() { return (KommCsatornakLekRow)NewRow(); }
+            public void AddKommCsatornakLekRow(KommCsatornakLekRow row) { Rows.Add(row); }
+            public void RemoveKommCsatornakLekRow(KommCsatornakLekRow row) { Rows.Remove(row); }
+            public KommCsatornakLekRow FindByID(long ID) { return (KommCsatornakLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KommCsatornakLekRow(builder); }
+        }
+
+        public partial class KommCsatornakLekRow : TypedRow
+        {
+            internal KommCsatornakLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
+            public bool IsIPCimNull() { return IsNull("IPCim"); }
+            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class LehetsegesSzekrenyJeladokDataTable : TypedTable<LehetsegesSzekrenyJeladokRow>
+        {
+            public LehetsegesSzekrenyJeladokDataTable() : base("LehetsegesSzekrenyJeladok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kartyaszam", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public LehetsegesSzekrenyJeladokRow NewLehetsegesSzekrenyJeladokRow() { return (LehetsegesSzekrenyJeladokRow)NewRow(); }
+            public void AddLehetsegesSzekrenyJeladokRow(LehetsegesSzekrenyJeladokRow row) { Rows.Add(row); }
+            public void RemoveLehetsegesSzekrenyJeladokRow(LehetsegesSzekrenyJeladokRow row) { Rows.Remove(row); }
+            public LehetsegesSzekrenyJeladokRow FindByID(long ID) { return (LehetsegesSzekrenyJeladokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LehetsegesSzekrenyJeladokRow(builder); }
+        }
+
+        public partial class LehetsegesSzekrenyJeladokRow : TypedRow
+        {
+            internal LehetsegesSzekrenyJeladokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+        }
+
+        public partial class mindenhardvertipusDataTable : TypedTable<mindenhardvertipusRow>
+        {
+            public mindenhardvertipusDataTable() : base("mindenhardvertipus") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("lathato", typeof(string));
+                Col("nev", typeof(string));
+                Col("nev_loc", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn lathatoColumn { get { return Columns["lathato"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn nev_locColumn { get { return Columns["nev_loc"]; } }
+            public mindenhardvertipusRow NewmindenhardvertipusRow() { return (mindenhardvertipusRow)NewRow(); }
+            public void AddmindenhardvertipusRow(mindenhardvertipusRow row) { Rows.Add(row); }
+            public void RemovemindenhardvertipusRow(mindenhardvertipusRow row) { Rows.Remove(row); }
+            public mindenhardvertipusRow FindByid(long id) { return (mindenhardvertipusRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new mindenhardvertipusRow(builder); }
+        }
+
+        public partial class mindenhardvertipusRow : TypedRow
+        {
+            internal mindenhardvertipusRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string lathato { get { return Get<string>("lathato"); } set { Set("lathato", value); } }
+            public bool IslathatoNull() { return IsNull("lathato"); }
+            public void SetlathatoNull() { this["lathato"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public string nev_loc { get { return Get<string>("nev_loc"); } set { Set("nev_loc", value); } }
+            public bool Isnev_locNull() { return IsNull("nev_loc"); }
+            public void Setnev_locNull() { this["nev_loc"] = DBNull.Value; }
+        }
+
+        public partial class OlvasonJogosultakDataTable : TypedTable<OlvasonJogosultakRow>
+        {
+            public OlvasonJogosultakDataTable() : base("OlvasonJogosultak") { }
+
+            protected override void InitColumns()
+            {
+                Col("Kezdet", typeof(DateTime));
+                Col("Nap", typeof(string));
+                Col("Szemely", typeof(string));
+                Col("Tipus", typeof(string));
+                Col("Vég", typeof(string));
+            }
+
+            public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
+            public DataColumn NapColumn { get { return Columns["Nap"]; } }
+            public DataColumn SzemelyColumn { get { return Columns["Szemely"]; } }
+            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
+            public DataColumn VégColumn { get { return Columns["Vég"]; } }
+            public OlvasonJogosultakRow NewOlvasonJogosultakRow() { return (OlvasonJogosultakRow)NewRow(); }
+            public void AddOlvasonJogosultakRow(OlvasonJogosultakRow row) { Rows.Add(row); }
+            public void RemoveOlvasonJogosultakRow(OlvasonJogosultakRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OlvasonJogosultakRow(builder); }
+        }
+
+        public partial class OlvasonJogosultakRow : TypedRow
+        {
+            internal OlvasonJogosultakRow(DataRowBuilder rb) : base(rb) { }
+
+            public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
+            public bool IsKezdetNull() { return IsNull("Kezdet"); }
+            public void SetKezdetNull() { this["Kezdet"] = DBNull.Value; }
+            public string Nap { get { return Get<string>("Nap"); } set { Set("Nap", value); } }
+            public bool IsNapNull() { return IsNull("Nap"); }
+            public void SetNapNull() { this["Nap"] = DBNull.Value; }
+            public string Szemely { get { return Get<string>("Szemely"); } set { Set("Szemely", value); } }
+            public bool IsSzemelyNull() { return IsNull("Szemely"); }
+            public void SetSzemelyNull() { this["Szemely"] = DBNull.Value; }
+            public string Tipus { get { return Get<string>("Tipus"); } set { Set("Tipus", value); } }
+            public bool IsTipusNull() { return IsNull("Tipus"); }
+            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
+            public string Vég { get { return Get<string>("Vég"); } set { Set("Vég", value); } }
+            public bool IsVégNull() { return IsNull("Vég"); }
+            public void SetVégNull() { this["Vég"] = DBNull.Value; }
+        }
+
+        public partial class OsztalyokDataTable : TypedTable<OsztalyokRow>
+        {
+            public OsztalyokDataTable() : base("Osztalyok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public OsztalyokRow NewOsztalyokRow() { return (OsztalyokRow)NewRow(); }
+            public void AddOsztalyokRow(OsztalyokRow row) { Rows.Add(row); }
+            public void RemoveOsztalyokRow(OsztalyokRow row) { Rows.Remove(row); }
+            public OsztalyokRow FindByID(long ID) { return (OsztalyokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokRow(builder); }
+        }
+
+        public partial class OsztalyokRow : TypedRow
+        {
+            internal OsztalyokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class TelephelyekDataTable : TypedTable<TelephelyekRow>
+        {
+            public TelephelyekDataTable() : base("Telephelyek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public TelephelyekRow NewTelephelyekRow() { return (TelephelyekRow)NewRow(); }
+            public void AddTelephelyekRow(TelephelyekRow row) { Rows.Add(row); }
+            public void RemoveTelephelyekRow(TelephelyekRow row) { Rows.Remove(row); }
+            public TelephelyekRow FindByID(long ID) { return (TelephelyekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekRow(builder); }
+        }
+
+        public partial class TelephelyekRow : TypedRow
+        {
+            internal TelephelyekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class teruletekDataTable : TypedTable<teruletekRow>
+        {
+            public teruletekDataTable() : base("teruletek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public teruletekRow NewteruletekRow() { return (teruletekRow)NewRow(); }
+            public void AddteruletekRow(teruletekRow row) { Rows.Add(row); }
+            public void RemoveteruletekRow(teruletekRow row) { Rows.Remove(row); }
+            public teruletekRow FindByid(long id) { return (teruletekRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new teruletekRow(builder); }
+        }
+
+        public partial class teruletekRow : TypedRow
+        {
+            internal teruletekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsHalozatTableAdapters
+{
+    public partial class AjtokNyitvaTartasiIdoszakaiTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "AjtokNyitvaTartasiIdoszakai"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_hardvereszkoz", "id_idozona" }; } }
+        protected override string DataTableName { get { return "AjtokNyitvaTartasiIdoszakai"; } }
+        private const string SelectSql = @"SELECT ID, id_hardvereszkoz, id_idozona FROM AjtokNyitvaTartasiIdoszakai";
+
+        public virtual int FillByid_hardvereszkoz(dsHalozat.AjtokNyitvaTartasiIdoszakaiDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.AjtokNyitvaTartasiIdoszakaiDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class editHardvereszkozokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Hardvereszkozok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_hardvertipus", "ID_KommCsatorna", "ID_Telephely", "Nev", "Releido", "zar_zarva", "aktiv", "befele_motozas_lehetseges", "blokk", "feladatlista", "feladatlista_egyszer", "ferfiszekreny", "ID_Terkep", "kifele_motozas_lehetseges", "letiltva_pc", "PCSCim", "sorszam", "szektor", "torolve", "X_Terkep", "Y_Terkep", "CsatlakozasIntervallum", "KulsoOlvasoja", "KulsoOlvasoja2", "Megjegyzes", "UtolsoRekordIdo", "UtolsoRekordSzam", "WT2oraid", "id_gyartasimuvelet", "id_szekreny_jelado", "nemlehethozzajog", "tarseszkoz", "utolsoasysi" }; } }
+        protected override string DataTableName { get { return "editHardvereszkozok"; } }
+        private const string SelectSql = @"SELECT ID, id_hardvertipus, ID_KommCsatorna, ID_Telephely, Nev, Releido, zar_zarva, aktiv, befele_motozas_lehetseges, blokk, feladatlista, feladatlista_egyszer, ferfiszekreny, ID_Terkep, kifele_motozas_lehetseges, letiltva_pc, PCSCim, sorszam, szektor, torolve, X_Terkep, Y_Terkep, CsatlakozasIntervallum, KulsoOlvasoja, KulsoOlvasoja2, Megjegyzes, UtolsoRekordIdo, UtolsoRekordSzam, WT2oraid, id_gyartasimuvelet, id_szekreny_jelado, nemlehethozzajog, tarseszkoz, utolsoasysi FROM Hardvereszkozok";
+
+        public virtual int FillByID(dsHalozat.editHardvereszkozokDataTable dataTable, long id_hardvereszkoz) { return FillTable(dataTable, SelectSql, "id_hardvereszkoz", id_hardvereszkoz); }
+        public virtual int Update(dsHalozat.editHardvereszkozokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class edithardvertipusokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Hardvertipusok"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "lathato", "nev", "id_bootloader_tipus", "id_eepromszerkezet", "id_firmware_tipus", "id_infranyakfw_tipus", "id_olvasonyakfw_tipus", "jogesemenyazonnalfeld", "jogoknemkiadhatoak", "kulso_olvaso", "mobileszkoz", "pcs" }; } }
+        protected override string DataTableName { get { return "edithardvertipusok"; } }
+        private const string SelectSql = @"SELECT id, lathato, nev, id_bootloader_tipus, id_eepromszerkezet, id_firmware_tipus, id_infranyakfw_tipus, id_olvasonyakfw_tipus, jogesemenyazonnalfeld, jogoknemkiadhatoak, kulso_olvaso, mobileszkoz, pcs FROM Hardvertipusok";
+
+        public virtual int Fill(dsHalozat.edithardvertipusokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.edithardvertipusokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class editKommCsatornakTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "KommCsatornak"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "IPCim", "Nev", "aktiv", "AutoSyncTime", "DailyBroadcastRestart", "MindenCsomagCimzettjeAPC", "pcs", "PeriodicBroadcastRestartMinutes", "Pollingolt", "PollIntervalMs", "Port", "ReInit", "RepeatPcks", "szerver", "Timeout1", "Timeout2", "Timeout3", "torolve", "Megjegyzes" }; } }
+        protected override string DataTableName { get { return "editKommCsatornak"; } }
+        private const string SelectSql = @"SELECT ID, IPCim, Nev, aktiv, AutoSyncTime, DailyBroadcastRestart, MindenCsomagCimzettjeAPC, pcs, PeriodicBroadcastRestartMinutes, Pollingolt, PollIntervalMs, Port, ReInit, RepeatPcks, szerver, Timeout1, Timeout2, Timeout3, torolve, Megjegyzes FROM KommCsatornak";
+
+        public virtual int FillByID(dsHalozat.editKommCsatornakDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.editKommCsatornakDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class editOlvasokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Olvasok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Hardvereszkoz", "Nev", "antipassbackNemTelepitesiTeruletrolBelepesTilt", "antipassbackTobbszorosBelepesTilt", "belepeskredit_hasznalata", "ID_Terkep", "IranyKezelesCODE", "feltartoztatas_motozaskor", "ismeretlenjarmufelvetel", "motozas_lehetseges", "motozasok_gyakorisaga", "motozasnyugtazo_olvaso", "OlvasoSorSzam", "MunkaidoFelulbiralasOlvasokon", "telephelyBejarat", "X_Terkep", "Y_Terkep", "BlokkoloOra", "Megjegyzes", "antipassback", "antipassbacknapiegyszer", "id_Terulet", "id_jogcsoport_default", "id_osztaly_default", "id_terulet_telepites", "id_terulet_vedett", "jovahagyasvizsgalat", "mindenkiserletjogosantipassbackhez", "mozgasantipassbackhez" }; } }
+        protected override string DataTableName { get { return "editOlvasok"; } }
+        private const string SelectSql = @"SELECT ID, ID_Hardvereszkoz, Nev, antipassbackNemTelepitesiTeruletrolBelepesTilt, antipassbackTobbszorosBelepesTilt, belepeskredit_hasznalata, ID_Terkep, IranyKezelesCODE, feltartoztatas_motozaskor, ismeretlenjarmufelvetel, motozas_lehetseges, motozasok_gyakorisaga, motozasnyugtazo_olvaso, OlvasoSorSzam, MunkaidoFelulbiralasOlvasokon, telephelyBejarat, X_Terkep, Y_Terkep, BlokkoloOra, Megjegyzes, antipassback, antipassbacknapiegyszer, id_Terulet, id_jogcsoport_default, id_osztaly_default, id_terulet_telepites, id_terulet_vedett, jovahagyasvizsgalat, mindenkiserletjogosantipassbackhez, mozgasantipassbackhez FROM Olvasok";
+
+        public virtual int Fill(dsHalozat.editOlvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.editOlvasokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class editSzenzorokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Szenzorok"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Megnevezes", "ID_Hardvereszkoz", "intervallumtarolas_kuszoberteke", "lekerdezes_surusege_sec", "szenzorsorszam", "tarolas_surusege_sec", "ID_Szenzortipus", "ID_Terulet", "hardvercim", "io_ertek_atforditando", "ipthermo_id" }; } }
+        protected override string DataTableName { get { return "editSzenzorok"; } }
+        private const string SelectSql = @"SELECT id, Megnevezes, ID_Hardvereszkoz, intervallumtarolas_kuszoberteke, lekerdezes_surusege_sec, szenzorsorszam, tarolas_surusege_sec, ID_Szenzortipus, ID_Terulet, hardvercim, io_ertek_atforditando, ipthermo_id FROM Szenzorok";
+
+        public virtual int FillById(dsHalozat.editSzenzorokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.editSzenzorokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class editSzenzortipusokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "editSzenzortipusok"; } }
+        private const string SelectSql = @"SELECT id, Megnevezes FROM Szenzortipusok";
+
+        public virtual int Fill(dsHalozat.editSzenzortipusokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class eepromszerkezetekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "eepromszerkezetek"; } }
+        private const string SelectSql = @"SELECT ID, leiras FROM Eepromszerkezetek";
+
+        public virtual int Fill(dsHalozat.eepromszerkezetekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class firmware_tipusokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "firmware_tipusok"; } }
+        private const string SelectSql = @"SELECT id, nev, nev AS nev_loc FROM Firmware_tipusok";
+
+        public virtual int Fill(dsHalozat.firmware_tipusokDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+    }
+
+    public partial class HalozatQueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object FeltartoztatasMotozaskorAlaperteke() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual object MotozasokGyakorisagaAlaperteke() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual object MozgasokMunkaidosUpdatel(object blokkoloOraCheckEdit, long ID, DateTime Tol, DateTime Ig) { return Scalar(@"SELECT NULL -- TODO", "blokkoloOraCheckEdit", blokkoloOraCheckEdit, "ID", ID, "Tol", Tol, "Ig", Ig); }
+    }
+
+    public partial class halozatTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "halozat"; } }
+        private const string SelectSql = @"SELECT id, egyeb, id_hardvereszkoz, id_kommcsatorna, id_olvaso, id_szenzor, id_szulo, ID_Terkep, nev, X_Terkep, Y_Terkep FROM Halozat";
+
+        public virtual int Fill(dsHalozat.halozatDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillBy(dsHalozat.halozatDataTable dataTable, object ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual object HalozatTorol(long? hwid, long? kommcsatid, long? olvasoid, long? szenzorid) { return Scalar(@"SELECT NULL -- TODO", "hwid", hwid, "kommcsatid", kommcsatid, "olvasoid", olvasoid, "szenzorid", szenzorid); }
+        public virtual object harvereszkozAktivModosit(bool i, long hw) { return Scalar(@"SELECT NULL -- TODO", "i", i, "hw", hw); }
+        public virtual object kommcsatornakAktivModosit(bool i, long kk) { return Scalar(@"SELECT NULL -- TODO", "i", i, "kk", kk); }
+        public virtual object szekrenyJavitasraKijeloles(long i, bool b, DateTime p2) { return Scalar(@"SELECT NULL -- TODO", "i", i, "b", b, "p2", p2); }
+    }
+
+    public partial class hardverekAllTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "hardverekAll"; } }
+        private const string SelectSql = @"SELECT ID, JavitasAlatt, KCSIP, KCSPort, Megjegyzes, Nev, PCSCim, Telephely, TipusNev, UtolsoAdatcsomagIdeje, aktiv, id_hardvertipus, torolve FROM HardverekAll";
+
+        public virtual int Fill(dsHalozat.hardverekAllDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsHalozat.hardverekAllDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class hardverekTableAdapter : TableAdapterBase
+    {
+    }
+
+    public partial class hardvereszkoz_nemeeprom_parameterTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "hardvereszkoz_nemeeprom_parameter"; } }
+        private const string SelectSql = @"SELECT kulcs FROM Hardvereszkoz_nemeeprom_parameter";
+
+        public virtual int Fill(dsHalozat.hardvereszkoz_nemeeprom_parameterDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class hardvereszkoz_parameterTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Hardvereszkoz_parameter"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_hardvereszkoz", "eepromparam", "ertek", "hossz", "kulcs", "leiras", "min_irasi_jogszint", "min_olvasasi_jogszint", "tipuskod", "utolso_iras", "utolso_olvasas" }; } }
+        protected override string DataTableName { get { return "hardvereszkoz_parameter"; } }
+        private const string SelectSql = @"SELECT id, id_hardvereszkoz, eepromparam, ertek, hossz, kulcs, leiras, min_irasi_jogszint, min_olvasasi_jogszint, tipuskod, utolso_iras, utolso_olvasas FROM Hardvereszkoz_parameter";
+
+        public virtual int FillById_hwesz_nemeeprom(dsHalozat.hardvereszkoz_parameterDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.hardvereszkoz_parameterDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class HardvereszkozokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "Hardvereszkozok"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Hardvereszkozok";
+
+        public virtual int Fill(dsHalozat.HardvereszkozokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class HardverTerkepEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "HardverTerkep"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Kep", "Cim", "Emelet", "Lat", "Lng", "Nev" }; } }
+        protected override string DataTableName { get { return "HardverTerkepEdit"; } }
+        private const string SelectSql = @"SELECT ID, Kep, Cim, Emelet, Lat, Lng, Nev FROM HardverTerkep";
+
+        public virtual int FillByID(dsHalozat.HardverTerkepEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.HardverTerkepEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class HardverTerkepLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "HardverTerkepLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Cim, Emelet, Lat, Lng FROM HardverTerkep";
+
+        public virtual int Fill(dsHalozat.HardverTerkepLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsHalozat.HardverTerkepLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillKepByID(dsHalozat.HardverTerkepLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class hardvertipus_parameterTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Hardvertipus_parameter"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_hardvertipus", "defertek", "kulcs" }; } }
+        protected override string DataTableName { get { return "hardvertipus_parameter"; } }
+        private const string SelectSql = @"SELECT id, id_hardvertipus, defertek, kulcs FROM Hardvertipus_parameter";
+
+        public virtual int Fill(dsHalozat.hardvertipus_parameterDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Update(dsHalozat.hardvertipus_parameterDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class hardvertipusokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "hardvertipusok"; } }
+        private const string SelectSql = @"SELECT id, nev FROM hardvertipusok";
+
+        public virtual int Fill(dsHalozat.hardvertipusokDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+    }
+
+    public partial class IdozonakLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "IdozonakLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Idozonak";
+
+        public virtual int Fill(dsHalozat.IdozonakLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class JogCsoportokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "JogCsoportok"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM JogCsoportok";
+
+        public virtual int Fill(dsHalozat.JogCsoportokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class KommCsatornakLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KommCsatornakLek"; } }
+        private const string SelectSql = @"SELECT ID, IPCim, Nev FROM KommCsatornak";
+
+        public virtual int Fill(dsHalozat.KommCsatornakLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class LehetsegesSzekrenyJeladokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "LehetsegesSzekrenyJeladok"; } }
+        private const string SelectSql = @"SELECT ID, Kartyaszam FROM LehetsegesSzekrenyJeladok";
+
+        public virtual int Fill(dsHalozat.LehetsegesSzekrenyJeladokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class mindenhardvertipusTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "mindenhardvertipus"; } }
+        private const string SelectSql = @"SELECT id, lathato, nev, nev AS nev_loc FROM Enhardvertipus";
+
+        public virtual int Fill(dsHalozat.mindenhardvertipusDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+    }
+
+    public partial class OlvasonJogosultakTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "OlvasonJogosultak"; } }
+        private const string SelectSql = @"SELECT Kezdet, Nap, Szemely, Tipus, Vég FROM OlvasonJogosultak";
+
+        public virtual int FillByID_Olvaso(dsHalozat.OlvasonJogosultakDataTable dataTable, long id_olvaso) { return FillTable(dataTable, SelectSql, "id_olvaso", id_olvaso); }
+    }
+
+    public partial class OsztalyokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "Osztalyok"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
+
+        public virtual int Fill(dsHalozat.OsztalyokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class TelephelyekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "Telephelyek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Telephelyek";
+
+        public virtual int Fill(dsHalozat.TelephelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class teruletTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "teruletek"; } }
+        private const string SelectSql = @"SELECT id, nev FROM teruletek";
+
+        public virtual int Fill(dsHalozat.teruletekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+}

@@ -1,0 +1,108 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsImport : DataSet
+    {
+        public dsImport()
+        {
+            DataSetName = "dsImport";
+            Tables.Add(new SzemelyAdatKapcsTablakDataTable());
+            Tables.Add(new TaroltEljarasParametereiDataTable());
+        }
+
+        public SzemelyAdatKapcsTablakDataTable SzemelyAdatKapcsTablak { get { return (SzemelyAdatKapcsTablakDataTable)Tables["SzemelyAdatKapcsTablak"]; } }
+
+        public TaroltEljarasParametereiDataTable TaroltEljarasParameterei { get { return (TaroltEljarasParametereiDataTable)Tables["TaroltEljarasParameterei"]; } }
+
+        public partial class SzemelyAdatKapcsTablakDataTable : TypedTable<SzemelyAdatKapcsTablakRow>
+        {
+            public SzemelyAdatKapcsTablakDataTable() : base("SzemelyAdatKapcsTablak") { }
+
+            protected override void InitColumns()
+            {
+                Col("Nev", typeof(string));
+                Col("Tabla", typeof(string));
+            }
+
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn TablaColumn { get { return Columns["Tabla"]; } }
+            public SzemelyAdatKapcsTablakRow NewSzemelyAdatKapcsTablakRow() { return (SzemelyAdatKapcsTablakRow)NewRow(); }
+            public void AddSzemelyAdatKapcsTablakRow(SzemelyAdatKapcsTablakRow row) { Rows.Add(row); }
+            public void RemoveSzemelyAdatKapcsTablakRow(SzemelyAdatKapcsTablakRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyAdatKapcsTablakRow(builder); }
+        }
+
+        public partial class SzemelyAdatKapcsTablakRow : TypedRow
+        {
+            internal SzemelyAdatKapcsTablakRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Tabla { get { return Get<string>("Tabla"); } set { Set("Tabla", value); } }
+            public bool IsTablaNull() { return IsNull("Tabla"); }
+            public void SetTablaNull() { this["Tabla"] = DBNull.Value; }
+        }
+
+        public partial class TaroltEljarasParametereiDataTable : TypedTable<TaroltEljarasParametereiRow>
+        {
+            public TaroltEljarasParametereiDataTable() : base("TaroltEljarasParameterei") { }
+
+            protected override void InitColumns()
+            {
+                Col("character_maximum_length", typeof(int));
+                Col("data_type", typeof(string));
+                Col("parameter_name", typeof(string));
+            }
+
+            public DataColumn character_maximum_lengthColumn { get { return Columns["character_maximum_length"]; } }
+            public DataColumn data_typeColumn { get { return Columns["data_type"]; } }
+            public DataColumn parameter_nameColumn { get { return Columns["parameter_name"]; } }
+            public TaroltEljarasParametereiRow NewTaroltEljarasParametereiRow() { return (TaroltEljarasParametereiRow)NewRow(); }
+            public void AddTaroltEljarasParametereiRow(TaroltEljarasParametereiRow row) { Rows.Add(row); }
+            public void RemoveTaroltEljarasParametereiRow(TaroltEljarasParametereiRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TaroltEljarasParametereiRow(builder); }
+        }
+
+        public partial class TaroltEljarasParametereiRow : TypedRow
+        {
+            internal TaroltEljarasParametereiRow(DataRowBuilder rb) : base(rb) { }
+
+            public int character_maximum_length { get { return Get<int>("character_maximum_length"); } set { Set("character_maximum_length", value); } }
+            public bool Ischaracter_maximum_lengthNull() { return IsNull("character_maximum_length"); }
+            public void Setcharacter_maximum_lengthNull() { this["character_maximum_length"] = DBNull.Value; }
+            public string data_type { get { return Get<string>("data_type"); } set { Set("data_type", value); } }
+            public bool Isdata_typeNull() { return IsNull("data_type"); }
+            public void Setdata_typeNull() { this["data_type"] = DBNull.Value; }
+            public string parameter_name { get { return Get<string>("parameter_name"); } set { Set("parameter_name", value); } }
+            public bool Isparameter_nameNull() { return IsNull("parameter_name"); }
+            public void Setparameter_nameNull() { this["parameter_name"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsImportTableAdapters
+{
+    public partial class ImportQueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object SzemelyFrissit(string azonositas_alapja, string torzsszam, string munkatarsiszam, string nev, string szemelytipus, string telephelyNev, string alaposztalyNev, string divizio, string kartyaszamok, string munkakor, string munkarendNev, string tel1, string tel2, string tel3, DateTime? belepo_dat, DateTime? kilepo_dat, DateTime? szuletesidatum, string statusz, string beosztas, string cegNev, string megjegyzes, string email, string felhasznalonev, int? iranyitoszam, string helyseg, string cim, string regSzam, string nyilvantSzam, string jarmuRendszam, string adoszam, string tajSzam, string jogallas, string hatPozMtnr, string hatPozNev, string hetPozMtnr, string hetPozNev, string divVezMtnr, string divVezNev, string cegCsoportNev, int? pinKod, int? pinKodTipus, int? jogszint) { return Scalar(@"SELECT NULL -- TODO", "azonositas_alapja", azonositas_alapja, "torzsszam", torzsszam, "munkatarsiszam", munkatarsiszam, "nev", nev, "szemelytipus", szemelytipus, "telephelyNev", telephelyNev, "alaposztalyNev", alaposztalyNev, "divizio", divizio, "kartyaszamok", kartyaszamok, "munkakor", munkakor, "munkarendNev", munkarendNev, "tel1", tel1, "tel2", tel2, "tel3", tel3, "belepo_dat", belepo_dat, "kilepo_dat", kilepo_dat, "szuletesidatum", szuletesidatum, "statusz", statusz, "beosztas", beosztas, "cegNev", cegNev, "megjegyzes", megjegyzes, "email", email, "felhasznalonev", felhasznalonev, "iranyitoszam", iranyitoszam, "helyseg", helyseg, "cim", cim, "regSzam", regSzam, "nyilvantSzam", nyilvantSzam, "jarmuRendszam", jarmuRendszam, "adoszam", adoszam, "tajSzam", tajSzam, "jogallas", jogallas, "hatPozMtnr", hatPozMtnr, "hatPozNev", hatPozNev, "hetPozMtnr", hetPozMtnr, "hetPozNev", hetPozNev, "divVezMtnr", divVezMtnr, "divVezNev", divVezNev, "cegCsoportNev", cegCsoportNev, "pinKod", pinKod, "pinKodTipus", pinKodTipus, "jogszint", jogszint); }
+    }
+
+    public partial class SzemelyAdatKapcsTablakTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "SzemelyAdatKapcsTablak"; } }
+        private const string SelectSql = @"SELECT Nev, Tabla FROM SzemelyAdatKapcsTablak";
+
+        public virtual int Fill(dsImport.SzemelyAdatKapcsTablakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class TaroltEljarasParametereiTableAdapter : TableAdapterBase
+    {
+    }
+
+}

@@ -1,0 +1,1519 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsKulcs : DataSet
+    {
+        public dsKulcs()
+        {
+            DataSetName = "dsKulcs";
+            Tables.Add(new KUL_AlKulcsEditDataTable());
+            Tables.Add(new KUL_AlKulcsLekDataTable());
+            Tables.Add(new KUL_AlKulcsNaplo_AlkulcsokLekDataTable());
+            Tables.Add(new KUL_AlKulcsNaploEditDataTable());
+            Tables.Add(new KUL_HardvereszkozokLekDataTable());
+            Tables.Add(new KUL_JeladokLekDataTable());
+            Tables.Add(new KUL_JogCsoportokDataTable());
+            Tables.Add(new KUL_KulcsAlKulcsOsszerendelesLekDataTable());
+            Tables.Add(new KUL_KulcsJogcsoportOsszerendelesekLekDataTable());
+            Tables.Add(new KUL_KulcsokDataTable());
+            Tables.Add(new KUL_KulcsokLekDataTable());
+            Tables.Add(new KUL_KulcsSzemelyOsszerendelesekDataTable());
+            Tables.Add(new KUL_KulcsSzemelyOsszerendelesekLekDataTable());
+            Tables.Add(new KUL_SzemelyekLekDataTable());
+            Tables.Add(new KUL_TelephelyekLekDataTable());
+            Tables.Add(new SMSKuldesEditDataTable());
+            Tables.Add(new KUL_KartyaTulajAdataiDataTable());
+            Tables.Add(new KUL_KommCsatornakLekDataTable());
+            Tables.Add(new KUL_KulcsAlKulcsOsszerendelesDataTable());
+            Tables.Add(new KUL_KulcsBelepjogokDataTable());
+            Tables.Add(new KUL_KulcsFelettDiszponalokLekDataTable());
+            Tables.Add(new KUL_KulcsFelvetelekLekDataTable());
+            Tables.Add(new KUL_KulcsJogcsoportOsszerendelesekDataTable());
+            Tables.Add(new KUL_SzemelyJogosKulcsokDataTable());
+        }
+
+        public KUL_AlKulcsEditDataTable KUL_AlKulcsEdit { get { return (KUL_AlKulcsEditDataTable)Tables["KUL_AlKulcsEdit"]; } }
+
+        public KUL_AlKulcsLekDataTable KUL_AlKulcsLek { get { return (KUL_AlKulcsLekDataTable)Tables["KUL_AlKulcsLek"]; } }
+
+        public KUL_AlKulcsNaplo_AlkulcsokLekDataTable KUL_AlKulcsNaplo_AlkulcsokLek { get { return (KUL_AlKulcsNaplo_AlkulcsokLekDataTable)Tables["KUL_AlKulcsNaplo_AlkulcsokLek"]; } }
+
+        public KUL_AlKulcsNaploEditDataTable KUL_AlKulcsNaploEdit { get { return (KUL_AlKulcsNaploEditDataTable)Tables["KUL_AlKulcsNaploEdit"]; } }
+
+        public KUL_HardvereszkozokLekDataTable KUL_HardvereszkozokLek { get { return (KUL_HardvereszkozokLekDataTable)Tables["KUL_HardvereszkozokLek"]; } }
+
+        public KUL_JeladokLekDataTable KUL_JeladokLek { get { return (KUL_JeladokLekDataTable)Tables["KUL_JeladokLek"]; } }
+
+        public KUL_JogCsoportokDataTable KUL_JogCsoportok { get { return (KUL_JogCsoportokDataTable)Tables["KUL_JogCsoportok"]; } }
+
+        public KUL_KulcsAlKulcsOsszerendelesLekDataTable KUL_KulcsAlKulcsOsszerendelesLek { get { return (KUL_KulcsAlKulcsOsszerendelesLekDataTable)Tables["KUL_KulcsAlKulcsOsszerendelesLek"]; } }
+
+        public KUL_KulcsJogcsoportOsszerendelesekLekDataTable KUL_KulcsJogcsoportOsszerendelesekLek { get { return (KUL_KulcsJogcsoportOsszerendelesekLekDataTable)Tables["KUL_KulcsJogcsoportOsszerendelesekLek"]; } }
+
+        public KUL_KulcsokDataTable KUL_Kulcsok { get { return (KUL_KulcsokDataTable)Tables["KUL_Kulcsok"]; } }
+
+        public KUL_KulcsokLekDataTable KUL_KulcsokLek { get { return (KUL_KulcsokLekDataTable)Tables["KUL_KulcsokLek"]; } }
+
+        public KUL_KulcsSzemelyOsszerendelesekDataTable KUL_KulcsSzemelyOsszerendelesek { get { return (KUL_KulcsSzemelyOsszerendelesekDataTable)Tables["KUL_KulcsSzemelyOsszerendelesek"]; } }
+
+        public KUL_KulcsSzemelyOsszerendelesekLekDataTable KUL_KulcsSzemelyOsszerendelesekLek { get { return (KUL_KulcsSzemelyOsszerendelesekLekDataTable)Tables["KUL_KulcsSzemelyOsszerendelesekLek"]; } }
+
+        public KUL_SzemelyekLekDataTable KUL_SzemelyekLek { get { return (KUL_SzemelyekLekDataTable)Tables["KUL_SzemelyekLek"]; } }
+
+        public KUL_TelephelyekLekDataTable KUL_TelephelyekLek { get { return (KUL_TelephelyekLekDataTable)Tables["KUL_TelephelyekLek"]; } }
+
+        public SMSKuldesEditDataTable SMSKuldesEdit { get { return (SMSKuldesEditDataTable)Tables["SMSKuldesEdit"]; } }
+
+        public KUL_KartyaTulajAdataiDataTable KUL_KartyaTulajAdatai { get { return (KUL_KartyaTulajAdataiDataTable)Tables["KUL_KartyaTulajAdatai"]; } }
+
+        public KUL_KommCsatornakLekDataTable KUL_KommCsatornakLek { get { return (KUL_KommCsatornakLekDataTable)Tables["KUL_KommCsatornakLek"]; } }
+
+        public KUL_KulcsAlKulcsOsszerendelesDataTable KUL_KulcsAlKulcsOsszerendeles { get { return (KUL_KulcsAlKulcsOsszerendelesDataTable)Tables["KUL_KulcsAlKulcsOsszerendeles"]; } }
+
+        public KUL_KulcsBelepjogokDataTable KUL_KulcsBelepjogok { get { return (KUL_KulcsBelepjogokDataTable)Tables["KUL_KulcsBelepjogok"]; } }
+
+        public KUL_KulcsFelettDiszponalokLekDataTable KUL_KulcsFelettDiszponalokLek { get { return (KUL_KulcsFelettDiszponalokLekDataTable)Tables["KUL_KulcsFelettDiszponalokLek"]; } }
+
+        public KUL_KulcsFelvetelekLekDataTable KUL_KulcsFelvetelekLek { get { return (KUL_KulcsFelvetelekLekDataTable)Tables["KUL_KulcsFelvetelekLek"]; } }
+
+        public KUL_KulcsJogcsoportOsszerendelesekDataTable KUL_KulcsJogcsoportOsszerendelesek { get { return (KUL_KulcsJogcsoportOsszerendelesekDataTable)Tables["KUL_KulcsJogcsoportOsszerendelesek"]; } }
+
+        public KUL_SzemelyJogosKulcsokDataTable KUL_SzemelyJogosKulcsok { get { return (KUL_SzemelyJogosKulcsokDataTable)Tables["KUL_SzemelyJogosKulcsok"]; } }
+
+        public partial class KUL_AlKulcsEditDataTable : TypedTable<KUL_AlKulcsEditRow>
+        {
+            public KUL_AlKulcsEditDataTable() : base("KUL_AlKulcsEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Torolve", typeof(bool));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
+            public KUL_AlKulcsEditRow NewKUL_AlKulcsEditRow() { return (KUL_AlKulcsEditRow)NewRow(); }
+            public void AddKUL_AlKulcsEditRow(KUL_AlKulcsEditRow row) { Rows.Add(row); }
+            public void RemoveKUL_AlKulcsEditRow(KUL_AlKulcsEditRow row) { Rows.Remove(row); }
+            public KUL_AlKulcsEditRow FindByID(long ID) { return (KUL_AlKulcsEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsEditRow(builder); }
+        }
+
+        public partial class KUL_AlKulcsEditRow : TypedRow
+        {
+            internal KUL_AlKulcsEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
+            public bool IsTorolveNull() { return IsNull("Torolve"); }
+            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
+        }
+
+        public partial class KUL_AlKulcsLekDataTable : TypedTable<KUL_AlKulcsLekRow>
+        {
+            public KUL_AlKulcsLekDataTable() : base("KUL_AlKulcsLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Ig", typeof(DateTime));
+                Col("Nev_Kulcs", typeof(string));
+                Col("Tipus_Kulcs", typeof(string));
+                Col("Tol", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn IgColumn { get { return Columns["Ig"]; } }
+            public DataColumn Nev_KulcsColumn { get { return Columns["Nev_Kulcs"]; } }
+            public DataColumn Tipus_KulcsColumn { get { return Columns["Tipus_Kulcs"]; } }
+            public DataColumn TolColumn { get { return Columns["Tol"]; } }
+            public KUL_AlKulcsLekRow NewKUL_AlKulcsLekRow() { return (KUL_AlKulcsLekRow)NewRow(); }
+            public void AddKUL_AlKulcsLekRow(KUL_AlKulcsLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_AlKulcsLekRow(KUL_AlKulcsLekRow row) { Rows.Remove(row); }
+            public KUL_AlKulcsLekRow FindByID(long ID) { return (KUL_AlKulcsLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsLekRow(builder); }
+        }
+
+        public partial class KUL_AlKulcsLekRow : TypedRow
+        {
+            internal KUL_AlKulcsLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
+            public bool IsIgNull() { return IsNull("Ig"); }
+            public void SetIgNull() { this["Ig"] = DBNull.Value; }
+            public string Nev_Kulcs { get { return Get<string>("Nev_Kulcs"); } set { Set("Nev_Kulcs", value); } }
+            public bool IsNev_KulcsNull() { return IsNull("Nev_Kulcs"); }
+            public void SetNev_KulcsNull() { this["Nev_Kulcs"] = DBNull.Value; }
+            public string Tipus_Kulcs { get { return Get<string>("Tipus_Kulcs"); } set { Set("Tipus_Kulcs", value); } }
+            public bool IsTipus_KulcsNull() { return IsNull("Tipus_Kulcs"); }
+            public void SetTipus_KulcsNull() { this["Tipus_Kulcs"] = DBNull.Value; }
+            public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
+            public bool IsTolNull() { return IsNull("Tol"); }
+            public void SetTolNull() { this["Tol"] = DBNull.Value; }
+        }
+
+        public partial class KUL_AlKulcsNaplo_AlkulcsokLekDataTable : TypedTable<KUL_AlKulcsNaplo_AlkulcsokLekRow>
+        {
+            public KUL_AlKulcsNaplo_AlkulcsokLekDataTable() : base("KUL_AlKulcsNaplo_AlkulcsokLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("Ig", typeof(DateTime));
+                Col("Kartyaszam", typeof(string));
+                Col("Nev", typeof(string));
+                Col("Nev_Telephely", typeof(string));
+                Col("Tol", typeof(DateTime));
+                Col("id_kulcs", typeof(long));
+                Col("tipus", typeof(string));
+            }
+
+            public DataColumn IgColumn { get { return Columns["Ig"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn Nev_TelephelyColumn { get { return Columns["Nev_Telephely"]; } }
+            public DataColumn TolColumn { get { return Columns["Tol"]; } }
+            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
+            public DataColumn tipusColumn { get { return Columns["tipus"]; } }
+            public KUL_AlKulcsNaplo_AlkulcsokLekRow NewKUL_AlKulcsNaplo_AlkulcsokLekRow() { return (KUL_AlKulcsNaplo_AlkulcsokLekRow)NewRow(); }
+            public void AddKUL_AlKulcsNaplo_AlkulcsokLekRow(KUL_AlKulcsNaplo_AlkulcsokLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_AlKulcsNaplo_AlkulcsokLekRow(KUL_AlKulcsNaplo_AlkulcsokLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsNaplo_AlkulcsokLekRow(builder); }
+        }
+
+        public partial class KUL_AlKulcsNaplo_AlkulcsokLekRow : TypedRow
+        {
+            internal KUL_AlKulcsNaplo_AlkulcsokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
+            public bool IsIgNull() { return IsNull("Ig"); }
+            public void SetIgNull() { this["Ig"] = DBNull.Value; }
+            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Nev_Telephely { get { return Get<string>("Nev_Telephely"); } set { Set("Nev_Telephely", value); } }
+            public bool IsNev_TelephelyNull() { return IsNull("Nev_Telephely"); }
+            public void SetNev_TelephelyNull() { this["Nev_Telephely"] = DBNull.Value; }
+            public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
+            public bool IsTolNull() { return IsNull("Tol"); }
+            public void SetTolNull() { this["Tol"] = DBNull.Value; }
+            public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
+            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
+            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
+            public string tipus { get { return Get<string>("tipus"); } set { Set("tipus", value); } }
+            public bool IstipusNull() { return IsNull("tipus"); }
+            public void SettipusNull() { this["tipus"] = DBNull.Value; }
+        }
+
+        public partial class KUL_AlKulcsNaploEditDataTable : TypedTable<KUL_AlKulcsNaploEditRow>
+        {
+            public KUL_AlKulcsNaploEditDataTable() : base("KUL_AlKulcsNaploEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_AlKulcs", typeof(long));
+                Col("ID_Kulcs", typeof(long));
+                Col("Ig", typeof(DateTime));
+                Col("Tol", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_AlKulcsColumn { get { return Columns["ID_AlKulcs"]; } }
+            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
+            public DataColumn IgColumn { get { return Columns["Ig"]; } }
+            public DataColumn TolColumn { get { return Columns["Tol"]; } }
+            public KUL_AlKulcsNaploEditRow NewKUL_AlKulcsNaploEditRow() { return (KUL_AlKulcsNaploEditRow)NewRow(); }
+            public void AddKUL_AlKulcsNaploEditRow(KUL_AlKulcsNaploEditRow row) { Rows.Add(row); }
+            public void RemoveKUL_AlKulcsNaploEditRow(KUL_AlKulcsNaploEditRow row) { Rows.Remove(row); }
+            public KUL_AlKulcsNaploEditRow FindByID(long ID) { return (KUL_AlKulcsNaploEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsNaploEditRow(builder); }
+        }
+
+        public partial class KUL_AlKulcsNaploEditRow : TypedRow
+        {
+            internal KUL_AlKulcsNaploEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_AlKulcs { get { return Get<long>("ID_AlKulcs"); } set { Set("ID_AlKulcs", value); } }
+            public bool IsID_AlKulcsNull() { return IsNull("ID_AlKulcs"); }
+            public void SetID_AlKulcsNull() { this["ID_AlKulcs"] = DBNull.Value; }
+            public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
+            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
+            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
+            public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
+            public bool IsIgNull() { return IsNull("Ig"); }
+            public void SetIgNull() { this["Ig"] = DBNull.Value; }
+            public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
+            public bool IsTolNull() { return IsNull("Tol"); }
+            public void SetTolNull() { this["Tol"] = DBNull.Value; }
+        }
+
+        public partial class KUL_HardvereszkozokLekDataTable : TypedTable<KUL_HardvereszkozokLekRow>
+        {
+            public KUL_HardvereszkozokLekDataTable() : base("KUL_HardvereszkozokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_KommCsatorna", typeof(long));
+                Col("PCSCim", typeof(string));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_KommCsatornaColumn { get { return Columns["ID_KommCsatorna"]; } }
+            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KUL_HardvereszkozokLekRow NewKUL_HardvereszkozokLekRow() { return (KUL_HardvereszkozokLekRow)NewRow(); }
+            public void AddKUL_HardvereszkozokLekRow(KUL_HardvereszkozokLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_HardvereszkozokLekRow(KUL_HardvereszkozokLekRow row) { Rows.Remove(row); }
+            public KUL_HardvereszkozokLekRow FindByID(long ID) { return (KUL_HardvereszkozokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_HardvereszkozokLekRow(builder); }
+        }
+
+        public partial class KUL_HardvereszkozokLekRow : TypedRow
+        {
+            internal KUL_HardvereszkozokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_KommCsatorna { get { return Get<long>("ID_KommCsatorna"); } set { Set("ID_KommCsatorna", value); } }
+            public bool IsID_KommCsatornaNull() { return IsNull("ID_KommCsatorna"); }
+            public void SetID_KommCsatornaNull() { this["ID_KommCsatorna"] = DBNull.Value; }
+            public string PCSCim { get { return Get<string>("PCSCim"); } set { Set("PCSCim", value); } }
+            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
+            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_JeladokLekDataTable : TypedTable<KUL_JeladokLekRow>
+        {
+            public KUL_JeladokLekDataTable() : base("KUL_JeladokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kartyaszam", typeof(long));
+                Col("ID_Tipus", typeof(long));
+                Col("id_jeladotipus", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public DataColumn ID_TipusColumn { get { return Columns["ID_Tipus"]; } }
+            public DataColumn id_jeladotipusColumn { get { return Columns["id_jeladotipus"]; } }
+            public KUL_JeladokLekRow NewKUL_JeladokLekRow() { return (KUL_JeladokLekRow)NewRow(); }
+            public void AddKUL_JeladokLekRow(KUL_JeladokLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_JeladokLekRow(KUL_JeladokLekRow row) { Rows.Remove(row); }
+            public KUL_JeladokLekRow FindByID(long ID) { return (KUL_JeladokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_JeladokLekRow(builder); }
+        }
+
+        public partial class KUL_JeladokLekRow : TypedRow
+        {
+            internal KUL_JeladokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+            public long ID_Tipus { get { return Get<long>("ID_Tipus"); } set { Set("ID_Tipus", value); } }
+            public bool IsID_TipusNull() { return IsNull("ID_Tipus"); }
+            public void SetID_TipusNull() { this["ID_Tipus"] = DBNull.Value; }
+            public long id_jeladotipus { get { return Get<long>("id_jeladotipus"); } set { Set("id_jeladotipus", value); } }
+            public bool Isid_jeladotipusNull() { return IsNull("id_jeladotipus"); }
+            public void Setid_jeladotipusNull() { this["id_jeladotipus"] = DBNull.Value; }
+        }
+
+        public partial class KUL_JogCsoportokDataTable : TypedTable<KUL_JogCsoportokRow>
+        {
+            public KUL_JogCsoportokDataTable() : base("KUL_JogCsoportok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KUL_JogCsoportokRow NewKUL_JogCsoportokRow() { return (KUL_JogCsoportokRow)NewRow(); }
+            public void AddKUL_JogCsoportokRow(KUL_JogCsoportokRow row) { Rows.Add(row); }
+            public void RemoveKUL_JogCsoportokRow(KUL_JogCsoportokRow row) { Rows.Remove(row); }
+            public KUL_JogCsoportokRow FindByID(long ID) { return (KUL_JogCsoportokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_JogCsoportokRow(builder); }
+        }
+
+        public partial class KUL_JogCsoportokRow : TypedRow
+        {
+            internal KUL_JogCsoportokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsAlKulcsOsszerendelesLekDataTable : TypedTable<KUL_KulcsAlKulcsOsszerendelesLekRow>
+        {
+            public KUL_KulcsAlKulcsOsszerendelesLekDataTable() : base("KUL_KulcsAlKulcsOsszerendelesLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_AlKulcs", typeof(long));
+                Col("ID_Kulcs", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_AlKulcsColumn { get { return Columns["ID_AlKulcs"]; } }
+            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KUL_KulcsAlKulcsOsszerendelesLekRow NewKUL_KulcsAlKulcsOsszerendelesLekRow() { return (KUL_KulcsAlKulcsOsszerendelesLekRow)NewRow(); }
+            public void AddKUL_KulcsAlKulcsOsszerendelesLekRow(KUL_KulcsAlKulcsOsszerendelesLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsAlKulcsOsszerendelesLekRow(KUL_KulcsAlKulcsOsszerendelesLekRow row) { Rows.Remove(row); }
+            public KUL_KulcsAlKulcsOsszerendelesLekRow FindByID(long ID) { return (KUL_KulcsAlKulcsOsszerendelesLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsAlKulcsOsszerendelesLekRow(builder); }
+        }
+
+        public partial class KUL_KulcsAlKulcsOsszerendelesLekRow : TypedRow
+        {
+            internal KUL_KulcsAlKulcsOsszerendelesLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_AlKulcs { get { return Get<long>("ID_AlKulcs"); } set { Set("ID_AlKulcs", value); } }
+            public bool IsID_AlKulcsNull() { return IsNull("ID_AlKulcs"); }
+            public void SetID_AlKulcsNull() { this["ID_AlKulcs"] = DBNull.Value; }
+            public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
+            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
+            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsJogcsoportOsszerendelesekLekDataTable : TypedTable<KUL_KulcsJogcsoportOsszerendelesekLekRow>
+        {
+            public KUL_KulcsJogcsoportOsszerendelesekLekDataTable() : base("KUL_KulcsJogcsoportOsszerendelesekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("id_belepjog", typeof(long));
+                Col("id_jogcsoport", typeof(long));
+                Col("Nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
+            public DataColumn id_jogcsoportColumn { get { return Columns["id_jogcsoport"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KUL_KulcsJogcsoportOsszerendelesekLekRow NewKUL_KulcsJogcsoportOsszerendelesekLekRow() { return (KUL_KulcsJogcsoportOsszerendelesekLekRow)NewRow(); }
+            public void AddKUL_KulcsJogcsoportOsszerendelesekLekRow(KUL_KulcsJogcsoportOsszerendelesekLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsJogcsoportOsszerendelesekLekRow(KUL_KulcsJogcsoportOsszerendelesekLekRow row) { Rows.Remove(row); }
+            public KUL_KulcsJogcsoportOsszerendelesekLekRow FindByid(long id) { return (KUL_KulcsJogcsoportOsszerendelesekLekRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsJogcsoportOsszerendelesekLekRow(builder); }
+        }
+
+        public partial class KUL_KulcsJogcsoportOsszerendelesekLekRow : TypedRow
+        {
+            internal KUL_KulcsJogcsoportOsszerendelesekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
+            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
+            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
+            public long id_jogcsoport { get { return Get<long>("id_jogcsoport"); } set { Set("id_jogcsoport", value); } }
+            public bool Isid_jogcsoportNull() { return IsNull("id_jogcsoport"); }
+            public void Setid_jogcsoportNull() { this["id_jogcsoport"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsokDataTable : TypedTable<KUL_KulcsokRow>
+        {
+            public KUL_KulcsokDataTable() : base("KUL_Kulcsok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Aktiv", typeof(bool));
+                Col("BiztonsagiSzint", typeof(int));
+                Col("ElviteliIdoKorlatPerc", typeof(int));
+                Col("id_hardvereszkoz", typeof(long));
+                Col("ID_Telephely", typeof(long));
+                Col("kmoraallas", typeof(int));
+                Col("MindenkiFelveheti", typeof(bool));
+                Col("ID_Jelado", typeof(long));
+                Col("Sorszam", typeof(int));
+                Col("tipus", typeof(int));
+                Col("Torolve", typeof(bool));
+                Col("ErtesitesLista", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn AktivColumn { get { return Columns["Aktiv"]; } }
+            public DataColumn BiztonsagiSzintColumn { get { return Columns["BiztonsagiSzint"]; } }
+            public DataColumn ElviteliIdoKorlatPercColumn { get { return Columns["ElviteliIdoKorlatPerc"]; } }
+            public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
+            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
+            public DataColumn kmoraallasColumn { get { return Columns["kmoraallas"]; } }
+            public DataColumn MindenkiFelvehetiColumn { get { return Columns["MindenkiFelveheti"]; } }
+            public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
+            public DataColumn SorszamColumn { get { return Columns["Sorszam"]; } }
+            public DataColumn tipusColumn { get { return Columns["tipus"]; } }
+            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
+            public DataColumn ErtesitesListaColumn { get { return Columns["ErtesitesLista"]; } }
+            public KUL_KulcsokRow NewKUL_KulcsokRow() { return (KUL_KulcsokRow)NewRow(); }
+            public void AddKUL_KulcsokRow(KUL_KulcsokRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsokRow(KUL_KulcsokRow row) { Rows.Remove(row); }
+            public KUL_KulcsokRow FindByID(long ID) { return (KUL_KulcsokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsokRow(builder); }
+        }
+
+        public partial class KUL_KulcsokRow : TypedRow
+        {
+            internal KUL_KulcsokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
+            public bool IsAktivNull() { return IsNull("Aktiv"); }
+            public void SetAktivNull() { this["Aktiv"] = DBNull.Value; }
+            public int BiztonsagiSzint { get { return Get<int>("BiztonsagiSzint"); } set { Set("BiztonsagiSzint", value); } }
+            public bool IsBiztonsagiSzintNull() { return IsNull("BiztonsagiSzint"); }
+            public void SetBiztonsagiSzintNull() { this["BiztonsagiSzint"] = DBNull.Value; }
+            public int ElviteliIdoKorlatPerc { get { return Get<int>("ElviteliIdoKorlatPerc"); } set { Set("ElviteliIdoKorlatPerc", value); } }
+            public bool IsElviteliIdoKorlatPercNull() { return IsNull("ElviteliIdoKorlatPerc"); }
+            public void SetElviteliIdoKorlatPercNull() { this["ElviteliIdoKorlatPerc"] = DBNull.Value; }
+            public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
+            public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
+            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
+            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
+            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
+            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
+            public int kmoraallas { get { return Get<int>("kmoraallas"); } set { Set("kmoraallas", value); } }
+            public bool IskmoraallasNull() { return IsNull("kmoraallas"); }
+            public void SetkmoraallasNull() { this["kmoraallas"] = DBNull.Value; }
+            public bool MindenkiFelveheti { get { return Get<bool>("MindenkiFelveheti"); } set { Set("MindenkiFelveheti", value); } }
+            public bool IsMindenkiFelvehetiNull() { return IsNull("MindenkiFelveheti"); }
+            public void SetMindenkiFelvehetiNull() { this["MindenkiFelveheti"] = DBNull.Value; }
+            public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
+            public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
+            public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
+            public int Sorszam { get { return Get<int>("Sorszam"); } set { Set("Sorszam", value); } }
+            public bool IsSorszamNull() { return IsNull("Sorszam"); }
+            public void SetSorszamNull() { this["Sorszam"] = DBNull.Value; }
+            public int tipus { get { return Get<int>("tipus"); } set { Set("tipus", value); } }
+            public bool IstipusNull() { return IsNull("tipus"); }
+            public void SettipusNull() { this["tipus"] = DBNull.Value; }
+            public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
+            public bool IsTorolveNull() { return IsNull("Torolve"); }
+            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
+            public string ErtesitesLista { get { return Get<string>("ErtesitesLista"); } set { Set("ErtesitesLista", value); } }
+            public bool IsErtesitesListaNull() { return IsNull("ErtesitesLista"); }
+            public void SetErtesitesListaNull() { this["ErtesitesLista"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsokLekDataTable : TypedTable<KUL_KulcsokLekRow>
+        {
+            public KUL_KulcsokLekDataTable() : base("KUL_KulcsokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Jelado", typeof(long));
+                Col("Nev", typeof(string));
+                Col("AlkulcsokSzama", typeof(string));
+                Col("ErtesitesLista", typeof(string));
+                Col("EsemenyIdopont", typeof(DateTime));
+                Col("EsemenyTipus", typeof(string));
+                Col("HonosKulcsHely", typeof(string));
+                Col("Kartyaszam", typeof(string));
+                Col("KulcsHely", typeof(string));
+                Col("MindenkiFelveheti", typeof(string));
+                Col("Sorszam", typeof(string));
+                Col("SzemelyNev", typeof(string));
+                Col("SzemelyTelefon", typeof(string));
+                Col("colUEsemenyTipus", typeof(string));
+                Col("telephelynev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn AlkulcsokSzamaColumn { get { return Columns["AlkulcsokSzama"]; } }
+            public DataColumn ErtesitesListaColumn { get { return Columns["ErtesitesLista"]; } }
+            public DataColumn EsemenyIdopontColumn { get { return Columns["EsemenyIdopont"]; } }
+            public DataColumn EsemenyTipusColumn { get { return Columns["EsemenyTipus"]; } }
+            public DataColumn HonosKulcsHelyColumn { get { return Columns["HonosKulcsHely"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public DataColumn KulcsHelyColumn { get { return Columns["KulcsHely"]; } }
+            public DataColumn MindenkiFelvehetiColumn { get { return Columns["MindenkiFelveheti"]; } }
+            public DataColumn SorszamColumn { get { return Columns["Sorszam"]; } }
+            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
+            public DataColumn SzemelyTelefonColumn { get { return Columns["SzemelyTelefon"]; } }
+            public DataColumn colUEsemenyTipusColumn { get { return Columns["colUEsemenyTipus"]; } }
+            public DataColumn telephelynevColumn { get { return Columns["telephelynev"]; } }
+            public KUL_KulcsokLekRow NewKUL_KulcsokLekRow() { return (KUL_KulcsokLekRow)NewRow(); }
+            public void AddKUL_KulcsokLekRow(KUL_KulcsokLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsokLekRow(KUL_KulcsokLekRow row) { Rows.Remove(row); }
+            public KUL_KulcsokLekRow FindByID(long ID) { return (KUL_KulcsokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsokLekRow(builder); }
+        }
+
+        public partial class KUL_KulcsokLekRow : TypedRow
+        {
+            internal KUL_KulcsokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
+            public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
+            public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string AlkulcsokSzama { get { return Get<string>("AlkulcsokSzama"); } set { Set("AlkulcsokSzama", value); } }
+            public bool IsAlkulcsokSzamaNull() { return IsNull("AlkulcsokSzama"); }
+            public void SetAlkulcsokSzamaNull() { this["AlkulcsokSzama"] = DBNull.Value; }
+            public string ErtesitesLista { get { return Get<string>("ErtesitesLista"); } set { Set("ErtesitesLista", value); } }
+            public bool IsErtesitesListaNull() { return IsNull("ErtesitesLista"); }
+            public void SetErtesitesListaNull() { this["ErtesitesLista"] = DBNull.Value; }
+            public DateTime EsemenyIdopont { get { return Get<DateTime>("EsemenyIdopont"); } set { Set("EsemenyIdopont", value); } }
+            public bool IsEsemenyIdopontNull() { return IsNull("EsemenyIdopont"); }
+            public void SetEsemenyIdopontNull() { this["EsemenyIdopont"] = DBNull.Value; }
+            public string EsemenyTipus { get { return Get<string>("EsemenyTipus"); } set { Set("EsemenyTipus", value); } }
+            public bool IsEsemenyTipusNull() { return IsNull("EsemenyTipus"); }
+            public void SetEsemenyTipusNull() { this["EsemenyTipus"] = DBNull.Value; }
+            public string HonosKulcsHely { get { return Get<string>("HonosKulcsHely"); } set { Set("HonosKulcsHely", value); } }
+            public bool IsHonosKulcsHelyNull() { return IsNull("HonosKulcsHely"); }
+            public void SetHonosKulcsHelyNull() { this["HonosKulcsHely"] = DBNull.Value; }
+            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+            public string KulcsHely { get { return Get<string>("KulcsHely"); } set { Set("KulcsHely", value); } }
+            public bool IsKulcsHelyNull() { return IsNull("KulcsHely"); }
+            public void SetKulcsHelyNull() { this["KulcsHely"] = DBNull.Value; }
+            public string MindenkiFelveheti { get { return Get<string>("MindenkiFelveheti"); } set { Set("MindenkiFelveheti", value); } }
+            public bool IsMindenkiFelvehetiNull() { return IsNull("MindenkiFelveheti"); }
+            public void SetMindenkiFelvehetiNull() { this["MindenkiFelveheti"] = DBNull.Value; }
+            public string Sorszam { get { return Get<string>("Sorszam"); } set { Set("Sorszam", value); } }
+            public bool IsSorszamNull() { return IsNull("Sorszam"); }
+            public void SetSorszamNull() { this["Sorszam"] = DBNull.Value; }
+            public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
+            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
+            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
+            public string SzemelyTelefon { get { return Get<string>("SzemelyTelefon"); } set { Set("SzemelyTelefon", value); } }
+            public bool IsSzemelyTelefonNull() { return IsNull("SzemelyTelefon"); }
+            public void SetSzemelyTelefonNull() { this["SzemelyTelefon"] = DBNull.Value; }
+            public string colUEsemenyTipus { get { return Get<string>("colUEsemenyTipus"); } set { Set("colUEsemenyTipus", value); } }
+            public bool IscolUEsemenyTipusNull() { return IsNull("colUEsemenyTipus"); }
+            public void SetcolUEsemenyTipusNull() { this["colUEsemenyTipus"] = DBNull.Value; }
+            public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
+            public bool IstelephelynevNull() { return IsNull("telephelynev"); }
+            public void SettelephelynevNull() { this["telephelynev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsSzemelyOsszerendelesekDataTable : TypedTable<KUL_KulcsSzemelyOsszerendelesekRow>
+        {
+            public KUL_KulcsSzemelyOsszerendelesekDataTable() : base("KUL_KulcsSzemelyOsszerendelesek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("id_belepjog", typeof(long));
+                Col("id_szemely", typeof(long));
+                Col("osztaly", typeof(string));
+                Col("szemelytipus", typeof(string));
+                Col("telephely", typeof(string));
+                Col("torzsszam", typeof(string));
+                Col("szemelynev", typeof(string));
+                Col("id_kulcs", typeof(long));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
+            public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
+            public DataColumn osztalyColumn { get { return Columns["osztaly"]; } }
+            public DataColumn szemelytipusColumn { get { return Columns["szemelytipus"]; } }
+            public DataColumn telephelyColumn { get { return Columns["telephely"]; } }
+            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
+            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
+            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
+            public KUL_KulcsSzemelyOsszerendelesekRow NewKUL_KulcsSzemelyOsszerendelesekRow() { return (KUL_KulcsSzemelyOsszerendelesekRow)NewRow(); }
+            public void AddKUL_KulcsSzemelyOsszerendelesekRow(KUL_KulcsSzemelyOsszerendelesekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsSzemelyOsszerendelesekRow(KUL_KulcsSzemelyOsszerendelesekRow row) { Rows.Remove(row); }
+            public KUL_KulcsSzemelyOsszerendelesekRow FindByid(long id) { return (KUL_KulcsSzemelyOsszerendelesekRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsSzemelyOsszerendelesekRow(builder); }
+        }
+
+        public partial class KUL_KulcsSzemelyOsszerendelesekRow : TypedRow
+        {
+            internal KUL_KulcsSzemelyOsszerendelesekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
+            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
+            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
+            public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
+            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
+            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
+            public string osztaly { get { return Get<string>("osztaly"); } set { Set("osztaly", value); } }
+            public bool IsosztalyNull() { return IsNull("osztaly"); }
+            public void SetosztalyNull() { this["osztaly"] = DBNull.Value; }
+            public string szemelytipus { get { return Get<string>("szemelytipus"); } set { Set("szemelytipus", value); } }
+            public bool IsszemelytipusNull() { return IsNull("szemelytipus"); }
+            public void SetszemelytipusNull() { this["szemelytipus"] = DBNull.Value; }
+            public string telephely { get { return Get<string>("telephely"); } set { Set("telephely", value); } }
+            public bool IstelephelyNull() { return IsNull("telephely"); }
+            public void SettelephelyNull() { this["telephely"] = DBNull.Value; }
+            public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
+            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
+            public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
+            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
+            public void SetszemelynevNull() { this["szemelynev"] = DBNull.Value; }
+            public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
+            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
+            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsSzemelyOsszerendelesekLekDataTable : TypedTable<KUL_KulcsSzemelyOsszerendelesekLekRow>
+        {
+            public KUL_KulcsSzemelyOsszerendelesekLekDataTable() : base("KUL_KulcsSzemelyOsszerendelesekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("id_belepjog", typeof(long));
+                Col("id_szemely", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Osztaly", typeof(string));
+                Col("SzemelyTipus", typeof(string));
+                Col("Telephely", typeof(string));
+                Col("Torzsszam", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
+            public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn OsztalyColumn { get { return Columns["Osztaly"]; } }
+            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
+            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
+            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
+            public KUL_KulcsSzemelyOsszerendelesekLekRow NewKUL_KulcsSzemelyOsszerendelesekLekRow() { return (KUL_KulcsSzemelyOsszerendelesekLekRow)NewRow(); }
+            public void AddKUL_KulcsSzemelyOsszerendelesekLekRow(KUL_KulcsSzemelyOsszerendelesekLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsSzemelyOsszerendelesekLekRow(KUL_KulcsSzemelyOsszerendelesekLekRow row) { Rows.Remove(row); }
+            public KUL_KulcsSzemelyOsszerendelesekLekRow FindByid(long id) { return (KUL_KulcsSzemelyOsszerendelesekLekRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsSzemelyOsszerendelesekLekRow(builder); }
+        }
+
+        public partial class KUL_KulcsSzemelyOsszerendelesekLekRow : TypedRow
+        {
+            internal KUL_KulcsSzemelyOsszerendelesekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
+            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
+            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
+            public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
+            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
+            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Osztaly { get { return Get<string>("Osztaly"); } set { Set("Osztaly", value); } }
+            public bool IsOsztalyNull() { return IsNull("Osztaly"); }
+            public void SetOsztalyNull() { this["Osztaly"] = DBNull.Value; }
+            public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
+            public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
+            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
+            public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
+            public bool IsTelephelyNull() { return IsNull("Telephely"); }
+            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
+        }
+
+        public partial class KUL_SzemelyekLekDataTable : TypedTable<KUL_SzemelyekLekRow>
+        {
+            public KUL_SzemelyekLekDataTable() : base("KUL_SzemelyekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Osztaly", typeof(string));
+                Col("SzemelyTipus", typeof(string));
+                Col("Telephely", typeof(string));
+                Col("Torzsszam", typeof(string));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn OsztalyColumn { get { return Columns["Osztaly"]; } }
+            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
+            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
+            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KUL_SzemelyekLekRow NewKUL_SzemelyekLekRow() { return (KUL_SzemelyekLekRow)NewRow(); }
+            public void AddKUL_SzemelyekLekRow(KUL_SzemelyekLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_SzemelyekLekRow(KUL_SzemelyekLekRow row) { Rows.Remove(row); }
+            public KUL_SzemelyekLekRow FindByID(long ID) { return (KUL_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_SzemelyekLekRow(builder); }
+        }
+
+        public partial class KUL_SzemelyekLekRow : TypedRow
+        {
+            internal KUL_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Osztaly { get { return Get<string>("Osztaly"); } set { Set("Osztaly", value); } }
+            public bool IsOsztalyNull() { return IsNull("Osztaly"); }
+            public void SetOsztalyNull() { this["Osztaly"] = DBNull.Value; }
+            public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
+            public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
+            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
+            public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
+            public bool IsTelephelyNull() { return IsNull("Telephely"); }
+            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_TelephelyekLekDataTable : TypedTable<KUL_TelephelyekLekRow>
+        {
+            public KUL_TelephelyekLekDataTable() : base("KUL_TelephelyekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Cim", typeof(string));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public KUL_TelephelyekLekRow NewKUL_TelephelyekLekRow() { return (KUL_TelephelyekLekRow)NewRow(); }
+            public void AddKUL_TelephelyekLekRow(KUL_TelephelyekLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_TelephelyekLekRow(KUL_TelephelyekLekRow row) { Rows.Remove(row); }
+            public KUL_TelephelyekLekRow FindByID(long ID) { return (KUL_TelephelyekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_TelephelyekLekRow(builder); }
+        }
+
+        public partial class KUL_TelephelyekLekRow : TypedRow
+        {
+            internal KUL_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class SMSKuldesEditDataTable : TypedTable<SMSKuldesEditRow>
+        {
+            public SMSKuldesEditDataTable() : base("SMSKuldesEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("EredmenyKod", typeof(string));
+                Col("StatuszKod", typeof(int));
+                Col("Felveve", typeof(string));
+                Col("Kuldes", typeof(string));
+                Col("Szoveg", typeof(string));
+                Col("Telszamok", typeof(string));
+                Col("Tema", typeof(string));
+                Col("UEredmeny", typeof(string));
+                Col("UStatus", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn EredmenyKodColumn { get { return Columns["EredmenyKod"]; } }
+            public DataColumn StatuszKodColumn { get { return Columns["StatuszKod"]; } }
+            public DataColumn FelveveColumn { get { return Columns["Felveve"]; } }
+            public DataColumn KuldesColumn { get { return Columns["Kuldes"]; } }
+            public DataColumn SzovegColumn { get { return Columns["Szoveg"]; } }
+            public DataColumn TelszamokColumn { get { return Columns["Telszamok"]; } }
+            public DataColumn TemaColumn { get { return Columns["Tema"]; } }
+            public DataColumn UEredmenyColumn { get { return Columns["UEredmeny"]; } }
+            public DataColumn UStatusColumn { get { return Columns["UStatus"]; } }
+            public SMSKuldesEditRow NewSMSKuldesEditRow() { return (SMSKuldesEditRow)NewRow(); }
+            public void AddSMSKuldesEditRow(SMSKuldesEditRow row) { Rows.Add(row); }
+            public void RemoveSMSKuldesEditRow(SMSKuldesEditRow row) { Rows.Remove(row); }
+            public SMSKuldesEditRow FindByID(long ID) { return (SMSKuldesEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SMSKuldesEditRow(builder); }
+        }
+
+        public partial class SMSKuldesEditRow : TypedRow
+        {
+            internal SMSKuldesEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string EredmenyKod { get { return Get<string>("EredmenyKod"); } set { Set("EredmenyKod", value); } }
+            public bool IsEredmenyKodNull() { return IsNull("EredmenyKod"); }
+            public void SetEredmenyKodNull() { this["EredmenyKod"] = DBNull.Value; }
+            public int StatuszKod { get { return Get<int>("StatuszKod"); } set { Set("StatuszKod", value); } }
+            public bool IsStatuszKodNull() { return IsNull("StatuszKod"); }
+            public void SetStatuszKodNull() { this["StatuszKod"] = DBNull.Value; }
+            public string Felveve { get { return Get<string>("Felveve"); } set { Set("Felveve", value); } }
+            public bool IsFelveveNull() { return IsNull("Felveve"); }
+            public void SetFelveveNull() { this["Felveve"] = DBNull.Value; }
+            public string Kuldes { get { return Get<string>("Kuldes"); } set { Set("Kuldes", value); } }
+            public bool IsKuldesNull() { return IsNull("Kuldes"); }
+            public void SetKuldesNull() { this["Kuldes"] = DBNull.Value; }
+            public string Szoveg { get { return Get<string>("Szoveg"); } set { Set("Szoveg", value); } }
+            public bool IsSzovegNull() { return IsNull("Szoveg"); }
+            public void SetSzovegNull() { this["Szoveg"] = DBNull.Value; }
+            public string Telszamok { get { return Get<string>("Telszamok"); } set { Set("Telszamok", value); } }
+            public bool IsTelszamokNull() { return IsNull("Telszamok"); }
+            public void SetTelszamokNull() { this["Telszamok"] = DBNull.Value; }
+            public string Tema { get { return Get<string>("Tema"); } set { Set("Tema", value); } }
+            public bool IsTemaNull() { return IsNull("Tema"); }
+            public void SetTemaNull() { this["Tema"] = DBNull.Value; }
+            public string UEredmeny { get { return Get<string>("UEredmeny"); } set { Set("UEredmeny", value); } }
+            public bool IsUEredmenyNull() { return IsNull("UEredmeny"); }
+            public void SetUEredmenyNull() { this["UEredmeny"] = DBNull.Value; }
+            public string UStatus { get { return Get<string>("UStatus"); } set { Set("UStatus", value); } }
+            public bool IsUStatusNull() { return IsNull("UStatus"); }
+            public void SetUStatusNull() { this["UStatus"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KartyaTulajAdataiDataTable : TypedTable<KUL_KartyaTulajAdataiRow>
+        {
+            public KUL_KartyaTulajAdataiDataTable() : base("KUL_KartyaTulajAdatai") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Col("Vendeg", typeof(bool));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
+            public KUL_KartyaTulajAdataiRow NewKUL_KartyaTulajAdataiRow() { return (KUL_KartyaTulajAdataiRow)NewRow(); }
+            public void AddKUL_KartyaTulajAdataiRow(KUL_KartyaTulajAdataiRow row) { Rows.Add(row); }
+            public void RemoveKUL_KartyaTulajAdataiRow(KUL_KartyaTulajAdataiRow row) { Rows.Remove(row); }
+            public KUL_KartyaTulajAdataiRow FindByid(long id) { return (KUL_KartyaTulajAdataiRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KartyaTulajAdataiRow(builder); }
+        }
+
+        public partial class KUL_KartyaTulajAdataiRow : TypedRow
+        {
+            internal KUL_KartyaTulajAdataiRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
+            public bool IsVendegNull() { return IsNull("Vendeg"); }
+            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KommCsatornakLekDataTable : TypedTable<KUL_KommCsatornakLekRow>
+        {
+            public KUL_KommCsatornakLekDataTable() : base("KUL_KommCsatornakLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("IPCim", typeof(string));
+                Col("Nev", typeof(string));
+                Col("Online", typeof(int));
+                Col("Port", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn IPCimColumn { get { return Columns["IPCim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn OnlineColumn { get { return Columns["Online"]; } }
+            public DataColumn PortColumn { get { return Columns["Port"]; } }
+            public KUL_KommCsatornakLekRow NewKUL_KommCsatornakLekRow() { return (KUL_KommCsatornakLekRow)NewRow(); }
+            public void AddKUL_KommCsatornakLekRow(KUL_KommCsatornakLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KommCsatornakLekRow(KUL_KommCsatornakLekRow row) { Rows.Remove(row); }
+            public KUL_KommCsatornakLekRow FindByID(long ID) { return (KUL_KommCsatornakLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KommCsatornakLekRow(builder); }
+        }
+
+        public partial class KUL_KommCsatornakLekRow : TypedRow
+        {
+            internal KUL_KommCsatornakLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
+            public bool IsIPCimNull() { return IsNull("IPCim"); }
+            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public int Online { get { return Get<int>("Online"); } set { Set("Online", value); } }
+            public bool IsOnlineNull() { return IsNull("Online"); }
+            public void SetOnlineNull() { this["Online"] = DBNull.Value; }
+            public string Port { get { return Get<string>("Port"); } set { Set("Port", value); } }
+            public bool IsPortNull() { return IsNull("Port"); }
+            public void SetPortNull() { this["Port"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsAlKulcsOsszerendelesDataTable : TypedTable<KUL_KulcsAlKulcsOsszerendelesRow>
+        {
+            public KUL_KulcsAlKulcsOsszerendelesDataTable() : base("KUL_KulcsAlKulcsOsszerendeles") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_AlKulcs", typeof(long));
+                Col("ID_Kulcs", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_AlKulcsColumn { get { return Columns["ID_AlKulcs"]; } }
+            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
+            public KUL_KulcsAlKulcsOsszerendelesRow NewKUL_KulcsAlKulcsOsszerendelesRow() { return (KUL_KulcsAlKulcsOsszerendelesRow)NewRow(); }
+            public void AddKUL_KulcsAlKulcsOsszerendelesRow(KUL_KulcsAlKulcsOsszerendelesRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsAlKulcsOsszerendelesRow(KUL_KulcsAlKulcsOsszerendelesRow row) { Rows.Remove(row); }
+            public KUL_KulcsAlKulcsOsszerendelesRow FindByID(long ID) { return (KUL_KulcsAlKulcsOsszerendelesRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsAlKulcsOsszerendelesRow(builder); }
+        }
+
+        public partial class KUL_KulcsAlKulcsOsszerendelesRow : TypedRow
+        {
+            internal KUL_KulcsAlKulcsOsszerendelesRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_AlKulcs { get { return Get<long>("ID_AlKulcs"); } set { Set("ID_AlKulcs", value); } }
+            public bool IsID_AlKulcsNull() { return IsNull("ID_AlKulcs"); }
+            public void SetID_AlKulcsNull() { this["ID_AlKulcs"] = DBNull.Value; }
+            public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
+            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
+            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsBelepjogokDataTable : TypedTable<KUL_KulcsBelepjogokRow>
+        {
+            public KUL_KulcsBelepjogokDataTable() : base("KUL_KulcsBelepjogok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public KUL_KulcsBelepjogokRow NewKUL_KulcsBelepjogokRow() { return (KUL_KulcsBelepjogokRow)NewRow(); }
+            public void AddKUL_KulcsBelepjogokRow(KUL_KulcsBelepjogokRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsBelepjogokRow(KUL_KulcsBelepjogokRow row) { Rows.Remove(row); }
+            public KUL_KulcsBelepjogokRow FindByid(long id) { return (KUL_KulcsBelepjogokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsBelepjogokRow(builder); }
+        }
+
+        public partial class KUL_KulcsBelepjogokRow : TypedRow
+        {
+            internal KUL_KulcsBelepjogokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsFelettDiszponalokLekDataTable : TypedTable<KUL_KulcsFelettDiszponalokLekRow>
+        {
+            public KUL_KulcsFelettDiszponalokLekDataTable() : base("KUL_KulcsFelettDiszponalokLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("nev", typeof(string));
+            }
+
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public KUL_KulcsFelettDiszponalokLekRow NewKUL_KulcsFelettDiszponalokLekRow() { return (KUL_KulcsFelettDiszponalokLekRow)NewRow(); }
+            public void AddKUL_KulcsFelettDiszponalokLekRow(KUL_KulcsFelettDiszponalokLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsFelettDiszponalokLekRow(KUL_KulcsFelettDiszponalokLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsFelettDiszponalokLekRow(builder); }
+        }
+
+        public partial class KUL_KulcsFelettDiszponalokLekRow : TypedRow
+        {
+            internal KUL_KulcsFelettDiszponalokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsFelvetelekLekDataTable : TypedTable<KUL_KulcsFelvetelekLekRow>
+        {
+            public KUL_KulcsFelvetelekLekDataTable() : base("KUL_KulcsFelvetelekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("FelvetelKulcsHely", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("JogosulatlanFelvetel", typeof(bool));
+                Col("Kiadva", typeof(DateTime));
+                Col("LeadasKulcsHely", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn FelvetelKulcsHelyColumn { get { return Columns["FelvetelKulcsHely"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn JogosulatlanFelvetelColumn { get { return Columns["JogosulatlanFelvetel"]; } }
+            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
+            public DataColumn LeadasKulcsHelyColumn { get { return Columns["LeadasKulcsHely"]; } }
+            public KUL_KulcsFelvetelekLekRow NewKUL_KulcsFelvetelekLekRow() { return (KUL_KulcsFelvetelekLekRow)NewRow(); }
+            public void AddKUL_KulcsFelvetelekLekRow(KUL_KulcsFelvetelekLekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsFelvetelekLekRow(KUL_KulcsFelvetelekLekRow row) { Rows.Remove(row); }
+            public KUL_KulcsFelvetelekLekRow FindByID(long ID) { return (KUL_KulcsFelvetelekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsFelvetelekLekRow(builder); }
+        }
+
+        public partial class KUL_KulcsFelvetelekLekRow : TypedRow
+        {
+            internal KUL_KulcsFelvetelekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string FelvetelKulcsHely { get { return Get<string>("FelvetelKulcsHely"); } set { Set("FelvetelKulcsHely", value); } }
+            public bool IsFelvetelKulcsHelyNull() { return IsNull("FelvetelKulcsHely"); }
+            public void SetFelvetelKulcsHelyNull() { this["FelvetelKulcsHely"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public bool JogosulatlanFelvetel { get { return Get<bool>("JogosulatlanFelvetel"); } set { Set("JogosulatlanFelvetel", value); } }
+            public bool IsJogosulatlanFelvetelNull() { return IsNull("JogosulatlanFelvetel"); }
+            public void SetJogosulatlanFelvetelNull() { this["JogosulatlanFelvetel"] = DBNull.Value; }
+            public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
+            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
+            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
+            public string LeadasKulcsHely { get { return Get<string>("LeadasKulcsHely"); } set { Set("LeadasKulcsHely", value); } }
+            public bool IsLeadasKulcsHelyNull() { return IsNull("LeadasKulcsHely"); }
+            public void SetLeadasKulcsHelyNull() { this["LeadasKulcsHely"] = DBNull.Value; }
+        }
+
+        public partial class KUL_KulcsJogcsoportOsszerendelesekDataTable : TypedTable<KUL_KulcsJogcsoportOsszerendelesekRow>
+        {
+            public KUL_KulcsJogcsoportOsszerendelesekDataTable() : base("KUL_KulcsJogcsoportOsszerendelesek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("id_belepjog", typeof(long));
+                Col("id_jogcsoport", typeof(long));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
+            public DataColumn id_jogcsoportColumn { get { return Columns["id_jogcsoport"]; } }
+            public KUL_KulcsJogcsoportOsszerendelesekRow NewKUL_KulcsJogcsoportOsszerendelesekRow() { return (KUL_KulcsJogcsoportOsszerendelesekRow)NewRow(); }
+            public void AddKUL_KulcsJogcsoportOsszerendelesekRow(KUL_KulcsJogcsoportOsszerendelesekRow row) { Rows.Add(row); }
+            public void RemoveKUL_KulcsJogcsoportOsszerendelesekRow(KUL_KulcsJogcsoportOsszerendelesekRow row) { Rows.Remove(row); }
+            public KUL_KulcsJogcsoportOsszerendelesekRow FindByid(long id) { return (KUL_KulcsJogcsoportOsszerendelesekRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsJogcsoportOsszerendelesekRow(builder); }
+        }
+
+        public partial class KUL_KulcsJogcsoportOsszerendelesekRow : TypedRow
+        {
+            internal KUL_KulcsJogcsoportOsszerendelesekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
+            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
+            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
+            public long id_jogcsoport { get { return Get<long>("id_jogcsoport"); } set { Set("id_jogcsoport", value); } }
+            public bool Isid_jogcsoportNull() { return IsNull("id_jogcsoport"); }
+            public void Setid_jogcsoportNull() { this["id_jogcsoport"] = DBNull.Value; }
+        }
+
+        public partial class KUL_SzemelyJogosKulcsokDataTable : TypedTable<KUL_SzemelyJogosKulcsokRow>
+        {
+            public KUL_SzemelyJogosKulcsokDataTable() : base("KUL_SzemelyJogosKulcsok") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public KUL_SzemelyJogosKulcsokRow NewKUL_SzemelyJogosKulcsokRow() { return (KUL_SzemelyJogosKulcsokRow)NewRow(); }
+            public void AddKUL_SzemelyJogosKulcsokRow(KUL_SzemelyJogosKulcsokRow row) { Rows.Add(row); }
+            public void RemoveKUL_SzemelyJogosKulcsokRow(KUL_SzemelyJogosKulcsokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_SzemelyJogosKulcsokRow(builder); }
+        }
+
+        public partial class KUL_SzemelyJogosKulcsokRow : TypedRow
+        {
+            internal KUL_SzemelyJogosKulcsokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsKulcsTableAdapters
+{
+    public partial class KUL_AlKulcsEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "AlKulcs"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Nev", "Torolve" }; } }
+        protected override string DataTableName { get { return "KUL_AlKulcsEdit"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Torolve FROM AlKulcs";
+
+        public virtual int FillById(dsKulcs.KUL_AlKulcsEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillKiadatlan(dsKulcs.KUL_AlKulcsEditDataTable dataTable, long id_kulcs) { return FillTable(dataTable, SelectSql, "id_kulcs", id_kulcs); }
+        public virtual int Update(dsKulcs.KUL_AlKulcsEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_AlKulcsLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_AlKulcsLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Ig, Nev_Kulcs, Tipus_Kulcs, Tol FROM AlKulcs";
+
+        public virtual int Fill(dsKulcs.KUL_AlKulcsLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual object Torles(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
+    }
+
+    public partial class KUL_AlKulcsNaplo_AlkulcsokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_AlKulcsNaplo_AlkulcsokLek"; } }
+        private const string SelectSql = @"SELECT Ig, Kartyaszam, Nev, Nev_Telephely, Tol, id_kulcs, tipus FROM AlKulcsNaplo_Alkulcsok";
+
+        public virtual int FillByAlkulcsID(dsKulcs.KUL_AlKulcsNaplo_AlkulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+    }
+
+    public partial class KUL_AlKulcsNaploEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "AlKulcsNaplo"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_AlKulcs", "ID_Kulcs", "Ig", "Tol" }; } }
+        protected override string DataTableName { get { return "KUL_AlKulcsNaploEdit"; } }
+        private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs, Ig, Tol FROM AlKulcsNaplo";
+
+        public virtual int Fill(dsKulcs.KUL_AlKulcsNaploEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsKulcs.KUL_AlKulcsNaploEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_Eljarasok : TableAdapterBase
+    {
+        public virtual object kulcsFelvesz(long szId, object p1, object p2, object ID, object Megjegyzes, bool p5) { return Scalar(@"SELECT NULL -- TODO", "szId", szId, "p1", p1, "p2", p2, "ID", ID, "Megjegyzes", Megjegyzes, "p5", p5); }
+        public virtual object KulcshozKapcsolodoBelepjogokTorlese(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
+        public virtual object kulcsJogokGeneral() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual object kulcsLead(long szId, object p1, object p2, object p3) { return Scalar(@"SELECT NULL -- TODO", "szId", szId, "p1", p1, "p2", p2, "p3", p3); }
+    }
+
+    public partial class KUL_HardvereszkozokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Hardvereszkozok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_KommCsatorna", "PCSCim", "Nev" }; } }
+        protected override string DataTableName { get { return "KUL_HardvereszkozokLek"; } }
+        private const string SelectSql = @"SELECT ID, ID_KommCsatorna, PCSCim, Nev FROM Hardvereszkozok";
+
+        public virtual int Fill(dsKulcs.KUL_HardvereszkozokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int Update(dsKulcs.KUL_HardvereszkozokLekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_JeladokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_JeladokLek"; } }
+        private const string SelectSql = @"SELECT ID, Kartyaszam, ID_Tipus, id_jeladotipus FROM Jeladok";
+
+        public virtual int Fill(dsKulcs.KUL_JeladokLekDataTable dataTable, long? ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class KUL_KartyaTulajAdataiTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KartyaTulajAdatai"; } }
+        private const string SelectSql = @"SELECT id, nev, Vendeg FROM KartyaTulajAdatai";
+
+        public virtual int Fill(dsKulcs.KUL_KartyaTulajAdataiDataTable dataTable, long szId) { return FillTable(dataTable, SelectSql, "szId", szId); }
+    }
+
+    public partial class KUL_KommCsatornakLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KommCsatornakLek"; } }
+        private const string SelectSql = @"SELECT ID, IPCim, Nev, Online, Port FROM KommCsatornak";
+
+        public virtual int Fill(dsKulcs.KUL_KommCsatornakLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class KUL_KulcsAlKulcsOsszerendelesLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsAlKulcsOsszerendelesLek"; } }
+        private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs, Nev FROM KulcsAlKulcsOsszerendeles";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class KUL_KulcsAlKulcsOsszerendelesTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "KulcsAlKulcsOsszerendeles"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_AlKulcs", "ID_Kulcs" }; } }
+        protected override string DataTableName { get { return "KUL_KulcsAlKulcsOsszerendeles"; } }
+        private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs FROM KulcsAlKulcsOsszerendeles";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsKulcs.KUL_KulcsAlKulcsOsszerendelesDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_KulcsBelepjogokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsBelepjogok"; } }
+        private const string SelectSql = @"SELECT id FROM KulcsBelepjogok";
+
+        public virtual int FillByID_Kulcs(dsKulcs.KUL_KulcsBelepjogokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+    }
+
+    public partial class KUL_KulcsFelettDiszponalokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsFelettDiszponalokLek"; } }
+        private const string SelectSql = @"SELECT nev FROM KulcsFelettDiszponalok";
+
+        public virtual int FillByKsz(dsKulcs.KUL_KulcsFelettDiszponalokLekDataTable dataTable, long szId) { return FillTable(dataTable, SelectSql, "szId", szId); }
+    }
+
+    public partial class KUL_KulcsFelvetelekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsFelvetelekLek"; } }
+        private const string SelectSql = @"SELECT ID, FelvetelKulcsHely, Megjegyzes, JogosulatlanFelvetel, Kiadva, LeadasKulcsHely FROM KulcsFelvetelek";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsFelvetelekLekDataTable dataTable, DateTime? p1, DateTime MinValue, DateTime MinValue2) { return FillTable(dataTable, SelectSql, "p1", p1, "MinValue", MinValue, "MinValue2", MinValue2); }
+        public virtual object MegjegyzesFrissitIDAlapjan(string Megjegyzes, long ID_Kulcsfelvetel) { return Scalar(@"SELECT NULL -- TODO", "Megjegyzes", Megjegyzes, "ID_Kulcsfelvetel", ID_Kulcsfelvetel); }
+    }
+
+    public partial class KUL_KulcsJogcsoportOsszerendelesekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsJogcsoportOsszerendelesekLek"; } }
+        private const string SelectSql = @"SELECT id, id_belepjog, id_jogcsoport, Nev FROM KulcsJogcsoportOsszerendelesek";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+    }
+
+    public partial class KUL_KulcsJogcsoportOsszerendelesekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "KulcsJogcsoportOsszerendelesek"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_belepjog", "id_jogcsoport" }; } }
+        protected override string DataTableName { get { return "KUL_KulcsJogcsoportOsszerendelesek"; } }
+        private const string SelectSql = @"SELECT id, id_belepjog, id_jogcsoport FROM KulcsJogcsoportOsszerendelesek";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+        public virtual int Update(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_KulcsokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsokLek"; } }
+        private const string SelectSql = @"SELECT ID, ID_Jelado, Nev, AlkulcsokSzama, ErtesitesLista, EsemenyIdopont, EsemenyTipus, HonosKulcsHely, Kartyaszam, KulcsHely, MindenkiFelveheti, Sorszam, SzemelyNev, SzemelyTelefon, colUEsemenyTipus, telephelynev FROM Kulcsok";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsKulcs.KUL_KulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class KUL_KulcsokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Kulcsok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Nev", "Aktiv", "BiztonsagiSzint", "ElviteliIdoKorlatPerc", "id_hardvereszkoz", "ID_Telephely", "kmoraallas", "MindenkiFelveheti", "ID_Jelado", "Sorszam", "tipus", "Torolve", "ErtesitesLista" }; } }
+        protected override string DataTableName { get { return "KUL_Kulcsok"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Aktiv, BiztonsagiSzint, ElviteliIdoKorlatPerc, id_hardvereszkoz, ID_Telephely, kmoraallas, MindenkiFelveheti, ID_Jelado, Sorszam, tipus, Torolve, ErtesitesLista FROM Kulcsok";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByHonosHely(dsKulcs.KUL_KulcsokDataTable dataTable, long id_honos_hely, int sorszam) { return FillTable(dataTable, SelectSql + @" WHERE Sorszam = @sorszam", "id_honos_hely", id_honos_hely, "sorszam", sorszam); }
+        public virtual object MaxSorszam(long id_hardvereszkoz) { return Scalar(@"SELECT NULL -- TODO", "id_hardvereszkoz", id_hardvereszkoz); }
+        public virtual int Update(dsKulcs.KUL_KulcsokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_KulcsSzemelyOsszerendelesekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_KulcsSzemelyOsszerendelesekLek"; } }
+        private const string SelectSql = @"SELECT id, id_belepjog, id_szemely, Nev, Osztaly, SzemelyTipus, Telephely, Torzsszam FROM KulcsSzemelyOsszerendelesek";
+
+        public virtual int FillAllByID(dsKulcs.KUL_KulcsSzemelyOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+    }
+
+    public partial class KUL_KulcsSzemelyOsszerendelesekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "KulcsSzemelyOsszerendelesek"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_belepjog", "id_szemely", "osztaly", "szemelytipus", "telephely", "torzsszam", "szemelynev", "id_kulcs" }; } }
+        protected override string DataTableName { get { return "KUL_KulcsSzemelyOsszerendelesek"; } }
+        private const string SelectSql = @"SELECT id, id_belepjog, id_szemely, osztaly, szemelytipus, telephely, torzsszam, szemelynev, id_kulcs FROM KulcsSzemelyOsszerendelesek";
+
+        public virtual int Fill(dsKulcs.KUL_KulcsSzemelyOsszerendelesekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+        public virtual int Update(dsKulcs.KUL_KulcsSzemelyOsszerendelesekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KUL_SzemelyekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_SzemelyekLek"; } }
+        private const string SelectSql = @"SELECT ID, Osztaly, SzemelyTipus, Telephely, Torzsszam, Nev FROM Szemelyek";
+
+        public virtual int Fill(dsKulcs.KUL_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillAllByID(dsKulcs.KUL_SzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
+        public virtual int FillById(dsKulcs.KUL_SzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
+    }
+
+    public partial class KUL_SzemelyJogosKulcsokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_SzemelyJogosKulcsok"; } }
+        private const string SelectSql = @"SELECT ID FROM SzemelyJogosKulcsok";
+
+        public virtual int Fill(dsKulcs.KUL_SzemelyJogosKulcsokDataTable dataTable, object ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class KUL_TelephelyekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KUL_TelephelyekLek"; } }
+        private const string SelectSql = @"SELECT ID, Cim, Nev FROM Telephelyek";
+
+        public virtual int Fill(dsKulcs.KUL_TelephelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class SMSKuldesEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "SMSKuldes"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "EredmenyKod", "StatuszKod", "Felveve", "Kuldes", "Szoveg", "Telszamok", "Tema", "UEredmeny", "UStatus" }; } }
+        protected override string DataTableName { get { return "SMSKuldesEdit"; } }
+        private const string SelectSql = @"SELECT ID, EredmenyKod, StatuszKod, Felveve, Kuldes, Szoveg, Telszamok, Tema, UEredmeny, UStatus FROM SMSKuldes";
+
+        public virtual int Fill(dsKulcs.SMSKuldesEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsKulcs.SMSKuldesEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsKulcs.SMSKuldesEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+}

@@ -1,0 +1,192 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsMotozas : DataSet
+    {
+        public dsMotozas()
+        {
+            DataSetName = "dsMotozas";
+            Tables.Add(new MOT_MotozasokDataTable());
+            Tables.Add(new MOT_SzemelyekDataTable());
+            Tables.Add(new MOT_v_motozasokDataTable());
+        }
+
+        public MOT_MotozasokDataTable MOT_Motozasok { get { return (MOT_MotozasokDataTable)Tables["MOT_Motozasok"]; } }
+
+        public MOT_SzemelyekDataTable MOT_Szemelyek { get { return (MOT_SzemelyekDataTable)Tables["MOT_Szemelyek"]; } }
+
+        public MOT_v_motozasokDataTable MOT_v_motozasok { get { return (MOT_v_motozasokDataTable)Tables["MOT_v_motozasok"]; } }
+
+        public partial class MOT_MotozasokDataTable : TypedTable<MOT_MotozasokRow>
+        {
+            public MOT_MotozasokDataTable() : base("MOT_Motozasok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("id_szemely", typeof(long));
+                Col("Felveve", typeof(DateTime));
+                Col("id_felhasznalo", typeof(long));
+                Col("id_olvaso", typeof(long));
+                Col("Tervezett_idopont", typeof(DateTime));
+                Col("Tipus", typeof(int));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
+            public DataColumn FelveveColumn { get { return Columns["Felveve"]; } }
+            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
+            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
+            public DataColumn Tervezett_idopontColumn { get { return Columns["Tervezett_idopont"]; } }
+            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
+            public MOT_MotozasokRow NewMOT_MotozasokRow() { return (MOT_MotozasokRow)NewRow(); }
+            public void AddMOT_MotozasokRow(MOT_MotozasokRow row) { Rows.Add(row); }
+            public void RemoveMOT_MotozasokRow(MOT_MotozasokRow row) { Rows.Remove(row); }
+            public MOT_MotozasokRow FindByID(long ID) { return (MOT_MotozasokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MOT_MotozasokRow(builder); }
+        }
+
+        public partial class MOT_MotozasokRow : TypedRow
+        {
+            internal MOT_MotozasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
+            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
+            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
+            public DateTime Felveve { get { return Get<DateTime>("Felveve"); } set { Set("Felveve", value); } }
+            public bool IsFelveveNull() { return IsNull("Felveve"); }
+            public void SetFelveveNull() { this["Felveve"] = DBNull.Value; }
+            public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
+            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
+            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
+            public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
+            public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
+            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
+            public DateTime Tervezett_idopont { get { return Get<DateTime>("Tervezett_idopont"); } set { Set("Tervezett_idopont", value); } }
+            public bool IsTervezett_idopontNull() { return IsNull("Tervezett_idopont"); }
+            public void SetTervezett_idopontNull() { this["Tervezett_idopont"] = DBNull.Value; }
+            public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
+            public bool IsTipusNull() { return IsNull("Tipus"); }
+            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
+        }
+
+        public partial class MOT_SzemelyekDataTable : TypedTable<MOT_SzemelyekRow>
+        {
+            public MOT_SzemelyekDataTable() : base("MOT_Szemelyek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("munkatarsiszam", typeof(string));
+                Col("nev", typeof(string));
+                Col("torzsszam", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn munkatarsiszamColumn { get { return Columns["munkatarsiszam"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
+            public MOT_SzemelyekRow NewMOT_SzemelyekRow() { return (MOT_SzemelyekRow)NewRow(); }
+            public void AddMOT_SzemelyekRow(MOT_SzemelyekRow row) { Rows.Add(row); }
+            public void RemoveMOT_SzemelyekRow(MOT_SzemelyekRow row) { Rows.Remove(row); }
+            public MOT_SzemelyekRow FindByid(long id) { return (MOT_SzemelyekRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MOT_SzemelyekRow(builder); }
+        }
+
+        public partial class MOT_SzemelyekRow : TypedRow
+        {
+            internal MOT_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string munkatarsiszam { get { return Get<string>("munkatarsiszam"); } set { Set("munkatarsiszam", value); } }
+            public bool IsmunkatarsiszamNull() { return IsNull("munkatarsiszam"); }
+            public void SetmunkatarsiszamNull() { this["munkatarsiszam"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
+            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
+        }
+
+        public partial class MOT_v_motozasokDataTable : TypedTable<MOT_v_motozasokRow>
+        {
+            public MOT_v_motozasokDataTable() : base("MOT_v_motozasok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public MOT_v_motozasokRow NewMOT_v_motozasokRow() { return (MOT_v_motozasokRow)NewRow(); }
+            public void AddMOT_v_motozasokRow(MOT_v_motozasokRow row) { Rows.Add(row); }
+            public void RemoveMOT_v_motozasokRow(MOT_v_motozasokRow row) { Rows.Remove(row); }
+            public MOT_v_motozasokRow FindByid(long id) { return (MOT_v_motozasokRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MOT_v_motozasokRow(builder); }
+        }
+
+        public partial class MOT_v_motozasokRow : TypedRow
+        {
+            internal MOT_v_motozasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsMotozasTableAdapters
+{
+    public partial class MOT_MotozasokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Motozasok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_szemely", "Felveve", "id_felhasznalo", "id_olvaso", "Tervezett_idopont", "Tipus" }; } }
+        protected override string DataTableName { get { return "MOT_Motozasok"; } }
+        private const string SelectSql = @"SELECT ID, id_szemely, Felveve, id_felhasznalo, id_olvaso, Tervezett_idopont, Tipus FROM Motozasok";
+
+        public virtual int FillByID(dsMotozas.MOT_MotozasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsMotozas.MOT_MotozasokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsMotozas dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class MOT_QueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
+    }
+
+    public partial class MOT_SzemelyekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "MOT_Szemelyek"; } }
+        private const string SelectSql = @"SELECT id, munkatarsiszam, nev, torzsszam FROM Szemelyek";
+
+        public virtual int Fill(dsMotozas.MOT_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class MOT_v_motozasokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "MOT_v_motozasok"; } }
+        private const string SelectSql = @"SELECT id FROM V_motozasok";
+
+        public virtual int FillByTolIg(dsMotozas.MOT_v_motozasokDataTable dataTable, DateTime Tol_, DateTime Veg_) { return FillTable(dataTable, SelectSql, "Tol_", Tol_, "Veg_", Veg_); }
+    }
+
+}

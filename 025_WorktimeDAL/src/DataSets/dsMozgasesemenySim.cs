@@ -1,0 +1,422 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsMozgasesemenySim : DataSet
+    {
+        public dsMozgasesemenySim()
+        {
+            DataSetName = "dsMozgasesemenySim";
+            Tables.Add(new MSIM_JeladokDataTable());
+            Tables.Add(new MSIM_MozgaskodokDataTable());
+            Tables.Add(new MSIM_MozgasEsemenyekEditDataTable());
+            Tables.Add(new MSIM_MozgasMegjegyzesekDataTable());
+            Tables.Add(new MSIM_OlvasokDataTable());
+        }
+
+        public MSIM_JeladokDataTable MSIM_Jeladok { get { return (MSIM_JeladokDataTable)Tables["MSIM_Jeladok"]; } }
+
+        public MSIM_MozgaskodokDataTable MSIM_Mozgaskodok { get { return (MSIM_MozgaskodokDataTable)Tables["MSIM_Mozgaskodok"]; } }
+
+        public MSIM_MozgasEsemenyekEditDataTable MSIM_MozgasEsemenyekEdit { get { return (MSIM_MozgasEsemenyekEditDataTable)Tables["MSIM_MozgasEsemenyekEdit"]; } }
+
+        public MSIM_MozgasMegjegyzesekDataTable MSIM_MozgasMegjegyzesek { get { return (MSIM_MozgasMegjegyzesekDataTable)Tables["MSIM_MozgasMegjegyzesek"]; } }
+
+        public MSIM_OlvasokDataTable MSIM_Olvasok { get { return (MSIM_OlvasokDataTable)Tables["MSIM_Olvasok"]; } }
+
+        public partial class MSIM_JeladokDataTable : TypedTable<MSIM_JeladokRow>
+        {
+            public MSIM_JeladokDataTable() : base("MSIM_Jeladok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kartyaszam", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Torzsszam", typeof(string));
+                Col("id_szemely", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
+            public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
+            public MSIM_JeladokRow NewMSIM_JeladokRow() { return (MSIM_JeladokRow)NewRow(); }
+            public void AddMSIM_JeladokRow(MSIM_JeladokRow row) { Rows.Add(row); }
+            public void RemoveMSIM_JeladokRow(MSIM_JeladokRow row) { Rows.Remove(row); }
+            public MSIM_JeladokRow FindByID(long ID) { return (MSIM_JeladokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_JeladokRow(builder); }
+        }
+
+        public partial class MSIM_JeladokRow : TypedRow
+        {
+            internal MSIM_JeladokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
+            public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
+            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
+            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
+        }
+
+        public partial class MSIM_MozgaskodokDataTable : TypedTable<MSIM_MozgaskodokRow>
+        {
+            public MSIM_MozgaskodokDataTable() : base("MSIM_Mozgaskodok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kod", typeof(int));
+                Col("Nev", typeof(string));
+                Col("Benntoltott", typeof(string));
+                Col("BerAdatKod", typeof(string));
+                Col("Elejetort", typeof(string));
+                Col("Feldolgoze", typeof(string));
+                Col("FizetettKorlatozas", typeof(string));
+                Col("Fizetette", typeof(string));
+                Col("HetvegenIsSzamoljuk", typeof(string));
+                Col("Igazolt", typeof(string));
+                Col("JogcimNev", typeof(string));
+                Col("Ledolgozott", typeof(string));
+                Col("Menuben", typeof(string));
+                Col("MuszakbaSzamite", typeof(string));
+                Col("RovidNev", typeof(string));
+                Col("Tobbnapose", typeof(string));
+                Col("UnnepnapIsSzamoljuk", typeof(string));
+                Col("UtolagosMinosites", typeof(string));
+                Col("Vegetort", typeof(string));
+                Col("engedelyezett", typeof(bool));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KodColumn { get { return Columns["Kod"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn BenntoltottColumn { get { return Columns["Benntoltott"]; } }
+            public DataColumn BerAdatKodColumn { get { return Columns["BerAdatKod"]; } }
+            public DataColumn ElejetortColumn { get { return Columns["Elejetort"]; } }
+            public DataColumn FeldolgozeColumn { get { return Columns["Feldolgoze"]; } }
+            public DataColumn FizetettKorlatozasColumn { get { return Columns["FizetettKorlatozas"]; } }
+            public DataColumn FizetetteColumn { get { return Columns["Fizetette"]; } }
+            public DataColumn HetvegenIsSzamoljukColumn { get { return Columns["HetvegenIsSzamoljuk"]; } }
+            public DataColumn IgazoltColumn { get { return Columns["Igazolt"]; } }
+            public DataColumn JogcimNevColumn { get { return Columns["JogcimNev"]; } }
+            public DataColumn LedolgozottColumn { get { return Columns["Ledolgozott"]; } }
+            public DataColumn MenubenColumn { get { return Columns["Menuben"]; } }
+            public DataColumn MuszakbaSzamiteColumn { get { return Columns["MuszakbaSzamite"]; } }
+            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
+            public DataColumn TobbnaposeColumn { get { return Columns["Tobbnapose"]; } }
+            public DataColumn UnnepnapIsSzamoljukColumn { get { return Columns["UnnepnapIsSzamoljuk"]; } }
+            public DataColumn UtolagosMinositesColumn { get { return Columns["UtolagosMinosites"]; } }
+            public DataColumn VegetortColumn { get { return Columns["Vegetort"]; } }
+            public DataColumn engedelyezettColumn { get { return Columns["engedelyezett"]; } }
+            public MSIM_MozgaskodokRow NewMSIM_MozgaskodokRow() { return (MSIM_MozgaskodokRow)NewRow(); }
+            public void AddMSIM_MozgaskodokRow(MSIM_MozgaskodokRow row) { Rows.Add(row); }
+            public void RemoveMSIM_MozgaskodokRow(MSIM_MozgaskodokRow row) { Rows.Remove(row); }
+            public MSIM_MozgaskodokRow FindByID(long ID) { return (MSIM_MozgaskodokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_MozgaskodokRow(builder); }
+        }
+
+        public partial class MSIM_MozgaskodokRow : TypedRow
+        {
+            internal MSIM_MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public int Kod { get { return Get<int>("Kod"); } set { Set("Kod", value); } }
+            public bool IsKodNull() { return IsNull("Kod"); }
+            public void SetKodNull() { this["Kod"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Benntoltott { get { return Get<string>("Benntoltott"); } set { Set("Benntoltott", value); } }
+            public bool IsBenntoltottNull() { return IsNull("Benntoltott"); }
+            public void SetBenntoltottNull() { this["Benntoltott"] = DBNull.Value; }
+            public string BerAdatKod { get { return Get<string>("BerAdatKod"); } set { Set("BerAdatKod", value); } }
+            public bool IsBerAdatKodNull() { return IsNull("BerAdatKod"); }
+            public void SetBerAdatKodNull() { this["BerAdatKod"] = DBNull.Value; }
+            public string Elejetort { get { return Get<string>("Elejetort"); } set { Set("Elejetort", value); } }
+            public bool IsElejetortNull() { return IsNull("Elejetort"); }
+            public void SetElejetortNull() { this["Elejetort"] = DBNull.Value; }
+            public string Feldolgoze { get { return Get<string>("Feldolgoze"); } set { Set("Feldolgoze", value); } }
+            public bool IsFeldolgozeNull() { return IsNull("Feldolgoze"); }
+            public void SetFeldolgozeNull() { this["Feldolgoze"] = DBNull.Value; }
+            public string FizetettKorlatozas { get { return Get<string>("FizetettKorlatozas"); } set { Set("FizetettKorlatozas", value); } }
+            public bool IsFizetettKorlatozasNull() { return IsNull("FizetettKorlatozas"); }
+            public void SetFizetettKorlatozasNull() { this["FizetettKorlatozas"] = DBNull.Value; }
+            public string Fizetette { get { return Get<string>("Fizetette"); } set { Set("Fizetette", value); } }
+            public bool IsFizetetteNull() { return IsNull("Fizetette"); }
+            public void SetFizetetteNull() { this["Fizetette"] = DBNull.Value; }
+            public string HetvegenIsSzamoljuk { get { return Get<string>("HetvegenIsSzamoljuk"); } set { Set("HetvegenIsSzamoljuk", value); } }
+            public bool IsHetvegenIsSzamoljukNull() { return IsNull("HetvegenIsSzamoljuk"); }
+            public void SetHetvegenIsSzamoljukNull() { this["HetvegenIsSzamoljuk"] = DBNull.Value; }
+            public string Igazolt { get { return Get<string>("Igazolt"); } set { Set("Igazolt", value); } }
+            public bool IsIgazoltNull() { return IsNull("Igazolt"); }
+            public void SetIgazoltNull() { this["Igazolt"] = DBNull.Value; }
+            public string JogcimNev { get { return Get<string>("JogcimNev"); } set { Set("JogcimNev", value); } }
+            public bool IsJogcimNevNull() { return IsNull("JogcimNev"); }
+            public void SetJogcimNevNull() { this["JogcimNev"] = DBNull.Value; }
+            public string Ledolgozott { get { return Get<string>("Ledolgozott"); } set { Set("Ledolgozott", value); } }
+            public bool IsLedolgozottNull() { return IsNull("Ledolgozott"); }
+            public void SetLedolgozottNull() { this["Ledolgozott"] = DBNull.Value; }
+            public string Menuben { get { return Get<string>("Menuben"); } set { Set("Menuben", value); } }
+            public bool IsMenubenNull() { return IsNull("Menuben"); }
+            public void SetMenubenNull() { this["Menuben"] = DBNull.Value; }
+            public string MuszakbaSzamite { get { return Get<string>("MuszakbaSzamite"); } set { Set("MuszakbaSzamite", value); } }
+            public bool IsMuszakbaSzamiteNull() { return IsNull("MuszakbaSzamite"); }
+            public void SetMuszakbaSzamiteNull() { this["MuszakbaSzamite"] = DBNull.Value; }
+            public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
+            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
+            public void SetRovidNevNull() { this["RovidNev"] = DBNull.Value; }
+            public string Tobbnapose { get { return Get<string>("Tobbnapose"); } set { Set("Tobbnapose", value); } }
+            public bool IsTobbnaposeNull() { return IsNull("Tobbnapose"); }
+            public void SetTobbnaposeNull() { this["Tobbnapose"] = DBNull.Value; }
+            public string UnnepnapIsSzamoljuk { get { return Get<string>("UnnepnapIsSzamoljuk"); } set { Set("UnnepnapIsSzamoljuk", value); } }
+            public bool IsUnnepnapIsSzamoljukNull() { return IsNull("UnnepnapIsSzamoljuk"); }
+            public void SetUnnepnapIsSzamoljukNull() { this["UnnepnapIsSzamoljuk"] = DBNull.Value; }
+            public string UtolagosMinosites { get { return Get<string>("UtolagosMinosites"); } set { Set("UtolagosMinosites", value); } }
+            public bool IsUtolagosMinositesNull() { return IsNull("UtolagosMinosites"); }
+            public void SetUtolagosMinositesNull() { this["UtolagosMinosites"] = DBNull.Value; }
+            public string Vegetort { get { return Get<string>("Vegetort"); } set { Set("Vegetort", value); } }
+            public bool IsVegetortNull() { return IsNull("Vegetort"); }
+            public void SetVegetortNull() { this["Vegetort"] = DBNull.Value; }
+            public bool engedelyezett { get { return Get<bool>("engedelyezett"); } set { Set("engedelyezett", value); } }
+            public bool IsengedelyezettNull() { return IsNull("engedelyezett"); }
+            public void SetengedelyezettNull() { this["engedelyezett"] = DBNull.Value; }
+        }
+
+        public partial class MSIM_MozgasEsemenyekEditDataTable : TypedTable<MSIM_MozgasEsemenyekEditRow>
+        {
+            public MSIM_MozgasEsemenyekEditDataTable() : base("MSIM_MozgasEsemenyekEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Datum", typeof(DateTime));
+                Col("ID_Jelado", typeof(long));
+                Col("ID_MozgasKod", typeof(long));
+                Col("id_munkaallomas", typeof(long));
+                Col("ID_Olvaso", typeof(long));
+                Col("Mozgasesemeny", typeof(bool));
+                Col("Munkaidos", typeof(bool));
+                Col("rogzitidopont", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn DatumColumn { get { return Columns["Datum"]; } }
+            public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
+            public DataColumn ID_MozgasKodColumn { get { return Columns["ID_MozgasKod"]; } }
+            public DataColumn id_munkaallomasColumn { get { return Columns["id_munkaallomas"]; } }
+            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
+            public DataColumn MozgasesemenyColumn { get { return Columns["Mozgasesemeny"]; } }
+            public DataColumn MunkaidosColumn { get { return Columns["Munkaidos"]; } }
+            public DataColumn rogzitidopontColumn { get { return Columns["rogzitidopont"]; } }
+            public MSIM_MozgasEsemenyekEditRow NewMSIM_MozgasEsemenyekEditRow() { return (MSIM_MozgasEsemenyekEditRow)NewRow(); }
+            public void AddMSIM_MozgasEsemenyekEditRow(MSIM_MozgasEsemenyekEditRow row) { Rows.Add(row); }
+            public void RemoveMSIM_MozgasEsemenyekEditRow(MSIM_MozgasEsemenyekEditRow row) { Rows.Remove(row); }
+            public MSIM_MozgasEsemenyekEditRow FindByID(long ID) { return (MSIM_MozgasEsemenyekEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_MozgasEsemenyekEditRow(builder); }
+        }
+
+        public partial class MSIM_MozgasEsemenyekEditRow : TypedRow
+        {
+            internal MSIM_MozgasEsemenyekEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
+            public bool IsDatumNull() { return IsNull("Datum"); }
+            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
+            public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
+            public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
+            public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
+            public long ID_MozgasKod { get { return Get<long>("ID_MozgasKod"); } set { Set("ID_MozgasKod", value); } }
+            public bool IsID_MozgasKodNull() { return IsNull("ID_MozgasKod"); }
+            public void SetID_MozgasKodNull() { this["ID_MozgasKod"] = DBNull.Value; }
+            public long id_munkaallomas { get { return Get<long>("id_munkaallomas"); } set { Set("id_munkaallomas", value); } }
+            public bool Isid_munkaallomasNull() { return IsNull("id_munkaallomas"); }
+            public void Setid_munkaallomasNull() { this["id_munkaallomas"] = DBNull.Value; }
+            public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
+            public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
+            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
+            public bool Mozgasesemeny { get { return Get<bool>("Mozgasesemeny"); } set { Set("Mozgasesemeny", value); } }
+            public bool IsMozgasesemenyNull() { return IsNull("Mozgasesemeny"); }
+            public void SetMozgasesemenyNull() { this["Mozgasesemeny"] = DBNull.Value; }
+            public bool Munkaidos { get { return Get<bool>("Munkaidos"); } set { Set("Munkaidos", value); } }
+            public bool IsMunkaidosNull() { return IsNull("Munkaidos"); }
+            public void SetMunkaidosNull() { this["Munkaidos"] = DBNull.Value; }
+            public DateTime rogzitidopont { get { return Get<DateTime>("rogzitidopont"); } set { Set("rogzitidopont", value); } }
+            public bool IsrogzitidopontNull() { return IsNull("rogzitidopont"); }
+            public void SetrogzitidopontNull() { this["rogzitidopont"] = DBNull.Value; }
+        }
+
+        public partial class MSIM_MozgasMegjegyzesekDataTable : TypedTable<MSIM_MozgasMegjegyzesekRow>
+        {
+            public MSIM_MozgasMegjegyzesekDataTable() : base("MSIM_MozgasMegjegyzesek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Mozgasesemeny", typeof(long));
+                Col("Megjegyzes", typeof(string));
+                Col("Megjegyzes_Datuma", typeof(DateTime));
+                Col("MunkaallomasID", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_MozgasesemenyColumn { get { return Columns["ID_Mozgasesemeny"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn Megjegyzes_DatumaColumn { get { return Columns["Megjegyzes_Datuma"]; } }
+            public DataColumn MunkaallomasIDColumn { get { return Columns["MunkaallomasID"]; } }
+            public MSIM_MozgasMegjegyzesekRow NewMSIM_MozgasMegjegyzesekRow() { return (MSIM_MozgasMegjegyzesekRow)NewRow(); }
+            public void AddMSIM_MozgasMegjegyzesekRow(MSIM_MozgasMegjegyzesekRow row) { Rows.Add(row); }
+            public void RemoveMSIM_MozgasMegjegyzesekRow(MSIM_MozgasMegjegyzesekRow row) { Rows.Remove(row); }
+            public MSIM_MozgasMegjegyzesekRow FindByID(long ID) { return (MSIM_MozgasMegjegyzesekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_MozgasMegjegyzesekRow(builder); }
+        }
+
+        public partial class MSIM_MozgasMegjegyzesekRow : TypedRow
+        {
+            internal MSIM_MozgasMegjegyzesekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Mozgasesemeny { get { return Get<long>("ID_Mozgasesemeny"); } set { Set("ID_Mozgasesemeny", value); } }
+            public bool IsID_MozgasesemenyNull() { return IsNull("ID_Mozgasesemeny"); }
+            public void SetID_MozgasesemenyNull() { this["ID_Mozgasesemeny"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public DateTime Megjegyzes_Datuma { get { return Get<DateTime>("Megjegyzes_Datuma"); } set { Set("Megjegyzes_Datuma", value); } }
+            public bool IsMegjegyzes_DatumaNull() { return IsNull("Megjegyzes_Datuma"); }
+            public void SetMegjegyzes_DatumaNull() { this["Megjegyzes_Datuma"] = DBNull.Value; }
+            public long MunkaallomasID { get { return Get<long>("MunkaallomasID"); } set { Set("MunkaallomasID", value); } }
+            public bool IsMunkaallomasIDNull() { return IsNull("MunkaallomasID"); }
+            public void SetMunkaallomasIDNull() { this["MunkaallomasID"] = DBNull.Value; }
+        }
+
+        public partial class MSIM_OlvasokDataTable : TypedTable<MSIM_OlvasokRow>
+        {
+            public MSIM_OlvasokDataTable() : base("MSIM_Olvasok") { }
+
+            protected override void InitColumns()
+            {
+                Col("BlokkoloOra", typeof(bool));
+                Col("ID_Hardvereszkoz", typeof(long));
+                Col("Nev", typeof(string));
+                Col("OlvasoSorSzam", typeof(int));
+            }
+
+            public DataColumn BlokkoloOraColumn { get { return Columns["BlokkoloOra"]; } }
+            public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn OlvasoSorSzamColumn { get { return Columns["OlvasoSorSzam"]; } }
+            public MSIM_OlvasokRow NewMSIM_OlvasokRow() { return (MSIM_OlvasokRow)NewRow(); }
+            public void AddMSIM_OlvasokRow(MSIM_OlvasokRow row) { Rows.Add(row); }
+            public void RemoveMSIM_OlvasokRow(MSIM_OlvasokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_OlvasokRow(builder); }
+        }
+
+        public partial class MSIM_OlvasokRow : TypedRow
+        {
+            internal MSIM_OlvasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public bool BlokkoloOra { get { return Get<bool>("BlokkoloOra"); } set { Set("BlokkoloOra", value); } }
+            public bool IsBlokkoloOraNull() { return IsNull("BlokkoloOra"); }
+            public void SetBlokkoloOraNull() { this["BlokkoloOra"] = DBNull.Value; }
+            public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
+            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
+            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public int OlvasoSorSzam { get { return Get<int>("OlvasoSorSzam"); } set { Set("OlvasoSorSzam", value); } }
+            public bool IsOlvasoSorSzamNull() { return IsNull("OlvasoSorSzam"); }
+            public void SetOlvasoSorSzamNull() { this["OlvasoSorSzam"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsMozgasesemenySimTableAdapters
+{
+    public partial class MSIM_JeladokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "MSIM_Jeladok"; } }
+        private const string SelectSql = @"SELECT ID, Kartyaszam, Nev, Torzsszam, id_szemely FROM Jeladok";
+
+        public virtual int Fill(dsMozgasesemenySim.MSIM_JeladokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class MSIM_MozgasEsemenyekEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "MozgasEsemenyek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Datum", "ID_Jelado", "ID_MozgasKod", "id_munkaallomas", "ID_Olvaso", "Mozgasesemeny", "Munkaidos", "rogzitidopont" }; } }
+        protected override string DataTableName { get { return "MSIM_MozgasEsemenyekEdit"; } }
+        private const string SelectSql = @"SELECT ID, Datum, ID_Jelado, ID_MozgasKod, id_munkaallomas, ID_Olvaso, Mozgasesemeny, Munkaidos, rogzitidopont FROM MozgasEsemenyek";
+
+        public virtual int Update(dsMozgasesemenySim.MSIM_MozgasEsemenyekEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsMozgasesemenySim dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class MSIM_MozgaskodokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "MSIM_Mozgaskodok"; } }
+        private const string SelectSql = @"SELECT ID, Kod, Nev, Benntoltott, BerAdatKod, Elejetort, Feldolgoze, FizetettKorlatozas, Fizetette, HetvegenIsSzamoljuk, Igazolt, JogcimNev, Ledolgozott, Menuben, MuszakbaSzamite, RovidNev, Tobbnapose, UnnepnapIsSzamoljuk, UtolagosMinosites, Vegetort, engedelyezett FROM Mozgaskodok";
+
+        public virtual int Fill(dsMozgasesemenySim.MSIM_MozgaskodokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class MSIM_MozgasMegjegyzesekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "MozgasMegjegyzesek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Mozgasesemeny", "Megjegyzes", "Megjegyzes_Datuma", "MunkaallomasID" }; } }
+        protected override string DataTableName { get { return "MSIM_MozgasMegjegyzesek"; } }
+        private const string SelectSql = @"SELECT ID, ID_Mozgasesemeny, Megjegyzes, Megjegyzes_Datuma, MunkaallomasID FROM MozgasMegjegyzesek";
+
+        public virtual int Update(dsMozgasesemenySim.MSIM_MozgasMegjegyzesekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsMozgasesemenySim dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class MSIM_OlvasokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "MSIM_Olvasok"; } }
+        private const string SelectSql = @"SELECT BlokkoloOra, ID_Hardvereszkoz, Nev, OlvasoSorSzam FROM Olvasok";
+
+        public virtual int FillByID(dsMozgasesemenySim.MSIM_OlvasokDataTable dataTable, long id_olvaso) { return FillTable(dataTable, SelectSql, "id_olvaso", id_olvaso); }
+    }
+
+    public partial class MSIM_QueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object jogosult_online_jelado(long ksz, long hardverId, int olvasoSorSzam) { return Scalar(@"SELECT NULL -- TODO", "ksz", ksz, "hardverId", hardverId, "olvasoSorSzam", olvasoSorSzam); }
+    }
+
+}

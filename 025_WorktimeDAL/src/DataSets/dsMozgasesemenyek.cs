@@ -1,0 +1,300 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsMozgasesemenyek : DataSet
+    {
+        public dsMozgasesemenyek()
+        {
+            DataSetName = "dsMozgasesemenyek";
+            Tables.Add(new M_hardvertipusokDataTable());
+            Tables.Add(new M_jarmuDataTable());
+            Tables.Add(new M_JeladokDataTable());
+            Tables.Add(new M_MozgasesemenyekLekDataTable());
+            Tables.Add(new M_OlvasokDataTable());
+            Tables.Add(new M_SzemelyekDataTable());
+        }
+
+        public M_hardvertipusokDataTable M_hardvertipusok { get { return (M_hardvertipusokDataTable)Tables["M_hardvertipusok"]; } }
+
+        public M_jarmuDataTable M_jarmu { get { return (M_jarmuDataTable)Tables["M_jarmu"]; } }
+
+        public M_JeladokDataTable M_Jeladok { get { return (M_JeladokDataTable)Tables["M_Jeladok"]; } }
+
+        public M_MozgasesemenyekLekDataTable M_MozgasesemenyekLek { get { return (M_MozgasesemenyekLekDataTable)Tables["M_MozgasesemenyekLek"]; } }
+
+        public M_OlvasokDataTable M_Olvasok { get { return (M_OlvasokDataTable)Tables["M_Olvasok"]; } }
+
+        public M_SzemelyekDataTable M_Szemelyek { get { return (M_SzemelyekDataTable)Tables["M_Szemelyek"]; } }
+
+        public partial class M_hardvertipusokDataTable : TypedTable<M_hardvertipusokRow>
+        {
+            public M_hardvertipusokDataTable() : base("M_hardvertipusok") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public M_hardvertipusokRow NewM_hardvertipusokRow() { return (M_hardvertipusokRow)NewRow(); }
+            public void AddM_hardvertipusokRow(M_hardvertipusokRow row) { Rows.Add(row); }
+            public void RemoveM_hardvertipusokRow(M_hardvertipusokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_hardvertipusokRow(builder); }
+        }
+
+        public partial class M_hardvertipusokRow : TypedRow
+        {
+            internal M_hardvertipusokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class M_jarmuDataTable : TypedTable<M_jarmuRow>
+        {
+            public M_jarmuDataTable() : base("M_jarmu") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public M_jarmuRow NewM_jarmuRow() { return (M_jarmuRow)NewRow(); }
+            public void AddM_jarmuRow(M_jarmuRow row) { Rows.Add(row); }
+            public void RemoveM_jarmuRow(M_jarmuRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_jarmuRow(builder); }
+        }
+
+        public partial class M_jarmuRow : TypedRow
+        {
+            internal M_jarmuRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class M_JeladokDataTable : TypedTable<M_JeladokRow>
+        {
+            public M_JeladokDataTable() : base("M_Jeladok") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public M_JeladokRow NewM_JeladokRow() { return (M_JeladokRow)NewRow(); }
+            public void AddM_JeladokRow(M_JeladokRow row) { Rows.Add(row); }
+            public void RemoveM_JeladokRow(M_JeladokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_JeladokRow(builder); }
+        }
+
+        public partial class M_JeladokRow : TypedRow
+        {
+            internal M_JeladokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class M_MozgasesemenyekLekDataTable : TypedTable<M_MozgasesemenyekLekRow>
+        {
+            public M_MozgasesemenyekLekDataTable() : base("M_MozgasesemenyekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("athaladt", typeof(bool));
+                Col("Datum", typeof(DateTime));
+                Col("ID_Szemely", typeof(long));
+                Col("jarmuID", typeof(long));
+                Col("jegyszam", typeof(string));
+                Col("jkartyaszam", typeof(string));
+                Col("kartyaszam", typeof(long));
+                Col("olvasoid", typeof(long));
+                Col("vendeg", typeof(bool));
+                Col("Megjegyzés", typeof(string));
+                Col("mozgaskodid", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn athaladtColumn { get { return Columns["athaladt"]; } }
+            public DataColumn DatumColumn { get { return Columns["Datum"]; } }
+            public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
+            public DataColumn jarmuIDColumn { get { return Columns["jarmuID"]; } }
+            public DataColumn jegyszamColumn { get { return Columns["jegyszam"]; } }
+            public DataColumn jkartyaszamColumn { get { return Columns["jkartyaszam"]; } }
+            public DataColumn kartyaszamColumn { get { return Columns["kartyaszam"]; } }
+            public DataColumn olvasoidColumn { get { return Columns["olvasoid"]; } }
+            public DataColumn vendegColumn { get { return Columns["vendeg"]; } }
+            public DataColumn MegjegyzésColumn { get { return Columns["Megjegyzés"]; } }
+            public DataColumn mozgaskodidColumn { get { return Columns["mozgaskodid"]; } }
+            public M_MozgasesemenyekLekRow NewM_MozgasesemenyekLekRow() { return (M_MozgasesemenyekLekRow)NewRow(); }
+            public void AddM_MozgasesemenyekLekRow(M_MozgasesemenyekLekRow row) { Rows.Add(row); }
+            public void RemoveM_MozgasesemenyekLekRow(M_MozgasesemenyekLekRow row) { Rows.Remove(row); }
+            public M_MozgasesemenyekLekRow FindByID(long ID) { return (M_MozgasesemenyekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_MozgasesemenyekLekRow(builder); }
+        }
+
+        public partial class M_MozgasesemenyekLekRow : TypedRow
+        {
+            internal M_MozgasesemenyekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public bool athaladt { get { return Get<bool>("athaladt"); } set { Set("athaladt", value); } }
+            public bool IsathaladtNull() { return IsNull("athaladt"); }
+            public void SetathaladtNull() { this["athaladt"] = DBNull.Value; }
+            public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
+            public bool IsDatumNull() { return IsNull("Datum"); }
+            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
+            public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
+            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
+            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
+            public long jarmuID { get { return Get<long>("jarmuID"); } set { Set("jarmuID", value); } }
+            public bool IsjarmuIDNull() { return IsNull("jarmuID"); }
+            public void SetjarmuIDNull() { this["jarmuID"] = DBNull.Value; }
+            public string jegyszam { get { return Get<string>("jegyszam"); } set { Set("jegyszam", value); } }
+            public bool IsjegyszamNull() { return IsNull("jegyszam"); }
+            public void SetjegyszamNull() { this["jegyszam"] = DBNull.Value; }
+            public string jkartyaszam { get { return Get<string>("jkartyaszam"); } set { Set("jkartyaszam", value); } }
+            public bool IsjkartyaszamNull() { return IsNull("jkartyaszam"); }
+            public void SetjkartyaszamNull() { this["jkartyaszam"] = DBNull.Value; }
+            public long kartyaszam { get { return Get<long>("kartyaszam"); } set { Set("kartyaszam", value); } }
+            public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
+            public void SetkartyaszamNull() { this["kartyaszam"] = DBNull.Value; }
+            public long olvasoid { get { return Get<long>("olvasoid"); } set { Set("olvasoid", value); } }
+            public bool IsolvasoidNull() { return IsNull("olvasoid"); }
+            public void SetolvasoidNull() { this["olvasoid"] = DBNull.Value; }
+            public bool vendeg { get { return Get<bool>("vendeg"); } set { Set("vendeg", value); } }
+            public bool IsvendegNull() { return IsNull("vendeg"); }
+            public void SetvendegNull() { this["vendeg"] = DBNull.Value; }
+            public string Megjegyzés { get { return Get<string>("Megjegyzés"); } set { Set("Megjegyzés", value); } }
+            public bool IsMegjegyzésNull() { return IsNull("Megjegyzés"); }
+            public void SetMegjegyzésNull() { this["Megjegyzés"] = DBNull.Value; }
+            public long mozgaskodid { get { return Get<long>("mozgaskodid"); } set { Set("mozgaskodid", value); } }
+            public bool IsmozgaskodidNull() { return IsNull("mozgaskodid"); }
+            public void SetmozgaskodidNull() { this["mozgaskodid"] = DBNull.Value; }
+        }
+
+        public partial class M_OlvasokDataTable : TypedTable<M_OlvasokRow>
+        {
+            public M_OlvasokDataTable() : base("M_Olvasok") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public M_OlvasokRow NewM_OlvasokRow() { return (M_OlvasokRow)NewRow(); }
+            public void AddM_OlvasokRow(M_OlvasokRow row) { Rows.Add(row); }
+            public void RemoveM_OlvasokRow(M_OlvasokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_OlvasokRow(builder); }
+        }
+
+        public partial class M_OlvasokRow : TypedRow
+        {
+            internal M_OlvasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class M_SzemelyekDataTable : TypedTable<M_SzemelyekRow>
+        {
+            public M_SzemelyekDataTable() : base("M_Szemelyek") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public M_SzemelyekRow NewM_SzemelyekRow() { return (M_SzemelyekRow)NewRow(); }
+            public void AddM_SzemelyekRow(M_SzemelyekRow row) { Rows.Add(row); }
+            public void RemoveM_SzemelyekRow(M_SzemelyekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_SzemelyekRow(builder); }
+        }
+
+        public partial class M_SzemelyekRow : TypedRow
+        {
+            internal M_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
+{
+    public partial class M_hardvertipusokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "M_hardvertipusok"; } }
+        private const string SelectSql = @"SELECT ID FROM Hardvertipusok";
+
+        public virtual int Fill(dsMozgasesemenyek.M_hardvertipusokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class M_jarmuTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "M_jarmu"; } }
+        private const string SelectSql = @"SELECT ID FROM Jarmu";
+
+        public virtual int Fill(dsMozgasesemenyek.M_jarmuDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class M_JeladokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "M_Jeladok"; } }
+        private const string SelectSql = @"SELECT ID FROM Jeladok";
+
+        public virtual int Fill(dsMozgasesemenyek.M_JeladokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class M_MozgasesemenyekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "M_MozgasesemenyekLek"; } }
+        private const string SelectSql = @"SELECT ID, athaladt, Datum, ID_Szemely, jarmuID, jegyszam, jkartyaszam, kartyaszam, olvasoid, vendeg, Megjegyzés, mozgaskodid FROM Mozgasesemenyek";
+
+        public virtual int Fill(dsMozgasesemenyek.M_MozgasesemenyekLekDataTable dataTable, bool MukodesiMod, bool MukodesiMod2, bool p3, DateTime Tol, DateTime Ig, bool NaponBeluliIdo, string Olvasoidk, string Szemelyidk, string Jeladoidk, string Hardvertipusidk, long? Jarmu, long UtolsoID, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE Datum >= @Tol AND Datum <= @Ig AND jarmuID = @Jarmu", "MukodesiMod", MukodesiMod, "MukodesiMod2", MukodesiMod2, "p3", p3, "Tol", Tol, "Ig", Ig, "NaponBeluliIdo", NaponBeluliIdo, "Olvasoidk", Olvasoidk, "Szemelyidk", Szemelyidk, "Jeladoidk", Jeladoidk, "Hardvertipusidk", Hardvertipusidk, "Jarmu", Jarmu, "UtolsoID", UtolsoID, "FelhasznaloID", FelhasznaloID); }
+        public virtual object MozgasEsemenyTorles(long? ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
+        public virtual object UpdateRow(long ID, DateTime Datum) { return Scalar(@"SELECT NULL -- TODO", "ID", ID, "Datum", Datum); }
+    }
+
+    public partial class M_OlvasokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "M_Olvasok"; } }
+        private const string SelectSql = @"SELECT ID FROM Olvasok";
+
+        public virtual int Fill(dsMozgasesemenyek.M_OlvasokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+    }
+
+    public partial class M_QueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object Athaladt(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
+    }
+
+    public partial class M_SzemelyekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "M_Szemelyek"; } }
+        private const string SelectSql = @"SELECT ID FROM Szemelyek";
+
+        public virtual int Fill(dsMozgasesemenyek.M_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+}

@@ -1,0 +1,164 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsNorlavoNet : DataSet
+    {
+        public dsNorlavoNet()
+        {
+            DataSetName = "dsNorlavoNet";
+            Tables.Add(new AutoPayLiveStatusDataTable());
+            Tables.Add(new BeallitasokEditDataTable());
+            Tables.Add(new ParkoloOraStauszDataTable());
+        }
+
+        public AutoPayLiveStatusDataTable AutoPayLiveStatus { get { return (AutoPayLiveStatusDataTable)Tables["AutoPayLiveStatus"]; } }
+
+        public BeallitasokEditDataTable BeallitasokEdit { get { return (BeallitasokEditDataTable)Tables["BeallitasokEdit"]; } }
+
+        public ParkoloOraStauszDataTable ParkoloOraStausz { get { return (ParkoloOraStauszDataTable)Tables["ParkoloOraStausz"]; } }
+
+        public partial class AutoPayLiveStatusDataTable : TypedTable<AutoPayLiveStatusRow>
+        {
+            public AutoPayLiveStatusDataTable() : base("AutoPayLiveStatus") { }
+
+            protected override void InitColumns()
+            {
+                Col("Ertek_s", typeof(string));
+                Col("EszkozID", typeof(long));
+                Col("KulcsRes", typeof(string));
+                Col("Letrehozva", typeof(DateTime));
+                Col("StatusId", typeof(string));
+                Col("ipcim", typeof(string));
+                Col("kulcs", typeof(string));
+            }
+
+            public DataColumn Ertek_sColumn { get { return Columns["Ertek_s"]; } }
+            public DataColumn EszkozIDColumn { get { return Columns["EszkozID"]; } }
+            public DataColumn KulcsResColumn { get { return Columns["KulcsRes"]; } }
+            public DataColumn LetrehozvaColumn { get { return Columns["Letrehozva"]; } }
+            public DataColumn StatusIdColumn { get { return Columns["StatusId"]; } }
+            public DataColumn ipcimColumn { get { return Columns["ipcim"]; } }
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public AutoPayLiveStatusRow NewAutoPayLiveStatusRow() { return (AutoPayLiveStatusRow)NewRow(); }
+            public void AddAutoPayLiveStatusRow(AutoPayLiveStatusRow row) { Rows.Add(row); }
+            public void RemoveAutoPayLiveStatusRow(AutoPayLiveStatusRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AutoPayLiveStatusRow(builder); }
+        }
+
+        public partial class AutoPayLiveStatusRow : TypedRow
+        {
+            internal AutoPayLiveStatusRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Ertek_s { get { return Get<string>("Ertek_s"); } set { Set("Ertek_s", value); } }
+            public bool IsErtek_sNull() { return IsNull("Ertek_s"); }
+            public void SetErtek_sNull() { this["Ertek_s"] = DBNull.Value; }
+            public long EszkozID { get { return Get<long>("EszkozID"); } set { Set("EszkozID", value); } }
+            public bool IsEszkozIDNull() { return IsNull("EszkozID"); }
+            public void SetEszkozIDNull() { this["EszkozID"] = DBNull.Value; }
+            public string KulcsRes { get { return Get<string>("KulcsRes"); } set { Set("KulcsRes", value); } }
+            public bool IsKulcsResNull() { return IsNull("KulcsRes"); }
+            public void SetKulcsResNull() { this["KulcsRes"] = DBNull.Value; }
+            public DateTime Letrehozva { get { return Get<DateTime>("Letrehozva"); } set { Set("Letrehozva", value); } }
+            public bool IsLetrehozvaNull() { return IsNull("Letrehozva"); }
+            public void SetLetrehozvaNull() { this["Letrehozva"] = DBNull.Value; }
+            public string StatusId { get { return Get<string>("StatusId"); } set { Set("StatusId", value); } }
+            public bool IsStatusIdNull() { return IsNull("StatusId"); }
+            public void SetStatusIdNull() { this["StatusId"] = DBNull.Value; }
+            public string ipcim { get { return Get<string>("ipcim"); } set { Set("ipcim", value); } }
+            public bool IsipcimNull() { return IsNull("ipcim"); }
+            public void SetipcimNull() { this["ipcim"] = DBNull.Value; }
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+        }
+
+        public partial class BeallitasokEditDataTable : TypedTable<BeallitasokEditRow>
+        {
+            public BeallitasokEditDataTable() : base("BeallitasokEdit") { }
+
+            protected override void InitColumns()
+            {
+                Col("ertek", typeof(string));
+            }
+
+            public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public BeallitasokEditRow NewBeallitasokEditRow() { return (BeallitasokEditRow)NewRow(); }
+            public void AddBeallitasokEditRow(BeallitasokEditRow row) { Rows.Add(row); }
+            public void RemoveBeallitasokEditRow(BeallitasokEditRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokEditRow(builder); }
+        }
+
+        public partial class BeallitasokEditRow : TypedRow
+        {
+            internal BeallitasokEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
+            public bool IsertekNull() { return IsNull("ertek"); }
+            public void SetertekNull() { this["ertek"] = DBNull.Value; }
+        }
+
+        public partial class ParkoloOraStauszDataTable : TypedTable<ParkoloOraStauszRow>
+        {
+            public ParkoloOraStauszDataTable() : base("ParkoloOraStausz") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public ParkoloOraStauszRow NewParkoloOraStauszRow() { return (ParkoloOraStauszRow)NewRow(); }
+            public void AddParkoloOraStauszRow(ParkoloOraStauszRow row) { Rows.Add(row); }
+            public void RemoveParkoloOraStauszRow(ParkoloOraStauszRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParkoloOraStauszRow(builder); }
+        }
+
+        public partial class ParkoloOraStauszRow : TypedRow
+        {
+            internal ParkoloOraStauszRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsNorlavoNetTableAdapters
+{
+    public partial class AutoPayLiveStatusTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "AutoPayLiveStatus"; } }
+        private const string SelectSql = @"SELECT Ertek_s, EszkozID, KulcsRes, Letrehozva, StatusId, ipcim, kulcs FROM AutoPayLiveStatus";
+
+        public virtual int FillByID(dsNorlavoNet.AutoPayLiveStatusDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int FillByIDDetails(dsNorlavoNet.AutoPayLiveStatusDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+    }
+
+    public partial class BeallitasokEditTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "BeallitasokEdit"; } }
+        private const string SelectSql = @"SELECT ertek FROM Beallitasok";
+
+        public virtual object WSParametersByKulcs(object BETa, string ParkoloOraStatusFrissitesPerc) { return Scalar(@"SELECT NULL -- TODO", "BETa", BETa, "ParkoloOraStatusFrissitesPerc", ParkoloOraStatusFrissitesPerc); }
+    }
+
+    public partial class ParkoloOraStauszTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "ParkoloOraStausz"; } }
+        private const string SelectSql = @"SELECT ID FROM ParkoloOraStausz";
+
+        public virtual int Fill(dsNorlavoNet.ParkoloOraStauszDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class QueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
+    }
+
+}

@@ -1,0 +1,2926 @@
+// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+using System;
+using System.Data;
+using WorktimeDAL.Common;
+
+namespace WorktimeDAL
+{
+    public partial class dsProxerNet : DataSet
+    {
+        public dsProxerNet()
+        {
+            DataSetName = "dsProxerNet";
+            Tables.Add(new BeallitasokEditDataTable());
+            Tables.Add(new BeallitasokLekDataTable());
+            Tables.Add(new BelepJogokEditDataTable());
+            Tables.Add(new BelepJogokLekDataTable());
+            Tables.Add(new CegCsoportokLekDataTable());
+            Tables.Add(new CegekEditDataTable());
+            Tables.Add(new CegekLekDataTable());
+            Tables.Add(new DBDocGenDataTable());
+            Tables.Add(new DebugUzenetekDataTable());
+            Tables.Add(new FelhasznalokEsSzemelyekLekDataTable());
+            Tables.Add(new FelhasznalokLekDataTable());
+            Tables.Add(new FizetettKorlatozasIdoszakokDataTable());
+            Tables.Add(new IdozonakEditDataTable());
+            Tables.Add(new JeladokEditDataTable());
+            Tables.Add(new JeladokLekDataTable());
+            Tables.Add(new JeladoNaploDataTable());
+            Tables.Add(new JeladoNaploLekDataTable());
+            Tables.Add(new JogElemekEditDataTable());
+            Tables.Add(new KamionhivasLekDataTable());
+            Tables.Add(new MozgaskodokDataTable());
+            Tables.Add(new MunkakodokDataTable());
+            Tables.Add(new NyelvekLekDataTable());
+            Tables.Add(new OlvasokEditDataTable());
+            Tables.Add(new OrszagokEditDataTable());
+            Tables.Add(new OrszagokLekDataTable());
+            Tables.Add(new OsztalyokLekDataTable());
+            Tables.Add(new PenznemEditDataTable());
+            Tables.Add(new PenznemekEditDataTable());
+            Tables.Add(new SzemelyekDataTable());
+            Tables.Add(new telephely_szemelyDataTable());
+            Tables.Add(new TelephelyekEditDataTable());
+            Tables.Add(new TelephelyekLekDataTable());
+            Tables.Add(new TelephelySzemelyTipusDataTable());
+            Tables.Add(new TeruletekEditDataTable());
+            Tables.Add(new TeruletekLekDataTable());
+            Tables.Add(new VendegFogadoSzemelyekDataTable());
+            Tables.Add(new VendegLatogatasNaploLekDataTable());
+            Tables.Add(new VendegLatogatasokNaploDataTable());
+            Tables.Add(new HianyzoSzemelyekIdopontbanDataTable());
+            Tables.Add(new PortaOlvasokDataTable());
+            Tables.Add(new Szamszeru_meresi_adatokDataTable());
+            Tables.Add(new SzemelyekEsFelhasznalokDataTable());
+            Tables.Add(new SzemelyFotokDataTable());
+            Tables.Add(new UjjlenyomatMuveletekLekDataTable());
+            Tables.Add(new VendegekLekDataTable());
+            Tables.Add(new editDataTable());
+            Tables.Add(new lekDataTable());
+        }
+
+        public BeallitasokEditDataTable BeallitasokEdit { get { return (BeallitasokEditDataTable)Tables["BeallitasokEdit"]; } }
+
+        public BeallitasokLekDataTable BeallitasokLek { get { return (BeallitasokLekDataTable)Tables["BeallitasokLek"]; } }
+
+        public BelepJogokEditDataTable BelepJogokEdit { get { return (BelepJogokEditDataTable)Tables["BelepJogokEdit"]; } }
+
+        public BelepJogokLekDataTable BelepJogokLek { get { return (BelepJogokLekDataTable)Tables["BelepJogokLek"]; } }
+
+        public CegCsoportokLekDataTable CegCsoportokLek { get { return (CegCsoportokLekDataTable)Tables["CegCsoportokLek"]; } }
+
+        public CegekEditDataTable CegekEdit { get { return (CegekEditDataTable)Tables["CegekEdit"]; } }
+
+        public CegekLekDataTable CegekLek { get { return (CegekLekDataTable)Tables["CegekLek"]; } }
+
+        public DBDocGenDataTable DBDocGen { get { return (DBDocGenDataTable)Tables["DBDocGen"]; } }
+
+        public DebugUzenetekDataTable DebugUzenetek { get { return (DebugUzenetekDataTable)Tables["DebugUzenetek"]; } }
+
+        public FelhasznalokEsSzemelyekLekDataTable FelhasznalokEsSzemelyekLek { get { return (FelhasznalokEsSzemelyekLekDataTable)Tables["FelhasznalokEsSzemelyekLek"]; } }
+
+        public FelhasznalokLekDataTable FelhasznalokLek { get { return (FelhasznalokLekDataTable)Tables["FelhasznalokLek"]; } }
+
+        public FizetettKorlatozasIdoszakokDataTable FizetettKorlatozasIdoszakok { get { return (FizetettKorlatozasIdoszakokDataTable)Tables["FizetettKorlatozasIdoszakok"]; } }
+
+        public IdozonakEditDataTable IdozonakEdit { get { return (IdozonakEditDataTable)Tables["IdozonakEdit"]; } }
+
+        public JeladokEditDataTable JeladokEdit { get { return (JeladokEditDataTable)Tables["JeladokEdit"]; } }
+
+        public JeladokLekDataTable JeladokLek { get { return (JeladokLekDataTable)Tables["JeladokLek"]; } }
+
+        public JeladoNaploDataTable JeladoNaplo { get { return (JeladoNaploDataTable)Tables["JeladoNaplo"]; } }
+
+        public JeladoNaploLekDataTable JeladoNaploLek { get { return (JeladoNaploLekDataTable)Tables["JeladoNaploLek"]; } }
+
+        public JogElemekEditDataTable JogElemekEdit { get { return (JogElemekEditDataTable)Tables["JogElemekEdit"]; } }
+
+        public KamionhivasLekDataTable KamionhivasLek { get { return (KamionhivasLekDataTable)Tables["KamionhivasLek"]; } }
+
+        public MozgaskodokDataTable Mozgaskodok { get { return (MozgaskodokDataTable)Tables["Mozgaskodok"]; } }
+
+        public MunkakodokDataTable Munkakodok { get { return (MunkakodokDataTable)Tables["Munkakodok"]; } }
+
+        public NyelvekLekDataTable NyelvekLek { get { return (NyelvekLekDataTable)Tables["NyelvekLek"]; } }
+
+        public OlvasokEditDataTable OlvasokEdit { get { return (OlvasokEditDataTable)Tables["OlvasokEdit"]; } }
+
+        public OrszagokEditDataTable OrszagokEdit { get { return (OrszagokEditDataTable)Tables["OrszagokEdit"]; } }
+
+        public OrszagokLekDataTable OrszagokLek { get { return (OrszagokLekDataTable)Tables["OrszagokLek"]; } }
+
+        public OsztalyokLekDataTable OsztalyokLek { get { return (OsztalyokLekDataTable)Tables["OsztalyokLek"]; } }
+
+        public PenznemEditDataTable PenznemEdit { get { return (PenznemEditDataTable)Tables["PenznemEdit"]; } }
+
+        public PenznemekEditDataTable PenznemekEdit { get { return (PenznemekEditDataTable)Tables["PenznemekEdit"]; } }
+
+        public SzemelyekDataTable Szemelyek { get { return (SzemelyekDataTable)Tables["Szemelyek"]; } }
+
+        public telephely_szemelyDataTable telephely_szemely { get { return (telephely_szemelyDataTable)Tables["telephely_szemely"]; } }
+
+        public TelephelyekEditDataTable TelephelyekEdit { get { return (TelephelyekEditDataTable)Tables["TelephelyekEdit"]; } }
+
+        public TelephelyekLekDataTable TelephelyekLek { get { return (TelephelyekLekDataTable)Tables["TelephelyekLek"]; } }
+
+        public TelephelySzemelyTipusDataTable TelephelySzemelyTipus { get { return (TelephelySzemelyTipusDataTable)Tables["TelephelySzemelyTipus"]; } }
+
+        public TeruletekEditDataTable TeruletekEdit { get { return (TeruletekEditDataTable)Tables["TeruletekEdit"]; } }
+
+        public TeruletekLekDataTable TeruletekLek { get { return (TeruletekLekDataTable)Tables["TeruletekLek"]; } }
+
+        public VendegFogadoSzemelyekDataTable VendegFogadoSzemelyek { get { return (VendegFogadoSzemelyekDataTable)Tables["VendegFogadoSzemelyek"]; } }
+
+        public VendegLatogatasNaploLekDataTable VendegLatogatasNaploLek { get { return (VendegLatogatasNaploLekDataTable)Tables["VendegLatogatasNaploLek"]; } }
+
+        public VendegLatogatasokNaploDataTable VendegLatogatasokNaplo { get { return (VendegLatogatasokNaploDataTable)Tables["VendegLatogatasokNaplo"]; } }
+
+        public HianyzoSzemelyekIdopontbanDataTable HianyzoSzemelyekIdopontban { get { return (HianyzoSzemelyekIdopontbanDataTable)Tables["HianyzoSzemelyekIdopontban"]; } }
+
+        public PortaOlvasokDataTable PortaOlvasok { get { return (PortaOlvasokDataTable)Tables["PortaOlvasok"]; } }
+
+        public Szamszeru_meresi_adatokDataTable Szamszeru_meresi_adatok { get { return (Szamszeru_meresi_adatokDataTable)Tables["Szamszeru_meresi_adatok"]; } }
+
+        public SzemelyekEsFelhasznalokDataTable SzemelyekEsFelhasznalok { get { return (SzemelyekEsFelhasznalokDataTable)Tables["SzemelyekEsFelhasznalok"]; } }
+
+        public SzemelyFotokDataTable SzemelyFotok { get { return (SzemelyFotokDataTable)Tables["SzemelyFotok"]; } }
+
+        public UjjlenyomatMuveletekLekDataTable UjjlenyomatMuveletekLek { get { return (UjjlenyomatMuveletekLekDataTable)Tables["UjjlenyomatMuveletekLek"]; } }
+
+        public VendegekLekDataTable VendegekLek { get { return (VendegekLekDataTable)Tables["VendegekLek"]; } }
+
+        public editDataTable edit { get { return (editDataTable)Tables["edit"]; } }
+
+        public lekDataTable lek { get { return (lekDataTable)Tables["lek"]; } }
+
+        public partial class BeallitasokEditDataTable : TypedTable<BeallitasokEditRow>
+        {
+            public BeallitasokEditDataTable() : base("BeallitasokEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("kulcs", typeof(string));
+                Col("ertek", typeof(string));
+                Col("kategoria", typeof(string));
+                Col("kategoria_en", typeof(string));
+                Col("kategoria_hu", typeof(string));
+                Col("kulcs_en", typeof(string));
+                Col("leiras", typeof(string));
+                Col("leiras_en", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public DataColumn kategoriaColumn { get { return Columns["kategoria"]; } }
+            public DataColumn kategoria_enColumn { get { return Columns["kategoria_en"]; } }
+            public DataColumn kategoria_huColumn { get { return Columns["kategoria_hu"]; } }
+            public DataColumn kulcs_enColumn { get { return Columns["kulcs_en"]; } }
+            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
+            public DataColumn leiras_enColumn { get { return Columns["leiras_en"]; } }
+            public BeallitasokEditRow NewBeallitasokEditRow() { return (BeallitasokEditRow)NewRow(); }
+            public void AddBeallitasokEditRow(BeallitasokEditRow row) { Rows.Add(row); }
+            public void RemoveBeallitasokEditRow(BeallitasokEditRow row) { Rows.Remove(row); }
+            public BeallitasokEditRow FindByid(long id) { return (BeallitasokEditRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokEditRow(builder); }
+        }
+
+        public partial class BeallitasokEditRow : TypedRow
+        {
+            internal BeallitasokEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
+            public bool IsertekNull() { return IsNull("ertek"); }
+            public void SetertekNull() { this["ertek"] = DBNull.Value; }
+            public string kategoria { get { return Get<string>("kategoria"); } set { Set("kategoria", value); } }
+            public bool IskategoriaNull() { return IsNull("kategoria"); }
+            public void SetkategoriaNull() { this["kategoria"] = DBNull.Value; }
+            public string kategoria_en { get { return Get<string>("kategoria_en"); } set { Set("kategoria_en", value); } }
+            public bool Iskategoria_enNull() { return IsNull("kategoria_en"); }
+            public void Setkategoria_enNull() { this["kategoria_en"] = DBNull.Value; }
+            public string kategoria_hu { get { return Get<string>("kategoria_hu"); } set { Set("kategoria_hu", value); } }
+            public bool Iskategoria_huNull() { return IsNull("kategoria_hu"); }
+            public void Setkategoria_huNull() { this["kategoria_hu"] = DBNull.Value; }
+            public string kulcs_en { get { return Get<string>("kulcs_en"); } set { Set("kulcs_en", value); } }
+            public bool Iskulcs_enNull() { return IsNull("kulcs_en"); }
+            public void Setkulcs_enNull() { this["kulcs_en"] = DBNull.Value; }
+            public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
+            public bool IsleirasNull() { return IsNull("leiras"); }
+            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
+            public string leiras_en { get { return Get<string>("leiras_en"); } set { Set("leiras_en", value); } }
+            public bool Isleiras_enNull() { return IsNull("leiras_en"); }
+            public void Setleiras_enNull() { this["leiras_en"] = DBNull.Value; }
+        }
+
+        public partial class BeallitasokLekDataTable : TypedTable<BeallitasokLekRow>
+        {
+            public BeallitasokLekDataTable() : base("BeallitasokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ertek", typeof(string));
+                Col("kulcs", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public BeallitasokLekRow NewBeallitasokLekRow() { return (BeallitasokLekRow)NewRow(); }
+            public void AddBeallitasokLekRow(BeallitasokLekRow row) { Rows.Add(row); }
+            public void RemoveBeallitasokLekRow(BeallitasokLekRow row) { Rows.Remove(row); }
+            public BeallitasokLekRow FindByID(long ID) { return (BeallitasokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokLekRow(builder); }
+        }
+
+        public partial class BeallitasokLekRow : TypedRow
+        {
+            internal BeallitasokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
+            public bool IsertekNull() { return IsNull("ertek"); }
+            public void SetertekNull() { this["ertek"] = DBNull.Value; }
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+        }
+
+        public partial class BelepJogokEditDataTable : TypedTable<BelepJogokEditRow>
+        {
+            public BelepJogokEditDataTable() : base("BelepJogokEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("JogNev", typeof(string));
+                Col("torolve", typeof(bool));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
+            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
+            public BelepJogokEditRow NewBelepJogokEditRow() { return (BelepJogokEditRow)NewRow(); }
+            public void AddBelepJogokEditRow(BelepJogokEditRow row) { Rows.Add(row); }
+            public void RemoveBelepJogokEditRow(BelepJogokEditRow row) { Rows.Remove(row); }
+            public BelepJogokEditRow FindByID(long ID) { return (BelepJogokEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BelepJogokEditRow(builder); }
+        }
+
+        public partial class BelepJogokEditRow : TypedRow
+        {
+            internal BelepJogokEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
+            public bool IsJogNevNull() { return IsNull("JogNev"); }
+            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
+            public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
+            public bool IstorolveNull() { return IsNull("torolve"); }
+            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+        }
+
+        public partial class BelepJogokLekDataTable : TypedTable<BelepJogokLekRow>
+        {
+            public BelepJogokLekDataTable() : base("BelepJogokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("JogNev", typeof(string));
+                Col("IdozonaNev", typeof(string));
+                Col("KulcsNev", typeof(string));
+                Col("OlvasoNev", typeof(string));
+                Col("jovahagyaskell", typeof(string));
+                Col("torolve", typeof(bool));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
+            public DataColumn IdozonaNevColumn { get { return Columns["IdozonaNev"]; } }
+            public DataColumn KulcsNevColumn { get { return Columns["KulcsNev"]; } }
+            public DataColumn OlvasoNevColumn { get { return Columns["OlvasoNev"]; } }
+            public DataColumn jovahagyaskellColumn { get { return Columns["jovahagyaskell"]; } }
+            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
+            public BelepJogokLekRow NewBelepJogokLekRow() { return (BelepJogokLekRow)NewRow(); }
+            public void AddBelepJogokLekRow(BelepJogokLekRow row) { Rows.Add(row); }
+            public void RemoveBelepJogokLekRow(BelepJogokLekRow row) { Rows.Remove(row); }
+            public BelepJogokLekRow FindByID(long ID) { return (BelepJogokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BelepJogokLekRow(builder); }
+        }
+
+        public partial class BelepJogokLekRow : TypedRow
+        {
+            internal BelepJogokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
+            public bool IsJogNevNull() { return IsNull("JogNev"); }
+            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
+            public string IdozonaNev { get { return Get<string>("IdozonaNev"); } set { Set("IdozonaNev", value); } }
+            public bool IsIdozonaNevNull() { return IsNull("IdozonaNev"); }
+            public void SetIdozonaNevNull() { this["IdozonaNev"] = DBNull.Value; }
+            public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
+            public bool IsKulcsNevNull() { return IsNull("KulcsNev"); }
+            public void SetKulcsNevNull() { this["KulcsNev"] = DBNull.Value; }
+            public string OlvasoNev { get { return Get<string>("OlvasoNev"); } set { Set("OlvasoNev", value); } }
+            public bool IsOlvasoNevNull() { return IsNull("OlvasoNev"); }
+            public void SetOlvasoNevNull() { this["OlvasoNev"] = DBNull.Value; }
+            public string jovahagyaskell { get { return Get<string>("jovahagyaskell"); } set { Set("jovahagyaskell", value); } }
+            public bool IsjovahagyaskellNull() { return IsNull("jovahagyaskell"); }
+            public void SetjovahagyaskellNull() { this["jovahagyaskell"] = DBNull.Value; }
+            public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
+            public bool IstorolveNull() { return IsNull("torolve"); }
+            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+        }
+
+        public partial class CegCsoportokLekDataTable : TypedTable<CegCsoportokLekRow>
+        {
+            public CegCsoportokLekDataTable() : base("CegCsoportokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public CegCsoportokLekRow NewCegCsoportokLekRow() { return (CegCsoportokLekRow)NewRow(); }
+            public void AddCegCsoportokLekRow(CegCsoportokLekRow row) { Rows.Add(row); }
+            public void RemoveCegCsoportokLekRow(CegCsoportokLekRow row) { Rows.Remove(row); }
+            public CegCsoportokLekRow FindByID(long ID) { return (CegCsoportokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegCsoportokLekRow(builder); }
+        }
+
+        public partial class CegCsoportokLekRow : TypedRow
+        {
+            internal CegCsoportokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class CegekEditDataTable : TypedTable<CegekEditRow>
+        {
+            public CegekEditDataTable() : base("CegekEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Adoszam", typeof(string));
+                Col("Cegforma", typeof(string));
+                Col("Cim", typeof(string));
+                Col("Cim2", typeof(string));
+                Col("Helyseg", typeof(string));
+                Col("Helyseg2", typeof(string));
+                Col("Iranyitoszam", typeof(string));
+                Col("Iranyitoszam2", typeof(string));
+                Col("Nev2", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn AdoszamColumn { get { return Columns["Adoszam"]; } }
+            public DataColumn CegformaColumn { get { return Columns["Cegforma"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn Cim2Column { get { return Columns["Cim2"]; } }
+            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
+            public DataColumn Helyseg2Column { get { return Columns["Helyseg2"]; } }
+            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
+            public DataColumn Iranyitoszam2Column { get { return Columns["Iranyitoszam2"]; } }
+            public DataColumn Nev2Column { get { return Columns["Nev2"]; } }
+            public CegekEditRow NewCegekEditRow() { return (CegekEditRow)NewRow(); }
+            public void AddCegekEditRow(CegekEditRow row) { Rows.Add(row); }
+            public void RemoveCegekEditRow(CegekEditRow row) { Rows.Remove(row); }
+            public CegekEditRow FindByID(long ID) { return (CegekEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegekEditRow(builder); }
+        }
+
+        public partial class CegekEditRow : TypedRow
+        {
+            internal CegekEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Adoszam { get { return Get<string>("Adoszam"); } set { Set("Adoszam", value); } }
+            public bool IsAdoszamNull() { return IsNull("Adoszam"); }
+            public void SetAdoszamNull() { this["Adoszam"] = DBNull.Value; }
+            public string Cegforma { get { return Get<string>("Cegforma"); } set { Set("Cegforma", value); } }
+            public bool IsCegformaNull() { return IsNull("Cegforma"); }
+            public void SetCegformaNull() { this["Cegforma"] = DBNull.Value; }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Cim2 { get { return Get<string>("Cim2"); } set { Set("Cim2", value); } }
+            public bool IsCim2Null() { return IsNull("Cim2"); }
+            public void SetCim2Null() { this["Cim2"] = DBNull.Value; }
+            public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
+            public bool IsHelysegNull() { return IsNull("Helyseg"); }
+            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
+            public string Helyseg2 { get { return Get<string>("Helyseg2"); } set { Set("Helyseg2", value); } }
+            public bool IsHelyseg2Null() { return IsNull("Helyseg2"); }
+            public void SetHelyseg2Null() { this["Helyseg2"] = DBNull.Value; }
+            public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
+            public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
+            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
+            public string Iranyitoszam2 { get { return Get<string>("Iranyitoszam2"); } set { Set("Iranyitoszam2", value); } }
+            public bool IsIranyitoszam2Null() { return IsNull("Iranyitoszam2"); }
+            public void SetIranyitoszam2Null() { this["Iranyitoszam2"] = DBNull.Value; }
+            public string Nev2 { get { return Get<string>("Nev2"); } set { Set("Nev2", value); } }
+            public bool IsNev2Null() { return IsNull("Nev2"); }
+            public void SetNev2Null() { this["Nev2"] = DBNull.Value; }
+        }
+
+        public partial class CegekLekDataTable : TypedTable<CegekLekRow>
+        {
+            public CegekLekDataTable() : base("CegekLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("Cim", typeof(string));
+                Col("Cim2", typeof(string));
+                Col("Helyseg", typeof(string));
+                Col("Helyseg2", typeof(string));
+                Col("Iranyitoszam2", typeof(string));
+                Col("Iranyitoszam", typeof(string));
+                Col("Nev2", typeof(string));
+            }
+
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn Cim2Column { get { return Columns["Cim2"]; } }
+            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
+            public DataColumn Helyseg2Column { get { return Columns["Helyseg2"]; } }
+            public DataColumn Iranyitoszam2Column { get { return Columns["Iranyitoszam2"]; } }
+            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
+            public DataColumn Nev2Column { get { return Columns["Nev2"]; } }
+            public CegekLekRow NewCegekLekRow() { return (CegekLekRow)NewRow(); }
+            public void AddCegekLekRow(CegekLekRow row) { Rows.Add(row); }
+            public void RemoveCegekLekRow(CegekLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegekLekRow(builder); }
+        }
+
+        public partial class CegekLekRow : TypedRow
+        {
+            internal CegekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Cim2 { get { return Get<string>("Cim2"); } set { Set("Cim2", value); } }
+            public bool IsCim2Null() { return IsNull("Cim2"); }
+            public void SetCim2Null() { this["Cim2"] = DBNull.Value; }
+            public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
+            public bool IsHelysegNull() { return IsNull("Helyseg"); }
+            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
+            public string Helyseg2 { get { return Get<string>("Helyseg2"); } set { Set("Helyseg2", value); } }
+            public bool IsHelyseg2Null() { return IsNull("Helyseg2"); }
+            public void SetHelyseg2Null() { this["Helyseg2"] = DBNull.Value; }
+            public string Iranyitoszam2 { get { return Get<string>("Iranyitoszam2"); } set { Set("Iranyitoszam2", value); } }
+            public bool IsIranyitoszam2Null() { return IsNull("Iranyitoszam2"); }
+            public void SetIranyitoszam2Null() { this["Iranyitoszam2"] = DBNull.Value; }
+            public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
+            public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
+            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
+            public string Nev2 { get { return Get<string>("Nev2"); } set { Set("Nev2", value); } }
+            public bool IsNev2Null() { return IsNull("Nev2"); }
+            public void SetNev2Null() { this["Nev2"] = DBNull.Value; }
+        }
+
+        public partial class DBDocGenDataTable : TypedTable<DBDocGenRow>
+        {
+            public DBDocGenDataTable() : base("DBDocGen") { }
+
+            protected override void InitColumns()
+            {
+                Col("column_id", typeof(long));
+                Col("DBDoc_leiras", typeof(string));
+                Col("DBDoc_leirastUtFrissitette", typeof(string));
+                Col("DBDoc_leirasUtFrissitesDatum", typeof(DateTime));
+                Col("DBDoc_ID", typeof(long));
+                Col("object_id", typeof(int));
+                Col("objektumNev", typeof(string));
+                Col("objektumUtMod", typeof(string));
+                Col("oszlop_specifikacio", typeof(string));
+                Col("oszlopNev", typeof(string));
+                Col("pk", typeof(string));
+                Col("tipusSzovegesen", typeof(string));
+            }
+
+            public DataColumn column_idColumn { get { return Columns["column_id"]; } }
+            public DataColumn DBDoc_leirasColumn { get { return Columns["DBDoc_leiras"]; } }
+            public DataColumn DBDoc_leirastUtFrissitetteColumn { get { return Columns["DBDoc_leirastUtFrissitette"]; } }
+            public DataColumn DBDoc_leirasUtFrissitesDatumColumn { get { return Columns["DBDoc_leirasUtFrissitesDatum"]; } }
+            public DataColumn DBDoc_IDColumn { get { return Columns["DBDoc_ID"]; } }
+            public DataColumn object_idColumn { get { return Columns["object_id"]; } }
+            public DataColumn objektumNevColumn { get { return Columns["objektumNev"]; } }
+            public DataColumn objektumUtModColumn { get { return Columns["objektumUtMod"]; } }
+            public DataColumn oszlop_specifikacioColumn { get { return Columns["oszlop_specifikacio"]; } }
+            public DataColumn oszlopNevColumn { get { return Columns["oszlopNev"]; } }
+            public DataColumn pkColumn { get { return Columns["pk"]; } }
+            public DataColumn tipusSzovegesenColumn { get { return Columns["tipusSzovegesen"]; } }
+            public DBDocGenRow NewDBDocGenRow() { return (DBDocGenRow)NewRow(); }
+            public void AddDBDocGenRow(DBDocGenRow row) { Rows.Add(row); }
+            public void RemoveDBDocGenRow(DBDocGenRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DBDocGenRow(builder); }
+        }
+
+        public partial class DBDocGenRow : TypedRow
+        {
+            internal DBDocGenRow(DataRowBuilder rb) : base(rb) { }
+
+            public long column_id { get { return Get<long>("column_id"); } set { Set("column_id", value); } }
+            public bool Iscolumn_idNull() { return IsNull("column_id"); }
+            public void Setcolumn_idNull() { this["column_id"] = DBNull.Value; }
+            public string DBDoc_leiras { get { return Get<string>("DBDoc_leiras"); } set { Set("DBDoc_leiras", value); } }
+            public bool IsDBDoc_leirasNull() { return IsNull("DBDoc_leiras"); }
+            public void SetDBDoc_leirasNull() { this["DBDoc_leiras"] = DBNull.Value; }
+            public string DBDoc_leirastUtFrissitette { get { return Get<string>("DBDoc_leirastUtFrissitette"); } set { Set("DBDoc_leirastUtFrissitette", value); } }
+            public bool IsDBDoc_leirastUtFrissitetteNull() { return IsNull("DBDoc_leirastUtFrissitette"); }
+            public void SetDBDoc_leirastUtFrissitetteNull() { this["DBDoc_leirastUtFrissitette"] = DBNull.Value; }
+            public DateTime DBDoc_leirasUtFrissitesDatum { get { return Get<DateTime>("DBDoc_leirasUtFrissitesDatum"); } set { Set("DBDoc_leirasUtFrissitesDatum", value); } }
+            public bool IsDBDoc_leirasUtFrissitesDatumNull() { return IsNull("DBDoc_leirasUtFrissitesDatum"); }
+            public void SetDBDoc_leirasUtFrissitesDatumNull() { this["DBDoc_leirasUtFrissitesDatum"] = DBNull.Value; }
+            public long DBDoc_ID { get { return Get<long>("DBDoc_ID"); } set { Set("DBDoc_ID", value); } }
+            public bool IsDBDoc_IDNull() { return IsNull("DBDoc_ID"); }
+            public void SetDBDoc_IDNull() { this["DBDoc_ID"] = DBNull.Value; }
+            public int object_id { get { return Get<int>("object_id"); } set { Set("object_id", value); } }
+            public bool Isobject_idNull() { return IsNull("object_id"); }
+            public void Setobject_idNull() { this["object_id"] = DBNull.Value; }
+            public string objektumNev { get { return Get<string>("objektumNev"); } set { Set("objektumNev", value); } }
+            public bool IsobjektumNevNull() { return IsNull("objektumNev"); }
+            public void SetobjektumNevNull() { this["objektumNev"] = DBNull.Value; }
+            public string objektumUtMod { get { return Get<string>("objektumUtMod"); } set { Set("objektumUtMod", value); } }
+            public bool IsobjektumUtModNull() { return IsNull("objektumUtMod"); }
+            public void SetobjektumUtModNull() { this["objektumUtMod"] = DBNull.Value; }
+            public string oszlop_specifikacio { get { return Get<string>("oszlop_specifikacio"); } set { Set("oszlop_specifikacio", value); } }
+            public bool Isoszlop_specifikacioNull() { return IsNull("oszlop_specifikacio"); }
+            public void Setoszlop_specifikacioNull() { this["oszlop_specifikacio"] = DBNull.Value; }
+            public string oszlopNev { get { return Get<string>("oszlopNev"); } set { Set("oszlopNev", value); } }
+            public bool IsoszlopNevNull() { return IsNull("oszlopNev"); }
+            public void SetoszlopNevNull() { this["oszlopNev"] = DBNull.Value; }
+            public string pk { get { return Get<string>("pk"); } set { Set("pk", value); } }
+            public bool IspkNull() { return IsNull("pk"); }
+            public void SetpkNull() { this["pk"] = DBNull.Value; }
+            public string tipusSzovegesen { get { return Get<string>("tipusSzovegesen"); } set { Set("tipusSzovegesen", value); } }
+            public bool IstipusSzovegesenNull() { return IsNull("tipusSzovegesen"); }
+            public void SettipusSzovegesenNull() { this["tipusSzovegesen"] = DBNull.Value; }
+        }
+
+        public partial class DebugUzenetekDataTable : TypedTable<DebugUzenetekRow>
+        {
+            public DebugUzenetekDataTable() : base("DebugUzenetek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Azonosito", typeof(string));
+                Col("Datum", typeof(DateTime));
+                Col("ID_FelhasznaloiMunkafolyamat", typeof(long));
+                Col("Szoveg", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn AzonositoColumn { get { return Columns["Azonosito"]; } }
+            public DataColumn DatumColumn { get { return Columns["Datum"]; } }
+            public DataColumn ID_FelhasznaloiMunkafolyamatColumn { get { return Columns["ID_FelhasznaloiMunkafolyamat"]; } }
+            public DataColumn SzovegColumn { get { return Columns["Szoveg"]; } }
+            public DebugUzenetekRow NewDebugUzenetekRow() { return (DebugUzenetekRow)NewRow(); }
+            public void AddDebugUzenetekRow(DebugUzenetekRow row) { Rows.Add(row); }
+            public void RemoveDebugUzenetekRow(DebugUzenetekRow row) { Rows.Remove(row); }
+            public DebugUzenetekRow FindByID(long ID) { return (DebugUzenetekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DebugUzenetekRow(builder); }
+        }
+
+        public partial class DebugUzenetekRow : TypedRow
+        {
+            internal DebugUzenetekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Azonosito { get { return Get<string>("Azonosito"); } set { Set("Azonosito", value); } }
+            public bool IsAzonositoNull() { return IsNull("Azonosito"); }
+            public void SetAzonositoNull() { this["Azonosito"] = DBNull.Value; }
+            public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
+            public bool IsDatumNull() { return IsNull("Datum"); }
+            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
+            public long ID_FelhasznaloiMunkafolyamat { get { return Get<long>("ID_FelhasznaloiMunkafolyamat"); } set { Set("ID_FelhasznaloiMunkafolyamat", value); } }
+            public bool IsID_FelhasznaloiMunkafolyamatNull() { return IsNull("ID_FelhasznaloiMunkafolyamat"); }
+            public void SetID_FelhasznaloiMunkafolyamatNull() { this["ID_FelhasznaloiMunkafolyamat"] = DBNull.Value; }
+            public string Szoveg { get { return Get<string>("Szoveg"); } set { Set("Szoveg", value); } }
+            public bool IsSzovegNull() { return IsNull("Szoveg"); }
+            public void SetSzovegNull() { this["Szoveg"] = DBNull.Value; }
+        }
+
+        public partial class FelhasznalokEsSzemelyekLekDataTable : TypedTable<FelhasznalokEsSzemelyekLekRow>
+        {
+            public FelhasznalokEsSzemelyekLekDataTable() : base("FelhasznalokEsSzemelyekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Portas", typeof(bool));
+                Col("szemelyek", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
+            public DataColumn szemelyekColumn { get { return Columns["szemelyek"]; } }
+            public FelhasznalokEsSzemelyekLekRow NewFelhasznalokEsSzemelyekLekRow() { return (FelhasznalokEsSzemelyekLekRow)NewRow(); }
+            public void AddFelhasznalokEsSzemelyekLekRow(FelhasznalokEsSzemelyekLekRow row) { Rows.Add(row); }
+            public void RemoveFelhasznalokEsSzemelyekLekRow(FelhasznalokEsSzemelyekLekRow row) { Rows.Remove(row); }
+            public FelhasznalokEsSzemelyekLekRow FindByID(long ID) { return (FelhasznalokEsSzemelyekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokEsSzemelyekLekRow(builder); }
+        }
+
+        public partial class FelhasznalokEsSzemelyekLekRow : TypedRow
+        {
+            internal FelhasznalokEsSzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
+            public bool IsPortasNull() { return IsNull("Portas"); }
+            public void SetPortasNull() { this["Portas"] = DBNull.Value; }
+            public string szemelyek { get { return Get<string>("szemelyek"); } set { Set("szemelyek", value); } }
+            public bool IsszemelyekNull() { return IsNull("szemelyek"); }
+            public void SetszemelyekNull() { this["szemelyek"] = DBNull.Value; }
+        }
+
+        public partial class FelhasznalokLekDataTable : TypedTable<FelhasznalokLekRow>
+        {
+            public FelhasznalokLekDataTable() : base("FelhasznalokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Bejelentkezve", typeof(string));
+                Col("Belepes", typeof(string));
+                Col("JogSzint", typeof(string));
+                Col("Kilepes", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("szemelyek2", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn BejelentkezveColumn { get { return Columns["Bejelentkezve"]; } }
+            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
+            public DataColumn JogSzintColumn { get { return Columns["JogSzint"]; } }
+            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn szemelyek2Column { get { return Columns["szemelyek2"]; } }
+            public FelhasznalokLekRow NewFelhasznalokLekRow() { return (FelhasznalokLekRow)NewRow(); }
+            public void AddFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Add(row); }
+            public void RemoveFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Remove(row); }
+            public FelhasznalokLekRow FindByID(long ID) { return (FelhasznalokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokLekRow(builder); }
+        }
+
+        public partial class FelhasznalokLekRow : TypedRow
+        {
+            internal FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Bejelentkezve { get { return Get<string>("Bejelentkezve"); } set { Set("Bejelentkezve", value); } }
+            public bool IsBejelentkezveNull() { return IsNull("Bejelentkezve"); }
+            public void SetBejelentkezveNull() { this["Bejelentkezve"] = DBNull.Value; }
+            public string Belepes { get { return Get<string>("Belepes"); } set { Set("Belepes", value); } }
+            public bool IsBelepesNull() { return IsNull("Belepes"); }
+            public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
+            public string JogSzint { get { return Get<string>("JogSzint"); } set { Set("JogSzint", value); } }
+            public bool IsJogSzintNull() { return IsNull("JogSzint"); }
+            public void SetJogSzintNull() { this["JogSzint"] = DBNull.Value; }
+            public string Kilepes { get { return Get<string>("Kilepes"); } set { Set("Kilepes", value); } }
+            public bool IsKilepesNull() { return IsNull("Kilepes"); }
+            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public string szemelyek2 { get { return Get<string>("szemelyek2"); } set { Set("szemelyek2", value); } }
+            public bool Isszemelyek2Null() { return IsNull("szemelyek2"); }
+            public void Setszemelyek2Null() { this["szemelyek2"] = DBNull.Value; }
+        }
+
+        public partial class FizetettKorlatozasIdoszakokDataTable : TypedTable<FizetettKorlatozasIdoszakokRow>
+        {
+            public FizetettKorlatozasIdoszakokDataTable() : base("FizetettKorlatozasIdoszakok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Mozgaskod", typeof(long));
+                Col("Ig", typeof(DateTime));
+                Col("Tol", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_MozgaskodColumn { get { return Columns["ID_Mozgaskod"]; } }
+            public DataColumn IgColumn { get { return Columns["Ig"]; } }
+            public DataColumn TolColumn { get { return Columns["Tol"]; } }
+            public FizetettKorlatozasIdoszakokRow NewFizetettKorlatozasIdoszakokRow() { return (FizetettKorlatozasIdoszakokRow)NewRow(); }
+            public void AddFizetettKorlatozasIdoszakokRow(FizetettKorlatozasIdoszakokRow row) { Rows.Add(row); }
+            public void RemoveFizetettKorlatozasIdoszakokRow(FizetettKorlatozasIdoszakokRow row) { Rows.Remove(row); }
+            public FizetettKorlatozasIdoszakokRow FindByID(long ID) { return (FizetettKorlatozasIdoszakokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FizetettKorlatozasIdoszakokRow(builder); }
+        }
+
+        public partial class FizetettKorlatozasIdoszakokRow : TypedRow
+        {
+            internal FizetettKorlatozasIdoszakokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Mozgaskod { get { return Get<long>("ID_Mozgaskod"); } set { Set("ID_Mozgaskod", value); } }
+            public bool IsID_MozgaskodNull() { return IsNull("ID_Mozgaskod"); }
+            public void SetID_MozgaskodNull() { this["ID_Mozgaskod"] = DBNull.Value; }
+            public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
+            public bool IsIgNull() { return IsNull("Ig"); }
+            public void SetIgNull() { this["Ig"] = DBNull.Value; }
+            public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
+            public bool IsTolNull() { return IsNull("Tol"); }
+            public void SetTolNull() { this["Tol"] = DBNull.Value; }
+        }
+
+        public partial class IdozonakEditDataTable : TypedTable<IdozonakEditRow>
+        {
+            public IdozonakEditDataTable() : base("IdozonakEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Kezdet", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
+            public IdozonakEditRow NewIdozonakEditRow() { return (IdozonakEditRow)NewRow(); }
+            public void AddIdozonakEditRow(IdozonakEditRow row) { Rows.Add(row); }
+            public void RemoveIdozonakEditRow(IdozonakEditRow row) { Rows.Remove(row); }
+            public IdozonakEditRow FindByID(long ID) { return (IdozonakEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakEditRow(builder); }
+        }
+
+        public partial class IdozonakEditRow : TypedRow
+        {
+            internal IdozonakEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
+            public bool IsKezdetNull() { return IsNull("Kezdet"); }
+            public void SetKezdetNull() { this["Kezdet"] = DBNull.Value; }
+        }
+
+        public partial class JeladokEditDataTable : TypedTable<JeladokEditRow>
+        {
+            public JeladokEditDataTable() : base("JeladokEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kartyaszam", typeof(long));
+                Col("Kivalaszt", typeof(bool));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public DataColumn KivalasztColumn { get { return Columns["Kivalaszt"]; } }
+            public JeladokEditRow NewJeladokEditRow() { return (JeladokEditRow)NewRow(); }
+            public void AddJeladokEditRow(JeladokEditRow row) { Rows.Add(row); }
+            public void RemoveJeladokEditRow(JeladokEditRow row) { Rows.Remove(row); }
+            public JeladokEditRow FindByID(long ID) { return (JeladokEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladokEditRow(builder); }
+        }
+
+        public partial class JeladokEditRow : TypedRow
+        {
+            internal JeladokEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+            public bool Kivalaszt { get { return Get<bool>("Kivalaszt"); } set { Set("Kivalaszt", value); } }
+            public bool IsKivalasztNull() { return IsNull("Kivalaszt"); }
+            public void SetKivalasztNull() { this["Kivalaszt"] = DBNull.Value; }
+        }
+
+        public partial class JeladokLekDataTable : TypedTable<JeladokLekRow>
+        {
+            public JeladokLekDataTable() : base("JeladokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Kartyaszam", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public JeladokLekRow NewJeladokLekRow() { return (JeladokLekRow)NewRow(); }
+            public void AddJeladokLekRow(JeladokLekRow row) { Rows.Add(row); }
+            public void RemoveJeladokLekRow(JeladokLekRow row) { Rows.Remove(row); }
+            public JeladokLekRow FindByID(long ID) { return (JeladokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladokLekRow(builder); }
+        }
+
+        public partial class JeladokLekRow : TypedRow
+        {
+            internal JeladokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
+        }
+
+        public partial class JeladoNaploDataTable : TypedTable<JeladoNaploRow>
+        {
+            public JeladoNaploDataTable() : base("JeladoNaplo") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Jelado", typeof(long));
+                Col("ID_Szemely", typeof(long));
+                Col("Kiadva", typeof(DateTime));
+                Col("Modositva", typeof(DateTime));
+                Col("Visszavonva", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
+            public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
+            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
+            public DataColumn ModositvaColumn { get { return Columns["Modositva"]; } }
+            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
+            public JeladoNaploRow NewJeladoNaploRow() { return (JeladoNaploRow)NewRow(); }
+            public void AddJeladoNaploRow(JeladoNaploRow row) { Rows.Add(row); }
+            public void RemoveJeladoNaploRow(JeladoNaploRow row) { Rows.Remove(row); }
+            public JeladoNaploRow FindByID(long ID) { return (JeladoNaploRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladoNaploRow(builder); }
+        }
+
+        public partial class JeladoNaploRow : TypedRow
+        {
+            internal JeladoNaploRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
+            public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
+            public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
+            public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
+            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
+            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
+            public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
+            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
+            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
+            public DateTime Modositva { get { return Get<DateTime>("Modositva"); } set { Set("Modositva", value); } }
+            public bool IsModositvaNull() { return IsNull("Modositva"); }
+            public void SetModositvaNull() { this["Modositva"] = DBNull.Value; }
+            public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
+            public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
+            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
+        }
+
+        public partial class JeladoNaploLekDataTable : TypedTable<JeladoNaploLekRow>
+        {
+            public JeladoNaploLekDataTable() : base("JeladoNaploLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Jelado", typeof(long));
+                Col("ID_Szemely", typeof(long));
+                Col("Kiadva", typeof(DateTime));
+                Col("Megjegyzes", typeof(string));
+                Col("MunkatarsiSzam", typeof(string));
+                Col("Nev", typeof(string));
+                Col("SzemelyekID", typeof(long));
+                Col("Torzsszam", typeof(string));
+                Col("Visszavonva", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
+            public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
+            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
+            public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
+            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn SzemelyekIDColumn { get { return Columns["SzemelyekID"]; } }
+            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
+            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
+            public JeladoNaploLekRow NewJeladoNaploLekRow() { return (JeladoNaploLekRow)NewRow(); }
+            public void AddJeladoNaploLekRow(JeladoNaploLekRow row) { Rows.Add(row); }
+            public void RemoveJeladoNaploLekRow(JeladoNaploLekRow row) { Rows.Remove(row); }
+            public JeladoNaploLekRow FindByID(long ID) { return (JeladoNaploLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladoNaploLekRow(builder); }
+        }
+
+        public partial class JeladoNaploLekRow : TypedRow
+        {
+            internal JeladoNaploLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
+            public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
+            public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
+            public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
+            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
+            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
+            public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
+            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
+            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
+            public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
+            public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
+            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public long SzemelyekID { get { return Get<long>("SzemelyekID"); } set { Set("SzemelyekID", value); } }
+            public bool IsSzemelyekIDNull() { return IsNull("SzemelyekID"); }
+            public void SetSzemelyekIDNull() { this["SzemelyekID"] = DBNull.Value; }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
+            public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
+            public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
+            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
+        }
+
+        public partial class JogElemekEditDataTable : TypedTable<JogElemekEditRow>
+        {
+            public JogElemekEditDataTable() : base("JogElemekEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("EngedelyBe", typeof(int));
+                Col("EngedelyKi", typeof(int));
+                Col("ID_BelepJog", typeof(long));
+                Col("ID_Idozona", typeof(long));
+                Col("ID_Olvaso", typeof(long));
+                Col("jovahagyaskell", typeof(bool));
+                Col("torolve", typeof(bool));
+                Col("id_kulcs", typeof(long));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn EngedelyBeColumn { get { return Columns["EngedelyBe"]; } }
+            public DataColumn EngedelyKiColumn { get { return Columns["EngedelyKi"]; } }
+            public DataColumn ID_BelepJogColumn { get { return Columns["ID_BelepJog"]; } }
+            public DataColumn ID_IdozonaColumn { get { return Columns["ID_Idozona"]; } }
+            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
+            public DataColumn jovahagyaskellColumn { get { return Columns["jovahagyaskell"]; } }
+            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
+            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
+            public JogElemekEditRow NewJogElemekEditRow() { return (JogElemekEditRow)NewRow(); }
+            public void AddJogElemekEditRow(JogElemekEditRow row) { Rows.Add(row); }
+            public void RemoveJogElemekEditRow(JogElemekEditRow row) { Rows.Remove(row); }
+            public JogElemekEditRow FindByID(long ID) { return (JogElemekEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogElemekEditRow(builder); }
+        }
+
+        public partial class JogElemekEditRow : TypedRow
+        {
+            internal JogElemekEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public int EngedelyBe { get { return Get<int>("EngedelyBe"); } set { Set("EngedelyBe", value); } }
+            public bool IsEngedelyBeNull() { return IsNull("EngedelyBe"); }
+            public void SetEngedelyBeNull() { this["EngedelyBe"] = DBNull.Value; }
+            public int EngedelyKi { get { return Get<int>("EngedelyKi"); } set { Set("EngedelyKi", value); } }
+            public bool IsEngedelyKiNull() { return IsNull("EngedelyKi"); }
+            public void SetEngedelyKiNull() { this["EngedelyKi"] = DBNull.Value; }
+            public long ID_BelepJog { get { return Get<long>("ID_BelepJog"); } set { Set("ID_BelepJog", value); } }
+            public bool IsID_BelepJogNull() { return IsNull("ID_BelepJog"); }
+            public void SetID_BelepJogNull() { this["ID_BelepJog"] = DBNull.Value; }
+            public long ID_Idozona { get { return Get<long>("ID_Idozona"); } set { Set("ID_Idozona", value); } }
+            public bool IsID_IdozonaNull() { return IsNull("ID_Idozona"); }
+            public void SetID_IdozonaNull() { this["ID_Idozona"] = DBNull.Value; }
+            public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
+            public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
+            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
+            public bool jovahagyaskell { get { return Get<bool>("jovahagyaskell"); } set { Set("jovahagyaskell", value); } }
+            public bool IsjovahagyaskellNull() { return IsNull("jovahagyaskell"); }
+            public void SetjovahagyaskellNull() { this["jovahagyaskell"] = DBNull.Value; }
+            public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
+            public bool IstorolveNull() { return IsNull("torolve"); }
+            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+            public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
+            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
+            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
+        }
+
+        public partial class KamionhivasLekDataTable : TypedTable<KamionhivasLekRow>
+        {
+            public KamionhivasLekDataTable() : base("KamionhivasLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public KamionhivasLekRow NewKamionhivasLekRow() { return (KamionhivasLekRow)NewRow(); }
+            public void AddKamionhivasLekRow(KamionhivasLekRow row) { Rows.Add(row); }
+            public void RemoveKamionhivasLekRow(KamionhivasLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KamionhivasLekRow(builder); }
+        }
+
+        public partial class KamionhivasLekRow : TypedRow
+        {
+            internal KamionhivasLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class MozgaskodokDataTable : TypedTable<MozgaskodokRow>
+        {
+            public MozgaskodokDataTable() : base("Mozgaskodok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("BerAdatKod", typeof(string));
+                Col("FizetettKorlatozasMaxPerc", typeof(int));
+                Col("Kod", typeof(string));
+                Col("Menuben", typeof(string));
+                Col("Nev", typeof(string));
+                Col("RovidNev", typeof(string));
+                Col("engedelyezett", typeof(bool));
+                Col("FizetettKorlatozas", typeof(bool));
+                Col("Igazolt", typeof(bool));
+                Col("MunkaidosMinosites", typeof(bool));
+                Col("UtolagosMinosites", typeof(bool));
+                Col("Benntoltott", typeof(string));
+                Col("Elejetort", typeof(string));
+                Col("Feldolgoze", typeof(string));
+                Col("Fizetette", typeof(string));
+                Col("HetvegenIsSzamoljuk", typeof(string));
+                Col("JogcimNev", typeof(string));
+                Col("Ledolgozott", typeof(string));
+                Col("MuszakbaSzamite", typeof(string));
+                Col("Tobbnapose", typeof(string));
+                Col("UnnepnapIsSzamoljuk", typeof(string));
+                Col("Vegetort", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn BerAdatKodColumn { get { return Columns["BerAdatKod"]; } }
+            public DataColumn FizetettKorlatozasMaxPercColumn { get { return Columns["FizetettKorlatozasMaxPerc"]; } }
+            public DataColumn KodColumn { get { return Columns["Kod"]; } }
+            public DataColumn MenubenColumn { get { return Columns["Menuben"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
+            public DataColumn engedelyezettColumn { get { return Columns["engedelyezett"]; } }
+            public DataColumn FizetettKorlatozasColumn { get { return Columns["FizetettKorlatozas"]; } }
+            public DataColumn IgazoltColumn { get { return Columns["Igazolt"]; } }
+            public DataColumn MunkaidosMinositesColumn { get { return Columns["MunkaidosMinosites"]; } }
+            public DataColumn UtolagosMinositesColumn { get { return Columns["UtolagosMinosites"]; } }
+            public DataColumn BenntoltottColumn { get { return Columns["Benntoltott"]; } }
+            public DataColumn ElejetortColumn { get { return Columns["Elejetort"]; } }
+            public DataColumn FeldolgozeColumn { get { return Columns["Feldolgoze"]; } }
+            public DataColumn FizetetteColumn { get { return Columns["Fizetette"]; } }
+            public DataColumn HetvegenIsSzamoljukColumn { get { return Columns["HetvegenIsSzamoljuk"]; } }
+            public DataColumn JogcimNevColumn { get { return Columns["JogcimNev"]; } }
+            public DataColumn LedolgozottColumn { get { return Columns["Ledolgozott"]; } }
+            public DataColumn MuszakbaSzamiteColumn { get { return Columns["MuszakbaSzamite"]; } }
+            public DataColumn TobbnaposeColumn { get { return Columns["Tobbnapose"]; } }
+            public DataColumn UnnepnapIsSzamoljukColumn { get { return Columns["UnnepnapIsSzamoljuk"]; } }
+            public DataColumn VegetortColumn { get { return Columns["Vegetort"]; } }
+            public MozgaskodokRow NewMozgaskodokRow() { return (MozgaskodokRow)NewRow(); }
+            public void AddMozgaskodokRow(MozgaskodokRow row) { Rows.Add(row); }
+            public void RemoveMozgaskodokRow(MozgaskodokRow row) { Rows.Remove(row); }
+            public MozgaskodokRow FindByID(long ID) { return (MozgaskodokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MozgaskodokRow(builder); }
+        }
+
+        public partial class MozgaskodokRow : TypedRow
+        {
+            internal MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string BerAdatKod { get { return Get<string>("BerAdatKod"); } set { Set("BerAdatKod", value); } }
+            public bool IsBerAdatKodNull() { return IsNull("BerAdatKod"); }
+            public void SetBerAdatKodNull() { this["BerAdatKod"] = DBNull.Value; }
+            public int FizetettKorlatozasMaxPerc { get { return Get<int>("FizetettKorlatozasMaxPerc"); } set { Set("FizetettKorlatozasMaxPerc", value); } }
+            public bool IsFizetettKorlatozasMaxPercNull() { return IsNull("FizetettKorlatozasMaxPerc"); }
+            public void SetFizetettKorlatozasMaxPercNull() { this["FizetettKorlatozasMaxPerc"] = DBNull.Value; }
+            public string Kod { get { return Get<string>("Kod"); } set { Set("Kod", value); } }
+            public bool IsKodNull() { return IsNull("Kod"); }
+            public void SetKodNull() { this["Kod"] = DBNull.Value; }
+            public string Menuben { get { return Get<string>("Menuben"); } set { Set("Menuben", value); } }
+            public bool IsMenubenNull() { return IsNull("Menuben"); }
+            public void SetMenubenNull() { this["Menuben"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
+            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
+            public void SetRovidNevNull() { this["RovidNev"] = DBNull.Value; }
+            public bool engedelyezett { get { return Get<bool>("engedelyezett"); } set { Set("engedelyezett", value); } }
+            public bool IsengedelyezettNull() { return IsNull("engedelyezett"); }
+            public void SetengedelyezettNull() { this["engedelyezett"] = DBNull.Value; }
+            public bool FizetettKorlatozas { get { return Get<bool>("FizetettKorlatozas"); } set { Set("FizetettKorlatozas", value); } }
+            public bool IsFizetettKorlatozasNull() { return IsNull("FizetettKorlatozas"); }
+            public void SetFizetettKorlatozasNull() { this["FizetettKorlatozas"] = DBNull.Value; }
+            public bool Igazolt { get { return Get<bool>("Igazolt"); } set { Set("Igazolt", value); } }
+            public bool IsIgazoltNull() { return IsNull("Igazolt"); }
+            public void SetIgazoltNull() { this["Igazolt"] = DBNull.Value; }
+            public bool MunkaidosMinosites { get { return Get<bool>("MunkaidosMinosites"); } set { Set("MunkaidosMinosites", value); } }
+            public bool IsMunkaidosMinositesNull() { return IsNull("MunkaidosMinosites"); }
+            public void SetMunkaidosMinositesNull() { this["MunkaidosMinosites"] = DBNull.Value; }
+            public bool UtolagosMinosites { get { return Get<bool>("UtolagosMinosites"); } set { Set("UtolagosMinosites", value); } }
+            public bool IsUtolagosMinositesNull() { return IsNull("UtolagosMinosites"); }
+            public void SetUtolagosMinositesNull() { this["UtolagosMinosites"] = DBNull.Value; }
+            public string Benntoltott { get { return Get<string>("Benntoltott"); } set { Set("Benntoltott", value); } }
+            public bool IsBenntoltottNull() { return IsNull("Benntoltott"); }
+            public void SetBenntoltottNull() { this["Benntoltott"] = DBNull.Value; }
+            public string Elejetort { get { return Get<string>("Elejetort"); } set { Set("Elejetort", value); } }
+            public bool IsElejetortNull() { return IsNull("Elejetort"); }
+            public void SetElejetortNull() { this["Elejetort"] = DBNull.Value; }
+            public string Feldolgoze { get { return Get<string>("Feldolgoze"); } set { Set("Feldolgoze", value); } }
+            public bool IsFeldolgozeNull() { return IsNull("Feldolgoze"); }
+            public void SetFeldolgozeNull() { this["Feldolgoze"] = DBNull.Value; }
+            public string Fizetette { get { return Get<string>("Fizetette"); } set { Set("Fizetette", value); } }
+            public bool IsFizetetteNull() { return IsNull("Fizetette"); }
+            public void SetFizetetteNull() { this["Fizetette"] = DBNull.Value; }
+            public string HetvegenIsSzamoljuk { get { return Get<string>("HetvegenIsSzamoljuk"); } set { Set("HetvegenIsSzamoljuk", value); } }
+            public bool IsHetvegenIsSzamoljukNull() { return IsNull("HetvegenIsSzamoljuk"); }
+            public void SetHetvegenIsSzamoljukNull() { this["HetvegenIsSzamoljuk"] = DBNull.Value; }
+            public string JogcimNev { get { return Get<string>("JogcimNev"); } set { Set("JogcimNev", value); } }
+            public bool IsJogcimNevNull() { return IsNull("JogcimNev"); }
+            public void SetJogcimNevNull() { this["JogcimNev"] = DBNull.Value; }
+            public string Ledolgozott { get { return Get<string>("Ledolgozott"); } set { Set("Ledolgozott", value); } }
+            public bool IsLedolgozottNull() { return IsNull("Ledolgozott"); }
+            public void SetLedolgozottNull() { this["Ledolgozott"] = DBNull.Value; }
+            public string MuszakbaSzamite { get { return Get<string>("MuszakbaSzamite"); } set { Set("MuszakbaSzamite", value); } }
+            public bool IsMuszakbaSzamiteNull() { return IsNull("MuszakbaSzamite"); }
+            public void SetMuszakbaSzamiteNull() { this["MuszakbaSzamite"] = DBNull.Value; }
+            public string Tobbnapose { get { return Get<string>("Tobbnapose"); } set { Set("Tobbnapose", value); } }
+            public bool IsTobbnaposeNull() { return IsNull("Tobbnapose"); }
+            public void SetTobbnaposeNull() { this["Tobbnapose"] = DBNull.Value; }
+            public string UnnepnapIsSzamoljuk { get { return Get<string>("UnnepnapIsSzamoljuk"); } set { Set("UnnepnapIsSzamoljuk", value); } }
+            public bool IsUnnepnapIsSzamoljukNull() { return IsNull("UnnepnapIsSzamoljuk"); }
+            public void SetUnnepnapIsSzamoljukNull() { this["UnnepnapIsSzamoljuk"] = DBNull.Value; }
+            public string Vegetort { get { return Get<string>("Vegetort"); } set { Set("Vegetort", value); } }
+            public bool IsVegetortNull() { return IsNull("Vegetort"); }
+            public void SetVegetortNull() { this["Vegetort"] = DBNull.Value; }
+        }
+
+        public partial class MunkakodokDataTable : TypedTable<MunkakodokRow>
+        {
+            public MunkakodokDataTable() : base("Munkakodok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ErvenyessegKezdete", typeof(DateTime));
+                Col("ErvenyessegVege", typeof(DateTime));
+                Col("Nev", typeof(string));
+                Col("Aktiv", typeof(bool));
+                Col("Munkaszam", typeof(string));
+                Col("Muveletkod", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ErvenyessegKezdeteColumn { get { return Columns["ErvenyessegKezdete"]; } }
+            public DataColumn ErvenyessegVegeColumn { get { return Columns["ErvenyessegVege"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn AktivColumn { get { return Columns["Aktiv"]; } }
+            public DataColumn MunkaszamColumn { get { return Columns["Munkaszam"]; } }
+            public DataColumn MuveletkodColumn { get { return Columns["Muveletkod"]; } }
+            public MunkakodokRow NewMunkakodokRow() { return (MunkakodokRow)NewRow(); }
+            public void AddMunkakodokRow(MunkakodokRow row) { Rows.Add(row); }
+            public void RemoveMunkakodokRow(MunkakodokRow row) { Rows.Remove(row); }
+            public MunkakodokRow FindByID(long ID) { return (MunkakodokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MunkakodokRow(builder); }
+        }
+
+        public partial class MunkakodokRow : TypedRow
+        {
+            internal MunkakodokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public DateTime ErvenyessegKezdete { get { return Get<DateTime>("ErvenyessegKezdete"); } set { Set("ErvenyessegKezdete", value); } }
+            public bool IsErvenyessegKezdeteNull() { return IsNull("ErvenyessegKezdete"); }
+            public void SetErvenyessegKezdeteNull() { this["ErvenyessegKezdete"] = DBNull.Value; }
+            public DateTime ErvenyessegVege { get { return Get<DateTime>("ErvenyessegVege"); } set { Set("ErvenyessegVege", value); } }
+            public bool IsErvenyessegVegeNull() { return IsNull("ErvenyessegVege"); }
+            public void SetErvenyessegVegeNull() { this["ErvenyessegVege"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
+            public bool IsAktivNull() { return IsNull("Aktiv"); }
+            public void SetAktivNull() { this["Aktiv"] = DBNull.Value; }
+            public string Munkaszam { get { return Get<string>("Munkaszam"); } set { Set("Munkaszam", value); } }
+            public bool IsMunkaszamNull() { return IsNull("Munkaszam"); }
+            public void SetMunkaszamNull() { this["Munkaszam"] = DBNull.Value; }
+            public string Muveletkod { get { return Get<string>("Muveletkod"); } set { Set("Muveletkod", value); } }
+            public bool IsMuveletkodNull() { return IsNull("Muveletkod"); }
+            public void SetMuveletkodNull() { this["Muveletkod"] = DBNull.Value; }
+        }
+
+        public partial class NyelvekLekDataTable : TypedTable<NyelvekLekRow>
+        {
+            public NyelvekLekDataTable() : base("NyelvekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public NyelvekLekRow NewNyelvekLekRow() { return (NyelvekLekRow)NewRow(); }
+            public void AddNyelvekLekRow(NyelvekLekRow row) { Rows.Add(row); }
+            public void RemoveNyelvekLekRow(NyelvekLekRow row) { Rows.Remove(row); }
+            public NyelvekLekRow FindByID(long ID) { return (NyelvekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NyelvekLekRow(builder); }
+        }
+
+        public partial class NyelvekLekRow : TypedRow
+        {
+            internal NyelvekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class OlvasokEditDataTable : TypedTable<OlvasokEditRow>
+        {
+            public OlvasokEditDataTable() : base("OlvasokEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public OlvasokEditRow NewOlvasokEditRow() { return (OlvasokEditRow)NewRow(); }
+            public void AddOlvasokEditRow(OlvasokEditRow row) { Rows.Add(row); }
+            public void RemoveOlvasokEditRow(OlvasokEditRow row) { Rows.Remove(row); }
+            public OlvasokEditRow FindByid(long id) { return (OlvasokEditRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OlvasokEditRow(builder); }
+        }
+
+        public partial class OlvasokEditRow : TypedRow
+        {
+            internal OlvasokEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+        public partial class OrszagokEditDataTable : TypedTable<OrszagokEditRow>
+        {
+            public OrszagokEditDataTable() : base("OrszagokEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Nyelv", typeof(long));
+                Col("ID_Penznem", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_NyelvColumn { get { return Columns["ID_Nyelv"]; } }
+            public DataColumn ID_PenznemColumn { get { return Columns["ID_Penznem"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public OrszagokEditRow NewOrszagokEditRow() { return (OrszagokEditRow)NewRow(); }
+            public void AddOrszagokEditRow(OrszagokEditRow row) { Rows.Add(row); }
+            public void RemoveOrszagokEditRow(OrszagokEditRow row) { Rows.Remove(row); }
+            public OrszagokEditRow FindByID(long ID) { return (OrszagokEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OrszagokEditRow(builder); }
+        }
+
+        public partial class OrszagokEditRow : TypedRow
+        {
+            internal OrszagokEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Nyelv { get { return Get<long>("ID_Nyelv"); } set { Set("ID_Nyelv", value); } }
+            public bool IsID_NyelvNull() { return IsNull("ID_Nyelv"); }
+            public void SetID_NyelvNull() { this["ID_Nyelv"] = DBNull.Value; }
+            public long ID_Penznem { get { return Get<long>("ID_Penznem"); } set { Set("ID_Penznem", value); } }
+            public bool IsID_PenznemNull() { return IsNull("ID_Penznem"); }
+            public void SetID_PenznemNull() { this["ID_Penznem"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class OrszagokLekDataTable : TypedTable<OrszagokLekRow>
+        {
+            public OrszagokLekDataTable() : base("OrszagokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("ID_Nyelv", typeof(long));
+                Col("ID_Penznem", typeof(long));
+                Col("nyelv", typeof(string));
+                Col("nyelvkod", typeof(string));
+                Col("penznem", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn ID_NyelvColumn { get { return Columns["ID_Nyelv"]; } }
+            public DataColumn ID_PenznemColumn { get { return Columns["ID_Penznem"]; } }
+            public DataColumn nyelvColumn { get { return Columns["nyelv"]; } }
+            public DataColumn nyelvkodColumn { get { return Columns["nyelvkod"]; } }
+            public DataColumn penznemColumn { get { return Columns["penznem"]; } }
+            public OrszagokLekRow NewOrszagokLekRow() { return (OrszagokLekRow)NewRow(); }
+            public void AddOrszagokLekRow(OrszagokLekRow row) { Rows.Add(row); }
+            public void RemoveOrszagokLekRow(OrszagokLekRow row) { Rows.Remove(row); }
+            public OrszagokLekRow FindByID(long ID) { return (OrszagokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OrszagokLekRow(builder); }
+        }
+
+        public partial class OrszagokLekRow : TypedRow
+        {
+            internal OrszagokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public long ID_Nyelv { get { return Get<long>("ID_Nyelv"); } set { Set("ID_Nyelv", value); } }
+            public bool IsID_NyelvNull() { return IsNull("ID_Nyelv"); }
+            public void SetID_NyelvNull() { this["ID_Nyelv"] = DBNull.Value; }
+            public long ID_Penznem { get { return Get<long>("ID_Penznem"); } set { Set("ID_Penznem", value); } }
+            public bool IsID_PenznemNull() { return IsNull("ID_Penznem"); }
+            public void SetID_PenznemNull() { this["ID_Penznem"] = DBNull.Value; }
+            public string nyelv { get { return Get<string>("nyelv"); } set { Set("nyelv", value); } }
+            public bool IsnyelvNull() { return IsNull("nyelv"); }
+            public void SetnyelvNull() { this["nyelv"] = DBNull.Value; }
+            public string nyelvkod { get { return Get<string>("nyelvkod"); } set { Set("nyelvkod", value); } }
+            public bool IsnyelvkodNull() { return IsNull("nyelvkod"); }
+            public void SetnyelvkodNull() { this["nyelvkod"] = DBNull.Value; }
+            public string penznem { get { return Get<string>("penznem"); } set { Set("penznem", value); } }
+            public bool IspenznemNull() { return IsNull("penznem"); }
+            public void SetpenznemNull() { this["penznem"] = DBNull.Value; }
+        }
+
+        public partial class OsztalyokLekDataTable : TypedTable<OsztalyokLekRow>
+        {
+            public OsztalyokLekDataTable() : base("OsztalyokLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public OsztalyokLekRow NewOsztalyokLekRow() { return (OsztalyokLekRow)NewRow(); }
+            public void AddOsztalyokLekRow(OsztalyokLekRow row) { Rows.Add(row); }
+            public void RemoveOsztalyokLekRow(OsztalyokLekRow row) { Rows.Remove(row); }
+            public OsztalyokLekRow FindByID(long ID) { return (OsztalyokLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokLekRow(builder); }
+        }
+
+        public partial class OsztalyokLekRow : TypedRow
+        {
+            internal OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class PenznemEditDataTable : TypedTable<PenznemEditRow>
+        {
+            public PenznemEditDataTable() : base("PenznemEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public PenznemEditRow NewPenznemEditRow() { return (PenznemEditRow)NewRow(); }
+            public void AddPenznemEditRow(PenznemEditRow row) { Rows.Add(row); }
+            public void RemovePenznemEditRow(PenznemEditRow row) { Rows.Remove(row); }
+            public PenznemEditRow FindByid(long id) { return (PenznemEditRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PenznemEditRow(builder); }
+        }
+
+        public partial class PenznemEditRow : TypedRow
+        {
+            internal PenznemEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+        public partial class PenznemekEditDataTable : TypedTable<PenznemekEditRow>
+        {
+            public PenznemekEditDataTable() : base("PenznemekEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public PenznemekEditRow NewPenznemekEditRow() { return (PenznemekEditRow)NewRow(); }
+            public void AddPenznemekEditRow(PenznemekEditRow row) { Rows.Add(row); }
+            public void RemovePenznemekEditRow(PenznemekEditRow row) { Rows.Remove(row); }
+            public PenznemekEditRow FindByid(long id) { return (PenznemekEditRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PenznemekEditRow(builder); }
+        }
+
+        public partial class PenznemekEditRow : TypedRow
+        {
+            internal PenznemekEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+        }
+
+        public partial class SzemelyekDataTable : TypedTable<SzemelyekRow>
+        {
+            public SzemelyekDataTable() : base("Szemelyek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Osztaly", typeof(long));
+                Col("JarmuRendszszam", typeof(string));
+                Col("Nev", typeof(string));
+                Col("VendegCegnev", typeof(string));
+                Col("AdatkezelesiMeghatalmazasKitoltve", typeof(bool));
+                Col("BelepDatum", typeof(DateTime));
+                Col("Fenykep", typeof(string));
+                Col("HSEAdatlapKitoltveDatum", typeof(DateTime));
+                Col("KilepDatum", typeof(DateTime));
+                Col("RendszeresBelepo", typeof(DateTime));
+                Col("Motozasok_gyakorisaga", typeof(int));
+                Col("TipusCODE", typeof(int));
+                Col("Torzsszam", typeof(string));
+                Col("Vendeg", typeof(bool));
+                Col("VendegOkmany", typeof(string));
+                Col("Hazszam", typeof(string));
+                Col("Helyseg", typeof(string));
+                Col("Iranyitoszam", typeof(string));
+                Col("Tel1", typeof(string));
+                Col("Utca", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
+            public DataColumn JarmuRendszszamColumn { get { return Columns["JarmuRendszszam"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn VendegCegnevColumn { get { return Columns["VendegCegnev"]; } }
+            public DataColumn AdatkezelesiMeghatalmazasKitoltveColumn { get { return Columns["AdatkezelesiMeghatalmazasKitoltve"]; } }
+            public DataColumn BelepDatumColumn { get { return Columns["BelepDatum"]; } }
+            public DataColumn FenykepColumn { get { return Columns["Fenykep"]; } }
+            public DataColumn HSEAdatlapKitoltveDatumColumn { get { return Columns["HSEAdatlapKitoltveDatum"]; } }
+            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
+            public DataColumn RendszeresBelepoColumn { get { return Columns["RendszeresBelepo"]; } }
+            public DataColumn Motozasok_gyakorisagaColumn { get { return Columns["Motozasok_gyakorisaga"]; } }
+            public DataColumn TipusCODEColumn { get { return Columns["TipusCODE"]; } }
+            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
+            public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
+            public DataColumn VendegOkmanyColumn { get { return Columns["VendegOkmany"]; } }
+            public DataColumn HazszamColumn { get { return Columns["Hazszam"]; } }
+            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
+            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
+            public DataColumn Tel1Column { get { return Columns["Tel1"]; } }
+            public DataColumn UtcaColumn { get { return Columns["Utca"]; } }
+            public SzemelyekRow NewSzemelyekRow() { return (SzemelyekRow)NewRow(); }
+            public void AddSzemelyekRow(SzemelyekRow row) { Rows.Add(row); }
+            public void RemoveSzemelyekRow(SzemelyekRow row) { Rows.Remove(row); }
+            public SzemelyekRow FindByID(long ID) { return (SzemelyekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyekRow(builder); }
+        }
+
+        public partial class SzemelyekRow : TypedRow
+        {
+            internal SzemelyekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
+            public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
+            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
+            public string JarmuRendszszam { get { return Get<string>("JarmuRendszszam"); } set { Set("JarmuRendszszam", value); } }
+            public bool IsJarmuRendszszamNull() { return IsNull("JarmuRendszszam"); }
+            public void SetJarmuRendszszamNull() { this["JarmuRendszszam"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string VendegCegnev { get { return Get<string>("VendegCegnev"); } set { Set("VendegCegnev", value); } }
+            public bool IsVendegCegnevNull() { return IsNull("VendegCegnev"); }
+            public void SetVendegCegnevNull() { this["VendegCegnev"] = DBNull.Value; }
+            public bool AdatkezelesiMeghatalmazasKitoltve { get { return Get<bool>("AdatkezelesiMeghatalmazasKitoltve"); } set { Set("AdatkezelesiMeghatalmazasKitoltve", value); } }
+            public bool IsAdatkezelesiMeghatalmazasKitoltveNull() { return IsNull("AdatkezelesiMeghatalmazasKitoltve"); }
+            public void SetAdatkezelesiMeghatalmazasKitoltveNull() { this["AdatkezelesiMeghatalmazasKitoltve"] = DBNull.Value; }
+            public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
+            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
+            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
+            public string Fenykep { get { return Get<string>("Fenykep"); } set { Set("Fenykep", value); } }
+            public bool IsFenykepNull() { return IsNull("Fenykep"); }
+            public void SetFenykepNull() { this["Fenykep"] = DBNull.Value; }
+            public DateTime HSEAdatlapKitoltveDatum { get { return Get<DateTime>("HSEAdatlapKitoltveDatum"); } set { Set("HSEAdatlapKitoltveDatum", value); } }
+            public bool IsHSEAdatlapKitoltveDatumNull() { return IsNull("HSEAdatlapKitoltveDatum"); }
+            public void SetHSEAdatlapKitoltveDatumNull() { this["HSEAdatlapKitoltveDatum"] = DBNull.Value; }
+            public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
+            public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
+            public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
+            public DateTime RendszeresBelepo { get { return Get<DateTime>("RendszeresBelepo"); } set { Set("RendszeresBelepo", value); } }
+            public bool IsRendszeresBelepoNull() { return IsNull("RendszeresBelepo"); }
+            public void SetRendszeresBelepoNull() { this["RendszeresBelepo"] = DBNull.Value; }
+            public int Motozasok_gyakorisaga { get { return Get<int>("Motozasok_gyakorisaga"); } set { Set("Motozasok_gyakorisaga", value); } }
+            public bool IsMotozasok_gyakorisagaNull() { return IsNull("Motozasok_gyakorisaga"); }
+            public void SetMotozasok_gyakorisagaNull() { this["Motozasok_gyakorisaga"] = DBNull.Value; }
+            public int TipusCODE { get { return Get<int>("TipusCODE"); } set { Set("TipusCODE", value); } }
+            public bool IsTipusCODENull() { return IsNull("TipusCODE"); }
+            public void SetTipusCODENull() { this["TipusCODE"] = DBNull.Value; }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
+            public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
+            public bool IsVendegNull() { return IsNull("Vendeg"); }
+            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
+            public string VendegOkmany { get { return Get<string>("VendegOkmany"); } set { Set("VendegOkmany", value); } }
+            public bool IsVendegOkmanyNull() { return IsNull("VendegOkmany"); }
+            public void SetVendegOkmanyNull() { this["VendegOkmany"] = DBNull.Value; }
+            public string Hazszam { get { return Get<string>("Hazszam"); } set { Set("Hazszam", value); } }
+            public bool IsHazszamNull() { return IsNull("Hazszam"); }
+            public void SetHazszamNull() { this["Hazszam"] = DBNull.Value; }
+            public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
+            public bool IsHelysegNull() { return IsNull("Helyseg"); }
+            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
+            public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
+            public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
+            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
+            public string Tel1 { get { return Get<string>("Tel1"); } set { Set("Tel1", value); } }
+            public bool IsTel1Null() { return IsNull("Tel1"); }
+            public void SetTel1Null() { this["Tel1"] = DBNull.Value; }
+            public string Utca { get { return Get<string>("Utca"); } set { Set("Utca", value); } }
+            public bool IsUtcaNull() { return IsNull("Utca"); }
+            public void SetUtcaNull() { this["Utca"] = DBNull.Value; }
+        }
+
+        public partial class telephely_szemelyDataTable : TypedTable<telephely_szemelyRow>
+        {
+            public telephely_szemelyDataTable() : base("telephely_szemely") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("id_szemely", typeof(long));
+                Col("id_telephely", typeof(long));
+                Col("SzemelyNev", typeof(string));
+                Col("Tipus", typeof(int));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
+            public DataColumn id_telephelyColumn { get { return Columns["id_telephely"]; } }
+            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
+            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
+            public telephely_szemelyRow Newtelephely_szemelyRow() { return (telephely_szemelyRow)NewRow(); }
+            public void Addtelephely_szemelyRow(telephely_szemelyRow row) { Rows.Add(row); }
+            public void Removetelephely_szemelyRow(telephely_szemelyRow row) { Rows.Remove(row); }
+            public telephely_szemelyRow FindByID(long ID) { return (telephely_szemelyRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new telephely_szemelyRow(builder); }
+        }
+
+        public partial class telephely_szemelyRow : TypedRow
+        {
+            internal telephely_szemelyRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
+            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
+            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
+            public long id_telephely { get { return Get<long>("id_telephely"); } set { Set("id_telephely", value); } }
+            public bool Isid_telephelyNull() { return IsNull("id_telephely"); }
+            public void Setid_telephelyNull() { this["id_telephely"] = DBNull.Value; }
+            public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
+            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
+            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
+            public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
+            public bool IsTipusNull() { return IsNull("Tipus"); }
+            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
+        }
+
+        public partial class TelephelyekEditDataTable : TypedTable<TelephelyekEditRow>
+        {
+            public TelephelyekEditDataTable() : base("TelephelyekEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Cim", typeof(string));
+                Col("Nev", typeof(string));
+                Col("ID_Felhasznalo_IgRenEl", typeof(long));
+                Col("ID_Nyelv", typeof(long));
+                Col("ID_Orszag", typeof(long));
+                Col("PortasEmailCimek", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn ID_Felhasznalo_IgRenElColumn { get { return Columns["ID_Felhasznalo_IgRenEl"]; } }
+            public DataColumn ID_NyelvColumn { get { return Columns["ID_Nyelv"]; } }
+            public DataColumn ID_OrszagColumn { get { return Columns["ID_Orszag"]; } }
+            public DataColumn PortasEmailCimekColumn { get { return Columns["PortasEmailCimek"]; } }
+            public TelephelyekEditRow NewTelephelyekEditRow() { return (TelephelyekEditRow)NewRow(); }
+            public void AddTelephelyekEditRow(TelephelyekEditRow row) { Rows.Add(row); }
+            public void RemoveTelephelyekEditRow(TelephelyekEditRow row) { Rows.Remove(row); }
+            public TelephelyekEditRow FindByID(long ID) { return (TelephelyekEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekEditRow(builder); }
+        }
+
+        public partial class TelephelyekEditRow : TypedRow
+        {
+            internal TelephelyekEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public long ID_Felhasznalo_IgRenEl { get { return Get<long>("ID_Felhasznalo_IgRenEl"); } set { Set("ID_Felhasznalo_IgRenEl", value); } }
+            public bool IsID_Felhasznalo_IgRenElNull() { return IsNull("ID_Felhasznalo_IgRenEl"); }
+            public void SetID_Felhasznalo_IgRenElNull() { this["ID_Felhasznalo_IgRenEl"] = DBNull.Value; }
+            public long ID_Nyelv { get { return Get<long>("ID_Nyelv"); } set { Set("ID_Nyelv", value); } }
+            public bool IsID_NyelvNull() { return IsNull("ID_Nyelv"); }
+            public void SetID_NyelvNull() { this["ID_Nyelv"] = DBNull.Value; }
+            public long ID_Orszag { get { return Get<long>("ID_Orszag"); } set { Set("ID_Orszag", value); } }
+            public bool IsID_OrszagNull() { return IsNull("ID_Orszag"); }
+            public void SetID_OrszagNull() { this["ID_Orszag"] = DBNull.Value; }
+            public string PortasEmailCimek { get { return Get<string>("PortasEmailCimek"); } set { Set("PortasEmailCimek", value); } }
+            public bool IsPortasEmailCimekNull() { return IsNull("PortasEmailCimek"); }
+            public void SetPortasEmailCimekNull() { this["PortasEmailCimek"] = DBNull.Value; }
+        }
+
+        public partial class TelephelyekLekDataTable : TypedTable<TelephelyekLekRow>
+        {
+            public TelephelyekLekDataTable() : base("TelephelyekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Cim", typeof(string));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public TelephelyekLekRow NewTelephelyekLekRow() { return (TelephelyekLekRow)NewRow(); }
+            public void AddTelephelyekLekRow(TelephelyekLekRow row) { Rows.Add(row); }
+            public void RemoveTelephelyekLekRow(TelephelyekLekRow row) { Rows.Remove(row); }
+            public TelephelyekLekRow FindByID(long ID) { return (TelephelyekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekLekRow(builder); }
+        }
+
+        public partial class TelephelyekLekRow : TypedRow
+        {
+            internal TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public void SetCimNull() { this["Cim"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class TelephelySzemelyTipusDataTable : TypedTable<TelephelySzemelyTipusRow>
+        {
+            public TelephelySzemelyTipusDataTable() : base("TelephelySzemelyTipus") { }
+
+            protected override void InitColumns()
+            {
+                Col("Nev", typeof(string));
+                Col("Tipus", typeof(string));
+            }
+
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
+            public TelephelySzemelyTipusRow NewTelephelySzemelyTipusRow() { return (TelephelySzemelyTipusRow)NewRow(); }
+            public void AddTelephelySzemelyTipusRow(TelephelySzemelyTipusRow row) { Rows.Add(row); }
+            public void RemoveTelephelySzemelyTipusRow(TelephelySzemelyTipusRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelySzemelyTipusRow(builder); }
+        }
+
+        public partial class TelephelySzemelyTipusRow : TypedRow
+        {
+            internal TelephelySzemelyTipusRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string Tipus { get { return Get<string>("Tipus"); } set { Set("Tipus", value); } }
+            public bool IsTipusNull() { return IsNull("Tipus"); }
+            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
+        }
+
+        public partial class TeruletekEditDataTable : TypedTable<TeruletekEditRow>
+        {
+            public TeruletekEditDataTable() : base("TeruletekEdit") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Telephely", typeof(long));
+                Col("Nev", typeof(string));
+                Col("feltartoztatas_motozaskor", typeof(string));
+                Col("id_terulet", typeof(long));
+                Col("motozasok_gyakorisaga", typeof(int));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn feltartoztatas_motozaskorColumn { get { return Columns["feltartoztatas_motozaskor"]; } }
+            public DataColumn id_teruletColumn { get { return Columns["id_terulet"]; } }
+            public DataColumn motozasok_gyakorisagaColumn { get { return Columns["motozasok_gyakorisaga"]; } }
+            public TeruletekEditRow NewTeruletekEditRow() { return (TeruletekEditRow)NewRow(); }
+            public void AddTeruletekEditRow(TeruletekEditRow row) { Rows.Add(row); }
+            public void RemoveTeruletekEditRow(TeruletekEditRow row) { Rows.Remove(row); }
+            public TeruletekEditRow FindByID(long ID) { return (TeruletekEditRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TeruletekEditRow(builder); }
+        }
+
+        public partial class TeruletekEditRow : TypedRow
+        {
+            internal TeruletekEditRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
+            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
+            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public string feltartoztatas_motozaskor { get { return Get<string>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
+            public bool Isfeltartoztatas_motozaskorNull() { return IsNull("feltartoztatas_motozaskor"); }
+            public void Setfeltartoztatas_motozaskorNull() { this["feltartoztatas_motozaskor"] = DBNull.Value; }
+            public long id_terulet { get { return Get<long>("id_terulet"); } set { Set("id_terulet", value); } }
+            public bool Isid_teruletNull() { return IsNull("id_terulet"); }
+            public void Setid_teruletNull() { this["id_terulet"] = DBNull.Value; }
+            public int motozasok_gyakorisaga { get { return Get<int>("motozasok_gyakorisaga"); } set { Set("motozasok_gyakorisaga", value); } }
+            public bool Ismotozasok_gyakorisagaNull() { return IsNull("motozasok_gyakorisaga"); }
+            public void Setmotozasok_gyakorisagaNull() { this["motozasok_gyakorisaga"] = DBNull.Value; }
+        }
+
+        public partial class TeruletekLekDataTable : TypedTable<TeruletekLekRow>
+        {
+            public TeruletekLekDataTable() : base("TeruletekLek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Telephely", typeof(long));
+                Col("id_terulet", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
+            public DataColumn id_teruletColumn { get { return Columns["id_terulet"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public TeruletekLekRow NewTeruletekLekRow() { return (TeruletekLekRow)NewRow(); }
+            public void AddTeruletekLekRow(TeruletekLekRow row) { Rows.Add(row); }
+            public void RemoveTeruletekLekRow(TeruletekLekRow row) { Rows.Remove(row); }
+            public TeruletekLekRow FindByID(long ID) { return (TeruletekLekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TeruletekLekRow(builder); }
+        }
+
+        public partial class TeruletekLekRow : TypedRow
+        {
+            internal TeruletekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
+            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
+            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
+            public long id_terulet { get { return Get<long>("id_terulet"); } set { Set("id_terulet", value); } }
+            public bool Isid_teruletNull() { return IsNull("id_terulet"); }
+            public void Setid_teruletNull() { this["id_terulet"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class VendegFogadoSzemelyekDataTable : TypedTable<VendegFogadoSzemelyekRow>
+        {
+            public VendegFogadoSzemelyekDataTable() : base("VendegFogadoSzemelyek") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public VendegFogadoSzemelyekRow NewVendegFogadoSzemelyekRow() { return (VendegFogadoSzemelyekRow)NewRow(); }
+            public void AddVendegFogadoSzemelyekRow(VendegFogadoSzemelyekRow row) { Rows.Add(row); }
+            public void RemoveVendegFogadoSzemelyekRow(VendegFogadoSzemelyekRow row) { Rows.Remove(row); }
+            public VendegFogadoSzemelyekRow FindByID(long ID) { return (VendegFogadoSzemelyekRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegFogadoSzemelyekRow(builder); }
+        }
+
+        public partial class VendegFogadoSzemelyekRow : TypedRow
+        {
+            internal VendegFogadoSzemelyekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class VendegLatogatasNaploLekDataTable : TypedTable<VendegLatogatasNaploLekRow>
+        {
+            public VendegLatogatasNaploLekDataTable() : base("VendegLatogatasNaploLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("Beleptetve", typeof(string));
+                Col("Cel", typeof(string));
+                Col("ID_FogadoSzemely", typeof(long));
+                Col("JarmuRendszam", typeof(string));
+                Col("Kileptetve", typeof(string));
+                Col("Kiserok", typeof(string));
+                Col("LatogatasOk", typeof(string));
+                Col("LeKellIgazolni", typeof(string));
+                Col("PortakNev", typeof(string));
+                Col("Status", typeof(string));
+                Col("TelephelyNev", typeof(string));
+                Col("fogado", typeof(string));
+            }
+
+            public DataColumn BeleptetveColumn { get { return Columns["Beleptetve"]; } }
+            public DataColumn CelColumn { get { return Columns["Cel"]; } }
+            public DataColumn ID_FogadoSzemelyColumn { get { return Columns["ID_FogadoSzemely"]; } }
+            public DataColumn JarmuRendszamColumn { get { return Columns["JarmuRendszam"]; } }
+            public DataColumn KileptetveColumn { get { return Columns["Kileptetve"]; } }
+            public DataColumn KiserokColumn { get { return Columns["Kiserok"]; } }
+            public DataColumn LatogatasOkColumn { get { return Columns["LatogatasOk"]; } }
+            public DataColumn LeKellIgazolniColumn { get { return Columns["LeKellIgazolni"]; } }
+            public DataColumn PortakNevColumn { get { return Columns["PortakNev"]; } }
+            public DataColumn StatusColumn { get { return Columns["Status"]; } }
+            public DataColumn TelephelyNevColumn { get { return Columns["TelephelyNev"]; } }
+            public DataColumn fogadoColumn { get { return Columns["fogado"]; } }
+            public VendegLatogatasNaploLekRow NewVendegLatogatasNaploLekRow() { return (VendegLatogatasNaploLekRow)NewRow(); }
+            public void AddVendegLatogatasNaploLekRow(VendegLatogatasNaploLekRow row) { Rows.Add(row); }
+            public void RemoveVendegLatogatasNaploLekRow(VendegLatogatasNaploLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegLatogatasNaploLekRow(builder); }
+        }
+
+        public partial class VendegLatogatasNaploLekRow : TypedRow
+        {
+            internal VendegLatogatasNaploLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Beleptetve { get { return Get<string>("Beleptetve"); } set { Set("Beleptetve", value); } }
+            public bool IsBeleptetveNull() { return IsNull("Beleptetve"); }
+            public void SetBeleptetveNull() { this["Beleptetve"] = DBNull.Value; }
+            public string Cel { get { return Get<string>("Cel"); } set { Set("Cel", value); } }
+            public bool IsCelNull() { return IsNull("Cel"); }
+            public void SetCelNull() { this["Cel"] = DBNull.Value; }
+            public long ID_FogadoSzemely { get { return Get<long>("ID_FogadoSzemely"); } set { Set("ID_FogadoSzemely", value); } }
+            public bool IsID_FogadoSzemelyNull() { return IsNull("ID_FogadoSzemely"); }
+            public void SetID_FogadoSzemelyNull() { this["ID_FogadoSzemely"] = DBNull.Value; }
+            public string JarmuRendszam { get { return Get<string>("JarmuRendszam"); } set { Set("JarmuRendszam", value); } }
+            public bool IsJarmuRendszamNull() { return IsNull("JarmuRendszam"); }
+            public void SetJarmuRendszamNull() { this["JarmuRendszam"] = DBNull.Value; }
+            public string Kileptetve { get { return Get<string>("Kileptetve"); } set { Set("Kileptetve", value); } }
+            public bool IsKileptetveNull() { return IsNull("Kileptetve"); }
+            public void SetKileptetveNull() { this["Kileptetve"] = DBNull.Value; }
+            public string Kiserok { get { return Get<string>("Kiserok"); } set { Set("Kiserok", value); } }
+            public bool IsKiserokNull() { return IsNull("Kiserok"); }
+            public void SetKiserokNull() { this["Kiserok"] = DBNull.Value; }
+            public string LatogatasOk { get { return Get<string>("LatogatasOk"); } set { Set("LatogatasOk", value); } }
+            public bool IsLatogatasOkNull() { return IsNull("LatogatasOk"); }
+            public void SetLatogatasOkNull() { this["LatogatasOk"] = DBNull.Value; }
+            public string LeKellIgazolni { get { return Get<string>("LeKellIgazolni"); } set { Set("LeKellIgazolni", value); } }
+            public bool IsLeKellIgazolniNull() { return IsNull("LeKellIgazolni"); }
+            public void SetLeKellIgazolniNull() { this["LeKellIgazolni"] = DBNull.Value; }
+            public string PortakNev { get { return Get<string>("PortakNev"); } set { Set("PortakNev", value); } }
+            public bool IsPortakNevNull() { return IsNull("PortakNev"); }
+            public void SetPortakNevNull() { this["PortakNev"] = DBNull.Value; }
+            public string Status { get { return Get<string>("Status"); } set { Set("Status", value); } }
+            public bool IsStatusNull() { return IsNull("Status"); }
+            public void SetStatusNull() { this["Status"] = DBNull.Value; }
+            public string TelephelyNev { get { return Get<string>("TelephelyNev"); } set { Set("TelephelyNev", value); } }
+            public bool IsTelephelyNevNull() { return IsNull("TelephelyNev"); }
+            public void SetTelephelyNevNull() { this["TelephelyNev"] = DBNull.Value; }
+            public string fogado { get { return Get<string>("fogado"); } set { Set("fogado", value); } }
+            public bool IsfogadoNull() { return IsNull("fogado"); }
+            public void SetfogadoNull() { this["fogado"] = DBNull.Value; }
+        }
+
+        public partial class VendegLatogatasokNaploDataTable : TypedTable<VendegLatogatasokNaploRow>
+        {
+            public VendegLatogatasokNaploDataTable() : base("VendegLatogatasokNaplo") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Beleptetve", typeof(DateTime));
+                Col("id_porta", typeof(long));
+                Col("ID_Szemely", typeof(long));
+                Col("id_telephely", typeof(long));
+                Col("ID_FogadoSzemely", typeof(long));
+                Col("ID_MozgasEsemeny_Leigazolo", typeof(long));
+                Col("JarmuRendszam", typeof(string));
+                Col("LatogatasOk", typeof(string));
+                Col("LeKellIgazolni", typeof(bool));
+                Col("Cel", typeof(string));
+                Col("Kiserok", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn BeleptetveColumn { get { return Columns["Beleptetve"]; } }
+            public DataColumn id_portaColumn { get { return Columns["id_porta"]; } }
+            public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
+            public DataColumn id_telephelyColumn { get { return Columns["id_telephely"]; } }
+            public DataColumn ID_FogadoSzemelyColumn { get { return Columns["ID_FogadoSzemely"]; } }
+            public DataColumn ID_MozgasEsemeny_LeigazoloColumn { get { return Columns["ID_MozgasEsemeny_Leigazolo"]; } }
+            public DataColumn JarmuRendszamColumn { get { return Columns["JarmuRendszam"]; } }
+            public DataColumn LatogatasOkColumn { get { return Columns["LatogatasOk"]; } }
+            public DataColumn LeKellIgazolniColumn { get { return Columns["LeKellIgazolni"]; } }
+            public DataColumn CelColumn { get { return Columns["Cel"]; } }
+            public DataColumn KiserokColumn { get { return Columns["Kiserok"]; } }
+            public VendegLatogatasokNaploRow NewVendegLatogatasokNaploRow() { return (VendegLatogatasokNaploRow)NewRow(); }
+            public void AddVendegLatogatasokNaploRow(VendegLatogatasokNaploRow row) { Rows.Add(row); }
+            public void RemoveVendegLatogatasokNaploRow(VendegLatogatasokNaploRow row) { Rows.Remove(row); }
+            public VendegLatogatasokNaploRow FindByID(long ID) { return (VendegLatogatasokNaploRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegLatogatasokNaploRow(builder); }
+        }
+
+        public partial class VendegLatogatasokNaploRow : TypedRow
+        {
+            internal VendegLatogatasokNaploRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public DateTime Beleptetve { get { return Get<DateTime>("Beleptetve"); } set { Set("Beleptetve", value); } }
+            public bool IsBeleptetveNull() { return IsNull("Beleptetve"); }
+            public void SetBeleptetveNull() { this["Beleptetve"] = DBNull.Value; }
+            public long id_porta { get { return Get<long>("id_porta"); } set { Set("id_porta", value); } }
+            public bool Isid_portaNull() { return IsNull("id_porta"); }
+            public void Setid_portaNull() { this["id_porta"] = DBNull.Value; }
+            public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
+            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
+            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
+            public long id_telephely { get { return Get<long>("id_telephely"); } set { Set("id_telephely", value); } }
+            public bool Isid_telephelyNull() { return IsNull("id_telephely"); }
+            public void Setid_telephelyNull() { this["id_telephely"] = DBNull.Value; }
+            public long ID_FogadoSzemely { get { return Get<long>("ID_FogadoSzemely"); } set { Set("ID_FogadoSzemely", value); } }
+            public bool IsID_FogadoSzemelyNull() { return IsNull("ID_FogadoSzemely"); }
+            public void SetID_FogadoSzemelyNull() { this["ID_FogadoSzemely"] = DBNull.Value; }
+            public long ID_MozgasEsemeny_Leigazolo { get { return Get<long>("ID_MozgasEsemeny_Leigazolo"); } set { Set("ID_MozgasEsemeny_Leigazolo", value); } }
+            public bool IsID_MozgasEsemeny_LeigazoloNull() { return IsNull("ID_MozgasEsemeny_Leigazolo"); }
+            public void SetID_MozgasEsemeny_LeigazoloNull() { this["ID_MozgasEsemeny_Leigazolo"] = DBNull.Value; }
+            public string JarmuRendszam { get { return Get<string>("JarmuRendszam"); } set { Set("JarmuRendszam", value); } }
+            public bool IsJarmuRendszamNull() { return IsNull("JarmuRendszam"); }
+            public void SetJarmuRendszamNull() { this["JarmuRendszam"] = DBNull.Value; }
+            public string LatogatasOk { get { return Get<string>("LatogatasOk"); } set { Set("LatogatasOk", value); } }
+            public bool IsLatogatasOkNull() { return IsNull("LatogatasOk"); }
+            public void SetLatogatasOkNull() { this["LatogatasOk"] = DBNull.Value; }
+            public bool LeKellIgazolni { get { return Get<bool>("LeKellIgazolni"); } set { Set("LeKellIgazolni", value); } }
+            public bool IsLeKellIgazolniNull() { return IsNull("LeKellIgazolni"); }
+            public void SetLeKellIgazolniNull() { this["LeKellIgazolni"] = DBNull.Value; }
+            public string Cel { get { return Get<string>("Cel"); } set { Set("Cel", value); } }
+            public bool IsCelNull() { return IsNull("Cel"); }
+            public void SetCelNull() { this["Cel"] = DBNull.Value; }
+            public string Kiserok { get { return Get<string>("Kiserok"); } set { Set("Kiserok", value); } }
+            public bool IsKiserokNull() { return IsNull("Kiserok"); }
+            public void SetKiserokNull() { this["Kiserok"] = DBNull.Value; }
+        }
+
+        public partial class HianyzoSzemelyekIdopontbanDataTable : TypedTable<HianyzoSzemelyekIdopontbanRow>
+        {
+            public HianyzoSzemelyekIdopontbanDataTable() : base("HianyzoSzemelyekIdopontban") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public HianyzoSzemelyekIdopontbanRow NewHianyzoSzemelyekIdopontbanRow() { return (HianyzoSzemelyekIdopontbanRow)NewRow(); }
+            public void AddHianyzoSzemelyekIdopontbanRow(HianyzoSzemelyekIdopontbanRow row) { Rows.Add(row); }
+            public void RemoveHianyzoSzemelyekIdopontbanRow(HianyzoSzemelyekIdopontbanRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HianyzoSzemelyekIdopontbanRow(builder); }
+        }
+
+        public partial class HianyzoSzemelyekIdopontbanRow : TypedRow
+        {
+            internal HianyzoSzemelyekIdopontbanRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class PortaOlvasokDataTable : TypedTable<PortaOlvasokRow>
+        {
+            public PortaOlvasokDataTable() : base("PortaOlvasok") { }
+
+            protected override void InitColumns()
+            {
+                Col("id_osztaly_default", typeof(long));
+                Col("ID_Telephely", typeof(long));
+            }
+
+            public DataColumn id_osztaly_defaultColumn { get { return Columns["id_osztaly_default"]; } }
+            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
+            public PortaOlvasokRow NewPortaOlvasokRow() { return (PortaOlvasokRow)NewRow(); }
+            public void AddPortaOlvasokRow(PortaOlvasokRow row) { Rows.Add(row); }
+            public void RemovePortaOlvasokRow(PortaOlvasokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PortaOlvasokRow(builder); }
+        }
+
+        public partial class PortaOlvasokRow : TypedRow
+        {
+            internal PortaOlvasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id_osztaly_default { get { return Get<long>("id_osztaly_default"); } set { Set("id_osztaly_default", value); } }
+            public bool Isid_osztaly_defaultNull() { return IsNull("id_osztaly_default"); }
+            public void Setid_osztaly_defaultNull() { this["id_osztaly_default"] = DBNull.Value; }
+            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
+            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
+            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
+        }
+
+        public partial class Szamszeru_meresi_adatokDataTable : TypedTable<Szamszeru_meresi_adatokRow>
+        {
+            public Szamszeru_meresi_adatokDataTable() : base("Szamszeru_meresi_adatok") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public Szamszeru_meresi_adatokRow NewSzamszeru_meresi_adatokRow() { return (Szamszeru_meresi_adatokRow)NewRow(); }
+            public void AddSzamszeru_meresi_adatokRow(Szamszeru_meresi_adatokRow row) { Rows.Add(row); }
+            public void RemoveSzamszeru_meresi_adatokRow(Szamszeru_meresi_adatokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Szamszeru_meresi_adatokRow(builder); }
+        }
+
+        public partial class Szamszeru_meresi_adatokRow : TypedRow
+        {
+            internal Szamszeru_meresi_adatokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class SzemelyekEsFelhasznalokDataTable : TypedTable<SzemelyekEsFelhasznalokRow>
+        {
+            public SzemelyekEsFelhasznalokDataTable() : base("SzemelyekEsFelhasznalok") { }
+
+            protected override void InitColumns()
+            {
+                Col("email", typeof(string));
+                Col("email_helyettes", typeof(string));
+                Col("felhasznalonev", typeof(string));
+                Col("id_felhasznalo_helyettes", typeof(long));
+            }
+
+            public DataColumn emailColumn { get { return Columns["email"]; } }
+            public DataColumn email_helyettesColumn { get { return Columns["email_helyettes"]; } }
+            public DataColumn felhasznalonevColumn { get { return Columns["felhasznalonev"]; } }
+            public DataColumn id_felhasznalo_helyettesColumn { get { return Columns["id_felhasznalo_helyettes"]; } }
+            public SzemelyekEsFelhasznalokRow NewSzemelyekEsFelhasznalokRow() { return (SzemelyekEsFelhasznalokRow)NewRow(); }
+            public void AddSzemelyekEsFelhasznalokRow(SzemelyekEsFelhasznalokRow row) { Rows.Add(row); }
+            public void RemoveSzemelyekEsFelhasznalokRow(SzemelyekEsFelhasznalokRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyekEsFelhasznalokRow(builder); }
+        }
+
+        public partial class SzemelyekEsFelhasznalokRow : TypedRow
+        {
+            internal SzemelyekEsFelhasznalokRow(DataRowBuilder rb) : base(rb) { }
+
+            public string email { get { return Get<string>("email"); } set { Set("email", value); } }
+            public bool IsemailNull() { return IsNull("email"); }
+            public void SetemailNull() { this["email"] = DBNull.Value; }
+            public string email_helyettes { get { return Get<string>("email_helyettes"); } set { Set("email_helyettes", value); } }
+            public bool Isemail_helyettesNull() { return IsNull("email_helyettes"); }
+            public void Setemail_helyettesNull() { this["email_helyettes"] = DBNull.Value; }
+            public string felhasznalonev { get { return Get<string>("felhasznalonev"); } set { Set("felhasznalonev", value); } }
+            public bool IsfelhasznalonevNull() { return IsNull("felhasznalonev"); }
+            public void SetfelhasznalonevNull() { this["felhasznalonev"] = DBNull.Value; }
+            public long id_felhasznalo_helyettes { get { return Get<long>("id_felhasznalo_helyettes"); } set { Set("id_felhasznalo_helyettes", value); } }
+            public bool Isid_felhasznalo_helyettesNull() { return IsNull("id_felhasznalo_helyettes"); }
+            public void Setid_felhasznalo_helyettesNull() { this["id_felhasznalo_helyettes"] = DBNull.Value; }
+        }
+
+        public partial class SzemelyFotokDataTable : TypedTable<SzemelyFotokRow>
+        {
+            public SzemelyFotokDataTable() : base("SzemelyFotok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Szemely", typeof(long));
+                Col("Kep", typeof(byte[]));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
+            public DataColumn KepColumn { get { return Columns["Kep"]; } }
+            public SzemelyFotokRow NewSzemelyFotokRow() { return (SzemelyFotokRow)NewRow(); }
+            public void AddSzemelyFotokRow(SzemelyFotokRow row) { Rows.Add(row); }
+            public void RemoveSzemelyFotokRow(SzemelyFotokRow row) { Rows.Remove(row); }
+            public SzemelyFotokRow FindByID(long ID) { return (SzemelyFotokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyFotokRow(builder); }
+        }
+
+        public partial class SzemelyFotokRow : TypedRow
+        {
+            internal SzemelyFotokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
+            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
+            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
+            public byte[] Kep { get { return Get<byte[]>("Kep"); } set { Set("Kep", value); } }
+            public bool IsKepNull() { return IsNull("Kep"); }
+            public void SetKepNull() { this["Kep"] = DBNull.Value; }
+        }
+
+        public partial class UjjlenyomatMuveletekLekDataTable : TypedTable<UjjlenyomatMuveletekLekRow>
+        {
+            public UjjlenyomatMuveletekLekDataTable() : base("UjjlenyomatMuveletekLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public UjjlenyomatMuveletekLekRow NewUjjlenyomatMuveletekLekRow() { return (UjjlenyomatMuveletekLekRow)NewRow(); }
+            public void AddUjjlenyomatMuveletekLekRow(UjjlenyomatMuveletekLekRow row) { Rows.Add(row); }
+            public void RemoveUjjlenyomatMuveletekLekRow(UjjlenyomatMuveletekLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UjjlenyomatMuveletekLekRow(builder); }
+        }
+
+        public partial class UjjlenyomatMuveletekLekRow : TypedRow
+        {
+            internal UjjlenyomatMuveletekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class VendegekLekDataTable : TypedTable<VendegekLekRow>
+        {
+            public VendegekLekDataTable() : base("VendegekLek") { }
+
+            protected override void InitColumns()
+            {
+                Col("Nev", typeof(string));
+            }
+
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public VendegekLekRow NewVendegekLekRow() { return (VendegekLekRow)NewRow(); }
+            public void AddVendegekLekRow(VendegekLekRow row) { Rows.Add(row); }
+            public void RemoveVendegekLekRow(VendegekLekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegekLekRow(builder); }
+        }
+
+        public partial class VendegekLekRow : TypedRow
+        {
+            internal VendegekLekRow(DataRowBuilder rb) : base(rb) { }
+
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { this["Nev"] = DBNull.Value; }
+        }
+
+        public partial class editDataTable : TypedTable<editRow>
+        {
+            public editDataTable() : base("edit") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public editRow NeweditRow() { return (editRow)NewRow(); }
+            public void AddeditRow(editRow row) { Rows.Add(row); }
+            public void RemoveeditRow(editRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editRow(builder); }
+        }
+
+        public partial class editRow : TypedRow
+        {
+            internal editRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+        public partial class lekDataTable : TypedTable<lekRow>
+        {
+            public lekDataTable() : base("lek") { }
+
+            protected override void InitColumns()
+            {
+                Col("ID", typeof(long));
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public lekRow NewlekRow() { return (lekRow)NewRow(); }
+            public void AddlekRow(lekRow row) { Rows.Add(row); }
+            public void RemovelekRow(lekRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new lekRow(builder); }
+        }
+
+        public partial class lekRow : TypedRow
+        {
+            internal lekRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
+        }
+
+    }
+}
+
+namespace WorktimeDAL.dsProxerNetTableAdapters
+{
+    public partial class BeallitasokEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Beallitasok"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "kulcs", "ertek", "kategoria", "kategoria_en", "kategoria_hu", "kulcs_en", "leiras", "leiras_en" }; } }
+        protected override string DataTableName { get { return "BeallitasokEdit"; } }
+        private const string SelectSql = @"SELECT id, kulcs, ertek, kategoria, kategoria_en, kategoria_hu, kulcs_en, leiras, leiras_en FROM Beallitasok";
+
+        public virtual object BeallitasErtekMegadasa(string MachineName, string UserName, string property, string v) { return Scalar(@"SELECT NULL -- TODO", "MachineName", MachineName, "UserName", UserName, "property", property, "v", v); }
+        public virtual int FillByID(dsProxerNet.BeallitasokEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual object getErtek(string paramname) { return Scalar(@"SELECT NULL -- TODO", "paramname", paramname); }
+        public virtual int Insert(string kulcs, string ertek, string kategoria, string kategoria_en, string kategoria_hu, string kulcs_en, string leiras, string leiras_en) { return InsertValues(kulcs, ertek, kategoria, kategoria_en, kategoria_hu, kulcs_en, leiras, leiras_en); }
+        public virtual object KalkulaltBeallitasokLekerese(object Tabla, string MachineName, string UserName) { return Scalar(@"SELECT NULL -- TODO", "Tabla", Tabla, "MachineName", MachineName, "UserName", UserName); }
+        public virtual object parameterLetezik(string paramname) { return Scalar(@"SELECT NULL -- TODO", "paramname", paramname); }
+        public virtual object setErtek(string newvalue, string paramname) { return Scalar(@"SELECT NULL -- TODO", "newvalue", newvalue, "paramname", paramname); }
+        public virtual object ujParameter(string paramname, string newvalue) { return Scalar(@"SELECT NULL -- TODO", "paramname", paramname, "newvalue", newvalue); }
+        public virtual int Update(dsProxerNet.BeallitasokEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+        public virtual object WSParameters(object table) { return Scalar(@"SELECT NULL -- TODO", "table", table); }
+        public virtual object WSParametersByKulcs(object Tabla, string property) { return Scalar(@"SELECT NULL -- TODO", "Tabla", Tabla, "property", property); }
+        public virtual object WSParametersByMunkaAllomas(object table, string Key, string computer) { return Scalar(@"SELECT NULL -- TODO", "table", table, "Key", Key, "computer", computer); }
+        public virtual object WSParametersBySzemely(object table, string Key, string user) { return Scalar(@"SELECT NULL -- TODO", "table", table, "Key", Key, "user", user); }
+    }
+
+    public partial class BeallitasokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Beallitasok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ertek", "kulcs" }; } }
+        protected override string DataTableName { get { return "BeallitasokLek"; } }
+        private const string SelectSql = @"SELECT ID, ertek, kulcs FROM Beallitasok";
+
+        public virtual int Fill(dsProxerNet.BeallitasokLekDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int Update(dsProxerNet.BeallitasokLekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class BelepJogokEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "BelepJogok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "JogNev", "torolve" }; } }
+        protected override string DataTableName { get { return "BelepJogokEdit"; } }
+        private const string SelectSql = @"SELECT ID, JogNev, torolve FROM BelepJogok";
+
+        public virtual int Fill(dsProxerNet.BelepJogokEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsProxerNet.BelepJogokEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.BelepJogokEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class BelepJogokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "BelepJogokLek"; } }
+        private const string SelectSql = @"SELECT ID, JogNev, IdozonaNev, KulcsNev, OlvasoNev, jovahagyaskell, torolve FROM BelepJogok";
+
+        public virtual int Fill(dsProxerNet.BelepJogokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsProxerNet.BelepJogokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class CegCsoportokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "CegCsoportokLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM CegCsoportok";
+
+        public virtual int Fill(dsProxerNet.CegCsoportokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsProxerNet.CegCsoportokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class CegekEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Cegek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Nev", "Adoszam", "Cegforma", "Cim", "Cim2", "Helyseg", "Helyseg2", "Iranyitoszam", "Iranyitoszam2", "Nev2" }; } }
+        protected override string DataTableName { get { return "CegekEdit"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Adoszam, Cegforma, Cim, Cim2, Helyseg, Helyseg2, Iranyitoszam, Iranyitoszam2, Nev2 FROM Cegek";
+
+        public virtual int FillByID(dsProxerNet.CegekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.CegekEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class CegekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "CegekLek"; } }
+        private const string SelectSql = @"SELECT Cim, Cim2, Helyseg, Helyseg2, Iranyitoszam2, Iranyitoszam, Nev2 FROM Cegek";
+
+        public virtual int FillByID(dsProxerNet.CegekLekDataTable dataTable, long ID_Ceg) { return FillTable(dataTable, SelectSql, "ID_Ceg", ID_Ceg); }
+    }
+
+    public partial class DBDocGenTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "DBDocGen"; } }
+        private const string SelectSql = @"SELECT column_id, DBDoc_leiras, DBDoc_leirastUtFrissitette, DBDoc_leirasUtFrissitesDatum, DBDoc_ID, object_id, objektumNev, objektumUtMod, oszlop_specifikacio, oszlopNev, pk, tipusSzovegesen FROM DBDocGen";
+
+        public virtual int Fill(dsProxerNet.DBDocGenDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class DebugUzenetekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "DebugUzenetek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Azonosito", "Datum", "ID_FelhasznaloiMunkafolyamat", "Szoveg" }; } }
+        protected override string DataTableName { get { return "DebugUzenetek"; } }
+        private const string SelectSql = @"SELECT ID, Azonosito, Datum, ID_FelhasznaloiMunkafolyamat, Szoveg FROM DebugUzenetek";
+
+        public virtual int Update(dsProxerNet.DebugUzenetekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class FelhasznalokEsSzemelyekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "FelhasznalokEsSzemelyekLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Portas, szemelyek FROM FelhasznalokEsSzemelyek";
+
+        public virtual int Fill(dsProxerNet.FelhasznalokEsSzemelyekLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+    }
+
+    public partial class FelhasznalokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "FelhasznalokLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Bejelentkezve, Belepes, JogSzint, Kilepes, Megjegyzes, szemelyek2 FROM Felhasznalok";
+
+        public virtual int Fill(dsProxerNet.FelhasznalokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillByID(dsProxerNet.FelhasznalokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class FizetettKorlatozasIdoszakokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "FizetettKorlatozasIdoszakok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Mozgaskod", "Ig", "Tol" }; } }
+        protected override string DataTableName { get { return "FizetettKorlatozasIdoszakok"; } }
+        private const string SelectSql = @"SELECT ID, ID_Mozgaskod, Ig, Tol FROM FizetettKorlatozasIdoszakok";
+
+        public virtual int FillByID_mozgaskod(dsProxerNet.FizetettKorlatozasIdoszakokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.FizetettKorlatozasIdoszakokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class HianyzoSzemelyekIdopontbanTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "HianyzoSzemelyekIdopontban"; } }
+        private const string SelectSql = @"SELECT ID FROM HianyzoSzemelyekIdopontban";
+
+        public virtual int Fill(dsProxerNet.HianyzoSzemelyekIdopontbanDataTable dataTable, DateTime p1, int p2) { return FillTable(dataTable, SelectSql, "p1", p1, "p2", p2); }
+    }
+
+    public partial class IdozonakEditTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "IdozonakEdit"; } }
+        private const string SelectSql = @"SELECT ID, Nev, Kezdet FROM Idozonak";
+
+        public virtual int Fill(dsProxerNet.IdozonakEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class JeladokEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Jeladok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Kartyaszam", "Kivalaszt" }; } }
+        protected override string DataTableName { get { return "JeladokEdit"; } }
+        private const string SelectSql = @"SELECT ID, Kartyaszam, Kivalaszt FROM Jeladok";
+
+        public virtual int Fill(dsProxerNet.JeladokEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int Update(dsProxerNet.JeladokEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class JeladokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "JeladokLek"; } }
+        private const string SelectSql = @"SELECT ID, Kartyaszam FROM Jeladok";
+
+        public virtual int FillKiadhatoBySzemelyID(dsProxerNet.JeladokLekDataTable dataTable, int p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+    }
+
+    public partial class JeladoNaploLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "JeladoNaploLek"; } }
+        private const string SelectSql = @"SELECT ID, ID_Jelado, ID_Szemely, Kiadva, Megjegyzes, MunkatarsiSzam, Nev, SzemelyekID, Torzsszam, Visszavonva FROM JeladoNaplo";
+
+        public virtual int Fill(dsProxerNet.JeladoNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class JeladoNaploTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "JeladoNaplo"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Jelado", "ID_Szemely", "Kiadva", "Modositva", "Visszavonva" }; } }
+        protected override string DataTableName { get { return "JeladoNaplo"; } }
+        private const string SelectSql = @"SELECT ID, ID_Jelado, ID_Szemely, Kiadva, Modositva, Visszavonva FROM JeladoNaplo";
+
+        public virtual int FillErvenyesBySzemely(dsProxerNet.JeladoNaploDataTable dataTable, long szemID) { return FillTable(dataTable, SelectSql, "szemID", szemID); }
+        public virtual int Update(dsProxerNet.JeladoNaploDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class JogElemekEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "JogElemek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "EngedelyBe", "EngedelyKi", "ID_BelepJog", "ID_Idozona", "ID_Olvaso", "jovahagyaskell", "torolve", "id_kulcs" }; } }
+        protected override string DataTableName { get { return "JogElemekEdit"; } }
+        private const string SelectSql = @"SELECT ID, EngedelyBe, EngedelyKi, ID_BelepJog, ID_Idozona, ID_Olvaso, jovahagyaskell, torolve, id_kulcs FROM JogElemek";
+
+        public virtual int Fill(dsProxerNet.JogElemekEditDataTable dataTable, long selectedID) { return FillTable(dataTable, SelectSql, "selectedID", selectedID); }
+        public virtual int Update(dsProxerNet.JogElemekEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class KamionhivasLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "KamionhivasLek"; } }
+        private const string SelectSql = @"SELECT ID FROM Kamionhivas";
+
+        public virtual int FillByDate(dsProxerNet.KamionhivasLekDataTable dataTable, DateTime DatumTol, DateTime DatumIg) { return FillTable(dataTable, SelectSql, "DatumTol", DatumTol, "DatumIg", DatumIg); }
+    }
+
+    public partial class MozgaskodokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Mozgaskodok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "BerAdatKod", "FizetettKorlatozasMaxPerc", "Kod", "Menuben", "Nev", "RovidNev", "engedelyezett", "FizetettKorlatozas", "Igazolt", "MunkaidosMinosites", "UtolagosMinosites", "Benntoltott", "Elejetort", "Feldolgoze", "Fizetette", "HetvegenIsSzamoljuk", "JogcimNev", "Ledolgozott", "MuszakbaSzamite", "Tobbnapose", "UnnepnapIsSzamoljuk", "Vegetort" }; } }
+        protected override string DataTableName { get { return "Mozgaskodok"; } }
+        private const string SelectSql = @"SELECT ID, BerAdatKod, FizetettKorlatozasMaxPerc, Kod, Menuben, Nev, RovidNev, engedelyezett, FizetettKorlatozas, Igazolt, MunkaidosMinosites, UtolagosMinosites, Benntoltott, Elejetort, Feldolgoze, Fizetette, HetvegenIsSzamoljuk, JogcimNev, Ledolgozott, MuszakbaSzamite, Tobbnapose, UnnepnapIsSzamoljuk, Vegetort FROM Mozgaskodok";
+
+        public virtual int FillByID(dsProxerNet.MozgaskodokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.MozgaskodokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class MunkakodokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Munkakodok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ErvenyessegKezdete", "ErvenyessegVege", "Nev", "Aktiv", "Munkaszam", "Muveletkod" }; } }
+        protected override string DataTableName { get { return "Munkakodok"; } }
+        private const string SelectSql = @"SELECT ID, ErvenyessegKezdete, ErvenyessegVege, Nev, Aktiv, Munkaszam, Muveletkod FROM Munkakodok";
+
+        public virtual int FillByID(dsProxerNet.MunkakodokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.MunkakodokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class NyelvekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "NyelvekLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Nyelvek";
+
+        public virtual int Fill(dsProxerNet.NyelvekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class OlvasokEditTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "OlvasokEdit"; } }
+        private const string SelectSql = @"SELECT id, nev FROM Olvasok";
+
+        public virtual int Fill(dsProxerNet.OlvasokEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class OrszagokEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Orszagok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Nyelv", "ID_Penznem", "Nev" }; } }
+        protected override string DataTableName { get { return "OrszagokEdit"; } }
+        private const string SelectSql = @"SELECT ID, ID_Nyelv, ID_Penznem, Nev FROM Orszagok";
+
+        public virtual int FillByID(dsProxerNet.OrszagokEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.OrszagokEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class OrszagokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "OrszagokLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev, ID_Nyelv, ID_Penznem, nyelv, nyelvkod, penznem FROM Orszagok";
+
+        public virtual int Fill(dsProxerNet.OrszagokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsProxerNet.OrszagokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class OsztalyokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "OsztalyokLek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
+
+        public virtual int FillVendegByFelhasznalo(dsProxerNet.OsztalyokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+    }
+
+    public partial class PenznemekEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Penznemek"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "nev" }; } }
+        protected override string DataTableName { get { return "PenznemekEdit"; } }
+        private const string SelectSql = @"SELECT id, nev FROM Penznemek";
+
+        public virtual int Fill(dsProxerNet.PenznemekEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByID(dsProxerNet.PenznemekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.PenznemekEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class PortaOlvasokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "PortaOlvasok"; } }
+        private const string SelectSql = @"SELECT id_osztaly_default, ID_Telephely FROM PortaOlvasok";
+
+        public virtual int FillByMunkaallomas(dsProxerNet.PortaOlvasokDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+    }
+
+    public partial class QueriesTableAdapter : TableAdapterBase
+    {
+        public virtual object EMailKuld(string ToArray, string ToArray2, string targy, string szoveg, bool htmlBody) { return Scalar(@"SELECT NULL -- TODO", "ToArray", ToArray, "ToArray2", ToArray2, "targy", targy, "szoveg", szoveg, "htmlBody", htmlBody); }
+        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual object SYSTEM_USER_Query() { return Scalar(@"SELECT NULL -- TODO"); }
+    }
+
+    public partial class Szamszeru_meresi_adatokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "Szamszeru_meresi_adatok"; } }
+        private const string SelectSql = @"SELECT ID FROM Szamszeru_meresi_adatok";
+
+        public virtual int FillByTolIg(dsProxerNet.Szamszeru_meresi_adatokDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
+    }
+
+    public partial class SzemelyekEsFelhasznalokTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "SzemelyekEsFelhasznalok"; } }
+        private const string SelectSql = @"SELECT email, email_helyettes, felhasznalonev, id_felhasznalo_helyettes FROM SzemelyekEsFelhasznalok";
+
+        public virtual int FillByID_Felhasznalo(dsProxerNet.SzemelyekEsFelhasznalokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+    }
+
+    public partial class SzemelyekTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Szemelyek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Osztaly", "JarmuRendszszam", "Nev", "VendegCegnev", "AdatkezelesiMeghatalmazasKitoltve", "BelepDatum", "Fenykep", "HSEAdatlapKitoltveDatum", "KilepDatum", "RendszeresBelepo", "Motozasok_gyakorisaga", "TipusCODE", "Torzsszam", "Vendeg", "VendegOkmany", "Hazszam", "Helyseg", "Iranyitoszam", "Tel1", "Utca" }; } }
+        protected override string DataTableName { get { return "Szemelyek"; } }
+        private const string SelectSql = @"SELECT ID, ID_Osztaly, JarmuRendszszam, Nev, VendegCegnev, AdatkezelesiMeghatalmazasKitoltve, BelepDatum, Fenykep, HSEAdatlapKitoltveDatum, KilepDatum, RendszeresBelepo, Motozasok_gyakorisaga, TipusCODE, Torzsszam, Vendeg, VendegOkmany, Hazszam, Helyseg, Iranyitoszam, Tel1, Utca FROM Szemelyek";
+
+        public virtual int FillByID(dsProxerNet.SzemelyekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.SzemelyekDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class SzemelyFotokTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "SzemelyFotok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Szemely", "Kep" }; } }
+        protected override string DataTableName { get { return "SzemelyFotok"; } }
+        private const string SelectSql = @"SELECT ID, ID_Szemely, Kep FROM SzemelyFotok";
+
+        public virtual int FillBySzemelyID(dsProxerNet.SzemelyFotokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.SzemelyFotokDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class telephely_szemelyTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Telephely_szemely"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_szemely", "id_telephely", "SzemelyNev", "Tipus" }; } }
+        protected override string DataTableName { get { return "telephely_szemely"; } }
+        private const string SelectSql = @"SELECT ID, id_szemely, id_telephely, SzemelyNev, Tipus FROM Telephely_szemely";
+
+        public virtual int FillByID_Telephely(dsProxerNet.telephely_szemelyDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.telephely_szemelyDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class TelephelyekEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Telephelyek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Cim", "Nev", "ID_Felhasznalo_IgRenEl", "ID_Nyelv", "ID_Orszag", "PortasEmailCimek" }; } }
+        protected override string DataTableName { get { return "TelephelyekEdit"; } }
+        private const string SelectSql = @"SELECT ID, Cim, Nev, ID_Felhasznalo_IgRenEl, ID_Nyelv, ID_Orszag, PortasEmailCimek FROM Telephelyek";
+
+        public virtual int FillByID(dsProxerNet.TelephelyekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.TelephelyekEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class TelephelyekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "TelephelyekLek"; } }
+        private const string SelectSql = @"SELECT ID, Cim, Nev FROM Telephelyek";
+
+        public virtual int Fill(dsProxerNet.TelephelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class TeruletekEditTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "Teruletek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Telephely", "Nev", "feltartoztatas_motozaskor", "id_terulet", "motozasok_gyakorisaga" }; } }
+        protected override string DataTableName { get { return "TeruletekEdit"; } }
+        private const string SelectSql = @"SELECT ID, ID_Telephely, Nev, feltartoztatas_motozaskor, id_terulet, motozasok_gyakorisaga FROM Teruletek";
+
+        public virtual int FillByID(dsProxerNet.TeruletekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsProxerNet.TeruletekEditDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+    public partial class TeruletekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "TeruletekLek"; } }
+        private const string SelectSql = @"SELECT ID, ID_Telephely, id_terulet, Nev FROM Teruletek";
+
+        public virtual int Fill(dsProxerNet.TeruletekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class UjjlenyomatMuveletekLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "UjjlenyomatMuveletekLek"; } }
+        private const string SelectSql = @"SELECT ID FROM UjjlenyomatMuveletek";
+
+        public virtual int FillTolIg(dsProxerNet.UjjlenyomatMuveletekLekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
+    }
+
+    public partial class VendegFogadoSzemelyekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "VendegFogadoSzemelyek"; } }
+        private const string SelectSql = @"SELECT ID, Nev FROM VendegFogadoSzemelyek";
+
+        public virtual int Fill(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int FillByMunkaall(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+    }
+
+    public partial class VendegLatogatasNaploLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "VendegLatogatasNaploLek"; } }
+        private const string SelectSql = @"SELECT Beleptetve, Cel, ID_FogadoSzemely, JarmuRendszam, Kileptetve, Kiserok, LatogatasOk, LeKellIgazolni, PortakNev, Status, TelephelyNev, fogado FROM VendegLatogatasNaplo";
+
+        public virtual int Fill(dsProxerNet.VendegLatogatasNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+    }
+
+    public partial class VendegLatogatasokNaploTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "VendegLatogatasokNaplo"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Beleptetve", "id_porta", "ID_Szemely", "id_telephely", "ID_FogadoSzemely", "ID_MozgasEsemeny_Leigazolo", "JarmuRendszam", "LatogatasOk", "LeKellIgazolni", "Cel", "Kiserok" }; } }
+        protected override string DataTableName { get { return "VendegLatogatasokNaplo"; } }
+        private const string SelectSql = @"SELECT ID, Beleptetve, id_porta, ID_Szemely, id_telephely, ID_FogadoSzemely, ID_MozgasEsemeny_Leigazolo, JarmuRendszam, LatogatasOk, LeKellIgazolni, Cel, Kiserok FROM VendegLatogatasokNaplo";
+
+        public virtual int Fill(dsProxerNet.VendegLatogatasokNaploDataTable dataTable, long szemID) { return FillTable(dataTable, SelectSql, "szemID", szemID); }
+        public virtual int Update(dsProxerNet.VendegLatogatasokNaploDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+    }
+
+}

@@ -1,0 +1,236 @@
+// Stand-in for DevExpress.XtraBars.BarManager, Bar, PopupMenu and DefaultBarAndDockingController:
+// bars are WinForms ToolStrips docked on the manager's form; a popup menu is a ContextMenuStrip.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars
+{
+    public class BarItems : List<BarItem>
+    {
+        readonly Action<BarItem> onAdd;
+        internal BarItems(Action<BarItem> onAdd) { this.onAdd = onAdd; }
+        public new int Add(BarItem item) { base.Add(item); onAdd?.Invoke(item); return Count - 1; }
+        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
+        public BarItem this[string name] => Find(i => i.Name == name);
+        public BarItem FindById(int id) => Find(i => i.Id == id);
+    }
+
+    public class BarManager : Component, ISupportInitialize, IDXMenuManager
+    {
+        Control form;
+
+        public BarManager() { Items = new BarItems(i => i.Manager = this); Bars = new Bars(this); }
+        public BarManager(IContainer container) : this() { container?.Add(this); }
+
+        public BarItems Items { get; }
+        public Bars Bars { get; }
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public Control Form { get { return form; } set { form = value; Rebuild(); } }
+        public Bar MainMenu { get; set; }
+        public Bar StatusBar { get; set; }
+        public int MaxItemId { get; set; }
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
+        public bool AllowCustomization { get; set; } = true;
+        public bool AllowQuickCustomization { get; set; } = true;
+        public bool AllowShowToolbarsPopup { get; set; } = true;
+        public bool ShowFullMenus { get; set; }
+        public BarAndDockingController Controller { get; set; }
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+        public List<Control> DockControls { get; } = new List<Control>();
+
+        public event ItemClickEventHandler ItemClick;
+        internal void RaiseItemClick(BarItem item, ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
+
+        int initCount;
+        public void BeginInit() => initCount++;
+        public void EndInit() { if (--initCount <= 0) { initCount = 0; Rebuild(); } }
+        public void BeginUpdate() => BeginInit();
+        public void EndUpdate() => EndInit();
+
+        internal void Rebuild()
+        {
+            if (initCount > 0 || form == null) return;
+            foreach (Bar bar in Bars) bar.Render(form);
+        }
+    }
+
+    public class Bars : List<Bar>
+    {
+        readonly BarManager manager;
+        internal Bars(BarManager manager) { this.manager = manager; }
+        public new void Add(Bar bar) { bar.Manager = manager; base.Add(bar); }
+        public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
+        public Bar this[string name] => Find(b => b.BarName == name);
+    }
+
+    public class BarOptions
+    {
+        public bool DrawDragBorder { get; set; } = true;
+        public bool UseWholeRow { get; set; }
+        public bool MultiLine { get; set; }
+        public bool AllowQuickCustomization { get; set; } = true;
+        public bool DrawSizeGrip { get; set; }
+    }
+
+    public class Bar : IBarLinksOwner
+    {
+        ToolStrip strip;
+
+        public Bar()
+        {
+            ItemLinks = new BarItemLinkCollection(this);
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+        public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
+        public Bar(BarManager manager, string name) : this(manager) { BarName = name; Text = name; }
+
+        public BarManager Manager { get; internal set; }
+        public string BarName { get; set; }
+        public string Text { get; set; }
+        public int DockCol { get; set; }
+        public int DockRow { get; set; }
+        public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
+        public bool Visible { get { return visible; } set { visible = value; if (strip != null) strip.Visible = value; } }
+        bool visible = true;
+        public BarOptions OptionsBar { get; } = new BarOptions();
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
+
+        void IBarLinksOwner.OnLinksChanged() { if (strip != null) Render(strip.Parent); }
+
+        internal void Render(Control form)
+        {
+            if (form == null) return;
+            if (strip == null)
+            {
+                strip = DockStyle == BarDockStyle.Bottom ? new StatusStrip() : Manager?.MainMenu == this ? new MenuStrip() : new ToolStrip();
+                strip.Dock = DockStyle == BarDockStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : DockStyle == BarDockStyle.Left ? System.Windows.Forms.DockStyle.Left
+                    : DockStyle == BarDockStyle.Right ? System.Windows.Forms.DockStyle.Right : System.Windows.Forms.DockStyle.Top;
+                form.Controls.Add(strip);
+            }
+            strip.Visible = Visible;
+            BarRenderer.DisposeAll(strip.Items);
+            BarRenderer.FillStrip(strip.Items, ItemLinks, false);
+        }
+    }
+
+    /// <summary>A context menu holding item links.</summary>
+    public class PopupMenu : Component, IBarLinksOwner, ISupportInitialize
+    {
+        ContextMenuStrip strip;
+
+        public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public PopupMenu(IContainer container) : this() { container?.Add(this); }
+        public PopupMenu(BarManager manager) : this() { Manager = manager; }
+
+        public string Name { get; set; }
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+        public string MenuCaption { get; set; }
+        public bool ShowCaption { get; set; }
+        public MenuDrawMode MenuDrawMode { get; set; }
+        public BarManager Manager { get; set; }
+        public RibbonControl Ribbon { get; set; }
+        public bool Visible => strip != null && strip.Visible;
+
+        public event CancelEventHandler BeforePopup;
+        public event EventHandler Popup;
+        public event EventHandler CloseUp;
+
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
+        public void ClearLinks() => ItemLinks.Clear();
+
+        void IBarLinksOwner.OnLinksChanged() { }
+
+        internal void FillDropDown(ToolStripDropDown dropDown)
+        {
+            BarRenderer.DisposeAll(dropDown.Items);
+            if (ShowCaption && !string.IsNullOrEmpty(MenuCaption))
+                dropDown.Items.Add(new ToolStripLabel(MenuCaption) { Font = new Font(Control.DefaultFont, FontStyle.Bold) });
+            var tmp = new ToolStripMenuItem();
+            BarRenderer.FillMenu(tmp.DropDownItems, ItemLinks);
+            var items = new List<ToolStripItem>();
+            foreach (ToolStripItem i in tmp.DropDownItems) items.Add(i);
+            foreach (var i in items) dropDown.Items.Add(i);
+            tmp.Dispose();
+        }
+
+        /// <summary>Shows the menu at a screen point.</summary>
+        public void ShowPopup(Point screenPoint)
+        {
+            var e = new CancelEventArgs();
+            BeforePopup?.Invoke(this, e);
+            if (e.Cancel) return;
+            if (strip == null)
+            {
+                strip = new ContextMenuStrip();
+                strip.Closed += (s, a) => CloseUp?.Invoke(this, EventArgs.Empty);
+            }
+            FillDropDown(strip);
+            strip.Show(screenPoint);
+            Popup?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
+        public void HidePopup() => strip?.Close();
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) strip?.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+
+    public class BarAndDockingController : Component, ISupportInitialize
+    {
+        public BarAndDockingController() { }
+        public BarAndDockingController(IContainer container) { container?.Add(this); }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public string PaintStyleName { get; set; }
+        public DockingProperties PropertiesDocking { get; } = new DockingProperties();
+        public BarProperties PropertiesBar { get; } = new BarProperties();
+        public DevExpress.Utils.AppearanceObject AppearancesRibbon { get; } = new DevExpress.Utils.AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class DockingProperties
+    {
+        public Docking2010.Views.DockingViewStyle ViewStyle { get; set; }
+    }
+
+    public class BarProperties
+    {
+        public bool AllowLinkLighting { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean ScaleIcons { get; set; }
+        public DevExpress.Utils.DefaultBoolean DefaultGlyphSize { get; set; }
+    }
+
+    /// <summary>Component that carries the application-wide bar/ribbon look settings.</summary>
+    public class DefaultBarAndDockingController : Component
+    {
+        public DefaultBarAndDockingController() { }
+        public DefaultBarAndDockingController(IContainer container) { container?.Add(this); }
+        public BarAndDockingController Controller { get; } = new BarAndDockingController();
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views
+{
+    public enum DockingViewStyle { Default, Classic, Light }
+}

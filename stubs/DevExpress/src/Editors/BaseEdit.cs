@@ -1,0 +1,180 @@
+// Stand-in for DevExpress.XtraEditors.BaseEdit: a WinForms control that hosts one inner WinForms control
+// and exposes a bindable EditValue plus the editor settings (Properties, a RepositoryItem).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public interface IStyleController { }
+
+    [DefaultBindingProperty("EditValue")]
+    public class BaseEdit : Control, ISupportInitialize
+    {
+        RepositoryItem properties;
+        object editValue;
+        object oldEditValue;
+        Control inner;
+        int syncing;
+        int initCount;
+
+        public BaseEdit()
+        {
+            properties = CreateRepositoryItem();
+            properties.OwnerEdit = this;
+            properties.Appearance.Changed += (s, e) => ApplyAppearance();
+            inner = CreateInnerControl();
+            if (inner != null)
+            {
+                inner.Dock = DockStyle.Fill;
+                inner.KeyDown += (s, e) => OnKeyDown(e);
+                inner.KeyUp += (s, e) => OnKeyUp(e);
+                inner.KeyPress += (s, e) => OnKeyPress(e);
+                inner.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this, e); };
+                inner.DoubleClick += (s, e) => { OnDoubleClick(e); Properties.RaiseDoubleClick(this, e); };
+                inner.MouseDown += (s, e) => OnMouseDown(e);
+                inner.MouseUp += (s, e) => OnMouseUp(e);
+                Controls.Add(inner);
+            }
+            Size = new Size(100, 20);
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
+        protected virtual Control CreateInnerControl() => null;
+        protected Control InnerControl => inner;
+        protected bool IsSyncing => syncing > 0;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties => properties;
+
+        internal void AttachProperties(RepositoryItem item)
+        {
+            properties = item;
+            item.OwnerEdit = this;
+            OnPropertiesChanged();
+        }
+
+        /// <summary>Called when settings in Properties changed: editors copy them to their inner control.</summary>
+        protected internal virtual void OnPropertiesChanged()
+        {
+            if (inner is TextBoxBase tb) tb.ReadOnly = properties.ReadOnly;
+            else if (inner != null) inner.Enabled = !properties.ReadOnly;
+            ApplyAppearance();
+            UpdateInner();
+        }
+
+        void ApplyAppearance()
+        {
+            var app = properties.Appearance;
+            if (app.HasFont) Font = app.Font;
+            if (!app.BackColor.IsEmpty && inner != null) inner.BackColor = app.BackColor;
+            if (!app.ForeColor.IsEmpty && inner != null) inner.ForeColor = app.ForeColor;
+        }
+
+        [Bindable(true)]
+        [DefaultValue(null)]
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set { SetEditValue(value, true); }
+        }
+
+        public object OldEditValue => oldEditValue;
+
+        protected void SetEditValue(object value, bool updateInner)
+        {
+            if (Equals(value, editValue)) return;
+            if (!properties.RaiseEditValueChanging(this, editValue, value))
+            {
+                UpdateInner();
+                return;
+            }
+            oldEditValue = editValue;
+            editValue = value;
+            IsModified = true;
+            if (updateInner) UpdateInner();
+            OnEditValueChanged();
+        }
+
+        protected virtual void OnEditValueChanged() => properties.RaiseEditValueChanged(this);
+
+        /// <summary>Shows EditValue in the inner control.</summary>
+        protected void UpdateInner()
+        {
+            syncing++;
+            try { UpdateInnerCore(); }
+            finally { syncing--; }
+        }
+
+        protected virtual void UpdateInnerCore() { }
+
+        /// <summary>Inner control changed by the user: takes its value as the new EditValue.</summary>
+        protected void InnerValueChanged(object value)
+        {
+            if (syncing > 0) return;
+            SetEditValue(properties.ParseValue(value), false);
+        }
+
+        public event EventHandler EditValueChanged { add { properties.EditValueChanged += value; } remove { properties.EditValueChanged -= value; } }
+        public event ChangingEventHandler EditValueChanging { add { properties.EditValueChanging += value; } remove { properties.EditValueChanging -= value; } }
+
+        public override string Text
+        {
+            get { return inner != null ? inner.Text : base.Text; }
+            set { if (inner != null) inner.Text = value; else base.Text = value; }
+        }
+
+        public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
+        public bool IsModified { get; set; }
+        public string ErrorText { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public BorderStyles BorderStyle { get { return properties.BorderStyle; } set { properties.BorderStyle = value; } }
+        public bool IsEditorActive => ContainsFocus;
+        public virtual string EditorTypeName => properties.EditorTypeName;
+        public bool IsLoading => initCount > 0;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null)
+            {
+                Parent.SelectNextControl(this, true, true, true, true);
+                e.Handled = true;
+            }
+        }
+
+        public bool DoValidate()
+        {
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            if (e.Cancel) return false;
+            OnValidated(EventArgs.Empty);
+            return true;
+        }
+
+        public virtual void SelectAll() { (inner as TextBoxBase)?.SelectAll(); }
+        public virtual void Reset() => EditValue = null;
+
+        public new bool Focus() => inner != null ? inner.Focus() : base.Focus();
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            inner?.Focus();
+        }
+
+        public virtual void BeginInit() { initCount++; properties.BeginInit(); }
+        public virtual void EndInit() { properties.EndInit(); if (initCount > 0) initCount--; if (initCount == 0) OnPropertiesChanged(); }
+    }
+}

@@ -1,0 +1,375 @@
+// Stand-in for the simple DevExpress.XtraEditors controls on Windows Forms:
+// LabelControl (Label), SimpleButton (Button), PanelControl/GroupControl (Panel), SplitContainerControl (SplitContainer),
+// HyperlinkLabelControl (LinkLabel), ProgressBarControl / MarqueeProgressBarControl (ProgressBar).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public bool AllowHtmlString { get; set; }
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; }
+            set { AutoSize = value != LabelAutoSizeMode.None; }
+        }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public LineStyle LineLocation { get; set; }
+        public bool LineVisible { get; set; }
+        public bool ShowLineShadow { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public ImageAlignToText ImageAlignToText { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+
+        void ApplyAppearance()
+        {
+            if (Appearance.HasFont) Font = Appearance.Font;
+            if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+            if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            var h = Appearance.TextOptions.HAlignment;
+            var v = Appearance.TextOptions.VAlignment;
+            int col = h == HorzAlignment.Center ? 1 : h == HorzAlignment.Far ? 2 : 0;
+            int row = v == VertAlignment.Center ? 1 : v == VertAlignment.Bottom ? 2 : 0;
+            TextAlign = (ContentAlignment)(1 << (row * 4 + col));
+        }
+    }
+
+    public enum LineStyle { Default, Center, Bottom, Top, Left, Right }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+
+    public class HyperlinkLabelControl : LabelControl
+    {
+        public HyperlinkLabelControl()
+        {
+            Cursor = Cursors.Hand;
+            ForeColor = Color.Blue;
+        }
+        public event HyperlinkClickEventHandler HyperlinkClick;
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            HyperlinkClick?.Invoke(this, new HyperlinkClickEventArgs { Text = Text, Link = Text });
+        }
+    }
+
+    public class HyperlinkClickEventArgs : EventArgs
+    {
+        public string Text { get; set; }
+        public string Link { get; set; }
+    }
+    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton()
+        {
+            Appearance.Changed += (s, e) =>
+            {
+                if (Appearance.HasFont) Font = Appearance.Font;
+                if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+                if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            };
+            ImageOptions.Changed += (s, e) => Image = ImageOptions.Image;
+        }
+
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
+        public int ImageIndex2 { get; set; }
+        public BorderStyles ButtonStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
+        public bool AllowHtmlDraw { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        public object ImageList { get; set; }
+        public Image ImageOriginal => Image;
+    }
+
+    public class SimpleButtonImageOptions : ImageOptions
+    {
+        public ImageLocation Location { get; set; }
+        public int ImageToTextIndent { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public PanelControl()
+        {
+            Appearance.Changed += (s, e) =>
+            {
+                if (Appearance.HasFont) Font = Appearance.Font;
+                if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+                if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+            };
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        BorderStyles borderStyle;
+        public ToolTipController ToolTipController { get; set; }
+        public bool AllowTouchScroll { get; set; }
+        public bool FireScrollEventOnMouseWheel { get; set; }
+        public bool ContentImageAlignment { get; set; }
+        public Image ContentImage { get { return BackgroundImage; } set { BackgroundImage = value; } }
+
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+    }
+
+    /// <summary>A panel with a caption bar (drawn as a GroupBox-like header).</summary>
+    public class GroupControl : PanelControl
+    {
+        const int CaptionHeight = 20;
+
+        public GroupControl()
+        {
+            base.BorderStyle = BorderStyles.Default;
+            Padding = new Padding(2, CaptionHeight + 2, 2, 2);
+            SetStyle(ControlStyles.ResizeRedraw, true);
+        }
+
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; Padding = new Padding(2, value ? CaptionHeight + 2 : 2, 2, 2); Invalidate(); } }
+        bool showCaption = true;
+        public Locations CaptionLocation { get; set; }
+        public HorzAlignment CaptionImageLocation { get; set; }
+        public Image CaptionImage { get; set; }
+        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+        public GroupControlCustomHeaderButtons CustomHeaderButtons { get; } = new GroupControlCustomHeaderButtons();
+
+        [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!ShowCaption) return;
+            var r = new Rectangle(0, 0, Width, CaptionHeight);
+            using (var b = new SolidBrush(SystemColors.Control)) e.Graphics.FillRectangle(b, r);
+            e.Graphics.DrawLine(SystemPens.ControlDark, 0, CaptionHeight - 1, Width, CaptionHeight - 1);
+            var font = AppearanceCaption.HasFont ? AppearanceCaption.Font : Font;
+            TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Width - 8, CaptionHeight), AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    public class GroupControlCustomHeaderButtons : System.Collections.Generic.List<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons) => base.AddRange(buttons);
+    }
+
+    public class SplitGroupPanel : PanelControl
+    {
+        public bool ShowCaption { get; set; }
+    }
+
+    /// <summary>Two panels with a splitter, over a WinForms SplitContainer.</summary>
+    public class SplitContainerControl : PanelControl
+    {
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+        int splitterPosition = 100;
+        bool horizontal = true;
+
+        public SplitContainerControl()
+        {
+            Controls.Add(split);
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            split.Panel1.Controls.Add(Panel1);
+            split.Panel2.Controls.Add(Panel2);
+            split.SplitterMoved += (s, e) =>
+            {
+                splitterPosition = CollapsePanel == SplitCollapsePanel.Panel2 || FixedPanel == SplitFixedPanel.Panel2 ? Size2() - split.SplitterDistance - split.SplitterWidth : split.SplitterDistance;
+                SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
+                SplitterMoved?.Invoke(this, EventArgs.Empty);
+            };
+        }
+
+        int Size2() => split.Orientation == Orientation.Vertical ? split.Width : split.Height;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public SplitGroupPanel Panel1 { get; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public SplitGroupPanel Panel2 { get; }
+
+        /// <summary>True: panels side by side (vertical splitter).</summary>
+        public bool Horizontal
+        {
+            get { return horizontal; }
+            set { horizontal = value; split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; ApplyPosition(); }
+        }
+
+        public int SplitterPosition
+        {
+            get { return splitterPosition; }
+            set { splitterPosition = value; ApplyPosition(); }
+        }
+
+        public SplitFixedPanel FixedPanel
+        {
+            get { return fixedPanel; }
+            set { fixedPanel = value; split.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None; ApplyPosition(); }
+        }
+        SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
+
+        public SplitCollapsePanel CollapsePanel { get; set; }
+        public bool Collapsed
+        {
+            get { return split.Panel1Collapsed || split.Panel2Collapsed; }
+            set
+            {
+                if (CollapsePanel == SplitCollapsePanel.Panel2) split.Panel2Collapsed = value;
+                else if (CollapsePanel == SplitCollapsePanel.Panel1) split.Panel1Collapsed = value;
+            }
+        }
+
+        public SplitPanelVisibility PanelVisibility
+        {
+            get { return split.Panel1Collapsed ? SplitPanelVisibility.Panel2 : split.Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
+            set
+            {
+                split.Panel1Collapsed = value == SplitPanelVisibility.Panel2;
+                split.Panel2Collapsed = value == SplitPanelVisibility.Panel1;
+            }
+        }
+
+        public bool IsSplitterFixed { get { return split.IsSplitterFixed; } set { split.IsSplitterFixed = value; } }
+        public bool ShowCaption { get; set; }
+        public bool AlwaysScrollActiveControlIntoView { get; set; }
+
+        public event EventHandler SplitterPositionChanged;
+        public event EventHandler SplitterMoved;
+
+        void ApplyPosition()
+        {
+            int size = Size2();
+            if (size <= 0) return;
+            int pos = FixedPanel == SplitFixedPanel.Panel2 ? size - splitterPosition - split.SplitterWidth : splitterPosition;
+            pos = Math.Max(split.Panel1MinSize, Math.Min(pos, size - split.Panel2MinSize - split.SplitterWidth));
+            if (pos >= 0 && pos != split.SplitterDistance)
+            {
+                try { split.SplitterDistance = pos; } catch (InvalidOperationException) { }
+            }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            ApplyPosition();
+        }
+
+        public void SwapPanels() { }
+    }
+
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitCollapsePanel { None, Panel1, Panel2 }
+
+    public class ProgressBarControl : BaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();
+        protected override Control CreateInnerControl() => new ProgressBar();
+
+        ProgressBar Bar => (ProgressBar)InnerControl;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
+
+        public int Position
+        {
+            get { try { return EditValue == null ? 0 : Convert.ToInt32(EditValue); } catch { return 0; } }
+            set { EditValue = value; }
+        }
+
+        public void Increment(int value) => Position += value;
+        public void PerformStep() => Position += Properties.Step;
+        public void Reset() => Position = Properties.Minimum;
+
+        protected override void UpdateInnerCore()
+        {
+            Bar.Minimum = Properties.Minimum;
+            Bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
+            Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, Position));
+        }
+    }
+
+    public class MarqueeProgressBarControl : BaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMarqueeProgressBar();
+        protected override Control CreateInnerControl() => new ProgressBar { Style = ProgressBarStyle.Marquee, MarqueeAnimationSpeed = 50 };
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemMarqueeProgressBar Properties => (RepositoryItemMarqueeProgressBar)base.Properties;
+        protected override void UpdateInnerCore()
+        {
+            ((ProgressBar)InnerControl).MarqueeAnimationSpeed = Properties.Stopped ? 0 : Math.Max(1, Properties.MarqueeAnimationSpeed);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        public override string EditorTypeName => "ProgressBarControl";
+        protected override BaseEdit CreateEditorCore() => new ProgressBarControl();
+        public int Minimum { get; set; }
+        public int Maximum { get; set; } = 100;
+        public int Step { get; set; } = 10;
+        public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
+        public ProgressViewStyle ProgressViewStyle { get; set; }
+        public ProgressKind ProgressKind { get; set; }
+        public Color StartColor { get; set; }
+        public Color EndColor { get; set; }
+        public bool FlowAnimationEnabled { get; set; }
+    }
+
+    public enum ProgressKind { Horizontal, Vertical }
+
+    public class RepositoryItemMarqueeProgressBar : RepositoryItem
+    {
+        public override string EditorTypeName => "MarqueeProgressBarControl";
+        protected override BaseEdit CreateEditorCore() => new MarqueeProgressBarControl();
+        public int MarqueeAnimationSpeed { get; set; } = 100;
+        public int MarqueeWidth { get; set; }
+        public bool Stopped { get; set; }
+        public bool ShowTitle { get; set; }
+        public ProgressViewStyle ProgressViewStyle { get; set; }
+        public ProgressKind ProgressKind { get; set; }
+        public Color StartColor { get; set; }
+        public Color EndColor { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+// Stand-in for DevExpress.XtraEditors.Controls.EditorButton and its collection: buttons shown beside an editor.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class EditorButton
+    {
+        bool enabled = true, visible = true;
+
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption) { Kind = kind; Caption = caption; }
+
+        public ButtonPredefines Kind { get; set; }
+        public string Caption { get; set; } = "";
+        public object Tag { get; set; }
+        public string ToolTip { get; set; }
+        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+        public EditorButtonImageOptions ImageOptions { get; } = new EditorButtonImageOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public int Width { get; set; } = -1;
+        public bool IsLeft { get; set; }
+        public bool IsDefaultButton { get; set; }
+        public bool Enabled { get { return enabled; } set { enabled = value; Collection?.OnChanged(); } }
+        public bool Visible { get { return visible; } set { visible = value; Collection?.OnChanged(); } }
+        public int Index => Collection == null ? -1 : Collection.IndexOf(this);
+        internal EditorButtonCollection Collection { get; set; }
+
+        public override string ToString() => !string.IsNullOrEmpty(Caption) ? Caption : Kind.ToString();
+    }
+
+    public class EditorButtonImageOptions : ImageOptions
+    {
+        public DevExpress.XtraEditors.ImageLocation Location { get; set; }
+    }
+
+    public class EditorButtonCollection : List<EditorButton>
+    {
+        internal event EventHandler Changed;
+
+        public new void Add(EditorButton button) { button.Collection = this; base.Add(button); OnChanged(); }
+        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) { b.Collection = this; base.Add(b); } OnChanged(); }
+        public new void Clear() { base.Clear(); OnChanged(); }
+        public new void RemoveAt(int index) { base.RemoveAt(index); OnChanged(); }
+        internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+    }
+}

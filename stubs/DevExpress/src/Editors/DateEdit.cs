@@ -1,0 +1,256 @@
+// Stand-in for DevExpress.XtraEditors.DateEdit / TimeEdit / SpinEdit / CalcEdit and their repository items:
+// a DateTimePicker (blank while EditValue is null) and a NumericUpDown.
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class DateEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
+        protected override Control CreateInnerControl()
+        {
+            var picker = new DateTimePicker { Format = DateTimePickerFormat.Custom };
+            picker.ValueChanged += (s, e) => { if (!IsSyncing) { InnerValueChanged(Properties.FromPicker(picker.Value)); UpdateInner(); } };
+            picker.KeyDown += (s, e) =>
+            {
+                if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && Properties.AllowNullInput != DefaultBoolean.False && !Properties.ReadOnly)
+                {
+                    EditValue = null;
+                    e.Handled = true;
+                }
+            };
+            picker.DropDown += (s, e) => { IsPopupOpen = true; Properties.RaisePopupPublic(this); };
+            picker.CloseUp += (s, e) => ClosePopup();
+            return picker;
+        }
+
+        protected DateTimePicker Picker => (DateTimePicker)InnerControl;
+        protected override bool IsBuiltInButton(EditorButton button) => button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+
+        [Bindable(false), Browsable(false)]
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime d ? d : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        public event EventHandler DateTimeChanged { add { Properties.EditValueChanged += value; } remove { Properties.EditValueChanged -= value; } }
+
+        public override string Text
+        {
+            get { return Properties.GetDisplayText(EditValue); }
+            set { DateTime d; EditValue = DateTime.TryParse(value, out d) ? (object)d : null; }
+        }
+
+        protected override void UpdateInnerCore()
+        {
+            bool isNull = !(EditValue is DateTime);
+            Picker.Enabled = !Properties.ReadOnly;
+            Picker.MinDate = DateTimePicker.MinimumDateTime;
+            Picker.MaxDate = DateTimePicker.MaximumDateTime;
+            if (Properties.MinValue > DateTimePicker.MinimumDateTime) Picker.MinDate = Properties.MinValue;
+            if (Properties.MaxValue > Picker.MinDate && Properties.MaxValue < DateTimePicker.MaximumDateTime) Picker.MaxDate = Properties.MaxValue;
+            Picker.CustomFormat = isNull ? " " : Properties.PickerFormat();
+            if (!isNull)
+            {
+                var d = (DateTime)EditValue;
+                if (d < Picker.MinDate) d = Picker.MinDate;
+                if (d > Picker.MaxDate) d = Picker.MaxDate;
+                Picker.Value = d;
+            }
+        }
+
+        protected override object ClosePopupCore(bool accept) => EditValue;
+    }
+
+    public class TimeEdit : DateEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
+        protected override Control CreateInnerControl()
+        {
+            var picker = (DateTimePicker)base.CreateInnerControl();
+            picker.ShowUpDown = true;
+            return picker;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
+
+        public DateTime Time { get { return DateTime; } set { DateTime = value; } }
+    }
+
+    public class SpinEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
+        protected override Control CreateInnerControl()
+        {
+            var spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
+            spin.ValueChanged += (s, e) => { if (!IsSyncing) InnerValueChanged(spin.Value); };
+            spin.KeyUp += (s, e) => { if (!IsSyncing && decimal.TryParse(spin.Text, out var d) && d != spin.Value && d >= spin.Minimum && d <= spin.Maximum) InnerValueChanged(d); };
+            return spin;
+        }
+
+        NumericUpDown Spin => (NumericUpDown)InnerControl;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+
+        [Bindable(false), Browsable(false)]
+        public decimal Value
+        {
+            get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch { return 0m; } }
+            set { EditValue = value; }
+        }
+
+        protected override void UpdateInnerCore()
+        {
+            var p = Properties;
+            Spin.ReadOnly = p.ReadOnly;
+            Spin.Increment = p.Increment;
+            bool limited = p.MinValue != 0 || p.MaxValue != 0;
+            Spin.Minimum = limited ? p.MinValue : decimal.MinValue;
+            Spin.Maximum = limited ? p.MaxValue : decimal.MaxValue;
+            Spin.DecimalPlaces = p.IsFloatValue ? DecimalPlaces(p) : 0;
+            decimal v = Value;
+            if (v < Spin.Minimum) v = Spin.Minimum;
+            if (v > Spin.Maximum) v = Spin.Maximum;
+            Spin.Value = v;
+        }
+
+        static int DecimalPlaces(RepositoryItemSpinEdit p)
+        {
+            var f = p.DisplayFormat.FormatString ?? p.Mask.EditMask ?? "";
+            if (f.Length > 1 && (f[0] == 'n' || f[0] == 'N' || f[0] == 'f' || f[0] == 'F') && int.TryParse(f.Substring(1), out int n)) return n;
+            int dot = f.IndexOf('.');
+            return dot >= 0 ? f.Length - dot - 1 : 2;
+        }
+    }
+
+    public class CalcEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCalcEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemCalcEdit Properties => (RepositoryItemCalcEdit)base.Properties;
+
+        protected override object ParseText(string text)
+        {
+            if (string.IsNullOrWhiteSpace(text)) return Properties.AllowNullInput != DefaultBoolean.False ? null : (object)0m;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : EditValue;
+        }
+
+        [Bindable(false), Browsable(false)]
+        public decimal Value
+        {
+            get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch { return 0m; } }
+            set { EditValue = value; }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemDateEdit()
+        {
+            DisplayFormat.FormatType = FormatType.DateTime;
+            DisplayFormat.FormatString = "d";
+            EditFormat.FormatType = FormatType.DateTime;
+            EditFormat.FormatString = "d";
+        }
+
+        public override string EditorTypeName => "DateEdit";
+        protected override BaseEdit CreateEditorCore() => new DateEdit();
+
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public RepositoryItemTimeEdit VistaTimeProperties => CalendarTimeProperties;
+        public DefaultBoolean CalendarTimeEditing { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; }
+        public DefaultBoolean VistaEditTime { get; set; }
+        public CalendarView CalendarView { get; set; }
+        public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
+        public VistaCalendarViewStyle VistaCalendarInitialViewStyle { get; set; }
+        public DateTime MinValue { get; set; }
+        public DateTime MaxValue { get; set; }
+        public bool ShowToday { get; set; } = true;
+        public bool ShowClear { get; set; } = true;
+        public bool ShowOk { get; set; }
+        public bool ShowWeekNumbers { get; set; }
+        public DateTime NullDate { get; set; } = DateTime.MinValue;
+        public DayOfWeek FirstDayOfWeek { get; set; }
+
+        internal object FromPicker(DateTime value) => value;
+
+        /// <summary>The DateTimePicker custom format for the display format string.</summary>
+        internal string PickerFormat()
+        {
+            var fmt = (Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Mask.EditMask) ? Mask.EditMask : DisplayFormat.FormatString) ?? "";
+            var dtf = CultureInfo.CurrentCulture.DateTimeFormat;
+            switch (fmt)
+            {
+                case "": case "d": return dtf.ShortDatePattern;
+                case "D": return dtf.LongDatePattern;
+                case "g": return dtf.ShortDatePattern + " " + dtf.ShortTimePattern;
+                case "G": return dtf.ShortDatePattern + " " + dtf.LongTimePattern;
+                case "f": return dtf.LongDatePattern + " " + dtf.ShortTimePattern;
+                case "F": return dtf.FullDateTimePattern;
+                case "t": return dtf.ShortTimePattern;
+                case "T": return dtf.LongTimePattern;
+                case "M": case "m": return dtf.MonthDayPattern;
+                case "Y": case "y": return dtf.YearMonthPattern;
+                default: return fmt.Length == 1 ? dtf.ShortDatePattern : fmt;
+            }
+        }
+
+        public override string GetDisplayText(object editValue)
+        {
+            if (editValue is DateTime d) return d.ToString(PickerFormat());
+            return base.GetDisplayText(editValue);
+        }
+    }
+
+    public class RepositoryItemTimeEdit : RepositoryItemDateEdit
+    {
+        public RepositoryItemTimeEdit()
+        {
+            DisplayFormat.FormatString = "T";
+            EditFormat.FormatString = "T";
+        }
+        public override string EditorTypeName => "TimeEdit";
+        protected override BaseEdit CreateEditorCore() => new TimeEdit();
+        public bool TimeEditStyle { get; set; }
+        public bool ShowCloseButton { get; set; }
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public override string EditorTypeName => "SpinEdit";
+        protected override BaseEdit CreateEditorCore() => new SpinEdit();
+        protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.SpinUp;
+
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+        public decimal Increment { get; set; } = 1m;
+        public bool IsFloatValue { get; set; } = true;
+        public SpinStyles SpinStyle { get; set; }
+    }
+
+    public enum SpinStyles { Vertical, Horizontal }
+
+    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    {
+        public override string EditorTypeName => "CalcEdit";
+        protected override BaseEdit CreateEditorCore() => new CalcEdit();
+        public int Precision { get; set; } = 6;
+        public bool ShowCloseButton { get; set; }
+    }
+}

@@ -1,0 +1,746 @@
+// Stand-in for further DevExpress.XtraEditors editors on Windows Forms: RadioGroup (radio buttons),
+// PictureEdit (PictureBox), ListBoxControl / CheckedListBoxControl (ListBox / CheckedListBox),
+// PopupContainerEdit + PopupContainerControl (a panel shown in a drop-down), CheckedComboBoxEdit,
+// SearchControl (filters a list box), TrackBar, MemoEx, Image and RichText repository items.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+        public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
+        public override string ToString() => Description;
+    }
+
+    public class RadioGroupItemCollection : List<RadioGroupItem>
+    {
+        internal event EventHandler Changed;
+        public void AddRange(RadioGroupItem[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Add(RadioGroupItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+        public int GetItemIndexByValue(object value) => FindIndex(i => Equals(i.Value, value) || (i.Value != null && value != null && i.Value.ToString() == value.ToString()));
+    }
+
+    /// <summary>Items of a (checked) list box control: values with a check state.</summary>
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value) { Value = value; }
+        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
+        public CheckedListBoxItem(object value, string description, CheckState state) : this(value, description) { CheckState = state; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool Enabled { get; set; } = true;
+        public override string ToString() => Description ?? Convert.ToString(Value);
+    }
+
+    public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
+    {
+        internal event EventHandler Changed;
+        public new void Add(CheckedListBoxItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public void Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
+        public void Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
+        public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+        public List<object> GetCheckedValues() => FindAll(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+        public void BeginUpdate() { }
+        public void EndUpdate() => Changed?.Invoke(this, EventArgs.Empty);
+    }
+}
+
+namespace DevExpress.Utils.Win
+{
+    /// <summary>An open popup: its window and a way to close it.</summary>
+    public interface IPopupControl
+    {
+        Control PopupWindow { get; }
+        void ClosePopup();
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class RadioGroup : BaseEdit
+    {
+        bool itemsHooked;
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
+        protected override Control CreateInnerControl() => new TableLayoutPanel { AutoScroll = true };
+
+        TableLayoutPanel Panel => (TableLayoutPanel)InnerControl;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
+
+        public int SelectedIndex
+        {
+            get { return Properties.Items.GetItemIndexByValue(EditValue); }
+            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+        }
+
+        public event EventHandler SelectedIndexChanged { add { Properties.SelectedIndexChanged += value; } remove { Properties.SelectedIndexChanged -= value; } }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            Properties.RaiseSelectedIndexChanged(this);
+        }
+
+        protected override void UpdateInnerCore()
+        {
+            if (!itemsHooked) { Properties.Items.Changed += (s, e) => UpdateInner(); itemsHooked = true; }
+            var items = Properties.Items;
+            if (Panel.Controls.Count != items.Count || Panel.Controls.Cast<Control>().Where((c, i) => c.Tag != items[i]).Any())
+            {
+                Panel.Controls.Clear();
+                int cols = Properties.Columns > 0 ? Properties.Columns : items.Count;
+                Panel.ColumnCount = Math.Max(1, cols);
+                Panel.ColumnStyles.Clear();
+                for (int i = 0; i < Panel.ColumnCount; i++) Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / Panel.ColumnCount));
+                foreach (var item in items)
+                {
+                    var it = item;
+                    var rb = new RadioButton { Text = it.Description, Tag = it, AutoSize = true, Enabled = it.Enabled };
+                    rb.CheckedChanged += (s, e) => { if (rb.Checked) InnerValueChanged(it.Value); };
+                    Panel.Controls.Add(rb);
+                }
+            }
+            int sel = SelectedIndex;
+            for (int i = 0; i < Panel.Controls.Count; i++)
+            {
+                var rb = (RadioButton)Panel.Controls[i];
+                rb.Checked = i == sel;
+                rb.Enabled = !Properties.ReadOnly && items[i].Enabled;
+            }
+        }
+    }
+
+    public class PictureEdit : BaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPictureEdit();
+        protected override Control CreateInnerControl() => new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
+
+        PictureBox Box => (PictureBox)InnerControl;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
+
+        /// <summary>The picture: EditValue as an Image (byte[] values are read as image data).</summary>
+        public Image Image
+        {
+            get { return RepositoryItemPictureEdit.ToImage(EditValue); }
+            set { EditValue = value; }
+        }
+
+        public void LoadImage()
+        {
+            using (var dlg = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|*.*|*.*" })
+                if (dlg.ShowDialog() == DialogResult.OK) EditValue = File.ReadAllBytes(dlg.FileName);
+        }
+
+        protected override void UpdateInnerCore()
+        {
+            var s = Properties.SizeMode;
+            Box.SizeMode = s == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : s == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage
+                : s == PictureSizeMode.Squeeze ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Zoom;
+            Box.Image = Image;
+        }
+    }
+
+    /// <summary>Common part of ListBoxControl and CheckedListBoxControl: a list that can be bound or hold items.</summary>
+    public class BaseListBoxControl : Control, ISupportInitialize
+    {
+        readonly ListBox list;
+        object dataSource;
+        string displayMember = "", valueMember = "";
+        readonly BindingSource binding = new BindingSource();
+        string filter;
+
+        protected BaseListBoxControl(ListBox inner)
+        {
+            list = inner;
+            list.Dock = DockStyle.Fill;
+            list.IntegralHeight = false;
+            list.SelectedIndexChanged += (s, e) => { SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
+            list.DoubleClick += (s, e) => OnDoubleClick(e);
+            list.Click += (s, e) => OnClick(e);
+            list.MouseDown += (s, e) => OnMouseDown(e);
+            list.MouseUp += (s, e) => OnMouseUp(e);
+            list.KeyDown += (s, e) => OnKeyDown(e);
+            Controls.Add(list);
+            Size = new Size(120, 95);
+        }
+
+        protected ListBox InnerList => list;
+
+        public object DataSource { get { return dataSource; } set { dataSource = value; Rebind(); } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; Rebind(); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Rebind(); } }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BorderStyles BorderStyle { get; set; }
+        public bool HotTrackItems { get; set; }
+        public bool HighlightedItemStyle { get; set; }
+        public int ItemHeight { get { return list.ItemHeight; } set { list.ItemHeight = value; } }
+        public bool MultiColumn { get { return list.MultiColumn; } set { list.MultiColumn = value; } }
+        public bool SortOrder { get; set; }
+        public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
+        public int ItemCount => list.Items.Count;
+
+        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
+        public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
+        public object SelectedValue
+        {
+            get { return dataSource != null && valueMember.Length > 0 ? list.SelectedValue : list.SelectedItem; }
+            set { if (dataSource != null && valueMember.Length > 0) list.SelectedValue = value; else list.SelectedItem = value; }
+        }
+        public ListBox.SelectedIndexCollection SelectedIndices => list.SelectedIndices;
+        public ListBox.SelectedObjectCollection SelectedItems => list.SelectedItems;
+
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+
+        public object GetItem(int index) => list.Items[index];
+        public object GetItemValue(int index)
+        {
+            var item = list.Items[index];
+            if (dataSource == null || valueMember.Length == 0) return item;
+            return TypeDescriptor.GetProperties(item).Find(valueMember, true)?.GetValue(item);
+        }
+        public string GetItemText(int index) => list.GetItemText(list.Items[index]);
+        public int FindString(string s) => list.FindString(s);
+        public int IndexFromPoint(Point p) => list.IndexFromPoint(p);
+        public Rectangle GetItemRectangle(int index) => list.GetItemRectangle(index);
+        public void SetSelected(int index, bool value) => list.SetSelected(index, value);
+        public void UnSelectAll() => list.ClearSelected();
+        public void SelectAll() { for (int i = 0; i < list.Items.Count; i++) list.SetSelected(i, true); }
+        public void BeginUpdate() => list.BeginUpdate();
+        public void EndUpdate() => list.EndUpdate();
+        public void Refresh(bool all) => Rebind();
+
+        /// <summary>Shows only the items whose text contains the given text (used by SearchControl).</summary>
+        internal void ApplySearch(string text)
+        {
+            filter = string.IsNullOrEmpty(text) ? null : text;
+            if (dataSource != null)
+            {
+                if (binding.SupportsFiltering && displayMember.Length > 0)
+                    binding.Filter = filter == null ? null : "Convert([" + displayMember + "], 'System.String') LIKE '%" + filter.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]") + "%'";
+            }
+            else OnItemsChanged();
+        }
+
+        protected internal bool MatchesSearch(object item) => filter == null || list.GetItemText(item).IndexOf(filter, StringComparison.CurrentCultureIgnoreCase) >= 0;
+
+        void Rebind()
+        {
+            if (dataSource == null)
+            {
+                list.DataSource = null;
+                OnItemsChanged();
+                return;
+            }
+            binding.DataSource = dataSource;
+            list.DataSource = null;
+            list.DisplayMember = displayMember;
+            list.ValueMember = valueMember;
+            list.DataSource = binding;
+        }
+
+        protected virtual void OnItemsChanged() { }
+
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+    }
+
+    public class ListBoxItemCollection : List<object>
+    {
+        internal event EventHandler Changed;
+        public new void Add(object item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public void AddRange(object[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Remove(object item) { base.Remove(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void RemoveAt(int index) { base.RemoveAt(index); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Insert(int index, object item) { base.Insert(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+        public void BeginUpdate() { }
+        public void EndUpdate() => Changed?.Invoke(this, EventArgs.Empty);
+    }
+
+    public class ListBoxControl : BaseListBoxControl
+    {
+        public ListBoxControl() : base(new ListBox()) { Items.Changed += (s, e) => OnItemsChanged(); }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public ListBoxItemCollection Items { get; } = new ListBoxItemCollection();
+
+        protected override void OnItemsChanged()
+        {
+            if (DataSource != null) return;
+            InnerList.BeginUpdate();
+            InnerList.Items.Clear();
+            foreach (var i in Items) if (MatchesSearch(i)) InnerList.Items.Add(i);
+            InnerList.EndUpdate();
+        }
+    }
+
+    public class CheckedListBoxControl : BaseListBoxControl
+    {
+        bool syncing;
+
+        public CheckedListBoxControl() : base(new CheckedListBox { CheckOnClick = true })
+        {
+            Items.Changed += (s, e) => OnItemsChanged();
+            Box.ItemCheck += (s, e) =>
+            {
+                if (syncing || e.Index < 0) return;
+                var item = Box.Items[e.Index] as CheckedListBoxItem;
+                if (item != null) item.CheckState = e.NewValue;
+                BeginInvoke((Action)(() => ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue))));
+            };
+        }
+
+        CheckedListBox Box => (CheckedListBox)InnerList;
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public bool CheckOnClick { get { return Box.CheckOnClick; } set { Box.CheckOnClick = value; } }
+        public event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+
+        public CheckedListBox.CheckedIndexCollection CheckedIndices => Box.CheckedIndices;
+        public CheckedListBox.CheckedItemCollection CheckedItems => Box.CheckedItems;
+
+        public CheckState GetItemCheckState(int index) => Box.GetItemCheckState(index);
+        public bool GetItemChecked(int index) => Box.GetItemChecked(index);
+        public void SetItemChecked(int index, bool value) => Box.SetItemChecked(index, value);
+        public void SetItemCheckState(int index, CheckState state) => Box.SetItemCheckState(index, state);
+        public void CheckAll() { for (int i = 0; i < Box.Items.Count; i++) Box.SetItemChecked(i, true); }
+        public void UnCheckAll() { for (int i = 0; i < Box.Items.Count; i++) Box.SetItemChecked(i, false); }
+
+        protected override void OnItemsChanged()
+        {
+            if (DataSource != null) return;
+            syncing = true;
+            Box.BeginUpdate();
+            Box.Items.Clear();
+            foreach (var i in Items) if (MatchesSearch(i)) Box.Items.Add(i, i.CheckState);
+            Box.EndUpdate();
+            syncing = false;
+        }
+    }
+
+    /// <summary>The panel that a PopupContainerEdit shows as its drop-down.</summary>
+    public class PopupContainerControl : PanelControl
+    {
+        public PopupContainerControl() { Visible = false; }
+        public PopupBaseEdit OwnerEdit { get; internal set; }
+    }
+
+    internal class PopupHost : Utils.Win.IPopupControl
+    {
+        readonly ToolStripDropDown dropDown;
+        readonly PopupBaseEdit edit;
+        public PopupHost(ToolStripDropDown dropDown, PopupBaseEdit edit) { this.dropDown = dropDown; this.edit = edit; }
+        public Control PopupWindow => dropDown;
+        public void ClosePopup() => edit.ClosePopup();
+    }
+
+    public class PopupContainerEdit : PopupBaseEdit
+    {
+        ToolStripDropDown dropDown;
+        Control oldParent;
+        Rectangle oldBounds;
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
+
+        public event QueryResultValueEventHandler QueryResultValue { add { Properties.QueryResultValue += value; } remove { Properties.QueryResultValue -= value; } }
+        public event QueryDisplayTextEventHandler QueryDisplayText { add { Properties.QueryDisplayText += value; } remove { Properties.QueryDisplayText -= value; } }
+
+        protected override void UpdateInnerCore()
+        {
+            if (MaskBox == null) return;
+            MaskBox.ReadOnly = true;
+            var text = Properties.GetDisplayText(EditValue);
+            if (MaskBox.Text != text) MaskBox.Text = text;
+        }
+
+        protected override object ParseText(string text) => EditValue;
+
+        protected override void ShowPopupCore()
+        {
+            var pc = Properties.PopupControl;
+            if (pc == null) return;
+            pc.OwnerEdit = this;
+            oldParent = pc.Parent;
+            oldBounds = pc.Bounds;
+            if (Properties.PopupFormSize.Width > 0 && Properties.PopupFormSize.Height > 0) pc.Size = Properties.PopupFormSize;
+            else if (pc.Width < Width) pc.Width = Width;
+            pc.Visible = true;
+            var host = new ToolStripControlHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size };
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = Properties.CloseOnOuterMouseClick };
+            dropDown.Items.Add(host);
+            dropDown.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(); };
+            dropDown.Show(this, new Point(0, Height));
+        }
+
+        protected override object ClosePopupCore(bool accept)
+        {
+            object value = EditValue;
+            if (accept)
+            {
+                var e = new QueryResultValueEventArgs { Value = EditValue };
+                Properties.RaiseQueryResultValue(this, e);
+                value = e.Value;
+            }
+            var pc = Properties.PopupControl;
+            var dd = dropDown;
+            dropDown = null;
+            if (dd != null)
+            {
+                if (pc != null)
+                {
+                    dd.Items.Clear();
+                    pc.Visible = false;
+                    if (oldParent != null) { oldParent.Controls.Add(pc); pc.Bounds = oldBounds; }
+                }
+                dd.Close();
+                dd.Dispose();
+            }
+            return value;
+        }
+    }
+
+    public class CheckedComboBoxEdit : PopupBaseEdit
+    {
+        ToolStripDropDown dropDown;
+        CheckedListBox list;
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
+
+        protected override object ParseText(string text) => EditValue;
+
+        protected override void UpdateInnerCore()
+        {
+            if (MaskBox == null) return;
+            MaskBox.ReadOnly = true;
+            Properties.SyncCheckStates(EditValue);
+            var text = Properties.GetDisplayText(EditValue);
+            if (MaskBox.Text != text) MaskBox.Text = text;
+        }
+
+        public void CheckAll() { foreach (var i in Properties.AllItems()) i.CheckState = CheckState.Checked; EditValue = Properties.ValueOfChecked(); }
+        public void SetEditValue(object value) => EditValue = value;
+        public List<object> GetCheckedValues() => Properties.AllItems().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+
+        protected override void ShowPopupCore()
+        {
+            Properties.SyncCheckStates(EditValue);
+            list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            foreach (var item in Properties.AllItems()) list.Items.Add(item, item.CheckState);
+            var size = Properties.PopupFormSize.Width > 0 ? Properties.PopupFormSize : new Size(Math.Max(Width, 150), Math.Min(300, 20 + list.ItemHeight * Math.Max(1, list.Items.Count)));
+            var host = new ToolStripControlHost(list) { AutoSize = false, Size = size, Margin = Padding.Empty };
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+            dropDown.Items.Add(host);
+            dropDown.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(); };
+            dropDown.Show(this, new Point(0, Height));
+            Properties.RaisePopupHost(new PopupHost(dropDown, this));
+        }
+
+        protected override object ClosePopupCore(bool accept)
+        {
+            object value = EditValue;
+            if (list != null && accept)
+            {
+                for (int i = 0; i < list.Items.Count; i++) ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
+                value = Properties.ValueOfChecked();
+            }
+            var dd = dropDown;
+            dropDown = null;
+            list = null;
+            if (dd != null) { dd.Close(); dd.Dispose(); }
+            return value;
+        }
+    }
+
+    public class SearchControl : TextEdit
+    {
+        readonly Timer timer = new Timer();
+
+        public SearchControl()
+        {
+            timer.Tick += (s, e) => { timer.Stop(); ApplySearch(); };
+            EditValueChanged += (s, e) => { timer.Stop(); timer.Interval = Math.Max(1, Properties.FindDelay); timer.Start(); };
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchControl();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemSearchControl Properties => (RepositoryItemSearchControl)base.Properties;
+
+        public Control Client { get { return Properties.Client; } set { Properties.Client = value; } }
+
+        void ApplySearch() => (Client as BaseListBoxControl)?.ApplySearch(Text);
+
+        public void ClearFilter() { EditValue = null; ApplySearch(); }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) timer.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class ItemCheckEventArgs : EventArgs
+    {
+        public ItemCheckEventArgs(int index, CheckState state) { Index = index; State = state; }
+        public int Index { get; }
+        public CheckState State { get; }
+    }
+    public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        public override string EditorTypeName => "RadioGroup";
+        protected override BaseEdit CreateEditorCore() => new RadioGroup();
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+        public bool EnableFocusRect { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public ItemsLayoutMode ItemsLayout { get; set; }
+
+        public event EventHandler SelectedIndexChanged;
+        internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
+
+        public override string GetDisplayText(object editValue)
+        {
+            int i = Items.GetItemIndexByValue(editValue);
+            return i >= 0 ? Items[i].Description : base.GetDisplayText(editValue);
+        }
+
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemRadioGroup r && r != this) { Items.Clear(); Items.AddRange(r.Items.ToArray()); Columns = r.Columns; }
+        }
+    }
+
+    public enum ItemsLayoutMode { Default, Column, Flow }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public override string EditorTypeName => "PictureEdit";
+        protected override BaseEdit CreateEditorCore() => new PictureEdit();
+
+        public PictureSizeMode SizeMode { get; set; }
+        public string NullText { get; set; }
+        public bool ShowMenu { get; set; } = true;
+        public bool ShowZoomSubMenu { get; set; }
+        public DefaultBoolean ShowEditMenuItem { get; set; }
+        public DefaultBoolean ShowCameraMenuItem { get; set; }
+        public HorzAlignment PictureAlignment { get; set; }
+        public PictureStoreMode PictureStoreMode { get; set; }
+        public int ZoomPercent { get; set; } = 100;
+        public bool ShowScrollBars { get; set; }
+
+        public override string GetDisplayText(object editValue) => editValue == null || editValue is DBNull ? NullText ?? "" : "";
+
+        internal static Image ToImage(object value)
+        {
+            if (value is Image img) return img;
+            if (value is byte[] bytes && bytes.Length > 0)
+            {
+                try { return Image.FromStream(new MemoryStream(bytes)); } catch (ArgumentException) { return null; }
+            }
+            return null;
+        }
+    }
+
+    public enum PictureStoreMode { Default, Image, ByteArray }
+
+    public class RepositoryItemImageEdit : RepositoryItemPopupBase
+    {
+        public override string EditorTypeName => "ImageEdit";
+        public PictureSizeMode SizeMode { get; set; }
+        public bool ShowMenu { get; set; } = true;
+        public PictureStoreMode PictureStoreMode { get; set; }
+        public override string GetDisplayText(object editValue) => "";
+    }
+
+    public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
+    {
+        public override string EditorTypeName => "MemoExEdit";
+        public bool ShowIcon { get; set; } = true;
+        public ScrollBars ScrollBars { get; set; } = ScrollBars.Both;
+        public bool WordWrap { get; set; } = true;
+    }
+
+    public class RepositoryItemRichTextEdit : RepositoryItem
+    {
+        public override string EditorTypeName => "RichTextEdit";
+        public DocumentFormat DocumentFormat { get; set; }
+        public int MaxHeight { get; set; }
+        public bool OptionsBehavior { get; set; }
+    }
+
+    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
+
+    public class RepositoryItemTrackBar : RepositoryItem
+    {
+        public override string EditorTypeName => "TrackBarControl";
+        public int Minimum { get; set; }
+        public int Maximum { get; set; } = 10;
+        public int SmallChange { get; set; } = 1;
+        public int LargeChange { get; set; } = 5;
+        public int TickFrequency { get; set; } = 1;
+        public TickStyle TickStyle { get; set; }
+        public bool ShowValueToolTip { get; set; }
+        public Orientation Orientation { get; set; }
+        public bool ShowLabels { get; set; }
+    }
+
+    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
+    {
+        public override string EditorTypeName => "PopupContainerEdit";
+        protected override BaseEdit CreateEditorCore() => new PopupContainerEdit();
+
+        public PopupContainerControl PopupControl { get; set; }
+        public bool CloseOnLostFocus2 { get; set; }
+        public bool ShowPopupCloseButton2 { get; set; }
+
+        public event QueryResultValueEventHandler QueryResultValue;
+        public event QueryDisplayTextEventHandler QueryDisplayText;
+
+        internal void RaiseQueryResultValue(object sender, QueryResultValueEventArgs e) => QueryResultValue?.Invoke(sender, e);
+
+        public override string GetDisplayText(object editValue)
+        {
+            var text = base.GetDisplayText(editValue);
+            if (QueryDisplayText != null)
+            {
+                var e = new QueryDisplayTextEventArgs(editValue, text);
+                QueryDisplayText(OwnerEdit ?? (object)this, e);
+                text = e.DisplayText;
+            }
+            return text;
+        }
+    }
+
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    {
+        object dataSource;
+
+        public override string EditorTypeName => "CheckedComboBoxEdit";
+        protected override BaseEdit CreateEditorCore() => new CheckedComboBoxEdit();
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
+        public string ValueMember { get; set; } = "";
+        public string DisplayMember { get; set; } = "";
+        public char SeparatorChar { get; set; } = ',';
+        public bool SelectAllItemVisible { get; set; } = true;
+        public string SelectAllItemCaption { get; set; }
+        public bool ShowButtons { get; set; } = true;
+        public bool ShowAllItemCaption { get; set; }
+        public bool SynchronizeEditValueWithCheckedItems { get; set; } = true;
+        public DefaultBoolean AllowMultiSelect { get; set; }
+        public bool IncrementalSearch { get; set; }
+        public HighlightStyle HighlightedItemStyle { get; set; }
+        public int DropDownRows { get; set; } = 7;
+        public EditValueTypeCollection EditValueType { get; set; }
+
+        /// <summary>Raised with the open popup as sender (IPopupControl), after the drop-down opened.</summary>
+        internal void RaisePopupHost(Utils.Win.IPopupControl host) => RaisePopupPublic(host);
+
+        /// <summary>The list items: the fixed Items, or one per row of the data source.</summary>
+        internal List<CheckedListBoxItem> AllItems()
+        {
+            if (dataSource == null) return Items;
+            var cached = boundItems;
+            var rows = ListBindingHelper.GetList(dataSource) as IList;
+            var result = new List<CheckedListBoxItem>();
+            if (rows == null) return result;
+            foreach (var row in rows)
+            {
+                var props = TypeDescriptor.GetProperties(row);
+                var value = ValueMember.Length > 0 ? props.Find(ValueMember, true)?.GetValue(row) : row;
+                var text = DisplayMember.Length > 0 ? Convert.ToString(props.Find(DisplayMember, true)?.GetValue(row)) : Convert.ToString(value);
+                var old = cached?.Find(i => Equals(i.Value, value));
+                result.Add(new CheckedListBoxItem(value, text, old?.CheckState ?? CheckState.Unchecked));
+            }
+            boundItems = result;
+            return result;
+        }
+        List<CheckedListBoxItem> boundItems;
+
+        internal object ValueOfChecked() => string.Join(SeparatorChar + " ", AllItems().Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+
+        internal void SyncCheckStates(object editValue)
+        {
+            var parts = new HashSet<string>(Convert.ToString(editValue).Split(SeparatorChar).Select(s => s.Trim()).Where(s => s.Length > 0));
+            foreach (var i in AllItems()) i.CheckState = parts.Contains(Convert.ToString(i.Value)) ? CheckState.Checked : CheckState.Unchecked;
+        }
+
+        public override string GetDisplayText(object editValue)
+        {
+            if (editValue == null || editValue is DBNull || Convert.ToString(editValue).Length == 0) return NullText ?? "";
+            var parts = Convert.ToString(editValue).Split(SeparatorChar).Select(s => s.Trim()).ToList();
+            var items = AllItems();
+            return string.Join(SeparatorChar + " ", parts.Select(p => items.Find(i => Convert.ToString(i.Value) == p)?.ToString() ?? p));
+        }
+
+        public List<object> GetCheckedItems() => AllItems().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+    }
+
+    public enum EditValueTypeCollection { CSV, List }
+
+    public class RepositoryItemSearchControl : RepositoryItemButtonEdit
+    {
+        public RepositoryItemSearchControl() { Buttons.Clear(); }
+        public override string EditorTypeName => "SearchControl";
+        public Control Client { get; set; }
+        public int FindDelay { get; set; } = 1000;
+        public bool ShowClearButton { get; set; } = true;
+        public bool ShowSearchButton { get; set; } = true;
+        public bool ShowMRUButton { get; set; }
+        public bool AllowAutoApply { get; set; } = true;
+    }
+
+    public class ClearButton : EditorButton
+    {
+        public ClearButton() : base(ButtonPredefines.Clear) { }
+    }
+
+    public class SearchButton : EditorButton
+    {
+        public SearchButton() : base(ButtonPredefines.Search) { }
+    }
+}

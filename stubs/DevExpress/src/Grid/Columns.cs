@@ -1,0 +1,321 @@
+// Stand-in for DevExpress.XtraGrid.Columns (DevExpress WinForms suite): grid columns, their options,
+// filter and sort descriptors. A column's settings are read by the ColumnView that shows it.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith, DoesNotContain, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual }
+    public enum FixedStyle { None, Left, Right }
+    public enum ColumnFilterType { None, Value, Custom, AutoFilter }
+
+    public class GridColumn : Component
+    {
+        string caption = "", fieldName = "";
+        bool visible;
+        int visibleIndex = -1, width = 75, sortIndex = -1, groupIndex = -1;
+        ColumnSortOrder sortOrder;
+        ColumnFilterInfo filterInfo = ColumnFilterInfo.Empty;
+        RepositoryItem columnEdit;
+        UnboundColumnType unboundType;
+        string unboundExpression = "";
+
+        public GridColumn()
+        {
+            Summary = new GridColumnSummaryItemCollection(this);
+        }
+
+        public ColumnView View { get; internal set; }
+        public string Name { get; set; } = "";
+        public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(true); } }
+        public string Caption { get { return caption; } set { caption = value ?? ""; Changed(false); } }
+        public string CustomizationCaption { get; set; } = "";
+        public string ToolTip { get; set; } = "";
+        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
+        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
+        public object Tag { get; set; }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (View != null) View.SetColumnVisible(this, value);
+                else { visible = value; if (!value) visibleIndex = -1; else if (visibleIndex < 0) visibleIndex = int.MaxValue; }
+            }
+        }
+        public int VisibleIndex
+        {
+            get { return visible ? visibleIndex : -1; }
+            set { if (View != null) View.SetColumnVisibleIndex(this, value); else SetVisibleIndex(value); }
+        }
+        internal int RawVisibleIndex => visibleIndex;
+        internal void SetVisibleIndex(int index) { visibleIndex = index; visible = index >= 0; }
+
+        public int Width { get { return width; } set { width = Math.Max(value, MinWidth); Changed(false); } }
+        public int MinWidth { get; set; } = 20;
+        public int MaxWidth { get; set; }
+        public int VisibleWidth => Visible ? width : 0;
+        public FixedStyle Fixed { get; set; }
+        public ColumnSortMode SortMode { get; set; }
+        public ColumnGroupInterval GroupInterval { get; set; }
+        public int SortIndex { get { return sortOrder == ColumnSortOrder.None ? -1 : sortIndex; } set { sortIndex = value; View?.OnSortChanged(); } }
+        public ColumnSortOrder SortOrder
+        {
+            get { return sortOrder; }
+            set
+            {
+                if (sortOrder == value) return;
+                sortOrder = value;
+                if (value != ColumnSortOrder.None && sortIndex < 0 && View != null) sortIndex = View.SortInfo.Count;
+                View?.OnSortChanged();
+            }
+        }
+        internal void SetSort(ColumnSortOrder order, int index) { sortOrder = order; sortIndex = index; }
+        public int GroupIndex { get { return groupIndex; } set { groupIndex = value; View?.OnSortChanged(); } }
+
+        public ColumnFilterInfo FilterInfo
+        {
+            get { return filterInfo; }
+            set { filterInfo = value ?? ColumnFilterInfo.Empty; View?.OnFilterChanged(); }
+        }
+        public void ClearFilter() => FilterInfo = ColumnFilterInfo.Empty;
+
+        public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(true); } }
+        public RepositoryItem RealColumnEdit => columnEdit;
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public UnboundColumnType UnboundType { get { return unboundType; } set { unboundType = value; Changed(true); } }
+        public string UnboundExpression { get { return unboundExpression; } set { unboundExpression = value ?? ""; Changed(true); } }
+        public bool IsUnbound => unboundType != UnboundColumnType.Bound || unboundExpression.Length > 0;
+        public Type ColumnType => View?.GetColumnType(this) ?? typeof(object);
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public bool ReadOnly => OptionsColumn.ReadOnly;
+
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public GridColumnSummaryItemCollection Summary { get; }
+        public GridColumnSummaryItem SummaryItem
+        {
+            get
+            {
+                if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem(SummaryItemType.None, fieldName, ""));
+                return Summary[0];
+            }
+        }
+        public string SummaryText => Summary.Count == 0 ? "" : Summary[0].GetDisplayText();
+
+        public void BestFit() => View?.BestFitColumn(this);
+
+        void Changed(bool structure) => View?.OnColumnChanged(this, structure);
+
+        public override string ToString() => GetCaption();
+    }
+
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
+        public bool AllowIncrementalSearch { get; set; } = true;
+        public bool AllowShowHide { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool ShowInExpressionEditor { get; set; } = true;
+        public bool TabStop { get; set; } = true;
+        public bool Printable { get; set; } = true;
+    }
+
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowAutoFilter { get; set; } = true;
+        public AutoFilterCondition AutoFilterCondition { get; set; }
+        public bool ImmediateUpdateAutoFilter { get; set; } = true;
+        public bool AllowFilterModeChanging { get; set; } = true;
+        public bool ShowEmptyDateFilter { get; set; } = true;
+        public bool ShowBlanksFilterItems { get; set; } = true;
+        public FilterPopupMode FilterPopupMode { get; set; }
+    }
+
+    public enum FilterPopupMode { Default, List, CheckedList, DateSmart, Date, DateAlt, Excel }
+
+    /// <summary>A column filter as an expression (DataView expression syntax plus DevExpress functions).</summary>
+    public class ColumnFilterInfo
+    {
+        public static readonly ColumnFilterInfo Empty = new ColumnFilterInfo();
+        public ColumnFilterInfo() : this("") { }
+        public ColumnFilterInfo(string filterString) : this(filterString, "") { }
+        public ColumnFilterInfo(string filterString, string displayText)
+        {
+            FilterString = filterString ?? "";
+            DisplayText = string.IsNullOrEmpty(displayText) ? FilterString : displayText;
+        }
+        public ColumnFilterInfo(ColumnFilterType type, object value, string filterString, string displayText) : this(filterString, displayText)
+        {
+            Type = type; Value = value;
+        }
+        public string FilterString { get; }
+        public string DisplayText { get; }
+        public object Value { get; }
+        public ColumnFilterType Type { get; } = ColumnFilterType.Custom;
+        public bool IsEmpty => FilterString.Length == 0;
+        public override string ToString() => FilterString;
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
+    }
+
+    /// <summary>The sorted (and grouped) columns of a view, in order; changing it changes the columns.</summary>
+    public class GridColumnSortInfoCollection : IEnumerable<GridColumnSortInfo>
+    {
+        readonly ColumnView view;
+        internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
+
+        List<GridColumnSortInfo> Items
+        {
+            get
+            {
+                var list = new List<GridColumn>();
+                foreach (GridColumn c in view.Columns) if (c.SortOrder != ColumnSortOrder.None) list.Add(c);
+                list.Sort((a, b) =>
+                {
+                    int ga = a.GroupIndex < 0 ? int.MaxValue : a.GroupIndex, gb = b.GroupIndex < 0 ? int.MaxValue : b.GroupIndex;
+                    return ga != gb ? ga.CompareTo(gb) : a.SortIndex.CompareTo(b.SortIndex);
+                });
+                return list.ConvertAll(c => new GridColumnSortInfo(c, c.SortOrder));
+            }
+        }
+        public int Count => Items.Count;
+        public int GroupCount => view.GroupCount;
+        public GridColumnSortInfo this[int index] => Items[index];
+        public GridColumnSortInfo this[GridColumn column] => Items.Find(i => i.Column == column);
+
+        public void Clear()
+        {
+            view.BeginSort();
+            foreach (GridColumn c in view.Columns) { c.SetSort(ColumnSortOrder.None, -1); c.GroupIndex = -1; }
+            view.EndSort();
+        }
+        public void Add(GridColumn column, ColumnSortOrder order) => Add(new GridColumnSortInfo(column, order));
+        public void Add(GridColumnSortInfo info)
+        {
+            view.BeginSort();
+            info.Column.SetSort(info.SortOrder, Count);
+            view.EndSort();
+        }
+        public void AddRange(GridColumnSortInfo[] infos)
+        {
+            view.BeginSort();
+            foreach (var i in infos) Add(i);
+            view.EndSort();
+        }
+        public void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, 0);
+        public void ClearAndAddRange(GridColumnSortInfo[] infos, int groupCount)
+        {
+            view.BeginSort();
+            Clear();
+            for (int i = 0; i < infos.Length; i++)
+            {
+                infos[i].Column.SetSort(infos[i].SortOrder, i);
+                if (i < groupCount) infos[i].Column.GroupIndex = i;
+            }
+            view.EndSort();
+        }
+        public IEnumerator<GridColumnSortInfo> GetEnumerator() => Items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
+    {
+        readonly ColumnView view;
+        public GridColumnCollection(ColumnView view) { this.view = view; }
+
+        public ColumnView View => view;
+        public GridColumn this[int index] => (GridColumn)List[index];
+        /// <summary>The column with this field name (or, failing that, this name).</summary>
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
+
+        public GridColumn ColumnByFieldName(string fieldName)
+        {
+            foreach (GridColumn c in List) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c;
+            return null;
+        }
+        public GridColumn ColumnByName(string name)
+        {
+            foreach (GridColumn c in List) if (c.Name == name) return c;
+            return null;
+        }
+        public virtual GridColumn Add() => Add(new GridColumn());
+        public GridColumn Add(GridColumn column) { List.Add(column); return column; }
+        public void AddRange(GridColumn[] columns)
+        {
+            view.BeginUpdate();
+            foreach (var c in columns) Add(c);
+            view.EndUpdate();
+        }
+        public GridColumn AddField(string fieldName) => Add(new GridColumn { FieldName = fieldName, Name = "col" + fieldName });
+        public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, fieldName);
+        public GridColumn AddVisible(string fieldName, string caption)
+        {
+            var c = AddField(fieldName);
+            c.Caption = caption;
+            c.Visible = true;
+            return c;
+        }
+        public void Insert(int index, GridColumn column) => List.Insert(index, column);
+        public void Remove(GridColumn column) => List.Remove(column);
+        public int IndexOf(GridColumn column) => List.IndexOf(column);
+        public bool Contains(GridColumn column) => List.Contains(column);
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((GridColumn)value).View = view;
+            view.OnColumnsChanged();
+        }
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            ((GridColumn)value).View = null;
+            view.OnColumnsChanged();
+        }
+        protected override void OnClearComplete() => view.OnColumnsChanged();
+        protected override void OnClear()
+        {
+            foreach (GridColumn c in List) c.View = null;
+        }
+        public new IEnumerator<GridColumn> GetEnumerator() { foreach (GridColumn c in List) yield return c; }
+    }
+
+    /// <summary>A read-only list of columns (visible, grouped or sorted columns).</summary>
+    public class GridColumnReadOnlyCollection : IEnumerable<GridColumn>
+    {
+        readonly List<GridColumn> items;
+        internal GridColumnReadOnlyCollection(List<GridColumn> items) { this.items = items; }
+        public int Count => items.Count;
+        public GridColumn this[int index] => items[index];
+        public GridColumn this[string fieldName] => items.Find(c => c.FieldName == fieldName);
+        public int IndexOf(GridColumn column) => items.IndexOf(column);
+        public bool Contains(GridColumn column) => items.Contains(column);
+        public IEnumerator<GridColumn> GetEnumerator() => items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}

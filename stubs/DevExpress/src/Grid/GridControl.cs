@@ -1,0 +1,330 @@
+// Stand-in for DevExpress.XtraGrid.GridControl (DevExpress WinForms suite): a control that shows its
+// DataSource (DataTable, DataView, BindingSource, DataSet + DataMember, lists) through its MainView,
+// drawn by a DataGridView in virtual mode, with a find panel above and a summary footer below.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        object dataSource;
+        string dataMember = "";
+        BaseView mainView;
+        int initCount;
+        internal readonly GridDataGridView Grid;
+        internal readonly Panel FindPanel;
+        internal readonly TextBox FindBox;
+        internal readonly FooterPanel Footer;
+
+        public GridControl()
+        {
+            Grid = new GridDataGridView(this) { Dock = DockStyle.Fill };
+            FindBox = new TextBox { Dock = DockStyle.Fill };
+            FindPanel = new Panel { Dock = DockStyle.Top, Height = FindBox.PreferredHeight + 6, Padding = new Padding(3), Visible = false };
+            FindPanel.Controls.Add(FindBox);
+            FindBox.TextChanged += (s, e) => (MainView as ColumnView)?.ApplyFindFilter(FindBox.Text);
+            FindBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) FindBox.Text = ""; };
+            Footer = new FooterPanel(this) { Dock = DockStyle.Bottom, Height = Font.Height + 8, Visible = false };
+            Controls.Add(Grid);
+            Controls.Add(FindPanel);
+            Controls.Add(Footer);
+            ViewCollection = new ViewRepositoryCollection(this);
+            LevelTree = new GridLevelTree(this);
+            EmbeddedNavigator = new GridControlNavigator(this);
+        }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (ReferenceEquals(dataSource, value)) { RefreshDataSource(); return; }
+                if (dataSource is BindingSource oldBs) oldBs.DataSourceChanged -= BindingSource_DataSourceChanged;
+                dataSource = value;
+                if (value is BindingSource bs) bs.DataSourceChanged += BindingSource_DataSourceChanged;
+                OnDataSourceChanged();
+            }
+        }
+        void BindingSource_DataSourceChanged(object sender, EventArgs e) => OnDataSourceChanged();
+
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? ""; OnDataSourceChanged(); }
+        }
+
+        void OnDataSourceChanged()
+        {
+            if (!IsLoading) mainView?.OnDataSourceChanged();
+        }
+
+        /// <summary>The list shown: a DataView for tables, the BindingSource itself, or the list.</summary>
+        internal IList GetDataList()
+        {
+            var ds = dataSource;
+            if (ds == null) return null;
+            if (ds is DataSet set && string.IsNullOrEmpty(dataMember)) return set.Tables.Count > 0 ? set.Tables[0].DefaultView : null;
+            if (ds is BindingSource || (ds is IList && string.IsNullOrEmpty(dataMember))) return (IList)ds;
+            try { return ListBindingHelper.GetList(ds, dataMember) as IList; }
+            catch (ArgumentException) { return null; }
+        }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView == value) return;
+                var old = mainView;
+                mainView = value;
+                if (value != null)
+                {
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    if (value.GridControl != this) value.GridControl = this;
+                    else value.OnGridControlChanged();
+                }
+                if (old == null && value == null) return;
+                if (value == null) { Grid.RowCount = 0; Grid.Columns.Clear(); }
+            }
+        }
+        public BaseView DefaultView => mainView;
+        public BaseView FocusedView { get { return mainView; } set { } }
+        public ViewRepositoryCollection ViewCollection { get; }
+        public ViewRepositoryCollection Views => ViewCollection;
+        public GridLevelTree LevelTree { get; }
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public PersistentRepository ExternalRepository { get; set; }
+        public bool UseEmbeddedNavigator { get; set; }
+        public GridControlNavigator EmbeddedNavigator { get; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public bool IsLoading => initCount > 0;
+
+        public void BeginInit() => initCount++;
+        public void EndInit()
+        {
+            if (initCount > 0 && --initCount == 0) mainView?.OnLoaded();
+        }
+        public void BeginUpdate() => mainView?.BeginUpdate();
+        public void EndUpdate() => mainView?.EndUpdate();
+        public void RefreshDataSource() => (mainView as ColumnView)?.Rebind();
+        public void ForceInitialize() { if (!IsLoading) (mainView as ColumnView)?.Rebind(); }
+
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
+
+        // export and print go through the main view
+        public void ExportToXlsx(string filePath) => mainView?.ExportToXlsx(filePath);
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => mainView?.ExportToXlsx(filePath);
+        public void ExportToXls(string filePath) => mainView?.ExportToXls(filePath);
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => mainView?.ExportToXls(filePath);
+        public void ExportToCsv(string filePath) => mainView?.ExportToCsv(filePath);
+        public void ExportToCsv(string filePath, DevExpress.XtraPrinting.CsvExportOptions options) => mainView?.ExportToCsv(filePath);
+        public void ExportToHtml(string filePath) => mainView?.ExportToHtml(filePath);
+        public void ExportToPdf(string filePath) => mainView?.ExportToPdf(filePath);
+        public void ExportToText(string filePath) => mainView?.ExportToText(filePath);
+        public void ExportToRtf(string filePath) => mainView?.ExportToRtf(filePath);
+        public void Print() => mainView?.Print();
+        public void ShowPrintPreview() => mainView?.ShowPrintPreview();
+        public void ShowRibbonPrintPreview() => mainView?.ShowPrintPreview();
+        public bool IsPrintingAvailable => true;
+
+        internal Point ToGridPoint(Point controlPoint) => Grid.PointToClient(PointToScreen(controlPoint));
+        internal MouseEventArgs ToControlArgs(MouseEventArgs e)
+        {
+            var p = PointToClient(Grid.PointToScreen(e.Location));
+            return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
+        }
+
+        /// <summary>The DataGridView that draws the main view; forwards its events to the view and to this control.</summary>
+        internal sealed class GridDataGridView : DataGridView
+        {
+            readonly GridControl owner;
+            ColumnView View => owner.mainView as ColumnView;
+
+            public GridDataGridView(GridControl owner)
+            {
+                this.owner = owner;
+                DoubleBuffered = true;
+                VirtualMode = true;
+                AutoGenerateColumns = false;
+                AllowUserToAddRows = false;
+                AllowUserToDeleteRows = false;
+                AllowUserToResizeRows = false;
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                MultiSelect = false;
+                BackgroundColor = SystemColors.Window;
+                BorderStyle = BorderStyle.None;
+                RowHeadersWidth = 24;
+                ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                StandardTab = true;
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                View?.ApplyOptions();
+                base.OnPaint(e);
+            }
+            protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e) { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); }
+            protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e) { base.OnCellValuePushed(e); View?.OnGridCellValuePushed(e); }
+            protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e) { base.OnCellPainting(e); if (!e.Handled) View?.OnGridCellPainting(e); }
+            protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e) { base.OnCellFormatting(e); View?.OnGridCellFormatting(e); }
+            protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); View?.OnGridCurrentCellChanged(); }
+            protected override void OnRowValidating(DataGridViewCellCancelEventArgs e) { base.OnRowValidating(e); View?.OnGridRowValidating(e); }
+            protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { base.OnCellBeginEdit(e); View?.OnGridCellBeginEdit(e); }
+            protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e) { base.OnColumnHeaderMouseClick(e); View?.OnGridColumnHeaderMouseClick(e); }
+            protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); View?.OnGridColumnWidthChanged(e); }
+            protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e) { base.OnColumnDisplayIndexChanged(e); View?.OnGridColumnDisplayIndexChanged(); }
+            protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); View?.OnGridSelectionChanged(); }
+            protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+            protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+            {
+                base.OnCurrentCellDirtyStateChanged(e);
+                if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+            protected override void OnScroll(ScrollEventArgs e)
+            {
+                base.OnScroll(e);
+                View?.CloseEditor();
+                owner.Footer.Invalidate();
+            }
+            protected override void OnClick(EventArgs e) { base.OnClick(e); View?.RaiseClick(e); owner.OnClick(e); }
+            protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); View?.RaiseDoubleClick(e); owner.OnDoubleClick(e); }
+            protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseClick(e); View?.OnGridRowClick(e, false); }
+            protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseDoubleClick(e); View?.OnGridRowClick(e, true); }
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                if (e.Button == MouseButtons.Right)
+                {
+                    var hit = HitTest(e.X, e.Y);
+                    if (hit.Type == DataGridViewHitTestType.Cell && owner.mainView is ColumnView v && !v.OptionsSelection.MultiSelect)
+                        CurrentCell = this[hit.ColumnIndex, hit.RowIndex];
+                }
+                base.OnMouseDown(e);
+                View?.RaiseMouseDown(owner.ToControlArgs(e));
+                owner.OnMouseDown(owner.ToControlArgs(e));
+            }
+            protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); View?.RaiseMouseUp(owner.ToControlArgs(e)); owner.OnMouseUp(owner.ToControlArgs(e)); }
+            protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); View?.RaiseMouseMove(owner.ToControlArgs(e)); owner.OnMouseMove(owner.ToControlArgs(e)); }
+            protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); View?.RaiseMouseWheel(owner.ToControlArgs(e)); }
+            protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); owner.OnMouseClick(owner.ToControlArgs(e)); }
+            protected override void OnMouseDoubleClick(MouseEventArgs e) { base.OnMouseDoubleClick(e); owner.OnMouseDoubleClick(owner.ToControlArgs(e)); }
+            protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); View?.RaiseMouseEnter(e); owner.OnMouseEnter(e); }
+            protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); View?.RaiseMouseLeave(e); owner.OnMouseLeave(e); }
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                View?.RaiseKeyDown(e);
+                if (!e.Handled) owner.OnKeyDown(e);
+                if (!e.Handled && e.KeyCode == Keys.F && e.Control && owner.mainView is ColumnView v && v.OptionsFind.AllowFindPanel) { v.ShowFindPanel(); e.Handled = true; }
+                if (!e.Handled) base.OnKeyDown(e);
+            }
+            protected override void OnKeyUp(KeyEventArgs e) { View?.RaiseKeyUp(e); if (!e.Handled) owner.OnKeyUp(e); if (!e.Handled) base.OnKeyUp(e); }
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                View?.RaiseKeyPress(e);
+                if (!e.Handled) owner.OnKeyPress(e);
+                if (!e.Handled) View?.OnGridKeyPress(e);
+                if (!e.Handled) base.OnKeyPress(e);
+            }
+            protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); View?.RaiseGotFocus(e); }
+            protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); View?.RaiseLostFocus(e); }
+        }
+
+        /// <summary>Draws the footer summaries of the main view under their columns.</summary>
+        internal sealed class FooterPanel : Panel
+        {
+            readonly GridControl owner;
+            public FooterPanel(GridControl owner) { this.owner = owner; DoubleBuffered = true; BackColor = SystemColors.Control; }
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                var view = owner.mainView as ColumnView;
+                if (view == null || view.PaintFooter(e.Graphics, ClientRectangle)) return;
+                var cols = view.VisibleColumns.ToList();
+                var texts = view.FooterTexts(cols);
+                if (texts == null) return;
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    var dgc = view.GridColumnOf(cols[i]);
+                    if (dgc == null || string.IsNullOrEmpty(texts[i])) continue;
+                    var r = owner.Grid.GetColumnDisplayRectangle(dgc.Index, false);
+                    if (r.Width <= 0) continue;
+                    var rect = new Rectangle(r.X + 2, 2, r.Width - 4, Height - 4);
+                    ControlPaint.DrawBorder3D(e.Graphics, rect, Border3DStyle.SunkenOuter);
+                    TextRenderer.DrawText(e.Graphics, texts[i], Font, rect, ForeColor,
+                        TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                }
+            }
+        }
+    }
+
+    /// <summary>The views of a GridControl (main view and detail level views).</summary>
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        readonly GridControl owner;
+        internal ViewRepositoryCollection(GridControl owner) { this.owner = owner; }
+        public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
+        protected override void InsertItem(int index, BaseView item)
+        {
+            base.InsertItem(index, item);
+            if (item.GridControl == null) item.GridControl = owner;
+        }
+    }
+
+    public class GridLevelNode
+    {
+        public GridLevelNode() { Nodes = new GridLevelNodeCollection(); }
+        public string RelationName { get; set; } = "";
+        public BaseView LevelTemplate { get; set; }
+        public GridLevelNodeCollection Nodes { get; }
+    }
+
+    public class GridLevelTree : GridLevelNode
+    {
+        internal GridLevelTree(GridControl owner) { }
+    }
+
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
+        public GridLevelNode Add(string relationName, BaseView template)
+        {
+            var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template };
+            Add(n);
+            return n;
+        }
+    }
+
+    /// <summary>The data navigator of a GridControl: holds its settings (it is not shown).</summary>
+    public class GridControlNavigator : Control
+    {
+        internal GridControlNavigator(GridControl owner) { Visible = false; }
+        public DevExpress.XtraEditors.NavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.NavigatorButtons();
+        public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
+        public string TextStringFormat { get; set; } = "";
+        public bool AllowHtmlTextInToolTip { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick, CustomButtonClick;
+    }
+
+    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
+}

@@ -1,0 +1,141 @@
+// Stand-in for DevExpress.XtraGrid summary items and style format conditions (DevExpress WinForms suite).
+// The view computes summary values over its shown rows; a condition colours the cells/rows it fits.
+using System;
+using System.Collections.ObjectModel;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+            : this(summaryType, fieldName, displayFormat, null) { }
+        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag)
+        {
+            SummaryType = summaryType; FieldName = fieldName ?? ""; DisplayFormat = displayFormat ?? ""; Tag = tag;
+        }
+        public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
+        public string FieldName { get; set; } = "";
+        public string DisplayFormat { get; set; } = "";
+        public object Tag { get; set; }
+        public object SummaryValue { get; internal set; }
+        public int Index { get; internal set; }
+
+        public string GetDisplayText(object value, bool isExporting)
+        {
+            if (SummaryType == SummaryItemType.None) return "";
+            if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
+            try { return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : value is IFormattable f ? f.ToString(DisplayFormat, null) : Convert.ToString(value); }
+            catch (FormatException) { return Convert.ToString(value); }
+        }
+        public string GetDisplayText() => GetDisplayText(SummaryValue, false);
+        public virtual void Assign(GridSummaryItem source)
+        {
+            SummaryType = source.SummaryType; FieldName = source.FieldName; DisplayFormat = source.DisplayFormat; Tag = source.Tag;
+        }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) : base(summaryType, "", "") { }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat, tag) { }
+        public GridColumn Column { get; internal set; }
+    }
+
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+            : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+
+    public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
+    {
+        readonly GridColumn column;
+        internal GridColumnSummaryItemCollection(GridColumn column) { this.column = column; }
+        public void AddRange(GridSummaryItem[] items)
+        {
+            foreach (var i in items) Add(i as GridColumnSummaryItem ?? CopyOf(i));
+        }
+        static GridColumnSummaryItem CopyOf(GridSummaryItem i) { var c = new GridColumnSummaryItem(); c.Assign(i); return c; }
+        public GridColumnSummaryItem Add(SummaryItemType summaryType) => Add(summaryType, column.FieldName, "");
+        public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            var i = new GridColumnSummaryItem(summaryType, fieldName, displayFormat);
+            Add(i);
+            return i;
+        }
+        protected override void InsertItem(int index, GridColumnSummaryItem item)
+        {
+            item.Column = column;
+            if (string.IsNullOrEmpty(item.FieldName)) item.FieldName = column.FieldName;
+            base.InsertItem(index, item);
+            column.View?.InvalidateRows();
+        }
+    }
+
+    public class GridGroupSummaryItemCollection : Collection<GridSummaryItem>
+    {
+        public void AddRange(GridSummaryItem[] items) { foreach (var i in items) Add(i); }
+        public GridGroupSummaryItem Add(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+        {
+            var i = new GridGroupSummaryItem(summaryType, fieldName, showInGroupColumnFooter, displayFormat);
+            Add(i);
+            return i;
+        }
+    }
+
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public class StyleFormatCondition
+    {
+        public StyleFormatCondition() { }
+        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1)
+        {
+            Condition = condition; Column = column; Tag = tag; Value1 = value1;
+        }
+        public FormatConditionEnum Condition { get; set; }
+        public GridColumn Column { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public object Tag { get; set; }
+        public string Expression { get; set; } = "";
+        public bool ApplyToRow { get; set; }
+        public bool Enabled { get; set; } = true;
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        internal bool IsFit(object value)
+        {
+            if (!Enabled) return false;
+            int Cmp(object v) => DevExpress.Data.Filtering.CriteriaEvaluator.CompareValues(value, v);
+            try
+            {
+                bool isNull = value == null || value is DBNull;
+                switch (Condition)
+                {
+                    case FormatConditionEnum.Equal: return isNull ? Value1 == null : Value1 != null && Cmp(Value1) == 0;
+                    case FormatConditionEnum.NotEqual: return isNull ? Value1 != null : Value1 == null || Cmp(Value1) != 0;
+                    case FormatConditionEnum.Less: return !isNull && Cmp(Value1) < 0;
+                    case FormatConditionEnum.Greater: return !isNull && Cmp(Value1) > 0;
+                    case FormatConditionEnum.LessOrEqual: return !isNull && Cmp(Value1) <= 0;
+                    case FormatConditionEnum.GreaterOrEqual: return !isNull && Cmp(Value1) >= 0;
+                    case FormatConditionEnum.Between: return !isNull && Cmp(Value1) >= 0 && Cmp(Value2) <= 0;
+                    case FormatConditionEnum.NotBetween: return !isNull && (Cmp(Value1) < 0 || Cmp(Value2) > 0);
+                    default: return false;
+                }
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException) { return false; }
+        }
+    }
+
+    public class StyleFormatConditionCollection : Collection<StyleFormatCondition>
+    {
+        public void AddRange(StyleFormatCondition[] conditions) { foreach (var c in conditions) Add(c); }
+    }
+}

@@ -1,0 +1,844 @@
+// Stand-in for DevExpress.XtraGrid.Views.Base.ColumnView (DevExpress WinForms suite): a view with columns
+// over the GridControl's data source. Keeps the row order (filter, find text, sort) as a list of list-source
+// indexes; a row handle is a position in that list. The GridControl's DataGridView shows it in virtual mode.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract partial class ColumnView : BaseView
+    {
+        IList list;
+        IBindingList bindingList;
+        PropertyDescriptorCollection props;
+        List<int> rows = new List<int>();
+        int focusedRowHandle = GridControl.InvalidRowHandle;
+        GridColumn focusedColumn;
+        string activeFilterString = "", findFilterText = "";
+        bool activeFilterEnabled = true;
+        int sortLock, syncLock;
+        bool dataDirty;
+        object boundSource;
+        readonly Dictionary<string, Func<Func<string, object>, object>> expressions = new Dictionary<string, Func<Func<string, object>, object>>();
+        readonly HashSet<int> selection = new HashSet<int>();
+        ColumnViewOptionsBehavior optionsBehavior;
+        ColumnViewOptionsView optionsView;
+        ColumnViewOptionsSelection optionsSelection;
+        ColumnViewOptionsFilter optionsFilter;
+
+        protected ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection(this);
+            ActiveFilter = new ViewFilter(this);
+        }
+
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; }
+        public ViewFilter ActiveFilter { get; }
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public ColumnViewOptionsBehavior OptionsBehavior => optionsBehavior ?? (optionsBehavior = CreateOptionsBehavior());
+        public ColumnViewOptionsView OptionsView => optionsView ?? (optionsView = CreateOptionsView());
+        public ColumnViewOptionsSelection OptionsSelection => optionsSelection ?? (optionsSelection = CreateOptionsSelection());
+        public ColumnViewOptionsFilter OptionsFilter => optionsFilter ?? (optionsFilter = CreateOptionsFilter());
+        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
+        protected virtual ColumnViewOptionsBehavior CreateOptionsBehavior() => new ColumnViewOptionsBehavior();
+        protected virtual ColumnViewOptionsView CreateOptionsView() => new ColumnViewOptionsView();
+        protected virtual ColumnViewOptionsSelection CreateOptionsSelection() => new ColumnViewOptionsSelection();
+        protected virtual ColumnViewOptionsFilter CreateOptionsFilter() => new ColumnViewOptionsFilter();
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+        public event EventHandler ColumnFilterChanged, SelectionChangedSimple, ShownEditor, HiddenEditor, ColumnChanged, DataManagerReset;
+        public event SelectionChangedEventHandler SelectionChanged;
+        public event CancelEventHandler ShowingEditor;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event ValidateRowEventHandler ValidateRow;
+        public event RowObjectEventHandler RowUpdated;
+        public event InitNewRowEventHandler InitNewRow;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        // ---------------- data ----------------
+
+        internal IList List => list;
+        public override object DataSource => list;
+        public override int RowCount => rows.Count;
+        public int DataRowCount => rows.Count;
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        public virtual int GroupCount => 0;
+
+        internal override void OnGridControlChanged() => Rebind();
+        internal override void OnDataSourceChanged() { Rebind(); base.OnDataSourceChanged(); }
+        internal override void OnLoaded() => Rebind();
+
+        internal void Rebind()
+        {
+            if (IsLoading || !IsMainView) return;
+            var newList = GridControl.GetDataList();
+            bool sourceChanged = !ReferenceEquals(boundSource, newList);
+            if (bindingList != null) bindingList.ListChanged -= List_ListChanged;
+            list = newList;
+            boundSource = newList;
+            bindingList = list as IBindingList;
+            if (bindingList != null) bindingList.ListChanged += List_ListChanged;
+            props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
+            if (Columns.Count == 0 && props != null && props.Count > 0) PopulateColumns();
+            NormalizeVisibleIndexes();
+            SyncGridColumns();
+            RebuildRows(!sourceChanged);
+        }
+
+        void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (syncLock > 0) { dataDirty = true; return; }
+            if (e.ListChangedType == ListChangedType.ItemChanged) { InvalidateRows(); UpdateSummaries(); return; }
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                props = ListBindingHelper.GetListItemProperties(list);
+            RebuildRows(true);
+        }
+
+        public override void PopulateColumns()
+        {
+            if (props == null && GridControl != null) props = ListBindingHelper.GetListItemProperties(GridControl.GetDataList());
+            if (props == null) return;
+            BeginUpdate();
+            Columns.Clear();
+            foreach (PropertyDescriptor pd in props)
+            {
+                if (typeof(IList).IsAssignableFrom(pd.PropertyType) && pd.PropertyType != typeof(byte[])) continue;
+                var c = new GridColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name };
+                Columns.Add(c);
+                c.Visible = true;
+            }
+            EndUpdate();
+        }
+        public void PopulateColumns(object dataSource) => PopulateColumns();
+
+        public override void RefreshData() => RebuildRows(true);
+        public void RefreshRow(int rowHandle) => InvalidateRows();
+        public void InvalidateRow(int rowHandle) => InvalidateRows();
+        public void InvalidateRowCell(int rowHandle, GridColumn column) => InvalidateRows();
+        public void RefreshRowCell(int rowHandle, GridColumn column) => InvalidateRows();
+        public override void LayoutChanged()
+        {
+            if (IsLoading || IsLockUpdate || !IsMainView) return;
+            NormalizeVisibleIndexes();
+            SyncGridColumns();
+            RebuildRows(true);
+            RaiseLayout();
+        }
+
+        internal void InvalidateRows() { if (IsMainView) GridControl.Grid.Invalidate(); GridControl?.Footer.Invalidate(); }
+
+        /// <summary>Recomputes the visible rows (filter, find text, sort) and keeps the focused data row where it can.</summary>
+        internal void RebuildRows(bool keepFocus)
+        {
+            if (IsLoading || IsLockUpdate || sortLock > 0 || !IsMainView) return;
+            int oldListIndex = keepFocus ? GetDataSourceRowIndex(focusedRowHandle) : -1;
+            int oldHandle = focusedRowHandle;
+            var filter = BuildFilter();
+            var newRows = new List<int>();
+            int count = list?.Count ?? 0;
+            for (int i = 0; i < count; i++)
+                if (filter == null || filter(i)) newRows.Add(i);
+            SortRows(newRows);
+            rows = newRows;
+            selection.RemoveWhere(h => h >= rows.Count);
+            int newHandle = GridControl.InvalidRowHandle;
+            if (rows.Count > 0)
+            {
+                newHandle = oldListIndex >= 0 ? rows.IndexOf(oldListIndex) : -1;
+                if (newHandle < 0) newHandle = keepFocus && oldHandle >= 0 ? Math.Min(oldHandle, rows.Count - 1) : 0;
+            }
+            UpdateGridRows();
+            UpdateSummaries();
+            SetFocusedRow(newHandle, true);
+            dataDirty = false;
+        }
+
+        Func<int, bool> BuildFilter()
+        {
+            var parts = new List<Func<Func<string, object>, object>>();
+            foreach (GridColumn c in Columns)
+                if (!c.FilterInfo.IsEmpty) AddFilter(parts, c.FilterInfo.FilterString);
+            if (activeFilterEnabled && activeFilterString.Length > 0) AddFilter(parts, activeFilterString);
+            var find = findFilterText.Trim();
+            if (parts.Count == 0 && find.Length == 0) return null;
+            var findCols = VisibleColumns.ToList();
+            return i =>
+            {
+                Func<string, object> getter = name => GetListSourceRowCellValue(i, name);
+                foreach (var p in parts)
+                {
+                    try { if (!CriteriaEvaluator.IsTrue(p(getter))) return false; }
+                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { }
+                }
+                if (find.Length == 0) return true;
+                foreach (var c in findCols)
+                    if (GetListSourceDisplayText(i, c).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0) return true;
+                return false;
+            };
+        }
+
+        static void AddFilter(List<Func<Func<string, object>, object>> parts, string text)
+        {
+            try { parts.Add(CriteriaEvaluator.Compile(text)); }
+            catch (FormatException) { }
+        }
+
+        internal virtual IEnumerable<GridColumn> SortColumns => SortInfo.Select(s => s.Column);
+
+        void SortRows(List<int> rowList)
+        {
+            var cols = SortColumns.ToList();
+            if (cols.Count == 0 || rowList.Count < 2) return;
+            var keys = new Dictionary<GridColumn, Dictionary<int, object>>();
+            foreach (var c in cols)
+            {
+                var k = new Dictionary<int, object>();
+                foreach (var i in rowList)
+                    k[i] = c.SortMode == ColumnSortMode.DisplayText ? GetListSourceDisplayText(i, c) : GetListSourceRowCellValue(i, c);
+                keys[c] = k;
+            }
+            Comparison<int> cmp = (a, b) =>
+            {
+                foreach (var c in cols)
+                {
+                    object va = keys[c][a], vb = keys[c][b];
+                    int r;
+                    if (c.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
+                    {
+                        var e = new CustomColumnSortEventArgs(c, va, vb, c.SortOrder, a, b);
+                        CustomColumnSort(this, e);
+                        r = e.Handled ? e.Result : CompareKeys(va, vb);
+                        if (e.Handled) { if (r != 0) return r; continue; }
+                    }
+                    else r = CompareKeys(va, vb);
+                    if (r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
+                }
+                return a.CompareTo(b);
+            };
+            rowList.Sort(cmp);
+        }
+
+        static int CompareKeys(object a, object b)
+        {
+            bool na = a == null || a is DBNull, nb = b == null || b is DBNull;
+            if (na || nb) return na == nb ? 0 : na ? -1 : 1;
+            try
+            {
+                if (a is string sa && b is string sb) return string.Compare(sa, sb, StringComparison.CurrentCulture);
+                return CriteriaEvaluator.CompareValues(a, b);
+            }
+            catch (Exception) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
+        }
+
+        // ---------------- row handles ----------------
+
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public virtual bool IsGroupRow(int rowHandle) => false;
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1;
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            int h = rows.IndexOf(dataSourceIndex);
+            return h >= 0 ? h : GridControl.InvalidRowHandle;
+        }
+        public int GetVisibleIndex(int rowHandle) => rowHandle;
+        public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
+        public int GetNextVisibleRow(int rowVisibleIndex) => rowVisibleIndex + 1 < rows.Count ? rowVisibleIndex + 1 : GridControl.InvalidRowHandle;
+        public int GetPrevVisibleRow(int rowVisibleIndex) => rowVisibleIndex > 0 ? rowVisibleIndex - 1 : GridControl.InvalidRowHandle;
+
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null;
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
+        public object GetFocusedRow() => GetRow(focusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);
+
+        public int FocusedRowHandle
+        {
+            get { return focusedRowHandle; }
+            set { SetFocusedRow(value, false); }
+        }
+
+        internal void SetFocusedRow(int handle, bool force)
+        {
+            if (!IsValidRowHandle(handle) && handle != GridControl.AutoFilterRowHandle)
+                handle = rows.Count == 0 ? GridControl.InvalidRowHandle : handle < 0 ? (handle == GridControl.InvalidRowHandle ? handle : 0) : rows.Count - 1;
+            if (handle == focusedRowHandle)
+            {
+                SyncGridCurrentCell();
+                return;
+            }
+            CloseEditor();
+            int prev = focusedRowHandle;
+            focusedRowHandle = handle;
+            SyncGridCurrentCell();
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return focusedColumn ?? VisibleColumns.FirstOrDefault(); }
+            set
+            {
+                if (focusedColumn == value) return;
+                var prev = focusedColumn;
+                focusedColumn = value;
+                SyncGridCurrentCell();
+                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
+            }
+        }
+
+        public object FocusedValue => GetRowCellValue(focusedRowHandle, FocusedColumn);
+        public object GetFocusedValue() => FocusedValue;
+        public string GetFocusedDisplayText() => GetRowCellDisplayText(focusedRowHandle, FocusedColumn);
+
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = rows.Count - 1;
+        public void MoveNext() { if (focusedRowHandle + 1 < rows.Count) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
+        public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, Math.Min(rows.Count - 1, focusedRowHandle + delta));
+        public bool IsFirstRow => focusedRowHandle == 0;
+        public bool IsLastRow => focusedRowHandle == rows.Count - 1;
+
+        /// <summary>The handle of the first row whose data row/object is the given one.</summary>
+        public int FindRow(object row)
+        {
+            for (int h = 0; h < rows.Count; h++)
+            {
+                var r = list[rows[h]];
+                if (Equals(r, row) || (r is DataRowView v && Equals(v.Row, row))) return h;
+            }
+            return GridControl.InvalidRowHandle;
+        }
+        public int LocateByValue(string fieldName, object value) => LocateByValue(0, Columns.ColumnByFieldName(fieldName), value);
+        public int LocateByValue(int startRowHandle, GridColumn column, object value)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < rows.Count; h++)
+                if (CompareKeys(GetRowCellValue(h, column), value) == 0) return h;
+            return GridControl.InvalidRowHandle;
+        }
+        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
+        {
+            for (int h = Math.Max(0, startRowHandle); h < rows.Count; h++)
+                if (GetRowCellDisplayText(h, column) == text) return h;
+            return GridControl.InvalidRowHandle;
+        }
+
+        // ---------------- cell values ----------------
+
+        PropertyDescriptor FindProperty(string fieldName)
+        {
+            if (props == null || string.IsNullOrEmpty(fieldName)) return null;
+            return props.Find(fieldName, true);
+        }
+
+        internal Type GetColumnType(GridColumn column)
+        {
+            switch (column.UnboundType)
+            {
+                case UnboundColumnType.Integer: return typeof(int);
+                case UnboundColumnType.Decimal: return typeof(decimal);
+                case UnboundColumnType.DateTime: return typeof(DateTime);
+                case UnboundColumnType.String: return typeof(string);
+                case UnboundColumnType.Boolean: return typeof(bool);
+                case UnboundColumnType.Object: return typeof(object);
+            }
+            var pd = FindProperty(column.FieldName);
+            if (pd == null) return typeof(object);
+            return Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+        }
+
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column)
+        {
+            if (column == null || list == null || listSourceRowIndex < 0 || listSourceRowIndex >= list.Count) return null;
+            if (!column.IsUnbound) return GetFieldValue(listSourceRowIndex, column.FieldName);
+            if (column.UnboundExpression.Length > 0)
+            {
+                if (!expressions.TryGetValue(column.UnboundExpression, out var f))
+                {
+                    try { f = CriteriaEvaluator.Compile(column.UnboundExpression); } catch (FormatException) { f = r => null; }
+                    expressions[column.UnboundExpression] = f;
+                }
+                try { return f(name => GetListSourceRowCellValue(listSourceRowIndex, name)); }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { return null; }
+            }
+            var e = new CustomColumnDataEventArgs(column, listSourceRowIndex, null, true, list[listSourceRowIndex]);
+            CustomUnboundColumnData?.Invoke(this, e);
+            return e.Value;
+        }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
+        {
+            var c = Columns.ColumnByFieldName(fieldName);
+            return c != null ? GetListSourceRowCellValue(listSourceRowIndex, c) : GetFieldValue(listSourceRowIndex, fieldName);
+        }
+
+        object GetFieldValue(int listIndex, string fieldName)
+        {
+            if (list == null || listIndex < 0 || listIndex >= list.Count) return null;
+            var item = list[listIndex];
+            var pd = FindProperty(fieldName);
+            if (pd != null) return pd.GetValue(item);
+            if (item is DataRowView drv && drv.Row.Table.Columns.Contains(fieldName)) return drv.Row[fieldName];
+            if (fieldName != null && fieldName.Contains("."))
+            {
+                object v = item;
+                foreach (var part in fieldName.Split('.'))
+                {
+                    if (v == null) return null;
+                    var p = TypeDescriptor.GetProperties(v).Find(part, true);
+                    if (p == null) return null;
+                    v = p.GetValue(v);
+                }
+                return v;
+            }
+            return null;
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            if (rowHandle == GridControl.AutoFilterRowHandle) return column == null ? null : AutoFilterText(column);
+            return GetListSourceRowCellValue(GetDataSourceRowIndex(rowHandle), column);
+        }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var c = Columns.ColumnByFieldName(fieldName);
+            return c != null ? GetRowCellValue(rowHandle, c) : GetFieldValue(GetDataSourceRowIndex(rowHandle), fieldName);
+        }
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => GetListSourceDisplayText(GetDataSourceRowIndex(rowHandle), column);
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focusedRowHandle, fieldName);
+
+        internal string GetListSourceDisplayText(int listIndex, GridColumn column)
+        {
+            if (column == null || listIndex < 0) return "";
+            var value = GetListSourceRowCellValue(listIndex, column);
+            var text = FormatValue(column, value);
+            if (CustomColumnDisplayText != null)
+            {
+                var e = new CustomColumnDisplayTextEventArgs(column, value, text, listIndex);
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text ?? "";
+        }
+
+        internal static string FormatValue(GridColumn column, object value)
+        {
+            if (column.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(column.DisplayFormat.FormatString))
+                return column.DisplayFormat.GetDisplayText(value);
+            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
+            if (value is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
+            return value == null || value is DBNull ? "" : Convert.ToString(value);
+        }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null) return;
+            if (rowHandle == GridControl.AutoFilterRowHandle) { SetAutoFilterText(column, Convert.ToString(value)); return; }
+            int listIndex = GetDataSourceRowIndex(rowHandle);
+            if (listIndex < 0) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            var item = list[listIndex];
+            syncLock++;
+            try
+            {
+                if (column.IsUnbound)
+                    CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, value, false, item));
+                else if (item is DataRowView drv && drv.Row.Table.Columns.Contains(column.FieldName))
+                    drv.Row[column.FieldName] = value ?? DBNull.Value;
+                else
+                {
+                    var pd = FindProperty(column.FieldName);
+                    if (pd != null && !pd.IsReadOnly) pd.SetValue(item, ConvertTo(value, pd.PropertyType));
+                }
+            }
+            finally { syncLock--; }
+            InvalidateRows();
+            UpdateSummaries();
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName), value);
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focusedRowHandle, fieldName, value);
+        public void SetFocusedValue(object value) => SetRowCellValue(focusedRowHandle, FocusedColumn, value);
+
+        internal static object ConvertTo(object value, Type type)
+        {
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value is DBNull || (value is string s0 && s0.Length == 0 && t != typeof(string)))
+                return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
+            if (t.IsInstanceOfType(value)) return value;
+            try
+            {
+                if (value is string s) return TypeDescriptor.GetConverter(t).ConvertFromString(s);
+                return t.IsEnum ? Enum.ToObject(t, value) : Convert.ChangeType(value, t);
+            }
+            catch (Exception) { return value; }
+        }
+
+        /// <summary>Commits a pending edit of the focused row's data object.</summary>
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            if (GetFocusedRow() is IEditableObject eo) eo.EndEdit();
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, GetFocusedRow()));
+            return true;
+        }
+        public void CancelUpdateCurrentRow() { if (GetFocusedRow() is IEditableObject eo) eo.CancelEdit(); }
+
+        public void DeleteRow(int rowHandle)
+        {
+            int i = GetDataSourceRowIndex(rowHandle);
+            if (i < 0) return;
+            if (list[i] is DataRowView drv) drv.Row.Delete();
+            else if (!list.IsFixedSize && !list.IsReadOnly) list.RemoveAt(i);
+            if (bindingList == null) RebuildRows(true);
+        }
+        public void DeleteSelectedRows()
+        {
+            var items = GetSelectedRows().Select(GetRow).Where(r => r != null).ToList();
+            syncLock++;
+            try
+            {
+                foreach (var item in items)
+                    if (item is DataRowView drv) drv.Row.Delete();
+                    else if (!list.IsFixedSize && !list.IsReadOnly) list.Remove(item);
+            }
+            finally { syncLock--; }
+            RebuildRows(true);
+        }
+        public void AddNewRow()
+        {
+            if (bindingList != null && bindingList.AllowNew)
+            {
+                var item = bindingList.AddNew();
+                if (item is IEditableObject eo) eo.EndEdit();
+                int h = GetRowHandle(list.IndexOf(item));
+                if (h >= 0)
+                {
+                    FocusedRowHandle = h;
+                    InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+                }
+            }
+        }
+
+        // ---------------- selection ----------------
+
+        public int[] GetSelectedRows()
+        {
+            if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
+            var grid = IsMainView ? GridControl.Grid : null;
+            if (grid != null && grid.Columns.Count > 0)
+            {
+                int off = FilterRowOffset;
+                var set = new SortedSet<int>();
+                foreach (DataGridViewRow r in grid.SelectedRows) if (r.Index - off >= 0) set.Add(r.Index - off);
+                foreach (DataGridViewCell c in grid.SelectedCells) if (c.RowIndex - off >= 0) set.Add(c.RowIndex - off);
+                return set.ToArray();
+            }
+            return selection.OrderBy(h => h).ToArray();
+        }
+        public bool IsRowSelected(int rowHandle) => Array.IndexOf(GetSelectedRows(), rowHandle) >= 0;
+        public void SelectRow(int rowHandle) => SetRowSelected(rowHandle, true);
+        public void UnselectRow(int rowHandle) => SetRowSelected(rowHandle, false);
+        public void SelectRows(int startRowHandle, int endRowHandle)
+        {
+            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) SelectRow(h);
+        }
+        void SetRowSelected(int rowHandle, bool selected)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            if (selected) selection.Add(rowHandle); else selection.Remove(rowHandle);
+            if (IsMainView && GridControl.Grid.Columns.Count > 0)
+                GridControl.Grid.Rows[rowHandle + FilterRowOffset].Selected = selected;
+            RaiseSelectionChanged();
+        }
+        public void ClearSelection()
+        {
+            selection.Clear();
+            if (IsMainView) GridControl.Grid.ClearSelection();
+            RaiseSelectionChanged();
+        }
+        public void SelectAll()
+        {
+            for (int h = 0; h < rows.Count; h++) selection.Add(h);
+            if (IsMainView && OptionsSelection.MultiSelect) GridControl.Grid.SelectAll();
+            RaiseSelectionChanged();
+        }
+        internal void RaiseSelectionChanged()
+        {
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
+            SelectionChangedSimple?.Invoke(this, EventArgs.Empty);
+        }
+
+        // ---------------- filter ----------------
+
+        public string ActiveFilterString
+        {
+            get { return activeFilterString; }
+            set { activeFilterString = value ?? ""; OnFilterChanged(); }
+        }
+        public bool ActiveFilterEnabled
+        {
+            get { return activeFilterEnabled; }
+            set { activeFilterEnabled = value; OnFilterChanged(); }
+        }
+        public CriteriaOperator ActiveFilterCriteria
+        {
+            get { return CriteriaOperator.Parse(ActiveFilter.Expression); }
+            set { ActiveFilterString = value?.ToString() ?? ""; }
+        }
+        public string FilterPanelText => ActiveFilter.Expression;
+        public void ClearColumnsFilter()
+        {
+            sortLock++;
+            foreach (GridColumn c in Columns) c.FilterInfo = ColumnFilterInfo.Empty;
+            activeFilterString = "";
+            sortLock--;
+            OnFilterChanged();
+        }
+        public string FindFilterText
+        {
+            get { return findFilterText; }
+            set { ApplyFindFilter(value); }
+        }
+        public void ApplyFindFilter(string text)
+        {
+            findFilterText = text ?? "";
+            if (IsMainView && GridControl.FindBox.Text != findFilterText) GridControl.FindBox.Text = findFilterText;
+            RebuildRows(true);
+        }
+        public void ShowFindPanel() { OptionsFind.Visible = true; ApplyOptions(); GridControl?.FindBox.Focus(); }
+        public void HideFindPanel() { OptionsFind.Visible = false; ApplyFindFilter(""); ApplyOptions(); }
+        public bool IsFindPanelVisible => OptionsFind.Visible || OptionsFind.AlwaysVisible;
+
+        internal void OnFilterChanged()
+        {
+            if (sortLock > 0) return;
+            RebuildRows(true);
+            ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        // ---------------- sort ----------------
+
+        public void BeginSort() => sortLock++;
+        public void EndSort() { if (sortLock > 0 && --sortLock == 0) OnSortChanged(); }
+        public void ClearSorting() => SortInfo.Clear();
+        internal void OnSortChanged()
+        {
+            if (sortLock > 0) return;
+            RebuildRows(true);
+            UpdateSortGlyphs();
+        }
+        public GridColumnReadOnlyCollection SortedColumns => new GridColumnReadOnlyCollection(SortInfo.Select(s => s.Column).ToList());
+
+        // ---------------- columns ----------------
+
+        public GridColumnReadOnlyCollection VisibleColumns
+            => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible).OrderBy(c => c.RawVisibleIndex).ToList());
+        public GridColumn GetVisibleColumn(int visibleIndex) => visibleIndex >= 0 && visibleIndex < VisibleColumns.Count ? VisibleColumns[visibleIndex] : null;
+
+        internal void SetColumnVisible(GridColumn column, bool visible)
+        {
+            if (column.Visible == visible) return;
+            SetColumnVisibleIndex(column, visible ? (IsLoading && column.RawVisibleIndex >= 0 ? column.RawVisibleIndex : int.MaxValue) : -1);
+        }
+        internal void SetColumnVisibleIndex(GridColumn column, int index)
+        {
+            if (IsLoading) { column.SetVisibleIndex(index); return; }
+            var vis = VisibleColumns.Where(c => c != column).ToList();
+            if (index >= 0) vis.Insert(Math.Min(index, vis.Count), column);
+            else column.SetVisibleIndex(-1);
+            for (int i = 0; i < vis.Count; i++) vis[i].SetVisibleIndex(i);
+            LayoutChanged();
+        }
+        void NormalizeVisibleIndexes()
+        {
+            var vis = Columns.Where(c => c.Visible).Select((c, i) => new { c, i }).OrderBy(x => x.c.RawVisibleIndex).ThenBy(x => x.i).Select(x => x.c).ToList();
+            for (int i = 0; i < vis.Count; i++) vis[i].SetVisibleIndex(i);
+        }
+        internal void OnColumnsChanged() => LayoutChanged();
+        internal void OnColumnChanged(GridColumn column, bool structure)
+        {
+            if (IsLoading || !IsMainView) return;
+            if (structure) { expressions.Clear(); LayoutChanged(); return; }
+            var gc = GridControl.Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (gc != null)
+            {
+                gc.HeaderText = column.GetCaption();
+                if (gc.Width != column.Width) gc.Width = column.Width;
+            }
+        }
+        public virtual void BestFitColumns() { if (IsMainView) GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
+        public void BestFitColumns(bool onlyVisibleRows) => BestFitColumns();
+        internal void BestFitColumn(GridColumn column)
+        {
+            if (!IsMainView) return;
+            var gc = GridControl.Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (gc != null) GridControl.Grid.AutoResizeColumn(gc.Index, DataGridViewAutoSizeColumnMode.AllCells);
+        }
+
+        // ---------------- editing ----------------
+
+        BaseEdit activeEditor;
+        int editorRowHandle;
+        GridColumn editorColumn;
+
+        public BaseEdit ActiveEditor => activeEditor;
+        public bool IsEditing => activeEditor != null || (IsMainView && GridControl.Grid.IsCurrentCellInEditMode);
+        public object EditingValue
+        {
+            get { return activeEditor != null ? activeEditor.EditValue : IsMainView ? GridControl.Grid.EditingControl?.Text : null; }
+            set { if (activeEditor != null) activeEditor.EditValue = value; }
+        }
+
+        internal bool CanEdit(GridColumn column)
+        {
+            if (column == null || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly)
+                return false;
+            var e = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, e);
+            return !e.Cancel;
+        }
+
+        public void ShowEditor()
+        {
+            if (!IsMainView || !IsValidRowHandle(focusedRowHandle)) return;
+            var col = FocusedColumn;
+            if (col == null || !CanEdit(col)) return;
+            if (UsesOverlayEditor(col)) ShowOverlayEditor(col);
+            else GridControl.Grid.BeginEdit(true);
+        }
+
+        internal static bool UsesOverlayEditor(GridColumn column) => column.ColumnEdit != null && !(column.ColumnEdit is RepositoryItemCheckEdit);
+
+        internal void ShowOverlayEditor(GridColumn column)
+        {
+            CloseEditor();
+            var grid = GridControl.Grid;
+            var dgc = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
+            if (dgc == null || !IsValidRowHandle(focusedRowHandle)) return;
+            var edit = column.ColumnEdit.CreateEditor();
+            editorRowHandle = focusedRowHandle;
+            editorColumn = column;
+            edit.EditValue = GetRowCellValue(focusedRowHandle, column);
+            edit.Bounds = grid.GetCellDisplayRectangle(dgc.Index, focusedRowHandle + FilterRowOffset, false);
+            activeEditor = edit;
+            grid.Controls.Add(edit);
+            edit.Focus();
+            edit.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter) { CloseEditor(); grid.Focus(); e.Handled = true; }
+                else if (e.KeyCode == Keys.Escape) { HideEditor(); grid.Focus(); e.Handled = true; }
+            };
+            edit.Leave += (s, e) => CloseEditor();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void HideEditor()
+        {
+            if (activeEditor != null)
+            {
+                var edit = activeEditor;
+                activeEditor = null;
+                edit.Parent?.Controls.Remove(edit);
+                edit.Dispose();
+                HiddenEditor?.Invoke(this, EventArgs.Empty);
+            }
+            else if (IsMainView && GridControl.Grid.IsCurrentCellInEditMode) GridControl.Grid.CancelEdit();
+        }
+
+        /// <summary>Posts the active editor's value and closes it.</summary>
+        public void CloseEditor()
+        {
+            if (activeEditor == null)
+            {
+                if (IsMainView && GridControl.Grid.IsCurrentCellInEditMode) GridControl.Grid.EndEdit();
+                return;
+            }
+            if (PostEditor()) HideEditor();
+        }
+
+        public bool PostEditor()
+        {
+            if (activeEditor == null)
+            {
+                if (IsMainView && GridControl.Grid.IsCurrentCellInEditMode) return GridControl.Grid.EndEdit();
+                return true;
+            }
+            var value = activeEditor.EditValue;
+            var v = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(value);
+            ValidatingEditor?.Invoke(this, v);
+            if (!v.Valid)
+            {
+                MessageBox.Show(v.ErrorText);
+                return false;
+            }
+            if (!Equals(GetRowCellValue(editorRowHandle, editorColumn), v.Value))
+                SetRowCellValue(editorRowHandle, editorColumn, v.Value);
+            return true;
+        }
+
+        internal bool ValidateFocusedRow()
+        {
+            if (ValidateRow == null || !IsValidRowHandle(focusedRowHandle)) return true;
+            var e = new ValidateRowEventArgs(focusedRowHandle, GetFocusedRow());
+            ValidateRow(this, e);
+            if (e.Valid) return true;
+            MessageBox.Show(e.ErrorText);
+            return false;
+        }
+
+        // ---------------- summaries, auto filter row (overridden by GridView) ----------------
+
+        internal virtual void UpdateSummaries() { }
+        internal virtual int FilterRowOffset => 0;
+        internal virtual string AutoFilterText(GridColumn column) => "";
+        internal virtual void SetAutoFilterText(GridColumn column, string text) { }
+        internal virtual void ApplyOptions() { }
+
+        internal void RaiseCustomDrawCell(RowCellCustomDrawEventArgs e) => CustomDrawCell?.Invoke(this, e);
+        internal bool HasCustomDrawCell => CustomDrawCell != null;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>The view's whole filter: the column filters and the active filter string, joined with AND.</summary>
+    public class ViewFilter
+    {
+        readonly ColumnView view;
+        internal ViewFilter(ColumnView view) { this.view = view; }
+        public string Expression
+            => string.Join(" AND ", view.Columns.Where(c => !c.FilterInfo.IsEmpty).Select(c => "(" + c.FilterInfo.FilterString + ")")
+                .Concat(view.ActiveFilterString.Length > 0 ? new[] { "(" + view.ActiveFilterString + ")" } : new string[0]));
+        public bool IsEmpty => Expression.Length == 0;
+        public int Count => view.Columns.Count(c => !c.FilterInfo.IsEmpty);
+        public void Clear() => view.ClearColumnsFilter();
+        public override string ToString() => Expression;
+    }
+}

@@ -1,0 +1,485 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (DevExpress WinForms suite): the table view. Adds to
+// ColumnView the auto filter row (first, frozen DataGridView row), footer summaries, row/cell style events,
+// row click, incremental search, hit testing and custom drawing of cells, footer and row indicators.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum ScrollVisibility { Never, Always, Auto }
+
+    public class GridView : ColumnView
+    {
+        int appliedFilterRowOffset;
+        string appliedOptions;
+        string incrementalText = "";
+        DateTime incrementalTime;
+
+        public GridView() { }
+        public GridView(GridControl ownerGrid) { GridControl = ownerGrid; }
+
+        public new GridOptionsView OptionsView => (GridOptionsView)base.OptionsView;
+        public new GridOptionsBehavior OptionsBehavior => (GridOptionsBehavior)base.OptionsBehavior;
+        public new GridOptionsSelection OptionsSelection => (GridOptionsSelection)base.OptionsSelection;
+        protected override ColumnViewOptionsView CreateOptionsView() => new GridOptionsView();
+        protected override ColumnViewOptionsBehavior CreateOptionsBehavior() => new GridOptionsBehavior();
+        protected override ColumnViewOptionsSelection CreateOptionsSelection() => new GridOptionsSelection();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsHint OptionsHint { get; } = new GridOptionsHint();
+        public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
+        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
+        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
+
+        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+        public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
+        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
+        public string GroupPanelText { get; set; } = "";
+        public string NewItemRowText { get; set; } = "";
+        public string PreviewFieldName { get; set; } = "";
+        public string GroupFormat { get; set; } = "";
+        public int IndicatorWidth { get; set; } = -1;
+        public int BestFitMaxRowCount { get; set; } = -1;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public int FooterPanelHeight { get; set; } = -1;
+        public int GroupRowHeight { get; set; } = -1;
+        public int LevelIndent { get; set; } = -1;
+        public int FixedLineWidth { get; set; } = 2;
+        public string ChildGridLevelName { get; set; } = "";
+        public Rectangle CustomizationFormBounds { get; set; }
+        public int RowHeight { get; set; } = -1;
+        internal override int RowHeightInternal => RowHeight;
+
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowObjectCustomDrawEventHandler CustomDrawFooter;
+        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+        public event CustomSummaryEventHandler CustomSummaryCalculate;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit, CustomRowCellEditForEditing;
+        public event MasterRowCanExpandEventHandler MasterRowExpanding, MasterRowCanExpand;
+        public event MasterRowEmptyEventHandler MasterRowEmpty;
+        public event MasterRowGetChildListEventHandler MasterRowGetChildList;
+        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName, MasterRowGetRelationDisplayCaption;
+        public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
+        public event ColumnEventHandler ColumnWidthChanged;
+        public event EventHandler RowCountChanged, TopRowChanged, ColumnPositionChanged, EndSorting, StartSorting, EndGrouping, StartGrouping;
+
+        public int TopRowIndex
+        {
+            get { return IsMainView && GridControl.Grid.FirstDisplayedScrollingRowIndex >= 0 ? Math.Max(0, GridControl.Grid.FirstDisplayedScrollingRowIndex - FilterRowOffset) : 0; }
+            set
+            {
+                if (!IsMainView || !IsValidRowHandle(value)) return;
+                try { GridControl.Grid.FirstDisplayedScrollingRowIndex = value + FilterRowOffset; }
+                catch (InvalidOperationException) { }
+                TopRowChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        public int LeftCoord
+        {
+            get { return IsMainView ? GridControl.Grid.HorizontalScrollingOffset : 0; }
+            set { if (IsMainView) GridControl.Grid.HorizontalScrollingOffset = Math.Max(0, value); }
+        }
+        public bool IsRowVisible(int rowHandle)
+            => IsMainView && IsValidRowHandle(rowHandle) && GridControl.Grid.Rows[rowHandle + FilterRowOffset].Displayed;
+        public void MakeRowVisible(int rowHandle) { if (!IsRowVisible(rowHandle)) TopRowIndex = rowHandle; }
+        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
+
+        // grouping: group columns sort first; rows are not folded under group rows
+        public override int GroupCount => Columns.Count(c => c.GroupIndex >= 0);
+        public GridColumnReadOnlyCollection GroupedColumns
+            => new GridColumnReadOnlyCollection(Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList());
+        internal override IEnumerable<GridColumn> SortColumns
+            => GroupedColumns.Concat(SortInfo.Select(s => s.Column).Where(c => c.GroupIndex < 0)).Distinct();
+        public void ClearGrouping() { BeginSort(); foreach (GridColumn c in Columns) c.GroupIndex = -1; EndSort(); }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ExpandGroupRow(int rowHandle) { }
+        public void CollapseGroupRow(int rowHandle) { }
+        public bool GetRowExpanded(int rowHandle) => true;
+        public void SetRowExpanded(int rowHandle, bool expanded) { }
+        public int GetChildRowCount(int rowHandle) => 0;
+        public object GetGroupRowValue(int rowHandle) => null;
+        public void ExpandMasterRow(int rowHandle) { }
+        public void CollapseMasterRow(int rowHandle) { }
+        public void CollapseAllDetails() { }
+        public bool GetMasterRowExpanded(int rowHandle) => false;
+
+        internal override bool AllowSortColumn(GridColumn column)
+            => column.OptionsColumn.AllowSort == DefaultBoolean.True || (column.OptionsColumn.AllowSort == DefaultBoolean.Default && OptionsCustomization.AllowSort);
+        internal override void RaiseColumnWidthChanged(GridColumn column) => ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(column));
+
+        public void ShowCustomization() { }
+        public void HideCustomization() { }
+        public void DestroyCustomization() { }
+        public void ShowFilterEditor(GridColumn defaultColumn) { }
+
+        // ---- options applied to the DataGridView ----
+
+        internal override int FilterRowOffset => appliedFilterRowOffset;
+
+        internal string OptionsKey()
+            => string.Join("|", OptionsSelection.MultiSelect, OptionsSelection.MultiSelectMode, OptionsView.ShowIndicator, OptionsView.ShowColumnHeaders,
+                OptionsCustomization.AllowColumnMoving, OptionsCustomization.AllowColumnResizing, OptionsView.ColumnAutoWidth, OptionsView.ShowFooter,
+                OptionsFind.AlwaysVisible || OptionsFind.Visible, OptionsView.ShowAutoFilterRow, RowHeight, Appearance.Row.Options.UseFont ? Appearance.Row.Font : null,
+                Appearance.HeaderPanel.Options.UseFont ? Appearance.HeaderPanel.Font : null, IndicatorWidth, OptionsView.ShowHorizontalLines, OptionsView.ShowVerticalLines);
+
+        internal override void ApplyOptions()
+        {
+            if (!IsMainView || IsLoading) return;
+            var key = OptionsKey();
+            if (key == appliedOptions) return;
+            appliedOptions = key;
+            var g = GridControl.Grid;
+            if (g.MultiSelect != OptionsSelection.MultiSelect) g.MultiSelect = OptionsSelection.MultiSelect;
+            var mode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+            if (g.SelectionMode != mode) g.SelectionMode = mode;
+            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            if (IndicatorWidth > 3) g.RowHeadersWidth = IndicatorWidth;
+            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
+            g.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
+            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            g.CellBorderStyle = OptionsView.ShowHorizontalLines && OptionsView.ShowVerticalLines ? DataGridViewCellBorderStyle.Single
+                : OptionsView.ShowHorizontalLines ? DataGridViewCellBorderStyle.SingleHorizontal
+                : OptionsView.ShowVerticalLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
+            if (Appearance.Row.Options.UseFont) g.DefaultCellStyle.Font = Appearance.Row.Font;
+            if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
+            GridControl.Footer.Visible = OptionsView.ShowFooter;
+            GridControl.FindPanel.Visible = OptionsFind.AlwaysVisible || OptionsFind.Visible;
+            int offset = OptionsView.ShowAutoFilterRow ? 1 : 0;
+            if (offset != appliedFilterRowOffset)
+            {
+                appliedFilterRowOffset = offset;
+                GridControl.Grid.RowCount = 0;
+                UpdateGridRows();
+                SyncGridCurrentCell();
+            }
+            else if (RowHeight > 0 && g.RowTemplate.Height != RowHeight) UpdateGridRows();
+        }
+
+        internal override void ResetOptions() { appliedOptions = null; }
+
+        // ---- auto filter row ----
+
+        internal override string AutoFilterText(GridColumn column)
+            => column.FilterInfo.Type == ColumnFilterType.AutoFilter ? Convert.ToString(column.FilterInfo.Value) : "";
+
+        internal override void SetAutoFilterText(GridColumn column, string text)
+        {
+            text = text ?? "";
+            if (text.Length == 0) { column.FilterInfo = ColumnFilterInfo.Empty; return; }
+            var field = "[" + column.FieldName + "]";
+            var q = text.Replace("'", "''");
+            var type = GetColumnType(column);
+            var cond = column.OptionsFilter.AutoFilterCondition;
+            if (cond == AutoFilterCondition.Default) cond = type == typeof(string) || type == typeof(object) ? AutoFilterCondition.BeginsWith : AutoFilterCondition.Equals;
+            string expr;
+            switch (cond)
+            {
+                case AutoFilterCondition.Contains: expr = field + " LIKE '%" + q + "%'"; break;
+                case AutoFilterCondition.DoesNotContain: expr = "NOT " + field + " LIKE '%" + q + "%'"; break;
+                case AutoFilterCondition.EndsWith: expr = field + " LIKE '%" + q + "'"; break;
+                case AutoFilterCondition.Like:
+                case AutoFilterCondition.BeginsWith: expr = field + " LIKE '" + q + "%'"; break;
+                case AutoFilterCondition.DoesNotEqual: expr = field + " <> '" + q + "'"; break;
+                case AutoFilterCondition.Greater: expr = field + " > '" + q + "'"; break;
+                case AutoFilterCondition.GreaterOrEqual: expr = field + " >= '" + q + "'"; break;
+                case AutoFilterCondition.Less: expr = field + " < '" + q + "'"; break;
+                case AutoFilterCondition.LessOrEqual: expr = field + " <= '" + q + "'"; break;
+                default: expr = type == typeof(DateTime) ? "GetDate(" + field + ") = '" + q + "'" : field + " = '" + q + "'"; break;
+            }
+            column.FilterInfo = new ColumnFilterInfo(ColumnFilterType.AutoFilter, text, expr, expr);
+        }
+
+        // ---- summaries ----
+
+        internal override void UpdateSummaries()
+        {
+            foreach (GridColumn c in Columns)
+                foreach (var item in c.Summary) item.SummaryValue = CalcSummary(item, item.FieldName.Length > 0 ? item.FieldName : c.FieldName);
+            if (IsMainView) GridControl.Footer.Invalidate();
+        }
+
+        object CalcSummary(GridSummaryItem item, string fieldName)
+        {
+            int n = RowCount;
+            switch (item.SummaryType)
+            {
+                case SummaryItemType.None: return null;
+                case SummaryItemType.Count: return n;
+                case SummaryItemType.Custom:
+                    {
+                        var start = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, CustomSummaryProcess.Start, true);
+                        CustomSummaryCalculate?.Invoke(this, start);
+                        object total = start.TotalValue;
+                        for (int h = 0; h < n && CustomSummaryCalculate != null; h++)
+                        {
+                            var e = new CustomSummaryEventArgs(h, GetRowCellValue(h, fieldName), item, CustomSummaryProcess.Calculate, true) { TotalValue = total, Row = GetRow(h) };
+                            CustomSummaryCalculate(this, e);
+                            total = e.TotalValue;
+                        }
+                        var fin = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, CustomSummaryProcess.Finalize, true) { TotalValue = total };
+                        CustomSummaryCalculate?.Invoke(this, fin);
+                        return fin.TotalValue;
+                    }
+            }
+            decimal sum = 0; int count = 0; object min = null, max = null;
+            for (int h = 0; h < n; h++)
+            {
+                var v = GetRowCellValue(h, fieldName);
+                if (v == null || v is DBNull) continue;
+                count++;
+                if (item.SummaryType == SummaryItemType.Sum || item.SummaryType == SummaryItemType.Average)
+                {
+                    try { sum += v is TimeSpan ts ? (decimal)ts.TotalMinutes : Convert.ToDecimal(v); } catch (Exception) { }
+                }
+                else
+                {
+                    try
+                    {
+                        if (min == null || DevExpress.Data.Filtering.CriteriaEvaluator.CompareValues(v, min) < 0) min = v;
+                        if (max == null || DevExpress.Data.Filtering.CriteriaEvaluator.CompareValues(v, max) > 0) max = v;
+                    }
+                    catch (Exception) { }
+                }
+            }
+            switch (item.SummaryType)
+            {
+                case SummaryItemType.Sum: return sum;
+                case SummaryItemType.Average: return count == 0 ? (object)null : sum / count;
+                case SummaryItemType.Min: return min;
+                default: return max;
+            }
+        }
+
+        internal override string[] FooterTexts(List<GridColumn> columns)
+            => OptionsView.ShowFooter ? columns.Select(c => string.Join(" ", c.Summary.Select(s => s.GetDisplayText()).Where(t => t.Length > 0))).ToArray() : null;
+
+        internal override bool PaintFooter(Graphics g, Rectangle bounds)
+        {
+            if (CustomDrawFooter == null) return false;
+            var e = new RowObjectCustomDrawEventArgs(g, bounds, Appearance.FooterPanel, GridControl.InvalidRowHandle);
+            CustomDrawFooter(this, e);
+            return e.Handled;
+        }
+
+        // ---- styles, drawing ----
+
+        internal override void FormatCell(int rowHandle, GridColumn column, AppearanceObject appearance)
+        {
+            if (OptionsView.EnableAppearanceEvenRow && rowHandle % 2 == 0) CopyAppearance(Appearance.EvenRow, appearance);
+            if (OptionsView.EnableAppearanceOddRow && rowHandle % 2 == 1) CopyAppearance(Appearance.OddRow, appearance);
+            var state = rowHandle == FocusedRowHandle ? GridRowCellState.Focused : GridRowCellState.Default;
+            if (RowStyle != null) RowStyle(this, new RowStyleEventArgs(rowHandle, appearance, state));
+            if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, state, appearance, GetRowCellValue(rowHandle, column)));
+        }
+
+        internal override void OnGridCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            int h = HandleAt(e.RowIndex);
+            if (e.ColumnIndex < 0)
+            {
+                if (CustomDrawRowIndicator == null || !IsValidRowHandle(h)) return;
+                var info = new IndicatorObjectInfoArgs { IsRowIndicator = true };
+                var ie = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.CellBounds, h, info);
+                CustomDrawRowIndicator(this, ie);
+                if (ie.Handled) { e.Handled = true; return; }
+                if (!string.IsNullOrEmpty(info.DisplayText))
+                {
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                    TextRenderer.DrawText(e.Graphics, info.DisplayText, e.CellStyle.Font, e.CellBounds, e.CellStyle.ForeColor,
+                        TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                    e.Handled = true;
+                }
+                return;
+            }
+            base.OnGridCellPainting(e);
+        }
+
+        internal override void OnGridRowClick(DataGridViewCellMouseEventArgs e, bool doubleClick)
+        {
+            int h = HandleAt(e.RowIndex);
+            if (e.RowIndex < 0 || !IsValidRowHandle(h)) return;
+            var col = e.ColumnIndex >= 0 ? ColumnAt(e.ColumnIndex) : null;
+            var r = GridControl.Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            var p = GridControl.PointToClient(GridControl.Grid.PointToScreen(new Point(r.X + e.X, r.Y + e.Y)));
+            var mouse = new MouseEventArgs(e.Button, doubleClick ? 2 : 1, p.X, p.Y, 0);
+            RowClick?.Invoke(this, new RowClickEventArgs(mouse, h, CalcHitInfo(p)));
+            if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(mouse, h, col, GetRowCellValue(h, col)));
+        }
+
+        internal override void OnGridKeyPress(KeyPressEventArgs e)
+        {
+            var col = FocusedColumn;
+            if (!OptionsBehavior.AllowIncrementalSearch || col == null || char.IsControl(e.KeyChar) || CanEditQuiet(col)) return;
+            if ((DateTime.Now - incrementalTime).TotalSeconds > 1.5) incrementalText = "";
+            incrementalTime = DateTime.Now;
+            if (StartIncrementalSearch(incrementalText + e.KeyChar)) e.Handled = true;
+        }
+        bool CanEditQuiet(GridColumn col) => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly;
+
+        /// <summary>Focuses the first row (from the focused one) whose focused-column text starts with the text.</summary>
+        public bool StartIncrementalSearch(string text)
+        {
+            incrementalText = text ?? "";
+            var col = FocusedColumn;
+            if (col == null || incrementalText.Length == 0) return false;
+            int start = Math.Max(0, FocusedRowHandle);
+            for (int i = 0; i < RowCount; i++)
+            {
+                int h = (start + i) % RowCount;
+                if (GetRowCellDisplayText(h, col).StartsWith(incrementalText, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    FocusedRowHandle = h;
+                    return true;
+                }
+            }
+            incrementalText = incrementalText.Substring(0, incrementalText.Length - 1);
+            return false;
+        }
+        public void StopIncrementalSearch() => incrementalText = "";
+        public string GetIncrementalText() => incrementalText;
+
+        // ---- hit testing, view info ----
+
+        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var info = new GridHitInfo { HitPoint = pt, View = this };
+            if (!IsMainView) return info;
+            var gp = GridControl.ToGridPoint(pt);
+            var ht = GridControl.Grid.HitTest(gp.X, gp.Y);
+            info.Column = ht.ColumnIndex >= 0 ? ColumnAt(ht.ColumnIndex) : null;
+            info.RowHandle = ht.RowIndex >= 0 ? HandleAt(ht.RowIndex) : GridControl.InvalidRowHandle;
+            switch (ht.Type)
+            {
+                case DataGridViewHitTestType.Cell: info.HitTest = info.RowHandle == GridControl.AutoFilterRowHandle ? GridHitTest.RowCell : GridHitTest.RowCell; break;
+                case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; break;
+                case DataGridViewHitTestType.RowHeader: info.HitTest = GridHitTest.RowIndicator; break;
+                case DataGridViewHitTestType.TopLeftHeader: info.HitTest = GridHitTest.ColumnPanel; break;
+                case DataGridViewHitTestType.None:
+                    info.HitTest = GridControl.Grid.ClientRectangle.Contains(gp) ? GridHitTest.EmptyRow
+                        : GridControl.Footer.Visible && GridControl.Footer.Bounds.Contains(pt) ? GridHitTest.Footer : GridHitTest.None;
+                    break;
+                default: info.HitTest = GridHitTest.None; break;
+            }
+            return info;
+        }
+
+        public GridViewInfo GetViewInfo() => new GridViewInfo(this);
+    }
+
+    /// <summary>Appearances of a grid view's elements: they hold values; Row/HeaderPanel fonts and Even/OddRow colours are used.</summary>
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class GridViewAppearances
+    {
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupRow { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject Preview { get; } = new AppearanceObject();
+        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
+        public AppearanceObject FilterPanel { get; } = new AppearanceObject();
+        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
+        public AppearanceObject HorzLine { get; } = new AppearanceObject();
+        public AppearanceObject VertLine { get; } = new AppearanceObject();
+        public AppearanceObject DetailTip { get; } = new AppearanceObject();
+        public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
+        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
+        public AppearanceObject FixedLine { get; } = new AppearanceObject();
+        public AppearanceObject RowSeparator { get; } = new AppearanceObject();
+        public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
+        public AppearanceObject GroupButton { get; } = new AppearanceObject();
+        public AppearanceObject CustomizationFormHint { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    using DevExpress.XtraGrid.Views.Base;
+
+    public enum GridHitTest { None, RowCell, Row, RowIndicator, Column, ColumnPanel, ColumnButton, EmptyRow, Footer, RowFooter, GroupPanel, FilterPanel, RowPreview, ColumnEdge }
+
+    public class GridHitInfo
+    {
+        public Point HitPoint { get; internal set; }
+        public BaseView View { get; internal set; }
+        public GridHitTest HitTest { get; internal set; }
+        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; internal set; }
+        public bool IsValid => HitTest != GridHitTest.None;
+        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator;
+        public bool InRowCell => HitTest == GridHitTest.RowCell;
+        public bool InDataRow => InRow && RowHandle >= 0;
+        public bool InGroupRow => false;
+        public bool InColumn => HitTest == GridHitTest.Column;
+        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
+        public bool InFooter => HitTest == GridHitTest.Footer;
+        public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
+        public bool InFilterPanel => HitTest == GridHitTest.FilterPanel;
+    }
+
+    /// <summary>What a grid view shows on screen now.</summary>
+    public class GridViewInfo
+    {
+        internal GridViewInfo(GridView view)
+        {
+            int n = view.IsMainView ? view.GridControl.Grid.DisplayedRowCount(false) : 0;
+            RowsInfo = new List<GridRowInfo>();
+            int top = view.TopRowIndex;
+            for (int i = 0; i < n && view.IsValidRowHandle(top + i); i++) RowsInfo.Add(new GridRowInfo { RowHandle = top + i });
+        }
+        public List<GridRowInfo> RowsInfo { get; }
+    }
+
+    public class GridRowInfo
+    {
+        public int RowHandle { get; internal set; }
+    }
+
+    /// <summary>The cell being drawn (RowCellCustomDrawEventArgs.Cell).</summary>
+    public class GridCellInfo
+    {
+        internal GridCellInfo(GridColumn column, int rowHandle, Rectangle bounds) { Column = column; RowHandle = rowHandle; Bounds = bounds; }
+        public GridColumn Column { get; }
+        public int RowHandle { get; }
+        public Rectangle Bounds { get; }
+        public DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo ViewInfo => null;
+    }
+
+    public class IndicatorObjectInfoArgs
+    {
+        public bool IsRowIndicator { get; internal set; }
+        public string DisplayText { get; set; } = "";
+        public int ImageIndex { get; set; } = -1;
+    }
+}

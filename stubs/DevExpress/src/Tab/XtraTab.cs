@@ -1,0 +1,233 @@
+// Stand-in for DevExpress.XtraTab (XtraTabControl, XtraTabPage): a panel with a strip of page header buttons
+// above the pages; hidden pages (PageVisible = false) stay in TabPages but get no header.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
+    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InTabControlHeader, InAllTabPagesAndTabControlHeader }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    public class TabPageChangingEventArgs : TabPageChangedEventArgs
+    {
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
+        public bool Cancel { get; set; }
+    }
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+
+    public class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+        public AppearanceObject PageClient { get; } = new AppearanceObject();
+    }
+
+    public class XtraTabPage : Panel
+    {
+        bool pageVisible = true, pageEnabled = true;
+        string text = "";
+
+        public XtraTabPage() { Dock = DockStyle.Fill; Visible = false; }
+
+        [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        public override string Text { get { return text; } set { text = value ?? ""; TabControl?.UpdateHeaders(); } }
+        public bool PageVisible { get { return pageVisible; } set { pageVisible = value; TabControl?.PageVisibilityChanged(this); } }
+        public bool PageEnabled { get { return pageEnabled; } set { pageEnabled = value; Enabled = value; TabControl?.UpdateHeaders(); } }
+        public string Tooltip { get; set; }
+        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public int ImageIndex { get; set; } = -1;
+        public PageAppearance Appearance { get; } = new PageAppearance();
+        public bool UseVisualStyleBackColor { get; set; }
+        public DefaultBoolean ShowCloseButton { get; set; }
+        public int TabPageWidth { get; set; }
+        public XtraTabControl TabControl { get; internal set; }
+    }
+
+    public class XtraTabPageCollection : IEnumerable<XtraTabPage>, IList
+    {
+        readonly List<XtraTabPage> pages = new List<XtraTabPage>();
+        readonly XtraTabControl owner;
+
+        internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
+
+        public int Count => pages.Count;
+        public XtraTabPage this[int index] => pages[index];
+        public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
+        public XtraTabPage Add() => Add("");
+        public void Add(XtraTabPage page) => Insert(pages.Count, page);
+        public void AddRange(XtraTabPage[] items) { foreach (var p in items) Add(p); }
+        public void Insert(int index, XtraTabPage page)
+        {
+            if (pages.Contains(page)) return;
+            pages.Insert(Math.Max(0, Math.Min(index, pages.Count)), page);
+            page.TabControl = owner;
+            owner.PageAdded(page);
+        }
+        public void Remove(XtraTabPage page)
+        {
+            if (!pages.Remove(page)) return;
+            owner.PageRemoved(page);
+        }
+        public void RemoveAt(int index) => Remove(pages[index]);
+        public void Clear() { foreach (var p in pages.ToArray()) Remove(p); }
+        public int IndexOf(XtraTabPage page) => pages.IndexOf(page);
+        public bool Contains(XtraTabPage page) => pages.Contains(page);
+
+        public IEnumerator<XtraTabPage> GetEnumerator() => pages.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => pages.GetEnumerator();
+
+        bool IList.IsReadOnly => false;
+        bool IList.IsFixedSize => false;
+        object IList.this[int index] { get { return pages[index]; } set { throw new NotSupportedException(); } }
+        int IList.Add(object value) { Add((XtraTabPage)value); return pages.Count - 1; }
+        bool IList.Contains(object value) => pages.Contains(value as XtraTabPage);
+        int IList.IndexOf(object value) => pages.IndexOf(value as XtraTabPage);
+        void IList.Insert(int index, object value) => Insert(index, (XtraTabPage)value);
+        void IList.Remove(object value) => Remove((XtraTabPage)value);
+        void ICollection.CopyTo(Array array, int index) => ((ICollection)pages).CopyTo(array, index);
+        bool ICollection.IsSynchronized => false;
+        object ICollection.SyncRoot => this;
+    }
+
+    public class XtraTabControl : Panel, ISupportInitialize
+    {
+        readonly ToolStrip header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, RenderMode = ToolStripRenderMode.System };
+        XtraTabPage selected;
+        DefaultBoolean showTabHeader;
+        TabHeaderLocation headerLocation;
+
+        public XtraTabControl()
+        {
+            TabPages = new XtraTabPageCollection(this);
+            Controls.Add(header);
+        }
+
+        public XtraTabPageCollection TabPages { get; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public PageAppearance AppearancePage { get; } = new PageAppearance();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DefaultBoolean ShowTabHeader { get { return showTabHeader; } set { showTabHeader = value; UpdateHeaders(); } }
+        public TabHeaderLocation HeaderLocation
+        {
+            get { return headerLocation; }
+            set { headerLocation = value; header.Dock = value == TabHeaderLocation.Bottom ? DockStyle.Bottom : value == TabHeaderLocation.Left ? DockStyle.Left : value == TabHeaderLocation.Right ? DockStyle.Right : DockStyle.Top; }
+        }
+        public TabOrientation HeaderOrientation { get; set; }
+        public DefaultBoolean MultiLine { get; set; }
+        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
+        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
+        public DefaultBoolean ShowToolTips { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public object Images { get; set; }
+        public string PaintStyleName { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public int TabPageWidth { get; set; }
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+        public event TabPageChangingEventHandler SelectedPageChanging;
+        public event EventHandler CloseButtonClick;
+
+        public XtraTabPage SelectedTabPage
+        {
+            get { return selected; }
+            set
+            {
+                if (value == selected || (value != null && !TabPages.Contains(value))) return;
+                var prev = selected;
+                var changing = new TabPageChangingEventArgs(prev, value);
+                SelectedPageChanging?.Invoke(this, changing);
+                if (changing.Cancel) return;
+                selected = value;
+                foreach (var p in TabPages) p.Visible = p == selected;
+                selected?.BringToFront();
+                UpdateHeaders();
+                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, selected));
+            }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return selected == null ? -1 : TabPages.IndexOf(selected); }
+            set { SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; }
+        }
+
+        internal void PageAdded(XtraTabPage page)
+        {
+            page.Dock = DockStyle.Fill;
+            if (!Controls.Contains(page)) Controls.Add(page);
+            page.Visible = false;
+            if (selected == null && page.PageVisible) SelectedTabPage = page;
+            else UpdateHeaders();
+        }
+
+        internal void PageRemoved(XtraTabPage page)
+        {
+            Controls.Remove(page);
+            page.TabControl = null;
+            if (page == selected)
+            {
+                selected = null;
+                foreach (var p in TabPages) if (p.PageVisible) { SelectedTabPage = p; break; }
+            }
+            UpdateHeaders();
+        }
+
+        internal void PageVisibilityChanged(XtraTabPage page)
+        {
+            if (!page.PageVisible && page == selected)
+            {
+                XtraTabPage next = null;
+                foreach (var p in TabPages) if (p.PageVisible && p != page) { next = p; break; }
+                SelectedTabPage = next;
+                if (next == null) page.Visible = false;
+            }
+            else if (page.PageVisible && selected == null) SelectedTabPage = page;
+            UpdateHeaders();
+        }
+
+        internal void UpdateHeaders()
+        {
+            foreach (ToolStripItem i in header.Items) i.Dispose();
+            header.Items.Clear();
+            foreach (var page in TabPages)
+            {
+                if (!page.PageVisible) continue;
+                var p = page;
+                var b = new ToolStripButton(p.Text) { Checked = p == selected, Enabled = p.PageEnabled, Image = p.ImageOptions.Image, ToolTipText = p.Tooltip };
+                b.Click += (s, e) => SelectedTabPage = p;
+                header.Items.Add(b);
+            }
+            header.Visible = showTabHeader != DefaultBoolean.False;
+            header.SendToBack();
+        }
+
+        public void BeginInit() { }
+        public void EndInit() => UpdateHeaders();
+        public void BeginUpdate() { }
+        public void EndUpdate() => UpdateHeaders();
+        public void MakePageVisible(XtraTabPage page) { }
+    }
+
+
+}

@@ -1,0 +1,223 @@
+// Stands in for SQL Server's system catalog: the declared T-SQL types of every table and view column,
+// identity columns, defaults, and the stored procedures and functions kept as T-SQL text.
+// Tables and views live in SQLite; what SQLite cannot hold (declared types of identity columns and computed
+// view columns, defaults added later, procedure/function texts) is kept in the table __tsql_meta.
+using System;
+using System.Collections.Generic;
+using Microsoft.Data.Sqlite;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServerStub
+{
+    class ColumnInfo
+    {
+        public string Name; public SqlType Type; public bool Identity, Computed, NotNull;
+        public string Default;   // SQLite expression
+        public ColumnInfo(string name, SqlType type) { Name = name; Type = type; }
+    }
+
+    class TableInfo
+    {
+        public string Name;      // name as T-SQL sees it
+        public string SqlName;   // name in SQLite
+        public bool IsView;
+        public List<ColumnInfo> Columns = new List<ColumnInfo>();
+        public TableInfo(string name, string sqlName = null) { Name = name; SqlName = sqlName ?? name; }
+        public ColumnInfo Find(string col)
+        {
+            foreach (var c in Columns) if (string.Equals(c.Name, col, StringComparison.OrdinalIgnoreCase)) return c;
+            return null;
+        }
+        public ColumnInfo IdentityColumn => Columns.Find(c => c.Identity);
+    }
+
+    class Routine
+    {
+        public string Name, Kind, Text;   // Kind: P, FN (scalar), IF (inline table), TF (multi-statement table)
+        ProcedureStatementBodyBase parsed;
+        public ProcedureStatementBodyBase Body
+        {
+            get
+            {
+                if (parsed != null) return parsed;
+                var frag = Session.Parse(Text);
+                foreach (var b in ((TSqlScript)frag).Batches)
+                    foreach (var s in b.Statements)
+                        if (s is ProcedureStatementBodyBase p) return parsed = p;
+                throw new TsqlException(50000, $"Invalid definition of '{Name}'.");
+            }
+        }
+    }
+
+    /// <summary>One database: a SQLite file and its catalog cache, shared by the sessions using it.</summary>
+    class Database
+    {
+        public readonly string Name, File;
+        readonly Dictionary<string, TableInfo> tables = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, Routine> routines = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
+        public Database(string name, string file) { Name = name; File = file; }
+
+        public void Invalidate(string name)
+        {
+            lock (this) { tables.Remove(name); routines.Remove(name); }
+        }
+
+        public TableInfo Table(string name, SqliteConnection c)
+        {
+            lock (this)
+            {
+                if (tables.TryGetValue(name, out var t)) return t;
+                t = Load(name, c, "main");
+                if (t != null) tables[name] = t;
+                return t;
+            }
+        }
+
+        public static TableInfo Load(string name, SqliteConnection c, string schema)
+        {
+            string canonical = null; bool view = false;
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = $"SELECT name, type FROM {(schema == "temp" ? "sqlite_temp_master" : "sqlite_master")} WHERE type IN ('table','view') AND name = $n COLLATE NOCASE";
+                cmd.Parameters.AddWithValue("$n", name);
+                using var r = cmd.ExecuteReader();
+                if (!r.Read()) return null;
+                canonical = r.GetString(0); view = r.GetString(1) == "view";
+            }
+            var t = new TableInfo(canonical) { IsView = view };
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = $"PRAGMA {schema}.table_xinfo(\"{canonical.Replace("\"", "\"\"")}\")";
+                using var r = cmd.ExecuteReader();
+                while (r.Read())
+                {
+                    int hidden = r.GetInt32(6);
+                    if (hidden == 1) continue;
+                    var col = new ColumnInfo(r.GetString(1), SqlType.Parse(r.IsDBNull(2) ? null : r.GetString(2)))
+                    {
+                        NotNull = r.GetInt32(3) != 0, Default = r.IsDBNull(4) ? null : r.GetString(4), Computed = hidden >= 2
+                    };
+                    if (col.Type != null && col.Type.Name == "integer" && r.GetInt32(5) > 0) col.Type = SqlType.BigInt;
+                    t.Columns.Add(col);
+                }
+            }
+            if (schema != "temp")
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT kind, col, value FROM __tsql_meta WHERE name = $n COLLATE NOCASE AND kind IN ('type','identity','default')";
+                    cmd.Parameters.AddWithValue("$n", canonical);
+                    using var r = cmd.ExecuteReader();
+                    while (r.Read())
+                    {
+                        var col = t.Find(r.GetString(1));
+                        if (col == null) continue;
+                        switch (r.GetString(0))
+                        {
+                            case "type": col.Type = SqlType.Parse(r.GetString(2)); break;
+                            case "identity": col.Identity = true; break;
+                            case "default": col.Default = r.GetString(2); break;
+                        }
+                    }
+                }
+            return t;
+        }
+
+        public Routine Routine(string name, SqliteConnection c)
+        {
+            lock (this)
+            {
+                if (routines.TryGetValue(name, out var rt)) return rt;
+                using var cmd = c.CreateCommand();
+                cmd.CommandText = "SELECT name, kind, value FROM __tsql_meta WHERE kind IN ('P','FN','IF','TF') AND name = $n COLLATE NOCASE";
+                cmd.Parameters.AddWithValue("$n", name);
+                using var r = cmd.ExecuteReader();
+                if (!r.Read()) return null;
+                rt = new Routine { Name = r.GetString(0), Kind = r.GetString(1), Text = r.GetString(2) };
+                routines[name] = rt;
+                return rt;
+            }
+        }
+
+        public static void SetMeta(SqliteConnection c, string kind, string name, string col, string value)
+        {
+            using var cmd = c.CreateCommand();
+            cmd.CommandText = "DELETE FROM __tsql_meta WHERE kind = $k AND name = $n COLLATE NOCASE AND col = $c COLLATE NOCASE; " +
+                              "INSERT INTO __tsql_meta(kind, name, col, value) VALUES ($k, $n, $c, $v)";
+            cmd.Parameters.AddWithValue("$k", kind); cmd.Parameters.AddWithValue("$n", name);
+            cmd.Parameters.AddWithValue("$c", col ?? ""); cmd.Parameters.AddWithValue("$v", (object)value ?? DBNull.Value);
+            cmd.ExecuteNonQuery();
+        }
+
+        public static void DropMeta(SqliteConnection c, string name, string kinds)
+        {
+            using var cmd = c.CreateCommand();
+            cmd.CommandText = $"DELETE FROM __tsql_meta WHERE name = $n COLLATE NOCASE AND kind IN ({kinds})";
+            cmd.Parameters.AddWithValue("$n", name);
+            cmd.ExecuteNonQuery();
+        }
+
+        public const string MetaDdl = "CREATE TABLE IF NOT EXISTS __tsql_meta (kind TEXT, name TEXT, col TEXT, value TEXT)";
+
+        /// <summary>System views (sys.*, INFORMATION_SCHEMA.*, sysobjects, msdb backup history), created as TEMP views per connection.</summary>
+        public static readonly Dictionary<string, (string sql, string cols)> SystemViews = new Dictionary<string, (string, string)>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["sys.objects"] = (ObjectsSql, "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
+            ["sys.all_objects"] = (ObjectsSql, "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
+            ["sys.tables"] = ("SELECT * FROM \"sys.objects\" WHERE type = 'U'", "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
+            ["sys.views"] = ("SELECT * FROM \"sys.objects\" WHERE type = 'V'", "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
+            ["sys.procedures"] = ("SELECT * FROM \"sys.objects\" WHERE type = 'P'", "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
+            ["sys.sysobjects"] = ("SELECT name, object_id, type, type, 1, 0, create_date FROM \"sys.objects\"", "name nvarchar(128), id int, xtype char(2), type char(2), uid smallint, parent_obj int, crdate datetime"),
+            ["sys.columns"] = ("SELECT tsql_objid(m.name), p.name, p.cid + 1, tsql_coltype(m.name, p.name), CASE WHEN p.\"notnull\" THEN 0 ELSE 1 END, tsql_colidentity(m.name, p.name) " +
+                               "FROM sqlite_master m JOIN pragma_table_xinfo(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%' AND m.name <> '__tsql_meta'",
+                               "object_id int, name nvarchar(128), column_id int, type_name nvarchar(128), is_nullable bit, is_identity bit"),
+            ["sys.schemas"] = ("SELECT 'dbo', 1 UNION ALL SELECT 'sys', 4", "name nvarchar(128), schema_id int"),
+            ["sys.databases"] = ("SELECT 'master', 1, 'ONLINE' UNION ALL SELECT 'tempdb', 2, 'ONLINE' UNION ALL SELECT 'model', 3, 'ONLINE' UNION ALL SELECT 'msdb', 4, 'ONLINE' UNION ALL SELECT tsql_dbname(), 5, 'ONLINE'",
+                                 "name nvarchar(128), database_id int, state_desc nvarchar(60)"),
+            ["sys.master_files"] = ("SELECT 5, 1, tsql_dbname(), tsql_dbfile(), 0, 'ROWS', 1024", "database_id int, file_id int, name nvarchar(128), physical_name nvarchar(260), type tinyint, type_desc nvarchar(60), size int"),
+            ["msdb.backupset"] = ("SELECT NULL, NULL, NULL, NULL, NULL WHERE 0", "database_name nvarchar(128), backup_start_date datetime, backup_finish_date datetime, type char(1), name nvarchar(128)"),
+            ["INFORMATION_SCHEMA.TABLES"] = ("SELECT tsql_dbname(), 'dbo', name, CASE type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__tsql_meta'",
+                                             "TABLE_CATALOG nvarchar(128), TABLE_SCHEMA nvarchar(128), TABLE_NAME nvarchar(128), TABLE_TYPE varchar(10)"),
+            ["INFORMATION_SCHEMA.COLUMNS"] = ("SELECT tsql_dbname(), 'dbo', m.name, p.name, p.cid + 1, CASE WHEN p.\"notnull\" THEN 'NO' ELSE 'YES' END, tsql_coltype(m.name, p.name), NULL " +
+                                              "FROM sqlite_master m JOIN pragma_table_xinfo(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%' AND m.name <> '__tsql_meta'",
+                                              "TABLE_CATALOG nvarchar(128), TABLE_SCHEMA nvarchar(128), TABLE_NAME nvarchar(128), COLUMN_NAME nvarchar(128), ORDINAL_POSITION int, IS_NULLABLE varchar(3), DATA_TYPE nvarchar(128), CHARACTER_MAXIMUM_LENGTH int"),
+            ["INFORMATION_SCHEMA.ROUTINES"] = ("SELECT tsql_dbname(), 'dbo', name, CASE kind WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END FROM __tsql_meta WHERE kind IN ('P','FN','IF','TF')",
+                                               "ROUTINE_CATALOG nvarchar(128), ROUTINE_SCHEMA nvarchar(128), ROUTINE_NAME nvarchar(128), ROUTINE_TYPE nvarchar(20)"),
+        };
+
+        const string ObjectsSql =
+            "SELECT name, tsql_objid(name), CASE type WHEN 'table' THEN 'U' ELSE 'V' END, CASE type WHEN 'table' THEN 'USER_TABLE' ELSE 'VIEW' END, 1, 0, '2000-01-01 00:00:00.000', '2000-01-01 00:00:00.000' " +
+            "FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__tsql_meta' " +
+            "UNION ALL SELECT name, tsql_objid(name), kind, CASE kind WHEN 'P' THEN 'SQL_STORED_PROCEDURE' WHEN 'FN' THEN 'SQL_SCALAR_FUNCTION' WHEN 'IF' THEN 'SQL_INLINE_TABLE_VALUED_FUNCTION' ELSE 'SQL_TABLE_VALUED_FUNCTION' END, 1, 0, '2000-01-01 00:00:00.000', '2000-01-01 00:00:00.000' " +
+            "FROM __tsql_meta WHERE kind IN ('P','FN','IF','TF')";
+
+        public static TableInfo SystemView(string name)
+        {
+            if (!SystemViews.TryGetValue(name, out var v)) return null;
+            var t = new TableInfo(name.Substring(name.IndexOf('.') + 1), name);
+            t.IsView = true;
+            foreach (var part in v.cols.Split(", "))
+            {
+                int sp = part.IndexOf(' ');
+                t.Columns.Add(new ColumnInfo(part.Substring(0, sp), SqlType.Parse(part.Substring(sp + 1))));
+            }
+            return t;
+        }
+
+        public static IEnumerable<string> SystemViewDdl()
+        {
+            foreach (var kv in SystemViews)
+            {
+                var t = SystemView(kv.Key);
+                var names = string.Join(", ", t.Columns.ConvertAll(c => "\"" + c.Name + "\""));
+                yield return $"CREATE TEMP VIEW IF NOT EXISTS \"{kv.Key}\"({names}) AS {kv.Value.sql}";
+            }
+        }
+
+        public static int ObjectId(string name)
+        {
+            uint h = 2166136261;
+            foreach (char ch in name.ToLowerInvariant()) h = (h ^ ch) * 16777619;
+            return (int)(h & 0x3FFFFFFF) + 1000;
+        }
+    }
+}
