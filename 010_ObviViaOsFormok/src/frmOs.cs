@@ -124,6 +124,17 @@ namespace ObviVia.OsFormok
             }
         }
 
+        /// <summary>
+        /// MukodesiMod értékek, amelyeket a hívók név szerint adnak át.
+        /// </summary>
+        public static class MukodesiModusok
+        {
+            /// <summary>
+            /// Csak megtekintés; a mozgásesemények ablakában a harmadik szűrő (mindkét fajta esemény).
+            /// </summary>
+            public const int ReadOnly = 2;
+        }
+
         public frmOs()
         {
             InitializeComponent();

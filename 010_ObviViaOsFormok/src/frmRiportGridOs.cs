@@ -392,8 +392,11 @@ namespace ObviVia.OsFormok
             base.Dispose(disposing);
         }
 
-        private void InitializeComponent()
+        // Protected: the derived report forms call it from their constructors. The constructor here
+        // has already run it, so a second call leaves the form as it is.
+        protected void InitializeComponent()
         {
+            if (this.grid != null) return;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRiportGridOs));
             this.grid = new DevExpress.XtraGrid.GridControl();
             this.view = new DevExpress.XtraGrid.Views.Grid.GridView();

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid.Views;
-using QuataVia.SzovegKonstansok;
+using QuataVia;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Utils;
 using DevExpress.XtraReports;

@@ -20,8 +20,9 @@ namespace SolraLor
         /// </summary>
         public void Start()
         {
-            Type t = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-            prog = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(t);
+            // ApplicationClass is the coclass of CLSID 00024500-0000-0000-C000-000000000046 (no COM
+            // activation by class id here).
+            prog = new Microsoft.Office.Interop.Excel.ApplicationClass();
         }
 
         /// <summary>

@@ -122,7 +122,12 @@ namespace SolraLor
 
     public enum DeviceType
     {
-        HID_PCR330
+        HID_PCR330,
+        DeviceIO,
+        Jelado,
+        CUSTOM_HID,
+        dtEthernetICRR,
+        IDTech
     };
 
     public delegate void InputReceivedEventHandler(string s);
@@ -142,7 +147,18 @@ namespace SolraLor
         etPDF = 1,
         etHTML = 2,
         etText = 3,
-        etCSV = 4
+        etCSV = 4,
+        // A hívók által használt nevek: ugyanazok az értékek; a közvetlen (gyors) Excel a CSV-s út.
+        Excel = etExcel,
+        XLSX = etExcel,
+        Pdf = etPDF,
+        PDF = etPDF,
+        Html = etHTML,
+        HTML = etHTML,
+        Text = etText,
+        Txt = etText,
+        KozvetlenExcel = etCSV,
+        DirektExcel = etCSV
     };
 
     public interface IAdatEleroMainForm

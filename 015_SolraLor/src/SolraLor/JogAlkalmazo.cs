@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using WorktimeDAL;
-using WorktimeDAL.dsFunkcioTableAdapters;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace SolraLor

@@ -4,6 +4,7 @@
 // view columns, defaults added later, procedure/function texts) is kept in the table __tsql_meta.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Data.Sqlite;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
@@ -218,6 +219,187 @@ namespace SqlServerStub
             uint h = 2166136261;
             foreach (char ch in name.ToLowerInvariant()) h = (h ^ ch) * 16777619;
             return (int)(h & 0x3FFFFFFF) + 1000;
+        }
+    }
+
+    /// <summary>DDL: CREATE/ALTER/DROP of tables, views, indexes, procedures and functions.</summary>
+    sealed partial class Session
+    {
+        bool Ddl(TSqlStatement s, Frame f)
+        {
+            var t = new Translator(this, f);
+            switch (s)
+            {
+                case CreateTableStatement ct:
+                    {
+                        string name = ct.SchemaObjectName.BaseIdentifier.Value;
+                        bool temp = name.StartsWith("#");
+                        if (ct.Definition == null) throw new TsqlException(50000, "CREATE TABLE without column list is not supported.");
+                        var (ddl, info, meta) = t.CreateTable(name, ct.Definition, temp);
+                        Run(ddl);
+                        if (temp) { TempTables[name] = info; return true; }
+                        foreach (var (col, type, identity) in meta)
+                        {
+                            Database.SetMeta(Conn, "type", name, col, type);
+                            if (identity) Database.SetMeta(Conn, "identity", name, col, "1");
+                        }
+                        foreach (var cd in ct.Definition.ColumnDefinitions)
+                            if (cd.IdentityOptions?.IdentitySeed is ScalarExpression seed && Conv.ToLong(Eval(seed, f).Value) != 1)
+                                Run($"INSERT INTO sqlite_sequence(name, seq) VALUES ('{name.Replace("'", "''")}', {Conv.ToLong(Eval(seed, f).Value) - 1})");
+                        Db.Invalidate(name);
+                        return true;
+                    }
+                case AlterTableAddTableElementStatement at:
+                    {
+                        var info = t.ResolveTable(at.SchemaObjectName);
+                        string tq = Translator.Q(info.SqlName);
+                        foreach (var cd in at.Definition.ColumnDefinitions)
+                        {
+                            var def = new TableDefinition();
+                            def.ColumnDefinitions.Add(cd);
+                            var (ddl, ci, meta) = t.CreateTable("x", def, false);
+                            string coldef = ddl.Substring(ddl.IndexOf('(') + 1); coldef = coldef.Substring(0, coldef.Length - 1);
+                            var col = ci.Columns[0];
+                            bool constant = cd.DefaultConstraint == null || IsConstant(cd.DefaultConstraint.Expression);
+                            if (!constant || (col.NotNull && col.Default == null))
+                            {
+                                coldef = coldef.Replace(" NOT NULL", "");
+                                if (!constant) coldef = coldef.Replace(" DEFAULT (" + col.Default + ")", "");
+                            }
+                            coldef = coldef.Replace(" PRIMARY KEY AUTOINCREMENT", "");
+                            Run($"ALTER TABLE {tq} ADD COLUMN {coldef}");
+                            if (!constant)
+                            {
+                                Database.SetMeta(Conn, "default", info.Name, col.Name, "/*meta*/ " + col.Default);
+                                Run($"UPDATE {tq} SET {Translator.Q(col.Name)} = {col.Default}");
+                            }
+                            foreach (var (mc, mt, _) in meta) Database.SetMeta(Conn, "type", info.Name, mc, mt);
+                        }
+                        foreach (var c in at.Definition.TableConstraints)
+                        {
+                            if (c is DefaultConstraintDefinition dc && dc.Column != null)
+                            {
+                                var col = info.Find(dc.Column.Value) ?? throw new TsqlException(1752, $"Column '{dc.Column.Value}' is not valid.");
+                                Database.SetMeta(Conn, "default", info.Name, col.Name, "/*meta*/ " + t.DefaultSql(dc.Expression, col.Type));
+                                if (dc.ConstraintIdentifier != null) Database.SetMeta(Conn, "defname", info.Name, dc.ConstraintIdentifier.Value, col.Name);
+                                if (dc.WithValues) Run($"UPDATE {tq} SET {Translator.Q(col.Name)} = {t.DefaultSql(dc.Expression, col.Type)} WHERE {Translator.Q(col.Name)} IS NULL");
+                            }
+                            else if (c is UniqueConstraintDefinition uc)
+                            {
+                                string ix = Translator.Q(info.SqlName + "_" + (uc.ConstraintIdentifier?.Value ?? "uq" + Environment.TickCount));
+                                Run($"CREATE UNIQUE INDEX IF NOT EXISTS {ix} ON {tq} ({string.Join(", ", uc.Columns.Select(x => Translator.Q(x.Column.MultiPartIdentifier.Identifiers.Last().Value)))})");
+                            }
+                        }
+                        Db.Invalidate(info.Name);
+                        return true;
+                    }
+                case AlterTableAlterColumnStatement ac:
+                    {
+                        var info = t.ResolveTable(ac.SchemaObjectName);
+                        if (ac.DataType != null) Database.SetMeta(Conn, "type", info.Name, ac.ColumnIdentifier.Value, TypeOf(ac.DataType).ToString());
+                        Db.Invalidate(info.Name);
+                        return true;
+                    }
+                case AlterTableDropTableElementStatement ad:
+                    {
+                        var info = t.ResolveTable(ad.SchemaObjectName);
+                        foreach (var el in ad.AlterTableDropTableElements)
+                        {
+                            if (el.TableElementType == TableElementType.Column)
+                                Run($"ALTER TABLE {Translator.Q(info.SqlName)} DROP COLUMN {Translator.Q(el.Name.Value)}");
+                            else
+                            {
+                                using var cmd = Conn.CreateCommand();
+                                cmd.CommandText = "DELETE FROM __tsql_meta WHERE kind = 'default' AND name = $t COLLATE NOCASE AND col IN (SELECT value FROM __tsql_meta WHERE kind = 'defname' AND name = $t COLLATE NOCASE AND col = $c COLLATE NOCASE)";
+                                cmd.Parameters.AddWithValue("$t", info.Name); cmd.Parameters.AddWithValue("$c", el.Name.Value);
+                                cmd.ExecuteNonQuery();
+                                Run($"DROP INDEX IF EXISTS {Translator.Q(info.SqlName + "_" + el.Name.Value)}");
+                            }
+                        }
+                        Db.Invalidate(info.Name);
+                        return true;
+                    }
+                case CreateIndexStatement ci:
+                    {
+                        var info = t.ResolveTable(ci.OnName);
+                        string cols = string.Join(", ", ci.Columns.Select(c => Translator.Q(c.Column.MultiPartIdentifier.Identifiers.Last().Value) + (c.SortOrder == SortOrder.Descending ? " DESC" : "")));
+                        Run($"CREATE {(ci.Unique ? "UNIQUE " : "")}INDEX IF NOT EXISTS {(info.SqlName.StartsWith("#") ? "temp." : "")}{Translator.Q(info.SqlName + "_" + ci.Name.Value)} ON {Translator.Q(info.SqlName)} ({cols})"
+                            + (ci.FilterPredicate != null ? " WHERE " + t.IndexFilter(info, ci.FilterPredicate) : ""));
+                        return true;
+                    }
+                case DropIndexStatement di:
+                    foreach (var c in di.DropIndexClauses.OfType<DropIndexClause>())
+                        Run($"DROP INDEX IF EXISTS {Translator.Q(c.Object.BaseIdentifier.Value + "_" + c.Index.Value)}");
+                    return true;
+                case ViewStatementBody v:
+                    {
+                        string name = v.SchemaObjectName.BaseIdentifier.Value;
+                        string sql = t.SelectStatement(v.SelectStatement, out var cols, out _);
+                        if (t.Binds.Count > 0) throw new TsqlException(50000, "A view cannot use variables.");
+                        var names = cols.Select((c, i) => v.Columns != null && i < v.Columns.Count ? v.Columns[i].Value : c.Name).ToList();
+                        if (!(v is CreateViewStatement)) Run($"DROP VIEW IF EXISTS {Translator.Q(name)}");
+                        Run($"CREATE VIEW {Translator.Q(name)}({string.Join(", ", names.Select(Translator.Q))}) AS {sql}");
+                        Database.DropMeta(Conn, name, "'type'");
+                        for (int i = 0; i < cols.Count; i++)
+                            if (cols[i].Type != null) Database.SetMeta(Conn, "type", name, names[i], cols[i].Type.ToString());
+                        Db.Invalidate(name);
+                        return true;
+                    }
+                case ProcedureStatementBody p:
+                    SaveRoutine(p.ProcedureReference.Name.BaseIdentifier.Value, "P", TextOf(p));
+                    return true;
+                case FunctionStatementBody fn:
+                    SaveRoutine(fn.Name.BaseIdentifier.Value, fn.ReturnType is ScalarFunctionReturnType ? "FN" : fn.ReturnType is SelectFunctionReturnType ? "IF" : "TF", TextOf(fn));
+                    return true;
+                case DropTableStatement _: case DropViewStatement _:
+                    {
+                        var d = (DropObjectsStatement)s;
+                        foreach (var o in d.Objects)
+                        {
+                            string name = o.BaseIdentifier.Value;
+                            if (name.StartsWith("#"))
+                            {
+                                if (!TempTables.Remove(name) && !d.IsIfExists) throw new TsqlException(3701, $"Cannot drop the table '{name}', because it does not exist or you do not have permission.");
+                                Run($"DROP TABLE IF EXISTS temp.{Translator.Q(name)}");
+                                continue;
+                            }
+                            var info = Db.Table(name, Conn);
+                            if (info == null) { if (d.IsIfExists) continue; throw new TsqlException(3701, $"Cannot drop the {(s is DropViewStatement ? "view" : "table")} '{name}', because it does not exist or you do not have permission."); }
+                            Run($"DROP {(info.IsView ? "VIEW" : "TABLE")} {Translator.Q(info.SqlName)}");
+                            Database.DropMeta(Conn, info.Name, "'type','identity','default','defname'");
+                            Db.Invalidate(name);
+                        }
+                        return true;
+                    }
+                case DropProcedureStatement _: case DropFunctionStatement _:
+                    foreach (var o in ((DropObjectsStatement)s).Objects)
+                    {
+                        Database.DropMeta(Conn, o.BaseIdentifier.Value, "'P','FN','IF','TF'");
+                        Db.Invalidate(o.BaseIdentifier.Value);
+                    }
+                    return true;
+                case AlterTableConstraintModificationStatement _: case CreateDatabaseStatement _: case AlterDatabaseStatement _:
+                case CreateSchemaStatement _: case GrantStatement _: case DenyStatement _: case RevokeStatement _:
+                case CreateUserStatement _: case CreateLoginStatement _: case CreateRoleStatement _: case AlterAuthorizationStatement _:
+                case CreateStatisticsStatement _: case UpdateStatisticsStatement _: case DbccStatement _: case CheckpointStatement _:
+                    return true;
+            }
+            return false;
+        }
+
+        static bool IsConstant(ScalarExpression e) => e switch
+        {
+            ParenthesisExpression p => IsConstant(p.Expression),
+            UnaryExpression u => IsConstant(u.Expression),
+            Literal _ => true,
+            _ => false
+        };
+
+        void SaveRoutine(string name, string kind, string text)
+        {
+            Database.DropMeta(Conn, name, "'P','FN','IF','TF'");
+            Database.SetMeta(Conn, kind, name, "", text);
+            Db.Invalidate(name);
         }
     }
 }

@@ -44,6 +44,9 @@ namespace SqlServerStub
             return Name;
         }
 
+        /// <summary>The declared type as SQLite accepts it (max written as -1).</summary>
+        public string Decl => ToString().Replace("(max)", "(-1)");
+
         /// <summary>Parses a declared type such as "varchar(50)", "decimal(18, 2)", "nvarchar(max)".</summary>
         public static SqlType Parse(string decl)
         {

@@ -354,7 +354,8 @@ namespace DevExpress.XtraBars
             editor.EditValue = editValue;
             editor.Width = EditWidth > 0 ? EditWidth : 100;
             if (EditHeight > 0) editor.Height = EditHeight;
-            editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
+            EventHandler changed = (s, e) => { if (s == editor) EditValue = editor.EditValue; };
+            editor.EditValueChanged += changed;
             editor.Enter += (s, e) =>
             {
                 var c = new CancelEventArgs();
@@ -365,7 +366,7 @@ namespace DevExpress.XtraBars
             editor.Click += (s, e) => OnClick(link);
             editors.Add(editor);
             var host = new ToolStripControlHost(editor) { AutoSize = false, Width = editor.Width, Height = Math.Max(editor.Height, 22) };
-            host.Disposed += (s, e) => editors.Remove(editor);
+            host.Disposed += (s, e) => { editors.Remove(editor); edit.EditValueChanged -= changed; };
             yield return Track(host, false);
         }
     }

@@ -218,7 +218,8 @@ namespace DevExpress.XtraBars
     {
         public bool AllowLinkLighting { get; set; } = true;
         public DevExpress.Utils.DefaultBoolean ScaleIcons { get; set; }
-        public DevExpress.Utils.DefaultBoolean DefaultGlyphSize { get; set; }
+        public Size DefaultGlyphSize { get; set; }
+        public Size DefaultLargeGlyphSize { get; set; }
     }
 
     /// <summary>Component that carries the application-wide bar/ribbon look settings.</summary>

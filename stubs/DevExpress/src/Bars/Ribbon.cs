@@ -268,6 +268,7 @@ namespace DevExpress.XtraBars.Ribbon
             Toolbar = new RibbonQuickAccessToolbar(this);
             ExpandCollapseItem = new RibbonExpandCollapseItem();
             SearchEditItem = new BarEditItem { Visibility = BarItemVisibility.Never };
+            PageHeaderItem = new BarButtonItem { Visibility = BarItemVisibility.Never };
             PageHeaderItemLinks = new BarItemLinkCollection(this);
             Dock = DockStyle.Top;
             Controls.Add(body);
@@ -291,6 +292,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection PageHeaderItemLinks { get; }
         public BarItem ExpandCollapseItem { get; }
         public BarEditItem SearchEditItem { get; }
+        public BarItem PageHeaderItem { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public int MaxItemId { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
@@ -299,7 +301,7 @@ namespace DevExpress.XtraBars.Ribbon
         public object ApplicationButtonDropDownControl { get; set; }
         public ImageOptions ApplicationButtonImageOptions { get; } = new ImageOptions();
         public string ApplicationButtonText { get; set; }
-        public Icon ApplicationIcon { get; set; }
+        public Image ApplicationIcon { get; set; }
         public string ApplicationCaption { get; set; }
         public string ApplicationDocumentCaption { get; set; }
         public bool AutoSizeItems { get; set; }
@@ -382,6 +384,8 @@ namespace DevExpress.XtraBars.Ribbon
             MergedPages.AddRange(ribbon.Pages);
             MergedCategories.AddRange(ribbon.PageCategories);
             ribbon.Visible = false;
+            var childForm = ribbon.FindForm();
+            if (childForm != null) childForm.FormClosed += UnMergeOnClose;
             Invalidate(true);
             Merge?.Invoke(this, new RibbonMergeEventArgs(ribbon, this));
         }
@@ -392,13 +396,19 @@ namespace DevExpress.XtraBars.Ribbon
             var child = mergedChildren[mergedChildren.Count - 1];
             mergedChildren.Clear();
             child.MergeOwner = null;
+            var form = child.FindForm();
+            if (form != null) form.FormClosed -= UnMergeOnClose;
             MergedPages.Clear();
             MergedCategories.Clear();
             if (selectedPage != null && !Pages.Contains(selectedPage) && !PageCategories.Any(c => c.Pages.Contains(selectedPage))) selectedPage = null;
-            var childForm = child.FindForm();
-            if (childForm != null && !childForm.IsMdiChild) child.Visible = true;
+            if (form != null && !form.IsMdiChild) child.Visible = true;
             Invalidate(true);
             UnMerge?.Invoke(this, new RibbonMergeEventArgs(child, this));
+        }
+
+        void UnMergeOnClose(object sender, FormClosedEventArgs e)
+        {
+            if (MergedRibbon != null && MergedRibbon.FindForm() == sender) UnMergeRibbon();
         }
 
         void IBarLinksOwner.OnLinksChanged() => Invalidate(true);

@@ -93,6 +93,7 @@ namespace DevExpress.XtraEditors.Repository
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public int RadioGroupIndex { get; set; } = -1;
         public bool FullFocusRect { get; set; }
+        public bool AutoWidth { get; set; }
 
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;

@@ -41,6 +41,7 @@ namespace DevExpress.XtraEditors
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public ImageAlignToText ImageAlignToText { get; set; }
         public BorderStyles BorderStyle { get; set; }
+        public IStyleController StyleController { get; set; }
 
         void ApplyAppearance()
         {
@@ -101,6 +102,7 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
         public int ImageIndex2 { get; set; }
         public BorderStyles ButtonStyle { get; set; }
+        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AllowHtmlDraw { get; set; }
@@ -195,6 +197,7 @@ namespace DevExpress.XtraEditors
     public class SplitGroupPanel : PanelControl
     {
         public bool ShowCaption { get; set; }
+        public int MinSize { get; set; }
     }
 
     /// <summary>Two panels with a splitter, over a WinForms SplitContainer.</summary>

@@ -86,9 +86,11 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
 
         public DateTime Time { get { return DateTime; } set { DateTime = value; } }
+
+        protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0 || base.IsBuiltInButton(button);
     }
 
-    public class SpinEdit : BaseEdit
+    public class SpinEdit : ButtonEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         protected override Control CreateInnerControl()
@@ -101,6 +103,9 @@ namespace DevExpress.XtraEditors
 
         NumericUpDown Spin => (NumericUpDown)InnerControl;
 
+        /// <summary>The first button is the spin button, which the NumericUpDown shows itself.</summary>
+        protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0;
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
 
@@ -109,6 +114,12 @@ namespace DevExpress.XtraEditors
         {
             get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch { return 0m; } }
             set { EditValue = value; }
+        }
+
+        public override string Text
+        {
+            get { return Spin.Text; }
+            set { decimal d; EditValue = decimal.TryParse(value, out d) ? (object)d : null; }
         }
 
         protected override void UpdateInnerCore()
@@ -128,8 +139,8 @@ namespace DevExpress.XtraEditors
 
         static int DecimalPlaces(RepositoryItemSpinEdit p)
         {
-            var f = p.DisplayFormat.FormatString ?? p.Mask.EditMask ?? "";
-            if (f.Length > 1 && (f[0] == 'n' || f[0] == 'N' || f[0] == 'f' || f[0] == 'F') && int.TryParse(f.Substring(1), out int n)) return n;
+            var f = !string.IsNullOrEmpty(p.Mask.EditMask) ? p.Mask.EditMask : p.DisplayFormat.FormatString ?? "";
+            if (f.Length > 0 && (f[0] == 'n' || f[0] == 'N' || f[0] == 'f' || f[0] == 'F')) return f.Length > 1 && int.TryParse(f.Substring(1), out int n) ? n : 2;
             int dot = f.IndexOf('.');
             return dot >= 0 ? f.Length - dot - 1 : 2;
         }
@@ -171,7 +182,8 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "DateEdit";
         protected override BaseEdit CreateEditorCore() => new DateEdit();
 
-        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        RepositoryItemTimeEdit calendarTimeProperties;
+        public RepositoryItemTimeEdit CalendarTimeProperties => calendarTimeProperties ?? (calendarTimeProperties = new RepositoryItemTimeEdit());
         public RepositoryItemTimeEdit VistaTimeProperties => CalendarTimeProperties;
         public DefaultBoolean CalendarTimeEditing { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
@@ -187,6 +199,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowWeekNumbers { get; set; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
         public DayOfWeek FirstDayOfWeek { get; set; }
+
+        public event EventHandler DateTimeChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
 
         internal object FromPicker(DateTime value) => value;
 

@@ -20,6 +20,7 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
             : this(fieldName, caption, width)
         {

@@ -48,6 +48,12 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.XtraEditors.Container
 {
+    /// <summary>A control that hosts in-place editors (base for grid-like controls).</summary>
+    public class EditorContainer : System.Windows.Forms.Control { }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
         public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
@@ -62,22 +68,45 @@ namespace DevExpress.XtraEditors
 {
     public enum NavigatorButtonType { Custom, First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
 
-    public class NavigatorCustomButton
+    public class NavigatorButton
     {
-        public NavigatorCustomButton() { }
-        public NavigatorCustomButton(int imageIndex, string hint) { ImageIndex = imageIndex; Hint = hint; }
-        public int ImageIndex { get; set; } = -1;
-        public string Hint { get; set; }
-        public object Tag { get; set; }
-        public bool Enabled { get; set; } = true;
+        public NavigatorButton() { }
+        public NavigatorButton(NavigatorButtonType type) { ButtonType = type; }
+        public NavigatorButtonType ButtonType { get; }
         public bool Visible { get; set; } = true;
-        public NavigatorButtonType ButtonType => NavigatorButtonType.Custom;
+        public bool Enabled { get; set; } = true;
+        public string Hint { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object Tag { get; set; }
+    }
+
+    public class NavigatorCustomButton : NavigatorButton
+    {
+        public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { }
+        public NavigatorCustomButton(int imageIndex, string hint) : this() { ImageIndex = imageIndex; Hint = hint; }
+    }
+
+    /// <summary>The buttons of a data navigator (a grid's embedded navigator).</summary>
+    public class NavigatorButtons
+    {
+        public NavigatorButton First { get; } = new NavigatorButton(NavigatorButtonType.First);
+        public NavigatorButton PrevPage { get; } = new NavigatorButton(NavigatorButtonType.PrevPage);
+        public NavigatorButton Prev { get; } = new NavigatorButton(NavigatorButtonType.Prev);
+        public NavigatorButton Next { get; } = new NavigatorButton(NavigatorButtonType.Next);
+        public NavigatorButton NextPage { get; } = new NavigatorButton(NavigatorButtonType.NextPage);
+        public NavigatorButton Last { get; } = new NavigatorButton(NavigatorButtonType.Last);
+        public NavigatorButton Append { get; } = new NavigatorButton(NavigatorButtonType.Append);
+        public NavigatorButton Remove { get; } = new NavigatorButton(NavigatorButtonType.Remove);
+        public NavigatorButton Edit { get; } = new NavigatorButton(NavigatorButtonType.Edit);
+        public NavigatorButton EndEdit { get; } = new NavigatorButton(NavigatorButtonType.EndEdit);
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit);
+        public List<NavigatorCustomButton> CustomButtons { get; } = new List<NavigatorCustomButton>();
     }
 
     public class NavigatorButtonClickEventArgs : EventArgs
     {
-        public NavigatorButtonClickEventArgs(NavigatorCustomButton button) { Button = button; }
-        public NavigatorCustomButton Button { get; }
+        public NavigatorButtonClickEventArgs(NavigatorButton button) { Button = button; }
+        public NavigatorButton Button { get; }
         public bool Handled { get; set; }
     }
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);

@@ -21,6 +21,7 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag) : this(value, description, enabled) { Tag = tag; }
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
@@ -198,6 +199,7 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public bool HotTrackItems { get; set; }
+        public bool IncrementalSearch { get; set; }
         public bool HighlightedItemStyle { get; set; }
         public int ItemHeight { get { return list.ItemHeight; } set { list.ItemHeight = value; } }
         public bool MultiColumn { get { return list.MultiColumn; } set { list.MultiColumn = value; } }
@@ -624,6 +626,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowValueToolTip { get; set; }
         public Orientation Orientation { get; set; }
         public bool ShowLabels { get; set; }
+        public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase

@@ -293,7 +293,7 @@ namespace DevExpress.XtraEditors.Repository
             Spin(sender, e);
             return e.Handled;
         }
-        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
         public HorzAlignment HAlignment { get; set; }
         public bool HideSelection { get; set; } = true;
         public bool ValidateOnEnterKey { get; set; }
@@ -332,9 +332,20 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
+        EditorButton defaultButton;
+
         public RepositoryItemButtonEdit()
         {
-            Buttons.Add(new EditorButton(DefaultButtonKind));
+            defaultButton = new EditorButton(DefaultButtonKind);
+            Buttons.Add(defaultButton);
+        }
+
+        /// <summary>The designer lists every button itself: the default button goes when it starts loading.</summary>
+        public override void BeginInit()
+        {
+            if (Buttons.Count == 1 && Buttons[0] == defaultButton) Buttons.Clear();
+            defaultButton = null;
+            base.BeginInit();
         }
 
         protected virtual ButtonPredefines DefaultButtonKind => ButtonPredefines.Ellipsis;

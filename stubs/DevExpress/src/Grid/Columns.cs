@@ -90,6 +90,8 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(true); } }
         public RepositoryItem RealColumnEdit => columnEdit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo GroupFormat { get; } = new FormatInfo();
+        public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
         public UnboundColumnType UnboundType { get { return unboundType; } set { unboundType = value; Changed(true); } }
         public string UnboundExpression { get { return unboundExpression; } set { unboundExpression = value ?? ""; Changed(true); } }
         public bool IsUnbound => unboundType != UnboundColumnType.Bound || unboundExpression.Length > 0;
@@ -117,6 +119,15 @@ namespace DevExpress.XtraGrid.Columns
         void Changed(bool structure) => View?.OnColumnChanged(this, structure);
 
         public override string ToString() => GetCaption();
+    }
+
+    /// <summary>The header image of a column (held).</summary>
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class GridColumnImageOptions
+    {
+        public System.Drawing.Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public System.Drawing.StringAlignment Alignment { get; set; }
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
@@ -227,6 +238,7 @@ namespace DevExpress.XtraGrid.Columns
         {
             view.BeginSort();
             foreach (var i in infos) Add(i);
+            view.ApplyGroupCount();
             view.EndSort();
         }
         public void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, 0);

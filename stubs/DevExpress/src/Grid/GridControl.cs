@@ -117,6 +117,8 @@ namespace DevExpress.XtraGrid
         public bool ShowOnlyPredefinedDetails { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool IsLoading => initCount > 0;
+        public bool IsFocused => ContainsFocus;
+        public new bool Focused => ContainsFocus;
 
         public void BeginInit() => initCount++;
         public void EndInit()

@@ -208,8 +208,10 @@ namespace DevExpress.XtraTab
 
         internal void UpdateHeaders()
         {
-            foreach (ToolStripItem i in header.Items) i.Dispose();
+            var old = new List<ToolStripItem>();
+            foreach (ToolStripItem i in header.Items) old.Add(i);
             header.Items.Clear();
+            foreach (var i in old) i.Dispose();
             foreach (var page in TabPages)
             {
                 if (!page.PageVisible) continue;

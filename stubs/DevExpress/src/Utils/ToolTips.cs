@@ -19,6 +19,7 @@ namespace DevExpress.Utils
         public int ReshowDelay { get { return toolTip.ReshowDelay; } set { toolTip.ReshowDelay = value; } }
         public bool Active { get { return toolTip.Active; } set { toolTip.Active = value; } }
         public bool AllowHtmlText { get; set; }
+        public Padding Padding { get; set; }
         public bool Rounded { get; set; }
         public bool ShowBeak { get; set; }
         public ToolTipType ToolTipType { get; set; }

@@ -15,6 +15,21 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) { Kind = kind; Caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation,
+            Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption)
+        {
+            Width = width; this.enabled = enabled; this.visible = visible; IsLeft = isLeft; ImageOptions.Location = imageLocation; Image = image;
+            Shortcut = shortcut; if (appearance != null) Appearance.Assign(appearance); ToolTip = toolTip; Tag = tag; SuperTip = superTip;
+        }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
+            KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled,
+            string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
+            : this(kind, caption, width, enabled, visible, isLeft, imageOptions?.Location ?? DevExpress.XtraEditors.ImageLocation.Default, imageOptions?.Image, shortcut, appearance, toolTip, tag, superTip, true)
+        {
+        }
+        public KeyShortcut Shortcut { get; set; }
+        public SuperToolTip SuperTip { get; set; }
 
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";

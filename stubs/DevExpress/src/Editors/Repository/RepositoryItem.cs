@@ -23,6 +23,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowFocused { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ExportMode ExportMode { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

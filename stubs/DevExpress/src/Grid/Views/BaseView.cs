@@ -29,6 +29,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; } = "";
         public virtual int RowCount => 0;
+        public virtual DevExpress.XtraEditors.BaseEdit ActiveEditor => null;
         public bool IsLoading => initCount > 0 || (gridControl != null && gridControl.IsLoading);
         public bool IsLockUpdate => updateCount > 0;
         public bool IsFocusedView => gridControl != null && gridControl.MainView == this;

@@ -81,7 +81,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public override int RowCount => rows.Count;
         public int DataRowCount => rows.Count;
         public int SelectedRowsCount => GetSelectedRows().Length;
-        public virtual int GroupCount => 0;
+        public virtual int GroupCount { get { return 0; } set { } }
+        internal virtual void ApplyGroupCount() { }
 
         internal override void OnGridControlChanged() => Rebind();
         internal override void OnDataSourceChanged() { Rebind(); base.OnDataSourceChanged(); }
@@ -708,7 +709,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int editorRowHandle;
         GridColumn editorColumn;
 
-        public BaseEdit ActiveEditor => activeEditor;
+        public override BaseEdit ActiveEditor => activeEditor;
         public bool IsEditing => activeEditor != null || (IsMainView && GridControl.Grid.IsCurrentCellInEditMode);
         public object EditingValue
         {

@@ -104,7 +104,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
 
         // grouping: group columns sort first; rows are not folded under group rows
-        public override int GroupCount => Columns.Count(c => c.GroupIndex >= 0);
+        int groupCount;
+        /// <summary>The number of leading sorted columns the rows are grouped by (rows are sorted by them first).</summary>
+        public override int GroupCount
+        {
+            get { return Math.Max(groupCount, Columns.Count(c => c.GroupIndex >= 0)); }
+            set { groupCount = Math.Max(0, value); ApplyGroupCount(); }
+        }
+        internal override void ApplyGroupCount()
+        {
+            if (groupCount == 0) return;
+            var sorted = SortInfo.Select(s => s.Column).ToList();
+            for (int i = 0; i < sorted.Count && i < groupCount; i++) if (sorted[i].GroupIndex < 0) sorted[i].GroupIndex = i;
+        }
+        public GridColumn AutoFillColumn { get; set; }
+        public bool SynchronizeClones { get; set; } = true;
+        /// <summary>Focuses the cell (row and column) and selects its row.</summary>
+        public void SelectCell(int rowHandle, GridColumn column)
+        {
+            FocusedColumn = column;
+            FocusedRowHandle = rowHandle;
+            SelectRow(rowHandle);
+        }
         public GridColumnReadOnlyCollection GroupedColumns
             => new GridColumnReadOnlyCollection(Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList());
         internal override IEnumerable<GridColumn> SortColumns
