@@ -1,8 +1,6 @@
-using LandeLia.Konstansok;
 
 using WorktimeDAL;
 
-using LandeLia.NorlavoTabla;
 using SolraLor;
 using AP80BizonylatNyomtat;
 

@@ -1,10 +1,4 @@
 using System;
-using SolraLor.Container;
-using SolraLor.Enumok;
-using QuataVia.Strings;
-using LandeLia.Enumok;
-using LandeLia.Tools;
-using LandeLia.MsgBox;
 using i = QuataVia.Ikonok.Ikonok16;
 using ObviVia.OsFormok;
 using WorktimeDAL.dsParkingTableAdapters;

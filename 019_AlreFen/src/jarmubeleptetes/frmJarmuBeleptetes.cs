@@ -21,10 +21,6 @@ using WorktimeDAL;
 using WorktimeDAL.dsParkingTableAdapters;
 using LandeLia;
 
-using LandeLia.Ipari;
-using ObviVia.OsFormok.Base;
-using ObviVia.OsFormok.BevitelForm;
-using ObviVia.OsFormok.BevitelForm.BevitelOsOuput;
 using System.Drawing.Imaging;
 
 

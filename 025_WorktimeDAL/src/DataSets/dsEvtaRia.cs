@@ -1502,7 +1502,7 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class BeallitasokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "BeallitasokLek"; } }
-        private const string SelectSql = @"SELECT id, kulcs, defertek, ertek, kategoria, kategoria AS kategoria_loc, kulcs AS kulcs_loc, leiras, leiras_en, leiras AS leiras_loc, leiras_sv, munkaallomas, szemely FROM Beallitasok";
+        private const string SelectSql = @"SELECT id, kulcs, defertek, ertek, kategoria, kategoria AS kategoria_loc, kulcs AS kulcs_loc, leiras, leiras_en, leiras AS leiras_loc, leiras_sv, munkaallomas, szemely FROM beallitas";
 
         public virtual int Fill(dsEvtaRia.BeallitasokLekDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
         public virtual int FillByID(dsEvtaRia.BeallitasokLekDataTable dataTable, long ID, string p2) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID, "p2", p2); }

@@ -896,7 +896,7 @@ namespace WorktimeDAL
                 Col("egyeb", typeof(string));
                 Col("id_hardvereszkoz", typeof(long));
                 Col("id_kommcsatorna", typeof(long));
-                Col("id_olvaso", typeof(int));
+                Col("id_olvaso", typeof(long));
                 Col("id_szenzor", typeof(long));
                 Col("id_szulo", typeof(string));
                 Col("ID_Terkep", typeof(long));
@@ -940,7 +940,7 @@ namespace WorktimeDAL
             public long id_kommcsatorna { get { return Get<long>("id_kommcsatorna"); } set { Set("id_kommcsatorna", value); } }
             public bool Isid_kommcsatornaNull() { return IsNull("id_kommcsatorna"); }
             public void Setid_kommcsatornaNull() { this["id_kommcsatorna"] = DBNull.Value; }
-            public int id_olvaso { get { return Get<int>("id_olvaso"); } set { Set("id_olvaso", value); } }
+            public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
             public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public long id_szenzor { get { return Get<long>("id_szenzor"); } set { Set("id_szenzor", value); } }
@@ -1817,7 +1817,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     {
         public virtual object FeltartoztatasMotozaskorAlaperteke() { return Scalar(@"SELECT NULL -- TODO"); }
         public virtual object MotozasokGyakorisagaAlaperteke() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object MozgasokMunkaidosUpdatel(object blokkoloOraCheckEdit, long ID, DateTime Tol, DateTime Ig) { return Scalar(@"SELECT NULL -- TODO", "blokkoloOraCheckEdit", blokkoloOraCheckEdit, "ID", ID, "Tol", Tol, "Ig", Ig); }
+        public virtual object MozgasokMunkaidosUpdatel(bool blokkoloOraCheckEdit, long ID, DateTime Tol, DateTime Ig) { return Scalar(@"SELECT NULL -- TODO", "blokkoloOraCheckEdit", blokkoloOraCheckEdit, "ID", ID, "Tol", Tol, "Ig", Ig); }
     }
 
     public partial class halozatTableAdapter : TableAdapterBase
@@ -1826,7 +1826,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
         private const string SelectSql = @"SELECT id, egyeb, id_hardvereszkoz, id_kommcsatorna, id_olvaso, id_szenzor, id_szulo, ID_Terkep, nev, X_Terkep, Y_Terkep FROM Halozat";
 
         public virtual int Fill(dsHalozat.halozatDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillBy(dsHalozat.halozatDataTable dataTable, object ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int FillBy(dsHalozat.halozatDataTable dataTable, string ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
         public virtual object HalozatTorol(long? hwid, long? kommcsatid, long? olvasoid, long? szenzorid) { return Scalar(@"SELECT NULL -- TODO", "hwid", hwid, "kommcsatid", kommcsatid, "olvasoid", olvasoid, "szenzorid", szenzorid); }
         public virtual object harvereszkozAktivModosit(bool i, long hw) { return Scalar(@"SELECT NULL -- TODO", "i", i, "hw", hw); }
         public virtual object kommcsatornakAktivModosit(bool i, long kk) { return Scalar(@"SELECT NULL -- TODO", "i", i, "kk", kk); }

@@ -554,7 +554,7 @@ namespace WorktimeDAL.dsKonferenciaBeleptetokTableAdapters
     public partial class KB_OlvasoTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KB_Olvaso"; } }
-        private const string SelectSql = @"SELECT ID_Hardvereszkoz, Nev FROM Olvaso";
+        private const string SelectSql = @"SELECT ID_Hardvereszkoz, Nev FROM Olvasok";
 
         public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
     }

@@ -1501,12 +1501,12 @@ namespace WorktimeDAL.dsKulcsTableAdapters
 
     public partial class SMSKuldesEditTableAdapter : TableAdapterBase
     {
-        protected override string DbTable { get { return "SMSKuldes"; } }
+        protected override string DbTable { get { return "SMS_Kuldes"; } }
         protected override string[] DbKey { get { return new string[] { "ID" }; } }
         protected override bool DbIdentity { get { return true; } }
         protected override string[] DbColumns { get { return new string[] { "EredmenyKod", "StatuszKod", "Felveve", "Kuldes", "Szoveg", "Telszamok", "Tema", "UEredmeny", "UStatus" }; } }
         protected override string DataTableName { get { return "SMSKuldesEdit"; } }
-        private const string SelectSql = @"SELECT ID, EredmenyKod, StatuszKod, Felveve, Kuldes, Szoveg, Telszamok, Tema, UEredmeny, UStatus FROM SMSKuldes";
+        private const string SelectSql = @"SELECT ID, EredmenyKod, StatuszKod, Felveve, Kuldes, Szoveg, Telszamok, Tema, UEredmeny, UStatus FROM SMS_Kuldes";
 
         public virtual int Fill(dsKulcs.SMSKuldesEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByID(dsKulcs.SMSKuldesEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }

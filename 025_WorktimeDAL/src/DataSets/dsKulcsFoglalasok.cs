@@ -110,8 +110,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("FoglalasKezdete", typeof(string));
-                Col("FoglalasVege", typeof(string));
+                Col("FoglalasKezdete", typeof(DateTime));
+                Col("FoglalasVege", typeof(DateTime));
                 Col("ID_Kulcs", typeof(long));
                 Col("ID_Szemely", typeof(long));
                 Key("ID");
@@ -136,10 +136,10 @@ namespace WorktimeDAL
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public bool IsIDNull() { return IsNull("ID"); }
             public void SetIDNull() { this["ID"] = DBNull.Value; }
-            public string FoglalasKezdete { get { return Get<string>("FoglalasKezdete"); } set { Set("FoglalasKezdete", value); } }
+            public DateTime FoglalasKezdete { get { return Get<DateTime>("FoglalasKezdete"); } set { Set("FoglalasKezdete", value); } }
             public bool IsFoglalasKezdeteNull() { return IsNull("FoglalasKezdete"); }
             public void SetFoglalasKezdeteNull() { this["FoglalasKezdete"] = DBNull.Value; }
-            public string FoglalasVege { get { return Get<string>("FoglalasVege"); } set { Set("FoglalasVege", value); } }
+            public DateTime FoglalasVege { get { return Get<DateTime>("FoglalasVege"); } set { Set("FoglalasVege", value); } }
             public bool IsFoglalasVegeNull() { return IsNull("FoglalasVege"); }
             public void SetFoglalasVegeNull() { this["FoglalasVege"] = DBNull.Value; }
             public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
@@ -420,7 +420,7 @@ namespace WorktimeDAL.dsKulcsFoglalasokTableAdapters
         protected override string DataTableName { get { return "KF_SzemelyJogosultKulcsokLek"; } }
         private const string SelectSql = @"SELECT ID, KulcsId, KulcsNev FROM SzemelyJogosultKulcsok";
 
-        public virtual object jogosultKulcsokraIdoszakban(object KF_SzemelyJogosultKulcsokLek, long personID, object dtEditStart, object dtEditStop) { return Scalar(@"SELECT NULL -- TODO", "KF_SzemelyJogosultKulcsokLek", KF_SzemelyJogosultKulcsokLek, "personID", personID, "dtEditStart", dtEditStart, "dtEditStop", dtEditStop); }
+        public virtual object jogosultKulcsokraIdoszakban(object KF_SzemelyJogosultKulcsokLek, long personID, DateTime dtEditStart, DateTime dtEditStop) { return Scalar(@"SELECT NULL -- TODO", "KF_SzemelyJogosultKulcsokLek", KF_SzemelyJogosultKulcsokLek, "personID", personID, "dtEditStart", dtEditStart, "dtEditStop", dtEditStop); }
     }
 
     public partial class KF_SzemelyKulcsfoglalasokLekTableAdapter : TableAdapterBase

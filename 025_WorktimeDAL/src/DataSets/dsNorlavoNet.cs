@@ -143,7 +143,7 @@ namespace WorktimeDAL.dsNorlavoNetTableAdapters
     public partial class BeallitasokEditTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "BeallitasokEdit"; } }
-        private const string SelectSql = @"SELECT ertek FROM Beallitasok";
+        private const string SelectSql = @"SELECT ertek FROM beallitas";
 
         public virtual object WSParametersByKulcs(object BETa, string ParkoloOraStatusFrissitesPerc) { return Scalar(@"SELECT NULL -- TODO", "BETa", BETa, "ParkoloOraStatusFrissitesPerc", ParkoloOraStatusFrissitesPerc); }
     }

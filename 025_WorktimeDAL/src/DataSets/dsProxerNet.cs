@@ -162,24 +162,36 @@ namespace WorktimeDAL
                 Identity("id", typeof(long));
                 Col("kulcs", typeof(string));
                 Col("ertek", typeof(string));
+                Col("defertek", typeof(string));
                 Col("kategoria", typeof(string));
-                Col("kategoria_en", typeof(string));
-                Col("kategoria_hu", typeof(string));
-                Col("kulcs_en", typeof(string));
                 Col("leiras", typeof(string));
                 Col("leiras_en", typeof(string));
+                Col("leiras_sv", typeof(string));
+                Col("munkaallomas", typeof(string));
+                Col("szemely", typeof(string));
+                Col("kulcs_en", typeof(string));
+                Col("kulcs_sv", typeof(string));
+                Col("kategoria_hu", typeof(string));
+                Col("kategoria_en", typeof(string));
+                Col("kategoria_sv", typeof(string));
                 Key("id");
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
             public DataColumn kategoriaColumn { get { return Columns["kategoria"]; } }
-            public DataColumn kategoria_enColumn { get { return Columns["kategoria_en"]; } }
-            public DataColumn kategoria_huColumn { get { return Columns["kategoria_hu"]; } }
-            public DataColumn kulcs_enColumn { get { return Columns["kulcs_en"]; } }
             public DataColumn leirasColumn { get { return Columns["leiras"]; } }
             public DataColumn leiras_enColumn { get { return Columns["leiras_en"]; } }
+            public DataColumn leiras_svColumn { get { return Columns["leiras_sv"]; } }
+            public DataColumn munkaallomasColumn { get { return Columns["munkaallomas"]; } }
+            public DataColumn szemelyColumn { get { return Columns["szemely"]; } }
+            public DataColumn kulcs_enColumn { get { return Columns["kulcs_en"]; } }
+            public DataColumn kulcs_svColumn { get { return Columns["kulcs_sv"]; } }
+            public DataColumn kategoria_huColumn { get { return Columns["kategoria_hu"]; } }
+            public DataColumn kategoria_enColumn { get { return Columns["kategoria_en"]; } }
+            public DataColumn kategoria_svColumn { get { return Columns["kategoria_sv"]; } }
             public BeallitasokEditRow NewBeallitasokEditRow() { return (BeallitasokEditRow)NewRow(); }
             public void AddBeallitasokEditRow(BeallitasokEditRow row) { Rows.Add(row); }
             public void RemoveBeallitasokEditRow(BeallitasokEditRow row) { Rows.Remove(row); }
@@ -200,24 +212,42 @@ namespace WorktimeDAL
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
             public bool IsertekNull() { return IsNull("ertek"); }
             public void SetertekNull() { this["ertek"] = DBNull.Value; }
+            public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
+            public bool IsdefertekNull() { return IsNull("defertek"); }
+            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
             public string kategoria { get { return Get<string>("kategoria"); } set { Set("kategoria", value); } }
             public bool IskategoriaNull() { return IsNull("kategoria"); }
             public void SetkategoriaNull() { this["kategoria"] = DBNull.Value; }
-            public string kategoria_en { get { return Get<string>("kategoria_en"); } set { Set("kategoria_en", value); } }
-            public bool Iskategoria_enNull() { return IsNull("kategoria_en"); }
-            public void Setkategoria_enNull() { this["kategoria_en"] = DBNull.Value; }
-            public string kategoria_hu { get { return Get<string>("kategoria_hu"); } set { Set("kategoria_hu", value); } }
-            public bool Iskategoria_huNull() { return IsNull("kategoria_hu"); }
-            public void Setkategoria_huNull() { this["kategoria_hu"] = DBNull.Value; }
-            public string kulcs_en { get { return Get<string>("kulcs_en"); } set { Set("kulcs_en", value); } }
-            public bool Iskulcs_enNull() { return IsNull("kulcs_en"); }
-            public void Setkulcs_enNull() { this["kulcs_en"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
             public bool IsleirasNull() { return IsNull("leiras"); }
             public void SetleirasNull() { this["leiras"] = DBNull.Value; }
             public string leiras_en { get { return Get<string>("leiras_en"); } set { Set("leiras_en", value); } }
             public bool Isleiras_enNull() { return IsNull("leiras_en"); }
             public void Setleiras_enNull() { this["leiras_en"] = DBNull.Value; }
+            public string leiras_sv { get { return Get<string>("leiras_sv"); } set { Set("leiras_sv", value); } }
+            public bool Isleiras_svNull() { return IsNull("leiras_sv"); }
+            public void Setleiras_svNull() { this["leiras_sv"] = DBNull.Value; }
+            public string munkaallomas { get { return Get<string>("munkaallomas"); } set { Set("munkaallomas", value); } }
+            public bool IsmunkaallomasNull() { return IsNull("munkaallomas"); }
+            public void SetmunkaallomasNull() { this["munkaallomas"] = DBNull.Value; }
+            public string szemely { get { return Get<string>("szemely"); } set { Set("szemely", value); } }
+            public bool IsszemelyNull() { return IsNull("szemely"); }
+            public void SetszemelyNull() { this["szemely"] = DBNull.Value; }
+            public string kulcs_en { get { return Get<string>("kulcs_en"); } set { Set("kulcs_en", value); } }
+            public bool Iskulcs_enNull() { return IsNull("kulcs_en"); }
+            public void Setkulcs_enNull() { this["kulcs_en"] = DBNull.Value; }
+            public string kulcs_sv { get { return Get<string>("kulcs_sv"); } set { Set("kulcs_sv", value); } }
+            public bool Iskulcs_svNull() { return IsNull("kulcs_sv"); }
+            public void Setkulcs_svNull() { this["kulcs_sv"] = DBNull.Value; }
+            public string kategoria_hu { get { return Get<string>("kategoria_hu"); } set { Set("kategoria_hu", value); } }
+            public bool Iskategoria_huNull() { return IsNull("kategoria_hu"); }
+            public void Setkategoria_huNull() { this["kategoria_hu"] = DBNull.Value; }
+            public string kategoria_en { get { return Get<string>("kategoria_en"); } set { Set("kategoria_en", value); } }
+            public bool Iskategoria_enNull() { return IsNull("kategoria_en"); }
+            public void Setkategoria_enNull() { this["kategoria_en"] = DBNull.Value; }
+            public string kategoria_sv { get { return Get<string>("kategoria_sv"); } set { Set("kategoria_sv", value); } }
+            public bool Iskategoria_svNull() { return IsNull("kategoria_sv"); }
+            public void Setkategoria_svNull() { this["kategoria_sv"] = DBNull.Value; }
         }
 
         public partial class BeallitasokLekDataTable : TypedTable<BeallitasokLekRow>
@@ -226,19 +256,35 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Identity("ID", typeof(long));
-                Col("ertek", typeof(string));
+                Identity("id", typeof(long));
                 Col("kulcs", typeof(string));
-                Key("ID");
+                Col("ertek", typeof(string));
+                Col("defertek", typeof(string));
+                Col("kategoria", typeof(string));
+                Col("leiras", typeof(string));
+                Col("munkaallomas", typeof(string));
+                Col("szemely", typeof(string));
+                Col("kulcs_loc", typeof(string));
+                Col("leiras_loc", typeof(string));
+                Col("kategoria_loc", typeof(string));
+                Key("id");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
+            public DataColumn ertekColumn { get { return Columns["ertek"]; } }
+            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
+            public DataColumn kategoriaColumn { get { return Columns["kategoria"]; } }
+            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
+            public DataColumn munkaallomasColumn { get { return Columns["munkaallomas"]; } }
+            public DataColumn szemelyColumn { get { return Columns["szemely"]; } }
+            public DataColumn kulcs_locColumn { get { return Columns["kulcs_loc"]; } }
+            public DataColumn leiras_locColumn { get { return Columns["leiras_loc"]; } }
+            public DataColumn kategoria_locColumn { get { return Columns["kategoria_loc"]; } }
             public BeallitasokLekRow NewBeallitasokLekRow() { return (BeallitasokLekRow)NewRow(); }
             public void AddBeallitasokLekRow(BeallitasokLekRow row) { Rows.Add(row); }
             public void RemoveBeallitasokLekRow(BeallitasokLekRow row) { Rows.Remove(row); }
-            public BeallitasokLekRow FindByID(long ID) { return (BeallitasokLekRow)Rows.Find(new object[] { ID }); }
+            public BeallitasokLekRow FindByid(long id) { return (BeallitasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokLekRow(builder); }
         }
 
@@ -246,15 +292,39 @@ namespace WorktimeDAL
         {
             internal BeallitasokLekRow(DataRowBuilder rb) : base(rb) { }
 
-            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
-            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
             public bool IskulcsNull() { return IsNull("kulcs"); }
             public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
+            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
+            public bool IsertekNull() { return IsNull("ertek"); }
+            public void SetertekNull() { this["ertek"] = DBNull.Value; }
+            public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
+            public bool IsdefertekNull() { return IsNull("defertek"); }
+            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
+            public string kategoria { get { return Get<string>("kategoria"); } set { Set("kategoria", value); } }
+            public bool IskategoriaNull() { return IsNull("kategoria"); }
+            public void SetkategoriaNull() { this["kategoria"] = DBNull.Value; }
+            public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
+            public bool IsleirasNull() { return IsNull("leiras"); }
+            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
+            public string munkaallomas { get { return Get<string>("munkaallomas"); } set { Set("munkaallomas", value); } }
+            public bool IsmunkaallomasNull() { return IsNull("munkaallomas"); }
+            public void SetmunkaallomasNull() { this["munkaallomas"] = DBNull.Value; }
+            public string szemely { get { return Get<string>("szemely"); } set { Set("szemely", value); } }
+            public bool IsszemelyNull() { return IsNull("szemely"); }
+            public void SetszemelyNull() { this["szemely"] = DBNull.Value; }
+            public string kulcs_loc { get { return Get<string>("kulcs_loc"); } set { Set("kulcs_loc", value); } }
+            public bool Iskulcs_locNull() { return IsNull("kulcs_loc"); }
+            public void Setkulcs_locNull() { this["kulcs_loc"] = DBNull.Value; }
+            public string leiras_loc { get { return Get<string>("leiras_loc"); } set { Set("leiras_loc", value); } }
+            public bool Isleiras_locNull() { return IsNull("leiras_loc"); }
+            public void Setleiras_locNull() { this["leiras_loc"] = DBNull.Value; }
+            public string kategoria_loc { get { return Get<string>("kategoria_loc"); } set { Set("kategoria_loc", value); } }
+            public bool Iskategoria_locNull() { return IsNull("kategoria_loc"); }
+            public void Setkategoria_locNull() { this["kategoria_loc"] = DBNull.Value; }
         }
 
         public partial class BelepJogokEditDataTable : TypedTable<BelepJogokEditRow>
@@ -692,23 +762,23 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("Nev", typeof(string));
-                Col("Bejelentkezve", typeof(string));
-                Col("Belepes", typeof(string));
-                Col("JogSzint", typeof(string));
-                Col("Kilepes", typeof(string));
+                Col("JogSzint", typeof(int));
                 Col("Megjegyzes", typeof(string));
                 Col("szemelyek2", typeof(string));
+                Col("Bejelentkezve", typeof(bool));
+                Col("Belepes", typeof(DateTime));
+                Col("Kilepes", typeof(DateTime));
                 Key("ID");
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn BejelentkezveColumn { get { return Columns["Bejelentkezve"]; } }
-            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
             public DataColumn JogSzintColumn { get { return Columns["JogSzint"]; } }
-            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public DataColumn szemelyek2Column { get { return Columns["szemelyek2"]; } }
+            public DataColumn BejelentkezveColumn { get { return Columns["Bejelentkezve"]; } }
+            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
+            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
             public FelhasznalokLekRow NewFelhasznalokLekRow() { return (FelhasznalokLekRow)NewRow(); }
             public void AddFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Add(row); }
             public void RemoveFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Remove(row); }
@@ -726,24 +796,24 @@ namespace WorktimeDAL
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
             public void SetNevNull() { this["Nev"] = DBNull.Value; }
-            public string Bejelentkezve { get { return Get<string>("Bejelentkezve"); } set { Set("Bejelentkezve", value); } }
-            public bool IsBejelentkezveNull() { return IsNull("Bejelentkezve"); }
-            public void SetBejelentkezveNull() { this["Bejelentkezve"] = DBNull.Value; }
-            public string Belepes { get { return Get<string>("Belepes"); } set { Set("Belepes", value); } }
-            public bool IsBelepesNull() { return IsNull("Belepes"); }
-            public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
-            public string JogSzint { get { return Get<string>("JogSzint"); } set { Set("JogSzint", value); } }
+            public int JogSzint { get { return Get<int>("JogSzint"); } set { Set("JogSzint", value); } }
             public bool IsJogSzintNull() { return IsNull("JogSzint"); }
             public void SetJogSzintNull() { this["JogSzint"] = DBNull.Value; }
-            public string Kilepes { get { return Get<string>("Kilepes"); } set { Set("Kilepes", value); } }
-            public bool IsKilepesNull() { return IsNull("Kilepes"); }
-            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
             public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string szemelyek2 { get { return Get<string>("szemelyek2"); } set { Set("szemelyek2", value); } }
             public bool Isszemelyek2Null() { return IsNull("szemelyek2"); }
             public void Setszemelyek2Null() { this["szemelyek2"] = DBNull.Value; }
+            public bool Bejelentkezve { get { return Get<bool>("Bejelentkezve"); } set { Set("Bejelentkezve", value); } }
+            public bool IsBejelentkezveNull() { return IsNull("Bejelentkezve"); }
+            public void SetBejelentkezveNull() { this["Bejelentkezve"] = DBNull.Value; }
+            public DateTime Belepes { get { return Get<DateTime>("Belepes"); } set { Set("Belepes", value); } }
+            public bool IsBelepesNull() { return IsNull("Belepes"); }
+            public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
+            public DateTime Kilepes { get { return Get<DateTime>("Kilepes"); } set { Set("Kilepes", value); } }
+            public bool IsKilepesNull() { return IsNull("Kilepes"); }
+            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
         }
 
         public partial class FizetettKorlatozasIdoszakokDataTable : TypedTable<FizetettKorlatozasIdoszakokRow>
@@ -2155,10 +2225,16 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("ID", typeof(long));
+                Col("torzsszam", typeof(string));
+                Col("nev", typeof(string));
+                Col("utmozgdatum", typeof(DateTime));
+                Col("utmozgkod", typeof(string));
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn utmozgdatumColumn { get { return Columns["utmozgdatum"]; } }
+            public DataColumn utmozgkodColumn { get { return Columns["utmozgkod"]; } }
             public HianyzoSzemelyekIdopontbanRow NewHianyzoSzemelyekIdopontbanRow() { return (HianyzoSzemelyekIdopontbanRow)NewRow(); }
             public void AddHianyzoSzemelyekIdopontbanRow(HianyzoSzemelyekIdopontbanRow row) { Rows.Add(row); }
             public void RemoveHianyzoSzemelyekIdopontbanRow(HianyzoSzemelyekIdopontbanRow row) { Rows.Remove(row); }
@@ -2169,9 +2245,18 @@ namespace WorktimeDAL
         {
             internal HianyzoSzemelyekIdopontbanRow(DataRowBuilder rb) : base(rb) { }
 
-            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
+            public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
+            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public DateTime utmozgdatum { get { return Get<DateTime>("utmozgdatum"); } set { Set("utmozgdatum", value); } }
+            public bool IsutmozgdatumNull() { return IsNull("utmozgdatum"); }
+            public void SetutmozgdatumNull() { this["utmozgdatum"] = DBNull.Value; }
+            public string utmozgkod { get { return Get<string>("utmozgkod"); } set { Set("utmozgkod", value); } }
+            public bool IsutmozgkodNull() { return IsNull("utmozgkod"); }
+            public void SetutmozgkodNull() { this["utmozgkod"] = DBNull.Value; }
         }
 
         public partial class PortaOlvasokDataTable : TypedTable<PortaOlvasokRow>
@@ -2413,41 +2498,41 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
 {
     public partial class BeallitasokEditTableAdapter : TableAdapterBase
     {
-        protected override string DbTable { get { return "Beallitasok"; } }
+        protected override string DbTable { get { return "beallitas"; } }
         protected override string[] DbKey { get { return new string[] { "id" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "kulcs", "ertek", "kategoria", "kategoria_en", "kategoria_hu", "kulcs_en", "leiras", "leiras_en" }; } }
+        protected override string[] DbColumns { get { return new string[] { "kulcs", "ertek", "defertek", "kategoria", "leiras", "leiras_en", "leiras_sv", "munkaallomas", "szemely", "kulcs_en", "kulcs_sv", "kategoria_hu", "kategoria_en", "kategoria_sv" }; } }
         protected override string DataTableName { get { return "BeallitasokEdit"; } }
-        private const string SelectSql = @"SELECT id, kulcs, ertek, kategoria, kategoria_en, kategoria_hu, kulcs_en, leiras, leiras_en FROM Beallitasok";
+        private const string SelectSql = @"SELECT id, kulcs, ertek, defertek, kategoria, leiras, leiras_en, leiras_sv, munkaallomas, szemely, kulcs_en, kulcs_sv, kategoria_hu, kategoria_en, kategoria_sv FROM beallitas";
 
-        public virtual object BeallitasErtekMegadasa(string MachineName, string UserName, string property, string v) { return Scalar(@"SELECT NULL -- TODO", "MachineName", MachineName, "UserName", UserName, "property", property, "v", v); }
-        public virtual int FillByID(dsProxerNet.BeallitasokEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
-        public virtual object getErtek(string paramname) { return Scalar(@"SELECT NULL -- TODO", "paramname", paramname); }
-        public virtual int Insert(string kulcs, string ertek, string kategoria, string kategoria_en, string kategoria_hu, string kulcs_en, string leiras, string leiras_en) { return InsertValues(kulcs, ertek, kategoria, kategoria_en, kategoria_hu, kulcs_en, leiras, leiras_en); }
-        public virtual object KalkulaltBeallitasokLekerese(object Tabla, string MachineName, string UserName) { return Scalar(@"SELECT NULL -- TODO", "Tabla", Tabla, "MachineName", MachineName, "UserName", UserName); }
-        public virtual object parameterLetezik(string paramname) { return Scalar(@"SELECT NULL -- TODO", "paramname", paramname); }
-        public virtual object setErtek(string newvalue, string paramname) { return Scalar(@"SELECT NULL -- TODO", "newvalue", newvalue, "paramname", paramname); }
-        public virtual object ujParameter(string paramname, string newvalue) { return Scalar(@"SELECT NULL -- TODO", "paramname", paramname, "newvalue", newvalue); }
+        public virtual int FillByID(dsProxerNet.BeallitasokEditDataTable dataTable, long id) { return FillTable(dataTable, SelectSql + @" WHERE id = @id", "id", id); }
+        public virtual int WSParameters(dsProxerNet.BeallitasokEditDataTable dataTable) { return FillTable(dataTable, SelectSql + @" WHERE kategoria = 'ProxerNetWinGui\WsParameters' AND munkaallomas IS NULL AND szemely IS NULL ORDER BY kulcs"); }
+        public virtual int WSParametersByKulcs(dsProxerNet.BeallitasokEditDataTable dataTable, string kulcs) { return FillTable(dataTable, SelectSql + @" WHERE kulcs = @kulcs AND munkaallomas IS NULL AND szemely IS NULL", "kulcs", kulcs); }
+        public virtual int WSParametersByMunkaAllomas(dsProxerNet.BeallitasokEditDataTable dataTable, string kulcs, string munkaallomas) { return FillTable(dataTable, SelectSql + @" WHERE kulcs = @kulcs AND munkaallomas = @munkaallomas AND szemely IS NULL", "kulcs", kulcs, "munkaallomas", munkaallomas); }
+        public virtual int WSParametersBySzemely(dsProxerNet.BeallitasokEditDataTable dataTable, string kulcs, string szemely) { return FillTable(dataTable, SelectSql + @" WHERE kulcs = @kulcs AND szemely = @szemely AND munkaallomas IS NULL", "kulcs", kulcs, "szemely", szemely); }
+        public virtual int KalkulaltBeallitasokLekerese(dsProxerNet.BeallitasokEditDataTable dataTable, string munkaallomas, string szemely) { return FillTable(dataTable, SelectSql + @" WHERE kategoria = 'ProxerNetWinGui\WsParameters' AND ((munkaallomas IS NULL AND szemely IS NULL) OR (munkaallomas = @munkaallomas AND szemely IS NULL) OR (szemely = @szemely AND munkaallomas IS NULL)) ORDER BY kulcs, CASE WHEN szemely IS NOT NULL THEN 0 WHEN munkaallomas IS NOT NULL THEN 1 ELSE 2 END", "munkaallomas", munkaallomas, "szemely", szemely); }
         public virtual int Update(dsProxerNet.BeallitasokEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
-        public virtual object WSParameters(object table) { return Scalar(@"SELECT NULL -- TODO", "table", table); }
-        public virtual object WSParametersByKulcs(object Tabla, string property) { return Scalar(@"SELECT NULL -- TODO", "Tabla", Tabla, "property", property); }
-        public virtual object WSParametersByMunkaAllomas(object table, string Key, string computer) { return Scalar(@"SELECT NULL -- TODO", "table", table, "Key", Key, "computer", computer); }
-        public virtual object WSParametersBySzemely(object table, string Key, string user) { return Scalar(@"SELECT NULL -- TODO", "table", table, "Key", Key, "user", user); }
+        public virtual int Insert(string kulcs, string ertek, string defertek, string kategoria, string leiras, string leiras_en, string leiras_sv, string munkaallomas, string szemely, string kulcs_en, string kulcs_sv, string kategoria_hu, string kategoria_en, string kategoria_sv) { return InsertValues(kulcs, ertek, defertek, kategoria, leiras, leiras_en, leiras_sv, munkaallomas, szemely, kulcs_en, kulcs_sv, kategoria_hu, kategoria_en, kategoria_sv); }
+        public virtual string getErtek(string kulcs) { return (string)Scalar(@"SELECT TOP 1 ertek FROM beallitas WHERE kulcs = @kulcs AND munkaallomas IS NULL AND szemely IS NULL ORDER BY id", "kulcs", kulcs); }
+        public virtual int setErtek(string ertek, string kulcs) { return Exec(@"UPDATE beallitas SET ertek = @ertek WHERE kulcs = @kulcs AND munkaallomas IS NULL AND szemely IS NULL", "ertek", ertek, "kulcs", kulcs); }
+        public virtual int? parameterLetezik(string kulcs) { return Scalar<int>(@"SELECT COUNT(*) FROM beallitas WHERE kulcs = @kulcs AND munkaallomas IS NULL AND szemely IS NULL", "kulcs", kulcs); }
+        public virtual int ujParameter(string kulcs, string ertek) { return Exec(@"INSERT INTO beallitas (kulcs, ertek, defertek) VALUES (@kulcs, @ertek, @ertek)", "kulcs", kulcs, "ertek", ertek); }
+        public virtual int BeallitasErtekMegadasa(string munkaallomas, string szemely, string kulcs, string ertek) { return Exec(@"UPDATE beallitas SET ertek = @ertek WHERE kulcs = @kulcs AND ISNULL(munkaallomas, '') = ISNULL(@munkaallomas, '') AND ISNULL(szemely, '') = ISNULL(@szemely, ''); INSERT INTO beallitas (kulcs, ertek, kategoria, munkaallomas, szemely) SELECT @kulcs, @ertek, 'ProxerNetWinGui\WsParameters', @munkaallomas, @szemely WHERE NOT EXISTS (SELECT 1 FROM beallitas WHERE kulcs = @kulcs AND ISNULL(munkaallomas, '') = ISNULL(@munkaallomas, '') AND ISNULL(szemely, '') = ISNULL(@szemely, ''))", "munkaallomas", munkaallomas, "szemely", szemely, "kulcs", kulcs, "ertek", ertek); }
     }
 
     public partial class BeallitasokLekTableAdapter : TableAdapterBase
     {
-        protected override string DbTable { get { return "Beallitasok"; } }
-        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override string DbTable { get { return "beallitas"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "ertek", "kulcs" }; } }
+        protected override string[] DbColumns { get { return new string[] { "ertek" }; } }
         protected override string DataTableName { get { return "BeallitasokLek"; } }
-        private const string SelectSql = @"SELECT ID, ertek, kulcs FROM Beallitasok";
+        private const string SelectSql = @"SELECT id, kulcs, ertek, defertek, kategoria, leiras, munkaallomas, szemely, CASE WHEN @culture LIKE 'en%' AND kulcs_en IS NOT NULL THEN kulcs_en ELSE kulcs END AS kulcs_loc, CASE WHEN @culture LIKE 'en%' AND leiras_en IS NOT NULL THEN leiras_en ELSE leiras END AS leiras_loc, CASE WHEN @culture LIKE 'en%' AND kategoria_en IS NOT NULL THEN kategoria_en ELSE ISNULL(kategoria_hu, kategoria) END AS kategoria_loc FROM beallitas";
 
-        public virtual int Fill(dsProxerNet.BeallitasokLekDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int Fill(dsProxerNet.BeallitasokLekDataTable dataTable, string culture) { return FillTable(dataTable, SelectSql + @" WHERE munkaallomas IS NULL AND szemely IS NULL ORDER BY kategoria, kulcs", "culture", culture); }
         public virtual int Update(dsProxerNet.BeallitasokLekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -2547,10 +2632,10 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class FelhasznalokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "FelhasznalokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Bejelentkezve, Belepes, JogSzint, Kilepes, Megjegyzes, szemelyek2 FROM Felhasznalok";
+        private const string SelectSql = @"SELECT f.ID, f.Nev, f.JogSzint, f.Megjegyzes, (SELECT TOP 1 sz.Nev FROM Szemelyek sz WHERE sz.ID_Felhasznalo = f.ID) AS szemelyek2, CAST(CASE WHEN EXISTS (SELECT 1 FROM FelhasznaloiMunkafolyamatok m WHERE m.ID_Felhasznalo = f.ID AND m.Kilepes IS NULL AND DATEADD(minute, 1, m.UtolsoEletjel) > GETDATE()) THEN 1 ELSE 0 END AS bit) AS Bejelentkezve, (SELECT MAX(m.Belepes) FROM FelhasznaloiMunkafolyamatok m WHERE m.ID_Felhasznalo = f.ID) AS Belepes, (SELECT MAX(m.Kilepes) FROM FelhasznaloiMunkafolyamatok m WHERE m.ID_Felhasznalo = f.ID) AS Kilepes FROM Felhasznalok f";
 
-        public virtual int Fill(dsProxerNet.FelhasznalokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
-        public virtual int FillByID(dsProxerNet.FelhasznalokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsProxerNet.FelhasznalokLekDataTable dataTable, long ID_Felhasznalo) { return FillTable(dataTable, SelectSql + @" WHERE (f.Torolve = 0 OR f.Torolve IS NULL) AND f.JogSzint <= (SELECT x.JogSzint FROM Felhasznalok x WHERE x.ID = @ID_Felhasznalo) ORDER BY f.Nev", "ID_Felhasznalo", ID_Felhasznalo); }
+        public virtual int FillByID(dsProxerNet.FelhasznalokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE f.ID = @ID", "ID", ID); }
     }
 
     public partial class FizetettKorlatozasIdoszakokTableAdapter : TableAdapterBase
@@ -2572,9 +2657,7 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class HianyzoSzemelyekIdopontbanTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "HianyzoSzemelyekIdopontban"; } }
-        private const string SelectSql = @"SELECT ID FROM HianyzoSzemelyekIdopontban";
-
-        public virtual int Fill(dsProxerNet.HianyzoSzemelyekIdopontbanDataTable dataTable, DateTime p1, int p2) { return FillTable(dataTable, SelectSql, "p1", p1, "p2", p2); }
+        public virtual int Fill(dsProxerNet.HianyzoSzemelyekIdopontbanDataTable dataTable, DateTime idopont, int napok) { return FillTable(dataTable, @"SELECT sz.Torzsszam AS torzsszam, sz.Nev AS nev, um.Datum AS utmozgdatum, (SELECT TOP 1 mk.Nev FROM MozgasEsemenyek me2 INNER JOIN JeladoNaplo jn2 ON jn2.ID_Jelado = me2.ID_Jelado AND jn2.ID_Szemely = sz.ID LEFT JOIN Mozgaskodok mk ON mk.ID = me2.ID_MozgasKod WHERE me2.Datum = um.Datum) AS utmozgkod FROM Szemelyek sz LEFT JOIN (SELECT jn.ID_Szemely, MAX(me.Datum) AS Datum FROM MozgasEsemenyek me INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = me.ID_Jelado AND (jn.Kiadva IS NULL OR jn.Kiadva <= me.Datum) AND (jn.Visszavonva IS NULL OR jn.Visszavonva > me.Datum) WHERE me.Datum <= @idopont AND me.Datum >= DATEADD(day, -@napok, @idopont) GROUP BY jn.ID_Szemely) um ON um.ID_Szemely = sz.ID WHERE (sz.Torolve = 0 OR sz.Torolve IS NULL) AND (sz.Vendeg = 0 OR sz.Vendeg IS NULL) AND (sz.KilepDatum IS NULL OR sz.KilepDatum > @idopont) AND (um.Datum IS NULL OR um.Datum < CAST(CONVERT(varchar(10), @idopont, 120) AS datetime)) ORDER BY sz.Nev", "idopont", idopont, "napok", napok); }
     }
 
     public partial class IdozonakEditTableAdapter : TableAdapterBase
@@ -2765,9 +2848,9 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object EMailKuld(string ToArray, string ToArray2, string targy, string szoveg, bool htmlBody) { return Scalar(@"SELECT NULL -- TODO", "ToArray", ToArray, "ToArray2", ToArray2, "targy", targy, "szoveg", szoveg, "htmlBody", htmlBody); }
-        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object SYSTEM_USER_Query() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual int EMailKuld(string cimzettek, string masolat, string targy, string szoveg, bool html) { return Exec(@"INSERT INTO EmailKuldes (Cimzettek, Masolat, Targy, Szoveg, Html, Felveve) VALUES (@cimzettek, @masolat, @targy, @szoveg, @html, GETDATE())", "cimzettek", cimzettek, "masolat", masolat, "targy", targy, "szoveg", szoveg, "html", html); }
+        public virtual string SYSTEM_USER_Query() { return (string)Scalar(@"SELECT SYSTEM_USER"); }
+        public virtual DateTime? getdate() { return Scalar<DateTime>(@"SELECT GETDATE()"); }
     }
 
     public partial class Szamszeru_meresi_adatokTableAdapter : TableAdapterBase

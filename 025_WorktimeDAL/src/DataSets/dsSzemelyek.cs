@@ -666,7 +666,7 @@ namespace WorktimeDAL
                 Col("PinKodTipus", typeof(int));
                 Col("PINKodUtolsoModositasa", typeof(DateTime));
                 Col("Motozasok_gyakorisaga", typeof(string));
-                Col("Tel1MintJelado", typeof(string));
+                Col("Tel1MintJelado", typeof(bool));
                 Col("Tel2MintJelado", typeof(bool));
                 Col("Tel3MintJelado", typeof(bool));
                 Col("TipusCODE", typeof(int));
@@ -794,7 +794,7 @@ namespace WorktimeDAL
             public string Motozasok_gyakorisaga { get { return Get<string>("Motozasok_gyakorisaga"); } set { Set("Motozasok_gyakorisaga", value); } }
             public bool IsMotozasok_gyakorisagaNull() { return IsNull("Motozasok_gyakorisaga"); }
             public void SetMotozasok_gyakorisagaNull() { this["Motozasok_gyakorisaga"] = DBNull.Value; }
-            public string Tel1MintJelado { get { return Get<string>("Tel1MintJelado"); } set { Set("Tel1MintJelado", value); } }
+            public bool Tel1MintJelado { get { return Get<bool>("Tel1MintJelado"); } set { Set("Tel1MintJelado", value); } }
             public bool IsTel1MintJeladoNull() { return IsNull("Tel1MintJelado"); }
             public void SetTel1MintJeladoNull() { this["Tel1MintJelado"] = DBNull.Value; }
             public bool Tel2MintJelado { get { return Get<bool>("Tel2MintJelado"); } set { Set("Tel2MintJelado", value); } }
@@ -1662,7 +1662,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class v_SzemelyekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "v_Szemelyek"; } }
-        private const string SelectSql = @"SELECT ID, Torzsszam FROM V_Szemelyek";
+        private const string SelectSql = @"SELECT ID, Torzsszam FROM Szemelyek";
 
         public virtual object BelepDatumFillByID_Szemely(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
         public virtual int Fill(dsSzemelyek.v_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }

@@ -24,6 +24,7 @@ namespace WorktimeDAL
         }
 
         public long ID { get; set; }
+        public DateTime? SzuletesiDatum { get; set; }
         public string Nev { get; set; }
         public string Torzsszam { get; set; }
         public long? ID_Osztaly { get; set; }
@@ -32,7 +33,7 @@ namespace WorktimeDAL
         public DateTime? BelepDatum { get; set; }
         public DateTime? KilepDatum { get; set; }
         public bool? Torolve { get; set; }
-        public bool? Vendeg { get; set; }
+        public bool Vendeg { get; set; }
         public bool? HotelVendeg { get; set; }
         public long? ID_Felhasznalo { get; set; }
         public long? ID_IgenyloOsztaly { get; set; }
@@ -79,7 +80,7 @@ namespace WorktimeDAL
         public long ID { get; set; }
         public long ID_Szemely { get; set; }
         public DateTime? Ev { get; set; }
-        public string EvesSzabadsagNapok { get; set; }
+        public int? EvesSzabadsagNapok { get; set; }
         public virtual Szemely Szemely { get; set; }
     }
 
@@ -177,7 +178,7 @@ namespace WorktimeDAL
     public partial class JeladoNaplo
     {
         public long ID { get; set; }
-        public long? ID_Jelado { get; set; }
+        public long ID_Jelado { get; set; }
         public long ID_Szemely { get; set; }
         public DateTime? Kiadva { get; set; }
         public DateTime? Visszavonva { get; set; }
@@ -210,13 +211,13 @@ namespace WorktimeDAL
         }
 
         public long ID { get; set; }
-        public long? Kod { get; set; }
+        public long Kod { get; set; }
         public string Nev { get; set; }
         public string RovidNev { get; set; }
         public string BerAdatKod { get; set; }
         public string JogcimNev { get; set; }
-        public bool? engedelyezett { get; set; }
-        public bool? Igazolt { get; set; }
+        public bool engedelyezett { get; set; }
+        public bool Igazolt { get; set; }
         public bool? Fizetette { get; set; }
         public bool? Ledolgozott { get; set; }
         public bool? Feldolgoze { get; set; }
@@ -227,28 +228,28 @@ namespace WorktimeDAL
         public bool? Tobbnapose { get; set; }
         public bool? HetvegenIsSzamoljuk { get; set; }
         public bool? UnnepnapIsSzamoljuk { get; set; }
-        public bool? FizetettKorlatozas { get; set; }
-        public int? FizetettKorlatozasMaxPerc { get; set; }
-        public bool? MunkaidosMinosites { get; set; }
-        public bool? UtolagosMinosites { get; set; }
+        public bool FizetettKorlatozas { get; set; }
+        public int FizetettKorlatozasMaxPerc { get; set; }
+        public bool MunkaidosMinosites { get; set; }
+        public bool UtolagosMinosites { get; set; }
         public virtual ICollection<FizetettKorlatozasIdoszak> FizetettKorlatozasIdoszakok { get; set; }
     }
 
     public partial class MozgasEsemeny
     {
         public long ID { get; set; }
-        public DateTime? Datum { get; set; }
+        public DateTime Datum { get; set; }
         public long? ID_Jelado { get; set; }
         public long? ID_Olvaso { get; set; }
         public long? ID_MozgasKod { get; set; }
-        public bool? Mozgasesemeny { get; set; }
+        public bool Mozgasesemeny { get; set; }
         public bool? Munkaidos { get; set; }
-        public bool? Importalt { get; set; }
-        public bool? athaladt { get; set; }
+        public bool Importalt { get; set; }
+        public bool athaladt { get; set; }
         public DateTime? rogzitidopont { get; set; }
-        public string Jelado { get; set; }
         public virtual Mozgaskod Mozgaskod { get; set; }
         public virtual Olvaso Olvaso { get; set; }
+        public virtual Jelado Jelado { get; set; }
     }
 
     public partial class MozgasesemenyModositasTervezet
@@ -261,7 +262,7 @@ namespace WorktimeDAL
         public long ID { get; set; }
         public long? ID_Mozgasesemeny { get; set; }
         public long? ID_Jelado { get; set; }
-        public int? Muvelet { get; set; }
+        public int Muvelet { get; set; }
         public long? Eredeti_ID_MozgasEsemeny { get; set; }
         public DateTime? Eredeti_Datum { get; set; }
         public long? Eredeti_ID_Mozgaskod { get; set; }
@@ -278,11 +279,11 @@ namespace WorktimeDAL
     public partial class Tervezet
     {
         public long ID { get; set; }
-        public DateTime? Datum { get; set; }
+        public DateTime Datum { get; set; }
         public DateTime? Datum_Eredmeny { get; set; }
         public bool? Eredmeny { get; set; }
         public long? ID_Felhasznalo_Eredmeny { get; set; }
-        public long? ID_Felhasznalo_Igenylo { get; set; }
+        public long ID_Felhasznalo_Igenylo { get; set; }
         public string Megjegyzes { get; set; }
         public long? ID_MozgasesemenyModositasTervezet { get; set; }
         public virtual Felhasznalo Felhasznalo_Eredmeny { get; set; }
@@ -318,35 +319,35 @@ namespace WorktimeDAL
         public int AutomatikusKorrekcioErtek { get; set; }
         public bool BalanszIdoszakokKezelese { get; set; }
         public bool BalanszbolLevonjukAhetvegiTulorakat { get; set; }
-        public int BalanszkorrekcioTipusa { get; set; }
+        public int? BalanszkorrekcioTipusa { get; set; }
         public bool CsakBentEsKintLetFigyelese { get; set; }
-        public string EjfelElottiUtolsokiMozgas { get; set; }
-        public string EjfelUtaniUtolsoBeMozgas { get; set; }
+        public int? EjfelElottiUtolsokiMozgas { get; set; }
+        public int? EjfelUtaniUtolsoBeMozgas { get; set; }
         public int? FizetettTavolletNapiElmeletiFixIdoHosszPerc { get; set; }
         public bool Folyamatos { get; set; }
-        public bool JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon { get; set; }
+        public bool? JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon { get; set; }
         public bool JogcimHatarKorlatozas { get; set; }
         public int Kerekites { get; set; }
         public int KerekitesAlkalmazas { get; set; }
         public int KerekitesMod { get; set; }
         public bool Kotott { get; set; }
         public bool LedolgozandoElrejt { get; set; }
-        public bool LedolgozandoIdobolLevonjukAPihenoidoHosszat { get; set; }
+        public bool? LedolgozandoIdobolLevonjukAPihenoidoHosszat { get; set; }
         public int MuszakKezdesiIdoPerc { get; set; }
-        public string MuszakPotlekKezdes { get; set; }
-        public string MuszakPotlekZaras { get; set; }
+        public int? MuszakPotlekKezdes { get; set; }
+        public int? MuszakPotlekZaras { get; set; }
         public int MuszakUtemezesTipus { get; set; }
         public int MuszakZarasiIdoPerc { get; set; }
-        public bool MuszakpotlekOnaloKerekitese { get; set; }
+        public bool? MuszakpotlekOnaloKerekitese { get; set; }
         public bool NapiKetBlokkolas { get; set; }
         public bool SzigoruPeremido { get; set; }
-        public long TuloraKerekites { get; set; }
+        public int TuloraKerekites { get; set; }
         public int TuloraKerekitesAlkalmazasTipus { get; set; }
-        public string TuloraKerekitesAlkalmazasanakHelye { get; set; }
+        public int? TuloraKerekitesAlkalmazasanakHelye { get; set; }
         public int TuloraKerekitesMod { get; set; }
         public bool TuloraNemKulon { get; set; }
         public bool TuloraPotolMuszakHiany { get; set; }
-        public virtual AllandoLevonasok AllandoLevonasok { get; set; }
+        public virtual AllandoLevonas AllandoLevonasok { get; set; }
         public virtual Muszak Muszak1 { get; set; }
         public virtual Muszak Muszak2 { get; set; }
         public virtual Muszak Muszak3 { get; set; }
@@ -380,7 +381,7 @@ namespace WorktimeDAL
         public long ID { get; set; }
         public string Nev { get; set; }
         public DateTime? Kezdet { get; set; }
-        public int? periodus { get; set; }
+        public int periodus { get; set; }
         public virtual ICollection<Muszak> MuszakElmeletiIdo { get; set; }
         public virtual ICollection<Muszak> MuszakTorzsIdo { get; set; }
         public virtual ICollection<Muszak> MuszakPeremIdo { get; set; }
@@ -391,9 +392,9 @@ namespace WorktimeDAL
     {
         public long ID { get; set; }
         public long ID_Idozona { get; set; }
-        public int? pozicio { get; set; }
-        public DateTime? kezdet { get; set; }
-        public string veg { get; set; }
+        public int pozicio { get; set; }
+        public DateTime kezdet { get; set; }
+        public DateTime veg { get; set; }
         public virtual Idozona Idozona { get; set; }
     }
 
@@ -401,7 +402,7 @@ namespace WorktimeDAL
     {
         public long ID { get; set; }
         public long ID_Munkarend { get; set; }
-        public long? ID_Muszak { get; set; }
+        public long ID_Muszak { get; set; }
         public DateTime DatumTol { get; set; }
     }
 
@@ -417,15 +418,15 @@ namespace WorktimeDAL
     {
         public long ID { get; set; }
         public long ID_Munkarend { get; set; }
-        public long? ID_Mozgaskod { get; set; }
-        public double? SzamitPerctol { get; set; }
+        public long ID_Mozgaskod { get; set; }
+        public int SzamitPerctol { get; set; }
         public virtual Munkarend Munkarend { get; set; }
         public virtual Mozgaskod Mozgaskod { get; set; }
     }
 
-    public partial class AllandoLevonasok
+    public partial class AllandoLevonas
     {
-        public AllandoLevonasok()
+        public AllandoLevonas()
         {
             AllandoLevonasMerteke = new HashSet<AllandoLevonasMerteke>();
             AllandoLevonasKompenzalasIdoszak = new HashSet<AllandoLevonasKompenzalasIdoszak>();
@@ -434,13 +435,11 @@ namespace WorktimeDAL
         public long ID { get; set; }
         public string Nev { get; set; }
         public bool? TobbLevonasiIdoszakFigyelembevetele { get; set; }
-        public long? ID_Mozgaskod1 { get; set; }
-        public long? ID_Mozgaskod2 { get; set; }
+        public bool PihenonaponIs { get; set; }
+        public int LevonasOraUtan { get; set; }
+        public int LevonasPerc { get; set; }
         public long? ID_Mozgaskod_Megfelelo { get; set; }
         public long? ID_Mozgaskod_Megfelelo2 { get; set; }
-        public string LevonasOraUtan { get; set; }
-        public string LevonasPerc { get; set; }
-        public string PihenonaponIs { get; set; }
         public virtual Mozgaskod Mozgaskod1 { get; set; }
         public virtual Mozgaskod Mozgaskod2 { get; set; }
         public virtual ICollection<AllandoLevonasMerteke> AllandoLevonasMerteke { get; set; }
@@ -451,19 +450,19 @@ namespace WorktimeDAL
     {
         public long ID { get; set; }
         public long ID_AllandoLevonas { get; set; }
-        public double? Idotartamig { get; set; }
-        public int? Levonas { get; set; }
-        public string ElmeletiIdoTol { get; set; }
-        public virtual AllandoLevonasok AllandoLevonasok { get; set; }
+        public int Idotartamig { get; set; }
+        public int Levonas { get; set; }
+        public int ElmeletiIdoTol { get; set; }
+        public virtual AllandoLevonas AllandoLevonasok { get; set; }
     }
 
     public partial class AllandoLevonasKompenzalasIdoszak
     {
         public long ID { get; set; }
         public long ID_AllandoLevonas { get; set; }
-        public DateTime? Ig { get; set; }
-        public DateTime? Tol { get; set; }
-        public virtual AllandoLevonasok AllandoLevonasok { get; set; }
+        public DateTime Ig { get; set; }
+        public DateTime Tol { get; set; }
+        public virtual AllandoLevonas AllandoLevonasok { get; set; }
     }
 
     public partial class KivNap
@@ -478,15 +477,15 @@ namespace WorktimeDAL
         public long ID { get; set; }
         public long ID_Szemely { get; set; }
         public DateTime ErvenyessegNapja { get; set; }
-        public int? UjKorrigaloErtek { get; set; }
+        public int UjKorrigaloErtek { get; set; }
     }
 
     public partial class FizetettKorlatozasIdoszak
     {
         public long ID { get; set; }
         public long ID_Mozgaskod { get; set; }
-        public DateTime? Tol { get; set; }
-        public DateTime? Ig { get; set; }
+        public DateTime Tol { get; set; }
+        public DateTime Ig { get; set; }
         public virtual Mozgaskod Mozgaskod { get; set; }
     }
 
@@ -547,7 +546,7 @@ namespace WorktimeDAL
         public long? ID_IgenyloFelhasznalo { get; set; }
         public DateTime Kezdet { get; set; }
         public DateTime Vege { get; set; }
-        public int Statusz { get; set; }
+        public short Statusz { get; set; }
         public string Megjegyzes { get; set; }
     }
 
@@ -555,15 +554,26 @@ namespace WorktimeDAL
     {
         public long Id { get; set; }
         public int? FigyelembeveteliSorrend { get; set; }
-        public int SzabalyTipus { get; set; }
-        public int SzabalyIdotartam { get; set; }
-        public int ErtekTipus { get; set; }
-        public int Ertek { get; set; }
-        public bool EmailKuldese { get; set; }
+        public int? SzabalyTipus { get; set; }
+        public int? SzabalyIdotartam { get; set; }
+        public int? ErtekTipus { get; set; }
+        public int? Ertek { get; set; }
+        public bool? EmailKuldese { get; set; }
         public long? Megnevezes { get; set; }
         public long? Hibauzenet { get; set; }
         public long? ReszletesInfo { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public string MegnevezesSzovegesen { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string HibauzenetSzovegesen { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string ReszletesInfoSzovegesen { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string ErtekTipusSzovegesen { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string SzabalyTipusSzovegesen { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string SzabalyIdotartamSzovegesen { get; set; }
     }
 
     public partial class MunkaidosSzabalysertesrolErtesitoNaplo
@@ -668,15 +678,15 @@ namespace WorktimeDAL
     public partial class HardverRiasztas
     {
         public long ID { get; set; }
-        public long? ID_Hardvereszkoz { get; set; }
-        public int? RiasztasKod { get; set; }
-        public DateTime? Kezdet { get; set; }
+        public long ID_Hardvereszkoz { get; set; }
+        public int RiasztasKod { get; set; }
+        public DateTime Kezdet { get; set; }
         public virtual Hardvereszkoz Hardvereszkoz { get; set; }
     }
 
     public partial class JelenletiIvAlapTervezetes_Result
     {
-        public DateTime Datum { get; set; }
+        public DateTime? Datum { get; set; }
         public long? id_mozgasesemeny { get; set; }
         public long? id_mozgaskod { get; set; }
         public long? id_munkakod { get; set; }
@@ -685,6 +695,58 @@ namespace WorktimeDAL
         public DateTime? MMT_Uj_Datum { get; set; }
         public long? MMT_Uj_ID_Mozgaskod { get; set; }
         public int? UtolsoModositasMuvelet { get; set; }
+    }
+
+    public partial class BalanszZaras
+    {
+        public long ID { get; set; }
+        public long ID_Szemely { get; set; }
+        public DateTime? ZarasForduloNap { get; set; }
+        public int? BalanszNyit { get; set; }
+        public int? NyitoBalanszPercben { get; set; }
+        public int? LezartBalanszPercben { get; set; }
+        public int? FelhasznaltSzabadsagok { get; set; }
+    }
+
+    public partial class Tuzriado
+    {
+        public long ID { get; set; }
+        public DateTime Kezdet { get; set; }
+        public DateTime? Nyomtatva { get; set; }
+    }
+
+    public partial class JelenletiIvMegjegyzes
+    {
+        public long ID { get; set; }
+        public long ID_Szemely { get; set; }
+        public DateTime Honap { get; set; }
+        public string Megjegyzes { get; set; }
+        public long? ID_Felhasznalo { get; set; }
+        public DateTime? Modositva { get; set; }
+    }
+
+    public partial class MunkaidosErtekTipus
+    {
+        public int Id { get; set; }
+        public long? Megnevezes { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string TipusMegnevezeseSzovegesen { get; set; }
+    }
+
+    public partial class MunkaidosSzabalyTipus
+    {
+        public int Id { get; set; }
+        public long? Megnevezes { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string TipusMegnevezeseSzovegesen { get; set; }
+    }
+
+    public partial class MunkaidosSzabalyIdotartam
+    {
+        public int Id { get; set; }
+        public long? Megnevezes { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string IdotartamMegnevezeseSzovegesen { get; set; }
     }
 
 }

@@ -36,7 +36,7 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<MuszakNaptar>().ToTable("MuszakNaptar").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<MunkarendNaplo>().ToTable("MunkarendNaplo").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<MunkarendJogcimHatar>().ToTable("MunkarendJogcimHatarok").HasKey(x => x.ID);
-            if (!evtaria) mb.Entity<AllandoLevonasok>().ToTable("AllandoLevonasok").HasKey(x => x.ID);
+            if (!evtaria) mb.Entity<AllandoLevonas>().ToTable("AllandoLevonasok").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<AllandoLevonasMerteke>().ToTable("AllandoLevonasMerteke").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<AllandoLevonasKompenzalasIdoszak>().ToTable("AllandoLevonasKompenzalasIdoszak").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<KivNap>().ToTable("KivNapok").HasKey(x => x.ID);
@@ -59,6 +59,12 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<SzobafoglalasiVendeg>().ToTable("SzobafoglalasiVendegek").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<KulcsFelvetel>().ToTable("KulcsFelvetelek").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<HardverRiasztas>().ToTable("HardverRiasztasok").HasKey(x => x.ID);
+            if (!evtaria) mb.Entity<BalanszZaras>().ToTable("BalanszZarasok").HasKey(x => x.ID);
+            if (!evtaria) mb.Entity<Tuzriado>().ToTable("Tuzriadok").HasKey(x => x.ID);
+            if (!evtaria) mb.Entity<JelenletiIvMegjegyzes>().ToTable("JelenletiIvMegjegyzesek").HasKey(x => x.ID);
+            if (!evtaria) mb.Entity<MunkaidosErtekTipus>().ToTable("MunkaidosErtekTipusok").HasKey(x => x.Id);
+            if (!evtaria) mb.Entity<MunkaidosSzabalyTipus>().ToTable("MunkaidosSzabalyTipusok").HasKey(x => x.Id);
+            if (!evtaria) mb.Entity<MunkaidosSzabalyIdotartam>().ToTable("MunkaidosSzabalyIdotartamok").HasKey(x => x.Id);
             if (!evtaria) mb.Entity<Szemely>().HasOptional(x => x.Osztaly).WithMany(y => y.Szemelyek).HasForeignKey(x => x.ID_Osztaly);
             if (!evtaria) mb.Entity<Szemely>().HasOptional(x => x.IgenyloOsztaly).WithMany().HasForeignKey(x => x.ID_IgenyloOsztaly);
             if (!evtaria) mb.Entity<Szemely>().HasOptional(x => x.Telephely).WithMany().HasForeignKey(x => x.ID_Telephely);
@@ -68,17 +74,18 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<SzovegekNyelvenkent>().HasOptional(x => x.Szovegek).WithMany(y => y.SzovegekNyelvenkent).HasForeignKey(x => x.ID_Szoveg);
             if (!evtaria) mb.Entity<OsztalyFelelosSzemely>().HasRequired(x => x.Osztaly).WithMany(y => y.OsztalyokFelelosSzemelyei).HasForeignKey(x => x.ID_Osztaly);
             if (!evtaria) mb.Entity<OsztalyFelelosSzemely>().HasRequired(x => x.Szemely).WithMany().HasForeignKey(x => x.ID_Szemely);
-            if (!evtaria) mb.Entity<JeladoNaplo>().HasOptional(x => x.Jelado).WithMany(y => y.JeladoNaplo).HasForeignKey(x => x.ID_Jelado);
+            if (!evtaria) mb.Entity<JeladoNaplo>().HasRequired(x => x.Jelado).WithMany(y => y.JeladoNaplo).HasForeignKey(x => x.ID_Jelado);
             mb.Entity<JeladoNaplo>().HasRequired(x => x.Szemely).WithMany().HasForeignKey(x => x.ID_Szemely);
             if (!evtaria) mb.Entity<Olvaso>().HasOptional(x => x.Hardvereszkoz).WithMany().HasForeignKey(x => x.ID_Hardvereszkoz);
             mb.Entity<MozgasEsemeny>().HasOptional(x => x.Mozgaskod).WithMany().HasForeignKey(x => x.ID_MozgasKod);
             mb.Entity<MozgasEsemeny>().HasOptional(x => x.Olvaso).WithMany().HasForeignKey(x => x.ID_Olvaso);
+            if (!evtaria) mb.Entity<MozgasEsemeny>().HasOptional(x => x.Jelado).WithMany().HasForeignKey(x => x.ID_Jelado);
             if (!evtaria) mb.Entity<MozgasesemenyModositasTervezet>().HasOptional(x => x.Jelado).WithMany().HasForeignKey(x => x.ID_Jelado);
             if (!evtaria) mb.Entity<MozgasesemenyModositasTervezet>().HasOptional(x => x.MozgasEsemeny).WithMany().HasForeignKey(x => x.ID_Mozgasesemeny);
             if (!evtaria) mb.Entity<MozgasesemenyModositasTervezet>().HasOptional(x => x.MozgaskodEredeti).WithMany().HasForeignKey(x => x.Eredeti_ID_Mozgaskod);
             if (!evtaria) mb.Entity<MozgasesemenyModositasTervezet>().HasOptional(x => x.MozgaskodUj).WithMany().HasForeignKey(x => x.Uj_ID_Mozgaskod);
             if (!evtaria) mb.Entity<Tervezet>().HasOptional(x => x.Felhasznalo_Eredmeny).WithMany().HasForeignKey(x => x.ID_Felhasznalo_Eredmeny);
-            if (!evtaria) mb.Entity<Tervezet>().HasOptional(x => x.Felhasznalo_Igenylo).WithMany().HasForeignKey(x => x.ID_Felhasznalo_Igenylo);
+            if (!evtaria) mb.Entity<Tervezet>().HasRequired(x => x.Felhasznalo_Igenylo).WithMany().HasForeignKey(x => x.ID_Felhasznalo_Igenylo);
             if (!evtaria) mb.Entity<Tervezet>().HasOptional(x => x.MozgasesemenyModositasTervezet).WithMany(y => y.Tervezetek).HasForeignKey(x => x.ID_MozgasesemenyModositasTervezet);
             if (!evtaria) mb.Entity<Munkarend>().HasOptional(x => x.AllandoLevonasok).WithMany().HasForeignKey(x => x.ID_AllandoLevonas);
             if (!evtaria) mb.Entity<Munkarend>().HasOptional(x => x.Muszak1).WithMany().HasForeignKey(x => x.ID_Muszak1);
@@ -89,9 +96,9 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<Muszak>().HasOptional(x => x.IdozonaPeremIdo).WithMany(y => y.MuszakPeremIdo).HasForeignKey(x => x.ID_IdozonaPeremIdo);
             if (!evtaria) mb.Entity<IdozonaTetel>().HasRequired(x => x.Idozona).WithMany(y => y.IdozonaTetel).HasForeignKey(x => x.ID_Idozona);
             if (!evtaria) mb.Entity<MunkarendJogcimHatar>().HasRequired(x => x.Munkarend).WithMany(y => y.MunkarendJogcimHatarok).HasForeignKey(x => x.ID_Munkarend);
-            if (!evtaria) mb.Entity<MunkarendJogcimHatar>().HasOptional(x => x.Mozgaskod).WithMany().HasForeignKey(x => x.ID_Mozgaskod);
-            if (!evtaria) mb.Entity<AllandoLevonasok>().HasOptional(x => x.Mozgaskod1).WithMany().HasForeignKey(x => x.ID_Mozgaskod1);
-            if (!evtaria) mb.Entity<AllandoLevonasok>().HasOptional(x => x.Mozgaskod2).WithMany().HasForeignKey(x => x.ID_Mozgaskod2);
+            if (!evtaria) mb.Entity<MunkarendJogcimHatar>().HasRequired(x => x.Mozgaskod).WithMany().HasForeignKey(x => x.ID_Mozgaskod);
+            if (!evtaria) mb.Entity<AllandoLevonas>().HasOptional(x => x.Mozgaskod1).WithMany().HasForeignKey(x => x.ID_Mozgaskod_Megfelelo);
+            if (!evtaria) mb.Entity<AllandoLevonas>().HasOptional(x => x.Mozgaskod2).WithMany().HasForeignKey(x => x.ID_Mozgaskod_Megfelelo2);
             if (!evtaria) mb.Entity<AllandoLevonasMerteke>().HasRequired(x => x.AllandoLevonasok).WithMany(y => y.AllandoLevonasMerteke).HasForeignKey(x => x.ID_AllandoLevonas);
             if (!evtaria) mb.Entity<AllandoLevonasKompenzalasIdoszak>().HasRequired(x => x.AllandoLevonasok).WithMany(y => y.AllandoLevonasKompenzalasIdoszak).HasForeignKey(x => x.ID_AllandoLevonas);
             if (!evtaria) mb.Entity<FizetettKorlatozasIdoszak>().HasRequired(x => x.Mozgaskod).WithMany(y => y.FizetettKorlatozasIdoszakok).HasForeignKey(x => x.ID_Mozgaskod);
@@ -106,7 +113,7 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<KulcsFelvetel>().HasOptional(x => x.SzemelyLeado).WithMany().HasForeignKey(x => x.ID_Szemely_Leado);
             if (!evtaria) mb.Entity<KulcsFelvetel>().HasOptional(x => x.HardvereszkozFelvetel).WithMany().HasForeignKey(x => x.id_hardvereszkoz);
             if (!evtaria) mb.Entity<KulcsFelvetel>().HasOptional(x => x.HardvereszkozLeadas).WithMany().HasForeignKey(x => x.id_hardvereszkoz_leadas);
-            if (!evtaria) mb.Entity<HardverRiasztas>().HasOptional(x => x.Hardvereszkoz).WithMany().HasForeignKey(x => x.ID_Hardvereszkoz);
+            if (!evtaria) mb.Entity<HardverRiasztas>().HasRequired(x => x.Hardvereszkoz).WithMany().HasForeignKey(x => x.ID_Hardvereszkoz);
         }
     }
 }

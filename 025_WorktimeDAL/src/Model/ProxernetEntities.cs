@@ -47,18 +47,18 @@ namespace WorktimeDAL
         }
 
         /// <summary>Rows of the stored procedure JelenletiIvAlapTervezetes.</summary>
-        public virtual ObjectResult<JelenletiIvAlapTervezetes_Result> JelenletiIvAlapTervezetes(DateTime? tol, DateTime? ig, long? id_szemely, bool? tervezetekkel, int? tipus)
+        public virtual ObjectResult<JelenletiIvAlapTervezetes_Result> JelenletiIvAlapTervezetes(DateTime? tol, DateTime? ig, long? id_Szemely, long? id_Osztaly, int? id_Felhasznalo)
         {
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreQuery<JelenletiIvAlapTervezetes_Result>(
-                "EXEC JelenletiIvAlapTervezetes @tol, @ig, @id_szemely, @tervezetekkel, @tipus",
-                Param("tol", tol), Param("ig", ig), Param("id_szemely", id_szemely), Param("tervezetekkel", tervezetekkel), Param("tipus", tipus));
+                "EXEC JelenletiIvAlapTervezetes @Tol, @Ig, @ID_Szemely, @ID_Osztaly, @ID_Felhasznalo",
+                Param("Tol", tol), Param("Ig", ig), Param("ID_Szemely", id_Szemely), Param("ID_Osztaly", id_Osztaly), Param("ID_Felhasznalo", id_Felhasznalo));
         }
 
         /// <summary>
         /// Calls UjVirtualisJeladoSzemelynek; the new transmitter's id comes back in
         /// <paramref name="id_jelado"/>.
         /// </summary>
-        public virtual int UjVirtualisJeladoSzemelynek(long? id_szemely, ObjectParameter id_jelado)
+        public virtual int? UjVirtualisJeladoSzemelynek(long? id_szemely, ObjectParameter id_jelado)
         {
             SqlParameter kimenet = new SqlParameter("@id_jelado", System.Data.SqlDbType.BigInt) { Direction = System.Data.ParameterDirection.InputOutput, Value = (object)id_jelado.Value ?? DBNull.Value };
             int ret = Database.ExecuteSqlCommand("EXEC UjVirtualisJeladoSzemelynek @id_szemely, @id_jelado OUTPUT", Param("id_szemely", id_szemely), kimenet);

@@ -34,7 +34,7 @@ namespace WorktimeDAL
         public virtual DbSet<MuszakNaptar> MuszakNaptar { get; set; }
         public virtual DbSet<MunkarendNaplo> MunkarendNaplo { get; set; }
         public virtual DbSet<MunkarendJogcimHatar> MunkarendJogcimHatarok { get; set; }
-        public virtual DbSet<AllandoLevonasok> AllandoLevonasok { get; set; }
+        public virtual DbSet<AllandoLevonas> AllandoLevonasok { get; set; }
         public virtual DbSet<AllandoLevonasMerteke> AllandoLevonasMertekei { get; set; }
         public virtual DbSet<AllandoLevonasKompenzalasIdoszak> AllandoLevonasKompenzalasIdoszakok { get; set; }
         public virtual DbSet<KivNap> KivNapok { get; set; }
@@ -57,6 +57,12 @@ namespace WorktimeDAL
         public virtual DbSet<SzobafoglalasiVendeg> SzobafoglalasiVendegek { get; set; }
         public virtual DbSet<KulcsFelvetel> KulcsFelvetelek { get; set; }
         public virtual DbSet<HardverRiasztas> HardverRiasztasok { get; set; }
+        public virtual DbSet<BalanszZaras> BalanszZarasok { get; set; }
+        public virtual DbSet<Tuzriado> Tuzriadok { get; set; }
+        public virtual DbSet<JelenletiIvMegjegyzes> JelenletiIvMegjegyzesek { get; set; }
+        public virtual DbSet<MunkaidosErtekTipus> MunkaidosErtekTipusok { get; set; }
+        public virtual DbSet<MunkaidosSzabalyTipus> MunkaidosSzabalyTipusok { get; set; }
+        public virtual DbSet<MunkaidosSzabalyIdotartam> MunkaidosSzabalyIdotartamok { get; set; }
     }
 
     public partial class EvtariaEntities

@@ -172,10 +172,13 @@ namespace SqlServerStub
                                "FROM sqlite_master m JOIN pragma_table_xinfo(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%' AND m.name <> '__tsql_meta'",
                                "object_id int, name nvarchar(128), column_id int, type_name nvarchar(128), is_nullable bit, is_identity bit"),
             ["sys.schemas"] = ("SELECT 'dbo', 1 UNION ALL SELECT 'sys', 4", "name nvarchar(128), schema_id int"),
-            ["sys.databases"] = ("SELECT 'master', 1, 'ONLINE' UNION ALL SELECT 'tempdb', 2, 'ONLINE' UNION ALL SELECT 'model', 3, 'ONLINE' UNION ALL SELECT 'msdb', 4, 'ONLINE' UNION ALL SELECT tsql_dbname(), 5, 'ONLINE'",
-                                 "name nvarchar(128), database_id int, state_desc nvarchar(60)"),
-            ["sys.master_files"] = ("SELECT 5, 1, tsql_dbname(), tsql_dbfile(), 0, 'ROWS', 1024", "database_id int, file_id int, name nvarchar(128), physical_name nvarchar(260), type tinyint, type_desc nvarchar(60), size int"),
-            ["msdb.backupset"] = ("SELECT NULL, NULL, NULL, NULL, NULL WHERE 0", "database_name nvarchar(128), backup_start_date datetime, backup_finish_date datetime, type char(1), name nvarchar(128)"),
+            ["sys.databases"] = ("SELECT 'master', 1, '2000-01-01 00:00:00.000', 160, 'ONLINE', 'SIMPLE', 'Hungarian_CI_AS' UNION ALL SELECT 'tempdb', 2, '2000-01-01 00:00:00.000', 160, 'ONLINE', 'SIMPLE', 'Hungarian_CI_AS' " +
+                                 "UNION ALL SELECT 'model', 3, '2000-01-01 00:00:00.000', 160, 'ONLINE', 'FULL', 'Hungarian_CI_AS' UNION ALL SELECT 'msdb', 4, '2000-01-01 00:00:00.000', 160, 'ONLINE', 'SIMPLE', 'Hungarian_CI_AS' " +
+                                 "UNION ALL SELECT tsql_dbname(), 5, tsql_dbcreated(), 160, 'ONLINE', 'FULL', 'Hungarian_CI_AS'",
+                                 "name nvarchar(128), database_id int, create_date datetime, compatibility_level tinyint, state_desc nvarchar(60), recovery_model_desc nvarchar(60), collation_name nvarchar(128)"),
+            ["sys.master_files"] = ("SELECT 5, 1, tsql_dbname(), tsql_dbfile(), 0, 'ROWS', tsql_dbsize(0) UNION ALL SELECT 5, 2, tsql_dbname() || '_log', tsql_dbfile() || '-wal', 1, 'LOG', tsql_dbsize(1)",
+                                    "database_id int, file_id int, name nvarchar(128), physical_name nvarchar(260), type tinyint, type_desc nvarchar(60), size int"),
+            ["msdb.backupset"] = ("SELECT NULL, NULL, NULL, NULL, NULL, NULL WHERE 0", "backup_set_id int, database_name nvarchar(128), backup_start_date datetime, backup_finish_date datetime, type char(1), name nvarchar(128)"),
             ["INFORMATION_SCHEMA.TABLES"] = ("SELECT tsql_dbname(), 'dbo', name, CASE type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__tsql_meta'",
                                              "TABLE_CATALOG nvarchar(128), TABLE_SCHEMA nvarchar(128), TABLE_NAME nvarchar(128), TABLE_TYPE varchar(10)"),
             ["INFORMATION_SCHEMA.COLUMNS"] = ("SELECT tsql_dbname(), 'dbo', m.name, p.name, p.cid + 1, CASE WHEN p.\"notnull\" THEN 'NO' ELSE 'YES' END, tsql_coltype(m.name, p.name), NULL " +
@@ -210,7 +213,8 @@ namespace SqlServerStub
             {
                 var t = SystemView(kv.Key);
                 var names = string.Join(", ", t.Columns.ConvertAll(c => "\"" + c.Name + "\""));
-                yield return $"CREATE TEMP VIEW IF NOT EXISTS \"{kv.Key}\"({names}) AS {kv.Value.sql}";
+                var select = string.Join(", ", t.Columns.ConvertAll(c => "\"" + c.Name + "\"" + (c.Type.IsString ? " COLLATE TSQL" : "")));
+                yield return $"CREATE TEMP VIEW IF NOT EXISTS \"{kv.Key}\"({names}) AS WITH s({names}) AS ({kv.Value.sql}) SELECT {select} FROM s";
             }
         }
 

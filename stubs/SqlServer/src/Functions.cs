@@ -53,7 +53,7 @@ namespace SqlServerStub
                 byte[] b => (long)b.Length,
                 string x => (long)(a[1] is string t && t.StartsWith("n") ? x.Length * 2 : x.Length),
                 double _ => 8L,
-                _ => a[1] as string switch { "int" => 4L, "smallint" => 2L, "tinyint" or "bit" => 1L, _ => 8L }
+                _ => (a[1] as string) switch { "int" => 4L, "smallint" => 2L, "tinyint" or "bit" => 1L, _ => 8L }
             });
             F("tsql_replace", a => a[0] == null || a[1] == null || a[2] == null ? null : Replace(Text(a[0]), Text(a[1]), Text(a[2])));
             F("tsql_substring", a => a[0] == null || a[1] == null ? null : Substring(a[0], Conv.ToLong(a[1]), a.Length > 2 && a[2] != null ? Conv.ToLong(a[2]) : int.MaxValue));
@@ -179,6 +179,12 @@ namespace SqlServerStub
             }, false);
             F("tsql_dbname", a => s.DatabaseName);
             F("tsql_dbfile", a => s.Db.File);
+            F("tsql_dbcreated", a => Conv.FormatDate(System.IO.File.GetCreationTime(s.Db.File)));
+            F("tsql_dbsize", a =>
+            {
+                string f = Conv.ToLong(a[0]) == 0 ? s.Db.File : s.Db.File + "-wal";
+                return System.IO.File.Exists(f) ? new System.IO.FileInfo(f).Length / 8192 : 0L;
+            }, false);
             F("tsql_udf", a => s.CallScalarFunction((string)a[0], a.Skip(1).ToArray()), false);
         }
 

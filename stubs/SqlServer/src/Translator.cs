@@ -17,12 +17,17 @@ namespace SqlServerStub
         public Val(string sql, SqlType type) { Sql = sql; Type = type; }
     }
 
-    sealed class Source { public string Alias; public TableInfo Table; }
+    sealed class Source
+    {
+        public string Alias; public TableInfo Table;
+        public string Lateral;   // CROSS/OUTER APPLY: the correlated query, its columns read as scalar subqueries
+    }
 
     sealed class Scope
     {
         public Scope Parent; public List<Source> Sources = new List<Source>();
         public List<ColumnInfo> Select; public bool OrderBy; public bool Bare;
+        public List<string> ExtraWhere = new List<string>();
     }
 
     sealed class Translator
@@ -173,7 +178,7 @@ namespace SqlServerStub
                                     if (qual != null && !src.Alias.Equals(qual, StringComparison.OrdinalIgnoreCase)) continue;
                                     foreach (var c in src.Table.Columns)
                                     {
-                                        items.Add(Q(src.Alias) + "." + Q(c.Name) + " AS " + Q(c.Name));
+                                        items.Add(ColSql(src, c) + " AS " + Q(c.Name));
                                         cols.Add(new ColumnInfo(c.Name, c.Type) { Identity = c.Identity });
                                     }
                                     any = true;
@@ -205,7 +210,9 @@ namespace SqlServerStub
                 var sb = new StringBuilder("SELECT ");
                 if (q.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
                 sb.Append(string.Join(", ", items)).Append(from);
-                if (q.WhereClause?.SearchCondition != null) sb.Append(" WHERE ").Append(Bool(q.WhereClause.SearchCondition));
+                var conds = new List<string>(sc.ExtraWhere);
+                if (q.WhereClause?.SearchCondition != null) conds.Add(Bool(q.WhereClause.SearchCondition));
+                if (conds.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", conds));
                 if (q.GroupByClause != null)
                     sb.Append(" GROUP BY ").Append(string.Join(", ", q.GroupByClause.GroupingSpecifications.Select(g =>
                         g is ExpressionGroupingSpecification eg ? Expr(eg.Expression).Sql : throw new TsqlException(50000, "Unsupported GROUP BY form"))));
@@ -276,17 +283,9 @@ namespace SqlServerStub
                     }
                 case QueryDerivedTable d:
                     {
-                        var saved = scope; scope = new Scope { Parent = saved.Parent };
-                        string sql;
-                        List<ColumnInfo> cols;
-                        try { sql = Query(d.QueryExpression, out cols); }
-                        finally { scope = saved; }
-                        string alias = d.Alias.Value;
-                        var info = MakeTable(alias, cols, d.Columns);
-                        if (d.Columns != null && d.Columns.Count > 0)
-                            sql = "SELECT " + string.Join(", ", cols.Select((c, i) => Q(string.IsNullOrEmpty(c.Name) ? "__c" + i : c.Name) + " AS " + Q(info.Columns[i].Name))) + " FROM (" + sql + ")";
-                        scope.Sources.Add(new Source { Alias = alias, Table = info });
-                        return "(" + sql + ") AS " + Q(alias);
+                        var (sql, info) = Derived(d, scope.Parent);
+                        scope.Sources.Add(new Source { Alias = info.Name, Table = info });
+                        return "(" + sql + ") AS " + Q(info.Name);
                     }
                 case InlineDerivedTable idt:
                     {
@@ -309,13 +308,36 @@ namespace SqlServerStub
                 case UnqualifiedJoin u:
                     {
                         if (u.UnqualifiedJoinType != UnqualifiedJoinType.CrossJoin)
-                            throw new TsqlException(50000, "CROSS APPLY / OUTER APPLY is not supported by this server.");
+                        {
+                            // APPLY of a correlated query (EF's FirstOrDefault in a projection): its columns become
+                            // correlated scalar subqueries; CROSS APPLY also keeps only rows where it has a row.
+                            string left = TableRef(u.FirstTableReference);
+                            if (!(u.SecondTableReference is QueryDerivedTable ad))
+                                throw new TsqlException(50000, "CROSS APPLY / OUTER APPLY is only supported with a derived table.");
+                            var (sql, info) = Derived(ad, scope);
+                            scope.Sources.Add(new Source { Alias = info.Name, Table = info, Lateral = sql });
+                            if (u.UnqualifiedJoinType == UnqualifiedJoinType.CrossApply) scope.ExtraWhere.Add("EXISTS (" + sql + ")");
+                            return left;
+                        }
                         return TableRef(u.FirstTableReference) + " CROSS JOIN " + TableRef(u.SecondTableReference);
                     }
                 case JoinParenthesisTableReference p: return "(" + TableRef(p.Join) + ")";
                 case SchemaObjectFunctionTableReference fr: return FunctionTable(fr);
             }
             throw new TsqlException(50000, "Unsupported table source " + t.GetType().Name);
+        }
+
+        (string sql, TableInfo info) Derived(QueryDerivedTable d, Scope parent)
+        {
+            var saved = scope; scope = new Scope { Parent = parent };
+            string sql;
+            List<ColumnInfo> cols;
+            try { sql = Query(d.QueryExpression, out cols); }
+            finally { scope = saved; }
+            var info = MakeTable(d.Alias.Value, cols, d.Columns);
+            if (d.Columns != null && d.Columns.Count > 0)
+                sql = "SELECT " + string.Join(", ", cols.Select((c, i) => Q(string.IsNullOrEmpty(c.Name) ? "__c" + i : c.Name) + " AS " + Q(info.Columns[i].Name))) + " FROM (" + sql + ")";
+            return (sql, info);
         }
 
         string FunctionTable(SchemaObjectFunctionTableReference fr)
@@ -582,21 +604,28 @@ namespace SqlServerStub
             var parts = new List<string>();
             var pk = def.TableConstraints.OfType<UniqueConstraintDefinition>().FirstOrDefault(c => c.IsPrimaryKey);
             foreach (var cd in def.ColumnDefinitions)
+                info.Columns.Add(new ColumnInfo(cd.ColumnIdentifier.Value, TypeOf(cd.DataType)) { Computed = cd.ComputedColumnExpression != null });
+            var saved = scope;
+            scope = new Scope { Bare = true };
+            scope.Sources.Add(new Source { Alias = sqlName, Table = info });
+            try
             {
+            for (int ci = 0; ci < def.ColumnDefinitions.Count; ci++)
+            {
+                var cd = def.ColumnDefinitions[ci];
                 string name = cd.ColumnIdentifier.Value;
                 var sb = new StringBuilder(Q(name));
+                var col = info.Columns[ci];
                 if (cd.ComputedColumnExpression != null)
                 {
                     var v = Expr(cd.ComputedColumnExpression);
+                    col.Type = v.Type;
                     sb.Append(" ").Append(v.Type?.Decl ?? "").Append(" GENERATED ALWAYS AS (").Append(v.Sql).Append(") VIRTUAL");
-                    info.Columns.Add(new ColumnInfo(name, v.Type) { Computed = true });
                     if (v.Type != null) meta.Add((name, v.Type.ToString(), false));
                     parts.Add(sb.ToString());
                     continue;
                 }
-                var type = TypeOf(cd.DataType);
-                var col = new ColumnInfo(name, type);
-                info.Columns.Add(col);
+                var type = col.Type;
                 bool inlinePk = cd.Constraints.OfType<UniqueConstraintDefinition>().Any(c => c.IsPrimaryKey);
                 if (cd.IdentityOptions != null)
                 {
@@ -609,6 +638,8 @@ namespace SqlServerStub
                 {
                     sb.Append(" ").Append(type.Decl);
                     if (inlinePk) sb.Append(" PRIMARY KEY");
+                    bool inTablePk = pk != null && pk.Columns.Any(x => x.Column.MultiPartIdentifier.Identifiers.Last().Value.Equals(name, StringComparison.OrdinalIgnoreCase));
+                    if ((inlinePk || inTablePk) && !cd.Constraints.OfType<NullableConstraintDefinition>().Any(n => !n.Nullable)) { sb.Append(" NOT NULL"); col.NotNull = true; }
                 }
                 foreach (var c in cd.Constraints)
                 {
@@ -647,6 +678,8 @@ namespace SqlServerStub
             }
             string ddl = "CREATE " + (temp ? "TEMP " : "") + "TABLE " + Q(sqlName) + " (" + string.Join(", ", parts) + ")";
             return (ddl, info, meta);
+            }
+            finally { scope = saved; }
         }
 
         public string DefaultSql(ScalarExpression e, SqlType t) => Store(Expr(e), t);
@@ -726,6 +759,8 @@ namespace SqlServerStub
             var a = Expr(x); var b = Expr(y);
             if (a.Type != null && y is StringLiteral) b = new Val(Norm(y, a.Type), a.Type);
             else if (b.Type != null && x is StringLiteral) a = new Val(Norm(x, b.Type), b.Type);
+            else if (a.Type != null && b.Type != null && (a.Type.IsDate || a.Type.IsGuid) && b.Type.IsString) b = new Val(Store(b, a.Type), a.Type);
+            else if (a.Type != null && b.Type != null && (b.Type.IsDate || b.Type.IsGuid) && a.Type.IsString) a = new Val(Store(a, b.Type), b.Type);
             return (a, b);
         }
 
@@ -777,7 +812,7 @@ namespace SqlServerStub
             }
             var (src, col) = FindColumn(cr);
             if (src != null && col != null)
-                return new Val(scope.Bare ? Q(col.Name) : Q(src.Alias) + "." + Q(col.Name), col.Type);
+                return new Val(scope.Bare ? Q(col.Name) : ColSql(src, col), col.Type);
             if (src != null) throw new TsqlException(207, $"Invalid column name '{name}'.");
             if (scope.Select != null)
             {
@@ -787,6 +822,9 @@ namespace SqlServerStub
             if (ids.Count >= 2) return new Val(Q(ids[ids.Count - 2].Value) + "." + Q(name), null);
             throw new TsqlException(207, $"Invalid column name '{name}'.");
         }
+
+        static string ColSql(Source s, ColumnInfo c) =>
+            s.Lateral != null ? "(SELECT " + Q(c.Name) + " FROM (" + s.Lateral + "))" : Q(s.Alias) + "." + Q(c.Name);
 
         public Val Expr(ScalarExpression e)
         {
@@ -818,6 +856,7 @@ namespace SqlServerStub
                     if (o.OdbcLiteralType == OdbcLiteralType.Guid) return new Val(Lit(o.Value.ToUpperInvariant()), SqlType.Guid);
                     return new Val(Conv.TryParseDate(o.Value, out var od) ? Lit(Conv.FormatDate(od)) : Lit(o.Value), SqlType.DateTime);
                 case DefaultLiteral _: return new Val("NULL", null);
+                case IdentifierLiteral il: return new Val(Lit(il.Value), SqlType.SysName);
                 case VariableReference v:
                     {
                         if (subst != null && subst.TryGetValue(v.Name, out var sv)) return sv;
@@ -951,6 +990,12 @@ namespace SqlServerStub
                     {
                         var t = Arith(tx, ty);
                         if (t != null && t.IsInteger) return new Val("(" + x.Sql + " / " + y.Sql + ")", t);
+                        if (t != null && t.IsExact && t.Name != "money")
+                        {
+                            int p1 = tx != null && tx.IsExact ? tx.Precision : 10, s1 = tx != null && tx.IsExact ? tx.Scale : 0, p2 = ty != null && ty.IsExact ? ty.Precision : 10, s2 = ty != null && ty.IsExact ? ty.Scale : 0;
+                            int sc = Math.Max(6, s1 + p2 + 1), pr = Math.Min(38, p1 - s1 + s2 + sc);
+                            t = new SqlType("numeric", 0, pr, Math.Min(sc, pr));
+                        }
                         return new Val("(" + x.Sql + " * 1.0 / " + y.Sql + ")", t);
                     }
                 case BinaryExpressionType.Modulo: return new Val("(" + x.Sql + " % " + y.Sql + ")", Arith(tx, ty));
@@ -982,6 +1027,7 @@ namespace SqlServerStub
             if (e is ColumnReferenceExpression c && c.MultiPartIdentifier.Count == 1 && DateParts.Contains(c.MultiPartIdentifier.Identifiers[0].Value))
                 return Lit(c.MultiPartIdentifier.Identifiers[0].Value.ToLowerInvariant());
             if (e is StringLiteral s) return Lit(s.Value.ToLowerInvariant());
+            if (e is IdentifierLiteral il) return Lit(il.Value.ToLowerInvariant());
             return Expr(e).Sql;
         }
 

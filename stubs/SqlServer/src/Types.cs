@@ -358,6 +358,7 @@ namespace SqlServerStub
                 case "decimal": case "numeric": case "money": case "smallmoney":
                     return Math.Round((decimal)(double)v, t.Name.EndsWith("money") ? 4 : t.Scale, MidpointRounding.AwayFromZero);
                 case "uniqueidentifier": return new Guid((string)v);
+                case "char": case "nchar": return t.Length > 1 && ((string)v).Length < t.Length ? ((string)v).PadRight(t.Length) : v;
                 case "time": return ToDate(v).TimeOfDay;
                 case "datetimeoffset": return new DateTimeOffset(ToDate(v), TimeSpan.Zero);
             }

@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using ObviVia.OsFormok;
 using LandeLia;
-using AlreFen.lekerdezesek.Statusz;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -22,7 +22,7 @@ namespace AlreFen.lekerdezesek.ParkoloStatusz
 		private GridView viewNaplo;
 		private dsNorlavoNet dsNorlavoNet1;
 		private BindingSource bsStatuszNaplo;
-		private dsNorlavoNetTableAdapters.AutoPayLiveStatusTableAdapter taAPLiveStatus;
+		private WorktimeDAL.dsNorlavoNetTableAdapters.AutoPayLiveStatusTableAdapter taAPLiveStatus;
 		private GridColumn colid;
 		private GridColumn colKulcs;
 		private GridColumn colErtek_s;

@@ -1,5 +1,3 @@
-using ExcelHelper;
-using QuataVia.res;
 namespace AlreFen.lekerdezesek.parkolobevetel
 {
     partial class frmParkoloBevetel

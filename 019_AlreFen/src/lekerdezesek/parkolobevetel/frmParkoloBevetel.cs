@@ -1,5 +1,4 @@
 using DevExpress.XtraBars;
-using ExcelHelper;
 using ObviVia.OsFormok;
 using System;
 using static ObviVia.OsFormok.frmOs;

@@ -36,7 +36,7 @@ namespace AlreFen.lekerdezesek.parkolobevetel_ff
 
 		private DevExpress.XtraGrid.Columns.GridColumn colAutomata;
 
-		private dsParkingLekTableAdapters.sp_prk_ff_bevetellistaTableAdapter sp_prk_ff_bevetellistaTableAdapter1;
+		private WorktimeDAL.dsParkingLekTableAdapters.sp_prk_ff_bevetellistaTableAdapter sp_prk_ff_bevetellistaTableAdapter1;
 
 		public frmBevetelKimutatasFF()
 		{

@@ -34,7 +34,7 @@ namespace AlreFen.lekerdezesek.parkolobevetel_ff
 
 		private RepositoryItemRadioGroup repositoryItemRadioGroup1;
 
-		private dsParkingLekTableAdapters.sp_prk_ff_penzkeszletjelentesTableAdapter sp_prk_ff_penzkeszletjelentesTableAdapter1;
+		private WorktimeDAL.dsParkingLekTableAdapters.sp_prk_ff_penzkeszletjelentesTableAdapter sp_prk_ff_penzkeszletjelentesTableAdapter1;
 
 		public frmPenzForgalomFF()
 		{

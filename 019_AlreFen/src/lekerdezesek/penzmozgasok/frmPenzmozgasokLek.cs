@@ -1,4 +1,3 @@
-using ExcelHelper;
 using ObviVia.OsFormok;
 using System;
 using System.ComponentModel;

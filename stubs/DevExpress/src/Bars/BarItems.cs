@@ -137,13 +137,11 @@ namespace DevExpress.XtraBars
                 view.Text = Caption;
                 var img = large && ImageOptions.LargeImage != null ? ImageOptions.LargeImage : ImageOptions.Image ?? (view.Owner is ToolStripDropDownMenu ? null : ImageOptions.LargeImage);
                 view.Image = img;
-                if (large)
-                {
-                    view.TextImageRelation = TextImageRelation.ImageAboveText;
-                    view.ImageScaling = ToolStripItemImageScaling.None;
-                }
-                view.DisplayStyle = img != null && !string.IsNullOrEmpty(Caption) && PaintStyle == BarItemPaintStyle.Standard && !large && view.Owner != null && !(view.Owner is ToolStripDropDownMenu) && (RibbonStyle & RibbonItemStyles.SmallWithText) == 0 && RibbonStyle != RibbonItemStyles.All
-                    ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
+                view.ImageScaling = ToolStripItemImageScaling.None;
+                if (large) view.TextImageRelation = TextImageRelation.ImageAboveText;
+                bool imageOnly = img != null && (RibbonStyle == RibbonItemStyles.SmallWithoutText || string.IsNullOrEmpty(Caption)) && !(view.Owner is ToolStripDropDownMenu);
+                view.DisplayStyle = PaintStyle == BarItemPaintStyle.Caption && !large ? ToolStripItemDisplayStyle.Text
+                    : imageOnly ? ToolStripItemDisplayStyle.Image : ToolStripItemDisplayStyle.ImageAndText;
                 view.ToolTipText = Hint ?? SuperTip?.ToString();
             }
             view.Enabled = Enabled;

@@ -386,6 +386,7 @@ namespace DevExpress.XtraBars.Ribbon
             ribbon.Visible = false;
             var childForm = ribbon.FindForm();
             if (childForm != null) childForm.FormClosed += UnMergeOnClose;
+            ribbon.Disposed += UnMergeOnDispose;
             Invalidate(true);
             Merge?.Invoke(this, new RibbonMergeEventArgs(ribbon, this));
         }
@@ -398,6 +399,7 @@ namespace DevExpress.XtraBars.Ribbon
             child.MergeOwner = null;
             var form = child.FindForm();
             if (form != null) form.FormClosed -= UnMergeOnClose;
+            child.Disposed -= UnMergeOnDispose;
             MergedPages.Clear();
             MergedCategories.Clear();
             if (selectedPage != null && !Pages.Contains(selectedPage) && !PageCategories.Any(c => c.Pages.Contains(selectedPage))) selectedPage = null;
@@ -409,6 +411,11 @@ namespace DevExpress.XtraBars.Ribbon
         void UnMergeOnClose(object sender, FormClosedEventArgs e)
         {
             if (MergedRibbon != null && MergedRibbon.FindForm() == sender) UnMergeRibbon();
+        }
+
+        void UnMergeOnDispose(object sender, EventArgs e)
+        {
+            if (MergedRibbon == sender) UnMergeRibbon();
         }
 
         void IBarLinksOwner.OnLinksChanged() => Invalidate(true);
@@ -509,7 +516,6 @@ namespace DevExpress.XtraBars.Ribbon
                         if (!group.Enabled) for (int i = before; i < body.Items.Count; i++) body.Items[i].Enabled = false;
                     }
                 }
-                body.ImageScalingSize = new Size(32, 32);
                 body.Visible = !minimized;
             }
             finally

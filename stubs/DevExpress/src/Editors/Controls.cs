@@ -216,6 +216,7 @@ namespace DevExpress.XtraEditors
             split.Panel2.Controls.Add(Panel2);
             split.SplitterMoved += (s, e) =>
             {
+                if (applying) return;
                 splitterPosition = CollapsePanel == SplitCollapsePanel.Panel2 || FixedPanel == SplitFixedPanel.Panel2 ? Size2() - split.SplitterDistance - split.SplitterWidth : split.SplitterDistance;
                 SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
                 SplitterMoved?.Invoke(this, EventArgs.Empty);
@@ -277,15 +278,20 @@ namespace DevExpress.XtraEditors
         public event EventHandler SplitterPositionChanged;
         public event EventHandler SplitterMoved;
 
+        bool applying;
+
+        /// <summary>Puts the splitter at SplitterPosition (kept as set, even while the control is too small for it).</summary>
         void ApplyPosition()
         {
             int size = Size2();
-            if (size <= 0) return;
+            if (size <= 0 || Panel1 == null || Panel2 == null) return;
             int pos = FixedPanel == SplitFixedPanel.Panel2 ? size - splitterPosition - split.SplitterWidth : splitterPosition;
-            pos = Math.Max(split.Panel1MinSize, Math.Min(pos, size - split.Panel2MinSize - split.SplitterWidth));
+            pos = Math.Max(Math.Max(split.Panel1MinSize, Panel1.MinSize), Math.Min(pos, size - Math.Max(split.Panel2MinSize, Panel2.MinSize) - split.SplitterWidth));
             if (pos >= 0 && pos != split.SplitterDistance)
             {
-                try { split.SplitterDistance = pos; } catch (InvalidOperationException) { }
+                applying = true;
+                try { split.SplitterDistance = pos; } catch (InvalidOperationException) { } catch (ArgumentException) { }
+                finally { applying = false; }
             }
         }
 

@@ -181,34 +181,76 @@ namespace DevExpress.XtraEditors
 
     public class LookUpEditBase : ComboBoxBaseEdit
     {
-        readonly BindingSource list = new BindingSource();
-        object boundSource;
-        string boundMember;
+        IBindingList hookedList;
+        bool listDirty = true;
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEditBase();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
 
-        protected override object ValueOfSelection() =>
-            string.IsNullOrEmpty(Properties.ValueMember) ? Combo.SelectedItem : Combo.SelectedValue;
+        /// <summary>One row of the list as the inner ComboBox shows it.</summary>
+        sealed class Entry
+        {
+            public object Key;
+            public string Text;
+            public override string ToString() => Text;
+        }
+
+        protected override object ValueOfSelection() => (Combo.SelectedItem as Entry)?.Key;
+
+        protected internal override void OnPropertiesChanged()
+        {
+            listDirty = true;
+            base.OnPropertiesChanged();
+        }
+
+        /// <summary>Fills the ComboBox with the rows of the data source (keys and display texts).</summary>
+        void FillList()
+        {
+            var list = Properties.GetList();
+            var bl = list as IBindingList;
+            if (bl != hookedList)
+            {
+                if (hookedList != null) hookedList.ListChanged -= OnListChanged;
+                hookedList = bl;
+                if (bl != null) bl.ListChanged += OnListChanged;
+            }
+            listDirty = false;
+            Combo.BeginUpdate();
+            Combo.Items.Clear();
+            if (list != null)
+                foreach (var row in list)
+                    Combo.Items.Add(new Entry { Key = Properties.GetRowValue(row, Properties.ValueMember), Text = Convert.ToString(Properties.GetRowValue(row, Properties.DisplayMember)) });
+            Combo.EndUpdate();
+        }
+
+        bool refillQueued;
+
+        /// <summary>The rows changed: the list is filled again once, on the UI thread.</summary>
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            listDirty = true;
+            if (refillQueued || IsDisposed || !IsHandleCreated) return;
+            refillQueued = true;
+            BeginInvoke((Action)(() => { refillQueued = false; if (listDirty && !IsDisposed) UpdateInner(); }));
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (listDirty) UpdateInner();
+        }
 
         protected override void UpdateInnerCore()
         {
-            var source = Properties.DataSource;
-            if (!ReferenceEquals(source, boundSource) || boundMember != Properties.DisplayMember + "|" + Properties.ValueMember)
-            {
-                boundSource = source;
-                boundMember = Properties.DisplayMember + "|" + Properties.ValueMember;
-                Combo.DataSource = null;
-                if (source != null)
-                {
-                    list.DataSource = source;
-                    Combo.DisplayMember = Properties.DisplayMember ?? "";
-                    Combo.ValueMember = Properties.ValueMember ?? "";
-                    Combo.DataSource = list;
-                }
-            }
+            if (listDirty) FillList();
             Combo.SelectedIndex = Properties.IndexOfValue(EditValue);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && hookedList != null) hookedList.ListChanged -= OnListChanged;
+            base.Dispose(disposing);
         }
 
         /// <summary>The data source row of the current value.</summary>

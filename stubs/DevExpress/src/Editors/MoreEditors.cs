@@ -357,10 +357,10 @@ namespace DevExpress.XtraEditors
 
     internal class PopupHost : Utils.Win.IPopupControl
     {
-        readonly ToolStripDropDown dropDown;
+        readonly Control window;
         readonly PopupBaseEdit edit;
-        public PopupHost(ToolStripDropDown dropDown, PopupBaseEdit edit) { this.dropDown = dropDown; this.edit = edit; }
-        public Control PopupWindow => dropDown;
+        public PopupHost(Control window, PopupBaseEdit edit) { this.window = window; this.edit = edit; }
+        public Control PopupWindow => window;
         public void ClosePopup() => edit.ClosePopup();
     }
 
@@ -369,6 +369,11 @@ namespace DevExpress.XtraEditors
         ToolStripDropDown dropDown;
         Control oldParent;
         Rectangle oldBounds;
+
+        public PopupContainerEdit()
+        {
+            if (MaskBox != null) MaskBox.Click += (s, e) => { if (!Properties.ReadOnly && Properties.TextEditStyle != TextEditStyles.Standard) ShowPopup(); };
+        }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -434,7 +439,11 @@ namespace DevExpress.XtraEditors
     public class CheckedComboBoxEdit : PopupBaseEdit
     {
         ToolStripDropDown dropDown;
-        CheckedListBox list;
+
+        public CheckedComboBoxEdit()
+        {
+            if (MaskBox != null) MaskBox.Click += (s, e) => { if (!Properties.ReadOnly) ShowPopup(); };
+        }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -455,37 +464,39 @@ namespace DevExpress.XtraEditors
         public void SetEditValue(object value) => EditValue = value;
         public List<object> GetCheckedValues() => Properties.AllItems().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
 
+        /// <summary>The drop-down: a panel (the popup window) holding a PopupContainerControl with a CheckedListBoxControl.</summary>
         protected override void ShowPopupCore()
         {
             Properties.SyncCheckStates(EditValue);
-            list = new CheckedListBox { CheckOnClick = true, IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
-            foreach (var item in Properties.AllItems()) list.Items.Add(item, item.CheckState);
-            var size = Properties.PopupFormSize.Width > 0 ? Properties.PopupFormSize : new Size(Math.Max(Width, 150), Math.Min(300, 20 + list.ItemHeight * Math.Max(1, list.Items.Count)));
-            var host = new ToolStripControlHost(list) { AutoSize = false, Size = size, Margin = Padding.Empty };
+            var items = Properties.AllItems();
+            var list = new CheckedListBoxControl { Dock = DockStyle.Fill };
+            list.Items.AddRange(items.ToArray());
+            var container = new PopupContainerControl { Dock = DockStyle.Fill, Visible = true, OwnerEdit = this };
+            container.Controls.Add(list);
+            var window = new Panel
+            {
+                Size = Properties.PopupFormSize.Width > 0 ? Properties.PopupFormSize : new Size(Math.Max(Width, 200), Math.Min(320, 60 + 18 * Math.Max(1, items.Count)))
+            };
+            window.Controls.Add(container);
+            var host = new ToolStripControlHost(window) { AutoSize = false, Size = window.Size, Margin = Padding.Empty, Padding = Padding.Empty };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(); };
             dropDown.Show(this, new Point(0, Height));
-            Properties.RaisePopupHost(new PopupHost(dropDown, this));
+            Properties.RaisePopupHost(new PopupHost(window, this));
         }
 
         protected override object ClosePopupCore(bool accept)
         {
-            object value = EditValue;
-            if (list != null && accept)
-            {
-                for (int i = 0; i < list.Items.Count; i++) ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
-                value = Properties.ValueOfChecked();
-            }
+            object value = accept ? Properties.ValueOfChecked() : EditValue;
             var dd = dropDown;
             dropDown = null;
-            list = null;
             if (dd != null) { dd.Close(); dd.Dispose(); }
             return value;
         }
     }
 
-    public class SearchControl : TextEdit
+    public class SearchControl : ButtonEdit
     {
         readonly Timer timer = new Timer();
 
@@ -504,6 +515,13 @@ namespace DevExpress.XtraEditors
         void ApplySearch() => (Client as BaseListBoxControl)?.ApplySearch(Text);
 
         public void ClearFilter() { EditValue = null; ApplySearch(); }
+
+        protected override void OnButtonClick(EditorButton button)
+        {
+            base.OnButtonClick(button);
+            if (button.Kind == ButtonPredefines.Clear) ClearFilter();
+            else if (button.Kind == ButtonPredefines.Search) ApplySearch();
+        }
 
         protected override void Dispose(bool disposing)
         {

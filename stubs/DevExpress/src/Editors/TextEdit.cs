@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return base.Text; }
-            set { if (MaskBox != null && EditValue is string == false && !IsSyncing) EditValue = value; else base.Text = value; }
+            set { if (MaskBox != null) EditValue = ParseText(value); else base.Text = value; }
         }
 
         /// <summary>Turns the typed text into an edit value (numbers and dates for those masks, else the text).</summary>
@@ -248,6 +248,7 @@ namespace DevExpress.XtraEditors
             var args = new CloseUpEventArgs(value, mode != PopupCloseMode.Cancel, mode);
             Properties.RaiseCloseUp(this, args);
             if (args.AcceptValue) EditValue = args.Value;
+            UpdateInner();
             Properties.RaiseClosed(this, new ClosedEventArgs(mode));
         }
 

@@ -180,15 +180,31 @@ namespace DevExpress.XtraGrid
                 StandardTab = true;
             }
 
+            /// <summary>Above zero while the grid paints or asks for cell values: the view then uses its rows as they are.</summary>
+            internal int EventDepth;
+
             protected override void OnPaint(PaintEventArgs e)
             {
                 View?.ApplyOptions();
-                base.OnPaint(e);
+                EventDepth++;
+                try { base.OnPaint(e); } finally { EventDepth--; }
             }
-            protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e) { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); }
+            protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
+            {
+                EventDepth++;
+                try { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); } finally { EventDepth--; }
+            }
             protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e) { base.OnCellValuePushed(e); View?.OnGridCellValuePushed(e); }
-            protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e) { base.OnCellPainting(e); if (!e.Handled) View?.OnGridCellPainting(e); }
-            protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e) { base.OnCellFormatting(e); View?.OnGridCellFormatting(e); }
+            protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+            {
+                EventDepth++;
+                try { base.OnCellPainting(e); if (!e.Handled) View?.OnGridCellPainting(e); } finally { EventDepth--; }
+            }
+            protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+            {
+                EventDepth++;
+                try { base.OnCellFormatting(e); View?.OnGridCellFormatting(e); } finally { EventDepth--; }
+            }
             protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); View?.OnGridCurrentCellChanged(); }
             protected override void OnRowValidating(DataGridViewCellCancelEventArgs e) { base.OnRowValidating(e); View?.OnGridRowValidating(e); }
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { base.OnCellBeginEdit(e); View?.OnGridCellBeginEdit(e); }

@@ -21,7 +21,13 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
         public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
+        object summaryValue;
+        /// <summary>The value computed over the view's shown rows (column summaries).</summary>
+        public object SummaryValue
+        {
+            get { (this as GridColumnSummaryItem)?.Column?.View?.EnsureSummaries(); return summaryValue; }
+        }
+        internal void SetSummaryValue(object value) => summaryValue = value;
         public int Index { get; internal set; }
 
         public string GetDisplayText(object value, bool isExporting)

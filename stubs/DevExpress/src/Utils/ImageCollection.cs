@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
@@ -26,6 +26,8 @@ namespace DevExpress.Utils
         }
 
         public void AddImage(Image image) => Images.Add(image);
+        public void BeginInit() { }
+        public void EndInit() { }
         public void AddImage(Image image, string name) { Images.Add(image); Images.SetKeyName(Images.Count - 1, name); }
     }
 

@@ -42,7 +42,7 @@ namespace DevExpress.XtraTreeList
         public TreeList()
         {
             Columns = new TreeListColumnCollection(this);
-            Nodes = new TreeListNodes(this, null);
+            nodes = new TreeListNodes(this, null);
             NodesIterator = new TreeListNodesIterator(this);
             AutoFilterNode = new TreeListNode(this, -100000, null);
             grid = new TreeGrid(this) { Dock = DockStyle.Fill };
@@ -50,7 +50,10 @@ namespace DevExpress.XtraTreeList
         }
 
         public TreeListColumnCollection Columns { get; }
-        public TreeListNodes Nodes { get; }
+        readonly TreeListNodes nodes;
+        bool nodesDirty, refreshPosted;
+        /// <summary>The root nodes; a pending data change is applied first.</summary>
+        public TreeListNodes Nodes { get { if (nodesDirty) BuildNodes(); return nodes; } }
         public TreeListNodesIterator NodesIterator { get; }
         internal TreeListNode AutoFilterNode { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
@@ -105,7 +108,7 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get { return parentFieldName; } set { parentFieldName = value ?? ""; Rebind(); } }
 
         public void BeginInit() => initCount++;
-        public void EndInit() { if (initCount > 0 && --initCount == 0) { NormalizeVisibleIndexes(); Rebind(); } }
+        public void EndInit() { if (initCount > 0 && --initCount == 0) { LayoutChanged(); Rebind(); } }
         public void BeginUpdate() => updateCount++;
         public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) LayoutChanged(); }
         public void BeginUnboundLoad() { unboundLoad++; }
@@ -137,7 +140,12 @@ namespace DevExpress.XtraTreeList
         {
             if (syncLock > 0) return;
             if (e.ListChangedType == ListChangedType.ItemChanged) { grid.Invalidate(); return; }
-            BuildNodes();
+            nodesDirty = true;
+            if (!refreshPosted && IsHandleCreated)
+            {
+                refreshPosted = true;
+                BeginInvoke(new Action(() => { refreshPosted = false; if (nodesDirty) BuildNodes(); }));
+            }
         }
 
         public void PopulateColumns()
@@ -154,12 +162,13 @@ namespace DevExpress.XtraTreeList
 
         void BuildNodes()
         {
-            if (list == null) { if (dataSource == null && unboundLoad == 0 && Nodes.Count > 0 && Nodes.FirstNode.UnboundValues != null) { RefreshRows(); return; } }
+            nodesDirty = false;
+            if (list == null) { if (dataSource == null && unboundLoad == 0 && nodes.Count > 0 && nodes.FirstNode.UnboundValues != null) { RefreshRows(); return; } }
             var expandedKeys = new HashSet<object>();
             object focusedKey = null;
-            if (list != null) ForEachNode(Nodes, n => { if (n.Expanded) expandedKeys.Add(NodeKey(n)); });
+            if (list != null) ForEachNode(nodes, n => { if (n.Expanded) expandedKeys.Add(NodeKey(n)); });
             if (focusedNode != null && focusedNode.UnboundValues == null) focusedKey = NodeKey(focusedNode);
-            Nodes.Clear();
+            nodes.Clear();
             selected.Clear();
             nextId = 0;
             if (list != null)
@@ -180,7 +189,7 @@ namespace DevExpress.XtraTreeList
                     TreeListNode parent = null;
                     if (p != null && !(p is DBNull) && byKey.TryGetValue(p, out parent) && (parent == n || parent.HasAsParent(n) || IsAncestor(n, parent))) parent = null;
                     n.ParentNode = parent;
-                    (parent?.Nodes ?? Nodes).Add(n);
+                    (parent?.Nodes ?? nodes).Add(n);
                     if (expandedKeys.Contains(NodeKey(n))) n.SetExpanded(true);
                 }
             }
@@ -221,7 +230,7 @@ namespace DevExpress.XtraTreeList
             n.UnboundValues = new object[Math.Max(values.Length, Columns.Count)];
             Array.Copy(values, n.UnboundValues, values.Length);
             if (nodeData != null && !(nodeData is object[])) n.Tag = nodeData;
-            (parentNode?.Nodes ?? Nodes).Add(n);
+            (parentNode?.Nodes ?? nodes).Add(n);
             if (unboundLoad == 0) RefreshRows();
             return n;
         }
@@ -235,7 +244,7 @@ namespace DevExpress.XtraTreeList
 
         public void ClearNodes()
         {
-            Nodes.Clear();
+            nodes.Clear();
             focusedNode = null;
             RefreshRows();
         }
@@ -357,7 +366,7 @@ namespace DevExpress.XtraTreeList
             if (IsLoading || updateCount > 0 || unboundLoad > 0) return;
             var filters = filterTexts.Where(f => !string.IsNullOrEmpty(f.Value)).ToList();
             var sortCols = Columns.Where(c => c.SortOrder != SortOrder.None).OrderBy(c => c.SortIndex).ToList();
-            if (sortCols.Count > 0) SortNodes(Nodes, sortCols);
+            if (sortCols.Count > 0) SortNodes(nodes, sortCols);
             var newRows = new List<TreeListNode>();
             Func<TreeListNode, bool> match = n => filters.All(f => GetNodeDisplayText(n, f.Key).IndexOf(f.Value, StringComparison.CurrentCultureIgnoreCase) >= 0);
             Func<TreeListNode, bool> visibleInFilter = null;
@@ -372,7 +381,7 @@ namespace DevExpress.XtraTreeList
                     if (n.Expanded || filters.Count > 0) Add(n.Nodes);
                 }
             }
-            Add(Nodes);
+            Add(nodes);
             rows = newRows;
             UpdateGridRows();
         }
@@ -409,7 +418,7 @@ namespace DevExpress.XtraTreeList
         public void CollapseAll() { BeginUpdate(); ForEachNode(Nodes, n => n.SetExpanded(false)); EndUpdate(); }
         public void ExpandToLevel(int level) { BeginUpdate(); ForEachNode(Nodes, n => n.SetExpanded(n.Level < level)); EndUpdate(); }
 
-        public int VisibleNodesCount => rows.Count;
+        public int VisibleNodesCount { get { if (nodesDirty) BuildNodes(); return rows.Count; } }
         public int AllNodesCount { get { int c = 0; ForEachNode(Nodes, n => c++); return c; } }
         public int GetVisibleIndexByNode(TreeListNode node) => rows.IndexOf(node);
         public TreeListNode GetNodeByVisibleIndex(int index) => index >= 0 && index < rows.Count ? rows[index] : null;
@@ -446,7 +455,7 @@ namespace DevExpress.XtraTreeList
 
         public TreeListNode FocusedNode
         {
-            get { return focusedNode; }
+            get { if (nodesDirty) BuildNodes(); return focusedNode; }
             set { SetFocusedNodeCore(value); }
         }
         public void SetFocusedNode(TreeListNode node) => SetFocusedNodeCore(node);
@@ -536,11 +545,16 @@ namespace DevExpress.XtraTreeList
             RefreshRows();
         }
 
+        string appliedOptions;
+
         void ApplyOptions()
         {
+            var key = string.Join("|", OptionsView.ShowIndicator, OptionsView.ShowColumns, OptionsView.AutoWidth, OptionsView.ShowAutoFilterRow,
+                Appearance.Row.Options.UseFont ? Appearance.Row.Font : null);
+            if (key == appliedOptions) return;
+            appliedOptions = key;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
             grid.ColumnHeadersVisible = OptionsView.ShowColumns;
-            grid.MultiSelect = false;
             grid.AutoSizeColumnsMode = OptionsView.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (Appearance.Row.Options.UseFont) grid.DefaultCellStyle.Font = Appearance.Row.Font;
             int offset = OptionsView.ShowAutoFilterRow ? 1 : 0;
@@ -930,7 +944,7 @@ namespace DevExpress.XtraTreeList
             {
                 node.OwnerNodes.RemoveInternal(node);
                 node.ParentNode = target;
-                (target?.Nodes ?? Nodes).Add(node);
+                (target?.Nodes ?? nodes).Add(node);
                 RefreshRows();
             }
             else

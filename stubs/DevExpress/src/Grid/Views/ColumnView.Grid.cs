@@ -176,7 +176,12 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnAt(e.ColumnIndex);
             if (col == null) return;
             int h = HandleAt(e.RowIndex);
-            if (h == GridControl.AutoFilterRowHandle) { SetAutoFilterText(col, Convert.ToString(e.Value)); return; }
+            if (h == GridControl.AutoFilterRowHandle)
+            {
+                var text = Convert.ToString(e.Value);
+                GridControl.BeginInvoke(new Action(() => SetAutoFilterText(col, text)));
+                return;
+            }
             if (!IsValidRowHandle(h)) return;
             var type = GetColumnType(col);
             object value = e.Value;

@@ -23,7 +23,17 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list;
         IBindingList bindingList;
         PropertyDescriptorCollection props;
-        List<int> rows = new List<int>();
+        List<int> rowsCache = new List<int>();
+        bool refreshPosted, rebuilding;
+        /// <summary>The shown rows (list-source indexes); a pending data change is applied first, except while the grid paints.</summary>
+        List<int> rows
+        {
+            get
+            {
+                if (dataDirty && !rebuilding && !(IsMainView && GridControl.Grid.EventDepth > 0)) RebuildRows(true);
+                return rowsCache;
+            }
+        }
         int focusedRowHandle = GridControl.InvalidRowHandle;
         GridColumn focusedColumn;
         string activeFilterString = "", findFilterText = "";
@@ -105,14 +115,19 @@ namespace DevExpress.XtraGrid.Views.Base
             RebuildRows(!sourceChanged);
         }
 
+        /// <summary>Data changed: the rows are recomputed when next needed (or soon after, on the UI thread).</summary>
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (syncLock > 0) { dataDirty = true; return; }
-            if (e.ListChangedType == ListChangedType.ItemChanged) { InvalidateRows(); UpdateSummaries(); return; }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
-            RebuildRows(true);
+            dataDirty = true;
+            UpdateSummaries();
+            if (!refreshPosted && IsMainView && GridControl.IsHandleCreated)
+            {
+                refreshPosted = true;
+                GridControl.BeginInvoke(new Action(() => { refreshPosted = false; if (dataDirty) RebuildRows(true); }));
+            }
         }
 
         public override void PopulateColumns()
@@ -151,7 +166,15 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Recomputes the visible rows (filter, find text, sort) and keeps the focused data row where it can.</summary>
         internal void RebuildRows(bool keepFocus)
         {
-            if (IsLoading || IsLockUpdate || sortLock > 0 || !IsMainView) return;
+            if (IsLoading || IsLockUpdate || sortLock > 0 || !IsMainView || rebuilding) return;
+            rebuilding = true;
+            dataDirty = false;
+            try { RebuildRowsCore(keepFocus); }
+            finally { rebuilding = false; }
+        }
+
+        void RebuildRowsCore(bool keepFocus)
+        {
             int oldListIndex = keepFocus ? GetDataSourceRowIndex(focusedRowHandle) : -1;
             int oldHandle = focusedRowHandle;
             var filter = BuildFilter();
@@ -160,8 +183,8 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < count; i++)
                 if (filter == null || filter(i)) newRows.Add(i);
             SortRows(newRows);
-            rows = newRows;
-            selection.RemoveWhere(h => h >= rows.Count);
+            rowsCache = newRows;
+            selection.RemoveWhere(h => h >= rowsCache.Count);
             int newHandle = GridControl.InvalidRowHandle;
             if (rows.Count > 0)
             {
@@ -171,7 +194,6 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateGridRows();
             UpdateSummaries();
             SetFocusedRow(newHandle, true);
-            dataDirty = false;
         }
 
         Func<int, bool> BuildFilter()
@@ -269,14 +291,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetNextVisibleRow(int rowVisibleIndex) => rowVisibleIndex + 1 < rows.Count ? rowVisibleIndex + 1 : GridControl.InvalidRowHandle;
         public int GetPrevVisibleRow(int rowVisibleIndex) => rowVisibleIndex > 0 ? rowVisibleIndex - 1 : GridControl.InvalidRowHandle;
 
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null;
+        public object GetRow(int rowHandle)
+        {
+            int i = GetDataSourceRowIndex(rowHandle);
+            return i >= 0 && i < list.Count ? list[i] : null;
+        }
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
         public object GetFocusedRow() => GetRow(focusedRowHandle);
         public DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);
 
         public int FocusedRowHandle
         {
-            get { return focusedRowHandle; }
+            get { var r = rows; return focusedRowHandle; }
             set { SetFocusedRow(value, false); }
         }
 
@@ -817,6 +843,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // ---------------- summaries, auto filter row (overridden by GridView) ----------------
 
         internal virtual void UpdateSummaries() { }
+        internal virtual void EnsureSummaries() { }
         internal virtual int FilterRowOffset => 0;
         internal virtual string AutoFilterText(GridColumn column) => "";
         internal virtual void SetAutoFilterText(GridColumn column, string text) { }

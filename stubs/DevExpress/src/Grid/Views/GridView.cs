@@ -233,11 +233,27 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- summaries ----
 
+        bool summariesDirty = true, calculating;
+
         internal override void UpdateSummaries()
         {
-            foreach (GridColumn c in Columns)
-                foreach (var item in c.Summary) item.SummaryValue = CalcSummary(item, item.FieldName.Length > 0 ? item.FieldName : c.FieldName);
+            summariesDirty = true;
             if (IsMainView) GridControl.Footer.Invalidate();
+        }
+
+        /// <summary>Computes the footer summaries over the shown rows if the data changed since the last time.</summary>
+        internal override void EnsureSummaries()
+        {
+            if (!summariesDirty || calculating) return;
+            calculating = true;
+            try
+            {
+                var n = RowCount;
+                summariesDirty = false;
+                foreach (GridColumn c in Columns)
+                    foreach (var item in c.Summary) item.SetSummaryValue(CalcSummary(item, item.FieldName.Length > 0 ? item.FieldName : c.FieldName));
+            }
+            finally { calculating = false; }
         }
 
         object CalcSummary(GridSummaryItem item, string fieldName)
@@ -293,6 +309,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         internal override string[] FooterTexts(List<GridColumn> columns)
+        {
+            EnsureSummaries();
+            return FooterTextsCore(columns);
+        }
+        string[] FooterTextsCore(List<GridColumn> columns)
             => OptionsView.ShowFooter ? columns.Select(c => string.Join(" ", c.Summary.Select(s => s.GetDisplayText()).Where(t => t.Length > 0))).ToArray() : null;
 
         internal override bool PaintFooter(Graphics g, Rectangle bounds)
