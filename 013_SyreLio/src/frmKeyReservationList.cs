@@ -8,6 +8,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using WorktimeDAL;
+using dsKulcsFoglalasokTableAdapters = WorktimeDAL.dsKulcsFoglalasokTableAdapters;
 
 namespace SyreLio
 {

@@ -1,4 +1,3 @@
-using SolraLor.OMTable;
 using System;
 using WorktimeDAL;
 using WorktimeDAL.dsKulcsTableAdapters;

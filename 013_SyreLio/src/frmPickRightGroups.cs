@@ -2,6 +2,7 @@ using ObviVia.OsFormok;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WorktimeDAL;
+using dsJogCsoportokTableAdapters = WorktimeDAL.dsJogCsoportokTableAdapters;
 
 namespace SyreLio
 {

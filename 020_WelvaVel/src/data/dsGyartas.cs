@@ -54,7 +54,8 @@ namespace WelvaVel.data
 
         /// <summary>
         /// Typed table base: columns given as "name:type" pairs, the key column marked with "*"
-        /// (numbered by the database, new rows get temporary negative values), rows of type TRow.
+        /// (numbered by the database, new rows get temporary negative values), a column that must
+        /// have a value marked with "!", rows of type TRow.
         /// </summary>
         public abstract class TypedTable<TRow> : TypedTableBase<TRow> where TRow : DataRow
         {
@@ -69,7 +70,8 @@ namespace WelvaVel.data
                 {
                     string[] p = c.Trim().Split(':');
                     bool key = p[0].EndsWith("*");
-                    DataColumn col = Columns.Add(p[0].TrimEnd('*'), Tipusok[p[1]]);
+                    DataColumn col = Columns.Add(p[0].TrimEnd('*', '!'), Tipusok[p[1]]);
+                    col.AllowDBNull = !p[0].EndsWith("!");
                     if (key)
                     {
                         col.AutoIncrement = true; col.AutoIncrementSeed = -1; col.AutoIncrementStep = -1;
@@ -116,7 +118,7 @@ namespace WelvaVel.data
 
         public class TermekekEditDataTable : TypedTable<TermekekEditRow>
         {
-            public TermekekEditDataTable() : base("TermekekEdit", "id*:long, megnevezes:string, rajzszam:string, Aktiv:bool, Torolve:bool") { }
+            public TermekekEditDataTable() : base("TermekekEdit", "id*:long, megnevezes!:string, rajzszam:string, Aktiv:bool, Torolve:bool") { }
             public DataColumn megnevezesColumn => Columns["megnevezes"];
             public TermekekEditRow NewTermekekEditRow() => (TermekekEditRow)NewRow();
             public void AddTermekekEditRow(TermekekEditRow row) => Rows.Add(row);
@@ -170,7 +172,7 @@ namespace WelvaVel.data
 
         public class MuveletekEditDataTable : TypedTable<MuveletekEditRow>
         {
-            public MuveletekEditDataTable() : base("MuveletekEdit", "id*:long, megnevezes:string") { }
+            public MuveletekEditDataTable() : base("MuveletekEdit", "id*:long, megnevezes!:string") { }
             public MuveletekEditRow NewMuveletekEditRow() => (MuveletekEditRow)NewRow();
             public void AddMuveletekEditRow(MuveletekEditRow row) => Rows.Add(row);
         }
@@ -204,7 +206,7 @@ namespace WelvaVel.data
 
         public class MegrendelesekEditDataTable : TypedTable<MegrendelesekEditRow>
         {
-            public MegrendelesekEditDataTable() : base("MegrendelesekEdit", "id*:long, azonosito:string, hatarido:DateTime, megjegyzes:string, Aktiv:bool") { }
+            public MegrendelesekEditDataTable() : base("MegrendelesekEdit", "id*:long, azonosito!:string, hatarido:DateTime, megjegyzes:string, Aktiv:bool") { }
             public DataColumn azonositoColumn => Columns["azonosito"];
         }
         public class MegrendelesekEditRow : TypedRow
@@ -217,12 +219,15 @@ namespace WelvaVel.data
         public class MegrendeltTermekekEditDataTable : TypedTable<MegrendeltTermekekEditRow>
         {
             public MegrendeltTermekekEditDataTable() : base("MegrendeltTermekekEdit", "id*:long, id_megrendeles:long, id_GyartottTermek:long, pozicio:int, darabszam:int") { }
+            public MegrendeltTermekekEditRow NewMegrendeltTermekekEditRow() => (MegrendeltTermekekEditRow)NewRow();
+            public void AddMegrendeltTermekekEditRow(MegrendeltTermekekEditRow row) => Rows.Add(row);
         }
         public class MegrendeltTermekekEditRow : TypedRow
         {
             public MegrendeltTermekekEditRow(DataRowBuilder rb) : base(rb) { }
             public long id_megrendeles { get => Get<long>("id_megrendeles"); set => Set("id_megrendeles", value); }
             public int pozicio { get => Get<int>("pozicio"); set => Set("pozicio", value); }
+            public int darabszam { get => Get<int>("darabszam"); set => Set("darabszam", value); }
         }
 
         /// <summary>One row per operation of every ordered product: the barcode it has or needs.</summary>
@@ -320,21 +325,24 @@ namespace WelvaVel.data
 
         public class SzunetekEditDataTable : TypedTable<SzunetekEditRow>
         {
-            public SzunetekEditDataTable() : base("SzunetekEdit", "ID*:long, ID_MozgasKod:long, " + SzunetOszlopok) { }
+            public SzunetekEditDataTable() : base("SzunetekEdit", "ID*:long, ID_MozgasKod:long, Nev!:string, " + SzunetOszlopok.Substring(SzunetOszlopok.IndexOf(',') + 2)) { }
             public DataColumn NevColumn => Columns["Nev"];
             public SzunetekEditRow FindByID(long ID) => Find(ID);
         }
         public class SzunetekEditRow : TypedRow
         {
             public SzunetekEditRow(DataRowBuilder rb) : base(rb) { }
+            public long ID { get => Get<long>("ID"); set => Set("ID", value); }
             public long ID_MozgasKod { get => Get<long>("ID_MozgasKod"); set => Set("ID_MozgasKod", value); }
             public bool Aktiv { get => Get<bool>("Aktiv"); set => Set("Aktiv", value); }
             public bool Torolve { get => Get<bool>("Torolve"); set => Set("Torolve", value); }
+            public bool FigyelmeztetesIdoTullepes { get => Get<bool>("FigyelmeztetesIdoTullepes"); set => Set("FigyelmeztetesIdoTullepes", value); }
+            public bool ProduktivMunkaidotCsokkent { get => Get<bool>("ProduktivMunkaidotCsokkent"); set => Set("ProduktivMunkaidotCsokkent", value); }
         }
 
         public class SzunetNaploDataTable : TypedTable<SzunetNaploRow>
         {
-            public SzunetNaploDataTable() : base("SzunetNaplo", "ID*:long, ID_Szemely:long, ID_GyartasiSzunet:long, ID_MozgasKod:long, Kezdes_Idopont:DateTime, Befejezes_Idopont:DateTime") { }
+            public SzunetNaploDataTable() : base("SzunetNaplo", "ID*:long, ID_Szemely!:long, ID_GyartasiSzunet!:long, ID_MozgasKod:long, Kezdes_Idopont!:DateTime, Befejezes_Idopont:DateTime") { }
             public DataColumn ID_GyartasiSzunetColumn => Columns["ID_GyartasiSzunet"];
             public DataColumn ID_SzemelyColumn => Columns["ID_Szemely"];
             public SzunetNaploRow NewSzunetNaploRow() => (SzunetNaploRow)NewRow();
@@ -351,8 +359,8 @@ namespace WelvaVel.data
 
         public class ElvegzettMuveletekDataTable : TypedTable<ElvegzettMuveletekRow>
         {
-            public ElvegzettMuveletekDataTable() : base("ElvegzettMuveletek", "ID*:long, ID_Szemely:long, ID_GyartottTermekek_GyartasiMuveletek:long, " +
-                "ID_MegrendeltTermekek:long, Kezdes_Idopont:DateTime, Befejezes_Idopont:DateTime, MunkaMennyiseg:int, Selejt:int") { }
+            public ElvegzettMuveletekDataTable() : base("ElvegzettMuveletek", "ID*:long, ID_Szemely!:long, ID_GyartottTermekek_GyartasiMuveletek!:long, " +
+                "ID_MegrendeltTermekek:long, Kezdes_Idopont!:DateTime, Befejezes_Idopont:DateTime, MunkaMennyiseg:int, Selejt:int") { }
             public DataColumn ID_SzemelyColumn => Columns["ID_Szemely"];
             public DataColumn ID_GyartottTermekek_GyartasiMuveletekColumn => Columns["ID_GyartottTermekek_GyartasiMuveletek"];
             public DataColumn Kezdes_IdopontColumn => Columns["Kezdes_Idopont"];

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using System;
 using System.Data;
 using ObviVia.OsFormok;
-using ObviVia.OsUtil;
 
 namespace WelvaVel.gyartas {
     ///<summary>Szünet szerkesztő </summary>

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using WelvaVel.data.dsGyartasTableAdapters;
 using WelvaVel.megrendelesek;
 using static LandeLia.ProgramSettings;
-using LandeLia.datamodules.GlobalDataTableAdapters;
 using ObviVia.OsFormok;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;

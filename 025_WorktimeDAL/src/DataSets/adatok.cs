@@ -19,7 +19,6 @@ namespace WorktimeDAL.adatokTableAdapters
 {
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object alapallapothardverhez(long hwid, int p1) { return Scalar(@"SELECT NULL -- TODO", "hwid", hwid, "p1", p1); }
     }
 
 }

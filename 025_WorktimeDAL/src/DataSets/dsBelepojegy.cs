@@ -62,7 +62,6 @@ namespace WorktimeDAL.dsBelepojegyTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object UjBelepojegy(int Ervenyes, long? intOsztalyID, long? JegyID, DateTime? ErvenyessegKezdete, DateTime? ErvenyessegVege) { return Scalar(@"SELECT NULL -- TODO", "Ervenyes", Ervenyes, "intOsztalyID", intOsztalyID, "JegyID", JegyID, "ErvenyessegKezdete", ErvenyessegKezdete, "ErvenyessegVege", ErvenyessegVege); }
     }
 
 }

@@ -298,7 +298,7 @@ namespace WorktimeDAL.dsDiszponalokTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual DateTime? getdate() { return Scalar<DateTime>(@"SELECT GETDATE()"); }
     }
 
 }

@@ -1715,8 +1715,8 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object PeriodikusEljarasokUtolsoLefutas(string SzemelyRiasztasEllenoriz) { return Scalar(@"SELECT NULL -- TODO", "SzemelyRiasztasEllenoriz", SzemelyRiasztasEllenoriz); }
+        public virtual DateTime? getdate() { return Scalar<DateTime>(@"SELECT GETDATE()"); }
+        public virtual DateTime? PeriodikusEljarasokUtolsoLefutas(string Eljarasnev) { return Scalar<DateTime>(@"SELECT UtolsoLefutas FROM PeriodikusEljarasok WHERE Eljarasnev = @Eljarasnev", "Eljarasnev", Eljarasnev); }
     }
 
     public partial class ServerLoginsTableAdapter : TableAdapterBase

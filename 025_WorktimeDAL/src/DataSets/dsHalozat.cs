@@ -545,10 +545,10 @@ namespace WorktimeDAL
                 Col("belepeskredit_hasznalata", typeof(bool));
                 Col("ID_Terkep", typeof(long));
                 Col("IranyKezelesCODE", typeof(int));
-                Col("feltartoztatas_motozaskor", typeof(string));
+                Col("feltartoztatas_motozaskor", typeof(bool));
                 Col("ismeretlenjarmufelvetel", typeof(bool));
                 Col("motozas_lehetseges", typeof(string));
-                Col("motozasok_gyakorisaga", typeof(string));
+                Col("motozasok_gyakorisaga", typeof(int));
                 Col("motozasnyugtazo_olvaso", typeof(bool));
                 Col("OlvasoSorSzam", typeof(int));
                 Col("MunkaidoFelulbiralasOlvasokon", typeof(string));
@@ -635,7 +635,7 @@ namespace WorktimeDAL
             public int IranyKezelesCODE { get { return Get<int>("IranyKezelesCODE"); } set { Set("IranyKezelesCODE", value); } }
             public bool IsIranyKezelesCODENull() { return IsNull("IranyKezelesCODE"); }
             public void SetIranyKezelesCODENull() { this["IranyKezelesCODE"] = DBNull.Value; }
-            public string feltartoztatas_motozaskor { get { return Get<string>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
+            public bool feltartoztatas_motozaskor { get { return Get<bool>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
             public bool Isfeltartoztatas_motozaskorNull() { return IsNull("feltartoztatas_motozaskor"); }
             public void Setfeltartoztatas_motozaskorNull() { this["feltartoztatas_motozaskor"] = DBNull.Value; }
             public bool ismeretlenjarmufelvetel { get { return Get<bool>("ismeretlenjarmufelvetel"); } set { Set("ismeretlenjarmufelvetel", value); } }
@@ -644,7 +644,7 @@ namespace WorktimeDAL
             public string motozas_lehetseges { get { return Get<string>("motozas_lehetseges"); } set { Set("motozas_lehetseges", value); } }
             public bool Ismotozas_lehetsegesNull() { return IsNull("motozas_lehetseges"); }
             public void Setmotozas_lehetsegesNull() { this["motozas_lehetseges"] = DBNull.Value; }
-            public string motozasok_gyakorisaga { get { return Get<string>("motozasok_gyakorisaga"); } set { Set("motozasok_gyakorisaga", value); } }
+            public int motozasok_gyakorisaga { get { return Get<int>("motozasok_gyakorisaga"); } set { Set("motozasok_gyakorisaga", value); } }
             public bool Ismotozasok_gyakorisagaNull() { return IsNull("motozasok_gyakorisaga"); }
             public void Setmotozasok_gyakorisagaNull() { this["motozasok_gyakorisaga"] = DBNull.Value; }
             public bool motozasnyugtazo_olvaso { get { return Get<bool>("motozasnyugtazo_olvaso"); } set { Set("motozasnyugtazo_olvaso", value); } }
@@ -1815,9 +1815,8 @@ namespace WorktimeDAL.dsHalozatTableAdapters
 
     public partial class HalozatQueriesTableAdapter : TableAdapterBase
     {
-        public virtual object FeltartoztatasMotozaskorAlaperteke() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object MotozasokGyakorisagaAlaperteke() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object MozgasokMunkaidosUpdatel(bool blokkoloOraCheckEdit, long ID, DateTime Tol, DateTime Ig) { return Scalar(@"SELECT NULL -- TODO", "blokkoloOraCheckEdit", blokkoloOraCheckEdit, "ID", ID, "Tol", Tol, "Ig", Ig); }
+        public virtual bool? FeltartoztatasMotozaskorAlaperteke() { return Scalar<bool>(@"SELECT CAST(CASE WHEN ertek = '1' THEN 1 ELSE 0 END AS bit) FROM beallitas WHERE kulcs = 'FeltartoztatasMotozaskorAlaperteke' AND munkaallomas IS NULL AND szemely IS NULL"); }
+        public virtual int? MotozasokGyakorisagaAlaperteke() { return Scalar<int>(@"SELECT CAST(ertek AS int) FROM beallitas WHERE kulcs = 'MotozasokGyakorisagaAlaperteke' AND munkaallomas IS NULL AND szemely IS NULL"); }
     }
 
     public partial class halozatTableAdapter : TableAdapterBase
@@ -1827,10 +1826,10 @@ namespace WorktimeDAL.dsHalozatTableAdapters
 
         public virtual int Fill(dsHalozat.halozatDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillBy(dsHalozat.halozatDataTable dataTable, string ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
-        public virtual object HalozatTorol(long? hwid, long? kommcsatid, long? olvasoid, long? szenzorid) { return Scalar(@"SELECT NULL -- TODO", "hwid", hwid, "kommcsatid", kommcsatid, "olvasoid", olvasoid, "szenzorid", szenzorid); }
-        public virtual object harvereszkozAktivModosit(bool i, long hw) { return Scalar(@"SELECT NULL -- TODO", "i", i, "hw", hw); }
-        public virtual object kommcsatornakAktivModosit(bool i, long kk) { return Scalar(@"SELECT NULL -- TODO", "i", i, "kk", kk); }
-        public virtual object szekrenyJavitasraKijeloles(long i, bool b, DateTime p2) { return Scalar(@"SELECT NULL -- TODO", "i", i, "b", b, "p2", p2); }
+        public virtual int HalozatTorol(long? hwid, long? kommcsatid, long? olvasoid, long? szenzorid) { return Exec(@"UPDATE Hardvereszkozok SET torolve = 1 WHERE ID = @hwid; UPDATE Olvasok SET torolve = 1 WHERE ID = @olvasoid OR ID_Hardvereszkoz = @hwid; UPDATE KommCsatornak SET torolve = 1 WHERE ID = @kommcsatid; UPDATE Szenzorok SET torolve = 1 WHERE ID = @szenzorid", "hwid", hwid, "kommcsatid", kommcsatid, "olvasoid", olvasoid, "szenzorid", szenzorid); }
+        public virtual int harvereszkozAktivModosit(bool aktiv, long ID) { return Exec(@"UPDATE Hardvereszkozok SET aktiv = @aktiv WHERE ID = @ID", "aktiv", aktiv, "ID", ID); }
+        public virtual int kommcsatornakAktivModosit(bool aktiv, long ID) { return Exec(@"UPDATE KommCsatornak SET aktiv = @aktiv WHERE ID = @ID", "aktiv", aktiv, "ID", ID); }
+        public virtual int szekrenyJavitasraKijeloles(long ID, bool javitasra, DateTime datum) { return Exec(@"UPDATE Hardvereszkozok SET javitasra = @javitasra, javitasra_datum = @datum WHERE ID = @ID", "ID", ID, "javitasra", javitasra, "datum", datum); }
     }
 
     public partial class hardverekAllTableAdapter : TableAdapterBase

@@ -232,7 +232,6 @@ namespace WorktimeDAL.dsIrodaLekerdezesekTableAdapters
 
     public partial class IR_QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object IrodaKihasznaltsagOssz(DateTime Tol, DateTime Ig, string ToArray, int? hsossz, int? hardverTipusID) { return Scalar(@"SELECT NULL -- TODO", "Tol", Tol, "Ig", Ig, "ToArray", ToArray, "hsossz", hsossz, "hardverTipusID", hardverTipusID); }
     }
 
     public partial class IR_TelephelyekLekTableAdapter : TableAdapterBase

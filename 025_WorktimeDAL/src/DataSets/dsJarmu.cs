@@ -180,7 +180,6 @@ namespace WorktimeDAL.dsJarmuTableAdapters
 {
     public partial class JAR_Eljaras : TableAdapterBase
     {
-        public virtual object jarmuKulcsOsszerendel(long ID, long? VehicleKey) { return Scalar(@"SELECT NULL -- TODO", "ID", ID, "VehicleKey", VehicleKey); }
     }
 
     public partial class JAR_JarmuJeladoLekTableAdapter : TableAdapterBase

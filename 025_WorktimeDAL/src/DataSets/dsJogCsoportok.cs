@@ -409,11 +409,11 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
         public virtual int Fill(dsJogCsoportok.JCS_JogCsoportokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByID(dsJogCsoportok.JCS_JogCsoportokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
         public virtual int FillByNemTorolve(dsJogCsoportok.JCS_JogCsoportokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual object JogCsoportTorles(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
         public virtual int Update(dsJogCsoportok.JCS_JogCsoportokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsJogCsoportok dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+        public virtual int JogCsoportTorles(long ID) { return Exec(@"UPDATE JogCsoportok SET Torolve = 1 WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class JCS_JogcsoportTagsagLekTableAdapter : TableAdapterBase

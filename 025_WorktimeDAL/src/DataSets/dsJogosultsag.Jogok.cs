@@ -18,11 +18,11 @@ namespace WorktimeDAL
                 {
                     lookup.tagja = 1;
                 }
-                if (!felhasznalocsoporttagsag.Any(r => r.RowState != System.Data.DataRowState.Deleted && r.id_felhasznaloicsoport == id))
+                if (!felhasznalocsoporttagsag.Any(r => r.RowState != System.Data.DataRowState.Deleted && r.id_csoport == id))
                 {
                     felhasznalocsoporttagsagRow row = felhasznalocsoporttagsag.NewfelhasznalocsoporttagsagRow();
                     row.id_felhasznalo = id_felhasznalo;
-                    row.id_felhasznaloicsoport = id;
+                    row.id_csoport = id;
                     felhasznalocsoporttagsag.AddfelhasznalocsoporttagsagRow(row);
                 }
             }
@@ -37,7 +37,7 @@ namespace WorktimeDAL
                 {
                     lookup.tagja = 0;
                 }
-                foreach (felhasznalocsoporttagsagRow row in felhasznalocsoporttagsag.Where(r => r.RowState != System.Data.DataRowState.Deleted && r.id_felhasznaloicsoport == id).ToList())
+                foreach (felhasznalocsoporttagsagRow row in felhasznalocsoporttagsag.Where(r => r.RowState != System.Data.DataRowState.Deleted && r.id_csoport == id).ToList())
                 {
                     row.Delete();
                 }

@@ -143,13 +143,13 @@ namespace WorktimeDAL
             {
                 Identity("id", typeof(long));
                 Col("id_felhasznalo", typeof(long));
-                Col("id_felhasznaloicsoport", typeof(long));
+                Col("id_csoport", typeof(long));
                 Key("id");
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_felhasznaloicsoportColumn { get { return Columns["id_felhasznaloicsoport"]; } }
+            public DataColumn id_csoportColumn { get { return Columns["id_csoport"]; } }
             public felhasznalocsoporttagsagRow NewfelhasznalocsoporttagsagRow() { return (felhasznalocsoporttagsagRow)NewRow(); }
             public void AddfelhasznalocsoporttagsagRow(felhasznalocsoporttagsagRow row) { Rows.Add(row); }
             public void RemovefelhasznalocsoporttagsagRow(felhasznalocsoporttagsagRow row) { Rows.Remove(row); }
@@ -167,9 +167,9 @@ namespace WorktimeDAL
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
             public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
             public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
-            public long id_felhasznaloicsoport { get { return Get<long>("id_felhasznaloicsoport"); } set { Set("id_felhasznaloicsoport", value); } }
-            public bool Isid_felhasznaloicsoportNull() { return IsNull("id_felhasznaloicsoport"); }
-            public void Setid_felhasznaloicsoportNull() { this["id_felhasznaloicsoport"] = DBNull.Value; }
+            public long id_csoport { get { return Get<long>("id_csoport"); } set { Set("id_csoport", value); } }
+            public bool Isid_csoportNull() { return IsNull("id_csoport"); }
+            public void Setid_csoportNull() { this["id_csoport"] = DBNull.Value; }
         }
 
         public partial class lookupfelhasznaloicsoportokDataTable : TypedTable<lookupfelhasznaloicsoportokRow>
@@ -253,13 +253,13 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("id_felhasznaloicsoport", typeof(long));
+                Col("id_csoport", typeof(long));
                 Col("id_jog", typeof(long));
                 Key("id");
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_felhasznaloicsoportColumn { get { return Columns["id_felhasznaloicsoport"]; } }
+            public DataColumn id_csoportColumn { get { return Columns["id_csoport"]; } }
             public DataColumn id_jogColumn { get { return Columns["id_jog"]; } }
             public felhasznaloicsoportjogaiRow NewfelhasznaloicsoportjogaiRow() { return (felhasznaloicsoportjogaiRow)NewRow(); }
             public void AddfelhasznaloicsoportjogaiRow(felhasznaloicsoportjogaiRow row) { Rows.Add(row); }
@@ -275,9 +275,9 @@ namespace WorktimeDAL
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
             public bool IsidNull() { return IsNull("id"); }
             public void SetidNull() { this["id"] = DBNull.Value; }
-            public long id_felhasznaloicsoport { get { return Get<long>("id_felhasznaloicsoport"); } set { Set("id_felhasznaloicsoport", value); } }
-            public bool Isid_felhasznaloicsoportNull() { return IsNull("id_felhasznaloicsoport"); }
-            public void Setid_felhasznaloicsoportNull() { this["id_felhasznaloicsoport"] = DBNull.Value; }
+            public long id_csoport { get { return Get<long>("id_csoport"); } set { Set("id_csoport", value); } }
+            public bool Isid_csoportNull() { return IsNull("id_csoport"); }
+            public void Setid_csoportNull() { this["id_csoport"] = DBNull.Value; }
             public long id_jog { get { return Get<long>("id_jog"); } set { Set("id_jog", value); } }
             public bool Isid_jogNull() { return IsNull("id_jog"); }
             public void Setid_jogNull() { this["id_jog"] = DBNull.Value; }
@@ -415,9 +415,9 @@ namespace WorktimeDAL.dsJogosultsagTableAdapters
         protected override string DbTable { get { return "felhasznalocsoporttagsag"; } }
         protected override string[] DbKey { get { return new string[] { "id" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "id_felhasznalo", "id_felhasznaloicsoport" }; } }
+        protected override string[] DbColumns { get { return new string[] { "id_felhasznalo", "id_csoport" }; } }
         protected override string DataTableName { get { return "felhasznalocsoporttagsag"; } }
-        private const string SelectSql = @"SELECT id, id_felhasznalo, id_felhasznaloicsoport FROM felhasznalocsoporttagsag";
+        private const string SelectSql = @"SELECT id, id_felhasznalo, id_csoport FROM felhasznalocsoporttagsag";
 
         public virtual int FillByFelhasznalo(dsJogosultsag.felhasznalocsoporttagsagDataTable dataTable, long id_felhasznalo) { return FillTable(dataTable, SelectSql + @" WHERE id_felhasznalo = @id_felhasznalo", "id_felhasznalo", id_felhasznalo); }
         public virtual int Update(dsJogosultsag.felhasznalocsoporttagsagDataTable dataTable) { return UpdateTable(dataTable); }
@@ -429,7 +429,7 @@ namespace WorktimeDAL.dsJogosultsagTableAdapters
     public partial class lookupfelhasznaloicsoportokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "lookupfelhasznaloicsoportok"; } }
-        public virtual int Fill(dsJogosultsag.lookupfelhasznaloicsoportokDataTable dataTable, long id_felhasznalo, string culture) { return FillTable(dataTable, @"SELECT cs.id, CASE WHEN @culture LIKE 'en%' AND cs.nev_en IS NOT NULL AND cs.nev_en <> '' THEN cs.nev_en WHEN @culture LIKE 'sv%' AND cs.nev_sv IS NOT NULL AND cs.nev_sv <> '' THEN cs.nev_sv ELSE cs.nev END AS nev, CASE WHEN EXISTS (SELECT 1 FROM felhasznalocsoporttagsag t WHERE t.id_felhasznaloicsoport = cs.id AND t.id_felhasznalo = @id_felhasznalo) THEN 1 ELSE 0 END AS tagja FROM felhasznaloicsoportok cs WHERE cs.Torolve = 0 OR cs.Torolve IS NULL ORDER BY nev", "id_felhasznalo", id_felhasznalo, "culture", culture); }
+        public virtual int Fill(dsJogosultsag.lookupfelhasznaloicsoportokDataTable dataTable, long id_felhasznalo, string culture) { return FillTable(dataTable, @"SELECT cs.id, CASE WHEN @culture LIKE 'en%' AND cs.nev_en IS NOT NULL AND cs.nev_en <> '' THEN cs.nev_en WHEN @culture LIKE 'sv%' AND cs.nev_sv IS NOT NULL AND cs.nev_sv <> '' THEN cs.nev_sv ELSE cs.nev END AS nev, CASE WHEN EXISTS (SELECT 1 FROM felhasznalocsoporttagsag t WHERE t.id_csoport = cs.id AND t.id_felhasznalo = @id_felhasznalo) THEN 1 ELSE 0 END AS tagja FROM felhasznaloicsoportok cs WHERE cs.Torolve = 0 OR cs.Torolve IS NULL ORDER BY nev", "id_felhasznalo", id_felhasznalo, "culture", culture); }
     }
 
     public partial class lookupfelhasznalojogokTableAdapter : TableAdapterBase
@@ -441,9 +441,9 @@ namespace WorktimeDAL.dsJogosultsagTableAdapters
     public partial class felhasznaloicsoportjogaiTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "felhasznaloicsoportjogai"; } }
-        private const string SelectSql = @"SELECT id, id_felhasznaloicsoport, id_jog FROM felhasznaloicsoportjogai";
+        private const string SelectSql = @"SELECT id, id_csoport, id_jog FROM felhasznaloicsoportjogai";
 
-        public virtual int Fill(dsJogosultsag.felhasznaloicsoportjogaiDataTable dataTable, long id_felhasznaloicsoport) { return FillTable(dataTable, SelectSql + @" WHERE id_felhasznaloicsoport = @id_felhasznaloicsoport", "id_felhasznaloicsoport", id_felhasznaloicsoport); }
+        public virtual int Fill(dsJogosultsag.felhasznaloicsoportjogaiDataTable dataTable, long id_csoport) { return FillTable(dataTable, SelectSql + @" WHERE id_csoport = @id_csoport", "id_csoport", id_csoport); }
     }
 
     public partial class felhasznaloicsoportokTableAdapter : TableAdapterBase

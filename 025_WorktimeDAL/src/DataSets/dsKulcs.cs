@@ -1274,7 +1274,7 @@ namespace WorktimeDAL.dsKulcsTableAdapters
         private const string SelectSql = @"SELECT ID, Nev, Ig, Nev_Kulcs, Tipus_Kulcs, Tol FROM AlKulcs";
 
         public virtual int Fill(dsKulcs.KUL_AlKulcsLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual object Torles(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
+        public virtual int Torles(long ID) { return Exec(@"UPDATE AlKulcs SET torolve = 1 WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class KUL_AlKulcsNaplo_AlkulcsokLekTableAdapter : TableAdapterBase
@@ -1303,10 +1303,7 @@ namespace WorktimeDAL.dsKulcsTableAdapters
 
     public partial class KUL_Eljarasok : TableAdapterBase
     {
-        public virtual object kulcsFelvesz(long szId, object p1, object p2, object ID, object Megjegyzes, bool p5) { return Scalar(@"SELECT NULL -- TODO", "szId", szId, "p1", p1, "p2", p2, "ID", ID, "Megjegyzes", Megjegyzes, "p5", p5); }
-        public virtual object KulcshozKapcsolodoBelepjogokTorlese(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
-        public virtual object kulcsJogokGeneral() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object kulcsLead(long szId, object p1, object p2, object p3) { return Scalar(@"SELECT NULL -- TODO", "szId", szId, "p1", p1, "p2", p2, "p3", p3); }
+        public virtual int KulcshozKapcsolodoBelepjogokTorlese(long ID_Kulcs) { return Exec(@"UPDATE Belepjogok SET torolve = 1 WHERE ID IN (SELECT ID_BelepJog FROM JogElemek WHERE ID_Kulcs = @ID_Kulcs)", "ID_Kulcs", ID_Kulcs); }
     }
 
     public partial class KUL_HardvereszkozokLekTableAdapter : TableAdapterBase
@@ -1395,7 +1392,7 @@ namespace WorktimeDAL.dsKulcsTableAdapters
         private const string SelectSql = @"SELECT ID, FelvetelKulcsHely, Megjegyzes, JogosulatlanFelvetel, Kiadva, LeadasKulcsHely FROM KulcsFelvetelek";
 
         public virtual int Fill(dsKulcs.KUL_KulcsFelvetelekLekDataTable dataTable, DateTime? p1, DateTime MinValue, DateTime MinValue2) { return FillTable(dataTable, SelectSql, "p1", p1, "MinValue", MinValue, "MinValue2", MinValue2); }
-        public virtual object MegjegyzesFrissitIDAlapjan(string Megjegyzes, long ID_Kulcsfelvetel) { return Scalar(@"SELECT NULL -- TODO", "Megjegyzes", Megjegyzes, "ID_Kulcsfelvetel", ID_Kulcsfelvetel); }
+        public virtual int MegjegyzesFrissitIDAlapjan(string Megjegyzes, long ID) { return Exec(@"UPDATE KulcsFelvetelek SET Megjegyzes = @Megjegyzes WHERE ID = @ID", "Megjegyzes", Megjegyzes, "ID", ID); }
     }
 
     public partial class KUL_KulcsJogcsoportOsszerendelesekLekTableAdapter : TableAdapterBase
@@ -1442,11 +1439,11 @@ namespace WorktimeDAL.dsKulcsTableAdapters
 
         public virtual int Fill(dsKulcs.KUL_KulcsokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
         public virtual int FillByHonosHely(dsKulcs.KUL_KulcsokDataTable dataTable, long id_honos_hely, int sorszam) { return FillTable(dataTable, SelectSql + @" WHERE Sorszam = @sorszam", "id_honos_hely", id_honos_hely, "sorszam", sorszam); }
-        public virtual object MaxSorszam(long id_hardvereszkoz) { return Scalar(@"SELECT NULL -- TODO", "id_hardvereszkoz", id_hardvereszkoz); }
         public virtual int Update(dsKulcs.KUL_KulcsokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+        public virtual object MaxSorszam(long id_hardvereszkoz) { return Scalar(@"SELECT MAX(Sorszam) FROM Kulcsok WHERE id_hardvereszkoz = @id_hardvereszkoz", "id_hardvereszkoz", id_hardvereszkoz); }
     }
 
     public partial class KUL_KulcsSzemelyOsszerendelesekLekTableAdapter : TableAdapterBase

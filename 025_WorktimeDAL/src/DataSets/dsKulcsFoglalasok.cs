@@ -420,7 +420,6 @@ namespace WorktimeDAL.dsKulcsFoglalasokTableAdapters
         protected override string DataTableName { get { return "KF_SzemelyJogosultKulcsokLek"; } }
         private const string SelectSql = @"SELECT ID, KulcsId, KulcsNev FROM SzemelyJogosultKulcsok";
 
-        public virtual object jogosultKulcsokraIdoszakban(object KF_SzemelyJogosultKulcsokLek, long personID, DateTime dtEditStart, DateTime dtEditStop) { return Scalar(@"SELECT NULL -- TODO", "KF_SzemelyJogosultKulcsokLek", KF_SzemelyJogosultKulcsokLek, "personID", personID, "dtEditStart", dtEditStart, "dtEditStop", dtEditStop); }
     }
 
     public partial class KF_SzemelyKulcsfoglalasokLekTableAdapter : TableAdapterBase

@@ -170,7 +170,7 @@ namespace WorktimeDAL.dsMotozasTableAdapters
 
     public partial class MOT_QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual DateTime? getdate() { return Scalar<DateTime>(@"SELECT GETDATE()"); }
     }
 
     public partial class MOT_SzemelyekTableAdapter : TableAdapterBase

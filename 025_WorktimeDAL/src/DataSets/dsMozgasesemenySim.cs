@@ -416,7 +416,6 @@ namespace WorktimeDAL.dsMozgasesemenySimTableAdapters
 
     public partial class MSIM_QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object jogosult_online_jelado(long ksz, long hardverId, int olvasoSorSzam) { return Scalar(@"SELECT NULL -- TODO", "ksz", ksz, "hardverId", hardverId, "olvasoSorSzam", olvasoSorSzam); }
     }
 
 }

@@ -272,8 +272,8 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
         private const string SelectSql = @"SELECT ID, athaladt, Datum, ID_Szemely, jarmuID, jegyszam, jkartyaszam, kartyaszam, olvasoid, vendeg, Megjegyzés, mozgaskodid FROM Mozgasesemenyek";
 
         public virtual int Fill(dsMozgasesemenyek.M_MozgasesemenyekLekDataTable dataTable, bool MukodesiMod, bool MukodesiMod2, bool p3, DateTime Tol, DateTime Ig, bool NaponBeluliIdo, string Olvasoidk, string Szemelyidk, string Jeladoidk, string Hardvertipusidk, long? Jarmu, long UtolsoID, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE Datum >= @Tol AND Datum <= @Ig AND jarmuID = @Jarmu", "MukodesiMod", MukodesiMod, "MukodesiMod2", MukodesiMod2, "p3", p3, "Tol", Tol, "Ig", Ig, "NaponBeluliIdo", NaponBeluliIdo, "Olvasoidk", Olvasoidk, "Szemelyidk", Szemelyidk, "Jeladoidk", Jeladoidk, "Hardvertipusidk", Hardvertipusidk, "Jarmu", Jarmu, "UtolsoID", UtolsoID, "FelhasznaloID", FelhasznaloID); }
-        public virtual object MozgasEsemenyTorles(long? ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
-        public virtual object UpdateRow(long ID, DateTime Datum) { return Scalar(@"SELECT NULL -- TODO", "ID", ID, "Datum", Datum); }
+        public virtual int MozgasEsemenyTorles(long? ID) { return Exec(@"DELETE FROM MozgasesemenyModositasTervezetek WHERE ID_Mozgasesemeny = @ID; DELETE FROM MozgasEsemenyek WHERE ID = @ID", "ID", ID); }
+        public virtual int UpdateRow(long ID, DateTime Datum) { return Exec(@"UPDATE MozgasEsemenyek SET Datum = @Datum WHERE ID = @ID", "ID", ID, "Datum", Datum); }
     }
 
     public partial class M_OlvasokTableAdapter : TableAdapterBase
@@ -286,7 +286,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
 
     public partial class M_QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object Athaladt(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
+        public virtual int Athaladt(long ID) { return Exec(@"UPDATE MozgasEsemenyek SET athaladt = 1 WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class M_SzemelyekTableAdapter : TableAdapterBase

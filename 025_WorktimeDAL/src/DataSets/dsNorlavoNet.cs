@@ -82,13 +82,19 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
+                Identity("id", typeof(long));
+                Col("kulcs", typeof(string));
                 Col("ertek", typeof(string));
+                Key("id");
             }
 
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
             public BeallitasokEditRow NewBeallitasokEditRow() { return (BeallitasokEditRow)NewRow(); }
             public void AddBeallitasokEditRow(BeallitasokEditRow row) { Rows.Add(row); }
             public void RemoveBeallitasokEditRow(BeallitasokEditRow row) { Rows.Remove(row); }
+            public BeallitasokEditRow FindByid(long id) { return (BeallitasokEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokEditRow(builder); }
         }
 
@@ -96,6 +102,12 @@ namespace WorktimeDAL
         {
             internal BeallitasokEditRow(DataRowBuilder rb) : base(rb) { }
 
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { this["id"] = DBNull.Value; }
+            public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
+            public bool IskulcsNull() { return IsNull("kulcs"); }
+            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
             public bool IsertekNull() { return IsNull("ertek"); }
             public void SetertekNull() { this["ertek"] = DBNull.Value; }
@@ -145,7 +157,7 @@ namespace WorktimeDAL.dsNorlavoNetTableAdapters
         protected override string DataTableName { get { return "BeallitasokEdit"; } }
         private const string SelectSql = @"SELECT ertek FROM beallitas";
 
-        public virtual object WSParametersByKulcs(object BETa, string ParkoloOraStatusFrissitesPerc) { return Scalar(@"SELECT NULL -- TODO", "BETa", BETa, "ParkoloOraStatusFrissitesPerc", ParkoloOraStatusFrissitesPerc); }
+        public virtual int WSParametersByKulcs(dsNorlavoNet.BeallitasokEditDataTable dataTable, string kulcs) { return FillTable(dataTable, @"SELECT id, kulcs, ertek FROM beallitas WHERE kulcs = @kulcs AND munkaallomas IS NULL AND szemely IS NULL", "kulcs", kulcs); }
     }
 
     public partial class ParkoloOraStauszTableAdapter : TableAdapterBase
@@ -158,7 +170,7 @@ namespace WorktimeDAL.dsNorlavoNetTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object getdate() { return Scalar(@"SELECT NULL -- TODO"); }
+        public virtual DateTime? getdate() { return Scalar<DateTime>(@"SELECT GETDATE()"); }
     }
 
 }

@@ -1186,7 +1186,6 @@ namespace WorktimeDAL.dsParkingTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object varakozokModosit(long id_varakozo, string rendszam, int? mozgaskodPortas, string megjegyzes, long? eportaID, long FelhasznaloID, bool isUpdated) { return Scalar(@"SELECT NULL -- TODO", "id_varakozo", id_varakozo, "rendszam", rendszam, "mozgaskodPortas", mozgaskodPortas, "megjegyzes", megjegyzes, "eportaID", eportaID, "FelhasznaloID", FelhasznaloID, "isUpdated", isUpdated); }
     }
 
     public partial class szamitasimodTableAdapter : TableAdapterBase

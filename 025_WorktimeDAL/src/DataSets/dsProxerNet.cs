@@ -1940,7 +1940,7 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("ID_Telephely", typeof(long));
                 Col("Nev", typeof(string));
-                Col("feltartoztatas_motozaskor", typeof(string));
+                Col("feltartoztatas_motozaskor", typeof(bool));
                 Col("id_terulet", typeof(long));
                 Col("motozasok_gyakorisaga", typeof(int));
                 Key("ID");
@@ -1972,7 +1972,7 @@ namespace WorktimeDAL
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
             public void SetNevNull() { this["Nev"] = DBNull.Value; }
-            public string feltartoztatas_motozaskor { get { return Get<string>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
+            public bool feltartoztatas_motozaskor { get { return Get<bool>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
             public bool Isfeltartoztatas_motozaskorNull() { return IsNull("feltartoztatas_motozaskor"); }
             public void Setfeltartoztatas_motozaskorNull() { this["feltartoztatas_motozaskor"] = DBNull.Value; }
             public long id_terulet { get { return Get<long>("id_terulet"); } set { Set("id_terulet", value); } }
@@ -2657,7 +2657,7 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class HianyzoSzemelyekIdopontbanTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "HianyzoSzemelyekIdopontban"; } }
-        public virtual int Fill(dsProxerNet.HianyzoSzemelyekIdopontbanDataTable dataTable, DateTime idopont, int napok) { return FillTable(dataTable, @"SELECT sz.Torzsszam AS torzsszam, sz.Nev AS nev, um.Datum AS utmozgdatum, (SELECT TOP 1 mk.Nev FROM MozgasEsemenyek me2 INNER JOIN JeladoNaplo jn2 ON jn2.ID_Jelado = me2.ID_Jelado AND jn2.ID_Szemely = sz.ID LEFT JOIN Mozgaskodok mk ON mk.ID = me2.ID_MozgasKod WHERE me2.Datum = um.Datum) AS utmozgkod FROM Szemelyek sz LEFT JOIN (SELECT jn.ID_Szemely, MAX(me.Datum) AS Datum FROM MozgasEsemenyek me INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = me.ID_Jelado AND (jn.Kiadva IS NULL OR jn.Kiadva <= me.Datum) AND (jn.Visszavonva IS NULL OR jn.Visszavonva > me.Datum) WHERE me.Datum <= @idopont AND me.Datum >= DATEADD(day, -@napok, @idopont) GROUP BY jn.ID_Szemely) um ON um.ID_Szemely = sz.ID WHERE (sz.Torolve = 0 OR sz.Torolve IS NULL) AND (sz.Vendeg = 0 OR sz.Vendeg IS NULL) AND (sz.KilepDatum IS NULL OR sz.KilepDatum > @idopont) AND (um.Datum IS NULL OR um.Datum < CAST(CONVERT(varchar(10), @idopont, 120) AS datetime)) ORDER BY sz.Nev", "idopont", idopont, "napok", napok); }
+        public virtual int Fill(dsProxerNet.HianyzoSzemelyekIdopontbanDataTable dataTable, DateTime idopont, int napok) { return FillTable(dataTable, @"SELECT sz.Torzsszam AS torzsszam, sz.Nev AS nev, um.Datum AS utmozgdatum, (SELECT TOP 1 mk.Nev FROM MozgasEsemenyek me2 INNER JOIN JeladoNaplo jn2 ON jn2.ID_Jelado = me2.ID_Jelado AND jn2.ID_Szemely = sz.ID LEFT JOIN Mozgaskodok mk ON mk.ID = me2.ID_MozgasKod WHERE me2.Datum = um.Datum) AS utmozgkod FROM Szemelyek sz LEFT JOIN (SELECT jn.ID_Szemely, MAX(me.Datum) AS Datum FROM MozgasEsemenyek me INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = me.ID_Jelado AND (jn.Kiadva IS NULL OR jn.Kiadva <= me.Datum) AND (jn.Visszavonva IS NULL OR jn.Visszavonva > me.Datum) WHERE me.Datum <= @idopont AND me.Datum >= DATEADD(day, -@napok, @idopont) GROUP BY jn.ID_Szemely) um ON um.ID_Szemely = sz.ID WHERE (sz.Torolve = 0 OR sz.Torolve IS NULL) AND (sz.Vendeg = 0 OR sz.Vendeg IS NULL) AND (sz.KilepDatum IS NULL OR sz.KilepDatum > @idopont) AND (um.Datum IS NULL OR CONVERT(varchar(10), um.Datum, 120) < CONVERT(varchar(10), @idopont, 120)) ORDER BY sz.Nev", "idopont", idopont, "napok", napok); }
     }
 
     public partial class IdozonakEditTableAdapter : TableAdapterBase

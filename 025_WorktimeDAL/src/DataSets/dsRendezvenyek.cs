@@ -295,15 +295,4 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
         public virtual int Fill(dsRendezvenyek.szabadolvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
     }
 
-    public partial class TableAdapterManager : TableAdapterBase
-    {
-        public virtual object BackupDataSetBeforeUpdate() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object editMeghivottakTableAdapter() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object editRendezvenyOlvasokTableAdapter() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object editRendezvenyTableAdapter() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object editrendezvenyTemakTableAdapter() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object rendezvenyTemakTableAdapter() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object UpdateOrder() { return Scalar(@"SELECT NULL -- TODO"); }
-    }
-
 }

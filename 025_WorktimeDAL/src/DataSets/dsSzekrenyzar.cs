@@ -330,8 +330,6 @@ namespace WorktimeDAL.dsSzekrenyzarTableAdapters
 
     public partial class SZEK_SP : TableAdapterBase
     {
-        public virtual object RiasztasNyugtaz(long? MunkafolyamatID, long ID, long? tipus, string meInfo) { return Scalar(@"SELECT NULL -- TODO", "MunkafolyamatID", MunkafolyamatID, "ID", ID, "tipus", tipus, "meInfo", meInfo); }
-        public virtual object UtolsoRiasztasEllenorzes() { return Scalar(@"SELECT NULL -- TODO"); }
     }
 
     public partial class SZEK_SzekrenyAktualisAllapotTableAdapter : TableAdapterBase

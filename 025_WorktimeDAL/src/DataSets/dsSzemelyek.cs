@@ -1381,11 +1381,17 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
 {
     public partial class QueriesTableAdapter : TableAdapterBase
     {
-        public virtual object InsertNewRowIntoSzabadsagok(long ID, DateTime Key, int ev) { return Scalar(@"SELECT NULL -- TODO", "ID", ID, "Key", Key, "ev", ev); }
-        public virtual object Sync_SzemelyekCount() { return Scalar(@"SELECT NULL -- TODO"); }
-        public virtual object SzemelyUtolsoBarmilyenModositasa(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
-        public virtual object UjjmintakSzama(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
-        public virtual object UjVirtualisJeladoSzemelynek(object p0, object p1) { return Scalar(@"SELECT NULL -- TODO", "p0", p0, "p1", p1); }
+        public virtual int InsertNewRowIntoSzabadsagok(long ID_Szemely, DateTime Ev, int EvesSzabadsagNapok) { return Exec(@"INSERT INTO Szabadsagok (ID_Szemely, Ev, EvesSzabadsagNapok) VALUES (@ID_Szemely, @Ev, @EvesSzabadsagNapok)", "ID_Szemely", ID_Szemely, "Ev", Ev, "EvesSzabadsagNapok", EvesSzabadsagNapok); }
+        public virtual int? Sync_SzemelyekCount() { return Scalar<int>(@"SELECT COUNT(*) FROM SyncStat"); }
+        public virtual DateTime? SzemelyUtolsoBarmilyenModositasa(long ID) { return Scalar<DateTime>(@"SELECT Modositva FROM Szemelyek WHERE ID = @ID", "ID", ID); }
+        public virtual int? UjjmintakSzama(long ID_Szemely) { return Scalar<int>(@"SELECT COUNT(*) FROM Ujjmintak WHERE ID_Szemely = @ID_Szemely", "ID_Szemely", ID_Szemely); }
+        public virtual int UjVirtualisJeladoSzemelynek(long id_szemely, ref long? id_jelado)
+        {
+            object[] o = new object[1];
+            int r = Proc("UjVirtualisJeladoSzemelynek", new[] { "id_jelado" }, o, "id_szemely", id_szemely, "id_jelado", id_jelado);
+            id_jelado = (long?)o[0];
+            return r;
+        }
     }
 
     public partial class SZ_BelepesKreditJovairasokLekTableAdapter : TableAdapterBase
@@ -1470,11 +1476,11 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         private const string SelectSql = @"SELECT ID, ID_Jelado, ID_Szemely, Kiadva, Megjegyzes, Visszavonva FROM JeladoNaplo";
 
         public virtual int Fill(dsSzemelyek.SZ_JeladoNaploDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
-        public virtual object IdeiglenesJeladoVissza(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
         public virtual int Update(dsSzemelyek.SZ_JeladoNaploDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+        public virtual int IdeiglenesJeladoVissza(long ID_Szemely) { return Exec(@"UPDATE JeladoNaplo SET Visszavonva = GETDATE(), Modositva = GETDATE() WHERE ID_Szemely = @ID_Szemely AND Ideiglenes = 1 AND (Visszavonva IS NULL OR Visszavonva > GETDATE())", "ID_Szemely", ID_Szemely); }
     }
 
     public partial class SZ_JogcsoportTagsagLekExporthozTableAdapter : TableAdapterBase
@@ -1530,8 +1536,8 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_MunkarendNaplo"; } }
         private const string SelectSql = @"SELECT ID, DatumTol, ID_Munkarend, Nev FROM MunkarendNaplo";
 
-        public virtual object DeleteQuery(long ID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID); }
         public virtual int FillBy1(dsSzemelyek.SZ_MunkarendNaploDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
+        public virtual int DeleteQuery(long ID) { return Exec(@"DELETE FROM MunkarendNaplo WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class SZ_OsztalyokLekTableAdapter : TableAdapterBase
@@ -1559,12 +1565,12 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_Szabadsagok"; } }
         private const string SelectSql = @"SELECT ID, Ev, EvesSzabadsagNapok, ID_Szemely FROM Szabadsagok";
 
-        public virtual object DeleteRowFromSzabadsagok(long ID, DateTime ev) { return Scalar(@"SELECT NULL -- TODO", "ID", ID, "ev", ev); }
         public virtual int FillByID_Szemely(dsSzemelyek.SZ_SzabadsagokDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @p1", "p1", p1); }
         public virtual int Update(dsSzemelyek.SZ_SzabadsagokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+        public virtual int DeleteRowFromSzabadsagok(long ID_Szemely, DateTime Ev) { return Exec(@"DELETE FROM Szabadsagok WHERE ID_Szemely = @ID_Szemely AND Ev = @Ev", "ID_Szemely", ID_Szemely, "Ev", Ev); }
     }
 
     public partial class SZ_SzemelyekEditTableAdapter : TableAdapterBase
@@ -1576,17 +1582,23 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_SzemelyekEdit"; } }
         private const string SelectSql = @"SELECT ID, Nev, Torzsszam, AdatkezelesiMeghatalmazasKitoltve, AutoJogValtozasEngedelyez, BelepDatum, belepeskredit_hasznalata, belepeskreditek, ID_Felhasznalo, ID_Munkarend, ID_Osztaly, ID_Szemely_Vezeto, ID_Telephely, Jogszint, KilepDatum, MunkaidoFelulbiralasOlvasokon, MunkatarsiSzam, NemKellJelenletiIv, Tel1, Tel2, Tel3, Modositva, PinKod, PinKodTipus, PINKodUtolsoModositasa, Motozasok_gyakorisaga, Tel1MintJelado, Tel2MintJelado, Tel3MintJelado, TipusCODE, Vendeg FROM Szemelyek";
 
-        public virtual object FelhasznaloLetezik(object p0, object p1) { return Scalar(@"SELECT NULL -- TODO", "p0", p0, "p1", p1); }
         public virtual int Fill(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByID(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable, long ID_Szemely_Vezeto) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely_Vezeto = @ID_Szemely_Vezeto", "ID_Szemely_Vezeto", ID_Szemely_Vezeto); }
-        public virtual object LetezoTorzsszam(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
-        public virtual object SzemelyJarmuRendszama(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
-        public virtual object UjTorzsszamTipusCodebol(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
         public virtual int Update(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
-        public virtual object webUserGeneral(object p0, object p1, object p2, object p3) { return Scalar(@"SELECT NULL -- TODO", "p0", p0, "p1", p1, "p2", p2, "p3", p3); }
+        // UjTorzsszamTipusCodebol(int tipusCode): dsSzemelyek.Torzsszam.cs
+        public virtual int? FelhasznaloLetezik(long ID_Felhasznalo, long ID) { return Scalar<int>(@"SELECT COUNT(*) FROM Szemelyek WHERE ID_Felhasznalo = @ID_Felhasznalo AND ID <> @ID AND (Torolve = 0 OR Torolve IS NULL)", "ID_Felhasznalo", ID_Felhasznalo, "ID", ID); }
+        public virtual string LetezoTorzsszam(string Torzsszam) { return (string)Scalar(@"SELECT TOP 1 Nev FROM Szemelyek WHERE Torzsszam = @Torzsszam AND (Torolve = 0 OR Torolve IS NULL)", "Torzsszam", Torzsszam); }
+        public virtual string SzemelyJarmuRendszama(long ID) { return (string)Scalar(@"SELECT JarmuRendszam FROM Szemelyek WHERE ID = @ID", "ID", ID); }
+        public virtual int webUserGeneral(string mtsz, long id_szemely, bool kapcsolja_is, ref long? id_felhasznalo)
+        {
+            object[] o = new object[1];
+            int r = Proc("webUserGeneral", new[] { "id_felhasznalo" }, o, "mtsz", mtsz, "id_szemely", id_szemely, "kapcsolja_is", kapcsolja_is, "id_felhasznalo", id_felhasznalo);
+            id_felhasznalo = (long?)o[0];
+            return r;
+        }
     }
 
     public partial class SZ_SzemelyekLehetsegesVezetokLekTableAdapter : TableAdapterBase
@@ -1664,8 +1676,8 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "v_Szemelyek"; } }
         private const string SelectSql = @"SELECT ID, Torzsszam FROM Szemelyek";
 
-        public virtual object BelepDatumFillByID_Szemely(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
         public virtual int Fill(dsSzemelyek.v_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual DateTime? BelepDatumFillByID_Szemely(long ID) { return Scalar<DateTime>(@"SELECT BelepDatum FROM Szemelyek WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class VaneMarKiadvaAKartyanakRoviditettValtozataTableAdapter : TableAdapterBase

@@ -902,7 +902,6 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
 {
     public partial class SPs : TableAdapterBase
     {
-        public virtual object TervezetFeldolgoz(long ID, bool p1, long FelhasznaloID) { return Scalar(@"SELECT NULL -- TODO", "ID", ID, "p1", p1, "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class TER_BelepJogokLekTableAdapter : TableAdapterBase

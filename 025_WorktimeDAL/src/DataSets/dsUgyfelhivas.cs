@@ -649,9 +649,6 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
 
     public partial class U_TarolEljarasok : TableAdapterBase
     {
-        public virtual object ujsorszam(object p0, object p1, object p2, object p3, object p4, object p5) { return Scalar(@"SELECT NULL -- TODO", "p0", p0, "p1", p1, "p2", p2, "p3", p3, "p4", p4, "p5", p5); }
-        public virtual object ujugyfelhivas(object p0, object p1, object p2, object p3, object p4, object p5) { return Scalar(@"SELECT NULL -- TODO", "p0", p0, "p1", p1, "p2", p2, "p3", p3, "p4", p4, "p5", p5); }
-        public virtual object visszaVarakozasba(object p0) { return Scalar(@"SELECT NULL -- TODO", "p0", p0); }
     }
 
     public partial class UgyfelhivasTableAdapter : TableAdapterBase

@@ -241,7 +241,7 @@ namespace SqlServerStub
                         if (ct.Definition == null) throw new TsqlException(50000, "CREATE TABLE without column list is not supported.");
                         var (ddl, info, meta) = t.CreateTable(name, ct.Definition, temp);
                         Run(ddl);
-                        if (temp) { TempTables[name] = info; return true; }
+                        if (temp) { TempTableCreated(name, info, f); return true; }
                         foreach (var (col, type, identity) in meta)
                         {
                             Database.SetMeta(Conn, "type", name, col, type);

@@ -19,7 +19,8 @@ namespace SqlServerStub
         public readonly Dictionary<string, TableInfo> TableVars = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
         public object ScopeIdentity; public long RowCount; public long ReturnValue;
         public TsqlException Caught; public int LastError;
-        public string TableVarName;   // a multi-statement function's return table
+        public readonly List<string> TempCreated = new List<string>();   // #tables a procedure created
+        public bool IsProcedure;
     }
 
     enum Flow { Normal, Return, Break, Continue }
@@ -55,6 +56,7 @@ namespace SqlServerStub
         public int TranCount; long tranId; static long tranCounter;
         public bool InTransaction => TranCount > 0;
         public object LastIdentity; public int FetchStatus = -1;
+        public TsqlException UdfError;   // an error raised inside a tsql_* function during the current statement
         public readonly Dictionary<string, TableInfo> TempTables = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, Cursor> cursors = new Dictionary<string, Cursor>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<int, (string stmt, string decl)> prepared = new Dictionary<int, (string, string)>();
@@ -108,7 +110,24 @@ namespace SqlServerStub
         {
             sink = output;
             Server.Log("batch", sql);
-            RunText(sql, new Frame(), false);
+            var f = new Frame();
+            try { RunText(sql, f, false); }
+            finally { DropFrameTables(f); }
+        }
+
+        /// <summary>Drops the table variables of a scope, and the #tables a procedure created.</summary>
+        void DropFrameTables(Frame f)
+        {
+            foreach (var t in f.TableVars.Values) try { Run($"DROP TABLE IF EXISTS temp.{Translator.Q(t.SqlName)}"); } catch (SqliteException) { }
+            foreach (var name in f.TempCreated)
+                if (TempTables.Remove(name)) try { Run($"DROP TABLE IF EXISTS temp.{Translator.Q(name)}"); } catch (SqliteException) { }
+            f.TableVars.Clear(); f.TempCreated.Clear();
+        }
+
+        public void TempTableCreated(string name, TableInfo info, Frame f)
+        {
+            TempTables[name] = info;
+            if (f.IsProcedure) f.TempCreated.Add(name);
         }
 
         /// <summary>Runs a whole script (the schema file), going on after a failing statement.</summary>
@@ -151,8 +170,12 @@ namespace SqlServerStub
                 foreach (var batch in script.Batches)
                 {
                     var bf = dynamic || script.Batches.Count == 1 ? f : new Frame();
-                    foreach (var st in batch.Statements)
-                        if (Exec(st, bf) == Flow.Return) break;
+                    try
+                    {
+                        foreach (var st in batch.Statements)
+                            if (Exec(st, bf) == Flow.Return) break;
+                    }
+                    finally { if (bf != f) DropFrameTables(bf); }
                 }
             }
             finally { texts.Pop(); }
@@ -198,17 +221,15 @@ namespace SqlServerStub
         {
             var f = new Frame();
             foreach (var p in ps) f.Vars[p.Name] = new Var(p.Type, p.Value);
-            RunText(stmt, f, true);
+            try { RunText(stmt, f, true); }
+            finally { DropFrameTables(f); }
             foreach (var p in ps) if (p.Output) p.Value = f.Vars[p.Name].Value;
         }
 
         static string Normalize(string name)
         {
-            string last = name;
-            int i = name.LastIndexOf('.');
-            if (i >= 0 && !name.EndsWith("]")) last = name.Substring(i + 1);
-            else if (i >= 0) { int b = name.LastIndexOf("[", StringComparison.Ordinal); last = b >= 0 ? name.Substring(b) : name.Substring(i + 1); }
-            return last.Trim('[', ']', ' ');
+            name = name.Replace("[", "").Replace("]", "").Trim();
+            return name.Substring(name.LastIndexOf('.') + 1);
         }
 
         // ---------------- transactions ----------------
@@ -263,7 +284,7 @@ namespace SqlServerStub
         Dictionary<int, object> CallProcedure(Routine r, List<(string name, object value, SqlType type, bool output)> args, out long ret)
         {
             var body = r.Body;
-            var f = new Frame();
+            var f = new Frame { IsProcedure = true };
             var map = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
             for (int i = 0; i < args.Count; i++)
             {
@@ -294,7 +315,7 @@ namespace SqlServerStub
             if (++depth > 32) { depth = 0; throw new TsqlException(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
             texts.Push(r.Text);
             try { ExecList(body.StatementList?.Statements, f); }
-            finally { texts.Pop(); depth--; NoCount = saveNoCount; }
+            finally { texts.Pop(); depth--; NoCount = saveNoCount; DropFrameTables(f); }
             ret = f.ReturnValue;
             var outs = new Dictionary<int, object>();
             foreach (var kv in map)
@@ -317,7 +338,7 @@ namespace SqlServerStub
                 foreach (var st in body.StatementList.Statements)
                     if (Exec(st, f) == Flow.Return) break;
             }
-            finally { texts.Pop(); sink = saveSink; }
+            finally { texts.Pop(); sink = saveSink; DropFrameTables(f); }
             return Conv.Coerce(f.Vars.TryGetValue("@@return", out var rv) ? rv.Value : null, TypeOf(((ScalarFunctionReturnType)body.ReturnType).DataType));
         }
 
@@ -468,6 +489,13 @@ namespace SqlServerStub
             try
             {
                 return ExecCore(s, f);
+            }
+            catch (SqliteException e) when (UdfError != null)
+            {
+                var u = UdfError; UdfError = null;
+                f.LastError = u.Number;
+                Server.Log("error", u.Message + "\n  in: " + Snippet(s));
+                throw u;
             }
             catch (SqliteException e)
             {
@@ -697,7 +725,7 @@ namespace SqlServerStub
                 Run($"CREATE {(temp ? "TEMP " : "")}TABLE {Translator.Q(info.SqlName)} ({colDefs})");
                 using (var c = Command($"INSERT INTO {Translator.Q(info.SqlName)} {sql}", t, f)) f.RowCount = c.ExecuteNonQuery();
                 Cleanup(t);
-                if (temp) TempTables[name] = info; else Db.Invalidate(name);
+                if (temp) TempTableCreated(name, info, f); else Db.Invalidate(name);
                 sink.StatementDone(f.RowCount, !NoCount, false);
                 return;
             }
@@ -705,12 +733,18 @@ namespace SqlServerStub
             f.RowCount = rows.Count;
             if (assigns != null)
             {
-                if (rows.Count > 0)
-                {
-                    var last = rows[rows.Count - 1];
+                foreach (var row in rows)
                     for (int i = 0; i < assigns.Count; i++)
-                        if (assigns[i].var != null) Assign(f, assigns[i].var, last[i], outCols[i].Type, assigns[i].kind);
-                }
+                    {
+                        var (name, kind, sep) = assigns[i];
+                        if (kind == AssignmentKind.ConcatEquals)
+                        {
+                            var cur = f.Vars.TryGetValue(name, out var cv) ? cv.Value : null;
+                            if (cur == null) Assign(f, name, row[i], outCols[i].Type);
+                            else Assign(f, name, row[i] == null || row[sep] == null ? null : Conv.ToText(cur, null, -1) + Conv.ToText(row[sep], null, -1) + Conv.ToText(row[i], outCols[i].Type, -1), null);
+                        }
+                        else Assign(f, name, row[i], outCols[i].Type, kind);
+                    }
                 return;
             }
             if (FmtOnly) rows.Clear();
@@ -733,7 +767,8 @@ namespace SqlServerStub
             {
                 var rows = Query(sql, t, f, returning, out var outCols);
                 count = rows.Count;
-                sink.Results(outCols, rows);
+                if (t.OutputInto.table == null) sink.Results(outCols, rows);
+                else InsertRows(t.OutputInto.table, t.OutputInto.cols, rows);
             }
             else
             {
@@ -757,16 +792,22 @@ namespace SqlServerStub
             Execute(eis.Execute, f, cap);
             var t = new Translator(this, f);
             var (target, cols) = t.InsertTarget(ins.InsertSpecification);
+            long count = InsertRows(target, cols, cap.Rows);
+            f.RowCount = count;
+            sink.StatementDone(count, !NoCount, false);
+        }
+
+        long InsertRows(TableInfo target, List<ColumnInfo> cols, List<object[]> rows)
+        {
             long count = 0;
-            foreach (var row in cap.Rows)
+            foreach (var row in rows)
             {
                 using var c = Conn.CreateCommand();
-                c.CommandText = $"INSERT INTO {Translator.Q(target.SqlName)} ({string.Join(", ", cols.Select(x => Translator.Q(x.Name)))}) VALUES ({string.Join(", ", cols.Select((x, i) => "@p" + i))})";
+                c.CommandText = $"INSERT INTO {Translator.TableSqlOf(target)} ({string.Join(", ", cols.Select(x => Translator.Q(x.Name)))}) VALUES ({string.Join(", ", cols.Select((x, i) => "@p" + i))})";
                 for (int i = 0; i < cols.Count; i++) c.Parameters.AddWithValue("@p" + i, Conv.Coerce(i < row.Length ? row[i] : null, cols[i].Type) ?? DBNull.Value);
                 count += c.ExecuteNonQuery();
             }
-            f.RowCount = count;
-            sink.StatementDone(count, !NoCount, false);
+            return count;
         }
 
         void Execute(ExecuteSpecification spec, Frame f, IResultSink output)
@@ -777,7 +818,9 @@ namespace SqlServerStub
                 if (spec.ExecutableEntity is ExecutableStringList sl)
                 {
                     string text = string.Concat(sl.Strings.Select(x => Conv.ToText(Eval(x, f).Value, null, -1)));
-                    RunText(text, new Frame(), true);
+                    var df = new Frame();
+                    try { RunText(text, df, true); }
+                    finally { DropFrameTables(df); }
                     return;
                 }
                 var pr = (ExecutableProcedureReference)spec.ExecutableEntity;
@@ -837,7 +880,8 @@ namespace SqlServerStub
                 iv.Value = Conv.Coerce(v, iv.Type, vt);
                 if (ps[i].IsOutput && ps[i].ParameterValue is VariableReference vr) links.Add((pn, vr.Name));
             }
-            RunText(stmt, inner, true);
+            try { RunText(stmt, inner, true); }
+            finally { DropFrameTables(inner); }
             foreach (var (i2, o) in links) Assign(f, o, inner.Vars[i2].Value, inner.Vars[i2].Type);
         }
 

@@ -25,7 +25,11 @@ namespace SqlServerStub
         {
             c.CreateCollation("TSQL", Compare);
             void F(string name, Func<object[], object> f, bool det = true)
-                => c.CreateFunction<object>(name, args => f(args.Select(a => a is DBNull ? null : a).ToArray()), det);
+                => c.CreateFunction<object>(name, args =>
+                {
+                    try { return f(args.Select(a => a is DBNull ? null : a).ToArray()); }
+                    catch (TsqlException e) { s.UdfError = e; throw; }
+                }, det);
 
             F("upper", a => a[0] is string x ? x.ToUpperInvariant() : a[0]);
             F("lower", a => a[0] is string x ? x.ToLowerInvariant() : a[0]);

@@ -131,11 +131,13 @@ namespace SqlServerStub
                 case 0x62:
                     {
                         int n = Int(); if (n == 0) return null;
-                        var inner = new TdsReader(Bytes(n));
-                        byte bt = inner.Byte(); int props = inner.Byte();
-                        var iw = new WireType { Tds = bt };
-                        byte[] rest = inner.Bytes(n - 2);
-                        return Encoding.Unicode.GetString(rest);
+                        var iw = new WireType { Tds = Byte() };
+                        int props = Byte();
+                        if (iw.Tds == 0x6A || iw.Tds == 0x6C) { iw.Prec = Byte(); iw.Scale = Byte(); }
+                        else if (iw.Tds == 0x29 || iw.Tds == 0x2A || iw.Tds == 0x2B) iw.Scale = Byte();
+                        else if (iw.Tds == 0xA7 || iw.Tds == 0xAF || iw.Tds == 0xE7 || iw.Tds == 0xEF) { iw.Collation = Bytes(5); UShort(); }
+                        else if (props > 0) Bytes(props);
+                        return Decode(iw, Bytes(n - 2 - props));
                     }
                 default:
                     if (w.Fixed >= 0) b = Bytes(w.Fixed);
@@ -651,7 +653,6 @@ namespace SqlServerStub
 
         void Login(Channel ch, byte[] msg)
         {
-            var rd = new TdsReader(msg);
             int requested = BitConverter.ToInt32(msg, 8);
             string Str(int at) { int off = BitConverter.ToUInt16(msg, at), len = BitConverter.ToUInt16(msg, at + 2); return Encoding.Unicode.GetString(msg, off, len * 2); }
             string host = Str(36), user = Str(40), app = Str(48), database = Str(68);
@@ -667,7 +668,7 @@ namespace SqlServerStub
             }
             resp.EnvString(1, session.DatabaseName, "master");
             resp.Message(false, 5701, 2, 0, $"Changed database context to '{session.DatabaseName}'.", "", 1);
-            resp.EnvBytes(7, Collation(), new byte[0]);
+            resp.EnvBytes(7, TdsResponse.Collation, new byte[0]);
             resp.EnvString(2, "us_english", "");
             resp.LoginAck();
             int size = requested <= 0 ? 4096 : Math.Max(512, Math.Min(32767, requested));
@@ -677,8 +678,6 @@ namespace SqlServerStub
             packetSize = size;
             if (!marsOffered) session.NoMars = true;
         }
-
-        static byte[] Collation() => TdsResponse.Collation;
 
         void Rpc(TdsReader rd, TdsResponse resp)
         {

@@ -41,6 +41,8 @@ namespace SqlServerStub
 
         public Translator(Session s, Frame f) { S = s; F = f; }
 
+        internal static string TableSqlOf(TableInfo t) => TableSql(t);
+
         public static string Q(string id) => "\"" + id.Replace("\"", "\"\"") + "\"";
         static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
         static string L(object v) => v == null ? "NULL" : v is string s ? Lit(s) : Convert.ToString(v, CultureInfo.InvariantCulture);
@@ -69,13 +71,13 @@ namespace SqlServerStub
 
         // ======================= statements =======================
 
-        public string SelectStatement(SelectStatement s, out List<ColumnInfo> cols, out List<(string var, AssignmentKind kind)> assigns)
+        public string SelectStatement(SelectStatement s, out List<ColumnInfo> cols, out List<(string var, AssignmentKind kind, int sep)> assigns)
         {
             string with = With(s.WithCtesAndXmlNamespaces);
             assigns = null;
             if (s.QueryExpression is QuerySpecification qs && qs.SelectElements.Any(e => e is SelectSetVariable))
             {
-                assigns = new List<(string, AssignmentKind)>();
+                assigns = new List<(string, AssignmentKind, int)>();
                 return with + QuerySpec(qs, out cols, assigns);
             }
             return with + Query(s.QueryExpression, out cols);
@@ -155,7 +157,7 @@ namespace SqlServerStub
             return wrap ? "SELECT * FROM (" + sql + ")" : sql;
         }
 
-        string QuerySpec(QuerySpecification q, out List<ColumnInfo> cols, List<(string var, AssignmentKind kind)> assigns)
+        string QuerySpec(QuerySpecification q, out List<ColumnInfo> cols, List<(string var, AssignmentKind kind, int sep)> assigns)
         {
             var saved = scope;
             var sc = new Scope { Parent = saved };
@@ -199,14 +201,29 @@ namespace SqlServerStub
                             }
                         case SelectSetVariable ssv:
                             {
-                                var v = Expr(ssv.Expression);
+                                // "@v = @v + x" and "@v = ISNULL(@v + sep, '') + x" accumulate over the rows
+                                var e = ssv.Expression; var kind = ssv.AssignmentKind; ScalarExpression sep = null;
+                                if (kind == AssignmentKind.Equals && StripVar(e, ssv.Variable.Name) is ScalarExpression rest) { e = rest; kind = AssignmentKind.AddEquals; }
+                                else if (kind == AssignmentKind.Equals && e is BinaryExpression jb && jb.BinaryExpressionType == BinaryExpressionType.Add
+                                         && JoinSeparator(jb.FirstExpression, ssv.Variable.Name) is ScalarExpression sp) { e = jb.SecondExpression; sep = sp; kind = AssignmentKind.ConcatEquals; }
+                                var v = Expr(e);
                                 items.Add(v.Sql + " AS " + Q("__c" + items.Count));
                                 cols.Add(new ColumnInfo("", v.Type));
-                                assigns?.Add((ssv.Variable.Name, ssv.AssignmentKind));
+                                assigns?.Add((ssv.Variable.Name, kind, sep == null ? -1 : -2));
+                                if (sep != null) pendingSeps.Add(Expr(sep).Sql);
                                 break;
                             }
                     }
                 }
+                if (assigns != null)
+                    for (int i = 0, k = 0; i < assigns.Count; i++)
+                        if (assigns[i].sep == -2)
+                        {
+                            assigns[i] = (assigns[i].var, assigns[i].kind, items.Count);
+                            items.Add(pendingSeps[k++] + " AS " + Q("__c" + items.Count));
+                            cols.Add(new ColumnInfo("", SqlType.NVarCharMax));
+                        }
+                pendingSeps.Clear();
                 var sb = new StringBuilder("SELECT ");
                 if (q.UniqueRowFilter == UniqueRowFilter.Distinct) sb.Append("DISTINCT ");
                 sb.Append(string.Join(", ", items)).Append(from);
@@ -219,9 +236,41 @@ namespace SqlServerStub
                 if (q.HavingClause != null) sb.Append(" HAVING ").Append(Bool(q.HavingClause.SearchCondition));
                 sc.Select = cols;
                 sb.Append(OrderAndLimit(q.OrderByClause, q.TopRowFilter, q.OffsetClause, cols));
+                if (q.ForClause is XmlForClause xf)
+                {
+                    // FOR XML PATH('') over unnamed columns: the string-concatenation idiom
+                    var path = xf.Options.FirstOrDefault(o => o.OptionKind == XmlForClauseOptions.Path);
+                    if (path == null || (path.Value != null && path.Value.Value != "") || cols.Any(c => c.Name != "" && c.Name != "text()" && c.Name != "data()"))
+                        throw new TsqlException(50000, "Only FOR XML PATH('') string concatenation is supported.");
+                    string parts = string.Join(" || ", cols.Select((c, i) => "ifnull(" + Q("__c" + i) + ", '')"));
+                    for (int i = 0; i < cols.Count; i++) sb.Replace(" AS " + Q(cols[i].Name == "" ? "__c" + i : cols[i].Name), " AS " + Q("__c" + i));
+                    cols = new List<ColumnInfo> { new ColumnInfo("", SqlType.NVarCharMax) };
+                    return "SELECT group_concat(" + parts + ", '') FROM (" + sb + ")";
+                }
                 return sb.ToString();
             }
             finally { scope = saved; }
+        }
+
+        readonly List<string> pendingSeps = new List<string>();
+
+        static bool IsVar(ScalarExpression e, string name) => e is VariableReference v && v.Name.Equals(name, StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>For "@v + a + b" returns "a + b"; null when the expression does not start with @v.</summary>
+        static ScalarExpression StripVar(ScalarExpression e, string name)
+        {
+            if (!(e is BinaryExpression b) || b.BinaryExpressionType != BinaryExpressionType.Add) return null;
+            if (IsVar(b.FirstExpression, name)) return b.SecondExpression;
+            var left = StripVar(b.FirstExpression, name);
+            return left == null ? null : new BinaryExpression { BinaryExpressionType = BinaryExpressionType.Add, FirstExpression = left, SecondExpression = b.SecondExpression };
+        }
+
+        /// <summary>For "ISNULL(@v + sep, '')" or "COALESCE(@v + sep, '')" returns sep.</summary>
+        static ScalarExpression JoinSeparator(ScalarExpression e, string name)
+        {
+            IList<ScalarExpression> args = e is CoalesceExpression c ? c.Expressions : e is FunctionCall f && f.FunctionName.Value.Equals("isnull", StringComparison.OrdinalIgnoreCase) ? f.Parameters : null;
+            if (args == null || args.Count != 2 || !(args[1] is StringLiteral sl) || sl.Value != "") return null;
+            return args[0] is BinaryExpression b && b.BinaryExpressionType == BinaryExpressionType.Add && IsVar(b.FirstExpression, name) ? b.SecondExpression : null;
         }
 
         string ResolvedName(ColumnReferenceExpression cr) => FindColumn(cr).col?.Name ?? cr.MultiPartIdentifier.Identifiers.Last().Value;
@@ -462,15 +511,27 @@ namespace SqlServerStub
                     }
                 default: throw new TsqlException(50000, "Unsupported INSERT source.");
             }
-            return head + body + Returning(ins.OutputClause, t, out returning);
+            return head + body + Returning(ins, t, out returning);
         }
 
         static bool IsMetaDefault(ColumnInfo c) => c.Default != null && c.Default.StartsWith("/*meta*/");
 
-        string Returning(OutputClause oc, TableInfo t, out List<ColumnInfo> cols)
+        /// <summary>OUTPUT … [INTO …] as RETURNING; the rows go to the client, or into OutputInto (a table and its columns).</summary>
+        public (TableInfo table, List<ColumnInfo> cols) OutputInto;
+
+        string Returning(DataModificationSpecification spec, TableInfo t, out List<ColumnInfo> cols)
         {
             cols = null;
-            if (oc == null) return "";
+            var select = spec.OutputIntoClause?.SelectColumns ?? spec.OutputClause?.SelectColumns;
+            if (select == null) return "";
+            if (spec.OutputIntoClause != null)
+            {
+                var into = TargetTable(spec.OutputIntoClause.IntoTable, out _);
+                var intoCols = spec.OutputIntoClause.IntoTableColumns.Count > 0
+                    ? spec.OutputIntoClause.IntoTableColumns.Select(c => into.Find(c.MultiPartIdentifier.Identifiers.Last().Value)).ToList()
+                    : into.Columns.Where(c => !c.Identity && !c.Computed).ToList();
+                OutputInto = (into, intoCols);
+            }
             var saved = scope;
             scope = new Scope { Bare = true };
             scope.Sources.Add(new Source { Alias = "inserted", Table = t });
@@ -479,7 +540,7 @@ namespace SqlServerStub
             {
                 cols = new List<ColumnInfo>();
                 var items = new List<string>();
-                foreach (var el in oc.SelectColumns)
+                foreach (var el in select)
                 {
                     if (el is SelectStarExpression)
                     {
@@ -553,7 +614,7 @@ namespace SqlServerStub
                 }
                 else if (cond != null) where.Add("(" + cond + ")");
                 if (where.Count > 0) sb.Append(" WHERE ").Append(string.Join(" AND ", where));
-                sb.Append(Returning(u.OutputClause, info, out returning));
+                sb.Append(Returning(u, info, out returning));
                 return sb.ToString();
             }
             finally { scope = saved; }
@@ -589,7 +650,7 @@ namespace SqlServerStub
                     if (d.TopRowFilter != null) inner += " LIMIT " + Expr(d.TopRowFilter.Expression).Sql;
                     sql += " WHERE rowid IN (" + inner + ")";
                 }
-                return sql + Returning(d.OutputClause, info, out returning);
+                return sql + Returning(d, info, out returning);
             }
             finally { scope = saved; }
         }
@@ -716,7 +777,8 @@ namespace SqlServerStub
                             BooleanComparisonType.IsDistinctFrom => "IS NOT", BooleanComparisonType.IsNotDistinctFrom => "IS",
                             _ => throw new TsqlException(50000, "Unsupported comparison " + c.ComparisonType)
                         };
-                        return a.Sql + " " + op + " " + z.Sql;
+                        bool text = (a.Type != null && a.Type.IsString) || (z.Type != null && z.Type.IsString);
+                        return a.Sql + " " + op + " " + z.Sql + (text && !op.StartsWith("IS") ? " COLLATE TSQL" : "");
                     }
                 case BooleanTernaryExpression t:
                     {
@@ -731,7 +793,7 @@ namespace SqlServerStub
                     {
                         var a = Expr(ip.Expression);
                         string list = ip.Subquery != null ? Subquery(ip.Subquery.QueryExpression, out _) : string.Join(", ", ip.Values.Select(v => Norm(v, a.Type)));
-                        return a.Sql + (ip.NotDefined ? " NOT IN (" : " IN (") + list + ")";
+                        return a.Sql + (a.Type != null && a.Type.IsString ? " COLLATE TSQL" : "") + (ip.NotDefined ? " NOT IN (" : " IN (") + list + ")";
                     }
                 case ExistsPredicate ep: return "EXISTS (" + Subquery(ep.Subquery.QueryExpression, out _) + ")";
                 case SubqueryComparisonPredicate sq:
@@ -1126,7 +1188,7 @@ namespace SqlServerStub
                 case "isdate": return new Val("tsql_isdate(" + A(0).Sql + ")", SqlType.Int);
                 case "abs": case "sign": { var a = A(0); return new Val(name + "(" + a.Sql + ")", a.Type); }
                 case "round": { var a = A(0); return new Val("tsql_round(" + Args() + ")", a.Type); }
-                case "floor": case "ceiling": { var a = A(0); return new Val("tsql_" + name + "(" + a.Sql + ")", a.Type); }
+                case "floor": case "ceiling": { var a = A(0); return new Val("tsql_" + name + "(" + a.Sql + ")", a.Type != null && a.Type.IsExact && a.Type.Name != "money" ? new SqlType(a.Type.Name, 0, a.Type.Precision, 0) : a.Type); }
                 case "power": { var a = A(0); return new Val("tsql_power(" + Args() + ")", a.Type != null && a.Type.IsInteger ? a.Type : SqlType.Float); }
                 case "sqrt": case "exp": case "log": case "log10": case "sin": case "cos": case "tan": case "atan": case "square":
                     return new Val("tsql_math(" + Lit(name) + ", " + Args() + ")", SqlType.Float);

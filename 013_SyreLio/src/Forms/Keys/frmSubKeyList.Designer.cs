@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using WorktimeDAL;
+using dsKulcsTableAdapters = WorktimeDAL.dsKulcsTableAdapters;
 
 namespace SyreLio.Forms.Keys
 {

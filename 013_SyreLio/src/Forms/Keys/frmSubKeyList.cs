@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using ObviVia.OsFormok;
-using LandeLia.Bll;
 
 namespace SyreLio.Forms.Keys
 {

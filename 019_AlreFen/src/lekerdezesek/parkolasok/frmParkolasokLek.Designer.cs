@@ -155,15 +155,9 @@ namespace AlreFen.lekerdezesek.parkolasok
             this.ribbon.SearchEditItem,
             this.ribbon.PageHeaderItem,
             this.bbiExcelExport,
-            this.bbiMentes,
-            this.bsiSablon,
             this.beiSajatSablon,
-            this.bbiSablonMegnyitas,
             this.bbiLekerdezes,
             this.bbiNyomtatas,
-            this.barStaticItem1,
-            this.bbiFormulaSegito,
-            this.bbiExport2000,
             this.beiCsakBent,
             this.beiTol,
             this.beiIg});
@@ -171,7 +165,6 @@ namespace AlreFen.lekerdezesek.parkolasok
             this.ribbon.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.rilueFelhasznaloSablon,
             this.rilueRendszerSablon,
-            this.rilueExcelFormatum,
             this.riceCsakBent,
             this.rideTol,
             this.rideIg});

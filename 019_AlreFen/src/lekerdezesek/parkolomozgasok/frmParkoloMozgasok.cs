@@ -65,7 +65,7 @@ namespace AlreFen.lekerdezesek.parkolomozgasok
         private ToolStripMenuItem tsmiParkoloOsszesito;
         private BarEditItem beiJarmu;
         private RepositoryItemLookUpEdit rilueJarmu;
-        private P_jarmuLekTableAdapter p_jarmuLekTableAdapter1;
+        private WorktimeDAL.dsParkingLekTableAdapters.P_jarmuLekTableAdapter p_jarmuLekTableAdapter1;
         private BindingSource bsJarmuvek;
         private ToolStripMenuItem tsmiFenykep;
         private GridColumn colID;

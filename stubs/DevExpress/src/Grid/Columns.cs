@@ -241,7 +241,8 @@ namespace DevExpress.XtraGrid.Columns
             view.ApplyGroupCount();
             view.EndSort();
         }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, 0);
+        public void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, -1);
+        /// <summary>Replaces the sorting; the first groupCount columns are grouped (-1: as many as the view's GroupCount).</summary>
         public void ClearAndAddRange(GridColumnSortInfo[] infos, int groupCount)
         {
             view.BeginSort();
@@ -251,6 +252,7 @@ namespace DevExpress.XtraGrid.Columns
                 infos[i].Column.SetSort(infos[i].SortOrder, i);
                 if (i < groupCount) infos[i].Column.GroupIndex = i;
             }
+            if (groupCount < 0) view.ApplyGroupCount();
             view.EndSort();
         }
         public IEnumerator<GridColumnSortInfo> GetEnumerator() => Items.GetEnumerator();

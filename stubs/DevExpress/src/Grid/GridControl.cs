@@ -185,7 +185,7 @@ namespace DevExpress.XtraGrid
 
             protected override void OnPaint(PaintEventArgs e)
             {
-                View?.ApplyOptions();
+                View?.ApplyOptionsLater();
                 EventDepth++;
                 try { base.OnPaint(e); } finally { EventDepth--; }
             }
@@ -207,6 +207,8 @@ namespace DevExpress.XtraGrid
             }
             protected override void OnCurrentCellChanged(EventArgs e) { base.OnCurrentCellChanged(e); View?.OnGridCurrentCellChanged(); }
             protected override void OnRowValidating(DataGridViewCellCancelEventArgs e) { base.OnRowValidating(e); View?.OnGridRowValidating(e); }
+            protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e) { base.OnEditingControlShowing(e); View?.OnGridEditingControlShowing(e); }
+            protected override void OnCellEndEdit(DataGridViewCellEventArgs e) { base.OnCellEndEdit(e); View?.OnGridCellEndEdit(); }
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e) { base.OnCellBeginEdit(e); View?.OnGridCellBeginEdit(e); }
             protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e) { base.OnColumnHeaderMouseClick(e); View?.OnGridColumnHeaderMouseClick(e); }
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); View?.OnGridColumnWidthChanged(e); }

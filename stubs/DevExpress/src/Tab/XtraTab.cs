@@ -111,7 +111,7 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : Panel, ISupportInitialize
     {
         readonly ToolStrip header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, RenderMode = ToolStripRenderMode.System };
-        XtraTabPage selected;
+        XtraTabPage selected, pendingSelected;
         DefaultBoolean showTabHeader;
         TabHeaderLocation headerLocation;
 
@@ -153,7 +153,8 @@ namespace DevExpress.XtraTab
             get { return selected; }
             set
             {
-                if (value == selected || (value != null && !TabPages.Contains(value))) return;
+                if (value != null && !TabPages.Contains(value)) { pendingSelected = value; return; }
+                if (value == selected) return;
                 var prev = selected;
                 var changing = new TabPageChangingEventArgs(prev, value);
                 SelectedPageChanging?.Invoke(this, changing);
@@ -177,7 +178,11 @@ namespace DevExpress.XtraTab
             page.Dock = DockStyle.Fill;
             if (!Controls.Contains(page)) Controls.Add(page);
             page.Visible = false;
-            if (selected == null && page.PageVisible) SelectedTabPage = page;
+            if ((selected == null || page == pendingSelected) && page.PageVisible)
+            {
+                if (page == pendingSelected) pendingSelected = null;
+                SelectedTabPage = page;
+            }
             else UpdateHeaders();
         }
 

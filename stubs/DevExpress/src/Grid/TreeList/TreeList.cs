@@ -290,7 +290,7 @@ namespace DevExpress.XtraTreeList
                 return i >= 0 && i < node.UnboundValues.Length ? node.UnboundValues[i] : null;
             }
             if (col == null) return GetFieldValue(node.Id, columnID as string);
-            if (col.UnboundType != Data.UnboundColumnType.Bound)
+            if (col.UnboundType != Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
             {
                 var e = new TreeListCustomColumnDataEventArgs(col, node, null, true, list?[node.Id]);
                 CustomUnboundColumnData?.Invoke(this, e);
@@ -317,7 +317,7 @@ namespace DevExpress.XtraTreeList
                     if (i >= node.UnboundValues.Length) { var a = node.UnboundValues; Array.Resize(ref a, i + 1); node.UnboundValues = a; }
                     if (i >= 0) node.UnboundValues[i] = value;
                 }
-                else if (col != null && col.UnboundType != Data.UnboundColumnType.Bound)
+                else if (col != null && col.UnboundType != Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
                     CustomUnboundColumnData?.Invoke(this, new TreeListCustomColumnDataEventArgs(col, node, value, false, list?[node.Id]));
                 else
                 {
@@ -343,7 +343,7 @@ namespace DevExpress.XtraTreeList
             if (col == null) return Convert.ToString(v);
             if (col.Format.FormatType != FormatType.None && !string.IsNullOrEmpty(col.Format.FormatString)) return col.Format.GetDisplayText(v);
             if (col.ColumnEdit != null) return col.ColumnEdit.GetDisplayText(v);
-            if (v is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
+            if (v is DateTime d) return d.ToShortDateString();
             return v == null || v is DBNull ? "" : Convert.ToString(v);
         }
 
@@ -542,15 +542,24 @@ namespace DevExpress.XtraTreeList
                 }
             }
             finally { syncLock--; }
+            appliedOptions = null;
+            ApplyOptions();
             RefreshRows();
         }
 
         string appliedOptions;
 
+        string OptionsKey() => string.Join("|", OptionsView.ShowIndicator, OptionsView.ShowColumns, OptionsView.AutoWidth, OptionsView.ShowAutoFilterRow,
+            Appearance.Row.Options.UseFont ? Appearance.Row.Font : null);
+
+        void ApplyOptionsLater()
+        {
+            if (OptionsKey() != appliedOptions) BeginInvoke(new Action(ApplyOptions));
+        }
+
         void ApplyOptions()
         {
-            var key = string.Join("|", OptionsView.ShowIndicator, OptionsView.ShowColumns, OptionsView.AutoWidth, OptionsView.ShowAutoFilterRow,
-                Appearance.Row.Options.UseFont ? Appearance.Row.Font : null);
+            var key = OptionsKey();
             if (key == appliedOptions) return;
             appliedOptions = key;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
@@ -558,7 +567,13 @@ namespace DevExpress.XtraTreeList
             grid.AutoSizeColumnsMode = OptionsView.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (Appearance.Row.Options.UseFont) grid.DefaultCellStyle.Font = Appearance.Row.Font;
             int offset = OptionsView.ShowAutoFilterRow ? 1 : 0;
-            if (offset != filterRowOffset) { filterRowOffset = offset; BeginInvoke(new Action(UpdateGridRows)); }
+            if (offset != filterRowOffset)
+            {
+                filterRowOffset = offset;
+                syncLock++;
+                try { grid.RowCount = 0; } finally { syncLock--; }
+                UpdateGridRows();
+            }
         }
 
         void UpdateGridRows()
@@ -569,7 +584,7 @@ namespace DevExpress.XtraTreeList
                 int n = grid.Columns.Count == 0 ? 0 : rows.Count + filterRowOffset;
                 if (RowHeight > 0 && grid.RowTemplate.Height != RowHeight) { grid.RowCount = 0; grid.RowTemplate.Height = RowHeight; }
                 if (grid.RowCount != n) { if (grid.IsCurrentCellInEditMode) grid.CancelEdit(); grid.RowCount = n; }
-                if (filterRowOffset == 1 && n > 0) { grid.Rows[0].Frozen = true; grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA); }
+                if (filterRowOffset == 1 && n > 0) { grid.Rows[0].Frozen = true; grid.Rows[0].Tag = "AutoFilterRow"; grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA); }
             }
             finally { syncLock--; }
             if (focusedNode != null && !rows.Contains(focusedNode)) SetFocusedNodeCore(rows.FirstOrDefault());
@@ -633,9 +648,17 @@ namespace DevExpress.XtraTreeList
             if (node == null) return;
             var edit = col.ColumnEdit.CreateEditor();
             edit.EditValue = node.GetValue(col);
-            edit.Bounds = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            var cell = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            cell.Offset(grid.Location);
+            edit.Bounds = cell;
             activeEditor = edit;
-            grid.Controls.Add(edit);
+            syncLock++;
+            try
+            {
+                Controls.Add(edit);
+                edit.BringToFront();
+            }
+            finally { syncLock--; }
             edit.Focus();
             edit.KeyDown += (s, e) =>
             {
@@ -728,7 +751,7 @@ namespace DevExpress.XtraTreeList
                 return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
             }
 
-            protected override void OnPaint(PaintEventArgs e) { owner.ApplyOptions(); base.OnPaint(e); }
+            protected override void OnPaint(PaintEventArgs e) { owner.ApplyOptionsLater(); base.OnPaint(e); }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
 
             protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
@@ -887,8 +910,9 @@ namespace DevExpress.XtraTreeList
             {
                 base.OnMouseMove(e);
                 owner.OnMouseMove(ToOwner(e));
+                var start = owner.dragStart;
                 if (owner.dragNode != null && e.Button == MouseButtons.Left
-                    && (Math.Abs(e.X - owner.dragStart.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - owner.dragStart.Y) > SystemInformation.DragSize.Height))
+                    && (Math.Abs(e.X - start.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - start.Y) > SystemInformation.DragSize.Height))
                 {
                     var node = owner.dragNode;
                     owner.dragNode = null;

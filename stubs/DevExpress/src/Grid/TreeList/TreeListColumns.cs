@@ -232,7 +232,7 @@ namespace DevExpress.XtraTreeList.Nodes.Operations
             {
                 if (!operation.CanContinueIteration(n)) return;
                 operation.Execute(n);
-                if (operation.NeedsVisitChildren(n) && (operation.NeedsFullIteration || n.Expanded || n.HasChildren)) DoLocalOperation(operation, n.Nodes);
+                if (operation.NeedsVisitChildren(n) && (operation.NeedsFullIteration || n.Expanded)) DoLocalOperation(operation, n.Nodes);
             }
         }
     }

@@ -82,12 +82,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (height > 0 && grid.RowTemplate.Height != height) { grid.RowCount = 0; grid.RowTemplate.Height = height; }
                 if (grid.RowCount != n)
                 {
-                    if (n < grid.RowCount && grid.IsCurrentCellInEditMode) grid.CancelEdit();
+                    if (grid.IsCurrentCellInEditMode && grid.CurrentCell.RowIndex >= n) grid.CancelEdit();
                     grid.RowCount = n;
                 }
                 if (FilterRowOffset == 1 && n > 0)
                 {
                     grid.Rows[0].Frozen = true;
+                    grid.Rows[0].Tag = "AutoFilterRow";
                     grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA);
                 }
             }
@@ -97,6 +98,15 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal virtual int RowHeightInternal => -1;
+
+        internal void ResetGridRows()
+        {
+            syncLock++;
+            try { GridControl.Grid.RowCount = 0; }
+            finally { syncLock--; }
+            UpdateGridRows();
+            SyncGridCurrentCell();
+        }
 
         internal DataGridViewColumn GridColumnOf(GridColumn column)
             => IsMainView ? GridControl.Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column) : null;
@@ -189,6 +199,42 @@ namespace DevExpress.XtraGrid.Views.Base
                 value = ConvertTo(Convert.ToBoolean(value) ? 1 : 0, type);
             else if (value is string && type != typeof(object)) value = ConvertTo(value, type);
             if (!Equals(GetRowCellValue(h, col), value)) SetRowCellValue(h, col, value);
+        }
+
+        TextBox filterEditor;
+        bool filterPosted;
+
+        /// <summary>Typing in the auto filter row filters at once (as the text changes).</summary>
+        internal void OnGridEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            if (filterEditor != null) filterEditor.TextChanged -= FilterEditor_TextChanged;
+            filterEditor = null;
+            var cell = GridControl.Grid.CurrentCell;
+            if (cell != null && HandleAt(cell.RowIndex) == GridControl.AutoFilterRowHandle && e.Control is TextBox tb)
+            {
+                filterEditor = tb;
+                tb.TextChanged += FilterEditor_TextChanged;
+            }
+        }
+
+        void FilterEditor_TextChanged(object sender, EventArgs e)
+        {
+            if (filterPosted || filterEditor == null) return;
+            filterPosted = true;
+            GridControl.BeginInvoke(new Action(() =>
+            {
+                filterPosted = false;
+                var cell = GridControl.Grid.CurrentCell;
+                if (filterEditor == null || cell == null || HandleAt(cell.RowIndex) != GridControl.AutoFilterRowHandle) return;
+                var col = ColumnAt(cell.ColumnIndex);
+                if (col != null && AutoFilterText(col) != filterEditor.Text) SetAutoFilterText(col, filterEditor.Text);
+            }));
+        }
+
+        internal void OnGridCellEndEdit()
+        {
+            if (filterEditor != null) filterEditor.TextChanged -= FilterEditor_TextChanged;
+            filterEditor = null;
         }
 
         internal void OnGridCurrentCellChanged()

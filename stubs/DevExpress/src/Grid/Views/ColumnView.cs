@@ -24,7 +24,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IBindingList bindingList;
         PropertyDescriptorCollection props;
         List<int> rowsCache = new List<int>();
-        bool refreshPosted, rebuilding;
+        bool refreshPosted, rebuilding, schemaDirty;
         /// <summary>The shown rows (list-source indexes); a pending data change is applied first, except while the grid paints.</summary>
         List<int> rows
         {
@@ -43,6 +43,8 @@ namespace DevExpress.XtraGrid.Views.Base
         object boundSource;
         readonly Dictionary<string, Func<Func<string, object>, object>> expressions = new Dictionary<string, Func<Func<string, object>, object>>();
         readonly HashSet<int> selection = new HashSet<int>();
+        readonly Dictionary<Tuple<object, GridColumn>, object> unboundValues = new Dictionary<Tuple<object, GridColumn>, object>();
+        static object RowKey(object item) => (item as DataRowView)?.Row ?? item;
         ColumnViewOptionsBehavior optionsBehavior;
         ColumnViewOptionsView optionsView;
         ColumnViewOptionsSelection optionsSelection;
@@ -119,8 +121,8 @@ namespace DevExpress.XtraGrid.Views.Base
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
-                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
-                props = ListBindingHelper.GetListItemProperties(list);
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
+                schemaDirty = true;
             dataDirty = true;
             UpdateSummaries();
             if (!refreshPosted && IsMainView && GridControl.IsHandleCreated)
@@ -175,6 +177,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void RebuildRowsCore(bool keepFocus)
         {
+            if (schemaDirty)
+            {
+                schemaDirty = false;
+                var newProps = ListBindingHelper.GetListItemProperties(list);
+                if (props == null || !props.Cast<PropertyDescriptor>().Select(p => p.Name + p.PropertyType).SequenceEqual(newProps.Cast<PropertyDescriptor>().Select(p => p.Name + p.PropertyType)))
+                {
+                    props = newProps;
+                    expressions.Clear();
+                    if (Columns.Count == 0 && props.Count > 0) PopulateColumns();
+                    SyncGridColumns();
+                }
+            }
             int oldListIndex = keepFocus ? GetDataSourceRowIndex(focusedRowHandle) : -1;
             int oldHandle = focusedRowHandle;
             var filter = BuildFilter();
@@ -186,10 +200,11 @@ namespace DevExpress.XtraGrid.Views.Base
             rowsCache = newRows;
             selection.RemoveWhere(h => h >= rowsCache.Count);
             int newHandle = GridControl.InvalidRowHandle;
-            if (rows.Count > 0)
+            if (oldHandle == GridControl.AutoFilterRowHandle && FilterRowOffset == 1) newHandle = oldHandle;
+            else if (rowsCache.Count > 0)
             {
-                newHandle = oldListIndex >= 0 ? rows.IndexOf(oldListIndex) : -1;
-                if (newHandle < 0) newHandle = keepFocus && oldHandle >= 0 ? Math.Min(oldHandle, rows.Count - 1) : 0;
+                newHandle = oldListIndex >= 0 ? rowsCache.IndexOf(oldListIndex) : -1;
+                if (newHandle < 0) newHandle = keepFocus && oldHandle >= 0 ? Math.Min(oldHandle, rowsCache.Count - 1) : 0;
             }
             UpdateGridRows();
             UpdateSummaries();
@@ -308,7 +323,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void SetFocusedRow(int handle, bool force)
         {
-            if (!IsValidRowHandle(handle) && handle != GridControl.AutoFilterRowHandle)
+            if (!IsValidRowHandle(handle) && !(handle == GridControl.AutoFilterRowHandle && FilterRowOffset == 1))
                 handle = rows.Count == 0 ? GridControl.InvalidRowHandle : handle < 0 ? (handle == GridControl.InvalidRowHandle ? handle : 0) : rows.Count - 1;
             if (handle == focusedRowHandle)
             {
@@ -409,8 +424,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { return f(name => GetListSourceRowCellValue(listSourceRowIndex, name)); }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { return null; }
             }
-            var e = new CustomColumnDataEventArgs(column, listSourceRowIndex, null, true, list[listSourceRowIndex]);
-            CustomUnboundColumnData?.Invoke(this, e);
+            var item = list[listSourceRowIndex];
+            if (CustomUnboundColumnData == null)
+            {
+                // no handler: the value set last, or the data field of the same name
+                if (unboundValues.TryGetValue(Tuple.Create(RowKey(item), column), out var stored)) return stored;
+                return GetFieldValue(listSourceRowIndex, column.FieldName);
+            }
+            var e = new CustomColumnDataEventArgs(column, listSourceRowIndex, null, true, item);
+            CustomUnboundColumnData(this, e);
             return e.Value;
         }
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
@@ -443,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
-            if (rowHandle == GridControl.AutoFilterRowHandle) return column == null ? null : AutoFilterText(column);
+            if (rowHandle == GridControl.AutoFilterRowHandle) return column == null || AutoFilterText(column).Length == 0 ? null : AutoFilterText(column);
             return GetListSourceRowCellValue(GetDataSourceRowIndex(rowHandle), column);
         }
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -478,7 +500,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(column.DisplayFormat.FormatString))
                 return column.DisplayFormat.GetDisplayText(value);
             if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
-            if (value is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
+            if (value is DateTime d) return d.ToShortDateString();
             return value == null || value is DBNull ? "" : Convert.ToString(value);
         }
 
@@ -493,8 +515,10 @@ namespace DevExpress.XtraGrid.Views.Base
             syncLock++;
             try
             {
-                if (column.IsUnbound)
-                    CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, value, false, item));
+                if (column.IsUnbound && CustomUnboundColumnData == null && FindProperty(column.FieldName) == null)
+                    unboundValues[Tuple.Create(RowKey(item), column)] = value;
+                else if (column.IsUnbound && CustomUnboundColumnData != null)
+                    CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, listIndex, value, false, item));
                 else if (item is DataRowView drv && drv.Row.Table.Columns.Contains(column.FieldName))
                     drv.Row[column.FieldName] = value ?? DBNull.Value;
                 else
@@ -754,6 +778,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ShowEditor()
         {
+            if (IsMainView && focusedRowHandle == GridControl.AutoFilterRowHandle && FilterRowOffset == 1) { SyncGridCurrentCell(); GridControl.Grid.BeginEdit(true); return; }
             if (!IsMainView || !IsValidRowHandle(focusedRowHandle)) return;
             var col = FocusedColumn;
             if (col == null || !CanEdit(col)) return;
@@ -773,9 +798,17 @@ namespace DevExpress.XtraGrid.Views.Base
             editorRowHandle = focusedRowHandle;
             editorColumn = column;
             edit.EditValue = GetRowCellValue(focusedRowHandle, column);
-            edit.Bounds = grid.GetCellDisplayRectangle(dgc.Index, focusedRowHandle + FilterRowOffset, false);
+            var cell = grid.GetCellDisplayRectangle(dgc.Index, focusedRowHandle + FilterRowOffset, false);
+            cell.Offset(grid.Location);
+            edit.Bounds = cell;
             activeEditor = edit;
-            grid.Controls.Add(edit);
+            syncLock++;
+            try
+            {
+                GridControl.Controls.Add(edit);
+                edit.BringToFront();
+            }
+            finally { syncLock--; }
             edit.Focus();
             edit.KeyDown += (s, e) =>
             {
@@ -848,6 +881,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual string AutoFilterText(GridColumn column) => "";
         internal virtual void SetAutoFilterText(GridColumn column, string text) { }
         internal virtual void ApplyOptions() { }
+        internal virtual void ApplyOptionsLater() { }
 
         internal void RaiseCustomDrawCell(RowCellCustomDrawEventArgs e) => CustomDrawCell?.Invoke(this, e);
         internal bool HasCustomDrawCell => CustomDrawCell != null;

@@ -163,6 +163,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 OptionsFind.AlwaysVisible || OptionsFind.Visible, OptionsView.ShowAutoFilterRow, RowHeight, Appearance.Row.Options.UseFont ? Appearance.Row.Font : null,
                 Appearance.HeaderPanel.Options.UseFont ? Appearance.HeaderPanel.Font : null, IndicatorWidth, OptionsView.ShowHorizontalLines, OptionsView.ShowVerticalLines);
 
+        bool focusedRowHandleIsFilterRow => FocusedRowHandle == GridControl.AutoFilterRowHandle;
+
+        /// <summary>From a paint: options changed since they were applied are applied right after it.</summary>
+        internal override void ApplyOptionsLater()
+        {
+            if (IsMainView && !IsLoading && OptionsKey() != appliedOptions) GridControl.BeginInvoke(new Action(ApplyOptions));
+        }
+
         internal override void ApplyOptions()
         {
             if (!IsMainView || IsLoading) return;
@@ -189,10 +197,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             int offset = OptionsView.ShowAutoFilterRow ? 1 : 0;
             if (offset != appliedFilterRowOffset)
             {
+                if (focusedRowHandleIsFilterRow && offset == 0) FocusedRowHandle = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
                 appliedFilterRowOffset = offset;
-                GridControl.Grid.RowCount = 0;
-                UpdateGridRows();
-                SyncGridCurrentCell();
+                ResetGridRows();
             }
             else if (RowHeight > 0 && g.RowTemplate.Height != RowHeight) UpdateGridRows();
         }
@@ -287,7 +294,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 count++;
                 if (item.SummaryType == SummaryItemType.Sum || item.SummaryType == SummaryItemType.Average)
                 {
-                    try { sum += v is TimeSpan ts ? (decimal)ts.TotalMinutes : Convert.ToDecimal(v); } catch (Exception) { }
+                    try { sum += Convert.ToDecimal(v); } catch (Exception) { }
                 }
                 else
                 {
