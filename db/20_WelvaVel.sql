@@ -128,11 +128,11 @@ SELECT e.ID, e.ID_Szemely, sz.Torzsszam AS Torzsszam_Szemely, sz.Nev AS Nev_Szem
     gt.rajzszam AS Rajzszam_Termek, gt.megnevezes AS Nev_Termek, gm.megnevezes AS Nev_GyartasiMuvelet,
     e.ID_MegrendeltTermekek, e.Kezdes_Idopont, e.Befejezes_Idopont, e.MunkaMennyiseg, e.Selejt,
     DATEDIFF(minute, e.Kezdes_Idopont, ISNULL(e.Befejezes_Idopont, GETDATE())) AS MunkaIdo,
-    CASE WHEN tm.Norma = 1 AND tm.norma_darabszam > 0
-        THEN e.MunkaMennyiseg * 1.0 * tm.norma_perc / tm.norma_darabszam ELSE 0 END AS NormaIdo,
-    CASE WHEN tm.Norma = 1 AND tm.norma_perc > 0
+    CAST(CASE WHEN tm.Norma = 1 AND tm.norma_darabszam > 0
+        THEN e.MunkaMennyiseg * 1.0 * tm.norma_perc / tm.norma_darabszam ELSE 0 END AS decimal(18, 4)) AS NormaIdo,
+    CAST(CASE WHEN tm.Norma = 1 AND tm.norma_perc > 0
         THEN DATEDIFF(minute, e.Kezdes_Idopont, ISNULL(e.Befejezes_Idopont, GETDATE())) * 1.0 * tm.norma_darabszam / tm.norma_perc
-        ELSE 0 END AS NormaMennyiseg
+        ELSE 0 END AS decimal(18, 4)) AS NormaMennyiseg
 FROM ElvegzettMuveletek e
 JOIN Szemelyek sz ON sz.ID = e.ID_Szemely
 JOIN GyartottTermekek_GyartasiMuveletek tm ON tm.id = e.ID_GyartottTermekek_GyartasiMuveletek

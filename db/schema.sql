@@ -24,8 +24,8 @@ GO
 
 CREATE TABLE [dbo].[AlKulcs] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [torolve] bit NULL,
     [Nev] nvarchar(400) NULL,
-    [Torolve] bit NULL,
     [Ig] datetime NULL,
     [Nev_Kulcs] nvarchar(400) NULL,
     [Tipus_Kulcs] nvarchar(400) NULL,
@@ -157,11 +157,11 @@ CREATE TABLE [dbo].[BelepesKreditJovairasok] (
 )
 GO
 
-CREATE TABLE [dbo].[BelepJogok] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+CREATE TABLE [dbo].[Belepjogok] (
     [JogNev] nvarchar(400) NULL,
-    [Telephely] nvarchar(400) NULL,
     [torolve] bit NULL,
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Telephely] nvarchar(400) NULL,
     [IdozonaNev] nvarchar(400) NULL,
     [KulcsNev] nvarchar(400) NULL,
     [OlvasoNev] nvarchar(400) NULL,
@@ -292,9 +292,35 @@ CREATE TABLE [dbo].[Dolgozok] (
 )
 GO
 
-CREATE TABLE [dbo].[Eepromszerkezetek] (
+CREATE TABLE [dbo].[eeprom_archivum] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [leiras] nvarchar(400) NULL
+    [ID_Hardvereszkoz] bigint NULL,
+    [EEPROM_tartalma] nvarchar(max) NULL,
+    [Idopont] datetime NULL
+)
+GO
+
+CREATE TABLE [dbo].[eepromparancsok] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Hardvereszkoz] bigint NULL,
+    [Parancskod] int NULL,
+    [Kulcs] nvarchar(200) NULL,
+    [RegiErtek] nvarchar(200) NULL,
+    [UjErtek] nvarchar(200) NULL,
+    [BiztonsagiIras] bit NULL,
+    [Surgossegkod] int NULL,
+    [KiadasIdeje] datetime NULL,
+    [ProbakSzama] int NULL,
+    [EredmenyIdeje] datetime NULL,
+    [Eredmenykod] int NULL,
+    [id_eeprom_archivum] bigint NULL
+)
+GO
+
+CREATE TABLE [dbo].[eepromszerkezetek] (
+    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [leiras] nvarchar(400) NULL,
+    [definicioini] nvarchar(max) NULL
 )
 GO
 
@@ -507,6 +533,14 @@ CREATE TABLE [dbo].[FelhasznaloOsztalyai] (
 )
 GO
 
+CREATE TABLE [dbo].[Fenykepek] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [id_mozgasesemenyek] bigint NULL,
+    [Kep] varbinary(max) NULL,
+    [Datum] datetime NULL
+)
+GO
+
 CREATE TABLE [dbo].[Fenykepek_tarolt] (
     [kep] varbinary(max) NULL
 )
@@ -563,57 +597,67 @@ CREATE TABLE [dbo].[Hardvereszkoz_nemeeprom_parameter] (
 )
 GO
 
-CREATE TABLE [dbo].[Hardvereszkoz_parameter] (
+CREATE TABLE [dbo].[hardvereszkoz_parameter] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [id_hardvereszkoz] bigint NULL,
-    [eepromparam] nvarchar(400) NULL,
-    [ertek] nvarchar(400) NULL,
-    [hossz] nvarchar(400) NULL,
-    [kulcs] nvarchar(400) NULL,
-    [leiras] nvarchar(400) NULL,
-    [min_irasi_jogszint] nvarchar(400) NULL,
-    [min_olvasasi_jogszint] nvarchar(400) NULL,
-    [tipuskod] nvarchar(400) NULL,
-    [utolso_iras] nvarchar(400) NULL,
-    [utolso_olvasas] nvarchar(400) NULL
+    [kulcs] nvarchar(200) NULL,
+    [ertek] nvarchar(2000) NULL,
+    [eepromparam] bit NULL,
+    [utolso_iras] datetime NULL,
+    [utolso_olvasas] datetime NULL,
+    [tipuskod] int NULL,
+    [leiras] nvarchar(max) NULL,
+    [min_irasi_jogszint] int NULL,
+    [min_olvasasi_jogszint] int NULL,
+    [hossz] int NULL
 )
 GO
 
 CREATE TABLE [dbo].[Hardvereszkozok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
-    [id_hardvertipus] bigint NULL,
+    [Nev] nvarchar(200) NULL,
     [ID_KommCsatorna] bigint NULL,
+    [UtolsoRekordSzam] int NULL,
+    [PCSCim] bigint NULL,
     [ID_Telephely] bigint NULL,
-    [Releido] int NULL,
-    [zar_zarva] bit NULL,
+    [UtolsoRekordIdo] datetime NULL,
+    [id_hardvertipus] bigint NULL,
+    [utolsoasysi] nvarchar(2000) NULL,
     [aktiv] bit NULL,
+    [feladatlista] nvarchar(20) NULL,
+    [EsLetoltesOK] bit NULL,
+    [FwFrissitesOK] bit NULL,
+    [IdozonakOK] bit NULL,
+    [JogelemekOK] bit NULL,
+    [KartyajogokOK] bit NULL,
+    [UnnepnapokOK] bit NULL,
+    [KulsoOlvasoja] int NULL,
+    [KulsoOlvasoja2] int NULL,
+    [utolsovaltozaslekeres] datetime NULL,
+    [torolve] bit NULL,
+    [Releido] int NULL,
+    [nemlehethozzajog] bit NULL,
+    [CsatlakozasIntervallum] int NULL,
+    [id_rhs] bigint NULL,
+    [javitasra] bit NULL,
+    [javitasra_datum] datetime NULL,
+    [zar_zarva] bit NULL,
     [befele_motozas_lehetseges] bit NULL,
     [blokk] nvarchar(400) NULL,
-    [feladatlista] nvarchar(400) NULL,
     [feladatlista_egyszer] nvarchar(400) NULL,
     [ferfiszekreny] bit NULL,
     [ID_Terkep] bigint NULL,
     [kifele_motozas_lehetseges] bit NULL,
     [letiltva_pc] bit NULL,
-    [PCSCim] int NULL,
     [sorszam] nvarchar(400) NULL,
     [szektor] nvarchar(400) NULL,
-    [torolve] bit NULL,
     [X_Terkep] nvarchar(400) NULL,
     [Y_Terkep] nvarchar(400) NULL,
-    [CsatlakozasIntervallum] nvarchar(400) NULL,
-    [KulsoOlvasoja] nvarchar(400) NULL,
-    [KulsoOlvasoja2] nvarchar(400) NULL,
     [Megjegyzes] nvarchar(400) NULL,
-    [UtolsoRekordIdo] nvarchar(400) NULL,
-    [UtolsoRekordSzam] nvarchar(400) NULL,
     [WT2oraid] nvarchar(400) NULL,
     [id_gyartasimuvelet] bigint NULL,
     [id_szekreny_jelado] bigint NULL,
-    [nemlehethozzajog] nvarchar(400) NULL,
-    [tarseszkoz] nvarchar(400) NULL,
-    [utolsoasysi] nvarchar(400) NULL
+    [tarseszkoz] nvarchar(400) NULL
 )
 GO
 
@@ -645,11 +689,11 @@ CREATE TABLE [dbo].[Hardvertipus_parameter] (
 GO
 
 CREATE TABLE [dbo].[hardvertipusok] (
+    [id_eepromszerkezet] bigint NULL,
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [nev] nvarchar(400) NULL,
     [lathato] nvarchar(400) NULL,
     [id_bootloader_tipus] bigint NULL,
-    [id_eepromszerkezet] bigint NULL,
     [id_firmware_tipus] bigint NULL,
     [id_infranyakfw_tipus] bigint NULL,
     [id_olvasonyakfw_tipus] bigint NULL,
@@ -929,16 +973,16 @@ CREATE TABLE [dbo].[JogcsoportTagsagTervezetek] (
 GO
 
 CREATE TABLE [dbo].[JogElemek] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Kulcs] bigint NULL,
+    [ID_BelepJog] bigint NULL,
     [ID_Olvaso] bigint NULL,
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ID_Szoba] bigint NULL,
     [torolve] bit NULL,
     [EngedelyBe] int NULL,
     [EngedelyKi] int NULL,
-    [ID_BelepJog] bigint NULL,
     [ID_Idozona] bigint NULL,
-    [jovahagyaskell] bit NULL,
-    [id_kulcs] bigint NULL
+    [jovahagyaskell] bit NULL
 )
 GO
 
@@ -1104,9 +1148,10 @@ GO
 
 CREATE TABLE [dbo].[KommCsatornak] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [aktiv] bit NULL,
+    [torolve] bit NULL,
     [IPCim] nvarchar(400) NULL,
     [Nev] nvarchar(400) NULL,
-    [aktiv] bit NULL,
     [AutoSyncTime] bit NULL,
     [DailyBroadcastRestart] bit NULL,
     [MindenCsomagCimzettjeAPC] bit NULL,
@@ -1121,7 +1166,6 @@ CREATE TABLE [dbo].[KommCsatornak] (
     [Timeout1] int NULL,
     [Timeout2] int NULL,
     [Timeout3] int NULL,
-    [torolve] bit NULL,
     [Megjegyzes] nvarchar(400) NULL,
     [Online] int NULL
 )
@@ -1183,6 +1227,8 @@ CREATE TABLE [dbo].[KulcsJogcsoportOsszerendelesek] (
 GO
 
 CREATE TABLE [dbo].[Kulcsok] (
+    [Aktiv] bit NULL,
+    [Torolve] bit NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Nev] nvarchar(400) NULL,
     [ID_Jelado] bigint NULL,
@@ -1199,14 +1245,12 @@ CREATE TABLE [dbo].[Kulcsok] (
     [SzemelyTelefon] nvarchar(400) NULL,
     [colUEsemenyTipus] nvarchar(400) NULL,
     [telephelynev] nvarchar(400) NULL,
-    [Aktiv] bit NULL,
     [BiztonsagiSzint] int NULL,
     [ElviteliIdoKorlatPerc] int NULL,
     [id_hardvereszkoz] bigint NULL,
     [ID_Telephely] bigint NULL,
     [kmoraallas] int NULL,
-    [tipus] int NULL,
-    [Torolve] bit NULL
+    [tipus] int NULL
 )
 GO
 
@@ -1253,6 +1297,20 @@ GO
 CREATE TABLE [dbo].[LehetsegesSzekrenyJeladok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Kartyaszam] nvarchar(400) NULL
+)
+GO
+
+CREATE TABLE [dbo].[Lekerdezesek] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Terminal] bigint NULL,
+    [ID_Felhasznalo] bigint NULL,
+    [Muveletek] nvarchar(10) NULL,
+    [Sikeressegek] nvarchar(10) NULL,
+    [UjMozgasok] nvarchar(10) NULL,
+    [KuldottJogok] nvarchar(10) NULL,
+    [ipcim] nvarchar(16) NULL,
+    [kezdes] datetime NULL,
+    [vege] datetime NULL
 )
 GO
 
@@ -1624,6 +1682,7 @@ CREATE TABLE [dbo].[NyugtazasTipusok] (
 GO
 
 CREATE TABLE [dbo].[Olvasok] (
+    [idkamera] nvarchar(100) NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Nev] nvarchar(400) NULL,
     [IranyKezelesCODE] int NULL,
@@ -1639,7 +1698,6 @@ CREATE TABLE [dbo].[Olvasok] (
     [id_Terulet] bigint NULL,
     [id_terulet_telepites] bigint NULL,
     [id_terulet_vedett] bigint NULL,
-    [idkamera] nvarchar(400) NULL,
     [jovahagyasvizsgalat] bit NULL,
     [mozgasantipassbackhez] bit NULL,
     [mindenkiserletjogosantipassbackhez] bit NULL,
@@ -1796,6 +1854,7 @@ CREATE TABLE [dbo].[Penznemek] (
 GO
 
 CREATE TABLE [dbo].[PeriodikusEljarasok] (
+    [UtolsoLefutas] datetime NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Eljarasnev] nvarchar(400) NULL,
     [Engedelyezve] bit NULL
@@ -1807,14 +1866,14 @@ CREATE TABLE [dbo].[PortaiEsemenynaplo] (
 )
 GO
 
-CREATE TABLE [dbo].[Portak] (
+CREATE TABLE [dbo].[portak] (
+    [id_videoserver] bigint NULL,
+    [munkaallomasnev] nvarchar(100) NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Irany] nvarchar(400) NULL,
     [Megjegyzes] nvarchar(400) NULL,
-    [MunkaallomasNev] nvarchar(400) NULL,
     [Nev] nvarchar(400) NULL,
     [ID_Olvaso] bigint NULL,
-    [ID_Videoserver] bigint NULL,
     [ID_Hardvereszkoz] bigint NULL
 )
 GO
@@ -2157,7 +2216,8 @@ CREATE TABLE [dbo].[SzemelyTervezetek] (
 GO
 
 CREATE TABLE [dbo].[Szenzorok] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [torolve] bit NULL,
     [Megnevezes] nvarchar(400) NULL,
     [ID_Hardvereszkoz] bigint NULL,
     [intervallumtarolas_kuszoberteke] int NULL,
@@ -2405,8 +2465,9 @@ CREATE TABLE [dbo].[VendegLatogatasokNaplo] (
 )
 GO
 
-CREATE TABLE [dbo].[Videoservers] (
+CREATE TABLE [dbo].[videoservers] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ip] nvarchar(100) NULL,
     [nev] nvarchar(400) NULL
 )
 GO

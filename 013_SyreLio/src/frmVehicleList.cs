@@ -133,6 +133,13 @@ namespace SyreLio
         }
 
         /// <summary>
+        /// The grid's navigator has no custom buttons, so there is no button to act on.
+        /// </summary>
+        private void EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
+        {
+        }
+
+        /// <summary>
         /// Raised by the shared card reader, which is not necessarily on the UI thread, so the grid
         /// is touched only through Invoke. The ActiveForm check keeps a swipe from moving this grid
         /// while another window has focus.

@@ -19,18 +19,9 @@ namespace Admin
 
         #region Layout ablak megnyitása
 
-        public delegate long GetMunkafolyamatIDDelegate();
         public GetMunkafolyamatIDDelegate GetMunkafolyamatID;
-        public delegate long GetMunkafolyamatElrendezesIDDelegate();
         public GetMunkafolyamatElrendezesIDDelegate GetMunkafolyamatElrendezesID;
 
-        public long? MunkafolyamatID
-        {
-            get
-            {
-                return fmk.ID_FelhasznaloiMunkafolyamat;
-            }
-        }
 
         static FelhasznaloiMunkafolyamatKezelo fmk;
         private bool? _sajatElrendezes;
@@ -49,7 +40,6 @@ namespace Admin
         /// <summary>
         /// Komponens változó
         /// </summary>
-        private System.ComponentModel.IContainer components;
 
         private System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 
@@ -110,7 +100,6 @@ namespace Admin
         private DevExpress.XtraBars.BarButtonItem bbiAjtok;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rpgAjtok;
         private SolraLor.LayoutManager layoutManager = new SolraLor.LayoutManager();
-        public SolraLor.ILayoutManager LayoutManager { get { return layoutManager; } }
         public DevExpress.XtraBars.DefaultBarAndDockingController alapertelmezettRibbonKinezet;
         private DevExpress.XtraBars.BarButtonItem bbiExport;
         private DevExpress.XtraBars.BarButtonItem barButtonItem1;
@@ -198,9 +187,6 @@ namespace Admin
         private DevExpress.XtraBars.BarButtonItem bbiMozgaskodok;
         private DevExpress.XtraBars.BarButtonItem bbiDiszponalas;
 
-        private static string helpFile;
-        private static string logoFile;
-        private static string backgroundFile;
         private DevExpress.XtraBars.BarButtonItem bbiBelepjogTervezet;
         private DevExpress.XtraBars.BarButtonItem bbKreditNaplo;
         private DevExpress.XtraBars.BarButtonItem bbiUjJelszo;

@@ -583,7 +583,7 @@ namespace GalmeLor.Formok
 			// 
 			// szemelyekBindingSource
 			// 
-			this.szemelyekBindingSource.DataSource = typeof(WorktimeDAL.Szemelyek);
+			this.szemelyekBindingSource.DataSource = typeof(WorktimeDAL.Szemely);
 			// 
 			// szobaIDComboBox
 			// 

@@ -17,7 +17,7 @@ namespace GalmeLor.Models
         /// Declared with new, so a call through a JeladoKezelo reference runs the base version and
         /// skips the revocation.
         /// </summary>
-        public new void JeladoKiadas(Jelado jelado, long SzemelyID, DateTime? tol, DateTime? ig)
+        public new void JeladoKiadas(Jelado jelado, long SzemelyID, DateTime? tol, DateTime? ig = null)
         {
             List<JeladoNaplo> kiadottJeladok = this.SzemelynekKiadottJeladoErreAzIdoIntervallumra(SzemelyID);
             if (kiadottJeladok.Count > 0)

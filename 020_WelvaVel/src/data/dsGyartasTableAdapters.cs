@@ -106,9 +106,13 @@ namespace WelvaVel.data.dsGyartasTableAdapters
         protected static string Mutatok(string a, string selejt) =>
             a + ".MunkaMennyiseg, " + a + ".NormaMennyiseg, " + a + ".MunkaMennyiseg - " + a + ".NormaMennyiseg AS ElteresMennyiseg, " +
             a + ".MunkaIdo, " + a + ".NormaIdo, " + a + ".NormaIdo - " + a + ".MunkaIdo AS ElteresIdo, " + a + "." + selejt + " AS SelejtMennyiseg, " +
-            "CASE WHEN " + a + ".NormaIdo > 0 THEN " + a + ".MunkaIdo * 1.0 / " + a + ".NormaIdo ELSE 0 END AS IdoHatekonysag, " +
-            "CASE WHEN " + a + ".NormaMennyiseg > 0 THEN " + a + ".MunkaMennyiseg * 1.0 / " + a + ".NormaMennyiseg ELSE 0 END AS MennyisegHatekonysag, " +
-            "CASE WHEN " + a + ".NormaMennyiseg - " + a + "." + selejt + " > 0 THEN " + a + ".MunkaMennyiseg * 1.0 / (" + a + ".NormaMennyiseg - " + a + "." + selejt + ") ELSE 0 END AS MennyisegHatekonysag2";
+            Arany(a + ".NormaIdo > 0", a + ".MunkaIdo", a + ".NormaIdo") + " AS IdoHatekonysag, " +
+            Arany(a + ".NormaMennyiseg > 0", a + ".MunkaMennyiseg", a + ".NormaMennyiseg") + " AS MennyisegHatekonysag, " +
+            Arany(a + ".NormaMennyiseg - " + a + "." + selejt + " > 0", a + ".MunkaMennyiseg", "(" + a + ".NormaMennyiseg - " + a + "." + selejt + ")") + " AS MennyisegHatekonysag2";
+
+        /// <summary>The ratio of two values when the condition holds, else 0, to four decimals.</summary>
+        protected static string Arany(string feltetel, string szamlalo, string nevezo) =>
+            "CAST(CASE WHEN " + feltetel + " THEN " + szamlalo + " * 1.0 / " + nevezo + " ELSE 0 END AS decimal(18, 4))";
 
         /// <summary>The production log summed by one key column, joined to what describes the key.</summary>
         protected static string Osszesites(string kulcs, string oszlopok, string kapcsolat, string szures) =>
@@ -230,7 +234,7 @@ namespace WelvaVel.data.dsGyartasTableAdapters
     public class MegrendelesekAllapotaLekTableAdapter : TableAdapterBase
     {
         public int Fill(dsGyartas.MegrendelesekAllapotaLekDataTable dataTable) => Fill(dataTable,
-            "SELECT o.*, o.rendeles_db - o.kesz_db AS hatra_db, CASE WHEN o.rendeles_db > 0 THEN o.kesz_db * 1.0 / o.rendeles_db ELSE 0 END AS Keszultseg FROM " +
+            "SELECT o.*, o.rendeles_db - o.kesz_db AS hatra_db, " + Arany("o.rendeles_db > 0", "o.kesz_db", "o.rendeles_db") + " AS Keszultseg FROM " +
             "(SELECT m.id AS id_megrendeles, m.azonosito, m.hatarido, mt.pozicio, gt.rajzszam AS Rajzszam_Termek, gt.megnevezes AS Nev_Termek, " +
             "tm.sorrend, gm.megnevezes AS Nev_GyartasiMuvelet, mt.darabszam AS rendeles_db, " +
             "(SELECT ISNULL(SUM(e.MunkaMennyiseg), 0) FROM ElvegzettMuveletek e WHERE e.ID_MegrendeltTermekek = mt.id AND e.ID_GyartottTermekek_GyartasiMuveletek = tm.id) AS kesz_db " +
@@ -322,8 +326,8 @@ namespace WelvaVel.data.dsGyartasTableAdapters
         public int Fill(dsGyartas.FelhasznaloOnlineDataTable dataTable) => Fill(dataTable,
             "SELECT o.*, o.MuszakNapiEngedelyezettSzunetIdo - o.MuszakSzunetIdo AS SzunetHatra, " +
             "CASE WHEN o.MuszakSzunetIdo < o.MuszakNapiEngedelyezettSzunetIdo THEN o.MuszakSzunetIdo ELSE o.MuszakNapiEngedelyezettSzunetIdo END AS MuszakSzunetIdoOK, " +
-            "CASE WHEN o.MuszakNormaMennyiseg > 0 THEN o.MuszakMunkaMennyiseg * 1.0 / o.MuszakNormaMennyiseg ELSE 0 END AS Hatekonysag, " +
-            "CASE WHEN o.MuszakNormaMennyiseg - o.MuszakSelejt > 0 THEN o.MuszakMunkaMennyiseg * 1.0 / (o.MuszakNormaMennyiseg - o.MuszakSelejt) ELSE 0 END AS Hatekonysag2 FROM " +
+            Arany("o.MuszakNormaMennyiseg > 0", "o.MuszakMunkaMennyiseg", "o.MuszakNormaMennyiseg") + " AS Hatekonysag, " +
+            Arany("o.MuszakNormaMennyiseg - o.MuszakSelejt > 0", "o.MuszakMunkaMennyiseg", "(o.MuszakNormaMennyiseg - o.MuszakSelejt)") + " AS Hatekonysag2 FROM " +
             "(SELECT sz.ID, sz.Nev AS Nev_Szemely, sz.Torzsszam AS Torzsszam_Szemely, t.Belepes, t.Utolsoeletjel, t.Kilepes, " +
             "CASE WHEN t.Kilepes IS NOT NULL THEN 1 WHEN sn.ID IS NOT NULL THEN 4 WHEN e.ID IS NOT NULL THEN 3 ELSE 2 END AS ID_Statusz, " +
             "CASE WHEN t.Kilepes IS NOT NULL THEN N'Műszakban nem lévő' WHEN sn.ID IS NOT NULL THEN N'Szünetben lévő' WHEN e.ID IS NOT NULL THEN N'Gyártáson lévő' " +

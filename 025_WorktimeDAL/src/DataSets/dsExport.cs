@@ -18,6 +18,7 @@ namespace WorktimeDAL
             Tables.Add(new olvasokDataTable());
             Tables.Add(new OsztalyokLekDataTable());
             Tables.Add(new TelephelyekDataTable());
+            Relations.Add("FK_jogosultsag_Idozonak", Tables["Idozonak"].Columns["ID"], Tables["jogosultsag"].Columns["ID_Idozona"], false);
         }
 
         public alapadatokDataTable alapadatok { get { return (alapadatokDataTable)Tables["alapadatok"]; } }
@@ -146,13 +147,17 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
+                Col("ID", typeof(long));
                 Col("Nev", typeof(string));
+                Key("ID");
             }
 
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public IdozonakRow NewIdozonakRow() { return (IdozonakRow)NewRow(); }
             public void AddIdozonakRow(IdozonakRow row) { Rows.Add(row); }
             public void RemoveIdozonakRow(IdozonakRow row) { Rows.Remove(row); }
+            public IdozonakRow FindByID(long ID) { return (IdozonakRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakRow(builder); }
         }
 
@@ -160,9 +165,13 @@ namespace WorktimeDAL
         {
             internal IdozonakRow(DataRowBuilder rb) : base(rb) { }
 
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public bool IsIDNull() { return IsNull("ID"); }
+            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
             public void SetNevNull() { this["Nev"] = DBNull.Value; }
+            public jogosultsagRow[] GetjogosultsagRows() { return Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_jogosultsag_Idozonak"]), x => (jogosultsagRow)x); }
         }
 
         public partial class jeladonaploDataTable : TypedTable<jeladonaploRow>
@@ -197,9 +206,11 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("id_olvaso", typeof(long));
+                Col("ID_Idozona", typeof(long));
             }
 
             public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
+            public DataColumn ID_IdozonaColumn { get { return Columns["ID_Idozona"]; } }
             public jogosultsagRow NewjogosultsagRow() { return (jogosultsagRow)NewRow(); }
             public void AddjogosultsagRow(jogosultsagRow row) { Rows.Add(row); }
             public void RemovejogosultsagRow(jogosultsagRow row) { Rows.Remove(row); }
@@ -213,6 +224,10 @@ namespace WorktimeDAL
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
             public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
+            public long ID_Idozona { get { return Get<long>("ID_Idozona"); } set { Set("ID_Idozona", value); } }
+            public bool IsID_IdozonaNull() { return IsNull("ID_Idozona"); }
+            public void SetID_IdozonaNull() { this["ID_Idozona"] = DBNull.Value; }
+            public IdozonakRow IdozonakRow { get { return (IdozonakRow)GetParentRow(Table.DataSet.Relations["FK_jogosultsag_Idozonak"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_jogosultsag_Idozonak"]); } }
         }
 
         public partial class olvasokDataTable : TypedTable<olvasokRow>

@@ -37,6 +37,7 @@ namespace WorktimeDAL
             Tables.Add(new OsztalyokDataTable());
             Tables.Add(new TelephelyekDataTable());
             Tables.Add(new teruletekDataTable());
+            Relations.Add("FK_editHardvereszkozok_hardvertipusok", Tables["hardvertipusok"].Columns["id"], Tables["editHardvereszkozok"].Columns["id_hardvertipus"], false);
         }
 
         public AjtokNyitvaTartasiIdoszakaiDataTable AjtokNyitvaTartasiIdoszakai { get { return (AjtokNyitvaTartasiIdoszakaiDataTable)Tables["AjtokNyitvaTartasiIdoszakai"]; } }
@@ -320,6 +321,7 @@ namespace WorktimeDAL
             public string utolsoasysi { get { return Get<string>("utolsoasysi"); } set { Set("utolsoasysi", value); } }
             public bool IsutolsoasysiNull() { return IsNull("utolsoasysi"); }
             public void SetutolsoasysiNull() { this["utolsoasysi"] = DBNull.Value; }
+            public hardvertipusokRow hardvertipusokRow { get { return (hardvertipusokRow)GetParentRow(Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]); } }
         }
 
         public partial class edithardvertipusokDataTable : TypedTable<edithardvertipusokRow>
@@ -1370,6 +1372,7 @@ namespace WorktimeDAL
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
             public void SetnevNull() { this["nev"] = DBNull.Value; }
+            public editHardvereszkozokRow[] GeteditHardvereszkozokRows() { return Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]), x => (editHardvereszkozokRow)x); }
         }
 
         public partial class IdozonakLekDataTable : TypedTable<IdozonakLekRow>

@@ -1907,15 +1907,18 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
+                Col("Tipus", typeof(int));
                 Col("Nev", typeof(string));
-                Col("Tipus", typeof(string));
+                Key("Tipus");
             }
 
-            public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TelephelySzemelyTipusRow NewTelephelySzemelyTipusRow() { return (TelephelySzemelyTipusRow)NewRow(); }
             public void AddTelephelySzemelyTipusRow(TelephelySzemelyTipusRow row) { Rows.Add(row); }
             public void RemoveTelephelySzemelyTipusRow(TelephelySzemelyTipusRow row) { Rows.Remove(row); }
+            public TelephelySzemelyTipusRow AddTelephelySzemelyTipusRow(int Tipus, string Nev) { return AddValues(Tipus, Nev); }
+            public TelephelySzemelyTipusRow FindByTipus(int Tipus) { return (TelephelySzemelyTipusRow)Rows.Find(new object[] { Tipus }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelySzemelyTipusRow(builder); }
         }
 
@@ -1923,12 +1926,12 @@ namespace WorktimeDAL
         {
             internal TelephelySzemelyTipusRow(DataRowBuilder rb) : base(rb) { }
 
+            public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
+            public bool IsTipusNull() { return IsNull("Tipus"); }
+            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
             public void SetNevNull() { this["Nev"] = DBNull.Value; }
-            public string Tipus { get { return Get<string>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
         }
 
         public partial class TeruletekEditDataTable : TypedTable<TeruletekEditRow>

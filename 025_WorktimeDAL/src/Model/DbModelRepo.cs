@@ -18,12 +18,24 @@ namespace WorktimeDAL
         /// <summary>Stands for "no date" in the lists that show an open revocation date.</summary>
         public static readonly DateTime MinDateTime = new DateTime(1900, 1, 1);
 
+        /// <summary>
+        /// A context whose entities stay plain objects after it is disposed: navigations that were
+        /// not loaded read as null instead of trying to load from a closed context.
+        /// </summary>
+        private static ProxernetEntities Kontextus()
+        {
+            ProxernetEntities db = ProxernetEntities.GetProxernetEntities();
+            db.Configuration.ProxyCreationEnabled = false;
+            db.Configuration.LazyLoadingEnabled = false;
+            return db;
+        }
+
         /// <summary>The database server's current time.</summary>
         public static DateTime Now
         {
             get
             {
-                using (var db = ProxernetEntities.GetProxernetEntities())
+                using (var db = Kontextus())
                 {
                     return db.Database.SqlQuery<DateTime>("SELECT GETDATE()").First();
                 }
@@ -33,7 +45,7 @@ namespace WorktimeDAL
         /// <summary>The value of a key in beallitas; null when there is no such key.</summary>
         public static string Beallitas(string kulcs)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Beallitasok.Where(b => b.kulcs == kulcs).Select(b => b.ertek).FirstOrDefault();
             }
@@ -42,7 +54,7 @@ namespace WorktimeDAL
         /// <summary>The person with the work schedule, department and site loaded; null when missing.</summary>
         public static Szemely Szemely(long id)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Szemelyek.Include(sz => sz.Munkarend).Include(sz => sz.Osztaly).Include(sz => sz.Telephely)
                     .Include(sz => sz.Ceg).Include(sz => sz.IgenyloOsztaly).Include(sz => sz.Szabadsag)
@@ -59,7 +71,7 @@ namespace WorktimeDAL
         /// <summary>The person's last balance closing on or before the given day; null when there is none.</summary>
         public static BalanszZaras BalanszZaras(long idSzemely, DateTime datum)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.BalanszZarasok.Where(b => b.ID_Szemely == idSzemely && b.ZarasForduloNap <= datum)
                     .OrderByDescending(b => b.ZarasForduloNap).FirstOrDefault();
@@ -88,7 +100,7 @@ namespace WorktimeDAL
 
         public static Jelado JeladoKartyaszamAlapjan(long kartyaszam)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Jeladok.FirstOrDefault(j => j.Kartyaszam == kartyaszam);
             }
@@ -102,7 +114,7 @@ namespace WorktimeDAL
         {
             DateTime tol = kiadva ?? DateTime.Now;
             DateTime ig = visszavonva ?? DateTime.MaxValue;
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.JeladoNaplok.Include(jn => jn.Jelado)
                     .Where(jn => jn.Jelado.Kartyaszam == kartyaszam
@@ -123,7 +135,7 @@ namespace WorktimeDAL
         {
             DateTime tol = kiadva ?? DateTime.Now;
             DateTime ig = visszavonva ?? DateTime.MaxValue;
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.JeladoNaplok
                     .Where(jn => jn.ID_Jelado == idJelado && jn.ID_Szemely != idSzemely
@@ -136,7 +148,7 @@ namespace WorktimeDAL
         /// <summary>Records the person's exit: the exit date, and revokes the transponders still valid then.</summary>
         public static void SzemelyKileptet(long idSzemely, DateTime kilepDatum)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 Szemely szemely = db.Szemelyek.First(sz => sz.ID == idSzemely);
                 szemely.KilepDatum = kilepDatum;
@@ -158,7 +170,7 @@ namespace WorktimeDAL
         /// <summary>Marks the person deleted and revokes the transponders still issued.</summary>
         public static void SzemelyTorol(long idSzemely)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 DateTime most = DateTime.Now;
                 Szemely szemely = db.Szemelyek.First(sz => sz.ID == idSzemely);
@@ -175,7 +187,7 @@ namespace WorktimeDAL
         /// <summary>Deletes an unused work schedule; false when persons or their history still refer to it.</summary>
         public static bool MunkarendTorol(long idMunkarend)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 if (db.Szemelyek.Any(sz => sz.ID_Munkarend == idMunkarend) || db.MunkarendNaplo.Any(mn => mn.ID_Munkarend == idMunkarend))
                 {
@@ -197,7 +209,7 @@ namespace WorktimeDAL
         /// <summary>A guest (not deleted) with this document number; null when there is none.</summary>
         public static Szemely GetVendegByOkmany(string okmany)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Szemelyek.Where(sz => sz.Vendeg && sz.VendegOkmany == okmany && sz.Torolve != true)
                     .OrderByDescending(sz => sz.ID).FirstOrDefault();
@@ -207,7 +219,7 @@ namespace WorktimeDAL
         /// <summary>The highest numeric staff number; -1 when no staff number is a number.</summary>
         public static long MaxTorzsszam()
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 long max = -1;
                 foreach (string t in db.Szemelyek.Where(sz => sz.Torzsszam != null).Select(sz => sz.Torzsszam).ToList())
@@ -225,7 +237,7 @@ namespace WorktimeDAL
         /// <summary>The largest ID of the table; 0 when it is empty.</summary>
         public static long UtolsoSor(string tabla)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Database.SqlQuery<long>("SELECT ISNULL(CAST(MAX(ID) AS bigint), 0) FROM [" + tabla.Replace("]", "]]") + "]").First();
             }
@@ -234,7 +246,7 @@ namespace WorktimeDAL
         /// <summary>Whether a row of the table has this value in the column.</summary>
         public static bool VanIlyen(string tabla, string oszlop, string ertek)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Database.SqlQuery<int>("SELECT COUNT(*) FROM [" + tabla.Replace("]", "]]") + "] WHERE [" + oszlop.Replace("]", "]]") + "] = @p0",
                     new System.Data.SqlClient.SqlParameter("@p0", (object)ertek ?? DBNull.Value)).First() > 0;
@@ -244,7 +256,7 @@ namespace WorktimeDAL
         /// <summary>The annual leave rows of the year that starts on <paramref name="ev"/>.</summary>
         public static IEnumerable<Szabadsag> GetSzabadsagok(DateTime ev)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Szabadsagok.Where(sz => sz.Ev == ev).ToList();
             }
@@ -253,7 +265,7 @@ namespace WorktimeDAL
         /// <summary>Stores the person's annual leave for the year: updates the existing row or adds one.</summary>
         public static void SetSzabadsag(Szabadsag szabadsag)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 Szabadsag sor = db.Szabadsagok.FirstOrDefault(sz => sz.ID_Szemely == szabadsag.ID_Szemely && sz.Ev == szabadsag.Ev);
                 if (sor == null)
@@ -272,7 +284,7 @@ namespace WorktimeDAL
         /// </summary>
         public static IEnumerable<SzemelyTallozo> GetSzemelyekByFelhasznalo(long? idFelhasznalo)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 IQueryable<Szemely> szemelyek = db.Szemelyek.Include(sz => sz.Osztaly).Include(sz => sz.Munkarend).Where(sz => sz.Torolve != true);
                 if (idFelhasznalo != null)
@@ -313,7 +325,7 @@ namespace WorktimeDAL
 
         private static List<FelhasznaloTallozo> Felhasznalok()
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Database.SqlQuery<FelhasznaloTallozo>("SELECT ID, Nev FROM Felhasznalok WHERE Torolve = 0 OR Torolve IS NULL ORDER BY Nev").ToList();
             }
@@ -322,7 +334,7 @@ namespace WorktimeDAL
         /// <summary>The remark of the person's attendance sheet for the month starting on <paramref name="honap"/>.</summary>
         public static string GetJelenletiIvMegjegyzes(DateTime honap, long idSzemely)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.JelenletiIvMegjegyzesek.Where(m => m.ID_Szemely == idSzemely && m.Honap == honap).Select(m => m.Megjegyzes).FirstOrDefault();
             }
@@ -330,7 +342,7 @@ namespace WorktimeDAL
 
         public static void SetJelenletiIvMegjegyzes(DateTime honap, long idSzemely, string megjegyzes, long idFelhasznalo)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 JelenletiIvMegjegyzes sor = db.JelenletiIvMegjegyzesek.FirstOrDefault(m => m.ID_Szemely == idSzemely && m.Honap == honap);
                 if (sor == null)
@@ -348,7 +360,7 @@ namespace WorktimeDAL
         /// <summary>The oldest fire alarm not printed yet; null when there is none.</summary>
         public static Tuzriado GetUnprintedFireAlarm()
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 return db.Tuzriadok.Where(t => t.Nyomtatva == null).OrderBy(t => t.ID).FirstOrDefault();
             }
@@ -356,7 +368,7 @@ namespace WorktimeDAL
 
         public static void SetPrintedFireAlarm(Tuzriado tuzriado)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 Tuzriado sor = db.Tuzriadok.First(t => t.ID == tuzriado.ID);
                 sor.Nyomtatva = DateTime.Now;
@@ -373,7 +385,7 @@ namespace WorktimeDAL
 
         public static IEnumerable<MunkaidosSzabaly> MunkaidosSzablyok(string culture, long? id)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 List<MunkaidosSzabaly> szabalyok = db.MunkaidosSzabalyok.Where(m => id == null || m.Id == id).OrderBy(m => m.FigyelembeveteliSorrend).ToList();
                 Dictionary<long, string> szovegek = Szovegek(db, culture);
@@ -395,7 +407,7 @@ namespace WorktimeDAL
 
         public static IEnumerable<MunkaidosErtekTipus> MunkaidosErtekTipusok(string culture)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 Dictionary<long, string> szovegek = Szovegek(db, culture);
                 List<MunkaidosErtekTipus> lista = db.MunkaidosErtekTipusok.OrderBy(t => t.Id).ToList();
@@ -406,7 +418,7 @@ namespace WorktimeDAL
 
         public static IEnumerable<MunkaidosSzabalyTipus> MunkaidosSzabalyTipusok(string culture)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 Dictionary<long, string> szovegek = Szovegek(db, culture);
                 List<MunkaidosSzabalyTipus> lista = db.MunkaidosSzabalyTipusok.OrderBy(t => t.Id).ToList();
@@ -417,7 +429,7 @@ namespace WorktimeDAL
 
         public static IEnumerable<MunkaidosSzabalyIdotartam> MunkaidosSzabalyIdotartamok(string culture)
         {
-            using (var db = ProxernetEntities.GetProxernetEntities())
+            using (var db = Kontextus())
             {
                 Dictionary<long, string> szovegek = Szovegek(db, culture);
                 List<MunkaidosSzabalyIdotartam> lista = db.MunkaidosSzabalyIdotartamok.OrderBy(t => t.Id).ToList();

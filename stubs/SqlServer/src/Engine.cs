@@ -34,7 +34,7 @@ namespace SqlServerStub
         public void Transaction(int envType, long newId, long oldId) { }
     }
 
-    /// <summary>Keeps the first result set (INSERT … EXEC).</summary>
+    /// <summary>Keeps the rows of the result sets (INSERT … EXEC).</summary>
     sealed class CaptureSink : IResultSink
     {
         readonly IResultSink inner; public List<object[]> Rows = new List<object[]>();
@@ -52,17 +52,18 @@ namespace SqlServerStub
         public readonly Server Server; public readonly Database Db; public readonly SqliteConnection Conn;
         public readonly string User, App, Host; public readonly int Spid;
         public string DatabaseName => Db.Name;
-        public bool NoMars, NoCount, FmtOnly;
+        public bool NoCount, FmtOnly;
         public int TranCount; long tranId; static long tranCounter;
         public bool InTransaction => TranCount > 0;
         public object LastIdentity; public int FetchStatus = -1;
-        public TsqlException UdfError;   // an error raised inside a tsql_* function during the current statement
+        public TsqlException UdfError;
+        public bool Quiet;   // while loading a schema: errors are reported by the caller   // an error raised inside a tsql_* function during the current statement
         public readonly Dictionary<string, TableInfo> TempTables = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, Cursor> cursors = new Dictionary<string, Cursor>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<int, (string stmt, string decl)> prepared = new Dictionary<int, (string, string)>();
         readonly Stack<string> texts = new Stack<string>();
         IResultSink sink = NullSink.Instance;
-        int tableVarCounter, depth;
+        int tableVarCounter, depth, preparedCounter;
 
         public Session(Server server, string database, string user, string app, string host, int spid)
         {
@@ -99,9 +100,9 @@ namespace SqlServerStub
 
         // ---------------- entry points used by the TDS layer ----------------
 
-        public void ResetConnection()
+        public void ResetConnection(bool keepTransaction = false)
         {
-            if (TranCount > 0) { try { Run("ROLLBACK"); } catch { } TranCount = 0; }
+            if (TranCount > 0 && !keepTransaction) { try { Run("ROLLBACK"); } catch { } TranCount = 0; }
             foreach (var t in TempTables.Values) try { Run($"DROP TABLE IF EXISTS temp.{Translator.Q(t.SqlName)}"); } catch { }
             TempTables.Clear(); cursors.Clear(); NoCount = false; FmtOnly = false; LastIdentity = null;
         }
@@ -130,12 +131,14 @@ namespace SqlServerStub
             if (f.IsProcedure) f.TempCreated.Add(name);
         }
 
-        /// <summary>Runs a whole script (the schema file), going on after a failing statement.</summary>
-        public void ExecuteScript(string sql)
+        /// <summary>Runs a whole script (a schema file), going on after a failing statement; the texts of the
+        /// failing statements are added to <paramref name="failed"/> (to be tried again after the other files).</summary>
+        public void ExecuteScript(string sql, List<string> failed)
         {
             sink = NullSink.Instance;
             var script = (TSqlScript)Parse(sql);
             texts.Push(sql);
+            Quiet = true;
             try
             {
                 foreach (var batch in script.Batches)
@@ -144,11 +147,12 @@ namespace SqlServerStub
                     foreach (var st in batch.Statements)
                     {
                         try { Exec(st, f); }
-                        catch (Exception e) { Console.Error.WriteLine($"schema: {e.Message}\n  in: {Snippet(st)}"); }
+                        catch (Exception e) { failed.Add(TextOf(st)); Server.Log("schema", e.Message); }
                     }
+                    DropFrameTables(f);
                 }
             }
-            finally { texts.Pop(); }
+            finally { texts.Pop(); Quiet = false; }
         }
 
         string Snippet(TSqlFragment f)
@@ -196,7 +200,7 @@ namespace SqlServerStub
                     return;
                 case 11: case 13:
                     {
-                        int h = prepared.Count + 1;
+                        int h = ++preparedCounter;
                         prepared[h] = ((string)call.Params[2].Value, call.Params[1].Value as string);
                         call.Params[0].Value = (long)h;
                         if (id == 13) ExecSql((string)call.Params[2].Value, call.Params.Skip(3).ToList());
@@ -312,7 +316,7 @@ namespace SqlServerStub
                     throw new TsqlException(201, $"Procedure or function '{r.Name}' expects parameter '{pn}', which was not supplied.");
             }
             bool saveNoCount = NoCount;
-            if (++depth > 32) { depth = 0; throw new TsqlException(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
+            if (++depth > 32) { depth--; throw new TsqlException(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
             texts.Push(r.Text);
             try { ExecList(body.StatementList?.Statements, f); }
             finally { texts.Pop(); depth--; NoCount = saveNoCount; DropFrameTables(f); }
@@ -494,19 +498,19 @@ namespace SqlServerStub
             {
                 var u = UdfError; UdfError = null;
                 f.LastError = u.Number;
-                Server.Log("error", u.Message + "\n  in: " + Snippet(s));
+                if (!Quiet) Server.Log("error", u.Message + "\n  in: " + Snippet(s));
                 throw u;
             }
             catch (SqliteException e)
             {
                 f.LastError = 50000;
-                Server.Log("error", e.Message + "\n  in: " + Snippet(s));
+                if (!Quiet) Server.Log("error", e.Message + "\n  in: " + Snippet(s));
                 throw Translate(e);
             }
             catch (TsqlException e)
             {
                 f.LastError = e.Number;
-                if (!(s is TryCatchStatement) && !(s is BeginEndBlockStatement) && !(s is IfStatement) && !(s is WhileStatement) && !(s is ExecuteStatement))
+                if (!Quiet && !(s is TryCatchStatement) && !(s is BeginEndBlockStatement) && !(s is IfStatement) && !(s is WhileStatement) && !(s is ExecuteStatement))
                     Server.Log("error", e.Message + "\n  in: " + Snippet(s));
                 throw;
             }
@@ -833,6 +837,11 @@ namespace SqlServerStub
                     ExecSqlStatement(ps, f);
                     return;
                 }
+                if (name.Equals("sp_rename", StringComparison.OrdinalIgnoreCase))
+                {
+                    Rename(ps.Select(p => Conv.ToText(Eval(p.ParameterValue, f).Value, null, -1)).ToList());
+                    return;
+                }
                 if (name.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) && Db.Routine(name, Conn) == null)
                 {
                     Server.Log("ignored", "EXEC " + name);
@@ -855,6 +864,30 @@ namespace SqlServerStub
                 if (spec.Variable != null) Assign(f, spec.Variable.Name, ret, SqlType.Int);
             }
             finally { sink = saveSink; }
+        }
+
+        /// <summary>sp_rename 'table', 'new' or sp_rename 'table.column', 'new', 'COLUMN'.</summary>
+        void Rename(List<string> a)
+        {
+            var parts = a[0].Replace("[", "").Replace("]", "").Split('.').ToList();
+            if (parts.Count > 1 && parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase)) parts.RemoveAt(0);
+            bool column = a.Count > 2 && a[2].Equals("COLUMN", StringComparison.OrdinalIgnoreCase);
+            var info = Db.Table(parts[0], Conn) ?? throw new TsqlException(15248, $"Either the parameter @objname is ambiguous or the claimed @objtype is wrong.");
+            using var c = Conn.CreateCommand();
+            c.Parameters.AddWithValue("$t", info.Name); c.Parameters.AddWithValue("$n", a[1]);
+            if (column)
+            {
+                Run($"ALTER TABLE {Translator.Q(info.SqlName)} RENAME COLUMN {Translator.Q(parts[1])} TO {Translator.Q(a[1])}");
+                c.Parameters.AddWithValue("$c", parts[1]);
+                c.CommandText = "UPDATE __tsql_meta SET col = $n WHERE name = $t COLLATE NOCASE AND col = $c COLLATE NOCASE AND kind IN ('type','identity','default')";
+            }
+            else
+            {
+                Run($"ALTER TABLE {Translator.Q(info.SqlName)} RENAME TO {Translator.Q(a[1])}");
+                c.CommandText = "UPDATE __tsql_meta SET name = $n WHERE name = $t COLLATE NOCASE AND kind IN ('type','identity','default','defname')";
+            }
+            c.ExecuteNonQuery();
+            Db.Invalidate(info.Name); Db.Invalidate(a[1]);
         }
 
         void ExecSqlStatement(IList<ExecuteParameter> ps, Frame f)

@@ -15,7 +15,6 @@ namespace SqlServerStub
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         static readonly ConcurrentDictionary<string, SqlType> types = new ConcurrentDictionary<string, SqlType>();
         static readonly ConcurrentDictionary<string, Regex> patterns = new ConcurrentDictionary<string, Regex>();
-        static readonly Random random = new Random();
 
         static SqlType T(object decl) => decl == null ? null : types.GetOrAdd((string)decl, SqlType.Parse);
 
@@ -112,7 +111,7 @@ namespace SqlServerStub
                 return Conv.ToDouble(a[0]).ToString((string)a[1], culture);
             });
             F("tsql_newid", a => Guid.NewGuid().ToString().ToUpperInvariant(), false);
-            F("tsql_rand", a => random.NextDouble(), false);
+            F("tsql_rand", a => Random.Shared.NextDouble(), false);
             F("tsql_isnumeric", a => a[0] switch
             {
                 null => 0L,

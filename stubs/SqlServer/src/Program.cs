@@ -1,6 +1,7 @@
 // Stands in for Microsoft SQL Server: a TDS server on 127.0.0.1 that keeps each database in a SQLite file.
 // Usage: SqlServer [--port 1433] [--data path/ProxerNet.sqlite] [--schema file.sql|folder] [--verbose]
-// (or the environment variables SQLSTUB_PORT, SQLSTUB_DATA, SQLSTUB_SCHEMA).
+// (or the environment variables SQLSTUB_PORT, SQLSTUB_DATA, SQLSTUB_SCHEMA, SQLSTUB_VERBOSE=1).
+// --verbose logs every batch and RPC call to stderr; errors and ignored statements are always logged.
 // The login's database name selects <data folder>/<name>.sqlite; an empty name or "master" selects the data file.
 // A database file that does not exist yet is created and the schema script(s) run into it.
 using System;
@@ -30,6 +31,7 @@ namespace SqlServerStub
             s.Port = int.TryParse(Environment.GetEnvironmentVariable("SQLSTUB_PORT"), out var ep) ? ep : s.Port;
             s.DataFile = Environment.GetEnvironmentVariable("SQLSTUB_DATA") ?? s.DataFile;
             s.Schema = Environment.GetEnvironmentVariable("SQLSTUB_SCHEMA");
+            s.Verbose = Environment.GetEnvironmentVariable("SQLSTUB_VERBOSE") == "1";
             for (int i = 0; i < args.Length; i++)
             {
                 switch (args[i])
@@ -73,10 +75,22 @@ namespace SqlServerStub
                 {
                     var files = Directory.Exists(Schema) ? Directory.GetFiles(Schema, "*.sql").OrderBy(f => f, StringComparer.Ordinal).ToArray() : new[] { Schema };
                     using var session = new Session(this, key, "sa", "schema", "localhost", 0);
+                    var failed = new List<string>();
                     foreach (var f in files)
                     {
                         Console.WriteLine($"creating {db.Name} from {f}");
-                        session.ExecuteScript(File.ReadAllText(f));
+                        session.ExecuteScript(File.ReadAllText(f), failed);
+                    }
+                    // statements that needed objects of a later file get a second try
+                    for (int pass = 0; pass < 2 && failed.Count > 0; pass++)
+                    {
+                        var again = failed; failed = new List<string>();
+                        foreach (var text in again) session.ExecuteScript(text, failed);
+                    }
+                    foreach (var text in failed)
+                    {
+                        try { session.ExecuteBatch(text, NullSink.Instance); }
+                        catch (Exception e) { Console.Error.WriteLine($"schema error: {e.Message}\n  in: {(text.Length > 300 ? text.Substring(0, 300) + "…" : text)}"); }
                     }
                 }
                 return db;
@@ -85,7 +99,7 @@ namespace SqlServerStub
 
         public void Log(string kind, string message)
         {
-            if (!Verbose && kind != "error" && kind != "ignored") return;
+            if (!Verbose && kind != "error" && kind != "ignored") return;   // "schema": first-try failures while loading
             lock (logLock) Console.Error.WriteLine($"[{kind}] {message}");
         }
     }

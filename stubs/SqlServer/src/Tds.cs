@@ -580,7 +580,7 @@ namespace SqlServerStub
         void Handle(Channel ch, byte[] msg)
         {
             byte type = ch.Type;
-            if (session != null && (ch.Status & 0x18) != 0 && type != 6) session.ResetConnection();
+            if (session != null && (ch.Status & 0x18) != 0 && type != 6) session.ResetConnection((ch.Status & 0x10) != 0);
             switch (type)
             {
                 case 0x12: PreLogin(ch, msg); return;
@@ -676,7 +676,6 @@ namespace SqlServerStub
             resp.Done(0xFD, 0, 0, 0);
             Send(ch, resp.ToArray());
             packetSize = size;
-            if (!marsOffered) session.NoMars = true;
         }
 
         void Rpc(TdsReader rd, TdsResponse resp)

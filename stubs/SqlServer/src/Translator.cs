@@ -721,7 +721,8 @@ namespace SqlServerStub
                 if (c is UniqueConstraintDefinition uc)
                 {
                     if (uc.IsPrimaryKey && uc != pk) continue;
-                    parts.Add((uc.IsPrimaryKey ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(", ", uc.Columns.Select(x => Q(x.Column.MultiPartIdentifier.Identifiers.Last().Value))) + ")");
+                    bool asPk = uc.IsPrimaryKey && !info.Columns.Any(x => x.Identity);
+                    parts.Add((asPk ? "PRIMARY KEY (" : "UNIQUE (") + string.Join(", ", uc.Columns.Select(x => Q(x.Column.MultiPartIdentifier.Identifiers.Last().Value))) + ")");
                 }
                 else if (c is CheckConstraintDefinition ck) parts.Add("CHECK (" + Bool(ck.CheckCondition) + ")");
                 else if (c is DefaultConstraintDefinition dc && dc.Column != null)

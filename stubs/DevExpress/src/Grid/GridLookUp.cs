@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
-        public override string EditorTypeName => "GridLookUpEdit";
     }
 
     public class SearchLookUpEdit : GridLookUpEditBase
@@ -28,7 +27,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSearchLookUpEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
-        public override string EditorTypeName => "SearchLookUpEdit";
     }
 }
 

@@ -267,7 +267,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             if (!CanEdit(col)) { e.Cancel = true; return; }
-            if (UsesOverlayEditor(col))
+            if (UsesOverlayEditor(h, col))
             {
                 e.Cancel = true;
                 GridControl.BeginInvoke(new Action(() => ShowOverlayEditor(col)));
@@ -357,7 +357,7 @@ namespace DevExpress.XtraGrid.Views.Base
             string text = Convert.ToString(e.FormattedValue);
             var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, app, h, col, GetRowCellValue(h, col), text)
             {
-                Cell = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo(col, h, e.CellBounds)
+                Cell = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo()
             };
             const DataGridViewPaintParts back = DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.SelectionBackground;
             e.Paint(e.ClipBounds, back);

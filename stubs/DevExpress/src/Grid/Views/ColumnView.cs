@@ -197,6 +197,7 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < count; i++)
                 if (filter == null || filter(i)) newRows.Add(i);
             SortRows(newRows);
+            bool countChanged = rowsCache.Count != newRows.Count;
             rowsCache = newRows;
             selection.RemoveWhere(h => h >= rowsCache.Count);
             int newHandle = GridControl.InvalidRowHandle;
@@ -209,7 +210,9 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateGridRows();
             UpdateSummaries();
             SetFocusedRow(newHandle, true);
+            if (countChanged) RaiseRowCountChanged();
         }
+        internal virtual void RaiseRowCountChanged() { }
 
         Func<int, bool> BuildFilter()
         {
@@ -476,16 +479,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
 
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => GetListSourceDisplayText(GetDataSourceRowIndex(rowHandle), column);
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => GetListSourceDisplayText(GetDataSourceRowIndex(rowHandle), column, rowHandle);
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
         public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focusedRowHandle, fieldName);
 
-        internal string GetListSourceDisplayText(int listIndex, GridColumn column)
+        internal string GetListSourceDisplayText(int listIndex, GridColumn column, int rowHandle = GridControl.InvalidRowHandle)
         {
             if (column == null || listIndex < 0) return "";
             var value = GetListSourceRowCellValue(listIndex, column);
-            var text = FormatValue(column, value);
+            var text = FormatValue(column, value, rowHandle >= 0 ? CellEdit(rowHandle, column) : column.ColumnEdit);
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs(column, value, text, listIndex);
@@ -495,11 +498,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return text ?? "";
         }
 
-        internal static string FormatValue(GridColumn column, object value)
+        internal static string FormatValue(GridColumn column, object value, RepositoryItem edit)
         {
             if (column.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(column.DisplayFormat.FormatString))
                 return column.DisplayFormat.GetDisplayText(value);
-            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
+            if (edit != null) return edit.GetDisplayText(value);
             if (value is DateTime d) return d.ToShortDateString();
             return value == null || value is DBNull ? "" : Convert.ToString(value);
         }
@@ -769,7 +772,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool CanEdit(GridColumn column)
         {
-            if (column == null || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly)
+            if (column == null || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly)
                 return false;
             var e = new CancelEventArgs();
             ShowingEditor?.Invoke(this, e);
@@ -782,11 +785,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsMainView || !IsValidRowHandle(focusedRowHandle)) return;
             var col = FocusedColumn;
             if (col == null || !CanEdit(col)) return;
-            if (UsesOverlayEditor(col)) ShowOverlayEditor(col);
+            if (UsesOverlayEditor(focusedRowHandle, col)) ShowOverlayEditor(col);
             else GridControl.Grid.BeginEdit(true);
         }
 
-        internal static bool UsesOverlayEditor(GridColumn column) => column.ColumnEdit != null && !(column.ColumnEdit is RepositoryItemCheckEdit);
+        /// <summary>The editor of a cell: the column's, unless a CustomRowCellEdit handler gives another.</summary>
+        internal virtual RepositoryItem CellEdit(int rowHandle, GridColumn column) => column.ColumnEdit;
+        internal bool UsesOverlayEditor(int rowHandle, GridColumn column) { var e = CellEdit(rowHandle, column); return e != null && !(e is RepositoryItemCheckEdit); }
 
         internal void ShowOverlayEditor(GridColumn column)
         {
@@ -794,7 +799,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var grid = GridControl.Grid;
             var dgc = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
             if (dgc == null || !IsValidRowHandle(focusedRowHandle)) return;
-            var edit = column.ColumnEdit.CreateEditor();
+            var edit = CellEdit(focusedRowHandle, column).CreateEditor();
             editorRowHandle = focusedRowHandle;
             editorColumn = column;
             edit.EditValue = GetRowCellValue(focusedRowHandle, column);

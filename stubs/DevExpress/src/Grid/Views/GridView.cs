@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum ScrollVisibility { Never, Always, Auto }
 
     public class GridView : ColumnView
     {
@@ -38,30 +37,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
-        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
-        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public GridOptionsHint OptionsHint { get; } = new GridOptionsHint();
-        public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
-        public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
 
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
-        public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
-        public string GroupPanelText { get; set; } = "";
-        public string NewItemRowText { get; set; } = "";
-        public string PreviewFieldName { get; set; } = "";
-        public string GroupFormat { get; set; } = "";
         public int IndicatorWidth { get; set; } = -1;
         public int BestFitMaxRowCount { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
-        public int FooterPanelHeight { get; set; } = -1;
-        public int GroupRowHeight { get; set; } = -1;
-        public int LevelIndent { get; set; } = -1;
-        public int FixedLineWidth { get; set; } = 2;
-        public string ChildGridLevelName { get; set; } = "";
         public Rectangle CustomizationFormBounds { get; set; }
         public int RowHeight { get; set; } = -1;
         internal override int RowHeightInternal => RowHeight;
@@ -69,18 +50,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowClickEventHandler RowClick;
-        public event RowCellClickEventHandler RowCellClick;
         public event RowObjectCustomDrawEventHandler CustomDrawFooter;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
-        public event CustomRowCellEditEventHandler CustomRowCellEdit, CustomRowCellEditForEditing;
-        public event MasterRowCanExpandEventHandler MasterRowExpanding, MasterRowCanExpand;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event MasterRowCanExpandEventHandler MasterRowExpanding;
         public event MasterRowEmptyEventHandler MasterRowEmpty;
         public event MasterRowGetChildListEventHandler MasterRowGetChildList;
-        public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName, MasterRowGetRelationDisplayCaption;
-        public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event ColumnEventHandler ColumnWidthChanged;
-        public event EventHandler RowCountChanged, TopRowChanged, ColumnPositionChanged, EndSorting, StartSorting, EndGrouping, StartGrouping;
+        public event EventHandler RowCountChanged;
 
         public int TopRowIndex
         {
@@ -90,7 +68,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!IsMainView || !IsValidRowHandle(value)) return;
                 try { GridControl.Grid.FirstDisplayedScrollingRowIndex = value + FilterRowOffset; }
                 catch (InvalidOperationException) { }
-                TopRowChanged?.Invoke(this, EventArgs.Empty);
             }
         }
         public int LeftCoord
@@ -98,10 +75,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return IsMainView ? GridControl.Grid.HorizontalScrollingOffset : 0; }
             set { if (IsMainView) GridControl.Grid.HorizontalScrollingOffset = Math.Max(0, value); }
         }
-        public bool IsRowVisible(int rowHandle)
-            => IsMainView && IsValidRowHandle(rowHandle) && GridControl.Grid.Rows[rowHandle + FilterRowOffset].Displayed;
-        public void MakeRowVisible(int rowHandle) { if (!IsRowVisible(rowHandle)) TopRowIndex = rowHandle; }
-        public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
 
         // grouping: group columns sort first; rows are not folded under group rows
         int groupCount;
@@ -126,42 +99,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusedRowHandle = rowHandle;
             SelectRow(rowHandle);
         }
-        public GridColumnReadOnlyCollection GroupedColumns
-            => new GridColumnReadOnlyCollection(Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList());
         internal override IEnumerable<GridColumn> SortColumns
-            => GroupedColumns.Concat(SortInfo.Select(s => s.Column).Where(c => c.GroupIndex < 0)).Distinct();
-        public void ClearGrouping() { BeginSort(); foreach (GridColumn c in Columns) c.GroupIndex = -1; EndSort(); }
+            => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).Concat(SortInfo.Select(s => s.Column).Where(c => c.GroupIndex < 0)).Distinct();
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void CollapseGroupRow(int rowHandle) { }
-        public bool GetRowExpanded(int rowHandle) => true;
-        public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public int GetChildRowCount(int rowHandle) => 0;
-        public object GetGroupRowValue(int rowHandle) => null;
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
-        public void CollapseAllDetails() { }
-        public bool GetMasterRowExpanded(int rowHandle) => false;
+
+        internal override RepositoryItem CellEdit(int rowHandle, GridColumn column)
+        {
+            if (CustomRowCellEdit == null || rowHandle < 0) return column.ColumnEdit;
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem;
+        }
+        internal override void RaiseRowCountChanged() => RowCountChanged?.Invoke(this, EventArgs.Empty);
 
         internal override bool AllowSortColumn(GridColumn column)
-            => column.OptionsColumn.AllowSort == DefaultBoolean.True || (column.OptionsColumn.AllowSort == DefaultBoolean.Default && OptionsCustomization.AllowSort);
+            => column.OptionsColumn.AllowSort != DefaultBoolean.False;
         internal override void RaiseColumnWidthChanged(GridColumn column) => ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(column));
 
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
-        public void DestroyCustomization() { }
-        public void ShowFilterEditor(GridColumn defaultColumn) { }
 
         // ---- options applied to the DataGridView ----
 
         internal override int FilterRowOffset => appliedFilterRowOffset;
 
         internal string OptionsKey()
-            => string.Join("|", OptionsSelection.MultiSelect, OptionsSelection.MultiSelectMode, OptionsView.ShowIndicator, OptionsView.ShowColumnHeaders,
-                OptionsCustomization.AllowColumnMoving, OptionsCustomization.AllowColumnResizing, OptionsView.ColumnAutoWidth, OptionsView.ShowFooter,
+            => string.Join("|", OptionsSelection.MultiSelect, OptionsView.ShowIndicator, OptionsView.ColumnAutoWidth, OptionsView.ShowFooter,
                 OptionsFind.AlwaysVisible || OptionsFind.Visible, OptionsView.ShowAutoFilterRow, RowHeight, Appearance.Row.Options.UseFont ? Appearance.Row.Font : null,
-                Appearance.HeaderPanel.Options.UseFont ? Appearance.HeaderPanel.Font : null, IndicatorWidth, OptionsView.ShowHorizontalLines, OptionsView.ShowVerticalLines);
+                Appearance.HeaderPanel.Options.UseFont ? Appearance.HeaderPanel.Font : null, IndicatorWidth);
 
         bool focusedRowHandleIsFilterRow => FocusedRowHandle == GridControl.AutoFilterRowHandle;
 
@@ -179,17 +142,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             appliedOptions = key;
             var g = GridControl.Grid;
             if (g.MultiSelect != OptionsSelection.MultiSelect) g.MultiSelect = OptionsSelection.MultiSelect;
-            var mode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
-            if (g.SelectionMode != mode) g.SelectionMode = mode;
             g.RowHeadersVisible = OptionsView.ShowIndicator;
             if (IndicatorWidth > 3) g.RowHeadersWidth = IndicatorWidth;
-            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            g.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
-            g.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            g.CellBorderStyle = OptionsView.ShowHorizontalLines && OptionsView.ShowVerticalLines ? DataGridViewCellBorderStyle.Single
-                : OptionsView.ShowHorizontalLines ? DataGridViewCellBorderStyle.SingleHorizontal
-                : OptionsView.ShowVerticalLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
             if (Appearance.Row.Options.UseFont) g.DefaultCellStyle.Font = Appearance.Row.Font;
             if (Appearance.HeaderPanel.Options.UseFont) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             GridControl.Footer.Visible = OptionsView.ShowFooter;
@@ -335,8 +290,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void FormatCell(int rowHandle, GridColumn column, AppearanceObject appearance)
         {
-            if (OptionsView.EnableAppearanceEvenRow && rowHandle % 2 == 0) CopyAppearance(Appearance.EvenRow, appearance);
-            if (OptionsView.EnableAppearanceOddRow && rowHandle % 2 == 1) CopyAppearance(Appearance.OddRow, appearance);
             var state = rowHandle == FocusedRowHandle ? GridRowCellState.Focused : GridRowCellState.Default;
             if (RowStyle != null) RowStyle(this, new RowStyleEventArgs(rowHandle, appearance, state));
             if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, state, appearance, GetRowCellValue(rowHandle, column)));
@@ -374,7 +327,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var p = GridControl.PointToClient(GridControl.Grid.PointToScreen(new Point(r.X + e.X, r.Y + e.Y)));
             var mouse = new MouseEventArgs(e.Button, doubleClick ? 2 : 1, p.X, p.Y, 0);
             RowClick?.Invoke(this, new RowClickEventArgs(mouse, h, CalcHitInfo(p)));
-            if (col != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(mouse, h, col, GetRowCellValue(h, col)));
         }
 
         internal override void OnGridKeyPress(KeyPressEventArgs e)
@@ -385,7 +337,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             incrementalTime = DateTime.Now;
             if (StartIncrementalSearch(incrementalText + e.KeyChar)) e.Handled = true;
         }
-        bool CanEditQuiet(GridColumn col) => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly;
+        bool CanEditQuiet(GridColumn col) => OptionsBehavior.Editable && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly;
 
         /// <summary>Focuses the first row (from the focused one) whose focused-column text starts with the text.</summary>
         public bool StartIncrementalSearch(string text)
@@ -406,15 +358,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             incrementalText = incrementalText.Substring(0, incrementalText.Length - 1);
             return false;
         }
-        public void StopIncrementalSearch() => incrementalText = "";
-        public string GetIncrementalText() => incrementalText;
 
         // ---- hit testing, view info ----
 
         public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var info = new GridHitInfo { HitPoint = pt, View = this };
+            var info = new GridHitInfo();
             if (!IsMainView) return info;
             var gp = GridControl.ToGridPoint(pt);
             var ht = GridControl.Grid.HitTest(gp.X, gp.Y);
@@ -445,30 +395,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject FilterPanel { get; } = new AppearanceObject();
-        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
-        public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject VertLine { get; } = new AppearanceObject();
-        public AppearanceObject DetailTip { get; } = new AppearanceObject();
-        public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
-        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
-        public AppearanceObject FixedLine { get; } = new AppearanceObject();
-        public AppearanceObject RowSeparator { get; } = new AppearanceObject();
-        public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
-        public AppearanceObject GroupButton { get; } = new AppearanceObject();
-        public AppearanceObject CustomizationFormHint { get; } = new AppearanceObject();
     }
 }
 
@@ -480,21 +409,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public class GridHitInfo
     {
-        public Point HitPoint { get; internal set; }
-        public BaseView View { get; internal set; }
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool IsValid => HitTest != GridHitTest.None;
-        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.Row || HitTest == GridHitTest.RowIndicator;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InDataRow => InRow && RowHandle >= 0;
-        public bool InGroupRow => false;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel;
-        public bool InFooter => HitTest == GridHitTest.Footer;
-        public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
-        public bool InFilterPanel => HitTest == GridHitTest.FilterPanel;
     }
 
     /// <summary>What a grid view shows on screen now.</summary>
@@ -512,16 +431,13 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public class GridRowInfo
     {
-        public int RowHandle { get; internal set; }
+        internal int RowHandle;
     }
 
     /// <summary>The cell being drawn (RowCellCustomDrawEventArgs.Cell).</summary>
     public class GridCellInfo
     {
-        internal GridCellInfo(GridColumn column, int rowHandle, Rectangle bounds) { Column = column; RowHandle = rowHandle; Bounds = bounds; }
-        public GridColumn Column { get; }
-        public int RowHandle { get; }
-        public Rectangle Bounds { get; }
+        internal GridCellInfo() { }
         public DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo ViewInfo => null;
     }
 
@@ -529,6 +445,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public bool IsRowIndicator { get; internal set; }
         public string DisplayText { get; set; } = "";
-        public int ImageIndex { get; set; } = -1;
     }
 }
