@@ -670,8 +670,8 @@ CREATE TABLE [dbo].[HardverRiasztasok] (
 GO
 
 CREATE TABLE [dbo].[HardverTerkep] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Kep] varbinary(max) NULL,
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Cim] nvarchar(400) NULL,
     [Emelet] nvarchar(400) NULL,
     [Lat] nvarchar(400) NULL,
@@ -1106,6 +1106,13 @@ CREATE TABLE [dbo].[KartyaTulajAdatai] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [nev] nvarchar(400) NULL,
     [Vendeg] bit NULL
+)
+GO
+
+CREATE TABLE [dbo].[kedvezmenymatrica] (
+    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [nev] nvarchar(400) NULL,
+    [id_kedvezmenytipus] bigint NULL
 )
 GO
 
@@ -1805,15 +1812,15 @@ GO
 CREATE TABLE [dbo].[Parkolasok] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [jegyszam] nvarchar(400) NULL,
-    [jid] nvarchar(400) NULL,
+    [jid] bigint NULL,
     [rendszam] nvarchar(400) NULL,
-    [befidop] nvarchar(400) NULL,
-    [erkezes] nvarchar(400) NULL,
+    [befidop] datetime NULL,
+    [erkezes] datetime NULL,
     [fizetendo] nvarchar(400) NULL,
     [kedvezmenyErtek] nvarchar(400) NULL,
     [osszeg] nvarchar(400) NULL,
     [potkocsi] nvarchar(400) NULL,
-    [tavozas] nvarchar(400) NULL,
+    [tavozas] datetime NULL,
     [tavozhat] nvarchar(400) NULL
 )
 GO

@@ -33,7 +33,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public Kreditmozgasok2Row NewKreditmozgasok2Row() { return (Kreditmozgasok2Row)NewRow(); }
             public void AddKreditmozgasok2Row(Kreditmozgasok2Row row) { Rows.Add(row); }
-            public void RemoveKreditmozgasok2Row(Kreditmozgasok2Row row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Kreditmozgasok2Row(builder); }
         }
 
@@ -42,8 +41,6 @@ namespace WorktimeDAL
             internal Kreditmozgasok2Row(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SzemelyekDataTable : TypedTable<SzemelyekRow>
@@ -58,7 +55,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SzemelyekRow NewSzemelyekRow() { return (SzemelyekRow)NewRow(); }
             public void AddSzemelyekRow(SzemelyekRow row) { Rows.Add(row); }
-            public void RemoveSzemelyekRow(SzemelyekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyekRow(builder); }
         }
 
@@ -67,8 +63,6 @@ namespace WorktimeDAL
             internal SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class Belepesikredit_LevonasDataTable : TypedTable<Belepesikredit_LevonasRow>
@@ -83,7 +77,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public Belepesikredit_LevonasRow NewBelepesikredit_LevonasRow() { return (Belepesikredit_LevonasRow)NewRow(); }
             public void AddBelepesikredit_LevonasRow(Belepesikredit_LevonasRow row) { Rows.Add(row); }
-            public void RemoveBelepesikredit_LevonasRow(Belepesikredit_LevonasRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Belepesikredit_LevonasRow(builder); }
         }
 
@@ -92,8 +85,6 @@ namespace WorktimeDAL
             internal Belepesikredit_LevonasRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

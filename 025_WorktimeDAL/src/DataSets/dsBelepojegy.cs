@@ -30,7 +30,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public JGE_OsztalyokLekRow NewJGE_OsztalyokLekRow() { return (JGE_OsztalyokLekRow)NewRow(); }
             public void AddJGE_OsztalyokLekRow(JGE_OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveJGE_OsztalyokLekRow(JGE_OsztalyokLekRow row) { Rows.Remove(row); }
             public JGE_OsztalyokLekRow FindByID(long ID) { return (JGE_OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JGE_OsztalyokLekRow(builder); }
         }
@@ -40,11 +39,8 @@ namespace WorktimeDAL
             internal JGE_OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

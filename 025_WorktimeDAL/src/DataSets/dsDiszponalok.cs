@@ -41,10 +41,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
             public Disz_BelepJogokLekRow NewDisz_BelepJogokLekRow() { return (Disz_BelepJogokLekRow)NewRow(); }
             public void AddDisz_BelepJogokLekRow(Disz_BelepJogokLekRow row) { Rows.Add(row); }
-            public void RemoveDisz_BelepJogokLekRow(Disz_BelepJogokLekRow row) { Rows.Remove(row); }
             public Disz_BelepJogokLekRow FindByID(long ID) { return (Disz_BelepJogokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Disz_BelepJogokLekRow(builder); }
         }
@@ -54,14 +52,9 @@ namespace WorktimeDAL
             internal Disz_BelepJogokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
             public bool IsTelephelyNull() { return IsNull("Telephely"); }
-            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
         }
 
         public partial class Disz_DiszponalokDataTable : TypedTable<Disz_DiszponalokRow>
@@ -83,11 +76,8 @@ namespace WorktimeDAL
             public DataColumn ID_BelepjogColumn { get { return Columns["ID_Belepjog"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn JognevColumn { get { return Columns["Jognev"]; } }
-            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
             public Disz_DiszponalokRow NewDisz_DiszponalokRow() { return (Disz_DiszponalokRow)NewRow(); }
             public void AddDisz_DiszponalokRow(Disz_DiszponalokRow row) { Rows.Add(row); }
-            public void RemoveDisz_DiszponalokRow(Disz_DiszponalokRow row) { Rows.Remove(row); }
             public Disz_DiszponalokRow FindByID(long ID) { return (Disz_DiszponalokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Disz_DiszponalokRow(builder); }
         }
@@ -97,23 +87,15 @@ namespace WorktimeDAL
             internal Disz_DiszponalokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Belepjog { get { return Get<long>("ID_Belepjog"); } set { Set("ID_Belepjog", value); } }
             public bool IsID_BelepjogNull() { return IsNull("ID_Belepjog"); }
-            public void SetID_BelepjogNull() { this["ID_Belepjog"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public string Jognev { get { return Get<string>("Jognev"); } set { Set("Jognev", value); } }
-            public bool IsJognevNull() { return IsNull("Jognev"); }
-            public void SetJognevNull() { this["Jognev"] = DBNull.Value; }
             public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
-            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
-            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
         }
 
         public partial class Disz_DiszponalokLekDataTable : TypedTable<Disz_DiszponalokLekRow>
@@ -132,14 +114,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn BelepJogokJogNevColumn { get { return Columns["BelepJogokJogNev"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn FelhasznalokNevColumn { get { return Columns["FelhasznalokNev"]; } }
             public DataColumn ID_BelepjogColumn { get { return Columns["ID_Belepjog"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
             public Disz_DiszponalokLekRow NewDisz_DiszponalokLekRow() { return (Disz_DiszponalokLekRow)NewRow(); }
             public void AddDisz_DiszponalokLekRow(Disz_DiszponalokLekRow row) { Rows.Add(row); }
-            public void RemoveDisz_DiszponalokLekRow(Disz_DiszponalokLekRow row) { Rows.Remove(row); }
             public Disz_DiszponalokLekRow FindByID(long ID) { return (Disz_DiszponalokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Disz_DiszponalokLekRow(builder); }
         }
@@ -149,20 +128,13 @@ namespace WorktimeDAL
             internal Disz_DiszponalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string BelepJogokJogNev { get { return Get<string>("BelepJogokJogNev"); } set { Set("BelepJogokJogNev", value); } }
-            public bool IsBelepJogokJogNevNull() { return IsNull("BelepJogokJogNev"); }
-            public void SetBelepJogokJogNevNull() { this["BelepJogokJogNev"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public string FelhasznalokNev { get { return Get<string>("FelhasznalokNev"); } set { Set("FelhasznalokNev", value); } }
             public bool IsFelhasznalokNevNull() { return IsNull("FelhasznalokNev"); }
-            public void SetFelhasznalokNevNull() { this["FelhasznalokNev"] = DBNull.Value; }
             public long ID_Belepjog { get { return Get<long>("ID_Belepjog"); } set { Set("ID_Belepjog", value); } }
             public bool IsID_BelepjogNull() { return IsNull("ID_Belepjog"); }
-            public void SetID_BelepjogNull() { this["ID_Belepjog"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
@@ -183,11 +155,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
-            public DataColumn szemelytorzsszamColumn { get { return Columns["szemelytorzsszam"]; } }
             public Disz_FelhasznalokLekRow NewDisz_FelhasznalokLekRow() { return (Disz_FelhasznalokLekRow)NewRow(); }
             public void AddDisz_FelhasznalokLekRow(Disz_FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveDisz_FelhasznalokLekRow(Disz_FelhasznalokLekRow row) { Rows.Remove(row); }
             public Disz_FelhasznalokLekRow FindByID(long ID) { return (Disz_FelhasznalokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Disz_FelhasznalokLekRow(builder); }
         }
@@ -197,17 +166,10 @@ namespace WorktimeDAL
             internal Disz_FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
-            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
-            public void SetszemelynevNull() { this["szemelynev"] = DBNull.Value; }
             public string szemelytorzsszam { get { return Get<string>("szemelytorzsszam"); } set { Set("szemelytorzsszam", value); } }
-            public bool IsszemelytorzsszamNull() { return IsNull("szemelytorzsszam"); }
-            public void SetszemelytorzsszamNull() { this["szemelytorzsszam"] = DBNull.Value; }
         }
 
         public partial class Disz_KulcsokLekDataTable : TypedTable<Disz_KulcsokLekRow>
@@ -225,7 +187,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public Disz_KulcsokLekRow NewDisz_KulcsokLekRow() { return (Disz_KulcsokLekRow)NewRow(); }
             public void AddDisz_KulcsokLekRow(Disz_KulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveDisz_KulcsokLekRow(Disz_KulcsokLekRow row) { Rows.Remove(row); }
             public Disz_KulcsokLekRow FindByID(long ID) { return (Disz_KulcsokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Disz_KulcsokLekRow(builder); }
         }
@@ -235,11 +196,8 @@ namespace WorktimeDAL
             internal Disz_KulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

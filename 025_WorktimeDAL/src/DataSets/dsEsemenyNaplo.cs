@@ -33,7 +33,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public EN_MozgasEsemenyekRow NewEN_MozgasEsemenyekRow() { return (EN_MozgasEsemenyekRow)NewRow(); }
             public void AddEN_MozgasEsemenyekRow(EN_MozgasEsemenyekRow row) { Rows.Add(row); }
-            public void RemoveEN_MozgasEsemenyekRow(EN_MozgasEsemenyekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EN_MozgasEsemenyekRow(builder); }
         }
 
@@ -42,8 +41,6 @@ namespace WorktimeDAL
             internal EN_MozgasEsemenyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class EN_portaiEsemenynaploDataTable : TypedTable<EN_portaiEsemenynaploRow>
@@ -59,7 +56,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public EN_portaiEsemenynaploRow NewEN_portaiEsemenynaploRow() { return (EN_portaiEsemenynaploRow)NewRow(); }
             public void AddEN_portaiEsemenynaploRow(EN_portaiEsemenynaploRow row) { Rows.Add(row); }
-            public void RemoveEN_portaiEsemenynaploRow(EN_portaiEsemenynaploRow row) { Rows.Remove(row); }
             public EN_portaiEsemenynaploRow FindByID(long ID) { return (EN_portaiEsemenynaploRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EN_portaiEsemenynaploRow(builder); }
         }
@@ -69,8 +65,6 @@ namespace WorktimeDAL
             internal EN_portaiEsemenynaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class MozgasMegjegyzesekDataTable : TypedTable<MozgasMegjegyzesekRow>
@@ -88,13 +82,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_MozgasesemenyColumn { get { return Columns["ID_Mozgasesemeny"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn Megjegyzes_DatumaColumn { get { return Columns["Megjegyzes_Datuma"]; } }
-            public DataColumn MunkaallomasIDColumn { get { return Columns["MunkaallomasID"]; } }
             public MozgasMegjegyzesekRow NewMozgasMegjegyzesekRow() { return (MozgasMegjegyzesekRow)NewRow(); }
             public void AddMozgasMegjegyzesekRow(MozgasMegjegyzesekRow row) { Rows.Add(row); }
-            public void RemoveMozgasMegjegyzesekRow(MozgasMegjegyzesekRow row) { Rows.Remove(row); }
             public MozgasMegjegyzesekRow FindByID(long ID) { return (MozgasMegjegyzesekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MozgasMegjegyzesekRow(builder); }
         }
@@ -104,20 +94,11 @@ namespace WorktimeDAL
             internal MozgasMegjegyzesekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Mozgasesemeny { get { return Get<long>("ID_Mozgasesemeny"); } set { Set("ID_Mozgasesemeny", value); } }
-            public bool IsID_MozgasesemenyNull() { return IsNull("ID_Mozgasesemeny"); }
-            public void SetID_MozgasesemenyNull() { this["ID_Mozgasesemeny"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public DateTime Megjegyzes_Datuma { get { return Get<DateTime>("Megjegyzes_Datuma"); } set { Set("Megjegyzes_Datuma", value); } }
-            public bool IsMegjegyzes_DatumaNull() { return IsNull("Megjegyzes_Datuma"); }
-            public void SetMegjegyzes_DatumaNull() { this["Megjegyzes_Datuma"] = DBNull.Value; }
             public long MunkaallomasID { get { return Get<long>("MunkaallomasID"); } set { Set("MunkaallomasID", value); } }
-            public bool IsMunkaallomasIDNull() { return IsNull("MunkaallomasID"); }
-            public void SetMunkaallomasIDNull() { this["MunkaallomasID"] = DBNull.Value; }
         }
 
     }

@@ -48,13 +48,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_EsetiJogosultsagColumn { get { return Columns["ID_EsetiJogosultsag"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
-            public DataColumn OlvasoNevColumn { get { return Columns["OlvasoNev"]; } }
             public DataColumn ID_BelepjogColumn { get { return Columns["ID_Belepjog"]; } }
             public ESE_EsetijogOlvasokRow NewESE_EsetijogOlvasokRow() { return (ESE_EsetijogOlvasokRow)NewRow(); }
             public void AddESE_EsetijogOlvasokRow(ESE_EsetijogOlvasokRow row) { Rows.Add(row); }
-            public void RemoveESE_EsetijogOlvasokRow(ESE_EsetijogOlvasokRow row) { Rows.Remove(row); }
             public ESE_EsetijogOlvasokRow FindByID(long ID) { return (ESE_EsetijogOlvasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_EsetijogOlvasokRow(builder); }
         }
@@ -64,20 +60,12 @@ namespace WorktimeDAL
             internal ESE_EsetijogOlvasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_EsetiJogosultsag { get { return Get<long>("ID_EsetiJogosultsag"); } set { Set("ID_EsetiJogosultsag", value); } }
-            public bool IsID_EsetiJogosultsagNull() { return IsNull("ID_EsetiJogosultsag"); }
-            public void SetID_EsetiJogosultsagNull() { this["ID_EsetiJogosultsag"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public string OlvasoNev { get { return Get<string>("OlvasoNev"); } set { Set("OlvasoNev", value); } }
-            public bool IsOlvasoNevNull() { return IsNull("OlvasoNev"); }
-            public void SetOlvasoNevNull() { this["OlvasoNev"] = DBNull.Value; }
             public long ID_Belepjog { get { return Get<long>("ID_Belepjog"); } set { Set("ID_Belepjog", value); } }
             public bool IsID_BelepjogNull() { return IsNull("ID_Belepjog"); }
-            public void SetID_BelepjogNull() { this["ID_Belepjog"] = DBNull.Value; }
         }
 
         public partial class ESE_EsetiJogosultsagokDataTable : TypedTable<ESE_EsetiJogosultsagokRow>
@@ -106,16 +94,9 @@ namespace WorktimeDAL
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
-            public DataColumn Datum_EredmenyColumn { get { return Columns["Datum_Eredmeny"]; } }
-            public DataColumn Datum_IgenylesColumn { get { return Columns["Datum_Igenyles"]; } }
-            public DataColumn EredmenyColumn { get { return Columns["Eredmeny"]; } }
-            public DataColumn ID_Felhasznalo_EredmenyColumn { get { return Columns["ID_Felhasznalo_Eredmeny"]; } }
-            public DataColumn ID_Felhasznalo_IgenylesColumn { get { return Columns["ID_Felhasznalo_Igenyles"]; } }
-            public DataColumn ID_Felhasznalo_Kijelolt_JovahagyoColumn { get { return Columns["ID_Felhasznalo_Kijelolt_Jovahagyo"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public ESE_EsetiJogosultsagokRow NewESE_EsetiJogosultsagokRow() { return (ESE_EsetiJogosultsagokRow)NewRow(); }
             public void AddESE_EsetiJogosultsagokRow(ESE_EsetiJogosultsagokRow row) { Rows.Add(row); }
-            public void RemoveESE_EsetiJogosultsagokRow(ESE_EsetiJogosultsagokRow row) { Rows.Remove(row); }
             public ESE_EsetiJogosultsagokRow FindByID(long ID) { return (ESE_EsetiJogosultsagokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_EsetiJogosultsagokRow(builder); }
         }
@@ -125,41 +106,24 @@ namespace WorktimeDAL
             internal ESE_EsetiJogosultsagokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
             public DateTime Datum_Eredmeny { get { return Get<DateTime>("Datum_Eredmeny"); } set { Set("Datum_Eredmeny", value); } }
             public bool IsDatum_EredmenyNull() { return IsNull("Datum_Eredmeny"); }
-            public void SetDatum_EredmenyNull() { this["Datum_Eredmeny"] = DBNull.Value; }
             public DateTime Datum_Igenyles { get { return Get<DateTime>("Datum_Igenyles"); } set { Set("Datum_Igenyles", value); } }
-            public bool IsDatum_IgenylesNull() { return IsNull("Datum_Igenyles"); }
-            public void SetDatum_IgenylesNull() { this["Datum_Igenyles"] = DBNull.Value; }
             public bool Eredmeny { get { return Get<bool>("Eredmeny"); } set { Set("Eredmeny", value); } }
-            public bool IsEredmenyNull() { return IsNull("Eredmeny"); }
-            public void SetEredmenyNull() { this["Eredmeny"] = DBNull.Value; }
             public long ID_Felhasznalo_Eredmeny { get { return Get<long>("ID_Felhasznalo_Eredmeny"); } set { Set("ID_Felhasznalo_Eredmeny", value); } }
-            public bool IsID_Felhasznalo_EredmenyNull() { return IsNull("ID_Felhasznalo_Eredmeny"); }
-            public void SetID_Felhasznalo_EredmenyNull() { this["ID_Felhasznalo_Eredmeny"] = DBNull.Value; }
             public long ID_Felhasznalo_Igenyles { get { return Get<long>("ID_Felhasznalo_Igenyles"); } set { Set("ID_Felhasznalo_Igenyles", value); } }
-            public bool IsID_Felhasznalo_IgenylesNull() { return IsNull("ID_Felhasznalo_Igenyles"); }
-            public void SetID_Felhasznalo_IgenylesNull() { this["ID_Felhasznalo_Igenyles"] = DBNull.Value; }
             public long ID_Felhasznalo_Kijelolt_Jovahagyo { get { return Get<long>("ID_Felhasznalo_Kijelolt_Jovahagyo"); } set { Set("ID_Felhasznalo_Kijelolt_Jovahagyo", value); } }
             public bool IsID_Felhasznalo_Kijelolt_JovahagyoNull() { return IsNull("ID_Felhasznalo_Kijelolt_Jovahagyo"); }
-            public void SetID_Felhasznalo_Kijelolt_JovahagyoNull() { this["ID_Felhasznalo_Kijelolt_Jovahagyo"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
         }
 
         public partial class ESE_EsetiJogosultsagokLekDataTable : TypedTable<ESE_EsetiJogosultsagokLekRow>
@@ -191,27 +155,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn datum_igenylesColumn { get { return Columns["datum_igenyles"]; } }
-            public DataColumn engedelyezes_allapotColumn { get { return Columns["engedelyezes_allapot"]; } }
-            public DataColumn felhasznalo_EredmenyColumn { get { return Columns["felhasznalo_Eredmeny"]; } }
-            public DataColumn ID_Felhasznalo_IgenylesColumn { get { return Columns["ID_Felhasznalo_Igenyles"]; } }
-            public DataColumn ID_Felhasznalo_Kijelolt_JovahagyoColumn { get { return Columns["ID_Felhasznalo_Kijelolt_Jovahagyo"]; } }
-            public DataColumn id_telephelyColumn { get { return Columns["id_telephely"]; } }
-            public DataColumn igColumn { get { return Columns["ig"]; } }
-            public DataColumn igenyloColumn { get { return Columns["igenylo"]; } }
-            public DataColumn datum_EredmenyColumn { get { return Columns["datum_Eredmeny"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
-            public DataColumn telephelynevColumn { get { return Columns["telephelynev"]; } }
-            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
-            public DataColumn tipuscodeColumn { get { return Columns["tipuscode"]; } }
-            public DataColumn tolColumn { get { return Columns["tol"]; } }
-            public DataColumn SzemelytipusColumn { get { return Columns["Szemelytipus"]; } }
-            public DataColumn kijeloltjovahagyoColumn { get { return Columns["kijeloltjovahagyo"]; } }
-            public DataColumn olvasokColumn { get { return Columns["olvasok"]; } }
-            public DataColumn szidColumn { get { return Columns["szid"]; } }
             public ESE_EsetiJogosultsagokLekRow NewESE_EsetiJogosultsagokLekRow() { return (ESE_EsetiJogosultsagokLekRow)NewRow(); }
             public void AddESE_EsetiJogosultsagokLekRow(ESE_EsetiJogosultsagokLekRow row) { Rows.Add(row); }
-            public void RemoveESE_EsetiJogosultsagokLekRow(ESE_EsetiJogosultsagokLekRow row) { Rows.Remove(row); }
             public ESE_EsetiJogosultsagokLekRow FindByid(long id) { return (ESE_EsetiJogosultsagokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_EsetiJogosultsagokLekRow(builder); }
         }
@@ -221,62 +167,29 @@ namespace WorktimeDAL
             internal ESE_EsetiJogosultsagokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public DateTime datum_igenyles { get { return Get<DateTime>("datum_igenyles"); } set { Set("datum_igenyles", value); } }
-            public bool Isdatum_igenylesNull() { return IsNull("datum_igenyles"); }
-            public void Setdatum_igenylesNull() { this["datum_igenyles"] = DBNull.Value; }
             public string engedelyezes_allapot { get { return Get<string>("engedelyezes_allapot"); } set { Set("engedelyezes_allapot", value); } }
-            public bool Isengedelyezes_allapotNull() { return IsNull("engedelyezes_allapot"); }
-            public void Setengedelyezes_allapotNull() { this["engedelyezes_allapot"] = DBNull.Value; }
             public string felhasznalo_Eredmeny { get { return Get<string>("felhasznalo_Eredmeny"); } set { Set("felhasznalo_Eredmeny", value); } }
             public bool Isfelhasznalo_EredmenyNull() { return IsNull("felhasznalo_Eredmeny"); }
-            public void Setfelhasznalo_EredmenyNull() { this["felhasznalo_Eredmeny"] = DBNull.Value; }
             public long ID_Felhasznalo_Igenyles { get { return Get<long>("ID_Felhasznalo_Igenyles"); } set { Set("ID_Felhasznalo_Igenyles", value); } }
-            public bool IsID_Felhasznalo_IgenylesNull() { return IsNull("ID_Felhasznalo_Igenyles"); }
-            public void SetID_Felhasznalo_IgenylesNull() { this["ID_Felhasznalo_Igenyles"] = DBNull.Value; }
             public long ID_Felhasznalo_Kijelolt_Jovahagyo { get { return Get<long>("ID_Felhasznalo_Kijelolt_Jovahagyo"); } set { Set("ID_Felhasznalo_Kijelolt_Jovahagyo", value); } }
             public bool IsID_Felhasznalo_Kijelolt_JovahagyoNull() { return IsNull("ID_Felhasznalo_Kijelolt_Jovahagyo"); }
-            public void SetID_Felhasznalo_Kijelolt_JovahagyoNull() { this["ID_Felhasznalo_Kijelolt_Jovahagyo"] = DBNull.Value; }
             public long id_telephely { get { return Get<long>("id_telephely"); } set { Set("id_telephely", value); } }
-            public bool Isid_telephelyNull() { return IsNull("id_telephely"); }
-            public void Setid_telephelyNull() { this["id_telephely"] = DBNull.Value; }
             public DateTime ig { get { return Get<DateTime>("ig"); } set { Set("ig", value); } }
-            public bool IsigNull() { return IsNull("ig"); }
-            public void SetigNull() { this["ig"] = DBNull.Value; }
             public string igenylo { get { return Get<string>("igenylo"); } set { Set("igenylo", value); } }
-            public bool IsigenyloNull() { return IsNull("igenylo"); }
-            public void SetigenyloNull() { this["igenylo"] = DBNull.Value; }
             public DateTime datum_Eredmeny { get { return Get<DateTime>("datum_Eredmeny"); } set { Set("datum_Eredmeny", value); } }
             public bool Isdatum_EredmenyNull() { return IsNull("datum_Eredmeny"); }
-            public void Setdatum_EredmenyNull() { this["datum_Eredmeny"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
             public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
             public bool IstelephelynevNull() { return IsNull("telephelynev"); }
-            public void SettelephelynevNull() { this["telephelynev"] = DBNull.Value; }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
-            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
-            public void SetszemelynevNull() { this["szemelynev"] = DBNull.Value; }
             public int tipuscode { get { return Get<int>("tipuscode"); } set { Set("tipuscode", value); } }
-            public bool IstipuscodeNull() { return IsNull("tipuscode"); }
-            public void SettipuscodeNull() { this["tipuscode"] = DBNull.Value; }
             public DateTime tol { get { return Get<DateTime>("tol"); } set { Set("tol", value); } }
-            public bool IstolNull() { return IsNull("tol"); }
-            public void SettolNull() { this["tol"] = DBNull.Value; }
             public string Szemelytipus { get { return Get<string>("Szemelytipus"); } set { Set("Szemelytipus", value); } }
-            public bool IsSzemelytipusNull() { return IsNull("Szemelytipus"); }
-            public void SetSzemelytipusNull() { this["Szemelytipus"] = DBNull.Value; }
             public string kijeloltjovahagyo { get { return Get<string>("kijeloltjovahagyo"); } set { Set("kijeloltjovahagyo", value); } }
-            public bool IskijeloltjovahagyoNull() { return IsNull("kijeloltjovahagyo"); }
-            public void SetkijeloltjovahagyoNull() { this["kijeloltjovahagyo"] = DBNull.Value; }
             public string olvasok { get { return Get<string>("olvasok"); } set { Set("olvasok", value); } }
-            public bool IsolvasokNull() { return IsNull("olvasok"); }
-            public void SetolvasokNull() { this["olvasok"] = DBNull.Value; }
             public string szid { get { return Get<string>("szid"); } set { Set("szid", value); } }
-            public bool IsszidNull() { return IsNull("szid"); }
-            public void SetszidNull() { this["szid"] = DBNull.Value; }
         }
 
         public partial class ESE_FelhasznalokLehetsegesJovahagyokDataTable : TypedTable<ESE_FelhasznalokLehetsegesJovahagyokRow>
@@ -295,12 +208,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
-            public DataColumn SzemelyekNevColumn { get { return Columns["SzemelyekNev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public ESE_FelhasznalokLehetsegesJovahagyokRow NewESE_FelhasznalokLehetsegesJovahagyokRow() { return (ESE_FelhasznalokLehetsegesJovahagyokRow)NewRow(); }
             public void AddESE_FelhasznalokLehetsegesJovahagyokRow(ESE_FelhasznalokLehetsegesJovahagyokRow row) { Rows.Add(row); }
-            public void RemoveESE_FelhasznalokLehetsegesJovahagyokRow(ESE_FelhasznalokLehetsegesJovahagyokRow row) { Rows.Remove(row); }
             public ESE_FelhasznalokLehetsegesJovahagyokRow FindByID(long ID) { return (ESE_FelhasznalokLehetsegesJovahagyokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_FelhasznalokLehetsegesJovahagyokRow(builder); }
         }
@@ -310,20 +220,12 @@ namespace WorktimeDAL
             internal ESE_FelhasznalokLehetsegesJovahagyokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
-            public bool IsPortasNull() { return IsNull("Portas"); }
-            public void SetPortasNull() { this["Portas"] = DBNull.Value; }
             public string SzemelyekNev { get { return Get<string>("SzemelyekNev"); } set { Set("SzemelyekNev", value); } }
-            public bool IsSzemelyekNevNull() { return IsNull("SzemelyekNev"); }
-            public void SetSzemelyekNevNull() { this["SzemelyekNev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class ESE_OlvasokLekDataTable : TypedTable<ESE_OlvasokLekRow>
@@ -340,10 +242,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn TelephelyNevColumn { get { return Columns["TelephelyNev"]; } }
             public ESE_OlvasokLekRow NewESE_OlvasokLekRow() { return (ESE_OlvasokLekRow)NewRow(); }
             public void AddESE_OlvasokLekRow(ESE_OlvasokLekRow row) { Rows.Add(row); }
-            public void RemoveESE_OlvasokLekRow(ESE_OlvasokLekRow row) { Rows.Remove(row); }
             public ESE_OlvasokLekRow FindByID(long ID) { return (ESE_OlvasokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_OlvasokLekRow(builder); }
         }
@@ -353,14 +253,9 @@ namespace WorktimeDAL
             internal ESE_OlvasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string TelephelyNev { get { return Get<string>("TelephelyNev"); } set { Set("TelephelyNev", value); } }
-            public bool IsTelephelyNevNull() { return IsNull("TelephelyNev"); }
-            public void SetTelephelyNevNull() { this["TelephelyNev"] = DBNull.Value; }
         }
 
         public partial class ESE_SzemelyekLekDataTable : TypedTable<ESE_SzemelyekLekRow>
@@ -384,19 +279,13 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn TipuscodeColumn { get { return Columns["Tipuscode"]; } }
             public DataColumn BelepDatumColumn { get { return Columns["BelepDatum"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn SzemelytipusColumn { get { return Columns["Szemelytipus"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn osztalynevColumn { get { return Columns["osztalynev"]; } }
             public ESE_SzemelyekLekRow NewESE_SzemelyekLekRow() { return (ESE_SzemelyekLekRow)NewRow(); }
             public void AddESE_SzemelyekLekRow(ESE_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveESE_SzemelyekLekRow(ESE_SzemelyekLekRow row) { Rows.Remove(row); }
             public ESE_SzemelyekLekRow FindByID(long ID) { return (ESE_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_SzemelyekLekRow(builder); }
         }
@@ -406,38 +295,24 @@ namespace WorktimeDAL
             internal ESE_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public int Tipuscode { get { return Get<int>("Tipuscode"); } set { Set("Tipuscode", value); } }
-            public bool IsTipuscodeNull() { return IsNull("Tipuscode"); }
-            public void SetTipuscodeNull() { this["Tipuscode"] = DBNull.Value; }
             public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
-            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
-            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Szemelytipus { get { return Get<string>("Szemelytipus"); } set { Set("Szemelytipus", value); } }
-            public bool IsSzemelytipusNull() { return IsNull("Szemelytipus"); }
-            public void SetSzemelytipusNull() { this["Szemelytipus"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string osztalynev { get { return Get<string>("osztalynev"); } set { Set("osztalynev", value); } }
             public bool IsosztalynevNull() { return IsNull("osztalynev"); }
-            public void SetosztalynevNull() { this["osztalynev"] = DBNull.Value; }
         }
 
         public partial class ESE_TelephelyekLekDataTable : TypedTable<ESE_TelephelyekLekRow>
@@ -455,13 +330,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_Felhasznalo_IgRenElColumn { get { return Columns["ID_Felhasznalo_IgRenEl"]; } }
-            public DataColumn PortasEmailCimekColumn { get { return Columns["PortasEmailCimek"]; } }
-            public DataColumn IgRenElColumn { get { return Columns["IgRenEl"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public ESE_TelephelyekLekRow NewESE_TelephelyekLekRow() { return (ESE_TelephelyekLekRow)NewRow(); }
             public void AddESE_TelephelyekLekRow(ESE_TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveESE_TelephelyekLekRow(ESE_TelephelyekLekRow row) { Rows.Remove(row); }
             public ESE_TelephelyekLekRow FindByID(long ID) { return (ESE_TelephelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ESE_TelephelyekLekRow(builder); }
         }
@@ -471,20 +342,13 @@ namespace WorktimeDAL
             internal ESE_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo_IgRenEl { get { return Get<long>("ID_Felhasznalo_IgRenEl"); } set { Set("ID_Felhasznalo_IgRenEl", value); } }
             public bool IsID_Felhasznalo_IgRenElNull() { return IsNull("ID_Felhasznalo_IgRenEl"); }
-            public void SetID_Felhasznalo_IgRenElNull() { this["ID_Felhasznalo_IgRenEl"] = DBNull.Value; }
             public string PortasEmailCimek { get { return Get<string>("PortasEmailCimek"); } set { Set("PortasEmailCimek", value); } }
             public bool IsPortasEmailCimekNull() { return IsNull("PortasEmailCimek"); }
-            public void SetPortasEmailCimekNull() { this["PortasEmailCimek"] = DBNull.Value; }
             public string IgRenEl { get { return Get<string>("IgRenEl"); } set { Set("IgRenEl", value); } }
-            public bool IsIgRenElNull() { return IsNull("IgRenEl"); }
-            public void SetIgRenElNull() { this["IgRenEl"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

@@ -121,7 +121,6 @@ namespace WorktimeDAL
             public DataColumn id_penznemColumn { get { return Columns["id_penznem"]; } }
             public ArfolyamEditRow NewArfolyamEditRow() { return (ArfolyamEditRow)NewRow(); }
             public void AddArfolyamEditRow(ArfolyamEditRow row) { Rows.Add(row); }
-            public void RemoveArfolyamEditRow(ArfolyamEditRow row) { Rows.Remove(row); }
             public ArfolyamEditRow FindByid(long id) { return (ArfolyamEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ArfolyamEditRow(builder); }
         }
@@ -131,17 +130,9 @@ namespace WorktimeDAL
             internal ArfolyamEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string ervenyes { get { return Get<string>("ervenyes"); } set { Set("ervenyes", value); } }
-            public bool IservenyesNull() { return IsNull("ervenyes"); }
-            public void SetervenyesNull() { this["ervenyes"] = DBNull.Value; }
             public long id_penznem { get { return Get<long>("id_penznem"); } set { Set("id_penznem", value); } }
-            public bool Isid_penznemNull() { return IsNull("id_penznem"); }
-            public void Setid_penznemNull() { this["id_penznem"] = DBNull.Value; }
         }
 
         public partial class ArfolyamLekDataTable : TypedTable<ArfolyamLekRow>
@@ -165,7 +156,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public ArfolyamLekRow NewArfolyamLekRow() { return (ArfolyamLekRow)NewRow(); }
             public void AddArfolyamLekRow(ArfolyamLekRow row) { Rows.Add(row); }
-            public void RemoveArfolyamLekRow(ArfolyamLekRow row) { Rows.Remove(row); }
             public ArfolyamLekRow FindByid(long id) { return (ArfolyamLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ArfolyamLekRow(builder); }
         }
@@ -175,20 +165,11 @@ namespace WorktimeDAL
             internal ArfolyamLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string ervenyes { get { return Get<string>("ervenyes"); } set { Set("ervenyes", value); } }
-            public bool IservenyesNull() { return IsNull("ervenyes"); }
-            public void SetervenyesNull() { this["ervenyes"] = DBNull.Value; }
             public long id_penznem { get { return Get<long>("id_penznem"); } set { Set("id_penznem", value); } }
-            public bool Isid_penznemNull() { return IsNull("id_penznem"); }
-            public void Setid_penznemNull() { this["id_penznem"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class BeallitasokLekDataTable : TypedTable<BeallitasokLekRow>
@@ -215,20 +196,9 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
-            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
-            public DataColumn kategoriaColumn { get { return Columns["kategoria"]; } }
-            public DataColumn kategoria_locColumn { get { return Columns["kategoria_loc"]; } }
-            public DataColumn kulcs_locColumn { get { return Columns["kulcs_loc"]; } }
-            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
-            public DataColumn leiras_enColumn { get { return Columns["leiras_en"]; } }
-            public DataColumn leiras_locColumn { get { return Columns["leiras_loc"]; } }
-            public DataColumn leiras_svColumn { get { return Columns["leiras_sv"]; } }
-            public DataColumn munkaallomasColumn { get { return Columns["munkaallomas"]; } }
-            public DataColumn szemelyColumn { get { return Columns["szemely"]; } }
             public BeallitasokLekRow NewBeallitasokLekRow() { return (BeallitasokLekRow)NewRow(); }
             public void AddBeallitasokLekRow(BeallitasokLekRow row) { Rows.Add(row); }
-            public void RemoveBeallitasokLekRow(BeallitasokLekRow row) { Rows.Remove(row); }
             public BeallitasokLekRow FindByid(long id) { return (BeallitasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokLekRow(builder); }
         }
@@ -238,44 +208,18 @@ namespace WorktimeDAL
             internal BeallitasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
             public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
-            public bool IsdefertekNull() { return IsNull("defertek"); }
-            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string kategoria { get { return Get<string>("kategoria"); } set { Set("kategoria", value); } }
-            public bool IskategoriaNull() { return IsNull("kategoria"); }
-            public void SetkategoriaNull() { this["kategoria"] = DBNull.Value; }
             public string kategoria_loc { get { return Get<string>("kategoria_loc"); } set { Set("kategoria_loc", value); } }
-            public bool Iskategoria_locNull() { return IsNull("kategoria_loc"); }
-            public void Setkategoria_locNull() { this["kategoria_loc"] = DBNull.Value; }
             public string kulcs_loc { get { return Get<string>("kulcs_loc"); } set { Set("kulcs_loc", value); } }
-            public bool Iskulcs_locNull() { return IsNull("kulcs_loc"); }
-            public void Setkulcs_locNull() { this["kulcs_loc"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
-            public bool IsleirasNull() { return IsNull("leiras"); }
-            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
             public string leiras_en { get { return Get<string>("leiras_en"); } set { Set("leiras_en", value); } }
-            public bool Isleiras_enNull() { return IsNull("leiras_en"); }
-            public void Setleiras_enNull() { this["leiras_en"] = DBNull.Value; }
             public string leiras_loc { get { return Get<string>("leiras_loc"); } set { Set("leiras_loc", value); } }
-            public bool Isleiras_locNull() { return IsNull("leiras_loc"); }
-            public void Setleiras_locNull() { this["leiras_loc"] = DBNull.Value; }
             public string leiras_sv { get { return Get<string>("leiras_sv"); } set { Set("leiras_sv", value); } }
-            public bool Isleiras_svNull() { return IsNull("leiras_sv"); }
-            public void Setleiras_svNull() { this["leiras_sv"] = DBNull.Value; }
             public string munkaallomas { get { return Get<string>("munkaallomas"); } set { Set("munkaallomas", value); } }
-            public bool IsmunkaallomasNull() { return IsNull("munkaallomas"); }
-            public void SetmunkaallomasNull() { this["munkaallomas"] = DBNull.Value; }
             public string szemely { get { return Get<string>("szemely"); } set { Set("szemely", value); } }
-            public bool IsszemelyNull() { return IsNull("szemely"); }
-            public void SetszemelyNull() { this["szemely"] = DBNull.Value; }
         }
 
         public partial class CegCsoportokEditDataTable : TypedTable<CegCsoportokEditRow>
@@ -292,10 +236,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn HosszuNevColumn { get { return Columns["HosszuNev"]; } }
             public CegCsoportokEditRow NewCegCsoportokEditRow() { return (CegCsoportokEditRow)NewRow(); }
             public void AddCegCsoportokEditRow(CegCsoportokEditRow row) { Rows.Add(row); }
-            public void RemoveCegCsoportokEditRow(CegCsoportokEditRow row) { Rows.Remove(row); }
             public CegCsoportokEditRow FindByID(long ID) { return (CegCsoportokEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegCsoportokEditRow(builder); }
         }
@@ -305,14 +247,9 @@ namespace WorktimeDAL
             internal CegCsoportokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string HosszuNev { get { return Get<string>("HosszuNev"); } set { Set("HosszuNev", value); } }
-            public bool IsHosszuNevNull() { return IsNull("HosszuNev"); }
-            public void SetHosszuNevNull() { this["HosszuNev"] = DBNull.Value; }
         }
 
         public partial class CegekLekDataTable : TypedTable<CegekLekRow>
@@ -337,18 +274,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn AdoszamColumn { get { return Columns["Adoszam"]; } }
-            public DataColumn CegformaColumn { get { return Columns["Cegforma"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn Cim2Column { get { return Columns["Cim2"]; } }
-            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
-            public DataColumn Helyseg2Column { get { return Columns["Helyseg2"]; } }
-            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
-            public DataColumn Iranyitoszam2Column { get { return Columns["Iranyitoszam2"]; } }
-            public DataColumn Nev2Column { get { return Columns["Nev2"]; } }
             public CegekLekRow NewCegekLekRow() { return (CegekLekRow)NewRow(); }
             public void AddCegekLekRow(CegekLekRow row) { Rows.Add(row); }
-            public void RemoveCegekLekRow(CegekLekRow row) { Rows.Remove(row); }
             public CegekLekRow FindByID(long ID) { return (CegekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegekLekRow(builder); }
         }
@@ -358,38 +286,25 @@ namespace WorktimeDAL
             internal CegekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Adoszam { get { return Get<string>("Adoszam"); } set { Set("Adoszam", value); } }
             public bool IsAdoszamNull() { return IsNull("Adoszam"); }
-            public void SetAdoszamNull() { this["Adoszam"] = DBNull.Value; }
             public string Cegforma { get { return Get<string>("Cegforma"); } set { Set("Cegforma", value); } }
-            public bool IsCegformaNull() { return IsNull("Cegforma"); }
-            public void SetCegformaNull() { this["Cegforma"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Cim2 { get { return Get<string>("Cim2"); } set { Set("Cim2", value); } }
             public bool IsCim2Null() { return IsNull("Cim2"); }
-            public void SetCim2Null() { this["Cim2"] = DBNull.Value; }
             public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
             public bool IsHelysegNull() { return IsNull("Helyseg"); }
-            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
             public string Helyseg2 { get { return Get<string>("Helyseg2"); } set { Set("Helyseg2", value); } }
             public bool IsHelyseg2Null() { return IsNull("Helyseg2"); }
-            public void SetHelyseg2Null() { this["Helyseg2"] = DBNull.Value; }
             public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
             public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
-            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
             public string Iranyitoszam2 { get { return Get<string>("Iranyitoszam2"); } set { Set("Iranyitoszam2", value); } }
             public bool IsIranyitoszam2Null() { return IsNull("Iranyitoszam2"); }
-            public void SetIranyitoszam2Null() { this["Iranyitoszam2"] = DBNull.Value; }
             public string Nev2 { get { return Get<string>("Nev2"); } set { Set("Nev2", value); } }
             public bool IsNev2Null() { return IsNull("Nev2"); }
-            public void SetNev2Null() { this["Nev2"] = DBNull.Value; }
         }
 
         public partial class FelhasznalokLekDataTable : TypedTable<FelhasznalokLekRow>
@@ -407,7 +322,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public FelhasznalokLekRow NewFelhasznalokLekRow() { return (FelhasznalokLekRow)NewRow(); }
             public void AddFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Remove(row); }
             public FelhasznalokLekRow FindByID(long ID) { return (FelhasznalokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokLekRow(builder); }
         }
@@ -417,11 +331,8 @@ namespace WorktimeDAL
             internal FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class IdozonakEditDataTable : TypedTable<IdozonakEditRow>
@@ -442,12 +353,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn JogGeneralhatoColumn { get { return Columns["JogGeneralhato"]; } }
-            public DataColumn periodusColumn { get { return Columns["periodus"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public IdozonakEditRow NewIdozonakEditRow() { return (IdozonakEditRow)NewRow(); }
             public void AddIdozonakEditRow(IdozonakEditRow row) { Rows.Add(row); }
-            public void RemoveIdozonakEditRow(IdozonakEditRow row) { Rows.Remove(row); }
             public IdozonakEditRow FindByID(long ID) { return (IdozonakEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakEditRow(builder); }
         }
@@ -457,23 +364,13 @@ namespace WorktimeDAL
             internal IdozonakEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
             public bool IsKezdetNull() { return IsNull("Kezdet"); }
-            public void SetKezdetNull() { this["Kezdet"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string JogGeneralhato { get { return Get<string>("JogGeneralhato"); } set { Set("JogGeneralhato", value); } }
-            public bool IsJogGeneralhatoNull() { return IsNull("JogGeneralhato"); }
-            public void SetJogGeneralhatoNull() { this["JogGeneralhato"] = DBNull.Value; }
             public string periodus { get { return Get<string>("periodus"); } set { Set("periodus", value); } }
-            public bool IsperiodusNull() { return IsNull("periodus"); }
-            public void SetperiodusNull() { this["periodus"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class IdozonaTetelekEditDataTable : TypedTable<IdozonaTetelekEditRow>
@@ -491,13 +388,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_idozonaColumn { get { return Columns["id_idozona"]; } }
             public DataColumn kezdetColumn { get { return Columns["kezdet"]; } }
-            public DataColumn pozicioColumn { get { return Columns["pozicio"]; } }
-            public DataColumn vegColumn { get { return Columns["veg"]; } }
             public IdozonaTetelekEditRow NewIdozonaTetelekEditRow() { return (IdozonaTetelekEditRow)NewRow(); }
             public void AddIdozonaTetelekEditRow(IdozonaTetelekEditRow row) { Rows.Add(row); }
-            public void RemoveIdozonaTetelekEditRow(IdozonaTetelekEditRow row) { Rows.Remove(row); }
             public IdozonaTetelekEditRow FindByid(long id) { return (IdozonaTetelekEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonaTetelekEditRow(builder); }
         }
@@ -507,20 +400,11 @@ namespace WorktimeDAL
             internal IdozonaTetelekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_idozona { get { return Get<long>("id_idozona"); } set { Set("id_idozona", value); } }
-            public bool Isid_idozonaNull() { return IsNull("id_idozona"); }
-            public void Setid_idozonaNull() { this["id_idozona"] = DBNull.Value; }
             public DateTime kezdet { get { return Get<DateTime>("kezdet"); } set { Set("kezdet", value); } }
-            public bool IskezdetNull() { return IsNull("kezdet"); }
-            public void SetkezdetNull() { this["kezdet"] = DBNull.Value; }
             public int pozicio { get { return Get<int>("pozicio"); } set { Set("pozicio", value); } }
-            public bool IspozicioNull() { return IsNull("pozicio"); }
-            public void SetpozicioNull() { this["pozicio"] = DBNull.Value; }
             public DateTime veg { get { return Get<DateTime>("veg"); } set { Set("veg", value); } }
             public bool IsvegNull() { return IsNull("veg"); }
-            public void SetvegNull() { this["veg"] = DBNull.Value; }
         }
 
         public partial class JeladokEditDataTable : TypedTable<JeladokEditRow>
@@ -538,11 +422,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn ID_TipusColumn { get { return Columns["ID_Tipus"]; } }
-            public DataColumn id_jeladotipusColumn { get { return Columns["id_jeladotipus"]; } }
             public JeladokEditRow NewJeladokEditRow() { return (JeladokEditRow)NewRow(); }
             public void AddJeladokEditRow(JeladokEditRow row) { Rows.Add(row); }
-            public void RemoveJeladokEditRow(JeladokEditRow row) { Rows.Remove(row); }
             public JeladokEditRow FindByID(long ID) { return (JeladokEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladokEditRow(builder); }
         }
@@ -552,17 +433,12 @@ namespace WorktimeDAL
             internal JeladokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public long ID_Tipus { get { return Get<long>("ID_Tipus"); } set { Set("ID_Tipus", value); } }
             public bool IsID_TipusNull() { return IsNull("ID_Tipus"); }
-            public void SetID_TipusNull() { this["ID_Tipus"] = DBNull.Value; }
             public long id_jeladotipus { get { return Get<long>("id_jeladotipus"); } set { Set("id_jeladotipus", value); } }
-            public bool Isid_jeladotipusNull() { return IsNull("id_jeladotipus"); }
-            public void Setid_jeladotipusNull() { this["id_jeladotipus"] = DBNull.Value; }
         }
 
         public partial class JeladoTipusLekDataTable : TypedTable<JeladoTipusLekRow>
@@ -583,16 +459,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn Nover_hicallColumn { get { return Columns["Nover_hicall"]; } }
-            public DataColumn developerjeladoColumn { get { return Columns["developerjelado"]; } }
-            public DataColumn jogosultsag_vizsgalandoColumn { get { return Columns["jogosultsag_vizsgalando"]; } }
-            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
-            public DataColumn leiras_locColumn { get { return Columns["leiras_loc"]; } }
-            public DataColumn rendeszjeladoColumn { get { return Columns["rendeszjelado"]; } }
-            public DataColumn szervizjeladoColumn { get { return Columns["szervizjelado"]; } }
             public JeladoTipusLekRow NewJeladoTipusLekRow() { return (JeladoTipusLekRow)NewRow(); }
             public void AddJeladoTipusLekRow(JeladoTipusLekRow row) { Rows.Add(row); }
-            public void RemoveJeladoTipusLekRow(JeladoTipusLekRow row) { Rows.Remove(row); }
             public JeladoTipusLekRow FindByid(long id) { return (JeladoTipusLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladoTipusLekRow(builder); }
         }
@@ -602,29 +470,13 @@ namespace WorktimeDAL
             internal JeladoTipusLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string Nover_hicall { get { return Get<string>("Nover_hicall"); } set { Set("Nover_hicall", value); } }
-            public bool IsNover_hicallNull() { return IsNull("Nover_hicall"); }
-            public void SetNover_hicallNull() { this["Nover_hicall"] = DBNull.Value; }
             public string developerjelado { get { return Get<string>("developerjelado"); } set { Set("developerjelado", value); } }
-            public bool IsdeveloperjeladoNull() { return IsNull("developerjelado"); }
-            public void SetdeveloperjeladoNull() { this["developerjelado"] = DBNull.Value; }
             public string jogosultsag_vizsgalando { get { return Get<string>("jogosultsag_vizsgalando"); } set { Set("jogosultsag_vizsgalando", value); } }
-            public bool Isjogosultsag_vizsgalandoNull() { return IsNull("jogosultsag_vizsgalando"); }
-            public void Setjogosultsag_vizsgalandoNull() { this["jogosultsag_vizsgalando"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
-            public bool IsleirasNull() { return IsNull("leiras"); }
-            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
             public string leiras_loc { get { return Get<string>("leiras_loc"); } set { Set("leiras_loc", value); } }
-            public bool Isleiras_locNull() { return IsNull("leiras_loc"); }
-            public void Setleiras_locNull() { this["leiras_loc"] = DBNull.Value; }
             public string rendeszjelado { get { return Get<string>("rendeszjelado"); } set { Set("rendeszjelado", value); } }
-            public bool IsrendeszjeladoNull() { return IsNull("rendeszjelado"); }
-            public void SetrendeszjeladoNull() { this["rendeszjelado"] = DBNull.Value; }
             public string szervizjelado { get { return Get<string>("szervizjelado"); } set { Set("szervizjelado", value); } }
-            public bool IsszervizjeladoNull() { return IsNull("szervizjelado"); }
-            public void SetszervizjeladoNull() { this["szervizjelado"] = DBNull.Value; }
         }
 
         public partial class JogHozzarendelesekLekDataTable : TypedTable<JogHozzarendelesekLekRow>
@@ -641,15 +493,8 @@ namespace WorktimeDAL
                 Col("szemelyhez", typeof(string));
             }
 
-            public DataColumn igenyelvedatumColumn { get { return Columns["igenyelvedatum"]; } }
-            public DataColumn igenyloColumn { get { return Columns["igenylo"]; } }
-            public DataColumn jarmuhozColumn { get { return Columns["jarmuhoz"]; } }
-            public DataColumn jogcsoporthozColumn { get { return Columns["jogcsoporthoz"]; } }
-            public DataColumn osztalyhozColumn { get { return Columns["osztalyhoz"]; } }
-            public DataColumn szemelyhezColumn { get { return Columns["szemelyhez"]; } }
             public JogHozzarendelesekLekRow NewJogHozzarendelesekLekRow() { return (JogHozzarendelesekLekRow)NewRow(); }
             public void AddJogHozzarendelesekLekRow(JogHozzarendelesekLekRow row) { Rows.Add(row); }
-            public void RemoveJogHozzarendelesekLekRow(JogHozzarendelesekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogHozzarendelesekLekRow(builder); }
         }
 
@@ -658,23 +503,11 @@ namespace WorktimeDAL
             internal JogHozzarendelesekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public DateTime igenyelvedatum { get { return Get<DateTime>("igenyelvedatum"); } set { Set("igenyelvedatum", value); } }
-            public bool IsigenyelvedatumNull() { return IsNull("igenyelvedatum"); }
-            public void SetigenyelvedatumNull() { this["igenyelvedatum"] = DBNull.Value; }
             public string igenylo { get { return Get<string>("igenylo"); } set { Set("igenylo", value); } }
-            public bool IsigenyloNull() { return IsNull("igenylo"); }
-            public void SetigenyloNull() { this["igenylo"] = DBNull.Value; }
             public string jarmuhoz { get { return Get<string>("jarmuhoz"); } set { Set("jarmuhoz", value); } }
-            public bool IsjarmuhozNull() { return IsNull("jarmuhoz"); }
-            public void SetjarmuhozNull() { this["jarmuhoz"] = DBNull.Value; }
             public string jogcsoporthoz { get { return Get<string>("jogcsoporthoz"); } set { Set("jogcsoporthoz", value); } }
-            public bool IsjogcsoporthozNull() { return IsNull("jogcsoporthoz"); }
-            public void SetjogcsoporthozNull() { this["jogcsoporthoz"] = DBNull.Value; }
             public string osztalyhoz { get { return Get<string>("osztalyhoz"); } set { Set("osztalyhoz", value); } }
-            public bool IsosztalyhozNull() { return IsNull("osztalyhoz"); }
-            public void SetosztalyhozNull() { this["osztalyhoz"] = DBNull.Value; }
             public string szemelyhez { get { return Get<string>("szemelyhez"); } set { Set("szemelyhez", value); } }
-            public bool IsszemelyhezNull() { return IsNull("szemelyhez"); }
-            public void SetszemelyhezNull() { this["szemelyhez"] = DBNull.Value; }
         }
 
         public partial class MozgaskodokDataTable : TypedTable<MozgaskodokRow>
@@ -711,30 +544,13 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn BenntoltottColumn { get { return Columns["Benntoltott"]; } }
             public DataColumn BerAdatKodColumn { get { return Columns["BerAdatKod"]; } }
-            public DataColumn ElejetortColumn { get { return Columns["Elejetort"]; } }
-            public DataColumn FeldolgozeColumn { get { return Columns["Feldolgoze"]; } }
-            public DataColumn FizetettKorlatozasColumn { get { return Columns["FizetettKorlatozas"]; } }
             public DataColumn FizetettKorlatozasMaxPercColumn { get { return Columns["FizetettKorlatozasMaxPerc"]; } }
-            public DataColumn FizetetteColumn { get { return Columns["Fizetette"]; } }
-            public DataColumn HetvegenIsSzamoljukColumn { get { return Columns["HetvegenIsSzamoljuk"]; } }
-            public DataColumn IgazoltColumn { get { return Columns["Igazolt"]; } }
-            public DataColumn JogcimNevColumn { get { return Columns["JogcimNev"]; } }
             public DataColumn KodColumn { get { return Columns["Kod"]; } }
-            public DataColumn LedolgozottColumn { get { return Columns["Ledolgozott"]; } }
             public DataColumn MenubenColumn { get { return Columns["Menuben"]; } }
-            public DataColumn MunkaidosMinositesColumn { get { return Columns["MunkaidosMinosites"]; } }
-            public DataColumn MuszakbaSzamiteColumn { get { return Columns["MuszakbaSzamite"]; } }
             public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
-            public DataColumn TobbnaposeColumn { get { return Columns["Tobbnapose"]; } }
-            public DataColumn UnnepnapIsSzamoljukColumn { get { return Columns["UnnepnapIsSzamoljuk"]; } }
-            public DataColumn UtolagosMinositesColumn { get { return Columns["UtolagosMinosites"]; } }
-            public DataColumn VegetortColumn { get { return Columns["Vegetort"]; } }
-            public DataColumn engedelyezettColumn { get { return Columns["engedelyezett"]; } }
             public MozgaskodokRow NewMozgaskodokRow() { return (MozgaskodokRow)NewRow(); }
             public void AddMozgaskodokRow(MozgaskodokRow row) { Rows.Add(row); }
-            public void RemoveMozgaskodokRow(MozgaskodokRow row) { Rows.Remove(row); }
             public MozgaskodokRow FindByID(long ID) { return (MozgaskodokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MozgaskodokRow(builder); }
         }
@@ -744,74 +560,42 @@ namespace WorktimeDAL
             internal MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Benntoltott { get { return Get<string>("Benntoltott"); } set { Set("Benntoltott", value); } }
             public bool IsBenntoltottNull() { return IsNull("Benntoltott"); }
-            public void SetBenntoltottNull() { this["Benntoltott"] = DBNull.Value; }
             public string BerAdatKod { get { return Get<string>("BerAdatKod"); } set { Set("BerAdatKod", value); } }
             public bool IsBerAdatKodNull() { return IsNull("BerAdatKod"); }
-            public void SetBerAdatKodNull() { this["BerAdatKod"] = DBNull.Value; }
             public string Elejetort { get { return Get<string>("Elejetort"); } set { Set("Elejetort", value); } }
             public bool IsElejetortNull() { return IsNull("Elejetort"); }
-            public void SetElejetortNull() { this["Elejetort"] = DBNull.Value; }
             public string Feldolgoze { get { return Get<string>("Feldolgoze"); } set { Set("Feldolgoze", value); } }
             public bool IsFeldolgozeNull() { return IsNull("Feldolgoze"); }
-            public void SetFeldolgozeNull() { this["Feldolgoze"] = DBNull.Value; }
             public string FizetettKorlatozas { get { return Get<string>("FizetettKorlatozas"); } set { Set("FizetettKorlatozas", value); } }
-            public bool IsFizetettKorlatozasNull() { return IsNull("FizetettKorlatozas"); }
-            public void SetFizetettKorlatozasNull() { this["FizetettKorlatozas"] = DBNull.Value; }
             public string FizetettKorlatozasMaxPerc { get { return Get<string>("FizetettKorlatozasMaxPerc"); } set { Set("FizetettKorlatozasMaxPerc", value); } }
-            public bool IsFizetettKorlatozasMaxPercNull() { return IsNull("FizetettKorlatozasMaxPerc"); }
-            public void SetFizetettKorlatozasMaxPercNull() { this["FizetettKorlatozasMaxPerc"] = DBNull.Value; }
             public string Fizetette { get { return Get<string>("Fizetette"); } set { Set("Fizetette", value); } }
             public bool IsFizetetteNull() { return IsNull("Fizetette"); }
-            public void SetFizetetteNull() { this["Fizetette"] = DBNull.Value; }
             public string HetvegenIsSzamoljuk { get { return Get<string>("HetvegenIsSzamoljuk"); } set { Set("HetvegenIsSzamoljuk", value); } }
             public bool IsHetvegenIsSzamoljukNull() { return IsNull("HetvegenIsSzamoljuk"); }
-            public void SetHetvegenIsSzamoljukNull() { this["HetvegenIsSzamoljuk"] = DBNull.Value; }
             public string Igazolt { get { return Get<string>("Igazolt"); } set { Set("Igazolt", value); } }
-            public bool IsIgazoltNull() { return IsNull("Igazolt"); }
-            public void SetIgazoltNull() { this["Igazolt"] = DBNull.Value; }
             public string JogcimNev { get { return Get<string>("JogcimNev"); } set { Set("JogcimNev", value); } }
             public bool IsJogcimNevNull() { return IsNull("JogcimNev"); }
-            public void SetJogcimNevNull() { this["JogcimNev"] = DBNull.Value; }
             public string Kod { get { return Get<string>("Kod"); } set { Set("Kod", value); } }
-            public bool IsKodNull() { return IsNull("Kod"); }
-            public void SetKodNull() { this["Kod"] = DBNull.Value; }
             public string Ledolgozott { get { return Get<string>("Ledolgozott"); } set { Set("Ledolgozott", value); } }
             public bool IsLedolgozottNull() { return IsNull("Ledolgozott"); }
-            public void SetLedolgozottNull() { this["Ledolgozott"] = DBNull.Value; }
             public string Menuben { get { return Get<string>("Menuben"); } set { Set("Menuben", value); } }
-            public bool IsMenubenNull() { return IsNull("Menuben"); }
-            public void SetMenubenNull() { this["Menuben"] = DBNull.Value; }
             public string MunkaidosMinosites { get { return Get<string>("MunkaidosMinosites"); } set { Set("MunkaidosMinosites", value); } }
-            public bool IsMunkaidosMinositesNull() { return IsNull("MunkaidosMinosites"); }
-            public void SetMunkaidosMinositesNull() { this["MunkaidosMinosites"] = DBNull.Value; }
             public string MuszakbaSzamite { get { return Get<string>("MuszakbaSzamite"); } set { Set("MuszakbaSzamite", value); } }
             public bool IsMuszakbaSzamiteNull() { return IsNull("MuszakbaSzamite"); }
-            public void SetMuszakbaSzamiteNull() { this["MuszakbaSzamite"] = DBNull.Value; }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
             public bool IsRovidNevNull() { return IsNull("RovidNev"); }
-            public void SetRovidNevNull() { this["RovidNev"] = DBNull.Value; }
             public string Tobbnapose { get { return Get<string>("Tobbnapose"); } set { Set("Tobbnapose", value); } }
             public bool IsTobbnaposeNull() { return IsNull("Tobbnapose"); }
-            public void SetTobbnaposeNull() { this["Tobbnapose"] = DBNull.Value; }
             public string UnnepnapIsSzamoljuk { get { return Get<string>("UnnepnapIsSzamoljuk"); } set { Set("UnnepnapIsSzamoljuk", value); } }
             public bool IsUnnepnapIsSzamoljukNull() { return IsNull("UnnepnapIsSzamoljuk"); }
-            public void SetUnnepnapIsSzamoljukNull() { this["UnnepnapIsSzamoljuk"] = DBNull.Value; }
             public string UtolagosMinosites { get { return Get<string>("UtolagosMinosites"); } set { Set("UtolagosMinosites", value); } }
-            public bool IsUtolagosMinositesNull() { return IsNull("UtolagosMinosites"); }
-            public void SetUtolagosMinositesNull() { this["UtolagosMinosites"] = DBNull.Value; }
             public string Vegetort { get { return Get<string>("Vegetort"); } set { Set("Vegetort", value); } }
             public bool IsVegetortNull() { return IsNull("Vegetort"); }
-            public void SetVegetortNull() { this["Vegetort"] = DBNull.Value; }
             public bool engedelyezett { get { return Get<bool>("engedelyezett"); } set { Set("engedelyezett", value); } }
-            public bool IsengedelyezettNull() { return IsNull("engedelyezett"); }
-            public void SetengedelyezettNull() { this["engedelyezett"] = DBNull.Value; }
         }
 
         public partial class MunkakodokDataTable : TypedTable<MunkakodokRow>
@@ -831,15 +615,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn AktivColumn { get { return Columns["Aktiv"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn ErvenyessegKezdeteColumn { get { return Columns["ErvenyessegKezdete"]; } }
             public DataColumn ErvenyessegVegeColumn { get { return Columns["ErvenyessegVege"]; } }
-            public DataColumn MunkaszamColumn { get { return Columns["Munkaszam"]; } }
-            public DataColumn MuveletkodColumn { get { return Columns["Muveletkod"]; } }
             public MunkakodokRow NewMunkakodokRow() { return (MunkakodokRow)NewRow(); }
             public void AddMunkakodokRow(MunkakodokRow row) { Rows.Add(row); }
-            public void RemoveMunkakodokRow(MunkakodokRow row) { Rows.Remove(row); }
             public MunkakodokRow FindByID(long ID) { return (MunkakodokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MunkakodokRow(builder); }
         }
@@ -849,26 +629,14 @@ namespace WorktimeDAL
             internal MunkakodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
             public bool IsAktivNull() { return IsNull("Aktiv"); }
-            public void SetAktivNull() { this["Aktiv"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public DateTime ErvenyessegKezdete { get { return Get<DateTime>("ErvenyessegKezdete"); } set { Set("ErvenyessegKezdete", value); } }
-            public bool IsErvenyessegKezdeteNull() { return IsNull("ErvenyessegKezdete"); }
-            public void SetErvenyessegKezdeteNull() { this["ErvenyessegKezdete"] = DBNull.Value; }
             public DateTime ErvenyessegVege { get { return Get<DateTime>("ErvenyessegVege"); } set { Set("ErvenyessegVege", value); } }
-            public bool IsErvenyessegVegeNull() { return IsNull("ErvenyessegVege"); }
-            public void SetErvenyessegVegeNull() { this["ErvenyessegVege"] = DBNull.Value; }
             public string Munkaszam { get { return Get<string>("Munkaszam"); } set { Set("Munkaszam", value); } }
-            public bool IsMunkaszamNull() { return IsNull("Munkaszam"); }
-            public void SetMunkaszamNull() { this["Munkaszam"] = DBNull.Value; }
             public string Muveletkod { get { return Get<string>("Muveletkod"); } set { Set("Muveletkod", value); } }
-            public bool IsMuveletkodNull() { return IsNull("Muveletkod"); }
-            public void SetMuveletkodNull() { this["Muveletkod"] = DBNull.Value; }
         }
 
         public partial class NyelvekLekDataTable : TypedTable<NyelvekLekRow>
@@ -886,7 +654,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public NyelvekLekRow NewNyelvekLekRow() { return (NyelvekLekRow)NewRow(); }
             public void AddNyelvekLekRow(NyelvekLekRow row) { Rows.Add(row); }
-            public void RemoveNyelvekLekRow(NyelvekLekRow row) { Rows.Remove(row); }
             public NyelvekLekRow FindByID(long ID) { return (NyelvekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NyelvekLekRow(builder); }
         }
@@ -896,11 +663,8 @@ namespace WorktimeDAL
             internal NyelvekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class PenznemekEditDataTable : TypedTable<PenznemekEditRow>
@@ -918,7 +682,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public PenznemekEditRow NewPenznemekEditRow() { return (PenznemekEditRow)NewRow(); }
             public void AddPenznemekEditRow(PenznemekEditRow row) { Rows.Add(row); }
-            public void RemovePenznemekEditRow(PenznemekEditRow row) { Rows.Remove(row); }
             public PenznemekEditRow FindByid(long id) { return (PenznemekEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PenznemekEditRow(builder); }
         }
@@ -928,11 +691,8 @@ namespace WorktimeDAL
             internal PenznemekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class TeruletekLekDataTable : TypedTable<TeruletekLekRow>
@@ -951,10 +711,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn id_teruletColumn { get { return Columns["id_terulet"]; } }
             public TeruletekLekRow NewTeruletekLekRow() { return (TeruletekLekRow)NewRow(); }
             public void AddTeruletekLekRow(TeruletekLekRow row) { Rows.Add(row); }
-            public void RemoveTeruletekLekRow(TeruletekLekRow row) { Rows.Remove(row); }
             public TeruletekLekRow FindByID(long ID) { return (TeruletekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TeruletekLekRow(builder); }
         }
@@ -964,17 +722,11 @@ namespace WorktimeDAL
             internal TeruletekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long id_terulet { get { return Get<long>("id_terulet"); } set { Set("id_terulet", value); } }
-            public bool Isid_teruletNull() { return IsNull("id_terulet"); }
-            public void Setid_teruletNull() { this["id_terulet"] = DBNull.Value; }
         }
 
         public partial class EllentmondoMozgasokDataTable : TypedTable<EllentmondoMozgasokRow>
@@ -989,7 +741,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public EllentmondoMozgasokRow NewEllentmondoMozgasokRow() { return (EllentmondoMozgasokRow)NewRow(); }
             public void AddEllentmondoMozgasokRow(EllentmondoMozgasokRow row) { Rows.Add(row); }
-            public void RemoveEllentmondoMozgasokRow(EllentmondoMozgasokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EllentmondoMozgasokRow(builder); }
         }
 
@@ -998,8 +749,6 @@ namespace WorktimeDAL
             internal EllentmondoMozgasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class ErtesitesekDataTable : TypedTable<ErtesitesekRow>
@@ -1011,10 +760,8 @@ namespace WorktimeDAL
                 Col("Riasztaskod", typeof(string));
             }
 
-            public DataColumn RiasztaskodColumn { get { return Columns["Riasztaskod"]; } }
             public ErtesitesekRow NewErtesitesekRow() { return (ErtesitesekRow)NewRow(); }
             public void AddErtesitesekRow(ErtesitesekRow row) { Rows.Add(row); }
-            public void RemoveErtesitesekRow(ErtesitesekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ErtesitesekRow(builder); }
         }
 
@@ -1023,8 +770,6 @@ namespace WorktimeDAL
             internal ErtesitesekRow(DataRowBuilder rb) : base(rb) { }
 
             public string Riasztaskod { get { return Get<string>("Riasztaskod"); } set { Set("Riasztaskod", value); } }
-            public bool IsRiasztaskodNull() { return IsNull("Riasztaskod"); }
-            public void SetRiasztaskodNull() { this["Riasztaskod"] = DBNull.Value; }
         }
 
         public partial class JelenletDataTable : TypedTable<JelenletRow>
@@ -1049,23 +794,9 @@ namespace WorktimeDAL
                 Col("torzsszam", typeof(string));
             }
 
-            public DataColumn divizioColumn { get { return Columns["divizio"]; } }
-            public DataColumn FoOsztalyColumn { get { return Columns["FoOsztaly"]; } }
-            public DataColumn HierarchiaSorszamColumn { get { return Columns["HierarchiaSorszam"]; } }
-            public DataColumn honostelephelyColumn { get { return Columns["honostelephely"]; } }
-            public DataColumn munkakorColumn { get { return Columns["munkakor"]; } }
-            public DataColumn osztalynevColumn { get { return Columns["osztalynev"]; } }
-            public DataColumn tb_datumColumn { get { return Columns["tb_datum"]; } }
-            public DataColumn tb_mknevColumn { get { return Columns["tb_mknev"]; } }
-            public DataColumn telephelynevColumn { get { return Columns["telephelynev"]; } }
-            public DataColumn ut_teruletColumn { get { return Columns["ut_terulet"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn szemelytipusColumn { get { return Columns["szemelytipus"]; } }
-            public DataColumn tartozkodasColumn { get { return Columns["tartozkodas"]; } }
-            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
             public JelenletRow NewJelenletRow() { return (JelenletRow)NewRow(); }
             public void AddJelenletRow(JelenletRow row) { Rows.Add(row); }
-            public void RemoveJelenletRow(JelenletRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JelenletRow(builder); }
         }
 
@@ -1075,46 +806,31 @@ namespace WorktimeDAL
 
             public string divizio { get { return Get<string>("divizio"); } set { Set("divizio", value); } }
             public bool IsdivizioNull() { return IsNull("divizio"); }
-            public void SetdivizioNull() { this["divizio"] = DBNull.Value; }
             public string FoOsztaly { get { return Get<string>("FoOsztaly"); } set { Set("FoOsztaly", value); } }
             public bool IsFoOsztalyNull() { return IsNull("FoOsztaly"); }
-            public void SetFoOsztalyNull() { this["FoOsztaly"] = DBNull.Value; }
             public string HierarchiaSorszam { get { return Get<string>("HierarchiaSorszam"); } set { Set("HierarchiaSorszam", value); } }
             public bool IsHierarchiaSorszamNull() { return IsNull("HierarchiaSorszam"); }
-            public void SetHierarchiaSorszamNull() { this["HierarchiaSorszam"] = DBNull.Value; }
             public string honostelephely { get { return Get<string>("honostelephely"); } set { Set("honostelephely", value); } }
             public bool IshonostelephelyNull() { return IsNull("honostelephely"); }
-            public void SethonostelephelyNull() { this["honostelephely"] = DBNull.Value; }
             public string munkakor { get { return Get<string>("munkakor"); } set { Set("munkakor", value); } }
             public bool IsmunkakorNull() { return IsNull("munkakor"); }
-            public void SetmunkakorNull() { this["munkakor"] = DBNull.Value; }
             public string osztalynev { get { return Get<string>("osztalynev"); } set { Set("osztalynev", value); } }
             public bool IsosztalynevNull() { return IsNull("osztalynev"); }
-            public void SetosztalynevNull() { this["osztalynev"] = DBNull.Value; }
             public DateTime tb_datum { get { return Get<DateTime>("tb_datum"); } set { Set("tb_datum", value); } }
             public bool Istb_datumNull() { return IsNull("tb_datum"); }
-            public void Settb_datumNull() { this["tb_datum"] = DBNull.Value; }
             public string tb_mknev { get { return Get<string>("tb_mknev"); } set { Set("tb_mknev", value); } }
             public bool Istb_mknevNull() { return IsNull("tb_mknev"); }
-            public void Settb_mknevNull() { this["tb_mknev"] = DBNull.Value; }
             public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
             public bool IstelephelynevNull() { return IsNull("telephelynev"); }
-            public void SettelephelynevNull() { this["telephelynev"] = DBNull.Value; }
             public string ut_terulet { get { return Get<string>("ut_terulet"); } set { Set("ut_terulet", value); } }
             public bool Isut_teruletNull() { return IsNull("ut_terulet"); }
-            public void Setut_teruletNull() { this["ut_terulet"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string szemelytipus { get { return Get<string>("szemelytipus"); } set { Set("szemelytipus", value); } }
             public bool IsszemelytipusNull() { return IsNull("szemelytipus"); }
-            public void SetszemelytipusNull() { this["szemelytipus"] = DBNull.Value; }
             public string tartozkodas { get { return Get<string>("tartozkodas"); } set { Set("tartozkodas", value); } }
-            public bool IstartozkodasNull() { return IsNull("tartozkodas"); }
-            public void SettartozkodasNull() { this["tartozkodas"] = DBNull.Value; }
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
             public bool IstorzsszamNull() { return IsNull("torzsszam"); }
-            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
         }
 
         public partial class JogosultsagEsemenyekDataTable : TypedTable<JogosultsagEsemenyekRow>
@@ -1130,7 +846,6 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public JogosultsagEsemenyekRow NewJogosultsagEsemenyekRow() { return (JogosultsagEsemenyekRow)NewRow(); }
             public void AddJogosultsagEsemenyekRow(JogosultsagEsemenyekRow row) { Rows.Add(row); }
-            public void RemoveJogosultsagEsemenyekRow(JogosultsagEsemenyekRow row) { Rows.Remove(row); }
             public JogosultsagEsemenyekRow FindByid(long id) { return (JogosultsagEsemenyekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogosultsagEsemenyekRow(builder); }
         }
@@ -1140,8 +855,6 @@ namespace WorktimeDAL
             internal JogosultsagEsemenyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
         }
 
         public partial class JogosultsagEsemenyTetelekDataTable : TypedTable<JogosultsagEsemenyTetelekRow>
@@ -1156,7 +869,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public JogosultsagEsemenyTetelekRow NewJogosultsagEsemenyTetelekRow() { return (JogosultsagEsemenyTetelekRow)NewRow(); }
             public void AddJogosultsagEsemenyTetelekRow(JogosultsagEsemenyTetelekRow row) { Rows.Add(row); }
-            public void RemoveJogosultsagEsemenyTetelekRow(JogosultsagEsemenyTetelekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogosultsagEsemenyTetelekRow(builder); }
         }
 
@@ -1165,8 +877,6 @@ namespace WorktimeDAL
             internal JogosultsagEsemenyTetelekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class JogtalanAthaladasDataTable : TypedTable<JogtalanAthaladasRow>
@@ -1181,7 +891,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public JogtalanAthaladasRow NewJogtalanAthaladasRow() { return (JogtalanAthaladasRow)NewRow(); }
             public void AddJogtalanAthaladasRow(JogtalanAthaladasRow row) { Rows.Add(row); }
-            public void RemoveJogtalanAthaladasRow(JogtalanAthaladasRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogtalanAthaladasRow(builder); }
         }
 
@@ -1190,8 +899,6 @@ namespace WorktimeDAL
             internal JogtalanAthaladasRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class NemHasznaltGprsTerminalokDataTable : TypedTable<NemHasznaltGprsTerminalokRow>
@@ -1206,7 +913,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public NemHasznaltGprsTerminalokRow NewNemHasznaltGprsTerminalokRow() { return (NemHasznaltGprsTerminalokRow)NewRow(); }
             public void AddNemHasznaltGprsTerminalokRow(NemHasznaltGprsTerminalokRow row) { Rows.Add(row); }
-            public void RemoveNemHasznaltGprsTerminalokRow(NemHasznaltGprsTerminalokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NemHasznaltGprsTerminalokRow(builder); }
         }
 
@@ -1215,8 +921,6 @@ namespace WorktimeDAL
             internal NemHasznaltGprsTerminalokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class OsztalyokLekDataTable : TypedTable<OsztalyokLekRow>
@@ -1234,7 +938,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public OsztalyokLekRow NewOsztalyokLekRow() { return (OsztalyokLekRow)NewRow(); }
             public void AddOsztalyokLekRow(OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveOsztalyokLekRow(OsztalyokLekRow row) { Rows.Remove(row); }
             public OsztalyokLekRow FindByID(long ID) { return (OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokLekRow(builder); }
         }
@@ -1244,11 +947,8 @@ namespace WorktimeDAL
             internal OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TelephelyekLekDataTable : TypedTable<TelephelyekLekRow>
@@ -1266,7 +966,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TelephelyekLekRow NewTelephelyekLekRow() { return (TelephelyekLekRow)NewRow(); }
             public void AddTelephelyekLekRow(TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveTelephelyekLekRow(TelephelyekLekRow row) { Rows.Remove(row); }
             public TelephelyekLekRow FindByID(long ID) { return (TelephelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekLekRow(builder); }
         }
@@ -1276,11 +975,8 @@ namespace WorktimeDAL
             internal TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class VendegekLekDataTable : TypedTable<VendegekLekRow>
@@ -1299,14 +995,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn HSEAdatlapKitoltveDatumColumn { get { return Columns["HSEAdatlapKitoltveDatum"]; } }
-            public DataColumn KileptetveColumn { get { return Columns["Kileptetve"]; } }
-            public DataColumn PortaNevColumn { get { return Columns["PortaNev"]; } }
-            public DataColumn RendszeresBelepoDatumColumn { get { return Columns["RendszeresBelepoDatum"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public VendegekLekRow NewVendegekLekRow() { return (VendegekLekRow)NewRow(); }
             public void AddVendegekLekRow(VendegekLekRow row) { Rows.Add(row); }
-            public void RemoveVendegekLekRow(VendegekLekRow row) { Rows.Remove(row); }
             public VendegekLekRow FindByID(long ID) { return (VendegekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegekLekRow(builder); }
         }
@@ -1316,23 +1007,17 @@ namespace WorktimeDAL
             internal VendegekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime HSEAdatlapKitoltveDatum { get { return Get<DateTime>("HSEAdatlapKitoltveDatum"); } set { Set("HSEAdatlapKitoltveDatum", value); } }
             public bool IsHSEAdatlapKitoltveDatumNull() { return IsNull("HSEAdatlapKitoltveDatum"); }
             public void SetHSEAdatlapKitoltveDatumNull() { this["HSEAdatlapKitoltveDatum"] = DBNull.Value; }
             public string Kileptetve { get { return Get<string>("Kileptetve"); } set { Set("Kileptetve", value); } }
             public bool IsKileptetveNull() { return IsNull("Kileptetve"); }
-            public void SetKileptetveNull() { this["Kileptetve"] = DBNull.Value; }
             public string PortaNev { get { return Get<string>("PortaNev"); } set { Set("PortaNev", value); } }
             public bool IsPortaNevNull() { return IsNull("PortaNev"); }
-            public void SetPortaNevNull() { this["PortaNev"] = DBNull.Value; }
             public DateTime RendszeresBelepoDatum { get { return Get<DateTime>("RendszeresBelepoDatum"); } set { Set("RendszeresBelepoDatum", value); } }
             public bool IsRendszeresBelepoDatumNull() { return IsNull("RendszeresBelepoDatum"); }
-            public void SetRendszeresBelepoDatumNull() { this["RendszeresBelepoDatum"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class VendegFogadoSzemelyekDataTable : TypedTable<VendegFogadoSzemelyekRow>
@@ -1347,7 +1032,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public VendegFogadoSzemelyekRow NewVendegFogadoSzemelyekRow() { return (VendegFogadoSzemelyekRow)NewRow(); }
             public void AddVendegFogadoSzemelyekRow(VendegFogadoSzemelyekRow row) { Rows.Add(row); }
-            public void RemoveVendegFogadoSzemelyekRow(VendegFogadoSzemelyekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegFogadoSzemelyekRow(builder); }
         }
 
@@ -1356,8 +1040,6 @@ namespace WorktimeDAL
             internal VendegFogadoSzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class WebesBelepesekLekDataTable : TypedTable<WebesBelepesekLekRow>
@@ -1372,7 +1054,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public WebesBelepesekLekRow NewWebesBelepesekLekRow() { return (WebesBelepesekLekRow)NewRow(); }
             public void AddWebesBelepesekLekRow(WebesBelepesekLekRow row) { Rows.Add(row); }
-            public void RemoveWebesBelepesekLekRow(WebesBelepesekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WebesBelepesekLekRow(builder); }
         }
 
@@ -1381,8 +1062,6 @@ namespace WorktimeDAL
             internal WebesBelepesekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class JeladoNaploLekDataTable : TypedTable<JeladoNaploLekRow>
@@ -1397,7 +1076,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public JeladoNaploLekRow NewJeladoNaploLekRow() { return (JeladoNaploLekRow)NewRow(); }
             public void AddJeladoNaploLekRow(JeladoNaploLekRow row) { Rows.Add(row); }
-            public void RemoveJeladoNaploLekRow(JeladoNaploLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladoNaploLekRow(builder); }
         }
 
@@ -1406,8 +1084,6 @@ namespace WorktimeDAL
             internal JeladoNaploLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class Jelenlet3OszloposDataTable : TypedTable<Jelenlet3OszloposRow>
@@ -1426,17 +1102,8 @@ namespace WorktimeDAL
                 Col("Nev1", typeof(string));
             }
 
-            public DataColumn Bent1Column { get { return Columns["Bent1"]; } }
-            public DataColumn Bent2Column { get { return Columns["Bent2"]; } }
-            public DataColumn Bent3Column { get { return Columns["Bent3"]; } }
-            public DataColumn Bent4Column { get { return Columns["Bent4"]; } }
-            public DataColumn Nev2Column { get { return Columns["Nev2"]; } }
-            public DataColumn Nev3Column { get { return Columns["Nev3"]; } }
-            public DataColumn Nev4Column { get { return Columns["Nev4"]; } }
-            public DataColumn Nev1Column { get { return Columns["Nev1"]; } }
             public Jelenlet3OszloposRow NewJelenlet3OszloposRow() { return (Jelenlet3OszloposRow)NewRow(); }
             public void AddJelenlet3OszloposRow(Jelenlet3OszloposRow row) { Rows.Add(row); }
-            public void RemoveJelenlet3OszloposRow(Jelenlet3OszloposRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Jelenlet3OszloposRow(builder); }
         }
 
@@ -1446,28 +1113,19 @@ namespace WorktimeDAL
 
             public bool Bent1 { get { return Get<bool>("Bent1"); } set { Set("Bent1", value); } }
             public bool IsBent1Null() { return IsNull("Bent1"); }
-            public void SetBent1Null() { this["Bent1"] = DBNull.Value; }
             public bool Bent2 { get { return Get<bool>("Bent2"); } set { Set("Bent2", value); } }
             public bool IsBent2Null() { return IsNull("Bent2"); }
-            public void SetBent2Null() { this["Bent2"] = DBNull.Value; }
             public bool Bent3 { get { return Get<bool>("Bent3"); } set { Set("Bent3", value); } }
             public bool IsBent3Null() { return IsNull("Bent3"); }
-            public void SetBent3Null() { this["Bent3"] = DBNull.Value; }
             public bool Bent4 { get { return Get<bool>("Bent4"); } set { Set("Bent4", value); } }
             public bool IsBent4Null() { return IsNull("Bent4"); }
-            public void SetBent4Null() { this["Bent4"] = DBNull.Value; }
             public string Nev2 { get { return Get<string>("Nev2"); } set { Set("Nev2", value); } }
             public bool IsNev2Null() { return IsNull("Nev2"); }
-            public void SetNev2Null() { this["Nev2"] = DBNull.Value; }
             public string Nev3 { get { return Get<string>("Nev3"); } set { Set("Nev3", value); } }
             public bool IsNev3Null() { return IsNull("Nev3"); }
-            public void SetNev3Null() { this["Nev3"] = DBNull.Value; }
             public string Nev4 { get { return Get<string>("Nev4"); } set { Set("Nev4", value); } }
             public bool IsNev4Null() { return IsNull("Nev4"); }
-            public void SetNev4Null() { this["Nev4"] = DBNull.Value; }
             public string Nev1 { get { return Get<string>("Nev1"); } set { Set("Nev1", value); } }
-            public bool IsNev1Null() { return IsNull("Nev1"); }
-            public void SetNev1Null() { this["Nev1"] = DBNull.Value; }
         }
 
     }

@@ -57,18 +57,13 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn cegnevColumn { get { return Columns["cegnev"]; } }
-            public DataColumn divizioColumn { get { return Columns["divizio"]; } }
-            public DataColumn excel_oszlopColumn { get { return Columns["excel_oszlop"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public alapadatokRow NewalapadatokRow() { return (alapadatokRow)NewRow(); }
             public void AddalapadatokRow(alapadatokRow row) { Rows.Add(row); }
-            public void RemovealapadatokRow(alapadatokRow row) { Rows.Remove(row); }
             public alapadatokRow FindByID(long ID) { return (alapadatokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new alapadatokRow(builder); }
         }
@@ -78,35 +73,23 @@ namespace WorktimeDAL
             internal alapadatokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string cegnev { get { return Get<string>("cegnev"); } set { Set("cegnev", value); } }
             public bool IscegnevNull() { return IsNull("cegnev"); }
-            public void SetcegnevNull() { this["cegnev"] = DBNull.Value; }
             public string divizio { get { return Get<string>("divizio"); } set { Set("divizio", value); } }
             public bool IsdivizioNull() { return IsNull("divizio"); }
-            public void SetdivizioNull() { this["divizio"] = DBNull.Value; }
             public long excel_oszlop { get { return Get<long>("excel_oszlop"); } set { Set("excel_oszlop", value); } }
-            public bool Isexcel_oszlopNull() { return IsNull("excel_oszlop"); }
-            public void Setexcel_oszlopNull() { this["excel_oszlop"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class hardvertipusokDataTable : TypedTable<hardvertipusokRow>
@@ -124,7 +107,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public hardvertipusokRow NewhardvertipusokRow() { return (hardvertipusokRow)NewRow(); }
             public void AddhardvertipusokRow(hardvertipusokRow row) { Rows.Add(row); }
-            public void RemovehardvertipusokRow(hardvertipusokRow row) { Rows.Remove(row); }
             public hardvertipusokRow FindByid(long id) { return (hardvertipusokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvertipusokRow(builder); }
         }
@@ -134,11 +116,8 @@ namespace WorktimeDAL
             internal hardvertipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class IdozonakDataTable : TypedTable<IdozonakRow>
@@ -156,7 +135,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public IdozonakRow NewIdozonakRow() { return (IdozonakRow)NewRow(); }
             public void AddIdozonakRow(IdozonakRow row) { Rows.Add(row); }
-            public void RemoveIdozonakRow(IdozonakRow row) { Rows.Remove(row); }
             public IdozonakRow FindByID(long ID) { return (IdozonakRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakRow(builder); }
         }
@@ -166,11 +144,8 @@ namespace WorktimeDAL
             internal IdozonakRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public jogosultsagRow[] GetjogosultsagRows() { return Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_jogosultsag_Idozonak"]), x => (jogosultsagRow)x); }
         }
 
@@ -183,10 +158,8 @@ namespace WorktimeDAL
                 Col("kartyaszam", typeof(string));
             }
 
-            public DataColumn kartyaszamColumn { get { return Columns["kartyaszam"]; } }
             public jeladonaploRow NewjeladonaploRow() { return (jeladonaploRow)NewRow(); }
             public void AddjeladonaploRow(jeladonaploRow row) { Rows.Add(row); }
-            public void RemovejeladonaploRow(jeladonaploRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new jeladonaploRow(builder); }
         }
 
@@ -196,7 +169,6 @@ namespace WorktimeDAL
 
             public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
-            public void SetkartyaszamNull() { this["kartyaszam"] = DBNull.Value; }
         }
 
         public partial class jogosultsagDataTable : TypedTable<jogosultsagRow>
@@ -209,11 +181,8 @@ namespace WorktimeDAL
                 Col("ID_Idozona", typeof(long));
             }
 
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
-            public DataColumn ID_IdozonaColumn { get { return Columns["ID_Idozona"]; } }
             public jogosultsagRow NewjogosultsagRow() { return (jogosultsagRow)NewRow(); }
             public void AddjogosultsagRow(jogosultsagRow row) { Rows.Add(row); }
-            public void RemovejogosultsagRow(jogosultsagRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new jogosultsagRow(builder); }
         }
 
@@ -223,10 +192,7 @@ namespace WorktimeDAL
 
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public long ID_Idozona { get { return Get<long>("ID_Idozona"); } set { Set("ID_Idozona", value); } }
-            public bool IsID_IdozonaNull() { return IsNull("ID_Idozona"); }
-            public void SetID_IdozonaNull() { this["ID_Idozona"] = DBNull.Value; }
             public IdozonakRow IdozonakRow { get { return (IdozonakRow)GetParentRow(Table.DataSet.Relations["FK_jogosultsag_Idozonak"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_jogosultsag_Idozonak"]); } }
         }
 
@@ -243,11 +209,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn excel_oszlopColumn { get { return Columns["excel_oszlop"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public olvasokRow NewolvasokRow() { return (olvasokRow)NewRow(); }
             public void AddolvasokRow(olvasokRow row) { Rows.Add(row); }
-            public void RemoveolvasokRow(olvasokRow row) { Rows.Remove(row); }
             public olvasokRow FindByID(long ID) { return (olvasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new olvasokRow(builder); }
         }
@@ -257,14 +221,9 @@ namespace WorktimeDAL
             internal olvasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long excel_oszlop { get { return Get<long>("excel_oszlop"); } set { Set("excel_oszlop", value); } }
-            public bool Isexcel_oszlopNull() { return IsNull("excel_oszlop"); }
-            public void Setexcel_oszlopNull() { this["excel_oszlop"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class OsztalyokLekDataTable : TypedTable<OsztalyokLekRow>
@@ -282,7 +241,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public OsztalyokLekRow NewOsztalyokLekRow() { return (OsztalyokLekRow)NewRow(); }
             public void AddOsztalyokLekRow(OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveOsztalyokLekRow(OsztalyokLekRow row) { Rows.Remove(row); }
             public OsztalyokLekRow FindByID(long ID) { return (OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokLekRow(builder); }
         }
@@ -292,11 +250,8 @@ namespace WorktimeDAL
             internal OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TelephelyekDataTable : TypedTable<TelephelyekRow>
@@ -314,7 +269,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TelephelyekRow NewTelephelyekRow() { return (TelephelyekRow)NewRow(); }
             public void AddTelephelyekRow(TelephelyekRow row) { Rows.Add(row); }
-            public void RemoveTelephelyekRow(TelephelyekRow row) { Rows.Remove(row); }
             public TelephelyekRow FindByID(long ID) { return (TelephelyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekRow(builder); }
         }
@@ -324,11 +278,8 @@ namespace WorktimeDAL
             internal TelephelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

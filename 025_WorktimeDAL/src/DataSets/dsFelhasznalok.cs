@@ -72,20 +72,10 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn JelszoColumn { get { return Columns["Jelszo"]; } }
             public DataColumn JogSzintColumn { get { return Columns["JogSzint"]; } }
-            public DataColumn NincsSzuresOlvasoraColumn { get { return Columns["NincsSzuresOlvasora"]; } }
-            public DataColumn NincsSzuresOsztalyraColumn { get { return Columns["NincsSzuresOsztalyra"]; } }
-            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
-            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn RunTagColumn { get { return Columns["RunTag"]; } }
-            public DataColumn ID_Felhasznalo_HelyettesColumn { get { return Columns["ID_Felhasznalo_Helyettes"]; } }
-            public DataColumn ID_LayoutSablonColumn { get { return Columns["ID_LayoutSablon"]; } }
-            public DataColumn SajatLayoutColumn { get { return Columns["SajatLayout"]; } }
             public F_FelhasznalokRow NewF_FelhasznalokRow() { return (F_FelhasznalokRow)NewRow(); }
             public void AddF_FelhasznalokRow(F_FelhasznalokRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznalokRow(F_FelhasznalokRow row) { Rows.Remove(row); }
             public F_FelhasznalokRow FindByID(long ID) { return (F_FelhasznalokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznalokRow(builder); }
         }
@@ -95,44 +85,25 @@ namespace WorktimeDAL
             internal F_FelhasznalokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Jelszo { get { return Get<string>("Jelszo"); } set { Set("Jelszo", value); } }
             public bool IsJelszoNull() { return IsNull("Jelszo"); }
             public void SetJelszoNull() { this["Jelszo"] = DBNull.Value; }
             public int JogSzint { get { return Get<int>("JogSzint"); } set { Set("JogSzint", value); } }
-            public bool IsJogSzintNull() { return IsNull("JogSzint"); }
-            public void SetJogSzintNull() { this["JogSzint"] = DBNull.Value; }
             public bool NincsSzuresOlvasora { get { return Get<bool>("NincsSzuresOlvasora"); } set { Set("NincsSzuresOlvasora", value); } }
-            public bool IsNincsSzuresOlvasoraNull() { return IsNull("NincsSzuresOlvasora"); }
-            public void SetNincsSzuresOlvasoraNull() { this["NincsSzuresOlvasora"] = DBNull.Value; }
             public bool NincsSzuresOsztalyra { get { return Get<bool>("NincsSzuresOsztalyra"); } set { Set("NincsSzuresOsztalyra", value); } }
-            public bool IsNincsSzuresOsztalyraNull() { return IsNull("NincsSzuresOsztalyra"); }
-            public void SetNincsSzuresOsztalyraNull() { this["NincsSzuresOsztalyra"] = DBNull.Value; }
             public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
-            public bool IsPortasNull() { return IsNull("Portas"); }
-            public void SetPortasNull() { this["Portas"] = DBNull.Value; }
             public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
             public bool IsTorolveNull() { return IsNull("Torolve"); }
-            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public long RunTag { get { return Get<long>("RunTag"); } set { Set("RunTag", value); } }
             public bool IsRunTagNull() { return IsNull("RunTag"); }
-            public void SetRunTagNull() { this["RunTag"] = DBNull.Value; }
             public long ID_Felhasznalo_Helyettes { get { return Get<long>("ID_Felhasznalo_Helyettes"); } set { Set("ID_Felhasznalo_Helyettes", value); } }
-            public bool IsID_Felhasznalo_HelyettesNull() { return IsNull("ID_Felhasznalo_Helyettes"); }
-            public void SetID_Felhasznalo_HelyettesNull() { this["ID_Felhasznalo_Helyettes"] = DBNull.Value; }
             public long ID_LayoutSablon { get { return Get<long>("ID_LayoutSablon"); } set { Set("ID_LayoutSablon", value); } }
             public bool IsID_LayoutSablonNull() { return IsNull("ID_LayoutSablon"); }
-            public void SetID_LayoutSablonNull() { this["ID_LayoutSablon"] = DBNull.Value; }
             public bool SajatLayout { get { return Get<bool>("SajatLayout"); } set { Set("SajatLayout", value); } }
-            public bool IsSajatLayoutNull() { return IsNull("SajatLayout"); }
-            public void SetSajatLayoutNull() { this["SajatLayout"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznalokLekDataTable : TypedTable<F_FelhasznalokLekRow>
@@ -153,12 +124,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn JogSzintColumn { get { return Columns["JogSzint"]; } }
-            public DataColumn NincsSzuresOlvasoraColumn { get { return Columns["NincsSzuresOlvasora"]; } }
-            public DataColumn NincsSzuresOsztalyraColumn { get { return Columns["NincsSzuresOsztalyra"]; } }
-            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
             public F_FelhasznalokLekRow NewF_FelhasznalokLekRow() { return (F_FelhasznalokLekRow)NewRow(); }
             public void AddF_FelhasznalokLekRow(F_FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznalokLekRow(F_FelhasznalokLekRow row) { Rows.Remove(row); }
             public F_FelhasznalokLekRow FindByID(long ID) { return (F_FelhasznalokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznalokLekRow(builder); }
         }
@@ -168,23 +135,12 @@ namespace WorktimeDAL
             internal F_FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int JogSzint { get { return Get<int>("JogSzint"); } set { Set("JogSzint", value); } }
-            public bool IsJogSzintNull() { return IsNull("JogSzint"); }
-            public void SetJogSzintNull() { this["JogSzint"] = DBNull.Value; }
             public bool NincsSzuresOlvasora { get { return Get<bool>("NincsSzuresOlvasora"); } set { Set("NincsSzuresOlvasora", value); } }
-            public bool IsNincsSzuresOlvasoraNull() { return IsNull("NincsSzuresOlvasora"); }
-            public void SetNincsSzuresOlvasoraNull() { this["NincsSzuresOlvasora"] = DBNull.Value; }
             public bool NincsSzuresOsztalyra { get { return Get<bool>("NincsSzuresOsztalyra"); } set { Set("NincsSzuresOsztalyra", value); } }
-            public bool IsNincsSzuresOsztalyraNull() { return IsNull("NincsSzuresOsztalyra"); }
-            public void SetNincsSzuresOsztalyraNull() { this["NincsSzuresOsztalyra"] = DBNull.Value; }
             public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
-            public bool IsPortasNull() { return IsNull("Portas"); }
-            public void SetPortasNull() { this["Portas"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznaloOlvasoiLekDataTable : TypedTable<F_FelhasznaloOlvasoiLekRow>
@@ -200,11 +156,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
-            public DataColumn olvasonevColumn { get { return Columns["olvasonev"]; } }
             public F_FelhasznaloOlvasoiLekRow NewF_FelhasznaloOlvasoiLekRow() { return (F_FelhasznaloOlvasoiLekRow)NewRow(); }
             public void AddF_FelhasznaloOlvasoiLekRow(F_FelhasznaloOlvasoiLekRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznaloOlvasoiLekRow(F_FelhasznaloOlvasoiLekRow row) { Rows.Remove(row); }
             public F_FelhasznaloOlvasoiLekRow FindByID(long ID) { return (F_FelhasznaloOlvasoiLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznaloOlvasoiLekRow(builder); }
         }
@@ -214,14 +167,9 @@ namespace WorktimeDAL
             internal F_FelhasznaloOlvasoiLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public string olvasonev { get { return Get<string>("olvasonev"); } set { Set("olvasonev", value); } }
-            public bool IsolvasonevNull() { return IsNull("olvasonev"); }
-            public void SetolvasonevNull() { this["olvasonev"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznaloOsztalyokLekDataTable : TypedTable<F_FelhasznaloOsztalyokLekRow>
@@ -237,11 +185,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn id_osztalyColumn { get { return Columns["id_osztaly"]; } }
-            public DataColumn osztalynevColumn { get { return Columns["osztalynev"]; } }
             public F_FelhasznaloOsztalyokLekRow NewF_FelhasznaloOsztalyokLekRow() { return (F_FelhasznaloOsztalyokLekRow)NewRow(); }
             public void AddF_FelhasznaloOsztalyokLekRow(F_FelhasznaloOsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznaloOsztalyokLekRow(F_FelhasznaloOsztalyokLekRow row) { Rows.Remove(row); }
             public F_FelhasznaloOsztalyokLekRow FindByID(long ID) { return (F_FelhasznaloOsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznaloOsztalyokLekRow(builder); }
         }
@@ -251,14 +196,9 @@ namespace WorktimeDAL
             internal F_FelhasznaloOsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_osztaly { get { return Get<long>("id_osztaly"); } set { Set("id_osztaly", value); } }
-            public bool Isid_osztalyNull() { return IsNull("id_osztaly"); }
-            public void Setid_osztalyNull() { this["id_osztaly"] = DBNull.Value; }
             public string osztalynev { get { return Get<string>("osztalynev"); } set { Set("osztalynev", value); } }
             public bool IsosztalynevNull() { return IsNull("osztalynev"); }
-            public void SetosztalynevNull() { this["osztalynev"] = DBNull.Value; }
         }
 
         public partial class F_OlvasokLekDataTable : TypedTable<F_OlvasokLekRow>
@@ -292,25 +232,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
-            public DataColumn OlvasoSorSzamColumn { get { return Columns["OlvasoSorSzam"]; } }
-            public DataColumn IranyKezelesCODEColumn { get { return Columns["IranyKezelesCODE"]; } }
-            public DataColumn KijeloltSzemelyeknekCsakMozgasColumn { get { return Columns["KijeloltSzemelyeknekCsakMozgas"]; } }
-            public DataColumn BlokkoloOraColumn { get { return Columns["BlokkoloOra"]; } }
-            public DataColumn antipassbackColumn { get { return Columns["antipassback"]; } }
-            public DataColumn antipassbacknapiegyszerColumn { get { return Columns["antipassbacknapiegyszer"]; } }
-            public DataColumn id_TeruletColumn { get { return Columns["id_Terulet"]; } }
-            public DataColumn id_terulet_telepitesColumn { get { return Columns["id_terulet_telepites"]; } }
-            public DataColumn id_terulet_vedettColumn { get { return Columns["id_terulet_vedett"]; } }
-            public DataColumn idkameraColumn { get { return Columns["idkamera"]; } }
-            public DataColumn jovahagyasvizsgalatColumn { get { return Columns["jovahagyasvizsgalat"]; } }
-            public DataColumn mozgasantipassbackhezColumn { get { return Columns["mozgasantipassbackhez"]; } }
-            public DataColumn mindenkiserletjogosantipassbackhezColumn { get { return Columns["mindenkiserletjogosantipassbackhez"]; } }
-            public DataColumn ismeretlenjarmufelvetelColumn { get { return Columns["ismeretlenjarmufelvetel"]; } }
-            public DataColumn id_jogcsoport_defaultColumn { get { return Columns["id_jogcsoport_default"]; } }
-            public DataColumn id_osztaly_defaultColumn { get { return Columns["id_osztaly_default"]; } }
             public F_OlvasokLekRow NewF_OlvasokLekRow() { return (F_OlvasokLekRow)NewRow(); }
             public void AddF_OlvasokLekRow(F_OlvasokLekRow row) { Rows.Add(row); }
-            public void RemoveF_OlvasokLekRow(F_OlvasokLekRow row) { Rows.Remove(row); }
             public F_OlvasokLekRow FindByID(long ID) { return (F_OlvasokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_OlvasokLekRow(builder); }
         }
@@ -320,62 +243,27 @@ namespace WorktimeDAL
             internal F_OlvasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
-            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
-            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
             public int OlvasoSorSzam { get { return Get<int>("OlvasoSorSzam"); } set { Set("OlvasoSorSzam", value); } }
-            public bool IsOlvasoSorSzamNull() { return IsNull("OlvasoSorSzam"); }
-            public void SetOlvasoSorSzamNull() { this["OlvasoSorSzam"] = DBNull.Value; }
             public int IranyKezelesCODE { get { return Get<int>("IranyKezelesCODE"); } set { Set("IranyKezelesCODE", value); } }
-            public bool IsIranyKezelesCODENull() { return IsNull("IranyKezelesCODE"); }
-            public void SetIranyKezelesCODENull() { this["IranyKezelesCODE"] = DBNull.Value; }
             public bool KijeloltSzemelyeknekCsakMozgas { get { return Get<bool>("KijeloltSzemelyeknekCsakMozgas"); } set { Set("KijeloltSzemelyeknekCsakMozgas", value); } }
-            public bool IsKijeloltSzemelyeknekCsakMozgasNull() { return IsNull("KijeloltSzemelyeknekCsakMozgas"); }
-            public void SetKijeloltSzemelyeknekCsakMozgasNull() { this["KijeloltSzemelyeknekCsakMozgas"] = DBNull.Value; }
             public bool BlokkoloOra { get { return Get<bool>("BlokkoloOra"); } set { Set("BlokkoloOra", value); } }
             public bool IsBlokkoloOraNull() { return IsNull("BlokkoloOra"); }
-            public void SetBlokkoloOraNull() { this["BlokkoloOra"] = DBNull.Value; }
             public bool antipassback { get { return Get<bool>("antipassback"); } set { Set("antipassback", value); } }
-            public bool IsantipassbackNull() { return IsNull("antipassback"); }
-            public void SetantipassbackNull() { this["antipassback"] = DBNull.Value; }
             public bool antipassbacknapiegyszer { get { return Get<bool>("antipassbacknapiegyszer"); } set { Set("antipassbacknapiegyszer", value); } }
-            public bool IsantipassbacknapiegyszerNull() { return IsNull("antipassbacknapiegyszer"); }
-            public void SetantipassbacknapiegyszerNull() { this["antipassbacknapiegyszer"] = DBNull.Value; }
             public long id_Terulet { get { return Get<long>("id_Terulet"); } set { Set("id_Terulet", value); } }
-            public bool Isid_TeruletNull() { return IsNull("id_Terulet"); }
-            public void Setid_TeruletNull() { this["id_Terulet"] = DBNull.Value; }
             public long id_terulet_telepites { get { return Get<long>("id_terulet_telepites"); } set { Set("id_terulet_telepites", value); } }
-            public bool Isid_terulet_telepitesNull() { return IsNull("id_terulet_telepites"); }
-            public void Setid_terulet_telepitesNull() { this["id_terulet_telepites"] = DBNull.Value; }
             public long id_terulet_vedett { get { return Get<long>("id_terulet_vedett"); } set { Set("id_terulet_vedett", value); } }
-            public bool Isid_terulet_vedettNull() { return IsNull("id_terulet_vedett"); }
-            public void Setid_terulet_vedettNull() { this["id_terulet_vedett"] = DBNull.Value; }
             public string idkamera { get { return Get<string>("idkamera"); } set { Set("idkamera", value); } }
-            public bool IsidkameraNull() { return IsNull("idkamera"); }
-            public void SetidkameraNull() { this["idkamera"] = DBNull.Value; }
             public bool jovahagyasvizsgalat { get { return Get<bool>("jovahagyasvizsgalat"); } set { Set("jovahagyasvizsgalat", value); } }
-            public bool IsjovahagyasvizsgalatNull() { return IsNull("jovahagyasvizsgalat"); }
-            public void SetjovahagyasvizsgalatNull() { this["jovahagyasvizsgalat"] = DBNull.Value; }
             public bool mozgasantipassbackhez { get { return Get<bool>("mozgasantipassbackhez"); } set { Set("mozgasantipassbackhez", value); } }
-            public bool IsmozgasantipassbackhezNull() { return IsNull("mozgasantipassbackhez"); }
-            public void SetmozgasantipassbackhezNull() { this["mozgasantipassbackhez"] = DBNull.Value; }
             public bool mindenkiserletjogosantipassbackhez { get { return Get<bool>("mindenkiserletjogosantipassbackhez"); } set { Set("mindenkiserletjogosantipassbackhez", value); } }
-            public bool IsmindenkiserletjogosantipassbackhezNull() { return IsNull("mindenkiserletjogosantipassbackhez"); }
-            public void SetmindenkiserletjogosantipassbackhezNull() { this["mindenkiserletjogosantipassbackhez"] = DBNull.Value; }
             public bool ismeretlenjarmufelvetel { get { return Get<bool>("ismeretlenjarmufelvetel"); } set { Set("ismeretlenjarmufelvetel", value); } }
-            public bool IsismeretlenjarmufelvetelNull() { return IsNull("ismeretlenjarmufelvetel"); }
-            public void SetismeretlenjarmufelvetelNull() { this["ismeretlenjarmufelvetel"] = DBNull.Value; }
             public long id_jogcsoport_default { get { return Get<long>("id_jogcsoport_default"); } set { Set("id_jogcsoport_default", value); } }
-            public bool Isid_jogcsoport_defaultNull() { return IsNull("id_jogcsoport_default"); }
-            public void Setid_jogcsoport_defaultNull() { this["id_jogcsoport_default"] = DBNull.Value; }
             public long id_osztaly_default { get { return Get<long>("id_osztaly_default"); } set { Set("id_osztaly_default", value); } }
             public bool Isid_osztaly_defaultNull() { return IsNull("id_osztaly_default"); }
-            public void Setid_osztaly_defaultNull() { this["id_osztaly_default"] = DBNull.Value; }
         }
 
         public partial class F_OsztalyokLekDataTable : TypedTable<F_OsztalyokLekRow>
@@ -395,13 +283,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn HierarchiaKodColumn { get { return Columns["HierarchiaKod"]; } }
-            public DataColumn SzuloIDColumn { get { return Columns["SzuloID"]; } }
             public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
-            public DataColumn kilepes_csak_mai_naponColumn { get { return Columns["kilepes_csak_mai_napon"]; } }
             public F_OsztalyokLekRow NewF_OsztalyokLekRow() { return (F_OsztalyokLekRow)NewRow(); }
             public void AddF_OsztalyokLekRow(F_OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveF_OsztalyokLekRow(F_OsztalyokLekRow row) { Rows.Remove(row); }
             public F_OsztalyokLekRow FindByID(long ID) { return (F_OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_OsztalyokLekRow(builder); }
         }
@@ -411,23 +295,14 @@ namespace WorktimeDAL
             internal F_OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string HierarchiaKod { get { return Get<string>("HierarchiaKod"); } set { Set("HierarchiaKod", value); } }
-            public bool IsHierarchiaKodNull() { return IsNull("HierarchiaKod"); }
-            public void SetHierarchiaKodNull() { this["HierarchiaKod"] = DBNull.Value; }
             public long SzuloID { get { return Get<long>("SzuloID"); } set { Set("SzuloID", value); } }
             public bool IsSzuloIDNull() { return IsNull("SzuloID"); }
-            public void SetSzuloIDNull() { this["SzuloID"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
             public bool kilepes_csak_mai_napon { get { return Get<bool>("kilepes_csak_mai_napon"); } set { Set("kilepes_csak_mai_napon", value); } }
-            public bool Iskilepes_csak_mai_naponNull() { return IsNull("kilepes_csak_mai_napon"); }
-            public void Setkilepes_csak_mai_naponNull() { this["kilepes_csak_mai_napon"] = DBNull.Value; }
         }
 
         public partial class F_SzemelyekLekDataTable : TypedTable<F_SzemelyekLekRow>
@@ -455,13 +330,8 @@ namespace WorktimeDAL
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
             public DataColumn BelepDatumColumn { get { return Columns["BelepDatum"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn osztalynevColumn { get { return Columns["osztalynev"]; } }
-            public DataColumn telephelynevColumn { get { return Columns["telephelynev"]; } }
             public F_SzemelyekLekRow NewF_SzemelyekLekRow() { return (F_SzemelyekLekRow)NewRow(); }
             public void AddF_SzemelyekLekRow(F_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveF_SzemelyekLekRow(F_SzemelyekLekRow row) { Rows.Remove(row); }
             public F_SzemelyekLekRow FindByID(long ID) { return (F_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_SzemelyekLekRow(builder); }
         }
@@ -471,35 +341,24 @@ namespace WorktimeDAL
             internal F_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
-            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
-            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string osztalynev { get { return Get<string>("osztalynev"); } set { Set("osztalynev", value); } }
             public bool IsosztalynevNull() { return IsNull("osztalynev"); }
-            public void SetosztalynevNull() { this["osztalynev"] = DBNull.Value; }
             public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
             public bool IstelephelynevNull() { return IsNull("telephelynev"); }
-            public void SettelephelynevNull() { this["telephelynev"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznaloiMunkafolyamatokDataTable : TypedTable<F_FelhasznaloiMunkafolyamatokRow>
@@ -521,15 +380,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
-            public DataColumn GepAzonositoColumn { get { return Columns["GepAzonosito"]; } }
-            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
-            public DataColumn UtolsoEletjelColumn { get { return Columns["UtolsoEletjel"]; } }
-            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
-            public DataColumn VerzioColumn { get { return Columns["Verzio"]; } }
-            public DataColumn WinUserNameColumn { get { return Columns["WinUserName"]; } }
             public F_FelhasznaloiMunkafolyamatokRow NewF_FelhasznaloiMunkafolyamatokRow() { return (F_FelhasznaloiMunkafolyamatokRow)NewRow(); }
             public void AddF_FelhasznaloiMunkafolyamatokRow(F_FelhasznaloiMunkafolyamatokRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznaloiMunkafolyamatokRow(F_FelhasznaloiMunkafolyamatokRow row) { Rows.Remove(row); }
             public F_FelhasznaloiMunkafolyamatokRow FindByID(long ID) { return (F_FelhasznaloiMunkafolyamatokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznaloiMunkafolyamatokRow(builder); }
         }
@@ -539,29 +391,18 @@ namespace WorktimeDAL
             internal F_FelhasznaloiMunkafolyamatokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public string GepAzonosito { get { return Get<string>("GepAzonosito"); } set { Set("GepAzonosito", value); } }
-            public bool IsGepAzonositoNull() { return IsNull("GepAzonosito"); }
-            public void SetGepAzonositoNull() { this["GepAzonosito"] = DBNull.Value; }
             public DateTime Belepes { get { return Get<DateTime>("Belepes"); } set { Set("Belepes", value); } }
             public bool IsBelepesNull() { return IsNull("Belepes"); }
             public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
             public DateTime UtolsoEletjel { get { return Get<DateTime>("UtolsoEletjel"); } set { Set("UtolsoEletjel", value); } }
-            public bool IsUtolsoEletjelNull() { return IsNull("UtolsoEletjel"); }
-            public void SetUtolsoEletjelNull() { this["UtolsoEletjel"] = DBNull.Value; }
             public DateTime Kilepes { get { return Get<DateTime>("Kilepes"); } set { Set("Kilepes", value); } }
             public bool IsKilepesNull() { return IsNull("Kilepes"); }
-            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
             public string Verzio { get { return Get<string>("Verzio"); } set { Set("Verzio", value); } }
-            public bool IsVerzioNull() { return IsNull("Verzio"); }
-            public void SetVerzioNull() { this["Verzio"] = DBNull.Value; }
             public string WinUserName { get { return Get<string>("WinUserName"); } set { Set("WinUserName", value); } }
-            public bool IsWinUserNameNull() { return IsNull("WinUserName"); }
-            public void SetWinUserNameNull() { this["WinUserName"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznaloiMunkafolyamatokLekDataTable : TypedTable<F_FelhasznaloiMunkafolyamatokLekRow>
@@ -586,16 +427,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn GepAzonositoColumn { get { return Columns["GepAzonosito"]; } }
-            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
-            public DataColumn UtolsoEletjelColumn { get { return Columns["UtolsoEletjel"]; } }
-            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
-            public DataColumn VerzioColumn { get { return Columns["Verzio"]; } }
-            public DataColumn WinUserNameColumn { get { return Columns["WinUserName"]; } }
-            public DataColumn BejelentkezveColumn { get { return Columns["Bejelentkezve"]; } }
             public F_FelhasznaloiMunkafolyamatokLekRow NewF_FelhasznaloiMunkafolyamatokLekRow() { return (F_FelhasznaloiMunkafolyamatokLekRow)NewRow(); }
             public void AddF_FelhasznaloiMunkafolyamatokLekRow(F_FelhasznaloiMunkafolyamatokLekRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznaloiMunkafolyamatokLekRow(F_FelhasznaloiMunkafolyamatokLekRow row) { Rows.Remove(row); }
             public F_FelhasznaloiMunkafolyamatokLekRow FindByID(long ID) { return (F_FelhasznaloiMunkafolyamatokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznaloiMunkafolyamatokLekRow(builder); }
         }
@@ -605,35 +438,21 @@ namespace WorktimeDAL
             internal F_FelhasznaloiMunkafolyamatokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string GepAzonosito { get { return Get<string>("GepAzonosito"); } set { Set("GepAzonosito", value); } }
-            public bool IsGepAzonositoNull() { return IsNull("GepAzonosito"); }
-            public void SetGepAzonositoNull() { this["GepAzonosito"] = DBNull.Value; }
             public DateTime Belepes { get { return Get<DateTime>("Belepes"); } set { Set("Belepes", value); } }
             public bool IsBelepesNull() { return IsNull("Belepes"); }
             public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
             public DateTime UtolsoEletjel { get { return Get<DateTime>("UtolsoEletjel"); } set { Set("UtolsoEletjel", value); } }
-            public bool IsUtolsoEletjelNull() { return IsNull("UtolsoEletjel"); }
-            public void SetUtolsoEletjelNull() { this["UtolsoEletjel"] = DBNull.Value; }
             public DateTime Kilepes { get { return Get<DateTime>("Kilepes"); } set { Set("Kilepes", value); } }
             public bool IsKilepesNull() { return IsNull("Kilepes"); }
-            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
             public string Verzio { get { return Get<string>("Verzio"); } set { Set("Verzio", value); } }
-            public bool IsVerzioNull() { return IsNull("Verzio"); }
-            public void SetVerzioNull() { this["Verzio"] = DBNull.Value; }
             public string WinUserName { get { return Get<string>("WinUserName"); } set { Set("WinUserName", value); } }
-            public bool IsWinUserNameNull() { return IsNull("WinUserName"); }
-            public void SetWinUserNameNull() { this["WinUserName"] = DBNull.Value; }
             public bool Bejelentkezve { get { return Get<bool>("Bejelentkezve"); } set { Set("Bejelentkezve", value); } }
-            public bool IsBejelentkezveNull() { return IsNull("Bejelentkezve"); }
-            public void SetBejelentkezveNull() { this["Bejelentkezve"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznaloOlvasoiDataTable : TypedTable<F_FelhasznaloOlvasoiRow>
@@ -649,11 +468,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
             public F_FelhasznaloOlvasoiRow NewF_FelhasznaloOlvasoiRow() { return (F_FelhasznaloOlvasoiRow)NewRow(); }
             public void AddF_FelhasznaloOlvasoiRow(F_FelhasznaloOlvasoiRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznaloOlvasoiRow(F_FelhasznaloOlvasoiRow row) { Rows.Remove(row); }
             public F_FelhasznaloOlvasoiRow FindByID(long ID) { return (F_FelhasznaloOlvasoiRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznaloOlvasoiRow(builder); }
         }
@@ -663,14 +479,9 @@ namespace WorktimeDAL
             internal F_FelhasznaloOlvasoiRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
-            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
-            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
         }
 
         public partial class F_FelhasznaloOsztalyaiDataTable : TypedTable<F_FelhasznaloOsztalyaiRow>
@@ -686,11 +497,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_osztalyColumn { get { return Columns["id_osztaly"]; } }
             public F_FelhasznaloOsztalyaiRow NewF_FelhasznaloOsztalyaiRow() { return (F_FelhasznaloOsztalyaiRow)NewRow(); }
             public void AddF_FelhasznaloOsztalyaiRow(F_FelhasznaloOsztalyaiRow row) { Rows.Add(row); }
-            public void RemoveF_FelhasznaloOsztalyaiRow(F_FelhasznaloOsztalyaiRow row) { Rows.Remove(row); }
             public F_FelhasznaloOsztalyaiRow FindByID(long ID) { return (F_FelhasznaloOsztalyaiRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new F_FelhasznaloOsztalyaiRow(builder); }
         }
@@ -700,14 +508,8 @@ namespace WorktimeDAL
             internal F_FelhasznaloOsztalyaiRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
-            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
-            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
             public long id_osztaly { get { return Get<long>("id_osztaly"); } set { Set("id_osztaly", value); } }
-            public bool Isid_osztalyNull() { return IsNull("id_osztaly"); }
-            public void Setid_osztalyNull() { this["id_osztaly"] = DBNull.Value; }
         }
 
         public partial class FelhasznaloiBeallitasokDataTable : TypedTable<FelhasznaloiBeallitasokRow>
@@ -726,12 +528,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
-            public DataColumn KulcsColumn { get { return Columns["Kulcs"]; } }
-            public DataColumn ErtekColumn { get { return Columns["Ertek"]; } }
-            public DataColumn AktivColumn { get { return Columns["Aktiv"]; } }
             public FelhasznaloiBeallitasokRow NewFelhasznaloiBeallitasokRow() { return (FelhasznaloiBeallitasokRow)NewRow(); }
             public void AddFelhasznaloiBeallitasokRow(FelhasznaloiBeallitasokRow row) { Rows.Add(row); }
-            public void RemoveFelhasznaloiBeallitasokRow(FelhasznaloiBeallitasokRow row) { Rows.Remove(row); }
             public FelhasznaloiBeallitasokRow FindByID(long ID) { return (FelhasznaloiBeallitasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznaloiBeallitasokRow(builder); }
         }
@@ -741,20 +539,13 @@ namespace WorktimeDAL
             internal FelhasznaloiBeallitasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public string Kulcs { get { return Get<string>("Kulcs"); } set { Set("Kulcs", value); } }
-            public bool IsKulcsNull() { return IsNull("Kulcs"); }
-            public void SetKulcsNull() { this["Kulcs"] = DBNull.Value; }
             public string Ertek { get { return Get<string>("Ertek"); } set { Set("Ertek", value); } }
-            public bool IsErtekNull() { return IsNull("Ertek"); }
-            public void SetErtekNull() { this["Ertek"] = DBNull.Value; }
             public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
             public bool IsAktivNull() { return IsNull("Aktiv"); }
-            public void SetAktivNull() { this["Aktiv"] = DBNull.Value; }
         }
 
     }

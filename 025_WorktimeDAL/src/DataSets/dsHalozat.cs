@@ -108,10 +108,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
-            public DataColumn id_idozonaColumn { get { return Columns["id_idozona"]; } }
             public AjtokNyitvaTartasiIdoszakaiRow NewAjtokNyitvaTartasiIdoszakaiRow() { return (AjtokNyitvaTartasiIdoszakaiRow)NewRow(); }
             public void AddAjtokNyitvaTartasiIdoszakaiRow(AjtokNyitvaTartasiIdoszakaiRow row) { Rows.Add(row); }
-            public void RemoveAjtokNyitvaTartasiIdoszakaiRow(AjtokNyitvaTartasiIdoszakaiRow row) { Rows.Remove(row); }
             public AjtokNyitvaTartasiIdoszakaiRow FindByID(long ID) { return (AjtokNyitvaTartasiIdoszakaiRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AjtokNyitvaTartasiIdoszakaiRow(builder); }
         }
@@ -121,14 +119,9 @@ namespace WorktimeDAL
             internal AjtokNyitvaTartasiIdoszakaiRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
             public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
-            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
             public long id_idozona { get { return Get<long>("id_idozona"); } set { Set("id_idozona", value); } }
-            public bool Isid_idozonaNull() { return IsNull("id_idozona"); }
-            public void Setid_idozonaNull() { this["id_idozona"] = DBNull.Value; }
         }
 
         public partial class editHardvereszkozokDataTable : TypedTable<editHardvereszkozokRow>
@@ -181,36 +174,9 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn ReleidoColumn { get { return Columns["Releido"]; } }
             public DataColumn zar_zarvaColumn { get { return Columns["zar_zarva"]; } }
-            public DataColumn aktivColumn { get { return Columns["aktiv"]; } }
-            public DataColumn befele_motozas_lehetsegesColumn { get { return Columns["befele_motozas_lehetseges"]; } }
-            public DataColumn blokkColumn { get { return Columns["blokk"]; } }
-            public DataColumn feladatlistaColumn { get { return Columns["feladatlista"]; } }
-            public DataColumn feladatlista_egyszerColumn { get { return Columns["feladatlista_egyszer"]; } }
-            public DataColumn ferfiszekrenyColumn { get { return Columns["ferfiszekreny"]; } }
-            public DataColumn ID_TerkepColumn { get { return Columns["ID_Terkep"]; } }
-            public DataColumn kifele_motozas_lehetsegesColumn { get { return Columns["kifele_motozas_lehetseges"]; } }
-            public DataColumn letiltva_pcColumn { get { return Columns["letiltva_pc"]; } }
-            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
-            public DataColumn sorszamColumn { get { return Columns["sorszam"]; } }
-            public DataColumn szektorColumn { get { return Columns["szektor"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
-            public DataColumn X_TerkepColumn { get { return Columns["X_Terkep"]; } }
-            public DataColumn Y_TerkepColumn { get { return Columns["Y_Terkep"]; } }
-            public DataColumn CsatlakozasIntervallumColumn { get { return Columns["CsatlakozasIntervallum"]; } }
-            public DataColumn KulsoOlvasojaColumn { get { return Columns["KulsoOlvasoja"]; } }
-            public DataColumn KulsoOlvasoja2Column { get { return Columns["KulsoOlvasoja2"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn UtolsoRekordIdoColumn { get { return Columns["UtolsoRekordIdo"]; } }
-            public DataColumn UtolsoRekordSzamColumn { get { return Columns["UtolsoRekordSzam"]; } }
-            public DataColumn WT2oraidColumn { get { return Columns["WT2oraid"]; } }
-            public DataColumn id_gyartasimuveletColumn { get { return Columns["id_gyartasimuvelet"]; } }
-            public DataColumn id_szekreny_jeladoColumn { get { return Columns["id_szekreny_jelado"]; } }
-            public DataColumn nemlehethozzajogColumn { get { return Columns["nemlehethozzajog"]; } }
-            public DataColumn tarseszkozColumn { get { return Columns["tarseszkoz"]; } }
-            public DataColumn utolsoasysiColumn { get { return Columns["utolsoasysi"]; } }
             public editHardvereszkozokRow NeweditHardvereszkozokRow() { return (editHardvereszkozokRow)NewRow(); }
             public void AddeditHardvereszkozokRow(editHardvereszkozokRow row) { Rows.Add(row); }
-            public void RemoveeditHardvereszkozokRow(editHardvereszkozokRow row) { Rows.Remove(row); }
             public editHardvereszkozokRow FindByID(long ID) { return (editHardvereszkozokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editHardvereszkozokRow(builder); }
         }
@@ -220,107 +186,46 @@ namespace WorktimeDAL
             internal editHardvereszkozokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_hardvertipus { get { return Get<long>("id_hardvertipus"); } set { Set("id_hardvertipus", value); } }
-            public bool Isid_hardvertipusNull() { return IsNull("id_hardvertipus"); }
-            public void Setid_hardvertipusNull() { this["id_hardvertipus"] = DBNull.Value; }
             public long ID_KommCsatorna { get { return Get<long>("ID_KommCsatorna"); } set { Set("ID_KommCsatorna", value); } }
-            public bool IsID_KommCsatornaNull() { return IsNull("ID_KommCsatorna"); }
-            public void SetID_KommCsatornaNull() { this["ID_KommCsatorna"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int Releido { get { return Get<int>("Releido"); } set { Set("Releido", value); } }
-            public bool IsReleidoNull() { return IsNull("Releido"); }
-            public void SetReleidoNull() { this["Releido"] = DBNull.Value; }
             public bool zar_zarva { get { return Get<bool>("zar_zarva"); } set { Set("zar_zarva", value); } }
-            public bool Iszar_zarvaNull() { return IsNull("zar_zarva"); }
-            public void Setzar_zarvaNull() { this["zar_zarva"] = DBNull.Value; }
             public bool aktiv { get { return Get<bool>("aktiv"); } set { Set("aktiv", value); } }
-            public bool IsaktivNull() { return IsNull("aktiv"); }
-            public void SetaktivNull() { this["aktiv"] = DBNull.Value; }
             public bool befele_motozas_lehetseges { get { return Get<bool>("befele_motozas_lehetseges"); } set { Set("befele_motozas_lehetseges", value); } }
-            public bool Isbefele_motozas_lehetsegesNull() { return IsNull("befele_motozas_lehetseges"); }
-            public void Setbefele_motozas_lehetsegesNull() { this["befele_motozas_lehetseges"] = DBNull.Value; }
             public string blokk { get { return Get<string>("blokk"); } set { Set("blokk", value); } }
-            public bool IsblokkNull() { return IsNull("blokk"); }
-            public void SetblokkNull() { this["blokk"] = DBNull.Value; }
             public string feladatlista { get { return Get<string>("feladatlista"); } set { Set("feladatlista", value); } }
-            public bool IsfeladatlistaNull() { return IsNull("feladatlista"); }
-            public void SetfeladatlistaNull() { this["feladatlista"] = DBNull.Value; }
             public string feladatlista_egyszer { get { return Get<string>("feladatlista_egyszer"); } set { Set("feladatlista_egyszer", value); } }
-            public bool Isfeladatlista_egyszerNull() { return IsNull("feladatlista_egyszer"); }
-            public void Setfeladatlista_egyszerNull() { this["feladatlista_egyszer"] = DBNull.Value; }
             public bool ferfiszekreny { get { return Get<bool>("ferfiszekreny"); } set { Set("ferfiszekreny", value); } }
-            public bool IsferfiszekrenyNull() { return IsNull("ferfiszekreny"); }
-            public void SetferfiszekrenyNull() { this["ferfiszekreny"] = DBNull.Value; }
             public long ID_Terkep { get { return Get<long>("ID_Terkep"); } set { Set("ID_Terkep", value); } }
             public bool IsID_TerkepNull() { return IsNull("ID_Terkep"); }
             public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
             public bool kifele_motozas_lehetseges { get { return Get<bool>("kifele_motozas_lehetseges"); } set { Set("kifele_motozas_lehetseges", value); } }
-            public bool Iskifele_motozas_lehetsegesNull() { return IsNull("kifele_motozas_lehetseges"); }
-            public void Setkifele_motozas_lehetsegesNull() { this["kifele_motozas_lehetseges"] = DBNull.Value; }
             public bool letiltva_pc { get { return Get<bool>("letiltva_pc"); } set { Set("letiltva_pc", value); } }
-            public bool Isletiltva_pcNull() { return IsNull("letiltva_pc"); }
-            public void Setletiltva_pcNull() { this["letiltva_pc"] = DBNull.Value; }
             public int PCSCim { get { return Get<int>("PCSCim"); } set { Set("PCSCim", value); } }
-            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
-            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
             public string sorszam { get { return Get<string>("sorszam"); } set { Set("sorszam", value); } }
-            public bool IssorszamNull() { return IsNull("sorszam"); }
-            public void SetsorszamNull() { this["sorszam"] = DBNull.Value; }
             public string szektor { get { return Get<string>("szektor"); } set { Set("szektor", value); } }
-            public bool IsszektorNull() { return IsNull("szektor"); }
-            public void SetszektorNull() { this["szektor"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
             public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
-            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
             public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
             public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
-            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
             public string CsatlakozasIntervallum { get { return Get<string>("CsatlakozasIntervallum"); } set { Set("CsatlakozasIntervallum", value); } }
-            public bool IsCsatlakozasIntervallumNull() { return IsNull("CsatlakozasIntervallum"); }
-            public void SetCsatlakozasIntervallumNull() { this["CsatlakozasIntervallum"] = DBNull.Value; }
             public string KulsoOlvasoja { get { return Get<string>("KulsoOlvasoja"); } set { Set("KulsoOlvasoja", value); } }
-            public bool IsKulsoOlvasojaNull() { return IsNull("KulsoOlvasoja"); }
-            public void SetKulsoOlvasojaNull() { this["KulsoOlvasoja"] = DBNull.Value; }
             public string KulsoOlvasoja2 { get { return Get<string>("KulsoOlvasoja2"); } set { Set("KulsoOlvasoja2", value); } }
-            public bool IsKulsoOlvasoja2Null() { return IsNull("KulsoOlvasoja2"); }
-            public void SetKulsoOlvasoja2Null() { this["KulsoOlvasoja2"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string UtolsoRekordIdo { get { return Get<string>("UtolsoRekordIdo"); } set { Set("UtolsoRekordIdo", value); } }
-            public bool IsUtolsoRekordIdoNull() { return IsNull("UtolsoRekordIdo"); }
-            public void SetUtolsoRekordIdoNull() { this["UtolsoRekordIdo"] = DBNull.Value; }
             public string UtolsoRekordSzam { get { return Get<string>("UtolsoRekordSzam"); } set { Set("UtolsoRekordSzam", value); } }
-            public bool IsUtolsoRekordSzamNull() { return IsNull("UtolsoRekordSzam"); }
-            public void SetUtolsoRekordSzamNull() { this["UtolsoRekordSzam"] = DBNull.Value; }
             public string WT2oraid { get { return Get<string>("WT2oraid"); } set { Set("WT2oraid", value); } }
-            public bool IsWT2oraidNull() { return IsNull("WT2oraid"); }
-            public void SetWT2oraidNull() { this["WT2oraid"] = DBNull.Value; }
             public long id_gyartasimuvelet { get { return Get<long>("id_gyartasimuvelet"); } set { Set("id_gyartasimuvelet", value); } }
-            public bool Isid_gyartasimuveletNull() { return IsNull("id_gyartasimuvelet"); }
-            public void Setid_gyartasimuveletNull() { this["id_gyartasimuvelet"] = DBNull.Value; }
             public long id_szekreny_jelado { get { return Get<long>("id_szekreny_jelado"); } set { Set("id_szekreny_jelado", value); } }
-            public bool Isid_szekreny_jeladoNull() { return IsNull("id_szekreny_jelado"); }
-            public void Setid_szekreny_jeladoNull() { this["id_szekreny_jelado"] = DBNull.Value; }
             public string nemlehethozzajog { get { return Get<string>("nemlehethozzajog"); } set { Set("nemlehethozzajog", value); } }
-            public bool IsnemlehethozzajogNull() { return IsNull("nemlehethozzajog"); }
-            public void SetnemlehethozzajogNull() { this["nemlehethozzajog"] = DBNull.Value; }
             public string tarseszkoz { get { return Get<string>("tarseszkoz"); } set { Set("tarseszkoz", value); } }
-            public bool IstarseszkozNull() { return IsNull("tarseszkoz"); }
-            public void SettarseszkozNull() { this["tarseszkoz"] = DBNull.Value; }
             public string utolsoasysi { get { return Get<string>("utolsoasysi"); } set { Set("utolsoasysi", value); } }
-            public bool IsutolsoasysiNull() { return IsNull("utolsoasysi"); }
-            public void SetutolsoasysiNull() { this["utolsoasysi"] = DBNull.Value; }
             public hardvertipusokRow hardvertipusokRow { get { return (hardvertipusokRow)GetParentRow(Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]); } }
         }
 
@@ -347,21 +252,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn lathatoColumn { get { return Columns["lathato"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn id_bootloader_tipusColumn { get { return Columns["id_bootloader_tipus"]; } }
-            public DataColumn id_eepromszerkezetColumn { get { return Columns["id_eepromszerkezet"]; } }
-            public DataColumn id_firmware_tipusColumn { get { return Columns["id_firmware_tipus"]; } }
-            public DataColumn id_infranyakfw_tipusColumn { get { return Columns["id_infranyakfw_tipus"]; } }
-            public DataColumn id_olvasonyakfw_tipusColumn { get { return Columns["id_olvasonyakfw_tipus"]; } }
-            public DataColumn jogesemenyazonnalfeldColumn { get { return Columns["jogesemenyazonnalfeld"]; } }
-            public DataColumn jogoknemkiadhatoakColumn { get { return Columns["jogoknemkiadhatoak"]; } }
-            public DataColumn kulso_olvasoColumn { get { return Columns["kulso_olvaso"]; } }
-            public DataColumn mobileszkozColumn { get { return Columns["mobileszkoz"]; } }
-            public DataColumn pcsColumn { get { return Columns["pcs"]; } }
             public edithardvertipusokRow NewedithardvertipusokRow() { return (edithardvertipusokRow)NewRow(); }
             public void AddedithardvertipusokRow(edithardvertipusokRow row) { Rows.Add(row); }
-            public void RemoveedithardvertipusokRow(edithardvertipusokRow row) { Rows.Remove(row); }
             public edithardvertipusokRow FindByid(long id) { return (edithardvertipusokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new edithardvertipusokRow(builder); }
         }
@@ -371,44 +264,19 @@ namespace WorktimeDAL
             internal edithardvertipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string lathato { get { return Get<string>("lathato"); } set { Set("lathato", value); } }
-            public bool IslathatoNull() { return IsNull("lathato"); }
-            public void SetlathatoNull() { this["lathato"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public long id_bootloader_tipus { get { return Get<long>("id_bootloader_tipus"); } set { Set("id_bootloader_tipus", value); } }
-            public bool Isid_bootloader_tipusNull() { return IsNull("id_bootloader_tipus"); }
-            public void Setid_bootloader_tipusNull() { this["id_bootloader_tipus"] = DBNull.Value; }
             public long id_eepromszerkezet { get { return Get<long>("id_eepromszerkezet"); } set { Set("id_eepromszerkezet", value); } }
-            public bool Isid_eepromszerkezetNull() { return IsNull("id_eepromszerkezet"); }
-            public void Setid_eepromszerkezetNull() { this["id_eepromszerkezet"] = DBNull.Value; }
             public long id_firmware_tipus { get { return Get<long>("id_firmware_tipus"); } set { Set("id_firmware_tipus", value); } }
-            public bool Isid_firmware_tipusNull() { return IsNull("id_firmware_tipus"); }
-            public void Setid_firmware_tipusNull() { this["id_firmware_tipus"] = DBNull.Value; }
             public long id_infranyakfw_tipus { get { return Get<long>("id_infranyakfw_tipus"); } set { Set("id_infranyakfw_tipus", value); } }
-            public bool Isid_infranyakfw_tipusNull() { return IsNull("id_infranyakfw_tipus"); }
-            public void Setid_infranyakfw_tipusNull() { this["id_infranyakfw_tipus"] = DBNull.Value; }
             public long id_olvasonyakfw_tipus { get { return Get<long>("id_olvasonyakfw_tipus"); } set { Set("id_olvasonyakfw_tipus", value); } }
-            public bool Isid_olvasonyakfw_tipusNull() { return IsNull("id_olvasonyakfw_tipus"); }
-            public void Setid_olvasonyakfw_tipusNull() { this["id_olvasonyakfw_tipus"] = DBNull.Value; }
             public string jogesemenyazonnalfeld { get { return Get<string>("jogesemenyazonnalfeld"); } set { Set("jogesemenyazonnalfeld", value); } }
-            public bool IsjogesemenyazonnalfeldNull() { return IsNull("jogesemenyazonnalfeld"); }
-            public void SetjogesemenyazonnalfeldNull() { this["jogesemenyazonnalfeld"] = DBNull.Value; }
             public string jogoknemkiadhatoak { get { return Get<string>("jogoknemkiadhatoak"); } set { Set("jogoknemkiadhatoak", value); } }
-            public bool IsjogoknemkiadhatoakNull() { return IsNull("jogoknemkiadhatoak"); }
-            public void SetjogoknemkiadhatoakNull() { this["jogoknemkiadhatoak"] = DBNull.Value; }
             public string kulso_olvaso { get { return Get<string>("kulso_olvaso"); } set { Set("kulso_olvaso", value); } }
-            public bool Iskulso_olvasoNull() { return IsNull("kulso_olvaso"); }
-            public void Setkulso_olvasoNull() { this["kulso_olvaso"] = DBNull.Value; }
             public string mobileszkoz { get { return Get<string>("mobileszkoz"); } set { Set("mobileszkoz", value); } }
-            public bool IsmobileszkozNull() { return IsNull("mobileszkoz"); }
-            public void SetmobileszkozNull() { this["mobileszkoz"] = DBNull.Value; }
             public string pcs { get { return Get<string>("pcs"); } set { Set("pcs", value); } }
-            public bool IspcsNull() { return IsNull("pcs"); }
-            public void SetpcsNull() { this["pcs"] = DBNull.Value; }
         }
 
         public partial class editKommCsatornakDataTable : TypedTable<editKommCsatornakRow>
@@ -443,26 +311,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn IPCimColumn { get { return Columns["IPCim"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn aktivColumn { get { return Columns["aktiv"]; } }
-            public DataColumn AutoSyncTimeColumn { get { return Columns["AutoSyncTime"]; } }
-            public DataColumn DailyBroadcastRestartColumn { get { return Columns["DailyBroadcastRestart"]; } }
-            public DataColumn MindenCsomagCimzettjeAPCColumn { get { return Columns["MindenCsomagCimzettjeAPC"]; } }
-            public DataColumn pcsColumn { get { return Columns["pcs"]; } }
-            public DataColumn PeriodicBroadcastRestartMinutesColumn { get { return Columns["PeriodicBroadcastRestartMinutes"]; } }
-            public DataColumn PollingoltColumn { get { return Columns["Pollingolt"]; } }
-            public DataColumn PollIntervalMsColumn { get { return Columns["PollIntervalMs"]; } }
-            public DataColumn PortColumn { get { return Columns["Port"]; } }
-            public DataColumn ReInitColumn { get { return Columns["ReInit"]; } }
-            public DataColumn RepeatPcksColumn { get { return Columns["RepeatPcks"]; } }
-            public DataColumn szerverColumn { get { return Columns["szerver"]; } }
-            public DataColumn Timeout1Column { get { return Columns["Timeout1"]; } }
-            public DataColumn Timeout2Column { get { return Columns["Timeout2"]; } }
-            public DataColumn Timeout3Column { get { return Columns["Timeout3"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public editKommCsatornakRow NeweditKommCsatornakRow() { return (editKommCsatornakRow)NewRow(); }
             public void AddeditKommCsatornakRow(editKommCsatornakRow row) { Rows.Add(row); }
-            public void RemoveeditKommCsatornakRow(editKommCsatornakRow row) { Rows.Remove(row); }
             public editKommCsatornakRow FindByID(long ID) { return (editKommCsatornakRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editKommCsatornakRow(builder); }
         }
@@ -472,65 +323,27 @@ namespace WorktimeDAL
             internal editKommCsatornakRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
-            public bool IsIPCimNull() { return IsNull("IPCim"); }
-            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool aktiv { get { return Get<bool>("aktiv"); } set { Set("aktiv", value); } }
-            public bool IsaktivNull() { return IsNull("aktiv"); }
-            public void SetaktivNull() { this["aktiv"] = DBNull.Value; }
             public bool AutoSyncTime { get { return Get<bool>("AutoSyncTime"); } set { Set("AutoSyncTime", value); } }
-            public bool IsAutoSyncTimeNull() { return IsNull("AutoSyncTime"); }
-            public void SetAutoSyncTimeNull() { this["AutoSyncTime"] = DBNull.Value; }
             public bool DailyBroadcastRestart { get { return Get<bool>("DailyBroadcastRestart"); } set { Set("DailyBroadcastRestart", value); } }
-            public bool IsDailyBroadcastRestartNull() { return IsNull("DailyBroadcastRestart"); }
-            public void SetDailyBroadcastRestartNull() { this["DailyBroadcastRestart"] = DBNull.Value; }
             public bool MindenCsomagCimzettjeAPC { get { return Get<bool>("MindenCsomagCimzettjeAPC"); } set { Set("MindenCsomagCimzettjeAPC", value); } }
-            public bool IsMindenCsomagCimzettjeAPCNull() { return IsNull("MindenCsomagCimzettjeAPC"); }
-            public void SetMindenCsomagCimzettjeAPCNull() { this["MindenCsomagCimzettjeAPC"] = DBNull.Value; }
             public bool pcs { get { return Get<bool>("pcs"); } set { Set("pcs", value); } }
-            public bool IspcsNull() { return IsNull("pcs"); }
-            public void SetpcsNull() { this["pcs"] = DBNull.Value; }
             public int PeriodicBroadcastRestartMinutes { get { return Get<int>("PeriodicBroadcastRestartMinutes"); } set { Set("PeriodicBroadcastRestartMinutes", value); } }
-            public bool IsPeriodicBroadcastRestartMinutesNull() { return IsNull("PeriodicBroadcastRestartMinutes"); }
-            public void SetPeriodicBroadcastRestartMinutesNull() { this["PeriodicBroadcastRestartMinutes"] = DBNull.Value; }
             public bool Pollingolt { get { return Get<bool>("Pollingolt"); } set { Set("Pollingolt", value); } }
-            public bool IsPollingoltNull() { return IsNull("Pollingolt"); }
-            public void SetPollingoltNull() { this["Pollingolt"] = DBNull.Value; }
             public int PollIntervalMs { get { return Get<int>("PollIntervalMs"); } set { Set("PollIntervalMs", value); } }
-            public bool IsPollIntervalMsNull() { return IsNull("PollIntervalMs"); }
-            public void SetPollIntervalMsNull() { this["PollIntervalMs"] = DBNull.Value; }
             public int Port { get { return Get<int>("Port"); } set { Set("Port", value); } }
-            public bool IsPortNull() { return IsNull("Port"); }
-            public void SetPortNull() { this["Port"] = DBNull.Value; }
             public bool ReInit { get { return Get<bool>("ReInit"); } set { Set("ReInit", value); } }
-            public bool IsReInitNull() { return IsNull("ReInit"); }
-            public void SetReInitNull() { this["ReInit"] = DBNull.Value; }
             public int RepeatPcks { get { return Get<int>("RepeatPcks"); } set { Set("RepeatPcks", value); } }
-            public bool IsRepeatPcksNull() { return IsNull("RepeatPcks"); }
-            public void SetRepeatPcksNull() { this["RepeatPcks"] = DBNull.Value; }
             public bool szerver { get { return Get<bool>("szerver"); } set { Set("szerver", value); } }
-            public bool IsszerverNull() { return IsNull("szerver"); }
-            public void SetszerverNull() { this["szerver"] = DBNull.Value; }
             public int Timeout1 { get { return Get<int>("Timeout1"); } set { Set("Timeout1", value); } }
-            public bool IsTimeout1Null() { return IsNull("Timeout1"); }
-            public void SetTimeout1Null() { this["Timeout1"] = DBNull.Value; }
             public int Timeout2 { get { return Get<int>("Timeout2"); } set { Set("Timeout2", value); } }
-            public bool IsTimeout2Null() { return IsNull("Timeout2"); }
-            public void SetTimeout2Null() { this["Timeout2"] = DBNull.Value; }
             public int Timeout3 { get { return Get<int>("Timeout3"); } set { Set("Timeout3", value); } }
-            public bool IsTimeout3Null() { return IsNull("Timeout3"); }
-            public void SetTimeout3Null() { this["Timeout3"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
         }
 
         public partial class editOlvasokDataTable : TypedTable<editOlvasokRow>
@@ -575,36 +388,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn antipassbackNemTelepitesiTeruletrolBelepesTiltColumn { get { return Columns["antipassbackNemTelepitesiTeruletrolBelepesTilt"]; } }
-            public DataColumn antipassbackTobbszorosBelepesTiltColumn { get { return Columns["antipassbackTobbszorosBelepesTilt"]; } }
-            public DataColumn belepeskredit_hasznalataColumn { get { return Columns["belepeskredit_hasznalata"]; } }
-            public DataColumn ID_TerkepColumn { get { return Columns["ID_Terkep"]; } }
-            public DataColumn IranyKezelesCODEColumn { get { return Columns["IranyKezelesCODE"]; } }
-            public DataColumn feltartoztatas_motozaskorColumn { get { return Columns["feltartoztatas_motozaskor"]; } }
-            public DataColumn ismeretlenjarmufelvetelColumn { get { return Columns["ismeretlenjarmufelvetel"]; } }
-            public DataColumn motozas_lehetsegesColumn { get { return Columns["motozas_lehetseges"]; } }
-            public DataColumn motozasok_gyakorisagaColumn { get { return Columns["motozasok_gyakorisaga"]; } }
-            public DataColumn motozasnyugtazo_olvasoColumn { get { return Columns["motozasnyugtazo_olvaso"]; } }
-            public DataColumn OlvasoSorSzamColumn { get { return Columns["OlvasoSorSzam"]; } }
-            public DataColumn MunkaidoFelulbiralasOlvasokonColumn { get { return Columns["MunkaidoFelulbiralasOlvasokon"]; } }
-            public DataColumn telephelyBejaratColumn { get { return Columns["telephelyBejarat"]; } }
-            public DataColumn X_TerkepColumn { get { return Columns["X_Terkep"]; } }
-            public DataColumn Y_TerkepColumn { get { return Columns["Y_Terkep"]; } }
-            public DataColumn BlokkoloOraColumn { get { return Columns["BlokkoloOra"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn antipassbackColumn { get { return Columns["antipassback"]; } }
-            public DataColumn antipassbacknapiegyszerColumn { get { return Columns["antipassbacknapiegyszer"]; } }
-            public DataColumn id_TeruletColumn { get { return Columns["id_Terulet"]; } }
-            public DataColumn id_jogcsoport_defaultColumn { get { return Columns["id_jogcsoport_default"]; } }
-            public DataColumn id_osztaly_defaultColumn { get { return Columns["id_osztaly_default"]; } }
-            public DataColumn id_terulet_telepitesColumn { get { return Columns["id_terulet_telepites"]; } }
-            public DataColumn id_terulet_vedettColumn { get { return Columns["id_terulet_vedett"]; } }
-            public DataColumn jovahagyasvizsgalatColumn { get { return Columns["jovahagyasvizsgalat"]; } }
-            public DataColumn mindenkiserletjogosantipassbackhezColumn { get { return Columns["mindenkiserletjogosantipassbackhez"]; } }
-            public DataColumn mozgasantipassbackhezColumn { get { return Columns["mozgasantipassbackhez"]; } }
             public editOlvasokRow NeweditOlvasokRow() { return (editOlvasokRow)NewRow(); }
             public void AddeditOlvasokRow(editOlvasokRow row) { Rows.Add(row); }
-            public void RemoveeditOlvasokRow(editOlvasokRow row) { Rows.Remove(row); }
             public editOlvasokRow FindByID(long ID) { return (editOlvasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editOlvasokRow(builder); }
         }
@@ -614,35 +400,20 @@ namespace WorktimeDAL
             internal editOlvasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
-            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
-            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool antipassbackNemTelepitesiTeruletrolBelepesTilt { get { return Get<bool>("antipassbackNemTelepitesiTeruletrolBelepesTilt"); } set { Set("antipassbackNemTelepitesiTeruletrolBelepesTilt", value); } }
-            public bool IsantipassbackNemTelepitesiTeruletrolBelepesTiltNull() { return IsNull("antipassbackNemTelepitesiTeruletrolBelepesTilt"); }
-            public void SetantipassbackNemTelepitesiTeruletrolBelepesTiltNull() { this["antipassbackNemTelepitesiTeruletrolBelepesTilt"] = DBNull.Value; }
             public bool antipassbackTobbszorosBelepesTilt { get { return Get<bool>("antipassbackTobbszorosBelepesTilt"); } set { Set("antipassbackTobbszorosBelepesTilt", value); } }
-            public bool IsantipassbackTobbszorosBelepesTiltNull() { return IsNull("antipassbackTobbszorosBelepesTilt"); }
-            public void SetantipassbackTobbszorosBelepesTiltNull() { this["antipassbackTobbszorosBelepesTilt"] = DBNull.Value; }
             public bool belepeskredit_hasznalata { get { return Get<bool>("belepeskredit_hasznalata"); } set { Set("belepeskredit_hasznalata", value); } }
-            public bool Isbelepeskredit_hasznalataNull() { return IsNull("belepeskredit_hasznalata"); }
-            public void Setbelepeskredit_hasznalataNull() { this["belepeskredit_hasznalata"] = DBNull.Value; }
             public long ID_Terkep { get { return Get<long>("ID_Terkep"); } set { Set("ID_Terkep", value); } }
             public bool IsID_TerkepNull() { return IsNull("ID_Terkep"); }
             public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
             public int IranyKezelesCODE { get { return Get<int>("IranyKezelesCODE"); } set { Set("IranyKezelesCODE", value); } }
-            public bool IsIranyKezelesCODENull() { return IsNull("IranyKezelesCODE"); }
-            public void SetIranyKezelesCODENull() { this["IranyKezelesCODE"] = DBNull.Value; }
             public bool feltartoztatas_motozaskor { get { return Get<bool>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
             public bool Isfeltartoztatas_motozaskorNull() { return IsNull("feltartoztatas_motozaskor"); }
             public void Setfeltartoztatas_motozaskorNull() { this["feltartoztatas_motozaskor"] = DBNull.Value; }
             public bool ismeretlenjarmufelvetel { get { return Get<bool>("ismeretlenjarmufelvetel"); } set { Set("ismeretlenjarmufelvetel", value); } }
-            public bool IsismeretlenjarmufelvetelNull() { return IsNull("ismeretlenjarmufelvetel"); }
-            public void SetismeretlenjarmufelvetelNull() { this["ismeretlenjarmufelvetel"] = DBNull.Value; }
             public string motozas_lehetseges { get { return Get<string>("motozas_lehetseges"); } set { Set("motozas_lehetseges", value); } }
             public bool Ismotozas_lehetsegesNull() { return IsNull("motozas_lehetseges"); }
             public void Setmotozas_lehetsegesNull() { this["motozas_lehetseges"] = DBNull.Value; }
@@ -650,59 +421,30 @@ namespace WorktimeDAL
             public bool Ismotozasok_gyakorisagaNull() { return IsNull("motozasok_gyakorisaga"); }
             public void Setmotozasok_gyakorisagaNull() { this["motozasok_gyakorisaga"] = DBNull.Value; }
             public bool motozasnyugtazo_olvaso { get { return Get<bool>("motozasnyugtazo_olvaso"); } set { Set("motozasnyugtazo_olvaso", value); } }
-            public bool Ismotozasnyugtazo_olvasoNull() { return IsNull("motozasnyugtazo_olvaso"); }
-            public void Setmotozasnyugtazo_olvasoNull() { this["motozasnyugtazo_olvaso"] = DBNull.Value; }
             public int OlvasoSorSzam { get { return Get<int>("OlvasoSorSzam"); } set { Set("OlvasoSorSzam", value); } }
-            public bool IsOlvasoSorSzamNull() { return IsNull("OlvasoSorSzam"); }
-            public void SetOlvasoSorSzamNull() { this["OlvasoSorSzam"] = DBNull.Value; }
             public string MunkaidoFelulbiralasOlvasokon { get { return Get<string>("MunkaidoFelulbiralasOlvasokon"); } set { Set("MunkaidoFelulbiralasOlvasokon", value); } }
             public bool IsMunkaidoFelulbiralasOlvasokonNull() { return IsNull("MunkaidoFelulbiralasOlvasokon"); }
             public void SetMunkaidoFelulbiralasOlvasokonNull() { this["MunkaidoFelulbiralasOlvasokon"] = DBNull.Value; }
             public bool telephelyBejarat { get { return Get<bool>("telephelyBejarat"); } set { Set("telephelyBejarat", value); } }
-            public bool IstelephelyBejaratNull() { return IsNull("telephelyBejarat"); }
-            public void SettelephelyBejaratNull() { this["telephelyBejarat"] = DBNull.Value; }
             public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
-            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
             public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
             public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
-            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
             public string BlokkoloOra { get { return Get<string>("BlokkoloOra"); } set { Set("BlokkoloOra", value); } }
             public bool IsBlokkoloOraNull() { return IsNull("BlokkoloOra"); }
-            public void SetBlokkoloOraNull() { this["BlokkoloOra"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string antipassback { get { return Get<string>("antipassback"); } set { Set("antipassback", value); } }
-            public bool IsantipassbackNull() { return IsNull("antipassback"); }
-            public void SetantipassbackNull() { this["antipassback"] = DBNull.Value; }
             public string antipassbacknapiegyszer { get { return Get<string>("antipassbacknapiegyszer"); } set { Set("antipassbacknapiegyszer", value); } }
-            public bool IsantipassbacknapiegyszerNull() { return IsNull("antipassbacknapiegyszer"); }
-            public void SetantipassbacknapiegyszerNull() { this["antipassbacknapiegyszer"] = DBNull.Value; }
             public long id_Terulet { get { return Get<long>("id_Terulet"); } set { Set("id_Terulet", value); } }
-            public bool Isid_TeruletNull() { return IsNull("id_Terulet"); }
-            public void Setid_TeruletNull() { this["id_Terulet"] = DBNull.Value; }
             public long id_jogcsoport_default { get { return Get<long>("id_jogcsoport_default"); } set { Set("id_jogcsoport_default", value); } }
-            public bool Isid_jogcsoport_defaultNull() { return IsNull("id_jogcsoport_default"); }
-            public void Setid_jogcsoport_defaultNull() { this["id_jogcsoport_default"] = DBNull.Value; }
             public long id_osztaly_default { get { return Get<long>("id_osztaly_default"); } set { Set("id_osztaly_default", value); } }
             public bool Isid_osztaly_defaultNull() { return IsNull("id_osztaly_default"); }
-            public void Setid_osztaly_defaultNull() { this["id_osztaly_default"] = DBNull.Value; }
             public long id_terulet_telepites { get { return Get<long>("id_terulet_telepites"); } set { Set("id_terulet_telepites", value); } }
-            public bool Isid_terulet_telepitesNull() { return IsNull("id_terulet_telepites"); }
-            public void Setid_terulet_telepitesNull() { this["id_terulet_telepites"] = DBNull.Value; }
             public long id_terulet_vedett { get { return Get<long>("id_terulet_vedett"); } set { Set("id_terulet_vedett", value); } }
-            public bool Isid_terulet_vedettNull() { return IsNull("id_terulet_vedett"); }
-            public void Setid_terulet_vedettNull() { this["id_terulet_vedett"] = DBNull.Value; }
             public string jovahagyasvizsgalat { get { return Get<string>("jovahagyasvizsgalat"); } set { Set("jovahagyasvizsgalat", value); } }
-            public bool IsjovahagyasvizsgalatNull() { return IsNull("jovahagyasvizsgalat"); }
-            public void SetjovahagyasvizsgalatNull() { this["jovahagyasvizsgalat"] = DBNull.Value; }
             public string mindenkiserletjogosantipassbackhez { get { return Get<string>("mindenkiserletjogosantipassbackhez"); } set { Set("mindenkiserletjogosantipassbackhez", value); } }
-            public bool IsmindenkiserletjogosantipassbackhezNull() { return IsNull("mindenkiserletjogosantipassbackhez"); }
-            public void SetmindenkiserletjogosantipassbackhezNull() { this["mindenkiserletjogosantipassbackhez"] = DBNull.Value; }
             public string mozgasantipassbackhez { get { return Get<string>("mozgasantipassbackhez"); } set { Set("mozgasantipassbackhez", value); } }
-            public bool IsmozgasantipassbackhezNull() { return IsNull("mozgasantipassbackhez"); }
-            public void SetmozgasantipassbackhezNull() { this["mozgasantipassbackhez"] = DBNull.Value; }
         }
 
         public partial class editSzenzorokDataTable : TypedTable<editSzenzorokRow>
@@ -729,18 +471,8 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn MegnevezesColumn { get { return Columns["Megnevezes"]; } }
             public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
-            public DataColumn intervallumtarolas_kuszobertekeColumn { get { return Columns["intervallumtarolas_kuszoberteke"]; } }
-            public DataColumn lekerdezes_surusege_secColumn { get { return Columns["lekerdezes_surusege_sec"]; } }
-            public DataColumn szenzorsorszamColumn { get { return Columns["szenzorsorszam"]; } }
-            public DataColumn tarolas_surusege_secColumn { get { return Columns["tarolas_surusege_sec"]; } }
-            public DataColumn ID_SzenzortipusColumn { get { return Columns["ID_Szenzortipus"]; } }
-            public DataColumn ID_TeruletColumn { get { return Columns["ID_Terulet"]; } }
-            public DataColumn hardvercimColumn { get { return Columns["hardvercim"]; } }
-            public DataColumn io_ertek_atforditandoColumn { get { return Columns["io_ertek_atforditando"]; } }
-            public DataColumn ipthermo_idColumn { get { return Columns["ipthermo_id"]; } }
             public editSzenzorokRow NeweditSzenzorokRow() { return (editSzenzorokRow)NewRow(); }
             public void AddeditSzenzorokRow(editSzenzorokRow row) { Rows.Add(row); }
-            public void RemoveeditSzenzorokRow(editSzenzorokRow row) { Rows.Remove(row); }
             public editSzenzorokRow FindByid(long id) { return (editSzenzorokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editSzenzorokRow(builder); }
         }
@@ -750,41 +482,17 @@ namespace WorktimeDAL
             internal editSzenzorokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string Megnevezes { get { return Get<string>("Megnevezes"); } set { Set("Megnevezes", value); } }
-            public bool IsMegnevezesNull() { return IsNull("Megnevezes"); }
-            public void SetMegnevezesNull() { this["Megnevezes"] = DBNull.Value; }
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
-            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
-            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
             public int intervallumtarolas_kuszoberteke { get { return Get<int>("intervallumtarolas_kuszoberteke"); } set { Set("intervallumtarolas_kuszoberteke", value); } }
-            public bool Isintervallumtarolas_kuszobertekeNull() { return IsNull("intervallumtarolas_kuszoberteke"); }
-            public void Setintervallumtarolas_kuszobertekeNull() { this["intervallumtarolas_kuszoberteke"] = DBNull.Value; }
             public int lekerdezes_surusege_sec { get { return Get<int>("lekerdezes_surusege_sec"); } set { Set("lekerdezes_surusege_sec", value); } }
-            public bool Islekerdezes_surusege_secNull() { return IsNull("lekerdezes_surusege_sec"); }
-            public void Setlekerdezes_surusege_secNull() { this["lekerdezes_surusege_sec"] = DBNull.Value; }
             public int szenzorsorszam { get { return Get<int>("szenzorsorszam"); } set { Set("szenzorsorszam", value); } }
-            public bool IsszenzorsorszamNull() { return IsNull("szenzorsorszam"); }
-            public void SetszenzorsorszamNull() { this["szenzorsorszam"] = DBNull.Value; }
             public int tarolas_surusege_sec { get { return Get<int>("tarolas_surusege_sec"); } set { Set("tarolas_surusege_sec", value); } }
-            public bool Istarolas_surusege_secNull() { return IsNull("tarolas_surusege_sec"); }
-            public void Settarolas_surusege_secNull() { this["tarolas_surusege_sec"] = DBNull.Value; }
             public long ID_Szenzortipus { get { return Get<long>("ID_Szenzortipus"); } set { Set("ID_Szenzortipus", value); } }
-            public bool IsID_SzenzortipusNull() { return IsNull("ID_Szenzortipus"); }
-            public void SetID_SzenzortipusNull() { this["ID_Szenzortipus"] = DBNull.Value; }
             public long ID_Terulet { get { return Get<long>("ID_Terulet"); } set { Set("ID_Terulet", value); } }
-            public bool IsID_TeruletNull() { return IsNull("ID_Terulet"); }
-            public void SetID_TeruletNull() { this["ID_Terulet"] = DBNull.Value; }
             public string hardvercim { get { return Get<string>("hardvercim"); } set { Set("hardvercim", value); } }
-            public bool IshardvercimNull() { return IsNull("hardvercim"); }
-            public void SethardvercimNull() { this["hardvercim"] = DBNull.Value; }
             public string io_ertek_atforditando { get { return Get<string>("io_ertek_atforditando"); } set { Set("io_ertek_atforditando", value); } }
-            public bool Isio_ertek_atforditandoNull() { return IsNull("io_ertek_atforditando"); }
-            public void Setio_ertek_atforditandoNull() { this["io_ertek_atforditando"] = DBNull.Value; }
             public long ipthermo_id { get { return Get<long>("ipthermo_id"); } set { Set("ipthermo_id", value); } }
-            public bool Isipthermo_idNull() { return IsNull("ipthermo_id"); }
-            public void Setipthermo_idNull() { this["ipthermo_id"] = DBNull.Value; }
         }
 
         public partial class editSzenzortipusokDataTable : TypedTable<editSzenzortipusokRow>
@@ -802,7 +510,6 @@ namespace WorktimeDAL
             public DataColumn MegnevezesColumn { get { return Columns["Megnevezes"]; } }
             public editSzenzortipusokRow NeweditSzenzortipusokRow() { return (editSzenzortipusokRow)NewRow(); }
             public void AddeditSzenzortipusokRow(editSzenzortipusokRow row) { Rows.Add(row); }
-            public void RemoveeditSzenzortipusokRow(editSzenzortipusokRow row) { Rows.Remove(row); }
             public editSzenzortipusokRow FindByid(long id) { return (editSzenzortipusokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editSzenzortipusokRow(builder); }
         }
@@ -812,11 +519,7 @@ namespace WorktimeDAL
             internal editSzenzortipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string Megnevezes { get { return Get<string>("Megnevezes"); } set { Set("Megnevezes", value); } }
-            public bool IsMegnevezesNull() { return IsNull("Megnevezes"); }
-            public void SetMegnevezesNull() { this["Megnevezes"] = DBNull.Value; }
         }
 
         public partial class eepromszerkezetekDataTable : TypedTable<eepromszerkezetekRow>
@@ -831,10 +534,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
             public eepromszerkezetekRow NeweepromszerkezetekRow() { return (eepromszerkezetekRow)NewRow(); }
             public void AddeepromszerkezetekRow(eepromszerkezetekRow row) { Rows.Add(row); }
-            public void RemoveeepromszerkezetekRow(eepromszerkezetekRow row) { Rows.Remove(row); }
             public eepromszerkezetekRow FindByID(long ID) { return (eepromszerkezetekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new eepromszerkezetekRow(builder); }
         }
@@ -844,11 +545,7 @@ namespace WorktimeDAL
             internal eepromszerkezetekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
-            public bool IsleirasNull() { return IsNull("leiras"); }
-            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
         }
 
         public partial class firmware_tipusokDataTable : TypedTable<firmware_tipusokRow>
@@ -865,10 +562,8 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn nev_locColumn { get { return Columns["nev_loc"]; } }
             public firmware_tipusokRow Newfirmware_tipusokRow() { return (firmware_tipusokRow)NewRow(); }
             public void Addfirmware_tipusokRow(firmware_tipusokRow row) { Rows.Add(row); }
-            public void Removefirmware_tipusokRow(firmware_tipusokRow row) { Rows.Remove(row); }
             public firmware_tipusokRow FindByid(long id) { return (firmware_tipusokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new firmware_tipusokRow(builder); }
         }
@@ -878,14 +573,9 @@ namespace WorktimeDAL
             internal firmware_tipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string nev_loc { get { return Get<string>("nev_loc"); } set { Set("nev_loc", value); } }
-            public bool Isnev_locNull() { return IsNull("nev_loc"); }
-            public void Setnev_locNull() { this["nev_loc"] = DBNull.Value; }
         }
 
         public partial class halozatDataTable : TypedTable<halozatRow>
@@ -909,19 +599,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn egyebColumn { get { return Columns["egyeb"]; } }
             public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
-            public DataColumn id_kommcsatornaColumn { get { return Columns["id_kommcsatorna"]; } }
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
-            public DataColumn id_szenzorColumn { get { return Columns["id_szenzor"]; } }
-            public DataColumn id_szuloColumn { get { return Columns["id_szulo"]; } }
-            public DataColumn ID_TerkepColumn { get { return Columns["ID_Terkep"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn X_TerkepColumn { get { return Columns["X_Terkep"]; } }
-            public DataColumn Y_TerkepColumn { get { return Columns["Y_Terkep"]; } }
             public halozatRow NewhalozatRow() { return (halozatRow)NewRow(); }
             public void AddhalozatRow(halozatRow row) { Rows.Add(row); }
-            public void RemovehalozatRow(halozatRow row) { Rows.Remove(row); }
             public halozatRow FindByid(string id) { return (halozatRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new halozatRow(builder); }
         }
@@ -931,37 +612,22 @@ namespace WorktimeDAL
             internal halozatRow(DataRowBuilder rb) : base(rb) { }
 
             public string id { get { return Get<string>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string egyeb { get { return Get<string>("egyeb"); } set { Set("egyeb", value); } }
-            public bool IsegyebNull() { return IsNull("egyeb"); }
-            public void SetegyebNull() { this["egyeb"] = DBNull.Value; }
             public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
             public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
-            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
             public long id_kommcsatorna { get { return Get<long>("id_kommcsatorna"); } set { Set("id_kommcsatorna", value); } }
-            public bool Isid_kommcsatornaNull() { return IsNull("id_kommcsatorna"); }
-            public void Setid_kommcsatornaNull() { this["id_kommcsatorna"] = DBNull.Value; }
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public long id_szenzor { get { return Get<long>("id_szenzor"); } set { Set("id_szenzor", value); } }
-            public bool Isid_szenzorNull() { return IsNull("id_szenzor"); }
-            public void Setid_szenzorNull() { this["id_szenzor"] = DBNull.Value; }
             public string id_szulo { get { return Get<string>("id_szulo"); } set { Set("id_szulo", value); } }
-            public bool Isid_szuloNull() { return IsNull("id_szulo"); }
-            public void Setid_szuloNull() { this["id_szulo"] = DBNull.Value; }
             public long ID_Terkep { get { return Get<long>("ID_Terkep"); } set { Set("ID_Terkep", value); } }
             public bool IsID_TerkepNull() { return IsNull("ID_Terkep"); }
             public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
-            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
             public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
             public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
-            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
         }
 
@@ -988,21 +654,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn JavitasAlattColumn { get { return Columns["JavitasAlatt"]; } }
-            public DataColumn KCSIPColumn { get { return Columns["KCSIP"]; } }
-            public DataColumn KCSPortColumn { get { return Columns["KCSPort"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
-            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
-            public DataColumn TipusNevColumn { get { return Columns["TipusNev"]; } }
-            public DataColumn UtolsoAdatcsomagIdejeColumn { get { return Columns["UtolsoAdatcsomagIdeje"]; } }
-            public DataColumn aktivColumn { get { return Columns["aktiv"]; } }
             public DataColumn id_hardvertipusColumn { get { return Columns["id_hardvertipus"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public hardverekAllRow NewhardverekAllRow() { return (hardverekAllRow)NewRow(); }
             public void AddhardverekAllRow(hardverekAllRow row) { Rows.Add(row); }
-            public void RemovehardverekAllRow(hardverekAllRow row) { Rows.Remove(row); }
             public hardverekAllRow FindByID(long ID) { return (hardverekAllRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardverekAllRow(builder); }
         }
@@ -1012,44 +668,21 @@ namespace WorktimeDAL
             internal hardverekAllRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JavitasAlatt { get { return Get<string>("JavitasAlatt"); } set { Set("JavitasAlatt", value); } }
-            public bool IsJavitasAlattNull() { return IsNull("JavitasAlatt"); }
-            public void SetJavitasAlattNull() { this["JavitasAlatt"] = DBNull.Value; }
             public string KCSIP { get { return Get<string>("KCSIP"); } set { Set("KCSIP", value); } }
-            public bool IsKCSIPNull() { return IsNull("KCSIP"); }
-            public void SetKCSIPNull() { this["KCSIP"] = DBNull.Value; }
             public string KCSPort { get { return Get<string>("KCSPort"); } set { Set("KCSPort", value); } }
-            public bool IsKCSPortNull() { return IsNull("KCSPort"); }
-            public void SetKCSPortNull() { this["KCSPort"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string PCSCim { get { return Get<string>("PCSCim"); } set { Set("PCSCim", value); } }
-            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
-            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
             public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
             public bool IsTelephelyNull() { return IsNull("Telephely"); }
-            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
             public string TipusNev { get { return Get<string>("TipusNev"); } set { Set("TipusNev", value); } }
-            public bool IsTipusNevNull() { return IsNull("TipusNev"); }
-            public void SetTipusNevNull() { this["TipusNev"] = DBNull.Value; }
             public string UtolsoAdatcsomagIdeje { get { return Get<string>("UtolsoAdatcsomagIdeje"); } set { Set("UtolsoAdatcsomagIdeje", value); } }
-            public bool IsUtolsoAdatcsomagIdejeNull() { return IsNull("UtolsoAdatcsomagIdeje"); }
-            public void SetUtolsoAdatcsomagIdejeNull() { this["UtolsoAdatcsomagIdeje"] = DBNull.Value; }
             public bool aktiv { get { return Get<bool>("aktiv"); } set { Set("aktiv", value); } }
-            public bool IsaktivNull() { return IsNull("aktiv"); }
-            public void SetaktivNull() { this["aktiv"] = DBNull.Value; }
             public long id_hardvertipus { get { return Get<long>("id_hardvertipus"); } set { Set("id_hardvertipus", value); } }
-            public bool Isid_hardvertipusNull() { return IsNull("id_hardvertipus"); }
-            public void Setid_hardvertipusNull() { this["id_hardvertipus"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class hardvereszkoz_nemeeprom_parameterDataTable : TypedTable<hardvereszkoz_nemeeprom_parameterRow>
@@ -1064,7 +697,6 @@ namespace WorktimeDAL
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public hardvereszkoz_nemeeprom_parameterRow Newhardvereszkoz_nemeeprom_parameterRow() { return (hardvereszkoz_nemeeprom_parameterRow)NewRow(); }
             public void Addhardvereszkoz_nemeeprom_parameterRow(hardvereszkoz_nemeeprom_parameterRow row) { Rows.Add(row); }
-            public void Removehardvereszkoz_nemeeprom_parameterRow(hardvereszkoz_nemeeprom_parameterRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvereszkoz_nemeeprom_parameterRow(builder); }
         }
 
@@ -1073,8 +705,6 @@ namespace WorktimeDAL
             internal hardvereszkoz_nemeeprom_parameterRow(DataRowBuilder rb) : base(rb) { }
 
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
         }
 
         public partial class hardvereszkoz_parameterDataTable : TypedTable<hardvereszkoz_parameterRow>
@@ -1100,19 +730,10 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
-            public DataColumn eepromparamColumn { get { return Columns["eepromparam"]; } }
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
-            public DataColumn hosszColumn { get { return Columns["hossz"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
-            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
-            public DataColumn min_irasi_jogszintColumn { get { return Columns["min_irasi_jogszint"]; } }
-            public DataColumn min_olvasasi_jogszintColumn { get { return Columns["min_olvasasi_jogszint"]; } }
-            public DataColumn tipuskodColumn { get { return Columns["tipuskod"]; } }
-            public DataColumn utolso_irasColumn { get { return Columns["utolso_iras"]; } }
-            public DataColumn utolso_olvasasColumn { get { return Columns["utolso_olvasas"]; } }
             public hardvereszkoz_parameterRow Newhardvereszkoz_parameterRow() { return (hardvereszkoz_parameterRow)NewRow(); }
             public void Addhardvereszkoz_parameterRow(hardvereszkoz_parameterRow row) { Rows.Add(row); }
-            public void Removehardvereszkoz_parameterRow(hardvereszkoz_parameterRow row) { Rows.Remove(row); }
             public hardvereszkoz_parameterRow FindByid(long id) { return (hardvereszkoz_parameterRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvereszkoz_parameterRow(builder); }
         }
@@ -1122,41 +743,18 @@ namespace WorktimeDAL
             internal hardvereszkoz_parameterRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
             public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
-            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
             public string eepromparam { get { return Get<string>("eepromparam"); } set { Set("eepromparam", value); } }
-            public bool IseepromparamNull() { return IsNull("eepromparam"); }
-            public void SeteepromparamNull() { this["eepromparam"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string hossz { get { return Get<string>("hossz"); } set { Set("hossz", value); } }
-            public bool IshosszNull() { return IsNull("hossz"); }
-            public void SethosszNull() { this["hossz"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
-            public bool IsleirasNull() { return IsNull("leiras"); }
-            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
             public string min_irasi_jogszint { get { return Get<string>("min_irasi_jogszint"); } set { Set("min_irasi_jogszint", value); } }
-            public bool Ismin_irasi_jogszintNull() { return IsNull("min_irasi_jogszint"); }
-            public void Setmin_irasi_jogszintNull() { this["min_irasi_jogszint"] = DBNull.Value; }
             public string min_olvasasi_jogszint { get { return Get<string>("min_olvasasi_jogszint"); } set { Set("min_olvasasi_jogszint", value); } }
-            public bool Ismin_olvasasi_jogszintNull() { return IsNull("min_olvasasi_jogszint"); }
-            public void Setmin_olvasasi_jogszintNull() { this["min_olvasasi_jogszint"] = DBNull.Value; }
             public string tipuskod { get { return Get<string>("tipuskod"); } set { Set("tipuskod", value); } }
-            public bool IstipuskodNull() { return IsNull("tipuskod"); }
-            public void SettipuskodNull() { this["tipuskod"] = DBNull.Value; }
             public string utolso_iras { get { return Get<string>("utolso_iras"); } set { Set("utolso_iras", value); } }
-            public bool Isutolso_irasNull() { return IsNull("utolso_iras"); }
-            public void Setutolso_irasNull() { this["utolso_iras"] = DBNull.Value; }
             public string utolso_olvasas { get { return Get<string>("utolso_olvasas"); } set { Set("utolso_olvasas", value); } }
-            public bool Isutolso_olvasasNull() { return IsNull("utolso_olvasas"); }
-            public void Setutolso_olvasasNull() { this["utolso_olvasas"] = DBNull.Value; }
         }
 
         public partial class HardvereszkozokDataTable : TypedTable<HardvereszkozokRow>
@@ -1174,7 +772,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public HardvereszkozokRow NewHardvereszkozokRow() { return (HardvereszkozokRow)NewRow(); }
             public void AddHardvereszkozokRow(HardvereszkozokRow row) { Rows.Add(row); }
-            public void RemoveHardvereszkozokRow(HardvereszkozokRow row) { Rows.Remove(row); }
             public HardvereszkozokRow FindByID(long ID) { return (HardvereszkozokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HardvereszkozokRow(builder); }
         }
@@ -1184,11 +781,8 @@ namespace WorktimeDAL
             internal HardvereszkozokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class HardverTerkepEditDataTable : TypedTable<HardverTerkepEditRow>
@@ -1208,15 +802,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn KepColumn { get { return Columns["Kep"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn EmeletColumn { get { return Columns["Emelet"]; } }
-            public DataColumn LatColumn { get { return Columns["Lat"]; } }
-            public DataColumn LngColumn { get { return Columns["Lng"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public HardverTerkepEditRow NewHardverTerkepEditRow() { return (HardverTerkepEditRow)NewRow(); }
             public void AddHardverTerkepEditRow(HardverTerkepEditRow row) { Rows.Add(row); }
-            public void RemoveHardverTerkepEditRow(HardverTerkepEditRow row) { Rows.Remove(row); }
             public HardverTerkepEditRow FindByID(long ID) { return (HardverTerkepEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HardverTerkepEditRow(builder); }
         }
@@ -1226,26 +815,14 @@ namespace WorktimeDAL
             internal HardverTerkepEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public byte[] Kep { get { return Get<byte[]>("Kep"); } set { Set("Kep", value); } }
-            public bool IsKepNull() { return IsNull("Kep"); }
-            public void SetKepNull() { this["Kep"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Emelet { get { return Get<string>("Emelet"); } set { Set("Emelet", value); } }
-            public bool IsEmeletNull() { return IsNull("Emelet"); }
-            public void SetEmeletNull() { this["Emelet"] = DBNull.Value; }
             public string Lat { get { return Get<string>("Lat"); } set { Set("Lat", value); } }
-            public bool IsLatNull() { return IsNull("Lat"); }
-            public void SetLatNull() { this["Lat"] = DBNull.Value; }
             public string Lng { get { return Get<string>("Lng"); } set { Set("Lng", value); } }
-            public bool IsLngNull() { return IsNull("Lng"); }
-            public void SetLngNull() { this["Lng"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class HardverTerkepLekDataTable : TypedTable<HardverTerkepLekRow>
@@ -1266,12 +843,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn EmeletColumn { get { return Columns["Emelet"]; } }
-            public DataColumn LatColumn { get { return Columns["Lat"]; } }
-            public DataColumn LngColumn { get { return Columns["Lng"]; } }
             public HardverTerkepLekRow NewHardverTerkepLekRow() { return (HardverTerkepLekRow)NewRow(); }
             public void AddHardverTerkepLekRow(HardverTerkepLekRow row) { Rows.Add(row); }
-            public void RemoveHardverTerkepLekRow(HardverTerkepLekRow row) { Rows.Remove(row); }
             public HardverTerkepLekRow FindByID(long ID) { return (HardverTerkepLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HardverTerkepLekRow(builder); }
         }
@@ -1281,23 +854,13 @@ namespace WorktimeDAL
             internal HardverTerkepLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Emelet { get { return Get<string>("Emelet"); } set { Set("Emelet", value); } }
-            public bool IsEmeletNull() { return IsNull("Emelet"); }
-            public void SetEmeletNull() { this["Emelet"] = DBNull.Value; }
             public string Lat { get { return Get<string>("Lat"); } set { Set("Lat", value); } }
-            public bool IsLatNull() { return IsNull("Lat"); }
-            public void SetLatNull() { this["Lat"] = DBNull.Value; }
             public string Lng { get { return Get<string>("Lng"); } set { Set("Lng", value); } }
-            public bool IsLngNull() { return IsNull("Lng"); }
-            public void SetLngNull() { this["Lng"] = DBNull.Value; }
         }
 
         public partial class hardvertipus_parameterDataTable : TypedTable<hardvertipus_parameterRow>
@@ -1315,11 +878,9 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn id_hardvertipusColumn { get { return Columns["id_hardvertipus"]; } }
-            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public hardvertipus_parameterRow Newhardvertipus_parameterRow() { return (hardvertipus_parameterRow)NewRow(); }
             public void Addhardvertipus_parameterRow(hardvertipus_parameterRow row) { Rows.Add(row); }
-            public void Removehardvertipus_parameterRow(hardvertipus_parameterRow row) { Rows.Remove(row); }
             public hardvertipus_parameterRow FindByid(long id) { return (hardvertipus_parameterRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvertipus_parameterRow(builder); }
         }
@@ -1329,17 +890,9 @@ namespace WorktimeDAL
             internal hardvertipus_parameterRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_hardvertipus { get { return Get<long>("id_hardvertipus"); } set { Set("id_hardvertipus", value); } }
-            public bool Isid_hardvertipusNull() { return IsNull("id_hardvertipus"); }
-            public void Setid_hardvertipusNull() { this["id_hardvertipus"] = DBNull.Value; }
             public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
-            public bool IsdefertekNull() { return IsNull("defertek"); }
-            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
         }
 
         public partial class hardvertipusokDataTable : TypedTable<hardvertipusokRow>
@@ -1357,7 +910,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public hardvertipusokRow NewhardvertipusokRow() { return (hardvertipusokRow)NewRow(); }
             public void AddhardvertipusokRow(hardvertipusokRow row) { Rows.Add(row); }
-            public void RemovehardvertipusokRow(hardvertipusokRow row) { Rows.Remove(row); }
             public hardvertipusokRow FindByid(long id) { return (hardvertipusokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new hardvertipusokRow(builder); }
         }
@@ -1367,11 +919,8 @@ namespace WorktimeDAL
             internal hardvertipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public editHardvereszkozokRow[] GeteditHardvereszkozokRows() { return Array.ConvertAll(GetChildRows(Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]), x => (editHardvereszkozokRow)x); }
         }
 
@@ -1390,7 +939,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public IdozonakLekRow NewIdozonakLekRow() { return (IdozonakLekRow)NewRow(); }
             public void AddIdozonakLekRow(IdozonakLekRow row) { Rows.Add(row); }
-            public void RemoveIdozonakLekRow(IdozonakLekRow row) { Rows.Remove(row); }
             public IdozonakLekRow FindByID(long ID) { return (IdozonakLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakLekRow(builder); }
         }
@@ -1400,11 +948,8 @@ namespace WorktimeDAL
             internal IdozonakLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class JogCsoportokDataTable : TypedTable<JogCsoportokRow>
@@ -1422,7 +967,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public JogCsoportokRow NewJogCsoportokRow() { return (JogCsoportokRow)NewRow(); }
             public void AddJogCsoportokRow(JogCsoportokRow row) { Rows.Add(row); }
-            public void RemoveJogCsoportokRow(JogCsoportokRow row) { Rows.Remove(row); }
             public JogCsoportokRow FindByID(long ID) { return (JogCsoportokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogCsoportokRow(builder); }
         }
@@ -1432,11 +976,8 @@ namespace WorktimeDAL
             internal JogCsoportokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KommCsatornakLekDataTable : TypedTable<KommCsatornakLekRow>
@@ -1456,7 +997,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KommCsatornakLekRow NewKommCsatornakLekRow() { return (KommCsatornakLekRow)NewRow(); }
             public void AddKommCsatornakLekRow(KommCsatornakLekRow row) { Rows.Add(row); }
-            public void RemoveKommCsatornakLekRow(KommCsatornakLekRow row) { Rows.Remove(row); }
             public KommCsatornakLekRow FindByID(long ID) { return (KommCsatornakLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KommCsatornakLekRow(builder); }
         }
@@ -1466,14 +1006,9 @@ namespace WorktimeDAL
             internal KommCsatornakLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
-            public bool IsIPCimNull() { return IsNull("IPCim"); }
-            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class LehetsegesSzekrenyJeladokDataTable : TypedTable<LehetsegesSzekrenyJeladokRow>
@@ -1491,7 +1026,6 @@ namespace WorktimeDAL
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
             public LehetsegesSzekrenyJeladokRow NewLehetsegesSzekrenyJeladokRow() { return (LehetsegesSzekrenyJeladokRow)NewRow(); }
             public void AddLehetsegesSzekrenyJeladokRow(LehetsegesSzekrenyJeladokRow row) { Rows.Add(row); }
-            public void RemoveLehetsegesSzekrenyJeladokRow(LehetsegesSzekrenyJeladokRow row) { Rows.Remove(row); }
             public LehetsegesSzekrenyJeladokRow FindByID(long ID) { return (LehetsegesSzekrenyJeladokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LehetsegesSzekrenyJeladokRow(builder); }
         }
@@ -1501,8 +1035,6 @@ namespace WorktimeDAL
             internal LehetsegesSzekrenyJeladokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
@@ -1522,12 +1054,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn lathatoColumn { get { return Columns["lathato"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn nev_locColumn { get { return Columns["nev_loc"]; } }
             public mindenhardvertipusRow NewmindenhardvertipusRow() { return (mindenhardvertipusRow)NewRow(); }
             public void AddmindenhardvertipusRow(mindenhardvertipusRow row) { Rows.Add(row); }
-            public void RemovemindenhardvertipusRow(mindenhardvertipusRow row) { Rows.Remove(row); }
             public mindenhardvertipusRow FindByid(long id) { return (mindenhardvertipusRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new mindenhardvertipusRow(builder); }
         }
@@ -1537,17 +1066,10 @@ namespace WorktimeDAL
             internal mindenhardvertipusRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string lathato { get { return Get<string>("lathato"); } set { Set("lathato", value); } }
-            public bool IslathatoNull() { return IsNull("lathato"); }
-            public void SetlathatoNull() { this["lathato"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string nev_loc { get { return Get<string>("nev_loc"); } set { Set("nev_loc", value); } }
-            public bool Isnev_locNull() { return IsNull("nev_loc"); }
-            public void Setnev_locNull() { this["nev_loc"] = DBNull.Value; }
         }
 
         public partial class OlvasonJogosultakDataTable : TypedTable<OlvasonJogosultakRow>
@@ -1564,13 +1086,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
-            public DataColumn NapColumn { get { return Columns["Nap"]; } }
-            public DataColumn SzemelyColumn { get { return Columns["Szemely"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
-            public DataColumn VégColumn { get { return Columns["Vég"]; } }
             public OlvasonJogosultakRow NewOlvasonJogosultakRow() { return (OlvasonJogosultakRow)NewRow(); }
             public void AddOlvasonJogosultakRow(OlvasonJogosultakRow row) { Rows.Add(row); }
-            public void RemoveOlvasonJogosultakRow(OlvasonJogosultakRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OlvasonJogosultakRow(builder); }
         }
 
@@ -1580,19 +1097,10 @@ namespace WorktimeDAL
 
             public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
             public bool IsKezdetNull() { return IsNull("Kezdet"); }
-            public void SetKezdetNull() { this["Kezdet"] = DBNull.Value; }
             public string Nap { get { return Get<string>("Nap"); } set { Set("Nap", value); } }
-            public bool IsNapNull() { return IsNull("Nap"); }
-            public void SetNapNull() { this["Nap"] = DBNull.Value; }
             public string Szemely { get { return Get<string>("Szemely"); } set { Set("Szemely", value); } }
-            public bool IsSzemelyNull() { return IsNull("Szemely"); }
-            public void SetSzemelyNull() { this["Szemely"] = DBNull.Value; }
             public string Tipus { get { return Get<string>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
             public string Vég { get { return Get<string>("Vég"); } set { Set("Vég", value); } }
-            public bool IsVégNull() { return IsNull("Vég"); }
-            public void SetVégNull() { this["Vég"] = DBNull.Value; }
         }
 
         public partial class OsztalyokDataTable : TypedTable<OsztalyokRow>
@@ -1620,11 +1128,8 @@ namespace WorktimeDAL
             internal OsztalyokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TelephelyekDataTable : TypedTable<TelephelyekRow>
@@ -1642,7 +1147,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TelephelyekRow NewTelephelyekRow() { return (TelephelyekRow)NewRow(); }
             public void AddTelephelyekRow(TelephelyekRow row) { Rows.Add(row); }
-            public void RemoveTelephelyekRow(TelephelyekRow row) { Rows.Remove(row); }
             public TelephelyekRow FindByID(long ID) { return (TelephelyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekRow(builder); }
         }
@@ -1652,11 +1156,8 @@ namespace WorktimeDAL
             internal TelephelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class teruletekDataTable : TypedTable<teruletekRow>
@@ -1674,7 +1175,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public teruletekRow NewteruletekRow() { return (teruletekRow)NewRow(); }
             public void AddteruletekRow(teruletekRow row) { Rows.Add(row); }
-            public void RemoveteruletekRow(teruletekRow row) { Rows.Remove(row); }
             public teruletekRow FindByid(long id) { return (teruletekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new teruletekRow(builder); }
         }
@@ -1684,11 +1184,8 @@ namespace WorktimeDAL
             internal teruletekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
     }
@@ -1903,7 +1400,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
 
         public virtual int Fill(dsHalozat.HardverTerkepLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByID(dsHalozat.HardverTerkepLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
-        public virtual int FillKepByID(dsHalozat.HardverTerkepLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual byte[] FillKepByID(long ID) { return (byte[])Scalar(@"SELECT Kep FROM HardverTerkep WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class hardvertipus_parameterTableAdapter : TableAdapterBase

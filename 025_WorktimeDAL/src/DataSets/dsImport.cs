@@ -29,10 +29,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn TablaColumn { get { return Columns["Tabla"]; } }
             public SzemelyAdatKapcsTablakRow NewSzemelyAdatKapcsTablakRow() { return (SzemelyAdatKapcsTablakRow)NewRow(); }
             public void AddSzemelyAdatKapcsTablakRow(SzemelyAdatKapcsTablakRow row) { Rows.Add(row); }
-            public void RemoveSzemelyAdatKapcsTablakRow(SzemelyAdatKapcsTablakRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyAdatKapcsTablakRow(builder); }
         }
 
@@ -42,10 +40,7 @@ namespace WorktimeDAL
 
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Tabla { get { return Get<string>("Tabla"); } set { Set("Tabla", value); } }
-            public bool IsTablaNull() { return IsNull("Tabla"); }
-            public void SetTablaNull() { this["Tabla"] = DBNull.Value; }
         }
 
         public partial class TaroltEljarasParametereiDataTable : TypedTable<TaroltEljarasParametereiRow>
@@ -59,12 +54,8 @@ namespace WorktimeDAL
                 Col("parameter_name", typeof(string));
             }
 
-            public DataColumn character_maximum_lengthColumn { get { return Columns["character_maximum_length"]; } }
-            public DataColumn data_typeColumn { get { return Columns["data_type"]; } }
-            public DataColumn parameter_nameColumn { get { return Columns["parameter_name"]; } }
             public TaroltEljarasParametereiRow NewTaroltEljarasParametereiRow() { return (TaroltEljarasParametereiRow)NewRow(); }
             public void AddTaroltEljarasParametereiRow(TaroltEljarasParametereiRow row) { Rows.Add(row); }
-            public void RemoveTaroltEljarasParametereiRow(TaroltEljarasParametereiRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TaroltEljarasParametereiRow(builder); }
         }
 
@@ -73,14 +64,8 @@ namespace WorktimeDAL
             internal TaroltEljarasParametereiRow(DataRowBuilder rb) : base(rb) { }
 
             public int character_maximum_length { get { return Get<int>("character_maximum_length"); } set { Set("character_maximum_length", value); } }
-            public bool Ischaracter_maximum_lengthNull() { return IsNull("character_maximum_length"); }
-            public void Setcharacter_maximum_lengthNull() { this["character_maximum_length"] = DBNull.Value; }
             public string data_type { get { return Get<string>("data_type"); } set { Set("data_type", value); } }
-            public bool Isdata_typeNull() { return IsNull("data_type"); }
-            public void Setdata_typeNull() { this["data_type"] = DBNull.Value; }
             public string parameter_name { get { return Get<string>("parameter_name"); } set { Set("parameter_name", value); } }
-            public bool Isparameter_nameNull() { return IsNull("parameter_name"); }
-            public void Setparameter_nameNull() { this["parameter_name"] = DBNull.Value; }
         }
 
     }

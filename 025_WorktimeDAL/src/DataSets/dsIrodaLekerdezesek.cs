@@ -42,7 +42,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public IR_HardvereszkozokRow NewIR_HardvereszkozokRow() { return (IR_HardvereszkozokRow)NewRow(); }
             public void AddIR_HardvereszkozokRow(IR_HardvereszkozokRow row) { Rows.Add(row); }
-            public void RemoveIR_HardvereszkozokRow(IR_HardvereszkozokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IR_HardvereszkozokRow(builder); }
         }
 
@@ -51,8 +50,6 @@ namespace WorktimeDAL
             internal IR_HardvereszkozokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class IR_IrodaKihasznaltsagDataTable : TypedTable<IR_IrodaKihasznaltsagRow>
@@ -67,7 +64,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public IR_IrodaKihasznaltsagRow NewIR_IrodaKihasznaltsagRow() { return (IR_IrodaKihasznaltsagRow)NewRow(); }
             public void AddIR_IrodaKihasznaltsagRow(IR_IrodaKihasznaltsagRow row) { Rows.Add(row); }
-            public void RemoveIR_IrodaKihasznaltsagRow(IR_IrodaKihasznaltsagRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IR_IrodaKihasznaltsagRow(builder); }
         }
 
@@ -76,8 +72,6 @@ namespace WorktimeDAL
             internal IR_IrodaKihasznaltsagRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class IR_IrodaKihasznaltsag4DataTable : TypedTable<IR_IrodaKihasznaltsag4Row>
@@ -92,7 +86,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public IR_IrodaKihasznaltsag4Row NewIR_IrodaKihasznaltsag4Row() { return (IR_IrodaKihasznaltsag4Row)NewRow(); }
             public void AddIR_IrodaKihasznaltsag4Row(IR_IrodaKihasznaltsag4Row row) { Rows.Add(row); }
-            public void RemoveIR_IrodaKihasznaltsag4Row(IR_IrodaKihasznaltsag4Row row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IR_IrodaKihasznaltsag4Row(builder); }
         }
 
@@ -101,8 +94,6 @@ namespace WorktimeDAL
             internal IR_IrodaKihasznaltsag4Row(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class IR_IrodaKihasznaltsagSubDivDataTable : TypedTable<IR_IrodaKihasznaltsagSubDivRow>
@@ -117,7 +108,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public IR_IrodaKihasznaltsagSubDivRow NewIR_IrodaKihasznaltsagSubDivRow() { return (IR_IrodaKihasznaltsagSubDivRow)NewRow(); }
             public void AddIR_IrodaKihasznaltsagSubDivRow(IR_IrodaKihasznaltsagSubDivRow row) { Rows.Add(row); }
-            public void RemoveIR_IrodaKihasznaltsagSubDivRow(IR_IrodaKihasznaltsagSubDivRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IR_IrodaKihasznaltsagSubDivRow(builder); }
         }
 
@@ -126,8 +116,6 @@ namespace WorktimeDAL
             internal IR_IrodaKihasznaltsagSubDivRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class IR_IrodaKihasznaltsagSubDivOsszDataTable : TypedTable<IR_IrodaKihasznaltsagSubDivOsszRow>
@@ -140,11 +128,8 @@ namespace WorktimeDAL
                 Col("ossz", typeof(int));
             }
 
-            public DataColumn hwnevColumn { get { return Columns["hwnev"]; } }
-            public DataColumn osszColumn { get { return Columns["ossz"]; } }
             public IR_IrodaKihasznaltsagSubDivOsszRow NewIR_IrodaKihasznaltsagSubDivOsszRow() { return (IR_IrodaKihasznaltsagSubDivOsszRow)NewRow(); }
             public void AddIR_IrodaKihasznaltsagSubDivOsszRow(IR_IrodaKihasznaltsagSubDivOsszRow row) { Rows.Add(row); }
-            public void RemoveIR_IrodaKihasznaltsagSubDivOsszRow(IR_IrodaKihasznaltsagSubDivOsszRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IR_IrodaKihasznaltsagSubDivOsszRow(builder); }
         }
 
@@ -153,11 +138,7 @@ namespace WorktimeDAL
             internal IR_IrodaKihasznaltsagSubDivOsszRow(DataRowBuilder rb) : base(rb) { }
 
             public string hwnev { get { return Get<string>("hwnev"); } set { Set("hwnev", value); } }
-            public bool IshwnevNull() { return IsNull("hwnev"); }
-            public void SethwnevNull() { this["hwnev"] = DBNull.Value; }
             public int ossz { get { return Get<int>("ossz"); } set { Set("ossz", value); } }
-            public bool IsosszNull() { return IsNull("ossz"); }
-            public void SetosszNull() { this["ossz"] = DBNull.Value; }
         }
 
         public partial class IR_TelephelyekLekDataTable : TypedTable<IR_TelephelyekLekRow>
@@ -172,7 +153,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public IR_TelephelyekLekRow NewIR_TelephelyekLekRow() { return (IR_TelephelyekLekRow)NewRow(); }
             public void AddIR_TelephelyekLekRow(IR_TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveIR_TelephelyekLekRow(IR_TelephelyekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IR_TelephelyekLekRow(builder); }
         }
 
@@ -181,8 +161,6 @@ namespace WorktimeDAL
             internal IR_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

@@ -44,14 +44,8 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
-            public DataColumn alvazSzamColumn { get { return Columns["alvazSzam"]; } }
-            public DataColumn motorSzamColumn { get { return Columns["motorSzam"]; } }
-            public DataColumn szinColumn { get { return Columns["szin"]; } }
-            public DataColumn tipusColumn { get { return Columns["tipus"]; } }
             public JAR_JarmuvekLekRow NewJAR_JarmuvekLekRow() { return (JAR_JarmuvekLekRow)NewRow(); }
             public void AddJAR_JarmuvekLekRow(JAR_JarmuvekLekRow row) { Rows.Add(row); }
-            public void RemoveJAR_JarmuvekLekRow(JAR_JarmuvekLekRow row) { Rows.Remove(row); }
             public JAR_JarmuvekLekRow FindByid(long id) { return (JAR_JarmuvekLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JAR_JarmuvekLekRow(builder); }
         }
@@ -61,29 +55,15 @@ namespace WorktimeDAL
             internal JAR_JarmuvekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
             public string alvazSzam { get { return Get<string>("alvazSzam"); } set { Set("alvazSzam", value); } }
-            public bool IsalvazSzamNull() { return IsNull("alvazSzam"); }
-            public void SetalvazSzamNull() { this["alvazSzam"] = DBNull.Value; }
             public string motorSzam { get { return Get<string>("motorSzam"); } set { Set("motorSzam", value); } }
-            public bool IsmotorSzamNull() { return IsNull("motorSzam"); }
-            public void SetmotorSzamNull() { this["motorSzam"] = DBNull.Value; }
             public string szin { get { return Get<string>("szin"); } set { Set("szin", value); } }
-            public bool IsszinNull() { return IsNull("szin"); }
-            public void SetszinNull() { this["szin"] = DBNull.Value; }
             public string tipus { get { return Get<string>("tipus"); } set { Set("tipus", value); } }
-            public bool IstipusNull() { return IsNull("tipus"); }
-            public void SettipusNull() { this["tipus"] = DBNull.Value; }
         }
 
         public partial class JAR_KulcsokLekDataTable : TypedTable<JAR_KulcsokLekRow>
@@ -101,7 +81,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public JAR_KulcsokLekRow NewJAR_KulcsokLekRow() { return (JAR_KulcsokLekRow)NewRow(); }
             public void AddJAR_KulcsokLekRow(JAR_KulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveJAR_KulcsokLekRow(JAR_KulcsokLekRow row) { Rows.Remove(row); }
             public JAR_KulcsokLekRow FindByID(long ID) { return (JAR_KulcsokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JAR_KulcsokLekRow(builder); }
         }
@@ -111,11 +90,8 @@ namespace WorktimeDAL
             internal JAR_KulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class JAR_JarmuJeladoLekDataTable : TypedTable<JAR_JarmuJeladoLekRow>
@@ -128,11 +104,8 @@ namespace WorktimeDAL
                 Col("id_kulcs", typeof(long));
             }
 
-            public DataColumn id_jarmuColumn { get { return Columns["id_jarmu"]; } }
-            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
             public JAR_JarmuJeladoLekRow NewJAR_JarmuJeladoLekRow() { return (JAR_JarmuJeladoLekRow)NewRow(); }
             public void AddJAR_JarmuJeladoLekRow(JAR_JarmuJeladoLekRow row) { Rows.Add(row); }
-            public void RemoveJAR_JarmuJeladoLekRow(JAR_JarmuJeladoLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JAR_JarmuJeladoLekRow(builder); }
         }
 
@@ -141,11 +114,7 @@ namespace WorktimeDAL
             internal JAR_JarmuJeladoLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id_jarmu { get { return Get<long>("id_jarmu"); } set { Set("id_jarmu", value); } }
-            public bool Isid_jarmuNull() { return IsNull("id_jarmu"); }
-            public void Setid_jarmuNull() { this["id_jarmu"] = DBNull.Value; }
             public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
-            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
-            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
         }
 
         public partial class JAR_JarmuKulcsokLekDataTable : TypedTable<JAR_JarmuKulcsokLekRow>
@@ -157,10 +126,8 @@ namespace WorktimeDAL
                 Col("KulcsID", typeof(long));
             }
 
-            public DataColumn KulcsIDColumn { get { return Columns["KulcsID"]; } }
             public JAR_JarmuKulcsokLekRow NewJAR_JarmuKulcsokLekRow() { return (JAR_JarmuKulcsokLekRow)NewRow(); }
             public void AddJAR_JarmuKulcsokLekRow(JAR_JarmuKulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveJAR_JarmuKulcsokLekRow(JAR_JarmuKulcsokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JAR_JarmuKulcsokLekRow(builder); }
         }
 
@@ -169,8 +136,6 @@ namespace WorktimeDAL
             internal JAR_JarmuKulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long KulcsID { get { return Get<long>("KulcsID"); } set { Set("KulcsID", value); } }
-            public bool IsKulcsIDNull() { return IsNull("KulcsID"); }
-            public void SetKulcsIDNull() { this["KulcsID"] = DBNull.Value; }
         }
 
     }

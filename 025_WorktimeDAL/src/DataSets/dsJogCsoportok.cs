@@ -48,7 +48,6 @@ namespace WorktimeDAL
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
             public JCS_BelepJogokLekRow NewJCS_BelepJogokLekRow() { return (JCS_BelepJogokLekRow)NewRow(); }
             public void AddJCS_BelepJogokLekRow(JCS_BelepJogokLekRow row) { Rows.Add(row); }
-            public void RemoveJCS_BelepJogokLekRow(JCS_BelepJogokLekRow row) { Rows.Remove(row); }
             public JCS_BelepJogokLekRow FindByID(long ID) { return (JCS_BelepJogokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_BelepJogokLekRow(builder); }
         }
@@ -58,11 +57,7 @@ namespace WorktimeDAL
             internal JCS_BelepJogokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
         }
 
         public partial class JCS_DolgozokLekDataTable : TypedTable<JCS_DolgozokLekRow>
@@ -84,15 +79,10 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn OsztalyokNevColumn { get { return Columns["OsztalyokNev"]; } }
-            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
-            public DataColumn TelephelyekNevColumn { get { return Columns["TelephelyekNev"]; } }
             public JCS_DolgozokLekRow NewJCS_DolgozokLekRow() { return (JCS_DolgozokLekRow)NewRow(); }
             public void AddJCS_DolgozokLekRow(JCS_DolgozokLekRow row) { Rows.Add(row); }
-            public void RemoveJCS_DolgozokLekRow(JCS_DolgozokLekRow row) { Rows.Remove(row); }
             public JCS_DolgozokLekRow FindByID(long ID) { return (JCS_DolgozokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_DolgozokLekRow(builder); }
         }
@@ -102,29 +92,19 @@ namespace WorktimeDAL
             internal JCS_DolgozokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string OsztalyokNev { get { return Get<string>("OsztalyokNev"); } set { Set("OsztalyokNev", value); } }
             public bool IsOsztalyokNevNull() { return IsNull("OsztalyokNev"); }
-            public void SetOsztalyokNevNull() { this["OsztalyokNev"] = DBNull.Value; }
             public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
             public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
-            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
             public string TelephelyekNev { get { return Get<string>("TelephelyekNev"); } set { Set("TelephelyekNev", value); } }
-            public bool IsTelephelyekNevNull() { return IsNull("TelephelyekNev"); }
-            public void SetTelephelyekNevNull() { this["TelephelyekNev"] = DBNull.Value; }
         }
 
         public partial class JCS_JogCsoportElemekLekDataTable : TypedTable<JCS_JogCsoportElemekLekRow>
@@ -141,12 +121,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_BelepJogColumn { get { return Columns["ID_BelepJog"]; } }
-            public DataColumn ID_JogCsoportColumn { get { return Columns["ID_JogCsoport"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
             public JCS_JogCsoportElemekLekRow NewJCS_JogCsoportElemekLekRow() { return (JCS_JogCsoportElemekLekRow)NewRow(); }
             public void AddJCS_JogCsoportElemekLekRow(JCS_JogCsoportElemekLekRow row) { Rows.Add(row); }
-            public void RemoveJCS_JogCsoportElemekLekRow(JCS_JogCsoportElemekLekRow row) { Rows.Remove(row); }
             public JCS_JogCsoportElemekLekRow FindByID(long ID) { return (JCS_JogCsoportElemekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_JogCsoportElemekLekRow(builder); }
         }
@@ -156,17 +133,9 @@ namespace WorktimeDAL
             internal JCS_JogCsoportElemekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_BelepJog { get { return Get<long>("ID_BelepJog"); } set { Set("ID_BelepJog", value); } }
-            public bool IsID_BelepJogNull() { return IsNull("ID_BelepJog"); }
-            public void SetID_BelepJogNull() { this["ID_BelepJog"] = DBNull.Value; }
             public long ID_JogCsoport { get { return Get<long>("ID_JogCsoport"); } set { Set("ID_JogCsoport", value); } }
-            public bool IsID_JogCsoportNull() { return IsNull("ID_JogCsoport"); }
-            public void SetID_JogCsoportNull() { this["ID_JogCsoport"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
         }
 
         public partial class JCS_JogCsoportokDataTable : TypedTable<JCS_JogCsoportokRow>
@@ -183,10 +152,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public JCS_JogCsoportokRow NewJCS_JogCsoportokRow() { return (JCS_JogCsoportokRow)NewRow(); }
             public void AddJCS_JogCsoportokRow(JCS_JogCsoportokRow row) { Rows.Add(row); }
-            public void RemoveJCS_JogCsoportokRow(JCS_JogCsoportokRow row) { Rows.Remove(row); }
             public JCS_JogCsoportokRow FindByID(long ID) { return (JCS_JogCsoportokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_JogCsoportokRow(builder); }
         }
@@ -196,14 +163,9 @@ namespace WorktimeDAL
             internal JCS_JogCsoportokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class JCS_JogcsoportTagsagLekDataTable : TypedTable<JCS_JogcsoportTagsagLekRow>
@@ -225,17 +187,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn id_jarmuColumn { get { return Columns["id_jarmu"]; } }
-            public DataColumn ID_JogCsoportColumn { get { return Columns["ID_JogCsoport"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn JogCsoportokNevColumn { get { return Columns["JogCsoportokNev"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn SzemelyekNevColumn { get { return Columns["SzemelyekNev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public JCS_JogcsoportTagsagLekRow NewJCS_JogcsoportTagsagLekRow() { return (JCS_JogcsoportTagsagLekRow)NewRow(); }
             public void AddJCS_JogcsoportTagsagLekRow(JCS_JogcsoportTagsagLekRow row) { Rows.Add(row); }
-            public void RemoveJCS_JogcsoportTagsagLekRow(JCS_JogcsoportTagsagLekRow row) { Rows.Remove(row); }
             public JCS_JogcsoportTagsagLekRow FindByID(long ID) { return (JCS_JogcsoportTagsagLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_JogcsoportTagsagLekRow(builder); }
         }
@@ -245,32 +201,18 @@ namespace WorktimeDAL
             internal JCS_JogcsoportTagsagLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_jarmu { get { return Get<long>("id_jarmu"); } set { Set("id_jarmu", value); } }
-            public bool Isid_jarmuNull() { return IsNull("id_jarmu"); }
-            public void Setid_jarmuNull() { this["id_jarmu"] = DBNull.Value; }
             public long ID_JogCsoport { get { return Get<long>("ID_JogCsoport"); } set { Set("ID_JogCsoport", value); } }
-            public bool IsID_JogCsoportNull() { return IsNull("ID_JogCsoport"); }
-            public void SetID_JogCsoportNull() { this["ID_JogCsoport"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public string JogCsoportokNev { get { return Get<string>("JogCsoportokNev"); } set { Set("JogCsoportokNev", value); } }
-            public bool IsJogCsoportokNevNull() { return IsNull("JogCsoportokNev"); }
-            public void SetJogCsoportokNevNull() { this["JogCsoportokNev"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string SzemelyekNev { get { return Get<string>("SzemelyekNev"); } set { Set("SzemelyekNev", value); } }
-            public bool IsSzemelyekNevNull() { return IsNull("SzemelyekNev"); }
-            public void SetSzemelyekNevNull() { this["SzemelyekNev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class JCS_JogCsoportElemekDataTable : TypedTable<JCS_JogCsoportElemekRow>
@@ -286,11 +228,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_BelepJogColumn { get { return Columns["ID_BelepJog"]; } }
-            public DataColumn ID_JogCsoportColumn { get { return Columns["ID_JogCsoport"]; } }
             public JCS_JogCsoportElemekRow NewJCS_JogCsoportElemekRow() { return (JCS_JogCsoportElemekRow)NewRow(); }
             public void AddJCS_JogCsoportElemekRow(JCS_JogCsoportElemekRow row) { Rows.Add(row); }
-            public void RemoveJCS_JogCsoportElemekRow(JCS_JogCsoportElemekRow row) { Rows.Remove(row); }
             public JCS_JogCsoportElemekRow FindByID(long ID) { return (JCS_JogCsoportElemekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_JogCsoportElemekRow(builder); }
         }
@@ -300,14 +239,8 @@ namespace WorktimeDAL
             internal JCS_JogCsoportElemekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_BelepJog { get { return Get<long>("ID_BelepJog"); } set { Set("ID_BelepJog", value); } }
-            public bool IsID_BelepJogNull() { return IsNull("ID_BelepJog"); }
-            public void SetID_BelepJogNull() { this["ID_BelepJog"] = DBNull.Value; }
             public long ID_JogCsoport { get { return Get<long>("ID_JogCsoport"); } set { Set("ID_JogCsoport", value); } }
-            public bool IsID_JogCsoportNull() { return IsNull("ID_JogCsoport"); }
-            public void SetID_JogCsoportNull() { this["ID_JogCsoport"] = DBNull.Value; }
         }
 
         public partial class JCS_JogCsoportTagsagDataTable : TypedTable<JCS_JogCsoportTagsagRow>
@@ -324,12 +257,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn id_jarmuColumn { get { return Columns["id_jarmu"]; } }
-            public DataColumn ID_JogCsoportColumn { get { return Columns["ID_JogCsoport"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public JCS_JogCsoportTagsagRow NewJCS_JogCsoportTagsagRow() { return (JCS_JogCsoportTagsagRow)NewRow(); }
             public void AddJCS_JogCsoportTagsagRow(JCS_JogCsoportTagsagRow row) { Rows.Add(row); }
-            public void RemoveJCS_JogCsoportTagsagRow(JCS_JogCsoportTagsagRow row) { Rows.Remove(row); }
             public JCS_JogCsoportTagsagRow FindByID(long ID) { return (JCS_JogCsoportTagsagRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JCS_JogCsoportTagsagRow(builder); }
         }
@@ -339,17 +269,10 @@ namespace WorktimeDAL
             internal JCS_JogCsoportTagsagRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_jarmu { get { return Get<long>("id_jarmu"); } set { Set("id_jarmu", value); } }
-            public bool Isid_jarmuNull() { return IsNull("id_jarmu"); }
-            public void Setid_jarmuNull() { this["id_jarmu"] = DBNull.Value; }
             public long ID_JogCsoport { get { return Get<long>("ID_JogCsoport"); } set { Set("ID_JogCsoport", value); } }
-            public bool IsID_JogCsoportNull() { return IsNull("ID_JogCsoport"); }
-            public void SetID_JogCsoportNull() { this["ID_JogCsoport"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
         }
 
     }

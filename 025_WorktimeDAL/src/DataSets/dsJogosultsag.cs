@@ -51,10 +51,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn kodColumn { get { return Columns["kod"]; } }
             public licenszRow NewlicenszRow() { return (licenszRow)NewRow(); }
             public void AddlicenszRow(licenszRow row) { Rows.Add(row); }
-            public void RemovelicenszRow(licenszRow row) { Rows.Remove(row); }
             public licenszRow FindByid(long id) { return (licenszRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new licenszRow(builder); }
         }
@@ -64,11 +62,8 @@ namespace WorktimeDAL
             internal licenszRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string kod { get { return Get<string>("kod"); } set { Set("kod", value); } }
             public bool IskodNull() { return IsNull("kod"); }
-            public void SetkodNull() { this["kod"] = DBNull.Value; }
         }
 
         public partial class felhasznalojogai_fnDataTable : TypedTable<felhasznalojogai_fnRow>
@@ -81,7 +76,6 @@ namespace WorktimeDAL
                 Key("id_jog");
             }
 
-            public DataColumn id_jogColumn { get { return Columns["id_jog"]; } }
             public felhasznalojogai_fnRow Newfelhasznalojogai_fnRow() { return (felhasznalojogai_fnRow)NewRow(); }
             public void Addfelhasznalojogai_fnRow(felhasznalojogai_fnRow row) { Rows.Add(row); }
             public void Removefelhasznalojogai_fnRow(felhasznalojogai_fnRow row) { Rows.Remove(row); }
@@ -94,8 +88,6 @@ namespace WorktimeDAL
             internal felhasznalojogai_fnRow(DataRowBuilder rb) : base(rb) { }
 
             public long id_jog { get { return Get<long>("id_jog"); } set { Set("id_jog", value); } }
-            public bool Isid_jogNull() { return IsNull("id_jog"); }
-            public void Setid_jogNull() { this["id_jog"] = DBNull.Value; }
         }
 
         public partial class felhasznalojogaiDataTable : TypedTable<felhasznalojogaiRow>
@@ -111,11 +103,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_jogColumn { get { return Columns["id_jog"]; } }
             public felhasznalojogaiRow NewfelhasznalojogaiRow() { return (felhasznalojogaiRow)NewRow(); }
             public void AddfelhasznalojogaiRow(felhasznalojogaiRow row) { Rows.Add(row); }
-            public void RemovefelhasznalojogaiRow(felhasznalojogaiRow row) { Rows.Remove(row); }
             public felhasznalojogaiRow FindByid(long id) { return (felhasznalojogaiRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new felhasznalojogaiRow(builder); }
         }
@@ -125,14 +114,8 @@ namespace WorktimeDAL
             internal felhasznalojogaiRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
-            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
-            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
             public long id_jog { get { return Get<long>("id_jog"); } set { Set("id_jog", value); } }
-            public bool Isid_jogNull() { return IsNull("id_jog"); }
-            public void Setid_jogNull() { this["id_jog"] = DBNull.Value; }
         }
 
         public partial class felhasznalocsoporttagsagDataTable : TypedTable<felhasznalocsoporttagsagRow>
@@ -148,11 +131,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_csoportColumn { get { return Columns["id_csoport"]; } }
             public felhasznalocsoporttagsagRow NewfelhasznalocsoporttagsagRow() { return (felhasznalocsoporttagsagRow)NewRow(); }
             public void AddfelhasznalocsoporttagsagRow(felhasznalocsoporttagsagRow row) { Rows.Add(row); }
-            public void RemovefelhasznalocsoporttagsagRow(felhasznalocsoporttagsagRow row) { Rows.Remove(row); }
             public felhasznalocsoporttagsagRow FindByid(long id) { return (felhasznalocsoporttagsagRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new felhasznalocsoporttagsagRow(builder); }
         }
@@ -162,14 +142,8 @@ namespace WorktimeDAL
             internal felhasznalocsoporttagsagRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
-            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
-            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
             public long id_csoport { get { return Get<long>("id_csoport"); } set { Set("id_csoport", value); } }
-            public bool Isid_csoportNull() { return IsNull("id_csoport"); }
-            public void Setid_csoportNull() { this["id_csoport"] = DBNull.Value; }
         }
 
         public partial class lookupfelhasznaloicsoportokDataTable : TypedTable<lookupfelhasznaloicsoportokRow>
@@ -186,10 +160,8 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn tagjaColumn { get { return Columns["tagja"]; } }
             public lookupfelhasznaloicsoportokRow NewlookupfelhasznaloicsoportokRow() { return (lookupfelhasznaloicsoportokRow)NewRow(); }
             public void AddlookupfelhasznaloicsoportokRow(lookupfelhasznaloicsoportokRow row) { Rows.Add(row); }
-            public void RemovelookupfelhasznaloicsoportokRow(lookupfelhasznaloicsoportokRow row) { Rows.Remove(row); }
             public lookupfelhasznaloicsoportokRow FindByid(long id) { return (lookupfelhasznaloicsoportokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new lookupfelhasznaloicsoportokRow(builder); }
         }
@@ -199,14 +171,9 @@ namespace WorktimeDAL
             internal lookupfelhasznaloicsoportokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public int tagja { get { return Get<int>("tagja"); } set { Set("tagja", value); } }
-            public bool IstagjaNull() { return IsNull("tagja"); }
-            public void SettagjaNull() { this["tagja"] = DBNull.Value; }
         }
 
         public partial class lookupfelhasznalojogokDataTable : TypedTable<lookupfelhasznalojogokRow>
@@ -223,7 +190,6 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn kiadvaColumn { get { return Columns["kiadva"]; } }
             public lookupfelhasznalojogokRow NewlookupfelhasznalojogokRow() { return (lookupfelhasznalojogokRow)NewRow(); }
             public void AddlookupfelhasznalojogokRow(lookupfelhasznalojogokRow row) { Rows.Add(row); }
             public void RemovelookupfelhasznalojogokRow(lookupfelhasznalojogokRow row) { Rows.Remove(row); }
@@ -236,14 +202,9 @@ namespace WorktimeDAL
             internal lookupfelhasznalojogokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public int kiadva { get { return Get<int>("kiadva"); } set { Set("kiadva", value); } }
-            public bool IskiadvaNull() { return IsNull("kiadva"); }
-            public void SetkiadvaNull() { this["kiadva"] = DBNull.Value; }
         }
 
         public partial class felhasznaloicsoportjogaiDataTable : TypedTable<felhasznaloicsoportjogaiRow>
@@ -259,11 +220,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_csoportColumn { get { return Columns["id_csoport"]; } }
-            public DataColumn id_jogColumn { get { return Columns["id_jog"]; } }
             public felhasznaloicsoportjogaiRow NewfelhasznaloicsoportjogaiRow() { return (felhasznaloicsoportjogaiRow)NewRow(); }
             public void AddfelhasznaloicsoportjogaiRow(felhasznaloicsoportjogaiRow row) { Rows.Add(row); }
-            public void RemovefelhasznaloicsoportjogaiRow(felhasznaloicsoportjogaiRow row) { Rows.Remove(row); }
             public felhasznaloicsoportjogaiRow FindByid(long id) { return (felhasznaloicsoportjogaiRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new felhasznaloicsoportjogaiRow(builder); }
         }
@@ -273,14 +231,8 @@ namespace WorktimeDAL
             internal felhasznaloicsoportjogaiRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_csoport { get { return Get<long>("id_csoport"); } set { Set("id_csoport", value); } }
-            public bool Isid_csoportNull() { return IsNull("id_csoport"); }
-            public void Setid_csoportNull() { this["id_csoport"] = DBNull.Value; }
             public long id_jog { get { return Get<long>("id_jog"); } set { Set("id_jog", value); } }
-            public bool Isid_jogNull() { return IsNull("id_jog"); }
-            public void Setid_jogNull() { this["id_jog"] = DBNull.Value; }
         }
 
         public partial class felhasznaloicsoportokDataTable : TypedTable<felhasznaloicsoportokRow>
@@ -300,13 +252,8 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn nev_enColumn { get { return Columns["nev_en"]; } }
-            public DataColumn nev_svColumn { get { return Columns["nev_sv"]; } }
-            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
-            public DataColumn nev_locColumn { get { return Columns["nev_loc"]; } }
             public felhasznaloicsoportokRow NewfelhasznaloicsoportokRow() { return (felhasznaloicsoportokRow)NewRow(); }
             public void AddfelhasznaloicsoportokRow(felhasznaloicsoportokRow row) { Rows.Add(row); }
-            public void RemovefelhasznaloicsoportokRow(felhasznaloicsoportokRow row) { Rows.Remove(row); }
             public felhasznaloicsoportokRow FindByid(long id) { return (felhasznaloicsoportokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new felhasznaloicsoportokRow(builder); }
         }
@@ -316,23 +263,13 @@ namespace WorktimeDAL
             internal felhasznaloicsoportokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string nev_en { get { return Get<string>("nev_en"); } set { Set("nev_en", value); } }
-            public bool Isnev_enNull() { return IsNull("nev_en"); }
-            public void Setnev_enNull() { this["nev_en"] = DBNull.Value; }
             public string nev_sv { get { return Get<string>("nev_sv"); } set { Set("nev_sv", value); } }
-            public bool Isnev_svNull() { return IsNull("nev_sv"); }
-            public void Setnev_svNull() { this["nev_sv"] = DBNull.Value; }
             public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
             public bool IsTorolveNull() { return IsNull("Torolve"); }
-            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
             public string nev_loc { get { return Get<string>("nev_loc"); } set { Set("nev_loc", value); } }
-            public bool Isnev_locNull() { return IsNull("nev_loc"); }
-            public void Setnev_locNull() { this["nev_loc"] = DBNull.Value; }
         }
 
         public partial class FelhasznalokDataTable : TypedTable<FelhasznalokRow>
@@ -350,7 +287,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public FelhasznalokRow NewFelhasznalokRow() { return (FelhasznalokRow)NewRow(); }
             public void AddFelhasznalokRow(FelhasznalokRow row) { Rows.Add(row); }
-            public void RemoveFelhasznalokRow(FelhasznalokRow row) { Rows.Remove(row); }
             public FelhasznalokRow FindByID(long ID) { return (FelhasznalokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokRow(builder); }
         }
@@ -360,11 +296,8 @@ namespace WorktimeDAL
             internal FelhasznalokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

@@ -63,7 +63,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KNY_JogCsoportokRow NewKNY_JogCsoportokRow() { return (KNY_JogCsoportokRow)NewRow(); }
             public void AddKNY_JogCsoportokRow(KNY_JogCsoportokRow row) { Rows.Add(row); }
-            public void RemoveKNY_JogCsoportokRow(KNY_JogCsoportokRow row) { Rows.Remove(row); }
             public KNY_JogCsoportokRow FindByID(long ID) { return (KNY_JogCsoportokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_JogCsoportokRow(builder); }
         }
@@ -73,11 +72,8 @@ namespace WorktimeDAL
             internal KNY_JogCsoportokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KNY_KartyaSablonokDataTable : TypedTable<KNY_KartyaSablonokRow>
@@ -104,20 +100,14 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn PrioritasColumn { get { return Columns["Prioritas"]; } }
-            public DataColumn DivizioColumn { get { return Columns["Divizio"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
-            public DataColumn JogallasColumn { get { return Columns["Jogallas"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn StatuszColumn { get { return Columns["Statusz"]; } }
-            public DataColumn FilenevColumn { get { return Columns["Filenev"]; } }
             public DataColumn ID_JogcsoportColumn { get { return Columns["ID_Jogcsoport"]; } }
-            public DataColumn ID_TemplateColumn { get { return Columns["ID_Template"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KNY_KartyaSablonokRow NewKNY_KartyaSablonokRow() { return (KNY_KartyaSablonokRow)NewRow(); }
             public void AddKNY_KartyaSablonokRow(KNY_KartyaSablonokRow row) { Rows.Add(row); }
-            public void RemoveKNY_KartyaSablonokRow(KNY_KartyaSablonokRow row) { Rows.Remove(row); }
             public KNY_KartyaSablonokRow FindByID(long ID) { return (KNY_KartyaSablonokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_KartyaSablonokRow(builder); }
         }
@@ -127,44 +117,28 @@ namespace WorktimeDAL
             internal KNY_KartyaSablonokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Prioritas { get { return Get<string>("Prioritas"); } set { Set("Prioritas", value); } }
-            public bool IsPrioritasNull() { return IsNull("Prioritas"); }
-            public void SetPrioritasNull() { this["Prioritas"] = DBNull.Value; }
             public string Divizio { get { return Get<string>("Divizio"); } set { Set("Divizio", value); } }
             public bool IsDivizioNull() { return IsNull("Divizio"); }
-            public void SetDivizioNull() { this["Divizio"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Jogallas { get { return Get<string>("Jogallas"); } set { Set("Jogallas", value); } }
             public bool IsJogallasNull() { return IsNull("Jogallas"); }
-            public void SetJogallasNull() { this["Jogallas"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string Statusz { get { return Get<string>("Statusz"); } set { Set("Statusz", value); } }
             public bool IsStatuszNull() { return IsNull("Statusz"); }
-            public void SetStatuszNull() { this["Statusz"] = DBNull.Value; }
             public string Filenev { get { return Get<string>("Filenev"); } set { Set("Filenev", value); } }
             public bool IsFilenevNull() { return IsNull("Filenev"); }
-            public void SetFilenevNull() { this["Filenev"] = DBNull.Value; }
             public long ID_Jogcsoport { get { return Get<long>("ID_Jogcsoport"); } set { Set("ID_Jogcsoport", value); } }
-            public bool IsID_JogcsoportNull() { return IsNull("ID_Jogcsoport"); }
-            public void SetID_JogcsoportNull() { this["ID_Jogcsoport"] = DBNull.Value; }
             public long ID_Template { get { return Get<long>("ID_Template"); } set { Set("ID_Template", value); } }
             public bool IsID_TemplateNull() { return IsNull("ID_Template"); }
-            public void SetID_TemplateNull() { this["ID_Template"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KNY_KartyaSablonokLekDataTable : TypedTable<KNY_KartyaSablonokLekRow>
@@ -191,20 +165,11 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn DivizioColumn { get { return Columns["Divizio"]; } }
-            public DataColumn FilenevColumn { get { return Columns["Filenev"]; } }
-            public DataColumn ID_jogcsoportColumn { get { return Columns["ID_jogcsoport"]; } }
-            public DataColumn JogallasColumn { get { return Columns["Jogallas"]; } }
-            public DataColumn JogcsoportokNevColumn { get { return Columns["JogcsoportokNev"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn OsztályColumn { get { return Columns["Osztály"]; } }
             public DataColumn PrioritasColumn { get { return Columns["Prioritas"]; } }
-            public DataColumn StatuszColumn { get { return Columns["Statusz"]; } }
-            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
             public KNY_KartyaSablonokLekRow NewKNY_KartyaSablonokLekRow() { return (KNY_KartyaSablonokLekRow)NewRow(); }
             public void AddKNY_KartyaSablonokLekRow(KNY_KartyaSablonokLekRow row) { Rows.Add(row); }
-            public void RemoveKNY_KartyaSablonokLekRow(KNY_KartyaSablonokLekRow row) { Rows.Remove(row); }
             public KNY_KartyaSablonokLekRow FindByID(long ID) { return (KNY_KartyaSablonokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_KartyaSablonokLekRow(builder); }
         }
@@ -214,44 +179,26 @@ namespace WorktimeDAL
             internal KNY_KartyaSablonokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Divizio { get { return Get<string>("Divizio"); } set { Set("Divizio", value); } }
             public bool IsDivizioNull() { return IsNull("Divizio"); }
-            public void SetDivizioNull() { this["Divizio"] = DBNull.Value; }
             public string Filenev { get { return Get<string>("Filenev"); } set { Set("Filenev", value); } }
             public bool IsFilenevNull() { return IsNull("Filenev"); }
-            public void SetFilenevNull() { this["Filenev"] = DBNull.Value; }
             public long ID_jogcsoport { get { return Get<long>("ID_jogcsoport"); } set { Set("ID_jogcsoport", value); } }
-            public bool IsID_jogcsoportNull() { return IsNull("ID_jogcsoport"); }
-            public void SetID_jogcsoportNull() { this["ID_jogcsoport"] = DBNull.Value; }
             public string Jogallas { get { return Get<string>("Jogallas"); } set { Set("Jogallas", value); } }
             public bool IsJogallasNull() { return IsNull("Jogallas"); }
-            public void SetJogallasNull() { this["Jogallas"] = DBNull.Value; }
             public string JogcsoportokNev { get { return Get<string>("JogcsoportokNev"); } set { Set("JogcsoportokNev", value); } }
-            public bool IsJogcsoportokNevNull() { return IsNull("JogcsoportokNev"); }
-            public void SetJogcsoportokNevNull() { this["JogcsoportokNev"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string Osztály { get { return Get<string>("Osztály"); } set { Set("Osztály", value); } }
-            public bool IsOsztályNull() { return IsNull("Osztály"); }
-            public void SetOsztályNull() { this["Osztály"] = DBNull.Value; }
             public string Prioritas { get { return Get<string>("Prioritas"); } set { Set("Prioritas", value); } }
-            public bool IsPrioritasNull() { return IsNull("Prioritas"); }
-            public void SetPrioritasNull() { this["Prioritas"] = DBNull.Value; }
             public string Statusz { get { return Get<string>("Statusz"); } set { Set("Statusz", value); } }
             public bool IsStatuszNull() { return IsNull("Statusz"); }
-            public void SetStatuszNull() { this["Statusz"] = DBNull.Value; }
             public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
             public bool IsTelephelyNull() { return IsNull("Telephely"); }
-            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
         }
 
         public partial class KNY_MezokDataTable : TypedTable<KNY_MezokRow>
@@ -272,16 +219,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn IdegenMezoNevColumn { get { return Columns["IdegenMezoNev"]; } }
-            public DataColumn IdegenTablaNevColumn { get { return Columns["IdegenTablaNev"]; } }
-            public DataColumn NyomtatasMezoNevColumn { get { return Columns["NyomtatasMezoNev"]; } }
-            public DataColumn MezoNevColumn { get { return Columns["MezoNev"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn TablaNevColumn { get { return Columns["TablaNev"]; } }
-            public DataColumn ValtozasLenyegesColumn { get { return Columns["ValtozasLenyeges"]; } }
             public KNY_MezokRow NewKNY_MezokRow() { return (KNY_MezokRow)NewRow(); }
             public void AddKNY_MezokRow(KNY_MezokRow row) { Rows.Add(row); }
-            public void RemoveKNY_MezokRow(KNY_MezokRow row) { Rows.Remove(row); }
             public KNY_MezokRow FindByID(long ID) { return (KNY_MezokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_MezokRow(builder); }
         }
@@ -291,29 +231,17 @@ namespace WorktimeDAL
             internal KNY_MezokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string IdegenMezoNev { get { return Get<string>("IdegenMezoNev"); } set { Set("IdegenMezoNev", value); } }
             public bool IsIdegenMezoNevNull() { return IsNull("IdegenMezoNev"); }
-            public void SetIdegenMezoNevNull() { this["IdegenMezoNev"] = DBNull.Value; }
             public string IdegenTablaNev { get { return Get<string>("IdegenTablaNev"); } set { Set("IdegenTablaNev", value); } }
             public bool IsIdegenTablaNevNull() { return IsNull("IdegenTablaNev"); }
-            public void SetIdegenTablaNevNull() { this["IdegenTablaNev"] = DBNull.Value; }
             public string NyomtatasMezoNev { get { return Get<string>("NyomtatasMezoNev"); } set { Set("NyomtatasMezoNev", value); } }
             public bool IsNyomtatasMezoNevNull() { return IsNull("NyomtatasMezoNev"); }
-            public void SetNyomtatasMezoNevNull() { this["NyomtatasMezoNev"] = DBNull.Value; }
             public string MezoNev { get { return Get<string>("MezoNev"); } set { Set("MezoNev", value); } }
-            public bool IsMezoNevNull() { return IsNull("MezoNev"); }
-            public void SetMezoNevNull() { this["MezoNev"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string TablaNev { get { return Get<string>("TablaNev"); } set { Set("TablaNev", value); } }
-            public bool IsTablaNevNull() { return IsNull("TablaNev"); }
-            public void SetTablaNevNull() { this["TablaNev"] = DBNull.Value; }
             public string ValtozasLenyeges { get { return Get<string>("ValtozasLenyeges"); } set { Set("ValtozasLenyeges", value); } }
-            public bool IsValtozasLenyegesNull() { return IsNull("ValtozasLenyeges"); }
-            public void SetValtozasLenyegesNull() { this["ValtozasLenyeges"] = DBNull.Value; }
         }
 
         public partial class KNY_MezokErtekekDataTable : TypedTable<KNY_MezokErtekekRow>
@@ -331,13 +259,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_MezokColumn { get { return Columns["ID_Mezok"]; } }
-            public DataColumn ErtekColumn { get { return Columns["Ertek"]; } }
-            public DataColumn ID_JogCsoportokColumn { get { return Columns["ID_JogCsoportok"]; } }
-            public DataColumn NyomtatasSzuksegesColumn { get { return Columns["NyomtatasSzukseges"]; } }
             public KNY_MezokErtekekRow NewKNY_MezokErtekekRow() { return (KNY_MezokErtekekRow)NewRow(); }
             public void AddKNY_MezokErtekekRow(KNY_MezokErtekekRow row) { Rows.Add(row); }
-            public void RemoveKNY_MezokErtekekRow(KNY_MezokErtekekRow row) { Rows.Remove(row); }
             public KNY_MezokErtekekRow FindByID(long ID) { return (KNY_MezokErtekekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_MezokErtekekRow(builder); }
         }
@@ -347,20 +270,10 @@ namespace WorktimeDAL
             internal KNY_MezokErtekekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Mezok { get { return Get<long>("ID_Mezok"); } set { Set("ID_Mezok", value); } }
-            public bool IsID_MezokNull() { return IsNull("ID_Mezok"); }
-            public void SetID_MezokNull() { this["ID_Mezok"] = DBNull.Value; }
             public string Ertek { get { return Get<string>("Ertek"); } set { Set("Ertek", value); } }
-            public bool IsErtekNull() { return IsNull("Ertek"); }
-            public void SetErtekNull() { this["Ertek"] = DBNull.Value; }
             public long ID_JogCsoportok { get { return Get<long>("ID_JogCsoportok"); } set { Set("ID_JogCsoportok", value); } }
-            public bool IsID_JogCsoportokNull() { return IsNull("ID_JogCsoportok"); }
-            public void SetID_JogCsoportokNull() { this["ID_JogCsoportok"] = DBNull.Value; }
             public string NyomtatasSzukseges { get { return Get<string>("NyomtatasSzukseges"); } set { Set("NyomtatasSzukseges", value); } }
-            public bool IsNyomtatasSzuksegesNull() { return IsNull("NyomtatasSzukseges"); }
-            public void SetNyomtatasSzuksegesNull() { this["NyomtatasSzukseges"] = DBNull.Value; }
         }
 
         public partial class KNY_NyomtatandoSzemelyekLekDataTable : TypedTable<KNY_NyomtatandoSzemelyekLekRow>
@@ -388,23 +301,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn divizioColumn { get { return Columns["divizio"]; } }
-            public DataColumn ID_KartyaSablonColumn { get { return Columns["ID_KartyaSablon"]; } }
-            public DataColumn ID_TemplateColumn { get { return Columns["ID_Template"]; } }
-            public DataColumn KartyaSablonokFileNevColumn { get { return Columns["KartyaSablonokFileNev"]; } }
-            public DataColumn UtoljaraNyomtatvaColumn { get { return Columns["UtoljaraNyomtatva"]; } }
-            public DataColumn JogcsoportNevColumn { get { return Columns["JogcsoportNev"]; } }
-            public DataColumn KartyaSablonokNevColumn { get { return Columns["KartyaSablonokNev"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn NameColumn { get { return Columns["Name"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn OsztalyokNevColumn { get { return Columns["OsztalyokNev"]; } }
-            public DataColumn StatusColumn { get { return Columns["Status"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public KNY_NyomtatandoSzemelyekLekRow NewKNY_NyomtatandoSzemelyekLekRow() { return (KNY_NyomtatandoSzemelyekLekRow)NewRow(); }
             public void AddKNY_NyomtatandoSzemelyekLekRow(KNY_NyomtatandoSzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveKNY_NyomtatandoSzemelyekLekRow(KNY_NyomtatandoSzemelyekLekRow row) { Rows.Remove(row); }
             public KNY_NyomtatandoSzemelyekLekRow FindByID(long ID) { return (KNY_NyomtatandoSzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_NyomtatandoSzemelyekLekRow(builder); }
         }
@@ -414,50 +315,31 @@ namespace WorktimeDAL
             internal KNY_NyomtatandoSzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string divizio { get { return Get<string>("divizio"); } set { Set("divizio", value); } }
             public bool IsdivizioNull() { return IsNull("divizio"); }
-            public void SetdivizioNull() { this["divizio"] = DBNull.Value; }
             public long ID_KartyaSablon { get { return Get<long>("ID_KartyaSablon"); } set { Set("ID_KartyaSablon", value); } }
-            public bool IsID_KartyaSablonNull() { return IsNull("ID_KartyaSablon"); }
-            public void SetID_KartyaSablonNull() { this["ID_KartyaSablon"] = DBNull.Value; }
             public long ID_Template { get { return Get<long>("ID_Template"); } set { Set("ID_Template", value); } }
             public bool IsID_TemplateNull() { return IsNull("ID_Template"); }
-            public void SetID_TemplateNull() { this["ID_Template"] = DBNull.Value; }
             public string KartyaSablonokFileNev { get { return Get<string>("KartyaSablonokFileNev"); } set { Set("KartyaSablonokFileNev", value); } }
             public bool IsKartyaSablonokFileNevNull() { return IsNull("KartyaSablonokFileNev"); }
-            public void SetKartyaSablonokFileNevNull() { this["KartyaSablonokFileNev"] = DBNull.Value; }
             public string UtoljaraNyomtatva { get { return Get<string>("UtoljaraNyomtatva"); } set { Set("UtoljaraNyomtatva", value); } }
             public bool IsUtoljaraNyomtatvaNull() { return IsNull("UtoljaraNyomtatva"); }
-            public void SetUtoljaraNyomtatvaNull() { this["UtoljaraNyomtatva"] = DBNull.Value; }
             public string JogcsoportNev { get { return Get<string>("JogcsoportNev"); } set { Set("JogcsoportNev", value); } }
             public bool IsJogcsoportNevNull() { return IsNull("JogcsoportNev"); }
-            public void SetJogcsoportNevNull() { this["JogcsoportNev"] = DBNull.Value; }
             public string KartyaSablonokNev { get { return Get<string>("KartyaSablonokNev"); } set { Set("KartyaSablonokNev", value); } }
-            public bool IsKartyaSablonokNevNull() { return IsNull("KartyaSablonokNev"); }
-            public void SetKartyaSablonokNevNull() { this["KartyaSablonokNev"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Name { get { return Get<string>("Name"); } set { Set("Name", value); } }
             public bool IsNameNull() { return IsNull("Name"); }
-            public void SetNameNull() { this["Name"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string OsztalyokNev { get { return Get<string>("OsztalyokNev"); } set { Set("OsztalyokNev", value); } }
             public bool IsOsztalyokNevNull() { return IsNull("OsztalyokNev"); }
-            public void SetOsztalyokNevNull() { this["OsztalyokNev"] = DBNull.Value; }
             public string Status { get { return Get<string>("Status"); } set { Set("Status", value); } }
-            public bool IsStatusNull() { return IsNull("Status"); }
-            public void SetStatusNull() { this["Status"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class KNY_SzemelyekKivalasztDataTable : TypedTable<KNY_SzemelyekKivalasztRow>
@@ -481,19 +363,12 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn divizioColumn { get { return Columns["divizio"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn OsztalyokNevColumn { get { return Columns["OsztalyokNev"]; } }
-            public DataColumn UtoljaraNyomtatvaColumn { get { return Columns["UtoljaraNyomtatva"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn StatuszColumn { get { return Columns["Statusz"]; } }
-            public DataColumn TelephelyekNevColumn { get { return Columns["TelephelyekNev"]; } }
             public KNY_SzemelyekKivalasztRow NewKNY_SzemelyekKivalasztRow() { return (KNY_SzemelyekKivalasztRow)NewRow(); }
             public void AddKNY_SzemelyekKivalasztRow(KNY_SzemelyekKivalasztRow row) { Rows.Add(row); }
-            public void RemoveKNY_SzemelyekKivalasztRow(KNY_SzemelyekKivalasztRow row) { Rows.Remove(row); }
             public KNY_SzemelyekKivalasztRow FindByID(long ID) { return (KNY_SzemelyekKivalasztRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_SzemelyekKivalasztRow(builder); }
         }
@@ -503,38 +378,25 @@ namespace WorktimeDAL
             internal KNY_SzemelyekKivalasztRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string divizio { get { return Get<string>("divizio"); } set { Set("divizio", value); } }
             public bool IsdivizioNull() { return IsNull("divizio"); }
-            public void SetdivizioNull() { this["divizio"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string OsztalyokNev { get { return Get<string>("OsztalyokNev"); } set { Set("OsztalyokNev", value); } }
             public bool IsOsztalyokNevNull() { return IsNull("OsztalyokNev"); }
-            public void SetOsztalyokNevNull() { this["OsztalyokNev"] = DBNull.Value; }
             public string UtoljaraNyomtatva { get { return Get<string>("UtoljaraNyomtatva"); } set { Set("UtoljaraNyomtatva", value); } }
             public bool IsUtoljaraNyomtatvaNull() { return IsNull("UtoljaraNyomtatva"); }
-            public void SetUtoljaraNyomtatvaNull() { this["UtoljaraNyomtatva"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string Statusz { get { return Get<string>("Statusz"); } set { Set("Statusz", value); } }
             public bool IsStatuszNull() { return IsNull("Statusz"); }
-            public void SetStatuszNull() { this["Statusz"] = DBNull.Value; }
             public string TelephelyekNev { get { return Get<string>("TelephelyekNev"); } set { Set("TelephelyekNev", value); } }
-            public bool IsTelephelyekNevNull() { return IsNull("TelephelyekNev"); }
-            public void SetTelephelyekNevNull() { this["TelephelyekNev"] = DBNull.Value; }
         }
 
         public partial class KNY_TemplatesDataTable : TypedTable<KNY_TemplatesRow>
@@ -549,10 +411,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn NameColumn { get { return Columns["Name"]; } }
             public KNY_TemplatesRow NewKNY_TemplatesRow() { return (KNY_TemplatesRow)NewRow(); }
             public void AddKNY_TemplatesRow(KNY_TemplatesRow row) { Rows.Add(row); }
-            public void RemoveKNY_TemplatesRow(KNY_TemplatesRow row) { Rows.Remove(row); }
             public KNY_TemplatesRow FindByID(long ID) { return (KNY_TemplatesRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_TemplatesRow(builder); }
         }
@@ -562,11 +422,8 @@ namespace WorktimeDAL
             internal KNY_TemplatesRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Name { get { return Get<string>("Name"); } set { Set("Name", value); } }
             public bool IsNameNull() { return IsNull("Name"); }
-            public void SetNameNull() { this["Name"] = DBNull.Value; }
         }
 
         public partial class KNY_KartyaNyomtatasokDataTable : TypedTable<KNY_KartyaNyomtatasokRow>
@@ -584,11 +441,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn ID_KartyaSablonColumn { get { return Columns["ID_KartyaSablon"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public KNY_KartyaNyomtatasokRow NewKNY_KartyaNyomtatasokRow() { return (KNY_KartyaNyomtatasokRow)NewRow(); }
             public void AddKNY_KartyaNyomtatasokRow(KNY_KartyaNyomtatasokRow row) { Rows.Add(row); }
-            public void RemoveKNY_KartyaNyomtatasokRow(KNY_KartyaNyomtatasokRow row) { Rows.Remove(row); }
             public KNY_KartyaNyomtatasokRow FindByID(long ID) { return (KNY_KartyaNyomtatasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_KartyaNyomtatasokRow(builder); }
         }
@@ -598,17 +453,11 @@ namespace WorktimeDAL
             internal KNY_KartyaNyomtatasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_KartyaSablon { get { return Get<long>("ID_KartyaSablon"); } set { Set("ID_KartyaSablon", value); } }
-            public bool IsID_KartyaSablonNull() { return IsNull("ID_KartyaSablon"); }
-            public void SetID_KartyaSablonNull() { this["ID_KartyaSablon"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
         }
 
         public partial class KNY_SablonKeresDataTable : TypedTable<KNY_SablonKeresRow>
@@ -633,20 +482,13 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn DivizioColumn { get { return Columns["Divizio"]; } }
-            public DataColumn FilenevColumn { get { return Columns["Filenev"]; } }
-            public DataColumn ID_TemplateColumn { get { return Columns["ID_Template"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
-            public DataColumn JogallasColumn { get { return Columns["Jogallas"]; } }
-            public DataColumn JogcsoportNevColumn { get { return Columns["JogcsoportNev"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn NameColumn { get { return Columns["Name"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KNY_SablonKeresRow NewKNY_SablonKeresRow() { return (KNY_SablonKeresRow)NewRow(); }
             public void AddKNY_SablonKeresRow(KNY_SablonKeresRow row) { Rows.Add(row); }
-            public void RemoveKNY_SablonKeresRow(KNY_SablonKeresRow row) { Rows.Remove(row); }
             public KNY_SablonKeresRow FindByID(long ID) { return (KNY_SablonKeresRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_SablonKeresRow(builder); }
         }
@@ -656,41 +498,28 @@ namespace WorktimeDAL
             internal KNY_SablonKeresRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Divizio { get { return Get<string>("Divizio"); } set { Set("Divizio", value); } }
             public bool IsDivizioNull() { return IsNull("Divizio"); }
-            public void SetDivizioNull() { this["Divizio"] = DBNull.Value; }
             public string Filenev { get { return Get<string>("Filenev"); } set { Set("Filenev", value); } }
             public bool IsFilenevNull() { return IsNull("Filenev"); }
-            public void SetFilenevNull() { this["Filenev"] = DBNull.Value; }
             public long ID_Template { get { return Get<long>("ID_Template"); } set { Set("ID_Template", value); } }
             public bool IsID_TemplateNull() { return IsNull("ID_Template"); }
-            public void SetID_TemplateNull() { this["ID_Template"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Jogallas { get { return Get<string>("Jogallas"); } set { Set("Jogallas", value); } }
             public bool IsJogallasNull() { return IsNull("Jogallas"); }
-            public void SetJogallasNull() { this["Jogallas"] = DBNull.Value; }
             public string JogcsoportNev { get { return Get<string>("JogcsoportNev"); } set { Set("JogcsoportNev", value); } }
             public bool IsJogcsoportNevNull() { return IsNull("JogcsoportNev"); }
-            public void SetJogcsoportNevNull() { this["JogcsoportNev"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string Name { get { return Get<string>("Name"); } set { Set("Name", value); } }
             public bool IsNameNull() { return IsNull("Name"); }
-            public void SetNameNull() { this["Name"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KNY_SzemelyFotokLekDataTable : TypedTable<KNY_SzemelyFotokLekRow>
@@ -702,10 +531,8 @@ namespace WorktimeDAL
                 Col("Kep", typeof(byte[]));
             }
 
-            public DataColumn KepColumn { get { return Columns["Kep"]; } }
             public KNY_SzemelyFotokLekRow NewKNY_SzemelyFotokLekRow() { return (KNY_SzemelyFotokLekRow)NewRow(); }
             public void AddKNY_SzemelyFotokLekRow(KNY_SzemelyFotokLekRow row) { Rows.Add(row); }
-            public void RemoveKNY_SzemelyFotokLekRow(KNY_SzemelyFotokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_SzemelyFotokLekRow(builder); }
         }
 
@@ -714,8 +541,6 @@ namespace WorktimeDAL
             internal KNY_SzemelyFotokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public byte[] Kep { get { return Get<byte[]>("Kep"); } set { Set("Kep", value); } }
-            public bool IsKepNull() { return IsNull("Kep"); }
-            public void SetKepNull() { this["Kep"] = DBNull.Value; }
         }
 
         public partial class KNY_ValtozasokDataTable : TypedTable<KNY_ValtozasokRow>
@@ -730,7 +555,6 @@ namespace WorktimeDAL
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public KNY_ValtozasokRow NewKNY_ValtozasokRow() { return (KNY_ValtozasokRow)NewRow(); }
             public void AddKNY_ValtozasokRow(KNY_ValtozasokRow row) { Rows.Add(row); }
-            public void RemoveKNY_ValtozasokRow(KNY_ValtozasokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KNY_ValtozasokRow(builder); }
         }
 
@@ -739,8 +563,6 @@ namespace WorktimeDAL
             internal KNY_ValtozasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
         }
 
     }

@@ -59,18 +59,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn FelhasznalokIDColumn { get { return Columns["FelhasznalokID"]; } }
-            public DataColumn FelhasznalokNevColumn { get { return Columns["FelhasznalokNev"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
-            public DataColumn SzemelyekIDColumn { get { return Columns["SzemelyekID"]; } }
             public KB_MegtekintesreJogosultakKivalasztRow NewKB_MegtekintesreJogosultakKivalasztRow() { return (KB_MegtekintesreJogosultakKivalasztRow)NewRow(); }
             public void AddKB_MegtekintesreJogosultakKivalasztRow(KB_MegtekintesreJogosultakKivalasztRow row) { Rows.Add(row); }
-            public void RemoveKB_MegtekintesreJogosultakKivalasztRow(KB_MegtekintesreJogosultakKivalasztRow row) { Rows.Remove(row); }
             public KB_MegtekintesreJogosultakKivalasztRow FindByID(long ID) { return (KB_MegtekintesreJogosultakKivalasztRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_MegtekintesreJogosultakKivalasztRow(builder); }
         }
@@ -80,35 +73,24 @@ namespace WorktimeDAL
             internal KB_MegtekintesreJogosultakKivalasztRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long FelhasznalokID { get { return Get<long>("FelhasznalokID"); } set { Set("FelhasznalokID", value); } }
             public bool IsFelhasznalokIDNull() { return IsNull("FelhasznalokID"); }
-            public void SetFelhasznalokIDNull() { this["FelhasznalokID"] = DBNull.Value; }
             public string FelhasznalokNev { get { return Get<string>("FelhasznalokNev"); } set { Set("FelhasznalokNev", value); } }
             public bool IsFelhasznalokNevNull() { return IsNull("FelhasznalokNev"); }
-            public void SetFelhasznalokNevNull() { this["FelhasznalokNev"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public long SzemelyekID { get { return Get<long>("SzemelyekID"); } set { Set("SzemelyekID", value); } }
-            public bool IsSzemelyekIDNull() { return IsNull("SzemelyekID"); }
-            public void SetSzemelyekIDNull() { this["SzemelyekID"] = DBNull.Value; }
         }
 
         public partial class KB_MegtekintesreJogosultakLekDataTable : TypedTable<KB_MegtekintesreJogosultakLekRow>
@@ -131,18 +113,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn FelhasznalokIDColumn { get { return Columns["FelhasznalokID"]; } }
-            public DataColumn FelhasznalokNevColumn { get { return Columns["FelhasznalokNev"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn SzemelyekIDColumn { get { return Columns["SzemelyekID"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
             public KB_MegtekintesreJogosultakLekRow NewKB_MegtekintesreJogosultakLekRow() { return (KB_MegtekintesreJogosultakLekRow)NewRow(); }
             public void AddKB_MegtekintesreJogosultakLekRow(KB_MegtekintesreJogosultakLekRow row) { Rows.Add(row); }
-            public void RemoveKB_MegtekintesreJogosultakLekRow(KB_MegtekintesreJogosultakLekRow row) { Rows.Remove(row); }
             public KB_MegtekintesreJogosultakLekRow FindByID(long ID) { return (KB_MegtekintesreJogosultakLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_MegtekintesreJogosultakLekRow(builder); }
         }
@@ -152,35 +127,24 @@ namespace WorktimeDAL
             internal KB_MegtekintesreJogosultakLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long FelhasznalokID { get { return Get<long>("FelhasznalokID"); } set { Set("FelhasznalokID", value); } }
             public bool IsFelhasznalokIDNull() { return IsNull("FelhasznalokID"); }
-            public void SetFelhasznalokIDNull() { this["FelhasznalokID"] = DBNull.Value; }
             public string FelhasznalokNev { get { return Get<string>("FelhasznalokNev"); } set { Set("FelhasznalokNev", value); } }
             public bool IsFelhasznalokNevNull() { return IsNull("FelhasznalokNev"); }
-            public void SetFelhasznalokNevNull() { this["FelhasznalokNev"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long SzemelyekID { get { return Get<long>("SzemelyekID"); } set { Set("SzemelyekID", value); } }
-            public bool IsSzemelyekIDNull() { return IsNull("SzemelyekID"); }
-            public void SetSzemelyekIDNull() { this["SzemelyekID"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
         }
 
         public partial class KB_OlvasoDataTable : TypedTable<KB_OlvasoRow>
@@ -197,7 +161,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KB_OlvasoRow NewKB_OlvasoRow() { return (KB_OlvasoRow)NewRow(); }
             public void AddKB_OlvasoRow(KB_OlvasoRow row) { Rows.Add(row); }
-            public void RemoveKB_OlvasoRow(KB_OlvasoRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_OlvasoRow(builder); }
         }
 
@@ -206,11 +169,8 @@ namespace WorktimeDAL
             internal KB_OlvasoRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
-            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
-            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KB_OlvasokLekDataTable : TypedTable<KB_OlvasokLekRow>
@@ -230,15 +190,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn SzemelyekNevColumn { get { return Columns["SzemelyekNev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn HardvereszkozokNevColumn { get { return Columns["HardvereszkozokNev"]; } }
-            public DataColumn hardvertipusoknevColumn { get { return Columns["hardvertipusoknev"]; } }
             public KB_OlvasokLekRow NewKB_OlvasokLekRow() { return (KB_OlvasokLekRow)NewRow(); }
             public void AddKB_OlvasokLekRow(KB_OlvasokLekRow row) { Rows.Add(row); }
-            public void RemoveKB_OlvasokLekRow(KB_OlvasokLekRow row) { Rows.Remove(row); }
             public KB_OlvasokLekRow FindByID(long ID) { return (KB_OlvasokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_OlvasokLekRow(builder); }
         }
@@ -248,26 +203,15 @@ namespace WorktimeDAL
             internal KB_OlvasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string SzemelyekNev { get { return Get<string>("SzemelyekNev"); } set { Set("SzemelyekNev", value); } }
-            public bool IsSzemelyekNevNull() { return IsNull("SzemelyekNev"); }
-            public void SetSzemelyekNevNull() { this["SzemelyekNev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string HardvereszkozokNev { get { return Get<string>("HardvereszkozokNev"); } set { Set("HardvereszkozokNev", value); } }
-            public bool IsHardvereszkozokNevNull() { return IsNull("HardvereszkozokNev"); }
-            public void SetHardvereszkozokNevNull() { this["HardvereszkozokNev"] = DBNull.Value; }
             public string hardvertipusoknev { get { return Get<string>("hardvertipusoknev"); } set { Set("hardvertipusoknev", value); } }
-            public bool IshardvertipusoknevNull() { return IsNull("hardvertipusoknev"); }
-            public void SethardvertipusoknevNull() { this["hardvertipusoknev"] = DBNull.Value; }
         }
 
         public partial class KB_OlvasoTulajdonosKivalasztDataTable : TypedTable<KB_OlvasoTulajdonosKivalasztRow>
@@ -284,12 +228,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public KB_OlvasoTulajdonosKivalasztRow NewKB_OlvasoTulajdonosKivalasztRow() { return (KB_OlvasoTulajdonosKivalasztRow)NewRow(); }
             public void AddKB_OlvasoTulajdonosKivalasztRow(KB_OlvasoTulajdonosKivalasztRow row) { Rows.Add(row); }
-            public void RemoveKB_OlvasoTulajdonosKivalasztRow(KB_OlvasoTulajdonosKivalasztRow row) { Rows.Remove(row); }
             public KB_OlvasoTulajdonosKivalasztRow FindByID(long ID) { return (KB_OlvasoTulajdonosKivalasztRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_OlvasoTulajdonosKivalasztRow(builder); }
         }
@@ -299,17 +241,12 @@ namespace WorktimeDAL
             internal KB_OlvasoTulajdonosKivalasztRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class KB_OlvasoTulajdonosNaploLekDataTable : TypedTable<KB_OlvasoTulajdonosNaploLekRow>
@@ -332,18 +269,12 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn SzemelyekIDColumn { get { return Columns["SzemelyekID"]; } }
             public KB_OlvasoTulajdonosNaploLekRow NewKB_OlvasoTulajdonosNaploLekRow() { return (KB_OlvasoTulajdonosNaploLekRow)NewRow(); }
             public void AddKB_OlvasoTulajdonosNaploLekRow(KB_OlvasoTulajdonosNaploLekRow row) { Rows.Add(row); }
-            public void RemoveKB_OlvasoTulajdonosNaploLekRow(KB_OlvasoTulajdonosNaploLekRow row) { Rows.Remove(row); }
             public KB_OlvasoTulajdonosNaploLekRow FindByID(long ID) { return (KB_OlvasoTulajdonosNaploLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_OlvasoTulajdonosNaploLekRow(builder); }
         }
@@ -353,35 +284,22 @@ namespace WorktimeDAL
             internal KB_OlvasoTulajdonosNaploLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
-            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public long SzemelyekID { get { return Get<long>("SzemelyekID"); } set { Set("SzemelyekID", value); } }
-            public bool IsSzemelyekIDNull() { return IsNull("SzemelyekID"); }
-            public void SetSzemelyekIDNull() { this["SzemelyekID"] = DBNull.Value; }
         }
 
         public partial class KB_FelhasznaloiJogokDataTable : TypedTable<KB_FelhasznaloiJogokRow>
@@ -398,10 +316,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
             public KB_FelhasznaloiJogokRow NewKB_FelhasznaloiJogokRow() { return (KB_FelhasznaloiJogokRow)NewRow(); }
             public void AddKB_FelhasznaloiJogokRow(KB_FelhasznaloiJogokRow row) { Rows.Add(row); }
-            public void RemoveKB_FelhasznaloiJogokRow(KB_FelhasznaloiJogokRow row) { Rows.Remove(row); }
             public KB_FelhasznaloiJogokRow FindByID(long ID) { return (KB_FelhasznaloiJogokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_FelhasznaloiJogokRow(builder); }
         }
@@ -411,14 +327,11 @@ namespace WorktimeDAL
             internal KB_FelhasznaloiJogokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
         }
 
         public partial class KB_FelhasznalokLekDataTable : TypedTable<KB_FelhasznalokLekRow>
@@ -431,11 +344,9 @@ namespace WorktimeDAL
                 Col("Nev", typeof(string));
             }
 
-            public DataColumn JelszoColumn { get { return Columns["Jelszo"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KB_FelhasznalokLekRow NewKB_FelhasznalokLekRow() { return (KB_FelhasznalokLekRow)NewRow(); }
             public void AddKB_FelhasznalokLekRow(KB_FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveKB_FelhasznalokLekRow(KB_FelhasznalokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_FelhasznalokLekRow(builder); }
         }
 
@@ -448,7 +359,6 @@ namespace WorktimeDAL
             public void SetJelszoNull() { this["Jelszo"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KB_OlvasoTulajdonosNaploDataTable : TypedTable<KB_OlvasoTulajdonosNaploRow>
@@ -466,13 +376,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
             public KB_OlvasoTulajdonosNaploRow NewKB_OlvasoTulajdonosNaploRow() { return (KB_OlvasoTulajdonosNaploRow)NewRow(); }
             public void AddKB_OlvasoTulajdonosNaploRow(KB_OlvasoTulajdonosNaploRow row) { Rows.Add(row); }
-            public void RemoveKB_OlvasoTulajdonosNaploRow(KB_OlvasoTulajdonosNaploRow row) { Rows.Remove(row); }
             public KB_OlvasoTulajdonosNaploRow FindByID(long ID) { return (KB_OlvasoTulajdonosNaploRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KB_OlvasoTulajdonosNaploRow(builder); }
         }
@@ -482,20 +388,13 @@ namespace WorktimeDAL
             internal KB_OlvasoTulajdonosNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
-            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
         }
 
     }

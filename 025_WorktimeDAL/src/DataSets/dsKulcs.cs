@@ -98,10 +98,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
             public KUL_AlKulcsEditRow NewKUL_AlKulcsEditRow() { return (KUL_AlKulcsEditRow)NewRow(); }
             public void AddKUL_AlKulcsEditRow(KUL_AlKulcsEditRow row) { Rows.Add(row); }
-            public void RemoveKUL_AlKulcsEditRow(KUL_AlKulcsEditRow row) { Rows.Remove(row); }
             public KUL_AlKulcsEditRow FindByID(long ID) { return (KUL_AlKulcsEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsEditRow(builder); }
         }
@@ -111,14 +109,10 @@ namespace WorktimeDAL
             internal KUL_AlKulcsEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
             public bool IsTorolveNull() { return IsNull("Torolve"); }
-            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
         }
 
         public partial class KUL_AlKulcsLekDataTable : TypedTable<KUL_AlKulcsLekRow>
@@ -139,12 +133,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
-            public DataColumn Nev_KulcsColumn { get { return Columns["Nev_Kulcs"]; } }
-            public DataColumn Tipus_KulcsColumn { get { return Columns["Tipus_Kulcs"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public KUL_AlKulcsLekRow NewKUL_AlKulcsLekRow() { return (KUL_AlKulcsLekRow)NewRow(); }
             public void AddKUL_AlKulcsLekRow(KUL_AlKulcsLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_AlKulcsLekRow(KUL_AlKulcsLekRow row) { Rows.Remove(row); }
             public KUL_AlKulcsLekRow FindByID(long ID) { return (KUL_AlKulcsLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsLekRow(builder); }
         }
@@ -154,23 +145,14 @@ namespace WorktimeDAL
             internal KUL_AlKulcsLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public string Nev_Kulcs { get { return Get<string>("Nev_Kulcs"); } set { Set("Nev_Kulcs", value); } }
-            public bool IsNev_KulcsNull() { return IsNull("Nev_Kulcs"); }
-            public void SetNev_KulcsNull() { this["Nev_Kulcs"] = DBNull.Value; }
             public string Tipus_Kulcs { get { return Get<string>("Tipus_Kulcs"); } set { Set("Tipus_Kulcs", value); } }
-            public bool IsTipus_KulcsNull() { return IsNull("Tipus_Kulcs"); }
-            public void SetTipus_KulcsNull() { this["Tipus_Kulcs"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class KUL_AlKulcsNaplo_AlkulcsokLekDataTable : TypedTable<KUL_AlKulcsNaplo_AlkulcsokLekRow>
@@ -191,13 +173,9 @@ namespace WorktimeDAL
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn Nev_TelephelyColumn { get { return Columns["Nev_Telephely"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
-            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
-            public DataColumn tipusColumn { get { return Columns["tipus"]; } }
             public KUL_AlKulcsNaplo_AlkulcsokLekRow NewKUL_AlKulcsNaplo_AlkulcsokLekRow() { return (KUL_AlKulcsNaplo_AlkulcsokLekRow)NewRow(); }
             public void AddKUL_AlKulcsNaplo_AlkulcsokLekRow(KUL_AlKulcsNaplo_AlkulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_AlKulcsNaplo_AlkulcsokLekRow(KUL_AlKulcsNaplo_AlkulcsokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsNaplo_AlkulcsokLekRow(builder); }
         }
 
@@ -207,25 +185,16 @@ namespace WorktimeDAL
 
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Nev_Telephely { get { return Get<string>("Nev_Telephely"); } set { Set("Nev_Telephely", value); } }
-            public bool IsNev_TelephelyNull() { return IsNull("Nev_Telephely"); }
-            public void SetNev_TelephelyNull() { this["Nev_Telephely"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
             public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
-            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
-            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
             public string tipus { get { return Get<string>("tipus"); } set { Set("tipus", value); } }
-            public bool IstipusNull() { return IsNull("tipus"); }
-            public void SettipusNull() { this["tipus"] = DBNull.Value; }
         }
 
         public partial class KUL_AlKulcsNaploEditDataTable : TypedTable<KUL_AlKulcsNaploEditRow>
@@ -243,13 +212,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_AlKulcsColumn { get { return Columns["ID_AlKulcs"]; } }
-            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public KUL_AlKulcsNaploEditRow NewKUL_AlKulcsNaploEditRow() { return (KUL_AlKulcsNaploEditRow)NewRow(); }
             public void AddKUL_AlKulcsNaploEditRow(KUL_AlKulcsNaploEditRow row) { Rows.Add(row); }
-            public void RemoveKUL_AlKulcsNaploEditRow(KUL_AlKulcsNaploEditRow row) { Rows.Remove(row); }
             public KUL_AlKulcsNaploEditRow FindByID(long ID) { return (KUL_AlKulcsNaploEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_AlKulcsNaploEditRow(builder); }
         }
@@ -259,20 +225,12 @@ namespace WorktimeDAL
             internal KUL_AlKulcsNaploEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_AlKulcs { get { return Get<long>("ID_AlKulcs"); } set { Set("ID_AlKulcs", value); } }
-            public bool IsID_AlKulcsNull() { return IsNull("ID_AlKulcs"); }
-            public void SetID_AlKulcsNull() { this["ID_AlKulcs"] = DBNull.Value; }
             public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
-            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
-            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class KUL_HardvereszkozokLekDataTable : TypedTable<KUL_HardvereszkozokLekRow>
@@ -290,11 +248,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_KommCsatornaColumn { get { return Columns["ID_KommCsatorna"]; } }
-            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KUL_HardvereszkozokLekRow NewKUL_HardvereszkozokLekRow() { return (KUL_HardvereszkozokLekRow)NewRow(); }
             public void AddKUL_HardvereszkozokLekRow(KUL_HardvereszkozokLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_HardvereszkozokLekRow(KUL_HardvereszkozokLekRow row) { Rows.Remove(row); }
             public KUL_HardvereszkozokLekRow FindByID(long ID) { return (KUL_HardvereszkozokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_HardvereszkozokLekRow(builder); }
         }
@@ -304,17 +260,10 @@ namespace WorktimeDAL
             internal KUL_HardvereszkozokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_KommCsatorna { get { return Get<long>("ID_KommCsatorna"); } set { Set("ID_KommCsatorna", value); } }
-            public bool IsID_KommCsatornaNull() { return IsNull("ID_KommCsatorna"); }
-            public void SetID_KommCsatornaNull() { this["ID_KommCsatorna"] = DBNull.Value; }
             public string PCSCim { get { return Get<string>("PCSCim"); } set { Set("PCSCim", value); } }
-            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
-            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KUL_JeladokLekDataTable : TypedTable<KUL_JeladokLekRow>
@@ -332,11 +281,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn ID_TipusColumn { get { return Columns["ID_Tipus"]; } }
-            public DataColumn id_jeladotipusColumn { get { return Columns["id_jeladotipus"]; } }
             public KUL_JeladokLekRow NewKUL_JeladokLekRow() { return (KUL_JeladokLekRow)NewRow(); }
             public void AddKUL_JeladokLekRow(KUL_JeladokLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_JeladokLekRow(KUL_JeladokLekRow row) { Rows.Remove(row); }
             public KUL_JeladokLekRow FindByID(long ID) { return (KUL_JeladokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_JeladokLekRow(builder); }
         }
@@ -346,17 +292,12 @@ namespace WorktimeDAL
             internal KUL_JeladokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public long ID_Tipus { get { return Get<long>("ID_Tipus"); } set { Set("ID_Tipus", value); } }
             public bool IsID_TipusNull() { return IsNull("ID_Tipus"); }
-            public void SetID_TipusNull() { this["ID_Tipus"] = DBNull.Value; }
             public long id_jeladotipus { get { return Get<long>("id_jeladotipus"); } set { Set("id_jeladotipus", value); } }
-            public bool Isid_jeladotipusNull() { return IsNull("id_jeladotipus"); }
-            public void Setid_jeladotipusNull() { this["id_jeladotipus"] = DBNull.Value; }
         }
 
         public partial class KUL_JogCsoportokDataTable : TypedTable<KUL_JogCsoportokRow>
@@ -374,7 +315,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KUL_JogCsoportokRow NewKUL_JogCsoportokRow() { return (KUL_JogCsoportokRow)NewRow(); }
             public void AddKUL_JogCsoportokRow(KUL_JogCsoportokRow row) { Rows.Add(row); }
-            public void RemoveKUL_JogCsoportokRow(KUL_JogCsoportokRow row) { Rows.Remove(row); }
             public KUL_JogCsoportokRow FindByID(long ID) { return (KUL_JogCsoportokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_JogCsoportokRow(builder); }
         }
@@ -384,11 +324,8 @@ namespace WorktimeDAL
             internal KUL_JogCsoportokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsAlKulcsOsszerendelesLekDataTable : TypedTable<KUL_KulcsAlKulcsOsszerendelesLekRow>
@@ -405,12 +342,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_AlKulcsColumn { get { return Columns["ID_AlKulcs"]; } }
-            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KUL_KulcsAlKulcsOsszerendelesLekRow NewKUL_KulcsAlKulcsOsszerendelesLekRow() { return (KUL_KulcsAlKulcsOsszerendelesLekRow)NewRow(); }
             public void AddKUL_KulcsAlKulcsOsszerendelesLekRow(KUL_KulcsAlKulcsOsszerendelesLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsAlKulcsOsszerendelesLekRow(KUL_KulcsAlKulcsOsszerendelesLekRow row) { Rows.Remove(row); }
             public KUL_KulcsAlKulcsOsszerendelesLekRow FindByID(long ID) { return (KUL_KulcsAlKulcsOsszerendelesLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsAlKulcsOsszerendelesLekRow(builder); }
         }
@@ -420,17 +354,10 @@ namespace WorktimeDAL
             internal KUL_KulcsAlKulcsOsszerendelesLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_AlKulcs { get { return Get<long>("ID_AlKulcs"); } set { Set("ID_AlKulcs", value); } }
-            public bool IsID_AlKulcsNull() { return IsNull("ID_AlKulcs"); }
-            public void SetID_AlKulcsNull() { this["ID_AlKulcs"] = DBNull.Value; }
             public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
-            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
-            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsJogcsoportOsszerendelesekLekDataTable : TypedTable<KUL_KulcsJogcsoportOsszerendelesekLekRow>
@@ -447,12 +374,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
-            public DataColumn id_jogcsoportColumn { get { return Columns["id_jogcsoport"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KUL_KulcsJogcsoportOsszerendelesekLekRow NewKUL_KulcsJogcsoportOsszerendelesekLekRow() { return (KUL_KulcsJogcsoportOsszerendelesekLekRow)NewRow(); }
             public void AddKUL_KulcsJogcsoportOsszerendelesekLekRow(KUL_KulcsJogcsoportOsszerendelesekLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsJogcsoportOsszerendelesekLekRow(KUL_KulcsJogcsoportOsszerendelesekLekRow row) { Rows.Remove(row); }
             public KUL_KulcsJogcsoportOsszerendelesekLekRow FindByid(long id) { return (KUL_KulcsJogcsoportOsszerendelesekLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsJogcsoportOsszerendelesekLekRow(builder); }
         }
@@ -462,17 +386,10 @@ namespace WorktimeDAL
             internal KUL_KulcsJogcsoportOsszerendelesekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_jogcsoport { get { return Get<long>("id_jogcsoport"); } set { Set("id_jogcsoport", value); } }
-            public bool Isid_jogcsoportNull() { return IsNull("id_jogcsoport"); }
-            public void Setid_jogcsoportNull() { this["id_jogcsoport"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsokDataTable : TypedTable<KUL_KulcsokRow>
@@ -500,21 +417,11 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn AktivColumn { get { return Columns["Aktiv"]; } }
-            public DataColumn BiztonsagiSzintColumn { get { return Columns["BiztonsagiSzint"]; } }
-            public DataColumn ElviteliIdoKorlatPercColumn { get { return Columns["ElviteliIdoKorlatPerc"]; } }
             public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
-            public DataColumn kmoraallasColumn { get { return Columns["kmoraallas"]; } }
-            public DataColumn MindenkiFelvehetiColumn { get { return Columns["MindenkiFelveheti"]; } }
             public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
-            public DataColumn SorszamColumn { get { return Columns["Sorszam"]; } }
-            public DataColumn tipusColumn { get { return Columns["tipus"]; } }
-            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
-            public DataColumn ErtesitesListaColumn { get { return Columns["ErtesitesLista"]; } }
             public KUL_KulcsokRow NewKUL_KulcsokRow() { return (KUL_KulcsokRow)NewRow(); }
             public void AddKUL_KulcsokRow(KUL_KulcsokRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsokRow(KUL_KulcsokRow row) { Rows.Remove(row); }
             public KUL_KulcsokRow FindByID(long ID) { return (KUL_KulcsokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsokRow(builder); }
         }
@@ -524,47 +431,26 @@ namespace WorktimeDAL
             internal KUL_KulcsokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
             public bool IsAktivNull() { return IsNull("Aktiv"); }
-            public void SetAktivNull() { this["Aktiv"] = DBNull.Value; }
             public int BiztonsagiSzint { get { return Get<int>("BiztonsagiSzint"); } set { Set("BiztonsagiSzint", value); } }
-            public bool IsBiztonsagiSzintNull() { return IsNull("BiztonsagiSzint"); }
-            public void SetBiztonsagiSzintNull() { this["BiztonsagiSzint"] = DBNull.Value; }
             public int ElviteliIdoKorlatPerc { get { return Get<int>("ElviteliIdoKorlatPerc"); } set { Set("ElviteliIdoKorlatPerc", value); } }
-            public bool IsElviteliIdoKorlatPercNull() { return IsNull("ElviteliIdoKorlatPerc"); }
-            public void SetElviteliIdoKorlatPercNull() { this["ElviteliIdoKorlatPerc"] = DBNull.Value; }
             public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
             public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
-            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public int kmoraallas { get { return Get<int>("kmoraallas"); } set { Set("kmoraallas", value); } }
-            public bool IskmoraallasNull() { return IsNull("kmoraallas"); }
-            public void SetkmoraallasNull() { this["kmoraallas"] = DBNull.Value; }
             public bool MindenkiFelveheti { get { return Get<bool>("MindenkiFelveheti"); } set { Set("MindenkiFelveheti", value); } }
-            public bool IsMindenkiFelvehetiNull() { return IsNull("MindenkiFelveheti"); }
-            public void SetMindenkiFelvehetiNull() { this["MindenkiFelveheti"] = DBNull.Value; }
             public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
             public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public int Sorszam { get { return Get<int>("Sorszam"); } set { Set("Sorszam", value); } }
-            public bool IsSorszamNull() { return IsNull("Sorszam"); }
-            public void SetSorszamNull() { this["Sorszam"] = DBNull.Value; }
             public int tipus { get { return Get<int>("tipus"); } set { Set("tipus", value); } }
-            public bool IstipusNull() { return IsNull("tipus"); }
-            public void SettipusNull() { this["tipus"] = DBNull.Value; }
             public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
             public bool IsTorolveNull() { return IsNull("Torolve"); }
-            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
             public string ErtesitesLista { get { return Get<string>("ErtesitesLista"); } set { Set("ErtesitesLista", value); } }
-            public bool IsErtesitesListaNull() { return IsNull("ErtesitesLista"); }
-            public void SetErtesitesListaNull() { this["ErtesitesLista"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsokLekDataTable : TypedTable<KUL_KulcsokLekRow>
@@ -595,22 +481,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn AlkulcsokSzamaColumn { get { return Columns["AlkulcsokSzama"]; } }
-            public DataColumn ErtesitesListaColumn { get { return Columns["ErtesitesLista"]; } }
-            public DataColumn EsemenyIdopontColumn { get { return Columns["EsemenyIdopont"]; } }
-            public DataColumn EsemenyTipusColumn { get { return Columns["EsemenyTipus"]; } }
-            public DataColumn HonosKulcsHelyColumn { get { return Columns["HonosKulcsHely"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn KulcsHelyColumn { get { return Columns["KulcsHely"]; } }
-            public DataColumn MindenkiFelvehetiColumn { get { return Columns["MindenkiFelveheti"]; } }
-            public DataColumn SorszamColumn { get { return Columns["Sorszam"]; } }
-            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
-            public DataColumn SzemelyTelefonColumn { get { return Columns["SzemelyTelefon"]; } }
-            public DataColumn colUEsemenyTipusColumn { get { return Columns["colUEsemenyTipus"]; } }
-            public DataColumn telephelynevColumn { get { return Columns["telephelynev"]; } }
             public KUL_KulcsokLekRow NewKUL_KulcsokLekRow() { return (KUL_KulcsokLekRow)NewRow(); }
             public void AddKUL_KulcsokLekRow(KUL_KulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsokLekRow(KUL_KulcsokLekRow row) { Rows.Remove(row); }
             public KUL_KulcsokLekRow FindByID(long ID) { return (KUL_KulcsokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsokLekRow(builder); }
         }
@@ -620,53 +493,27 @@ namespace WorktimeDAL
             internal KUL_KulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
             public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string AlkulcsokSzama { get { return Get<string>("AlkulcsokSzama"); } set { Set("AlkulcsokSzama", value); } }
-            public bool IsAlkulcsokSzamaNull() { return IsNull("AlkulcsokSzama"); }
-            public void SetAlkulcsokSzamaNull() { this["AlkulcsokSzama"] = DBNull.Value; }
             public string ErtesitesLista { get { return Get<string>("ErtesitesLista"); } set { Set("ErtesitesLista", value); } }
-            public bool IsErtesitesListaNull() { return IsNull("ErtesitesLista"); }
-            public void SetErtesitesListaNull() { this["ErtesitesLista"] = DBNull.Value; }
             public DateTime EsemenyIdopont { get { return Get<DateTime>("EsemenyIdopont"); } set { Set("EsemenyIdopont", value); } }
-            public bool IsEsemenyIdopontNull() { return IsNull("EsemenyIdopont"); }
-            public void SetEsemenyIdopontNull() { this["EsemenyIdopont"] = DBNull.Value; }
             public string EsemenyTipus { get { return Get<string>("EsemenyTipus"); } set { Set("EsemenyTipus", value); } }
-            public bool IsEsemenyTipusNull() { return IsNull("EsemenyTipus"); }
-            public void SetEsemenyTipusNull() { this["EsemenyTipus"] = DBNull.Value; }
             public string HonosKulcsHely { get { return Get<string>("HonosKulcsHely"); } set { Set("HonosKulcsHely", value); } }
-            public bool IsHonosKulcsHelyNull() { return IsNull("HonosKulcsHely"); }
-            public void SetHonosKulcsHelyNull() { this["HonosKulcsHely"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public string KulcsHely { get { return Get<string>("KulcsHely"); } set { Set("KulcsHely", value); } }
-            public bool IsKulcsHelyNull() { return IsNull("KulcsHely"); }
-            public void SetKulcsHelyNull() { this["KulcsHely"] = DBNull.Value; }
             public string MindenkiFelveheti { get { return Get<string>("MindenkiFelveheti"); } set { Set("MindenkiFelveheti", value); } }
-            public bool IsMindenkiFelvehetiNull() { return IsNull("MindenkiFelveheti"); }
-            public void SetMindenkiFelvehetiNull() { this["MindenkiFelveheti"] = DBNull.Value; }
             public string Sorszam { get { return Get<string>("Sorszam"); } set { Set("Sorszam", value); } }
-            public bool IsSorszamNull() { return IsNull("Sorszam"); }
-            public void SetSorszamNull() { this["Sorszam"] = DBNull.Value; }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
-            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
-            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
             public string SzemelyTelefon { get { return Get<string>("SzemelyTelefon"); } set { Set("SzemelyTelefon", value); } }
-            public bool IsSzemelyTelefonNull() { return IsNull("SzemelyTelefon"); }
-            public void SetSzemelyTelefonNull() { this["SzemelyTelefon"] = DBNull.Value; }
             public string colUEsemenyTipus { get { return Get<string>("colUEsemenyTipus"); } set { Set("colUEsemenyTipus", value); } }
-            public bool IscolUEsemenyTipusNull() { return IsNull("colUEsemenyTipus"); }
-            public void SetcolUEsemenyTipusNull() { this["colUEsemenyTipus"] = DBNull.Value; }
             public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
             public bool IstelephelynevNull() { return IsNull("telephelynev"); }
-            public void SettelephelynevNull() { this["telephelynev"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsSzemelyOsszerendelesekDataTable : TypedTable<KUL_KulcsSzemelyOsszerendelesekRow>
@@ -688,17 +535,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
-            public DataColumn osztalyColumn { get { return Columns["osztaly"]; } }
-            public DataColumn szemelytipusColumn { get { return Columns["szemelytipus"]; } }
-            public DataColumn telephelyColumn { get { return Columns["telephely"]; } }
-            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
-            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
-            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
             public KUL_KulcsSzemelyOsszerendelesekRow NewKUL_KulcsSzemelyOsszerendelesekRow() { return (KUL_KulcsSzemelyOsszerendelesekRow)NewRow(); }
             public void AddKUL_KulcsSzemelyOsszerendelesekRow(KUL_KulcsSzemelyOsszerendelesekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsSzemelyOsszerendelesekRow(KUL_KulcsSzemelyOsszerendelesekRow row) { Rows.Remove(row); }
             public KUL_KulcsSzemelyOsszerendelesekRow FindByid(long id) { return (KUL_KulcsSzemelyOsszerendelesekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsSzemelyOsszerendelesekRow(builder); }
         }
@@ -708,32 +547,18 @@ namespace WorktimeDAL
             internal KUL_KulcsSzemelyOsszerendelesekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public string osztaly { get { return Get<string>("osztaly"); } set { Set("osztaly", value); } }
             public bool IsosztalyNull() { return IsNull("osztaly"); }
-            public void SetosztalyNull() { this["osztaly"] = DBNull.Value; }
             public string szemelytipus { get { return Get<string>("szemelytipus"); } set { Set("szemelytipus", value); } }
             public bool IsszemelytipusNull() { return IsNull("szemelytipus"); }
-            public void SetszemelytipusNull() { this["szemelytipus"] = DBNull.Value; }
             public string telephely { get { return Get<string>("telephely"); } set { Set("telephely", value); } }
             public bool IstelephelyNull() { return IsNull("telephely"); }
-            public void SettelephelyNull() { this["telephely"] = DBNull.Value; }
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
             public bool IstorzsszamNull() { return IsNull("torzsszam"); }
-            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
-            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
-            public void SetszemelynevNull() { this["szemelynev"] = DBNull.Value; }
             public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
-            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
-            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsSzemelyOsszerendelesekLekDataTable : TypedTable<KUL_KulcsSzemelyOsszerendelesekLekRow>
@@ -754,16 +579,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn OsztalyColumn { get { return Columns["Osztaly"]; } }
-            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
-            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public KUL_KulcsSzemelyOsszerendelesekLekRow NewKUL_KulcsSzemelyOsszerendelesekLekRow() { return (KUL_KulcsSzemelyOsszerendelesekLekRow)NewRow(); }
             public void AddKUL_KulcsSzemelyOsszerendelesekLekRow(KUL_KulcsSzemelyOsszerendelesekLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsSzemelyOsszerendelesekLekRow(KUL_KulcsSzemelyOsszerendelesekLekRow row) { Rows.Remove(row); }
             public KUL_KulcsSzemelyOsszerendelesekLekRow FindByid(long id) { return (KUL_KulcsSzemelyOsszerendelesekLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsSzemelyOsszerendelesekLekRow(builder); }
         }
@@ -773,29 +593,18 @@ namespace WorktimeDAL
             internal KUL_KulcsSzemelyOsszerendelesekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Osztaly { get { return Get<string>("Osztaly"); } set { Set("Osztaly", value); } }
             public bool IsOsztalyNull() { return IsNull("Osztaly"); }
-            public void SetOsztalyNull() { this["Osztaly"] = DBNull.Value; }
             public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
             public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
-            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
             public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
             public bool IsTelephelyNull() { return IsNull("Telephely"); }
-            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class KUL_SzemelyekLekDataTable : TypedTable<KUL_SzemelyekLekRow>
@@ -814,14 +623,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn OsztalyColumn { get { return Columns["Osztaly"]; } }
-            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
-            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KUL_SzemelyekLekRow NewKUL_SzemelyekLekRow() { return (KUL_SzemelyekLekRow)NewRow(); }
             public void AddKUL_SzemelyekLekRow(KUL_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_SzemelyekLekRow(KUL_SzemelyekLekRow row) { Rows.Remove(row); }
             public KUL_SzemelyekLekRow FindByID(long ID) { return (KUL_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_SzemelyekLekRow(builder); }
         }
@@ -831,23 +636,16 @@ namespace WorktimeDAL
             internal KUL_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Osztaly { get { return Get<string>("Osztaly"); } set { Set("Osztaly", value); } }
             public bool IsOsztalyNull() { return IsNull("Osztaly"); }
-            public void SetOsztalyNull() { this["Osztaly"] = DBNull.Value; }
             public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
             public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
-            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
             public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
             public bool IsTelephelyNull() { return IsNull("Telephely"); }
-            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KUL_TelephelyekLekDataTable : TypedTable<KUL_TelephelyekLekRow>
@@ -867,7 +665,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KUL_TelephelyekLekRow NewKUL_TelephelyekLekRow() { return (KUL_TelephelyekLekRow)NewRow(); }
             public void AddKUL_TelephelyekLekRow(KUL_TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_TelephelyekLekRow(KUL_TelephelyekLekRow row) { Rows.Remove(row); }
             public KUL_TelephelyekLekRow FindByID(long ID) { return (KUL_TelephelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_TelephelyekLekRow(builder); }
         }
@@ -877,14 +674,10 @@ namespace WorktimeDAL
             internal KUL_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class SMSKuldesEditDataTable : TypedTable<SMSKuldesEditRow>
@@ -907,18 +700,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn EredmenyKodColumn { get { return Columns["EredmenyKod"]; } }
-            public DataColumn StatuszKodColumn { get { return Columns["StatuszKod"]; } }
-            public DataColumn FelveveColumn { get { return Columns["Felveve"]; } }
-            public DataColumn KuldesColumn { get { return Columns["Kuldes"]; } }
-            public DataColumn SzovegColumn { get { return Columns["Szoveg"]; } }
-            public DataColumn TelszamokColumn { get { return Columns["Telszamok"]; } }
-            public DataColumn TemaColumn { get { return Columns["Tema"]; } }
-            public DataColumn UEredmenyColumn { get { return Columns["UEredmeny"]; } }
-            public DataColumn UStatusColumn { get { return Columns["UStatus"]; } }
             public SMSKuldesEditRow NewSMSKuldesEditRow() { return (SMSKuldesEditRow)NewRow(); }
             public void AddSMSKuldesEditRow(SMSKuldesEditRow row) { Rows.Add(row); }
-            public void RemoveSMSKuldesEditRow(SMSKuldesEditRow row) { Rows.Remove(row); }
             public SMSKuldesEditRow FindByID(long ID) { return (SMSKuldesEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SMSKuldesEditRow(builder); }
         }
@@ -928,35 +711,17 @@ namespace WorktimeDAL
             internal SMSKuldesEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string EredmenyKod { get { return Get<string>("EredmenyKod"); } set { Set("EredmenyKod", value); } }
             public bool IsEredmenyKodNull() { return IsNull("EredmenyKod"); }
-            public void SetEredmenyKodNull() { this["EredmenyKod"] = DBNull.Value; }
             public int StatuszKod { get { return Get<int>("StatuszKod"); } set { Set("StatuszKod", value); } }
             public bool IsStatuszKodNull() { return IsNull("StatuszKod"); }
-            public void SetStatuszKodNull() { this["StatuszKod"] = DBNull.Value; }
             public string Felveve { get { return Get<string>("Felveve"); } set { Set("Felveve", value); } }
-            public bool IsFelveveNull() { return IsNull("Felveve"); }
-            public void SetFelveveNull() { this["Felveve"] = DBNull.Value; }
             public string Kuldes { get { return Get<string>("Kuldes"); } set { Set("Kuldes", value); } }
-            public bool IsKuldesNull() { return IsNull("Kuldes"); }
-            public void SetKuldesNull() { this["Kuldes"] = DBNull.Value; }
             public string Szoveg { get { return Get<string>("Szoveg"); } set { Set("Szoveg", value); } }
-            public bool IsSzovegNull() { return IsNull("Szoveg"); }
-            public void SetSzovegNull() { this["Szoveg"] = DBNull.Value; }
             public string Telszamok { get { return Get<string>("Telszamok"); } set { Set("Telszamok", value); } }
-            public bool IsTelszamokNull() { return IsNull("Telszamok"); }
-            public void SetTelszamokNull() { this["Telszamok"] = DBNull.Value; }
             public string Tema { get { return Get<string>("Tema"); } set { Set("Tema", value); } }
-            public bool IsTemaNull() { return IsNull("Tema"); }
-            public void SetTemaNull() { this["Tema"] = DBNull.Value; }
             public string UEredmeny { get { return Get<string>("UEredmeny"); } set { Set("UEredmeny", value); } }
-            public bool IsUEredmenyNull() { return IsNull("UEredmeny"); }
-            public void SetUEredmenyNull() { this["UEredmeny"] = DBNull.Value; }
             public string UStatus { get { return Get<string>("UStatus"); } set { Set("UStatus", value); } }
-            public bool IsUStatusNull() { return IsNull("UStatus"); }
-            public void SetUStatusNull() { this["UStatus"] = DBNull.Value; }
         }
 
         public partial class KUL_KartyaTulajAdataiDataTable : TypedTable<KUL_KartyaTulajAdataiRow>
@@ -976,7 +741,6 @@ namespace WorktimeDAL
             public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
             public KUL_KartyaTulajAdataiRow NewKUL_KartyaTulajAdataiRow() { return (KUL_KartyaTulajAdataiRow)NewRow(); }
             public void AddKUL_KartyaTulajAdataiRow(KUL_KartyaTulajAdataiRow row) { Rows.Add(row); }
-            public void RemoveKUL_KartyaTulajAdataiRow(KUL_KartyaTulajAdataiRow row) { Rows.Remove(row); }
             public KUL_KartyaTulajAdataiRow FindByid(long id) { return (KUL_KartyaTulajAdataiRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KartyaTulajAdataiRow(builder); }
         }
@@ -986,14 +750,10 @@ namespace WorktimeDAL
             internal KUL_KartyaTulajAdataiRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
         }
 
         public partial class KUL_KommCsatornakLekDataTable : TypedTable<KUL_KommCsatornakLekRow>
@@ -1013,11 +773,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn IPCimColumn { get { return Columns["IPCim"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn OnlineColumn { get { return Columns["Online"]; } }
-            public DataColumn PortColumn { get { return Columns["Port"]; } }
             public KUL_KommCsatornakLekRow NewKUL_KommCsatornakLekRow() { return (KUL_KommCsatornakLekRow)NewRow(); }
             public void AddKUL_KommCsatornakLekRow(KUL_KommCsatornakLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KommCsatornakLekRow(KUL_KommCsatornakLekRow row) { Rows.Remove(row); }
             public KUL_KommCsatornakLekRow FindByID(long ID) { return (KUL_KommCsatornakLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KommCsatornakLekRow(builder); }
         }
@@ -1027,20 +784,11 @@ namespace WorktimeDAL
             internal KUL_KommCsatornakLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
-            public bool IsIPCimNull() { return IsNull("IPCim"); }
-            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int Online { get { return Get<int>("Online"); } set { Set("Online", value); } }
-            public bool IsOnlineNull() { return IsNull("Online"); }
-            public void SetOnlineNull() { this["Online"] = DBNull.Value; }
             public string Port { get { return Get<string>("Port"); } set { Set("Port", value); } }
-            public bool IsPortNull() { return IsNull("Port"); }
-            public void SetPortNull() { this["Port"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsAlKulcsOsszerendelesDataTable : TypedTable<KUL_KulcsAlKulcsOsszerendelesRow>
@@ -1056,11 +804,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_AlKulcsColumn { get { return Columns["ID_AlKulcs"]; } }
-            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
             public KUL_KulcsAlKulcsOsszerendelesRow NewKUL_KulcsAlKulcsOsszerendelesRow() { return (KUL_KulcsAlKulcsOsszerendelesRow)NewRow(); }
             public void AddKUL_KulcsAlKulcsOsszerendelesRow(KUL_KulcsAlKulcsOsszerendelesRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsAlKulcsOsszerendelesRow(KUL_KulcsAlKulcsOsszerendelesRow row) { Rows.Remove(row); }
             public KUL_KulcsAlKulcsOsszerendelesRow FindByID(long ID) { return (KUL_KulcsAlKulcsOsszerendelesRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsAlKulcsOsszerendelesRow(builder); }
         }
@@ -1070,14 +815,8 @@ namespace WorktimeDAL
             internal KUL_KulcsAlKulcsOsszerendelesRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_AlKulcs { get { return Get<long>("ID_AlKulcs"); } set { Set("ID_AlKulcs", value); } }
-            public bool IsID_AlKulcsNull() { return IsNull("ID_AlKulcs"); }
-            public void SetID_AlKulcsNull() { this["ID_AlKulcs"] = DBNull.Value; }
             public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
-            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
-            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsBelepjogokDataTable : TypedTable<KUL_KulcsBelepjogokRow>
@@ -1093,7 +832,6 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public KUL_KulcsBelepjogokRow NewKUL_KulcsBelepjogokRow() { return (KUL_KulcsBelepjogokRow)NewRow(); }
             public void AddKUL_KulcsBelepjogokRow(KUL_KulcsBelepjogokRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsBelepjogokRow(KUL_KulcsBelepjogokRow row) { Rows.Remove(row); }
             public KUL_KulcsBelepjogokRow FindByid(long id) { return (KUL_KulcsBelepjogokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsBelepjogokRow(builder); }
         }
@@ -1103,8 +841,6 @@ namespace WorktimeDAL
             internal KUL_KulcsBelepjogokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsFelettDiszponalokLekDataTable : TypedTable<KUL_KulcsFelettDiszponalokLekRow>
@@ -1119,7 +855,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public KUL_KulcsFelettDiszponalokLekRow NewKUL_KulcsFelettDiszponalokLekRow() { return (KUL_KulcsFelettDiszponalokLekRow)NewRow(); }
             public void AddKUL_KulcsFelettDiszponalokLekRow(KUL_KulcsFelettDiszponalokLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsFelettDiszponalokLekRow(KUL_KulcsFelettDiszponalokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsFelettDiszponalokLekRow(builder); }
         }
 
@@ -1129,7 +864,6 @@ namespace WorktimeDAL
 
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsFelvetelekLekDataTable : TypedTable<KUL_KulcsFelvetelekLekRow>
@@ -1148,14 +882,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn FelvetelKulcsHelyColumn { get { return Columns["FelvetelKulcsHely"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn JogosulatlanFelvetelColumn { get { return Columns["JogosulatlanFelvetel"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
-            public DataColumn LeadasKulcsHelyColumn { get { return Columns["LeadasKulcsHely"]; } }
             public KUL_KulcsFelvetelekLekRow NewKUL_KulcsFelvetelekLekRow() { return (KUL_KulcsFelvetelekLekRow)NewRow(); }
             public void AddKUL_KulcsFelvetelekLekRow(KUL_KulcsFelvetelekLekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsFelvetelekLekRow(KUL_KulcsFelvetelekLekRow row) { Rows.Remove(row); }
             public KUL_KulcsFelvetelekLekRow FindByID(long ID) { return (KUL_KulcsFelvetelekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsFelvetelekLekRow(builder); }
         }
@@ -1165,23 +894,12 @@ namespace WorktimeDAL
             internal KUL_KulcsFelvetelekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string FelvetelKulcsHely { get { return Get<string>("FelvetelKulcsHely"); } set { Set("FelvetelKulcsHely", value); } }
-            public bool IsFelvetelKulcsHelyNull() { return IsNull("FelvetelKulcsHely"); }
-            public void SetFelvetelKulcsHelyNull() { this["FelvetelKulcsHely"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public bool JogosulatlanFelvetel { get { return Get<bool>("JogosulatlanFelvetel"); } set { Set("JogosulatlanFelvetel", value); } }
-            public bool IsJogosulatlanFelvetelNull() { return IsNull("JogosulatlanFelvetel"); }
-            public void SetJogosulatlanFelvetelNull() { this["JogosulatlanFelvetel"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
             public string LeadasKulcsHely { get { return Get<string>("LeadasKulcsHely"); } set { Set("LeadasKulcsHely", value); } }
-            public bool IsLeadasKulcsHelyNull() { return IsNull("LeadasKulcsHely"); }
-            public void SetLeadasKulcsHelyNull() { this["LeadasKulcsHely"] = DBNull.Value; }
         }
 
         public partial class KUL_KulcsJogcsoportOsszerendelesekDataTable : TypedTable<KUL_KulcsJogcsoportOsszerendelesekRow>
@@ -1197,11 +915,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
-            public DataColumn id_jogcsoportColumn { get { return Columns["id_jogcsoport"]; } }
             public KUL_KulcsJogcsoportOsszerendelesekRow NewKUL_KulcsJogcsoportOsszerendelesekRow() { return (KUL_KulcsJogcsoportOsszerendelesekRow)NewRow(); }
             public void AddKUL_KulcsJogcsoportOsszerendelesekRow(KUL_KulcsJogcsoportOsszerendelesekRow row) { Rows.Add(row); }
-            public void RemoveKUL_KulcsJogcsoportOsszerendelesekRow(KUL_KulcsJogcsoportOsszerendelesekRow row) { Rows.Remove(row); }
             public KUL_KulcsJogcsoportOsszerendelesekRow FindByid(long id) { return (KUL_KulcsJogcsoportOsszerendelesekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_KulcsJogcsoportOsszerendelesekRow(builder); }
         }
@@ -1211,14 +926,8 @@ namespace WorktimeDAL
             internal KUL_KulcsJogcsoportOsszerendelesekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_jogcsoport { get { return Get<long>("id_jogcsoport"); } set { Set("id_jogcsoport", value); } }
-            public bool Isid_jogcsoportNull() { return IsNull("id_jogcsoport"); }
-            public void Setid_jogcsoportNull() { this["id_jogcsoport"] = DBNull.Value; }
         }
 
         public partial class KUL_SzemelyJogosKulcsokDataTable : TypedTable<KUL_SzemelyJogosKulcsokRow>
@@ -1233,7 +942,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public KUL_SzemelyJogosKulcsokRow NewKUL_SzemelyJogosKulcsokRow() { return (KUL_SzemelyJogosKulcsokRow)NewRow(); }
             public void AddKUL_SzemelyJogosKulcsokRow(KUL_SzemelyJogosKulcsokRow row) { Rows.Add(row); }
-            public void RemoveKUL_SzemelyJogosKulcsokRow(KUL_SzemelyJogosKulcsokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KUL_SzemelyJogosKulcsokRow(builder); }
         }
 
@@ -1242,8 +950,6 @@ namespace WorktimeDAL
             internal KUL_SzemelyJogosKulcsokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

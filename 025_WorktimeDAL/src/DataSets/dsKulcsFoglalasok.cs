@@ -52,10 +52,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_KommCsatornaColumn { get { return Columns["ID_KommCsatorna"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn PCSCimColumn { get { return Columns["PCSCim"]; } }
             public KF_HardvereszkozokLekRow NewKF_HardvereszkozokLekRow() { return (KF_HardvereszkozokLekRow)NewRow(); }
             public void AddKF_HardvereszkozokLekRow(KF_HardvereszkozokLekRow row) { Rows.Add(row); }
-            public void RemoveKF_HardvereszkozokLekRow(KF_HardvereszkozokLekRow row) { Rows.Remove(row); }
             public KF_HardvereszkozokLekRow FindByID(long ID) { return (KF_HardvereszkozokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_HardvereszkozokLekRow(builder); }
         }
@@ -65,17 +63,10 @@ namespace WorktimeDAL
             internal KF_HardvereszkozokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_KommCsatorna { get { return Get<long>("ID_KommCsatorna"); } set { Set("ID_KommCsatorna", value); } }
-            public bool IsID_KommCsatornaNull() { return IsNull("ID_KommCsatorna"); }
-            public void SetID_KommCsatornaNull() { this["ID_KommCsatorna"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string PCSCim { get { return Get<string>("PCSCim"); } set { Set("PCSCim", value); } }
-            public bool IsPCSCimNull() { return IsNull("PCSCim"); }
-            public void SetPCSCimNull() { this["PCSCim"] = DBNull.Value; }
         }
 
         public partial class KF_KommcsatornakLekDataTable : TypedTable<KF_KommcsatornakLekRow>
@@ -90,7 +81,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public KF_KommcsatornakLekRow NewKF_KommcsatornakLekRow() { return (KF_KommcsatornakLekRow)NewRow(); }
             public void AddKF_KommcsatornakLekRow(KF_KommcsatornakLekRow row) { Rows.Add(row); }
-            public void RemoveKF_KommcsatornakLekRow(KF_KommcsatornakLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_KommcsatornakLekRow(builder); }
         }
 
@@ -99,8 +89,6 @@ namespace WorktimeDAL
             internal KF_KommcsatornakLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class KF_KulcsfoglalasokLekDataTable : TypedTable<KF_KulcsfoglalasokLekRow>
@@ -118,13 +106,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn FoglalasKezdeteColumn { get { return Columns["FoglalasKezdete"]; } }
-            public DataColumn FoglalasVegeColumn { get { return Columns["FoglalasVege"]; } }
-            public DataColumn ID_KulcsColumn { get { return Columns["ID_Kulcs"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public KF_KulcsfoglalasokLekRow NewKF_KulcsfoglalasokLekRow() { return (KF_KulcsfoglalasokLekRow)NewRow(); }
             public void AddKF_KulcsfoglalasokLekRow(KF_KulcsfoglalasokLekRow row) { Rows.Add(row); }
-            public void RemoveKF_KulcsfoglalasokLekRow(KF_KulcsfoglalasokLekRow row) { Rows.Remove(row); }
             public KF_KulcsfoglalasokLekRow FindByID(long ID) { return (KF_KulcsfoglalasokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_KulcsfoglalasokLekRow(builder); }
         }
@@ -134,20 +118,11 @@ namespace WorktimeDAL
             internal KF_KulcsfoglalasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime FoglalasKezdete { get { return Get<DateTime>("FoglalasKezdete"); } set { Set("FoglalasKezdete", value); } }
-            public bool IsFoglalasKezdeteNull() { return IsNull("FoglalasKezdete"); }
-            public void SetFoglalasKezdeteNull() { this["FoglalasKezdete"] = DBNull.Value; }
             public DateTime FoglalasVege { get { return Get<DateTime>("FoglalasVege"); } set { Set("FoglalasVege", value); } }
-            public bool IsFoglalasVegeNull() { return IsNull("FoglalasVege"); }
-            public void SetFoglalasVegeNull() { this["FoglalasVege"] = DBNull.Value; }
             public long ID_Kulcs { get { return Get<long>("ID_Kulcs"); } set { Set("ID_Kulcs", value); } }
-            public bool IsID_KulcsNull() { return IsNull("ID_Kulcs"); }
-            public void SetID_KulcsNull() { this["ID_Kulcs"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
         }
 
         public partial class KF_SzemelyekLekDataTable : TypedTable<KF_SzemelyekLekRow>
@@ -165,7 +140,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public KF_SzemelyekLekRow NewKF_SzemelyekLekRow() { return (KF_SzemelyekLekRow)NewRow(); }
             public void AddKF_SzemelyekLekRow(KF_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveKF_SzemelyekLekRow(KF_SzemelyekLekRow row) { Rows.Remove(row); }
             public KF_SzemelyekLekRow FindByID(long ID) { return (KF_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_SzemelyekLekRow(builder); }
         }
@@ -175,11 +149,8 @@ namespace WorktimeDAL
             internal KF_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class KF_SzemelyJogosultKulcsokLekDataTable : TypedTable<KF_SzemelyJogosultKulcsokLekRow>
@@ -195,11 +166,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn KulcsIdColumn { get { return Columns["KulcsId"]; } }
-            public DataColumn KulcsNevColumn { get { return Columns["KulcsNev"]; } }
             public KF_SzemelyJogosultKulcsokLekRow NewKF_SzemelyJogosultKulcsokLekRow() { return (KF_SzemelyJogosultKulcsokLekRow)NewRow(); }
             public void AddKF_SzemelyJogosultKulcsokLekRow(KF_SzemelyJogosultKulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveKF_SzemelyJogosultKulcsokLekRow(KF_SzemelyJogosultKulcsokLekRow row) { Rows.Remove(row); }
             public KF_SzemelyJogosultKulcsokLekRow FindByID(long ID) { return (KF_SzemelyJogosultKulcsokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_SzemelyJogosultKulcsokLekRow(builder); }
         }
@@ -209,14 +177,8 @@ namespace WorktimeDAL
             internal KF_SzemelyJogosultKulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string KulcsId { get { return Get<string>("KulcsId"); } set { Set("KulcsId", value); } }
-            public bool IsKulcsIdNull() { return IsNull("KulcsId"); }
-            public void SetKulcsIdNull() { this["KulcsId"] = DBNull.Value; }
             public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
-            public bool IsKulcsNevNull() { return IsNull("KulcsNev"); }
-            public void SetKulcsNevNull() { this["KulcsNev"] = DBNull.Value; }
         }
 
         public partial class KF_SzemelyKulcsfoglalasokLekDataTable : TypedTable<KF_SzemelyKulcsfoglalasokLekRow>
@@ -235,14 +197,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn KulcsNevColumn { get { return Columns["KulcsNev"]; } }
-            public DataColumn FoglalKezdColumn { get { return Columns["FoglalKezd"]; } }
-            public DataColumn FoglalVegColumn { get { return Columns["FoglalVeg"]; } }
-            public DataColumn KulcsHelyColumn { get { return Columns["KulcsHely"]; } }
-            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
             public KF_SzemelyKulcsfoglalasokLekRow NewKF_SzemelyKulcsfoglalasokLekRow() { return (KF_SzemelyKulcsfoglalasokLekRow)NewRow(); }
             public void AddKF_SzemelyKulcsfoglalasokLekRow(KF_SzemelyKulcsfoglalasokLekRow row) { Rows.Add(row); }
-            public void RemoveKF_SzemelyKulcsfoglalasokLekRow(KF_SzemelyKulcsfoglalasokLekRow row) { Rows.Remove(row); }
             public KF_SzemelyKulcsfoglalasokLekRow FindByID(long ID) { return (KF_SzemelyKulcsfoglalasokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_SzemelyKulcsfoglalasokLekRow(builder); }
         }
@@ -252,23 +208,11 @@ namespace WorktimeDAL
             internal KF_SzemelyKulcsfoglalasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
-            public bool IsKulcsNevNull() { return IsNull("KulcsNev"); }
-            public void SetKulcsNevNull() { this["KulcsNev"] = DBNull.Value; }
             public string FoglalKezd { get { return Get<string>("FoglalKezd"); } set { Set("FoglalKezd", value); } }
-            public bool IsFoglalKezdNull() { return IsNull("FoglalKezd"); }
-            public void SetFoglalKezdNull() { this["FoglalKezd"] = DBNull.Value; }
             public string FoglalVeg { get { return Get<string>("FoglalVeg"); } set { Set("FoglalVeg", value); } }
-            public bool IsFoglalVegNull() { return IsNull("FoglalVeg"); }
-            public void SetFoglalVegNull() { this["FoglalVeg"] = DBNull.Value; }
             public string KulcsHely { get { return Get<string>("KulcsHely"); } set { Set("KulcsHely", value); } }
-            public bool IsKulcsHelyNull() { return IsNull("KulcsHely"); }
-            public void SetKulcsHelyNull() { this["KulcsHely"] = DBNull.Value; }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
-            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
-            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
         }
 
         public partial class KF_KommCsatornakLekDataTable : TypedTable<KF_KommCsatornakLekRow>
@@ -288,11 +232,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn IPCimColumn { get { return Columns["IPCim"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn OnlineColumn { get { return Columns["Online"]; } }
-            public DataColumn PortColumn { get { return Columns["Port"]; } }
             public KF_KommCsatornakLekRow NewKF_KommCsatornakLekRow() { return (KF_KommCsatornakLekRow)NewRow(); }
             public void AddKF_KommCsatornakLekRow(KF_KommCsatornakLekRow row) { Rows.Add(row); }
-            public void RemoveKF_KommCsatornakLekRow(KF_KommCsatornakLekRow row) { Rows.Remove(row); }
             public KF_KommCsatornakLekRow FindByID(long ID) { return (KF_KommCsatornakLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_KommCsatornakLekRow(builder); }
         }
@@ -302,20 +243,11 @@ namespace WorktimeDAL
             internal KF_KommCsatornakLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string IPCim { get { return Get<string>("IPCim"); } set { Set("IPCim", value); } }
-            public bool IsIPCimNull() { return IsNull("IPCim"); }
-            public void SetIPCimNull() { this["IPCim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int Online { get { return Get<int>("Online"); } set { Set("Online", value); } }
-            public bool IsOnlineNull() { return IsNull("Online"); }
-            public void SetOnlineNull() { this["Online"] = DBNull.Value; }
             public string Port { get { return Get<string>("Port"); } set { Set("Port", value); } }
-            public bool IsPortNull() { return IsNull("Port"); }
-            public void SetPortNull() { this["Port"] = DBNull.Value; }
         }
 
         public partial class KF_KulcsokLekDataTable : TypedTable<KF_KulcsokLekRow>
@@ -332,12 +264,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ElviteliIdoKorlatPercColumn { get { return Columns["ElviteliIdoKorlatPerc"]; } }
             public DataColumn id_hardvereszkozColumn { get { return Columns["id_hardvereszkoz"]; } }
-            public DataColumn SorszamColumn { get { return Columns["Sorszam"]; } }
             public KF_KulcsokLekRow NewKF_KulcsokLekRow() { return (KF_KulcsokLekRow)NewRow(); }
             public void AddKF_KulcsokLekRow(KF_KulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveKF_KulcsokLekRow(KF_KulcsokLekRow row) { Rows.Remove(row); }
             public KF_KulcsokLekRow FindByID(long ID) { return (KF_KulcsokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KF_KulcsokLekRow(builder); }
         }
@@ -347,17 +276,10 @@ namespace WorktimeDAL
             internal KF_KulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string ElviteliIdoKorlatPerc { get { return Get<string>("ElviteliIdoKorlatPerc"); } set { Set("ElviteliIdoKorlatPerc", value); } }
-            public bool IsElviteliIdoKorlatPercNull() { return IsNull("ElviteliIdoKorlatPerc"); }
-            public void SetElviteliIdoKorlatPercNull() { this["ElviteliIdoKorlatPerc"] = DBNull.Value; }
             public long id_hardvereszkoz { get { return Get<long>("id_hardvereszkoz"); } set { Set("id_hardvereszkoz", value); } }
             public bool Isid_hardvereszkozNull() { return IsNull("id_hardvereszkoz"); }
-            public void Setid_hardvereszkozNull() { this["id_hardvereszkoz"] = DBNull.Value; }
             public int Sorszam { get { return Get<int>("Sorszam"); } set { Set("Sorszam", value); } }
-            public bool IsSorszamNull() { return IsNull("Sorszam"); }
-            public void SetSorszamNull() { this["Sorszam"] = DBNull.Value; }
         }
 
     }

@@ -40,12 +40,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn Nev_enColumn { get { return Columns["Nev_en"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
-            public DataColumn ID_LayoutRendszerColumn { get { return Columns["ID_LayoutRendszer"]; } }
             public editLayoutSablonRow NeweditLayoutSablonRow() { return (editLayoutSablonRow)NewRow(); }
             public void AddeditLayoutSablonRow(editLayoutSablonRow row) { Rows.Add(row); }
-            public void RemoveeditLayoutSablonRow(editLayoutSablonRow row) { Rows.Remove(row); }
             public editLayoutSablonRow FindByID(long ID) { return (editLayoutSablonRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editLayoutSablonRow(builder); }
         }
@@ -55,20 +51,12 @@ namespace WorktimeDAL
             internal editLayoutSablonRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Nev_en { get { return Get<string>("Nev_en"); } set { Set("Nev_en", value); } }
-            public bool IsNev_enNull() { return IsNull("Nev_en"); }
-            public void SetNev_enNull() { this["Nev_en"] = DBNull.Value; }
             public long Tipus { get { return Get<long>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
             public long ID_LayoutRendszer { get { return Get<long>("ID_LayoutRendszer"); } set { Set("ID_LayoutRendszer", value); } }
             public bool IsID_LayoutRendszerNull() { return IsNull("ID_LayoutRendszer"); }
-            public void SetID_LayoutRendszerNull() { this["ID_LayoutRendszer"] = DBNull.Value; }
         }
 
         public partial class FelhasznalokDataTable : TypedTable<FelhasznalokRow>
@@ -93,16 +81,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn JogSzintColumn { get { return Columns["JogSzint"]; } }
-            public DataColumn ID_LayoutSablonColumn { get { return Columns["ID_LayoutSablon"]; } }
-            public DataColumn ID_LayoutRendszerColumn { get { return Columns["ID_LayoutRendszer"]; } }
-            public DataColumn SajatLayoutColumn { get { return Columns["SajatLayout"]; } }
-            public DataColumn AutoSaveColumn { get { return Columns["AutoSave"]; } }
-            public DataColumn Nev_LayoutSablonColumn { get { return Columns["Nev_LayoutSablon"]; } }
-            public DataColumn Nev_LayoutRendszerColumn { get { return Columns["Nev_LayoutRendszer"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public FelhasznalokRow NewFelhasznalokRow() { return (FelhasznalokRow)NewRow(); }
             public void AddFelhasznalokRow(FelhasznalokRow row) { Rows.Add(row); }
-            public void RemoveFelhasznalokRow(FelhasznalokRow row) { Rows.Remove(row); }
             public FelhasznalokRow FindByID(long ID) { return (FelhasznalokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokRow(builder); }
         }
@@ -112,35 +92,19 @@ namespace WorktimeDAL
             internal FelhasznalokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int JogSzint { get { return Get<int>("JogSzint"); } set { Set("JogSzint", value); } }
-            public bool IsJogSzintNull() { return IsNull("JogSzint"); }
-            public void SetJogSzintNull() { this["JogSzint"] = DBNull.Value; }
             public long ID_LayoutSablon { get { return Get<long>("ID_LayoutSablon"); } set { Set("ID_LayoutSablon", value); } }
             public bool IsID_LayoutSablonNull() { return IsNull("ID_LayoutSablon"); }
-            public void SetID_LayoutSablonNull() { this["ID_LayoutSablon"] = DBNull.Value; }
             public long ID_LayoutRendszer { get { return Get<long>("ID_LayoutRendszer"); } set { Set("ID_LayoutRendszer", value); } }
             public bool IsID_LayoutRendszerNull() { return IsNull("ID_LayoutRendszer"); }
-            public void SetID_LayoutRendszerNull() { this["ID_LayoutRendszer"] = DBNull.Value; }
             public bool SajatLayout { get { return Get<bool>("SajatLayout"); } set { Set("SajatLayout", value); } }
-            public bool IsSajatLayoutNull() { return IsNull("SajatLayout"); }
-            public void SetSajatLayoutNull() { this["SajatLayout"] = DBNull.Value; }
             public bool AutoSave { get { return Get<bool>("AutoSave"); } set { Set("AutoSave", value); } }
             public bool IsAutoSaveNull() { return IsNull("AutoSave"); }
-            public void SetAutoSaveNull() { this["AutoSave"] = DBNull.Value; }
             public string Nev_LayoutSablon { get { return Get<string>("Nev_LayoutSablon"); } set { Set("Nev_LayoutSablon", value); } }
-            public bool IsNev_LayoutSablonNull() { return IsNull("Nev_LayoutSablon"); }
-            public void SetNev_LayoutSablonNull() { this["Nev_LayoutSablon"] = DBNull.Value; }
             public string Nev_LayoutRendszer { get { return Get<string>("Nev_LayoutRendszer"); } set { Set("Nev_LayoutRendszer", value); } }
-            public bool IsNev_LayoutRendszerNull() { return IsNull("Nev_LayoutRendszer"); }
-            public void SetNev_LayoutRendszerNull() { this["Nev_LayoutRendszer"] = DBNull.Value; }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
         }
 
         public partial class LayoutSablonDataTable : TypedTable<LayoutSablonRow>
@@ -160,13 +124,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn Nev_enColumn { get { return Columns["Nev_en"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
-            public DataColumn ID_LayoutRendszerColumn { get { return Columns["ID_LayoutRendszer"]; } }
-            public DataColumn Nev_locColumn { get { return Columns["Nev_loc"]; } }
             public LayoutSablonRow NewLayoutSablonRow() { return (LayoutSablonRow)NewRow(); }
             public void AddLayoutSablonRow(LayoutSablonRow row) { Rows.Add(row); }
-            public void RemoveLayoutSablonRow(LayoutSablonRow row) { Rows.Remove(row); }
             public LayoutSablonRow FindByID(long ID) { return (LayoutSablonRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LayoutSablonRow(builder); }
         }
@@ -176,23 +135,13 @@ namespace WorktimeDAL
             internal LayoutSablonRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Nev_en { get { return Get<string>("Nev_en"); } set { Set("Nev_en", value); } }
-            public bool IsNev_enNull() { return IsNull("Nev_en"); }
-            public void SetNev_enNull() { this["Nev_en"] = DBNull.Value; }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
             public long ID_LayoutRendszer { get { return Get<long>("ID_LayoutRendszer"); } set { Set("ID_LayoutRendszer", value); } }
             public bool IsID_LayoutRendszerNull() { return IsNull("ID_LayoutRendszer"); }
-            public void SetID_LayoutRendszerNull() { this["ID_LayoutRendszer"] = DBNull.Value; }
             public string Nev_loc { get { return Get<string>("Nev_loc"); } set { Set("Nev_loc", value); } }
-            public bool IsNev_locNull() { return IsNull("Nev_loc"); }
-            public void SetNev_locNull() { this["Nev_loc"] = DBNull.Value; }
         }
 
         public partial class LayoutsUjDataTable : TypedTable<LayoutsUjRow>
@@ -209,12 +158,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn AzonositoColumn { get { return Columns["Azonosito"]; } }
-            public DataColumn LayoutColumn { get { return Columns["Layout"]; } }
-            public DataColumn ID_LayoutSablonColumn { get { return Columns["ID_LayoutSablon"]; } }
             public LayoutsUjRow NewLayoutsUjRow() { return (LayoutsUjRow)NewRow(); }
             public void AddLayoutsUjRow(LayoutsUjRow row) { Rows.Add(row); }
-            public void RemoveLayoutsUjRow(LayoutsUjRow row) { Rows.Remove(row); }
             public LayoutsUjRow AddLayoutsUjRow(string Azonosito, string Layout, long ID_LayoutSablon)
             {
                 LayoutsUjRow row = NewLayoutsUjRow();
@@ -233,17 +178,10 @@ namespace WorktimeDAL
             internal LayoutsUjRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Azonosito { get { return Get<string>("Azonosito"); } set { Set("Azonosito", value); } }
-            public bool IsAzonositoNull() { return IsNull("Azonosito"); }
-            public void SetAzonositoNull() { this["Azonosito"] = DBNull.Value; }
             public string Layout { get { return Get<string>("Layout"); } set { Set("Layout", value); } }
-            public bool IsLayoutNull() { return IsNull("Layout"); }
-            public void SetLayoutNull() { this["Layout"] = DBNull.Value; }
             public long ID_LayoutSablon { get { return Get<long>("ID_LayoutSablon"); } set { Set("ID_LayoutSablon", value); } }
             public bool IsID_LayoutSablonNull() { return IsNull("ID_LayoutSablon"); }
-            public void SetID_LayoutSablonNull() { this["ID_LayoutSablon"] = DBNull.Value; }
         }
 
     }

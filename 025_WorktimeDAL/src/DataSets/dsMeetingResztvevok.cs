@@ -30,7 +30,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public meetingekRow NewmeetingekRow() { return (meetingekRow)NewRow(); }
             public void AddmeetingekRow(meetingekRow row) { Rows.Add(row); }
-            public void RemovemeetingekRow(meetingekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new meetingekRow(builder); }
         }
 
@@ -39,8 +38,6 @@ namespace WorktimeDAL
             internal meetingekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SzemelyekDataTable : TypedTable<SzemelyekRow>
@@ -55,7 +52,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SzemelyekRow NewSzemelyekRow() { return (SzemelyekRow)NewRow(); }
             public void AddSzemelyekRow(SzemelyekRow row) { Rows.Add(row); }
-            public void RemoveSzemelyekRow(SzemelyekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyekRow(builder); }
         }
 
@@ -64,8 +60,6 @@ namespace WorktimeDAL
             internal SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

@@ -39,14 +39,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
-            public DataColumn FelveveColumn { get { return Columns["Felveve"]; } }
-            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
-            public DataColumn Tervezett_idopontColumn { get { return Columns["Tervezett_idopont"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public MOT_MotozasokRow NewMOT_MotozasokRow() { return (MOT_MotozasokRow)NewRow(); }
             public void AddMOT_MotozasokRow(MOT_MotozasokRow row) { Rows.Add(row); }
-            public void RemoveMOT_MotozasokRow(MOT_MotozasokRow row) { Rows.Remove(row); }
             public MOT_MotozasokRow FindByID(long ID) { return (MOT_MotozasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MOT_MotozasokRow(builder); }
         }
@@ -56,26 +50,13 @@ namespace WorktimeDAL
             internal MOT_MotozasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public DateTime Felveve { get { return Get<DateTime>("Felveve"); } set { Set("Felveve", value); } }
-            public bool IsFelveveNull() { return IsNull("Felveve"); }
-            public void SetFelveveNull() { this["Felveve"] = DBNull.Value; }
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
-            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
-            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public DateTime Tervezett_idopont { get { return Get<DateTime>("Tervezett_idopont"); } set { Set("Tervezett_idopont", value); } }
-            public bool IsTervezett_idopontNull() { return IsNull("Tervezett_idopont"); }
-            public void SetTervezett_idopontNull() { this["Tervezett_idopont"] = DBNull.Value; }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
         }
 
         public partial class MOT_SzemelyekDataTable : TypedTable<MOT_SzemelyekRow>
@@ -92,12 +73,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn munkatarsiszamColumn { get { return Columns["munkatarsiszam"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
             public MOT_SzemelyekRow NewMOT_SzemelyekRow() { return (MOT_SzemelyekRow)NewRow(); }
             public void AddMOT_SzemelyekRow(MOT_SzemelyekRow row) { Rows.Add(row); }
-            public void RemoveMOT_SzemelyekRow(MOT_SzemelyekRow row) { Rows.Remove(row); }
             public MOT_SzemelyekRow FindByid(long id) { return (MOT_SzemelyekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MOT_SzemelyekRow(builder); }
         }
@@ -107,17 +85,11 @@ namespace WorktimeDAL
             internal MOT_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string munkatarsiszam { get { return Get<string>("munkatarsiszam"); } set { Set("munkatarsiszam", value); } }
-            public bool IsmunkatarsiszamNull() { return IsNull("munkatarsiszam"); }
-            public void SetmunkatarsiszamNull() { this["munkatarsiszam"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
             public bool IstorzsszamNull() { return IsNull("torzsszam"); }
-            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
         }
 
         public partial class MOT_v_motozasokDataTable : TypedTable<MOT_v_motozasokRow>
@@ -133,7 +105,6 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public MOT_v_motozasokRow NewMOT_v_motozasokRow() { return (MOT_v_motozasokRow)NewRow(); }
             public void AddMOT_v_motozasokRow(MOT_v_motozasokRow row) { Rows.Add(row); }
-            public void RemoveMOT_v_motozasokRow(MOT_v_motozasokRow row) { Rows.Remove(row); }
             public MOT_v_motozasokRow FindByid(long id) { return (MOT_v_motozasokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MOT_v_motozasokRow(builder); }
         }
@@ -143,8 +114,6 @@ namespace WorktimeDAL
             internal MOT_v_motozasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
         }
 
     }

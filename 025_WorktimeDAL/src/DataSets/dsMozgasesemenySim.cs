@@ -48,7 +48,6 @@ namespace WorktimeDAL
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public MSIM_JeladokRow NewMSIM_JeladokRow() { return (MSIM_JeladokRow)NewRow(); }
             public void AddMSIM_JeladokRow(MSIM_JeladokRow row) { Rows.Add(row); }
-            public void RemoveMSIM_JeladokRow(MSIM_JeladokRow row) { Rows.Remove(row); }
             public MSIM_JeladokRow FindByID(long ID) { return (MSIM_JeladokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_JeladokRow(builder); }
         }
@@ -58,20 +57,14 @@ namespace WorktimeDAL
             internal MSIM_JeladokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
         }
 
         public partial class MSIM_MozgaskodokDataTable : TypedTable<MSIM_MozgaskodokRow>
@@ -107,27 +100,11 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn KodColumn { get { return Columns["Kod"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn BenntoltottColumn { get { return Columns["Benntoltott"]; } }
             public DataColumn BerAdatKodColumn { get { return Columns["BerAdatKod"]; } }
-            public DataColumn ElejetortColumn { get { return Columns["Elejetort"]; } }
-            public DataColumn FeldolgozeColumn { get { return Columns["Feldolgoze"]; } }
-            public DataColumn FizetettKorlatozasColumn { get { return Columns["FizetettKorlatozas"]; } }
-            public DataColumn FizetetteColumn { get { return Columns["Fizetette"]; } }
-            public DataColumn HetvegenIsSzamoljukColumn { get { return Columns["HetvegenIsSzamoljuk"]; } }
-            public DataColumn IgazoltColumn { get { return Columns["Igazolt"]; } }
-            public DataColumn JogcimNevColumn { get { return Columns["JogcimNev"]; } }
-            public DataColumn LedolgozottColumn { get { return Columns["Ledolgozott"]; } }
             public DataColumn MenubenColumn { get { return Columns["Menuben"]; } }
-            public DataColumn MuszakbaSzamiteColumn { get { return Columns["MuszakbaSzamite"]; } }
             public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
-            public DataColumn TobbnaposeColumn { get { return Columns["Tobbnapose"]; } }
-            public DataColumn UnnepnapIsSzamoljukColumn { get { return Columns["UnnepnapIsSzamoljuk"]; } }
-            public DataColumn UtolagosMinositesColumn { get { return Columns["UtolagosMinosites"]; } }
-            public DataColumn VegetortColumn { get { return Columns["Vegetort"]; } }
-            public DataColumn engedelyezettColumn { get { return Columns["engedelyezett"]; } }
             public MSIM_MozgaskodokRow NewMSIM_MozgaskodokRow() { return (MSIM_MozgaskodokRow)NewRow(); }
             public void AddMSIM_MozgaskodokRow(MSIM_MozgaskodokRow row) { Rows.Add(row); }
-            public void RemoveMSIM_MozgaskodokRow(MSIM_MozgaskodokRow row) { Rows.Remove(row); }
             public MSIM_MozgaskodokRow FindByID(long ID) { return (MSIM_MozgaskodokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_MozgaskodokRow(builder); }
         }
@@ -137,68 +114,40 @@ namespace WorktimeDAL
             internal MSIM_MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public int Kod { get { return Get<int>("Kod"); } set { Set("Kod", value); } }
-            public bool IsKodNull() { return IsNull("Kod"); }
-            public void SetKodNull() { this["Kod"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Benntoltott { get { return Get<string>("Benntoltott"); } set { Set("Benntoltott", value); } }
             public bool IsBenntoltottNull() { return IsNull("Benntoltott"); }
-            public void SetBenntoltottNull() { this["Benntoltott"] = DBNull.Value; }
             public string BerAdatKod { get { return Get<string>("BerAdatKod"); } set { Set("BerAdatKod", value); } }
             public bool IsBerAdatKodNull() { return IsNull("BerAdatKod"); }
-            public void SetBerAdatKodNull() { this["BerAdatKod"] = DBNull.Value; }
             public string Elejetort { get { return Get<string>("Elejetort"); } set { Set("Elejetort", value); } }
             public bool IsElejetortNull() { return IsNull("Elejetort"); }
-            public void SetElejetortNull() { this["Elejetort"] = DBNull.Value; }
             public string Feldolgoze { get { return Get<string>("Feldolgoze"); } set { Set("Feldolgoze", value); } }
             public bool IsFeldolgozeNull() { return IsNull("Feldolgoze"); }
-            public void SetFeldolgozeNull() { this["Feldolgoze"] = DBNull.Value; }
             public string FizetettKorlatozas { get { return Get<string>("FizetettKorlatozas"); } set { Set("FizetettKorlatozas", value); } }
-            public bool IsFizetettKorlatozasNull() { return IsNull("FizetettKorlatozas"); }
-            public void SetFizetettKorlatozasNull() { this["FizetettKorlatozas"] = DBNull.Value; }
             public string Fizetette { get { return Get<string>("Fizetette"); } set { Set("Fizetette", value); } }
             public bool IsFizetetteNull() { return IsNull("Fizetette"); }
-            public void SetFizetetteNull() { this["Fizetette"] = DBNull.Value; }
             public string HetvegenIsSzamoljuk { get { return Get<string>("HetvegenIsSzamoljuk"); } set { Set("HetvegenIsSzamoljuk", value); } }
             public bool IsHetvegenIsSzamoljukNull() { return IsNull("HetvegenIsSzamoljuk"); }
-            public void SetHetvegenIsSzamoljukNull() { this["HetvegenIsSzamoljuk"] = DBNull.Value; }
             public string Igazolt { get { return Get<string>("Igazolt"); } set { Set("Igazolt", value); } }
-            public bool IsIgazoltNull() { return IsNull("Igazolt"); }
-            public void SetIgazoltNull() { this["Igazolt"] = DBNull.Value; }
             public string JogcimNev { get { return Get<string>("JogcimNev"); } set { Set("JogcimNev", value); } }
             public bool IsJogcimNevNull() { return IsNull("JogcimNev"); }
-            public void SetJogcimNevNull() { this["JogcimNev"] = DBNull.Value; }
             public string Ledolgozott { get { return Get<string>("Ledolgozott"); } set { Set("Ledolgozott", value); } }
             public bool IsLedolgozottNull() { return IsNull("Ledolgozott"); }
-            public void SetLedolgozottNull() { this["Ledolgozott"] = DBNull.Value; }
             public string Menuben { get { return Get<string>("Menuben"); } set { Set("Menuben", value); } }
-            public bool IsMenubenNull() { return IsNull("Menuben"); }
-            public void SetMenubenNull() { this["Menuben"] = DBNull.Value; }
             public string MuszakbaSzamite { get { return Get<string>("MuszakbaSzamite"); } set { Set("MuszakbaSzamite", value); } }
             public bool IsMuszakbaSzamiteNull() { return IsNull("MuszakbaSzamite"); }
-            public void SetMuszakbaSzamiteNull() { this["MuszakbaSzamite"] = DBNull.Value; }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
             public bool IsRovidNevNull() { return IsNull("RovidNev"); }
-            public void SetRovidNevNull() { this["RovidNev"] = DBNull.Value; }
             public string Tobbnapose { get { return Get<string>("Tobbnapose"); } set { Set("Tobbnapose", value); } }
             public bool IsTobbnaposeNull() { return IsNull("Tobbnapose"); }
-            public void SetTobbnaposeNull() { this["Tobbnapose"] = DBNull.Value; }
             public string UnnepnapIsSzamoljuk { get { return Get<string>("UnnepnapIsSzamoljuk"); } set { Set("UnnepnapIsSzamoljuk", value); } }
             public bool IsUnnepnapIsSzamoljukNull() { return IsNull("UnnepnapIsSzamoljuk"); }
-            public void SetUnnepnapIsSzamoljukNull() { this["UnnepnapIsSzamoljuk"] = DBNull.Value; }
             public string UtolagosMinosites { get { return Get<string>("UtolagosMinosites"); } set { Set("UtolagosMinosites", value); } }
-            public bool IsUtolagosMinositesNull() { return IsNull("UtolagosMinosites"); }
-            public void SetUtolagosMinositesNull() { this["UtolagosMinosites"] = DBNull.Value; }
             public string Vegetort { get { return Get<string>("Vegetort"); } set { Set("Vegetort", value); } }
             public bool IsVegetortNull() { return IsNull("Vegetort"); }
-            public void SetVegetortNull() { this["Vegetort"] = DBNull.Value; }
             public bool engedelyezett { get { return Get<bool>("engedelyezett"); } set { Set("engedelyezett", value); } }
-            public bool IsengedelyezettNull() { return IsNull("engedelyezett"); }
-            public void SetengedelyezettNull() { this["engedelyezett"] = DBNull.Value; }
         }
 
         public partial class MSIM_MozgasEsemenyekEditDataTable : TypedTable<MSIM_MozgasEsemenyekEditRow>
@@ -222,15 +171,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
             public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
-            public DataColumn ID_MozgasKodColumn { get { return Columns["ID_MozgasKod"]; } }
-            public DataColumn id_munkaallomasColumn { get { return Columns["id_munkaallomas"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
-            public DataColumn MozgasesemenyColumn { get { return Columns["Mozgasesemeny"]; } }
-            public DataColumn MunkaidosColumn { get { return Columns["Munkaidos"]; } }
-            public DataColumn rogzitidopontColumn { get { return Columns["rogzitidopont"]; } }
             public MSIM_MozgasEsemenyekEditRow NewMSIM_MozgasEsemenyekEditRow() { return (MSIM_MozgasEsemenyekEditRow)NewRow(); }
             public void AddMSIM_MozgasEsemenyekEditRow(MSIM_MozgasEsemenyekEditRow row) { Rows.Add(row); }
-            public void RemoveMSIM_MozgasEsemenyekEditRow(MSIM_MozgasEsemenyekEditRow row) { Rows.Remove(row); }
             public MSIM_MozgasEsemenyekEditRow FindByID(long ID) { return (MSIM_MozgasEsemenyekEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_MozgasEsemenyekEditRow(builder); }
         }
@@ -240,32 +182,18 @@ namespace WorktimeDAL
             internal MSIM_MozgasEsemenyekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
             public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public long ID_MozgasKod { get { return Get<long>("ID_MozgasKod"); } set { Set("ID_MozgasKod", value); } }
-            public bool IsID_MozgasKodNull() { return IsNull("ID_MozgasKod"); }
-            public void SetID_MozgasKodNull() { this["ID_MozgasKod"] = DBNull.Value; }
             public long id_munkaallomas { get { return Get<long>("id_munkaallomas"); } set { Set("id_munkaallomas", value); } }
-            public bool Isid_munkaallomasNull() { return IsNull("id_munkaallomas"); }
-            public void Setid_munkaallomasNull() { this["id_munkaallomas"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public bool Mozgasesemeny { get { return Get<bool>("Mozgasesemeny"); } set { Set("Mozgasesemeny", value); } }
-            public bool IsMozgasesemenyNull() { return IsNull("Mozgasesemeny"); }
-            public void SetMozgasesemenyNull() { this["Mozgasesemeny"] = DBNull.Value; }
             public bool Munkaidos { get { return Get<bool>("Munkaidos"); } set { Set("Munkaidos", value); } }
-            public bool IsMunkaidosNull() { return IsNull("Munkaidos"); }
-            public void SetMunkaidosNull() { this["Munkaidos"] = DBNull.Value; }
             public DateTime rogzitidopont { get { return Get<DateTime>("rogzitidopont"); } set { Set("rogzitidopont", value); } }
-            public bool IsrogzitidopontNull() { return IsNull("rogzitidopont"); }
-            public void SetrogzitidopontNull() { this["rogzitidopont"] = DBNull.Value; }
         }
 
         public partial class MSIM_MozgasMegjegyzesekDataTable : TypedTable<MSIM_MozgasMegjegyzesekRow>
@@ -283,13 +211,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_MozgasesemenyColumn { get { return Columns["ID_Mozgasesemeny"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn Megjegyzes_DatumaColumn { get { return Columns["Megjegyzes_Datuma"]; } }
-            public DataColumn MunkaallomasIDColumn { get { return Columns["MunkaallomasID"]; } }
             public MSIM_MozgasMegjegyzesekRow NewMSIM_MozgasMegjegyzesekRow() { return (MSIM_MozgasMegjegyzesekRow)NewRow(); }
             public void AddMSIM_MozgasMegjegyzesekRow(MSIM_MozgasMegjegyzesekRow row) { Rows.Add(row); }
-            public void RemoveMSIM_MozgasMegjegyzesekRow(MSIM_MozgasMegjegyzesekRow row) { Rows.Remove(row); }
             public MSIM_MozgasMegjegyzesekRow FindByID(long ID) { return (MSIM_MozgasMegjegyzesekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_MozgasMegjegyzesekRow(builder); }
         }
@@ -299,20 +223,11 @@ namespace WorktimeDAL
             internal MSIM_MozgasMegjegyzesekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Mozgasesemeny { get { return Get<long>("ID_Mozgasesemeny"); } set { Set("ID_Mozgasesemeny", value); } }
-            public bool IsID_MozgasesemenyNull() { return IsNull("ID_Mozgasesemeny"); }
-            public void SetID_MozgasesemenyNull() { this["ID_Mozgasesemeny"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public DateTime Megjegyzes_Datuma { get { return Get<DateTime>("Megjegyzes_Datuma"); } set { Set("Megjegyzes_Datuma", value); } }
-            public bool IsMegjegyzes_DatumaNull() { return IsNull("Megjegyzes_Datuma"); }
-            public void SetMegjegyzes_DatumaNull() { this["Megjegyzes_Datuma"] = DBNull.Value; }
             public long MunkaallomasID { get { return Get<long>("MunkaallomasID"); } set { Set("MunkaallomasID", value); } }
-            public bool IsMunkaallomasIDNull() { return IsNull("MunkaallomasID"); }
-            public void SetMunkaallomasIDNull() { this["MunkaallomasID"] = DBNull.Value; }
         }
 
         public partial class MSIM_OlvasokDataTable : TypedTable<MSIM_OlvasokRow>
@@ -327,13 +242,10 @@ namespace WorktimeDAL
                 Col("OlvasoSorSzam", typeof(int));
             }
 
-            public DataColumn BlokkoloOraColumn { get { return Columns["BlokkoloOra"]; } }
             public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn OlvasoSorSzamColumn { get { return Columns["OlvasoSorSzam"]; } }
             public MSIM_OlvasokRow NewMSIM_OlvasokRow() { return (MSIM_OlvasokRow)NewRow(); }
             public void AddMSIM_OlvasokRow(MSIM_OlvasokRow row) { Rows.Add(row); }
-            public void RemoveMSIM_OlvasokRow(MSIM_OlvasokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MSIM_OlvasokRow(builder); }
         }
 
@@ -343,16 +255,10 @@ namespace WorktimeDAL
 
             public bool BlokkoloOra { get { return Get<bool>("BlokkoloOra"); } set { Set("BlokkoloOra", value); } }
             public bool IsBlokkoloOraNull() { return IsNull("BlokkoloOra"); }
-            public void SetBlokkoloOraNull() { this["BlokkoloOra"] = DBNull.Value; }
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
-            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
-            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int OlvasoSorSzam { get { return Get<int>("OlvasoSorSzam"); } set { Set("OlvasoSorSzam", value); } }
-            public bool IsOlvasoSorSzamNull() { return IsNull("OlvasoSorSzam"); }
-            public void SetOlvasoSorSzamNull() { this["OlvasoSorSzam"] = DBNull.Value; }
         }
 
     }

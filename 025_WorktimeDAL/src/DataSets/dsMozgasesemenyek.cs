@@ -42,7 +42,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public M_hardvertipusokRow NewM_hardvertipusokRow() { return (M_hardvertipusokRow)NewRow(); }
             public void AddM_hardvertipusokRow(M_hardvertipusokRow row) { Rows.Add(row); }
-            public void RemoveM_hardvertipusokRow(M_hardvertipusokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_hardvertipusokRow(builder); }
         }
 
@@ -51,8 +50,6 @@ namespace WorktimeDAL
             internal M_hardvertipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class M_jarmuDataTable : TypedTable<M_jarmuRow>
@@ -67,7 +64,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public M_jarmuRow NewM_jarmuRow() { return (M_jarmuRow)NewRow(); }
             public void AddM_jarmuRow(M_jarmuRow row) { Rows.Add(row); }
-            public void RemoveM_jarmuRow(M_jarmuRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_jarmuRow(builder); }
         }
 
@@ -76,8 +72,6 @@ namespace WorktimeDAL
             internal M_jarmuRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class M_JeladokDataTable : TypedTable<M_JeladokRow>
@@ -92,7 +86,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public M_JeladokRow NewM_JeladokRow() { return (M_JeladokRow)NewRow(); }
             public void AddM_JeladokRow(M_JeladokRow row) { Rows.Add(row); }
-            public void RemoveM_JeladokRow(M_JeladokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_JeladokRow(builder); }
         }
 
@@ -101,8 +94,6 @@ namespace WorktimeDAL
             internal M_JeladokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class M_MozgasesemenyekLekDataTable : TypedTable<M_MozgasesemenyekLekRow>
@@ -127,20 +118,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn athaladtColumn { get { return Columns["athaladt"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn jarmuIDColumn { get { return Columns["jarmuID"]; } }
-            public DataColumn jegyszamColumn { get { return Columns["jegyszam"]; } }
-            public DataColumn jkartyaszamColumn { get { return Columns["jkartyaszam"]; } }
-            public DataColumn kartyaszamColumn { get { return Columns["kartyaszam"]; } }
-            public DataColumn olvasoidColumn { get { return Columns["olvasoid"]; } }
-            public DataColumn vendegColumn { get { return Columns["vendeg"]; } }
-            public DataColumn MegjegyzésColumn { get { return Columns["Megjegyzés"]; } }
-            public DataColumn mozgaskodidColumn { get { return Columns["mozgaskodid"]; } }
             public M_MozgasesemenyekLekRow NewM_MozgasesemenyekLekRow() { return (M_MozgasesemenyekLekRow)NewRow(); }
             public void AddM_MozgasesemenyekLekRow(M_MozgasesemenyekLekRow row) { Rows.Add(row); }
-            public void RemoveM_MozgasesemenyekLekRow(M_MozgasesemenyekLekRow row) { Rows.Remove(row); }
             public M_MozgasesemenyekLekRow FindByID(long ID) { return (M_MozgasesemenyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_MozgasesemenyekLekRow(builder); }
         }
@@ -150,41 +131,25 @@ namespace WorktimeDAL
             internal M_MozgasesemenyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public bool athaladt { get { return Get<bool>("athaladt"); } set { Set("athaladt", value); } }
-            public bool IsathaladtNull() { return IsNull("athaladt"); }
-            public void SetathaladtNull() { this["athaladt"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public long jarmuID { get { return Get<long>("jarmuID"); } set { Set("jarmuID", value); } }
             public bool IsjarmuIDNull() { return IsNull("jarmuID"); }
-            public void SetjarmuIDNull() { this["jarmuID"] = DBNull.Value; }
             public string jegyszam { get { return Get<string>("jegyszam"); } set { Set("jegyszam", value); } }
             public bool IsjegyszamNull() { return IsNull("jegyszam"); }
-            public void SetjegyszamNull() { this["jegyszam"] = DBNull.Value; }
             public string jkartyaszam { get { return Get<string>("jkartyaszam"); } set { Set("jkartyaszam", value); } }
             public bool IsjkartyaszamNull() { return IsNull("jkartyaszam"); }
-            public void SetjkartyaszamNull() { this["jkartyaszam"] = DBNull.Value; }
             public long kartyaszam { get { return Get<long>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
-            public void SetkartyaszamNull() { this["kartyaszam"] = DBNull.Value; }
             public long olvasoid { get { return Get<long>("olvasoid"); } set { Set("olvasoid", value); } }
             public bool IsolvasoidNull() { return IsNull("olvasoid"); }
-            public void SetolvasoidNull() { this["olvasoid"] = DBNull.Value; }
             public bool vendeg { get { return Get<bool>("vendeg"); } set { Set("vendeg", value); } }
             public bool IsvendegNull() { return IsNull("vendeg"); }
-            public void SetvendegNull() { this["vendeg"] = DBNull.Value; }
             public string Megjegyzés { get { return Get<string>("Megjegyzés"); } set { Set("Megjegyzés", value); } }
-            public bool IsMegjegyzésNull() { return IsNull("Megjegyzés"); }
-            public void SetMegjegyzésNull() { this["Megjegyzés"] = DBNull.Value; }
             public long mozgaskodid { get { return Get<long>("mozgaskodid"); } set { Set("mozgaskodid", value); } }
-            public bool IsmozgaskodidNull() { return IsNull("mozgaskodid"); }
-            public void SetmozgaskodidNull() { this["mozgaskodid"] = DBNull.Value; }
         }
 
         public partial class M_OlvasokDataTable : TypedTable<M_OlvasokRow>
@@ -199,7 +164,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public M_OlvasokRow NewM_OlvasokRow() { return (M_OlvasokRow)NewRow(); }
             public void AddM_OlvasokRow(M_OlvasokRow row) { Rows.Add(row); }
-            public void RemoveM_OlvasokRow(M_OlvasokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_OlvasokRow(builder); }
         }
 
@@ -208,8 +172,6 @@ namespace WorktimeDAL
             internal M_OlvasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class M_SzemelyekDataTable : TypedTable<M_SzemelyekRow>
@@ -224,7 +186,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public M_SzemelyekRow NewM_SzemelyekRow() { return (M_SzemelyekRow)NewRow(); }
             public void AddM_SzemelyekRow(M_SzemelyekRow row) { Rows.Add(row); }
-            public void RemoveM_SzemelyekRow(M_SzemelyekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new M_SzemelyekRow(builder); }
         }
 
@@ -233,8 +194,6 @@ namespace WorktimeDAL
             internal M_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

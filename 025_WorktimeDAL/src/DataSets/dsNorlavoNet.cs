@@ -36,16 +36,9 @@ namespace WorktimeDAL
                 Col("kulcs", typeof(string));
             }
 
-            public DataColumn Ertek_sColumn { get { return Columns["Ertek_s"]; } }
-            public DataColumn EszkozIDColumn { get { return Columns["EszkozID"]; } }
-            public DataColumn KulcsResColumn { get { return Columns["KulcsRes"]; } }
-            public DataColumn LetrehozvaColumn { get { return Columns["Letrehozva"]; } }
-            public DataColumn StatusIdColumn { get { return Columns["StatusId"]; } }
-            public DataColumn ipcimColumn { get { return Columns["ipcim"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public AutoPayLiveStatusRow NewAutoPayLiveStatusRow() { return (AutoPayLiveStatusRow)NewRow(); }
             public void AddAutoPayLiveStatusRow(AutoPayLiveStatusRow row) { Rows.Add(row); }
-            public void RemoveAutoPayLiveStatusRow(AutoPayLiveStatusRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AutoPayLiveStatusRow(builder); }
         }
 
@@ -54,26 +47,12 @@ namespace WorktimeDAL
             internal AutoPayLiveStatusRow(DataRowBuilder rb) : base(rb) { }
 
             public string Ertek_s { get { return Get<string>("Ertek_s"); } set { Set("Ertek_s", value); } }
-            public bool IsErtek_sNull() { return IsNull("Ertek_s"); }
-            public void SetErtek_sNull() { this["Ertek_s"] = DBNull.Value; }
             public long EszkozID { get { return Get<long>("EszkozID"); } set { Set("EszkozID", value); } }
-            public bool IsEszkozIDNull() { return IsNull("EszkozID"); }
-            public void SetEszkozIDNull() { this["EszkozID"] = DBNull.Value; }
             public string KulcsRes { get { return Get<string>("KulcsRes"); } set { Set("KulcsRes", value); } }
-            public bool IsKulcsResNull() { return IsNull("KulcsRes"); }
-            public void SetKulcsResNull() { this["KulcsRes"] = DBNull.Value; }
             public DateTime Letrehozva { get { return Get<DateTime>("Letrehozva"); } set { Set("Letrehozva", value); } }
-            public bool IsLetrehozvaNull() { return IsNull("Letrehozva"); }
-            public void SetLetrehozvaNull() { this["Letrehozva"] = DBNull.Value; }
             public string StatusId { get { return Get<string>("StatusId"); } set { Set("StatusId", value); } }
-            public bool IsStatusIdNull() { return IsNull("StatusId"); }
-            public void SetStatusIdNull() { this["StatusId"] = DBNull.Value; }
             public string ipcim { get { return Get<string>("ipcim"); } set { Set("ipcim", value); } }
-            public bool IsipcimNull() { return IsNull("ipcim"); }
-            public void SetipcimNull() { this["ipcim"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
         }
 
         public partial class BeallitasokEditDataTable : TypedTable<BeallitasokEditRow>
@@ -93,7 +72,6 @@ namespace WorktimeDAL
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
             public BeallitasokEditRow NewBeallitasokEditRow() { return (BeallitasokEditRow)NewRow(); }
             public void AddBeallitasokEditRow(BeallitasokEditRow row) { Rows.Add(row); }
-            public void RemoveBeallitasokEditRow(BeallitasokEditRow row) { Rows.Remove(row); }
             public BeallitasokEditRow FindByid(long id) { return (BeallitasokEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokEditRow(builder); }
         }
@@ -103,14 +81,8 @@ namespace WorktimeDAL
             internal BeallitasokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
         }
 
         public partial class ParkoloOraStauszDataTable : TypedTable<ParkoloOraStauszRow>
@@ -125,7 +97,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public ParkoloOraStauszRow NewParkoloOraStauszRow() { return (ParkoloOraStauszRow)NewRow(); }
             public void AddParkoloOraStauszRow(ParkoloOraStauszRow row) { Rows.Add(row); }
-            public void RemoveParkoloOraStauszRow(ParkoloOraStauszRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ParkoloOraStauszRow(builder); }
         }
 
@@ -134,8 +105,6 @@ namespace WorktimeDAL
             internal ParkoloOraStauszRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

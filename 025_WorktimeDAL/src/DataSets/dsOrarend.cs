@@ -51,7 +51,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DiakokRow NewDiakokRow() { return (DiakokRow)NewRow(); }
             public void AddDiakokRow(DiakokRow row) { Rows.Add(row); }
-            public void RemoveDiakokRow(DiakokRow row) { Rows.Remove(row); }
             public DiakokRow FindByID(long ID) { return (DiakokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DiakokRow(builder); }
         }
@@ -61,11 +60,8 @@ namespace WorktimeDAL
             internal DiakokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class editOrarendDataTable : TypedTable<editOrarendRow>
@@ -83,13 +79,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn IdoKezdesColumn { get { return Columns["IdoKezdes"]; } }
-            public DataColumn IdoVegezColumn { get { return Columns["IdoVegez"]; } }
-            public DataColumn OraNevColumn { get { return Columns["OraNev"]; } }
-            public DataColumn OraSorszamColumn { get { return Columns["OraSorszam"]; } }
             public editOrarendRow NeweditOrarendRow() { return (editOrarendRow)NewRow(); }
             public void AddeditOrarendRow(editOrarendRow row) { Rows.Add(row); }
-            public void RemoveeditOrarendRow(editOrarendRow row) { Rows.Remove(row); }
             public editOrarendRow FindByID(long ID) { return (editOrarendRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editOrarendRow(builder); }
         }
@@ -99,20 +90,10 @@ namespace WorktimeDAL
             internal editOrarendRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string IdoKezdes { get { return Get<string>("IdoKezdes"); } set { Set("IdoKezdes", value); } }
-            public bool IsIdoKezdesNull() { return IsNull("IdoKezdes"); }
-            public void SetIdoKezdesNull() { this["IdoKezdes"] = DBNull.Value; }
             public string IdoVegez { get { return Get<string>("IdoVegez"); } set { Set("IdoVegez", value); } }
-            public bool IsIdoVegezNull() { return IsNull("IdoVegez"); }
-            public void SetIdoVegezNull() { this["IdoVegez"] = DBNull.Value; }
             public string OraNev { get { return Get<string>("OraNev"); } set { Set("OraNev", value); } }
-            public bool IsOraNevNull() { return IsNull("OraNev"); }
-            public void SetOraNevNull() { this["OraNev"] = DBNull.Value; }
             public string OraSorszam { get { return Get<string>("OraSorszam"); } set { Set("OraSorszam", value); } }
-            public bool IsOraSorszamNull() { return IsNull("OraSorszam"); }
-            public void SetOraSorszamNull() { this["OraSorszam"] = DBNull.Value; }
         }
 
         public partial class editSzunetDataTable : TypedTable<editSzunetRow>
@@ -133,16 +114,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn datumIgColumn { get { return Columns["datumIg"]; } }
-            public DataColumn datumTolColumn { get { return Columns["datumTol"]; } }
-            public DataColumn id_diakColumn { get { return Columns["id_diak"]; } }
-            public DataColumn id_felhasznalokColumn { get { return Columns["id_felhasznalok"]; } }
-            public DataColumn id_tanarColumn { get { return Columns["id_tanar"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
-            public DataColumn osztalyColumn { get { return Columns["osztaly"]; } }
             public editSzunetRow NeweditSzunetRow() { return (editSzunetRow)NewRow(); }
             public void AddeditSzunetRow(editSzunetRow row) { Rows.Add(row); }
-            public void RemoveeditSzunetRow(editSzunetRow row) { Rows.Remove(row); }
             public editSzunetRow FindByID(long ID) { return (editSzunetRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editSzunetRow(builder); }
         }
@@ -152,29 +126,15 @@ namespace WorktimeDAL
             internal editSzunetRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime datumIg { get { return Get<DateTime>("datumIg"); } set { Set("datumIg", value); } }
-            public bool IsdatumIgNull() { return IsNull("datumIg"); }
-            public void SetdatumIgNull() { this["datumIg"] = DBNull.Value; }
             public DateTime datumTol { get { return Get<DateTime>("datumTol"); } set { Set("datumTol", value); } }
-            public bool IsdatumTolNull() { return IsNull("datumTol"); }
-            public void SetdatumTolNull() { this["datumTol"] = DBNull.Value; }
             public long id_diak { get { return Get<long>("id_diak"); } set { Set("id_diak", value); } }
-            public bool Isid_diakNull() { return IsNull("id_diak"); }
-            public void Setid_diakNull() { this["id_diak"] = DBNull.Value; }
             public long id_felhasznalok { get { return Get<long>("id_felhasznalok"); } set { Set("id_felhasznalok", value); } }
-            public bool Isid_felhasznalokNull() { return IsNull("id_felhasznalok"); }
-            public void Setid_felhasznalokNull() { this["id_felhasznalok"] = DBNull.Value; }
             public long id_tanar { get { return Get<long>("id_tanar"); } set { Set("id_tanar", value); } }
-            public bool Isid_tanarNull() { return IsNull("id_tanar"); }
-            public void Setid_tanarNull() { this["id_tanar"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
             public string osztaly { get { return Get<string>("osztaly"); } set { Set("osztaly", value); } }
             public bool IsosztalyNull() { return IsNull("osztaly"); }
-            public void SetosztalyNull() { this["osztaly"] = DBNull.Value; }
         }
 
         public partial class FelhasznalokDiakDataTable : TypedTable<FelhasznalokDiakRow>
@@ -192,7 +152,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public FelhasznalokDiakRow NewFelhasznalokDiakRow() { return (FelhasznalokDiakRow)NewRow(); }
             public void AddFelhasznalokDiakRow(FelhasznalokDiakRow row) { Rows.Add(row); }
-            public void RemoveFelhasznalokDiakRow(FelhasznalokDiakRow row) { Rows.Remove(row); }
             public FelhasznalokDiakRow FindByID(long ID) { return (FelhasznalokDiakRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokDiakRow(builder); }
         }
@@ -202,11 +161,8 @@ namespace WorktimeDAL
             internal FelhasznalokDiakRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class OrarendDataTable : TypedTable<OrarendRow>
@@ -221,10 +177,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn OraNevColumn { get { return Columns["OraNev"]; } }
             public OrarendRow NewOrarendRow() { return (OrarendRow)NewRow(); }
             public void AddOrarendRow(OrarendRow row) { Rows.Add(row); }
-            public void RemoveOrarendRow(OrarendRow row) { Rows.Remove(row); }
             public OrarendRow FindByID(long ID) { return (OrarendRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OrarendRow(builder); }
         }
@@ -234,11 +188,7 @@ namespace WorktimeDAL
             internal OrarendRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string OraNev { get { return Get<string>("OraNev"); } set { Set("OraNev", value); } }
-            public bool IsOraNevNull() { return IsNull("OraNev"); }
-            public void SetOraNevNull() { this["OraNev"] = DBNull.Value; }
         }
 
         public partial class OsztalyokDiakDataTable : TypedTable<OsztalyokDiakRow>
@@ -250,10 +200,8 @@ namespace WorktimeDAL
                 Col("osztaly", typeof(string));
             }
 
-            public DataColumn osztalyColumn { get { return Columns["osztaly"]; } }
             public OsztalyokDiakRow NewOsztalyokDiakRow() { return (OsztalyokDiakRow)NewRow(); }
             public void AddOsztalyokDiakRow(OsztalyokDiakRow row) { Rows.Add(row); }
-            public void RemoveOsztalyokDiakRow(OsztalyokDiakRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokDiakRow(builder); }
         }
 
@@ -263,7 +211,6 @@ namespace WorktimeDAL
 
             public string osztaly { get { return Get<string>("osztaly"); } set { Set("osztaly", value); } }
             public bool IsosztalyNull() { return IsNull("osztaly"); }
-            public void SetosztalyNull() { this["osztaly"] = DBNull.Value; }
         }
 
         public partial class SzunetDataTable : TypedTable<SzunetRow>
@@ -287,19 +234,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn datumIgColumn { get { return Columns["datumIg"]; } }
-            public DataColumn datumTolColumn { get { return Columns["datumTol"]; } }
-            public DataColumn diakNevColumn { get { return Columns["diakNev"]; } }
-            public DataColumn felhasznaloNevColumn { get { return Columns["felhasznaloNev"]; } }
-            public DataColumn id_diakColumn { get { return Columns["id_diak"]; } }
-            public DataColumn id_felhasznalokColumn { get { return Columns["id_felhasznalok"]; } }
-            public DataColumn id_tanarColumn { get { return Columns["id_tanar"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
-            public DataColumn osztalyColumn { get { return Columns["osztaly"]; } }
-            public DataColumn tanarNevColumn { get { return Columns["tanarNev"]; } }
             public SzunetRow NewSzunetRow() { return (SzunetRow)NewRow(); }
             public void AddSzunetRow(SzunetRow row) { Rows.Add(row); }
-            public void RemoveSzunetRow(SzunetRow row) { Rows.Remove(row); }
             public SzunetRow FindByID(long ID) { return (SzunetRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzunetRow(builder); }
         }
@@ -309,38 +246,18 @@ namespace WorktimeDAL
             internal SzunetRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime datumIg { get { return Get<DateTime>("datumIg"); } set { Set("datumIg", value); } }
-            public bool IsdatumIgNull() { return IsNull("datumIg"); }
-            public void SetdatumIgNull() { this["datumIg"] = DBNull.Value; }
             public DateTime datumTol { get { return Get<DateTime>("datumTol"); } set { Set("datumTol", value); } }
-            public bool IsdatumTolNull() { return IsNull("datumTol"); }
-            public void SetdatumTolNull() { this["datumTol"] = DBNull.Value; }
             public string diakNev { get { return Get<string>("diakNev"); } set { Set("diakNev", value); } }
-            public bool IsdiakNevNull() { return IsNull("diakNev"); }
-            public void SetdiakNevNull() { this["diakNev"] = DBNull.Value; }
             public string felhasznaloNev { get { return Get<string>("felhasznaloNev"); } set { Set("felhasznaloNev", value); } }
-            public bool IsfelhasznaloNevNull() { return IsNull("felhasznaloNev"); }
-            public void SetfelhasznaloNevNull() { this["felhasznaloNev"] = DBNull.Value; }
             public long id_diak { get { return Get<long>("id_diak"); } set { Set("id_diak", value); } }
-            public bool Isid_diakNull() { return IsNull("id_diak"); }
-            public void Setid_diakNull() { this["id_diak"] = DBNull.Value; }
             public long id_felhasznalok { get { return Get<long>("id_felhasznalok"); } set { Set("id_felhasznalok", value); } }
-            public bool Isid_felhasznalokNull() { return IsNull("id_felhasznalok"); }
-            public void Setid_felhasznalokNull() { this["id_felhasznalok"] = DBNull.Value; }
             public long id_tanar { get { return Get<long>("id_tanar"); } set { Set("id_tanar", value); } }
-            public bool Isid_tanarNull() { return IsNull("id_tanar"); }
-            public void Setid_tanarNull() { this["id_tanar"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
             public string osztaly { get { return Get<string>("osztaly"); } set { Set("osztaly", value); } }
             public bool IsosztalyNull() { return IsNull("osztaly"); }
-            public void SetosztalyNull() { this["osztaly"] = DBNull.Value; }
             public string tanarNev { get { return Get<string>("tanarNev"); } set { Set("tanarNev", value); } }
-            public bool IstanarNevNull() { return IsNull("tanarNev"); }
-            public void SettanarNevNull() { this["tanarNev"] = DBNull.Value; }
         }
 
         public partial class TanarokDataTable : TypedTable<TanarokRow>
@@ -358,7 +275,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TanarokRow NewTanarokRow() { return (TanarokRow)NewRow(); }
             public void AddTanarokRow(TanarokRow row) { Rows.Add(row); }
-            public void RemoveTanarokRow(TanarokRow row) { Rows.Remove(row); }
             public TanarokRow FindByID(long ID) { return (TanarokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TanarokRow(builder); }
         }
@@ -368,11 +284,8 @@ namespace WorktimeDAL
             internal TanarokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

@@ -39,7 +39,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public OlvasokLekRow NewOlvasokLekRow() { return (OlvasokLekRow)NewRow(); }
             public void AddOlvasokLekRow(OlvasokLekRow row) { Rows.Add(row); }
-            public void RemoveOlvasokLekRow(OlvasokLekRow row) { Rows.Remove(row); }
             public OlvasokLekRow FindByid(long id) { return (OlvasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OlvasokLekRow(builder); }
         }
@@ -49,11 +48,8 @@ namespace WorktimeDAL
             internal OlvasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class OSZ_KulcsokLekDataTable : TypedTable<OSZ_KulcsokLekRow>
@@ -71,7 +67,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public OSZ_KulcsokLekRow NewOSZ_KulcsokLekRow() { return (OSZ_KulcsokLekRow)NewRow(); }
             public void AddOSZ_KulcsokLekRow(OSZ_KulcsokLekRow row) { Rows.Add(row); }
-            public void RemoveOSZ_KulcsokLekRow(OSZ_KulcsokLekRow row) { Rows.Remove(row); }
             public OSZ_KulcsokLekRow FindByID(long ID) { return (OSZ_KulcsokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OSZ_KulcsokLekRow(builder); }
         }
@@ -81,11 +76,8 @@ namespace WorktimeDAL
             internal OSZ_KulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class OsztalyokDataTable : TypedTable<OsztalyokRow>
@@ -104,10 +96,7 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn UModositvaColumn { get { return Columns["UModositva"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn SzuloIDColumn { get { return Columns["SzuloID"]; } }
-            public DataColumn HierarchiaSorszamColumn { get { return Columns["HierarchiaSorszam"]; } }
             public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
             public OsztalyokRow NewOsztalyokRow() { return (OsztalyokRow)NewRow(); }
             public void AddOsztalyokRow(OsztalyokRow row) { Rows.Add(row); }
@@ -121,23 +110,16 @@ namespace WorktimeDAL
             internal OsztalyokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public bool UModositva { get { return Get<bool>("UModositva"); } set { Set("UModositva", value); } }
             public bool IsUModositvaNull() { return IsNull("UModositva"); }
-            public void SetUModositvaNull() { this["UModositva"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long SzuloID { get { return Get<long>("SzuloID"); } set { Set("SzuloID", value); } }
             public bool IsSzuloIDNull() { return IsNull("SzuloID"); }
-            public void SetSzuloIDNull() { this["SzuloID"] = DBNull.Value; }
             public string HierarchiaSorszam { get { return Get<string>("HierarchiaSorszam"); } set { Set("HierarchiaSorszam", value); } }
             public bool IsHierarchiaSorszamNull() { return IsNull("HierarchiaSorszam"); }
-            public void SetHierarchiaSorszamNull() { this["HierarchiaSorszam"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
         }
 
         public partial class editOsztalyokDataTable : TypedTable<editOsztalyokRow>
@@ -152,10 +134,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn SzuloIDColumn { get { return Columns["SzuloID"]; } }
             public editOsztalyokRow NeweditOsztalyokRow() { return (editOsztalyokRow)NewRow(); }
             public void AddeditOsztalyokRow(editOsztalyokRow row) { Rows.Add(row); }
-            public void RemoveeditOsztalyokRow(editOsztalyokRow row) { Rows.Remove(row); }
             public editOsztalyokRow FindByID(long ID) { return (editOsztalyokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editOsztalyokRow(builder); }
         }
@@ -165,11 +145,8 @@ namespace WorktimeDAL
             internal editOsztalyokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long SzuloID { get { return Get<long>("SzuloID"); } set { Set("SzuloID", value); } }
             public bool IsSzuloIDNull() { return IsNull("SzuloID"); }
-            public void SetSzuloIDNull() { this["SzuloID"] = DBNull.Value; }
         }
 
     }

@@ -28,6 +28,7 @@ namespace WorktimeDAL
             Tables.Add(new P_joghozzarendelDataTable());
             Tables.Add(new P_varakozokDataTable());
             Tables.Add(new P_BelepJogokLekDataTable());
+            Tables.Add(new kedvezmenymatricaDataTable());
         }
 
         public dijszabasDataTable dijszabas { get { return (dijszabasDataTable)Tables["dijszabas"]; } }
@@ -66,6 +67,8 @@ namespace WorktimeDAL
 
         public P_BelepJogokLekDataTable P_BelepJogokLek { get { return (P_BelepJogokLekDataTable)Tables["P_BelepJogokLek"]; } }
 
+        public kedvezmenymatricaDataTable kedvezmenymatrica { get { return (kedvezmenymatricaDataTable)Tables["kedvezmenymatrica"]; } }
+
         public partial class dijszabasDataTable : TypedTable<dijszabasRow>
         {
             public dijszabasDataTable() : base("dijszabas") { }
@@ -98,10 +101,8 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public DataColumn szamlazasiegysegColumn { get { return Columns["szamlazasiegyseg"]; } }
             public DataColumn tavozasiegysegColumn { get { return Columns["tavozasiegyseg"]; } }
-            public DataColumn vegColumn { get { return Columns["veg"]; } }
             public dijszabasRow NewdijszabasRow() { return (dijszabasRow)NewRow(); }
             public void AdddijszabasRow(dijszabasRow row) { Rows.Add(row); }
-            public void RemovedijszabasRow(dijszabasRow row) { Rows.Remove(row); }
             public dijszabasRow FindByid(long id) { return (dijszabasRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new dijszabasRow(builder); }
         }
@@ -111,41 +112,19 @@ namespace WorktimeDAL
             internal dijszabasRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string egysegar { get { return Get<string>("egysegar"); } set { Set("egysegar", value); } }
-            public bool IsegysegarNull() { return IsNull("egysegar"); }
-            public void SetegysegarNull() { this["egysegar"] = DBNull.Value; }
             public long id_ingyenesidoegyseg { get { return Get<long>("id_ingyenesidoegyseg"); } set { Set("id_ingyenesidoegyseg", value); } }
-            public bool Isid_ingyenesidoegysegNull() { return IsNull("id_ingyenesidoegyseg"); }
-            public void Setid_ingyenesidoegysegNull() { this["id_ingyenesidoegyseg"] = DBNull.Value; }
             public long id_szamitasimod { get { return Get<long>("id_szamitasimod"); } set { Set("id_szamitasimod", value); } }
-            public bool Isid_szamitasimodNull() { return IsNull("id_szamitasimod"); }
-            public void Setid_szamitasimodNull() { this["id_szamitasimod"] = DBNull.Value; }
             public long id_szamlazasidoegyseg { get { return Get<long>("id_szamlazasidoegyseg"); } set { Set("id_szamlazasidoegyseg", value); } }
-            public bool Isid_szamlazasidoegysegNull() { return IsNull("id_szamlazasidoegyseg"); }
-            public void Setid_szamlazasidoegysegNull() { this["id_szamlazasidoegyseg"] = DBNull.Value; }
             public long id_tavozasidoegyseg { get { return Get<long>("id_tavozasidoegyseg"); } set { Set("id_tavozasidoegyseg", value); } }
-            public bool Isid_tavozasidoegysegNull() { return IsNull("id_tavozasidoegyseg"); }
-            public void Setid_tavozasidoegysegNull() { this["id_tavozasidoegyseg"] = DBNull.Value; }
             public string ingyenesegyseg { get { return Get<string>("ingyenesegyseg"); } set { Set("ingyenesegyseg", value); } }
-            public bool IsingyenesegysegNull() { return IsNull("ingyenesegyseg"); }
-            public void SetingyenesegysegNull() { this["ingyenesegyseg"] = DBNull.Value; }
             public DateTime kezdet { get { return Get<DateTime>("kezdet"); } set { Set("kezdet", value); } }
-            public bool IskezdetNull() { return IsNull("kezdet"); }
-            public void SetkezdetNull() { this["kezdet"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string szamlazasiegyseg { get { return Get<string>("szamlazasiegyseg"); } set { Set("szamlazasiegyseg", value); } }
-            public bool IsszamlazasiegysegNull() { return IsNull("szamlazasiegyseg"); }
-            public void SetszamlazasiegysegNull() { this["szamlazasiegyseg"] = DBNull.Value; }
             public string tavozasiegyseg { get { return Get<string>("tavozasiegyseg"); } set { Set("tavozasiegyseg", value); } }
-            public bool IstavozasiegysegNull() { return IsNull("tavozasiegyseg"); }
-            public void SettavozasiegysegNull() { this["tavozasiegyseg"] = DBNull.Value; }
             public string veg { get { return Get<string>("veg"); } set { Set("veg", value); } }
             public bool IsvegNull() { return IsNull("veg"); }
-            public void SetvegNull() { this["veg"] = DBNull.Value; }
         }
 
         public partial class idoegysegDataTable : TypedTable<idoegysegRow>
@@ -162,10 +141,8 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn percColumn { get { return Columns["perc"]; } }
             public idoegysegRow NewidoegysegRow() { return (idoegysegRow)NewRow(); }
             public void AddidoegysegRow(idoegysegRow row) { Rows.Add(row); }
-            public void RemoveidoegysegRow(idoegysegRow row) { Rows.Remove(row); }
             public idoegysegRow FindByid(long id) { return (idoegysegRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new idoegysegRow(builder); }
         }
@@ -175,14 +152,9 @@ namespace WorktimeDAL
             internal idoegysegRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string perc { get { return Get<string>("perc"); } set { Set("perc", value); } }
-            public bool IspercNull() { return IsNull("perc"); }
-            public void SetpercNull() { this["perc"] = DBNull.Value; }
         }
 
         public partial class kedvezmenytipusDataTable : TypedTable<kedvezmenytipusRow>
@@ -200,13 +172,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn egyseglevonashatulrolColumn { get { return Columns["egyseglevonashatulrol"]; } }
-            public DataColumn kedvezmenyegysegColumn { get { return Columns["kedvezmenyegyseg"]; } }
-            public DataColumn kedvezmenyszazalekColumn { get { return Columns["kedvezmenyszazalek"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public kedvezmenytipusRow NewkedvezmenytipusRow() { return (kedvezmenytipusRow)NewRow(); }
             public void AddkedvezmenytipusRow(kedvezmenytipusRow row) { Rows.Add(row); }
-            public void RemovekedvezmenytipusRow(kedvezmenytipusRow row) { Rows.Remove(row); }
             public kedvezmenytipusRow FindByid(long id) { return (kedvezmenytipusRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new kedvezmenytipusRow(builder); }
         }
@@ -216,20 +184,11 @@ namespace WorktimeDAL
             internal kedvezmenytipusRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string egyseglevonashatulrol { get { return Get<string>("egyseglevonashatulrol"); } set { Set("egyseglevonashatulrol", value); } }
-            public bool IsegyseglevonashatulrolNull() { return IsNull("egyseglevonashatulrol"); }
-            public void SetegyseglevonashatulrolNull() { this["egyseglevonashatulrol"] = DBNull.Value; }
             public string kedvezmenyegyseg { get { return Get<string>("kedvezmenyegyseg"); } set { Set("kedvezmenyegyseg", value); } }
-            public bool IskedvezmenyegysegNull() { return IsNull("kedvezmenyegyseg"); }
-            public void SetkedvezmenyegysegNull() { this["kedvezmenyegyseg"] = DBNull.Value; }
             public string kedvezmenyszazalek { get { return Get<string>("kedvezmenyszazalek"); } set { Set("kedvezmenyszazalek", value); } }
-            public bool IskedvezmenyszazalekNull() { return IsNull("kedvezmenyszazalek"); }
-            public void SetkedvezmenyszazalekNull() { this["kedvezmenyszazalek"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class P_CegekDataTable : TypedTable<P_CegekRow>
@@ -247,7 +206,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public P_CegekRow NewP_CegekRow() { return (P_CegekRow)NewRow(); }
             public void AddP_CegekRow(P_CegekRow row) { Rows.Add(row); }
-            public void RemoveP_CegekRow(P_CegekRow row) { Rows.Remove(row); }
             public P_CegekRow FindByID(long ID) { return (P_CegekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_CegekRow(builder); }
         }
@@ -257,11 +215,8 @@ namespace WorktimeDAL
             internal P_CegekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class P_hazirendDataTable : TypedTable<P_hazirendRow>
@@ -290,20 +245,8 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn kezdetColumn { get { return Columns["kezdet"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn vegColumn { get { return Columns["veg"]; } }
-            public DataColumn belepes_nincsantipassbackColumn { get { return Columns["belepes_nincsantipassback"]; } }
-            public DataColumn belephet_ismeretlen_potkocsiColumn { get { return Columns["belephet_ismeretlen_potkocsi"]; } }
-            public DataColumn belephet_ismeretlen_vontatoColumn { get { return Columns["belephet_ismeretlen_vontato"]; } }
-            public DataColumn kilepes_nincsantipassbackColumn { get { return Columns["kilepes_nincsantipassback"]; } }
-            public DataColumn kilephet_ismeretlen_potkocsiColumn { get { return Columns["kilephet_ismeretlen_potkocsi"]; } }
-            public DataColumn kilephet_ismeretlen_vontatoColumn { get { return Columns["kilephet_ismeretlen_vontato"]; } }
-            public DataColumn kilephet_masikpotkocsiColumn { get { return Columns["kilephet_masikpotkocsi"]; } }
-            public DataColumn kilephet_potkocsi_nincs_rendszamColumn { get { return Columns["kilephet_potkocsi_nincs_rendszam"]; } }
-            public DataColumn kilephet_tartozassal_potkocsiColumn { get { return Columns["kilephet_tartozassal_potkocsi"]; } }
-            public DataColumn kilephet_tartozassal_vontatoColumn { get { return Columns["kilephet_tartozassal_vontato"]; } }
             public P_hazirendRow NewP_hazirendRow() { return (P_hazirendRow)NewRow(); }
             public void AddP_hazirendRow(P_hazirendRow row) { Rows.Add(row); }
-            public void RemoveP_hazirendRow(P_hazirendRow row) { Rows.Remove(row); }
             public P_hazirendRow FindByid(long id) { return (P_hazirendRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_hazirendRow(builder); }
         }
@@ -313,47 +256,21 @@ namespace WorktimeDAL
             internal P_hazirendRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public DateTime kezdet { get { return Get<DateTime>("kezdet"); } set { Set("kezdet", value); } }
-            public bool IskezdetNull() { return IsNull("kezdet"); }
-            public void SetkezdetNull() { this["kezdet"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string veg { get { return Get<string>("veg"); } set { Set("veg", value); } }
             public bool IsvegNull() { return IsNull("veg"); }
-            public void SetvegNull() { this["veg"] = DBNull.Value; }
             public string belepes_nincsantipassback { get { return Get<string>("belepes_nincsantipassback"); } set { Set("belepes_nincsantipassback", value); } }
-            public bool Isbelepes_nincsantipassbackNull() { return IsNull("belepes_nincsantipassback"); }
-            public void Setbelepes_nincsantipassbackNull() { this["belepes_nincsantipassback"] = DBNull.Value; }
             public string belephet_ismeretlen_potkocsi { get { return Get<string>("belephet_ismeretlen_potkocsi"); } set { Set("belephet_ismeretlen_potkocsi", value); } }
-            public bool Isbelephet_ismeretlen_potkocsiNull() { return IsNull("belephet_ismeretlen_potkocsi"); }
-            public void Setbelephet_ismeretlen_potkocsiNull() { this["belephet_ismeretlen_potkocsi"] = DBNull.Value; }
             public string belephet_ismeretlen_vontato { get { return Get<string>("belephet_ismeretlen_vontato"); } set { Set("belephet_ismeretlen_vontato", value); } }
-            public bool Isbelephet_ismeretlen_vontatoNull() { return IsNull("belephet_ismeretlen_vontato"); }
-            public void Setbelephet_ismeretlen_vontatoNull() { this["belephet_ismeretlen_vontato"] = DBNull.Value; }
             public string kilepes_nincsantipassback { get { return Get<string>("kilepes_nincsantipassback"); } set { Set("kilepes_nincsantipassback", value); } }
-            public bool Iskilepes_nincsantipassbackNull() { return IsNull("kilepes_nincsantipassback"); }
-            public void Setkilepes_nincsantipassbackNull() { this["kilepes_nincsantipassback"] = DBNull.Value; }
             public string kilephet_ismeretlen_potkocsi { get { return Get<string>("kilephet_ismeretlen_potkocsi"); } set { Set("kilephet_ismeretlen_potkocsi", value); } }
-            public bool Iskilephet_ismeretlen_potkocsiNull() { return IsNull("kilephet_ismeretlen_potkocsi"); }
-            public void Setkilephet_ismeretlen_potkocsiNull() { this["kilephet_ismeretlen_potkocsi"] = DBNull.Value; }
             public string kilephet_ismeretlen_vontato { get { return Get<string>("kilephet_ismeretlen_vontato"); } set { Set("kilephet_ismeretlen_vontato", value); } }
-            public bool Iskilephet_ismeretlen_vontatoNull() { return IsNull("kilephet_ismeretlen_vontato"); }
-            public void Setkilephet_ismeretlen_vontatoNull() { this["kilephet_ismeretlen_vontato"] = DBNull.Value; }
             public string kilephet_masikpotkocsi { get { return Get<string>("kilephet_masikpotkocsi"); } set { Set("kilephet_masikpotkocsi", value); } }
-            public bool Iskilephet_masikpotkocsiNull() { return IsNull("kilephet_masikpotkocsi"); }
-            public void Setkilephet_masikpotkocsiNull() { this["kilephet_masikpotkocsi"] = DBNull.Value; }
             public string kilephet_potkocsi_nincs_rendszam { get { return Get<string>("kilephet_potkocsi_nincs_rendszam"); } set { Set("kilephet_potkocsi_nincs_rendszam", value); } }
-            public bool Iskilephet_potkocsi_nincs_rendszamNull() { return IsNull("kilephet_potkocsi_nincs_rendszam"); }
-            public void Setkilephet_potkocsi_nincs_rendszamNull() { this["kilephet_potkocsi_nincs_rendszam"] = DBNull.Value; }
             public string kilephet_tartozassal_potkocsi { get { return Get<string>("kilephet_tartozassal_potkocsi"); } set { Set("kilephet_tartozassal_potkocsi", value); } }
-            public bool Iskilephet_tartozassal_potkocsiNull() { return IsNull("kilephet_tartozassal_potkocsi"); }
-            public void Setkilephet_tartozassal_potkocsiNull() { this["kilephet_tartozassal_potkocsi"] = DBNull.Value; }
             public string kilephet_tartozassal_vontato { get { return Get<string>("kilephet_tartozassal_vontato"); } set { Set("kilephet_tartozassal_vontato", value); } }
-            public bool Iskilephet_tartozassal_vontatoNull() { return IsNull("kilephet_tartozassal_vontato"); }
-            public void Setkilephet_tartozassal_vontatoNull() { this["kilephet_tartozassal_vontato"] = DBNull.Value; }
         }
 
         public partial class P_jarmuDataTable : TypedTable<P_jarmuRow>
@@ -377,17 +294,10 @@ namespace WorktimeDAL
 
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
-            public DataColumn dolgozoColumn { get { return Columns["dolgozo"]; } }
-            public DataColumn kartyaszamColumn { get { return Columns["kartyaszam"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn potkocsiColumn { get { return Columns["potkocsi"]; } }
-            public DataColumn letiltvaColumn { get { return Columns["letiltva"]; } }
-            public DataColumn id_ceg_tulajdonosColumn { get { return Columns["id_ceg_tulajdonos"]; } }
-            public DataColumn id_osztalyColumn { get { return Columns["id_osztaly"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public P_jarmuRow NewP_jarmuRow() { return (P_jarmuRow)NewRow(); }
             public void AddP_jarmuRow(P_jarmuRow row) { Rows.Add(row); }
-            public void RemoveP_jarmuRow(P_jarmuRow row) { Rows.Remove(row); }
             public P_jarmuRow FindByid(long id) { return (P_jarmuRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_jarmuRow(builder); }
         }
@@ -397,35 +307,19 @@ namespace WorktimeDAL
             internal P_jarmuRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
             public string dolgozo { get { return Get<string>("dolgozo"); } set { Set("dolgozo", value); } }
-            public bool IsdolgozoNull() { return IsNull("dolgozo"); }
-            public void SetdolgozoNull() { this["dolgozo"] = DBNull.Value; }
             public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
-            public void SetkartyaszamNull() { this["kartyaszam"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string potkocsi { get { return Get<string>("potkocsi"); } set { Set("potkocsi", value); } }
             public bool IspotkocsiNull() { return IsNull("potkocsi"); }
-            public void SetpotkocsiNull() { this["potkocsi"] = DBNull.Value; }
             public string letiltva { get { return Get<string>("letiltva"); } set { Set("letiltva", value); } }
-            public bool IsletiltvaNull() { return IsNull("letiltva"); }
-            public void SetletiltvaNull() { this["letiltva"] = DBNull.Value; }
             public long id_ceg_tulajdonos { get { return Get<long>("id_ceg_tulajdonos"); } set { Set("id_ceg_tulajdonos", value); } }
-            public bool Isid_ceg_tulajdonosNull() { return IsNull("id_ceg_tulajdonos"); }
-            public void Setid_ceg_tulajdonosNull() { this["id_ceg_tulajdonos"] = DBNull.Value; }
             public long id_osztaly { get { return Get<long>("id_osztaly"); } set { Set("id_osztaly", value); } }
-            public bool Isid_osztalyNull() { return IsNull("id_osztaly"); }
-            public void Setid_osztalyNull() { this["id_osztaly"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
         }
 
         public partial class P_jarmuLekDataTable : TypedTable<P_jarmuLekRow>
@@ -447,17 +341,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn CegekNevColumn { get { return Columns["CegekNev"]; } }
-            public DataColumn dolgozoColumn { get { return Columns["dolgozo"]; } }
-            public DataColumn kartyaszamColumn { get { return Columns["kartyaszam"]; } }
-            public DataColumn letiltvaColumn { get { return Columns["letiltva"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn potkocsiColumn { get { return Columns["potkocsi"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
-            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
             public P_jarmuLekRow NewP_jarmuLekRow() { return (P_jarmuLekRow)NewRow(); }
             public void AddP_jarmuLekRow(P_jarmuLekRow row) { Rows.Add(row); }
-            public void RemoveP_jarmuLekRow(P_jarmuLekRow row) { Rows.Remove(row); }
             public P_jarmuLekRow FindByid(long id) { return (P_jarmuLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_jarmuLekRow(builder); }
         }
@@ -467,32 +354,18 @@ namespace WorktimeDAL
             internal P_jarmuLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string CegekNev { get { return Get<string>("CegekNev"); } set { Set("CegekNev", value); } }
-            public bool IsCegekNevNull() { return IsNull("CegekNev"); }
-            public void SetCegekNevNull() { this["CegekNev"] = DBNull.Value; }
             public string dolgozo { get { return Get<string>("dolgozo"); } set { Set("dolgozo", value); } }
-            public bool IsdolgozoNull() { return IsNull("dolgozo"); }
-            public void SetdolgozoNull() { this["dolgozo"] = DBNull.Value; }
             public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
-            public void SetkartyaszamNull() { this["kartyaszam"] = DBNull.Value; }
             public string letiltva { get { return Get<string>("letiltva"); } set { Set("letiltva", value); } }
-            public bool IsletiltvaNull() { return IsNull("letiltva"); }
-            public void SetletiltvaNull() { this["letiltva"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string potkocsi { get { return Get<string>("potkocsi"); } set { Set("potkocsi", value); } }
             public bool IspotkocsiNull() { return IsNull("potkocsi"); }
-            public void SetpotkocsiNull() { this["potkocsi"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
-            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
-            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
         }
 
         public partial class P_JarmuMozgasokLekDataTable : TypedTable<P_JarmuMozgasokLekRow>
@@ -531,34 +404,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn hatralevoIdoColumn { get { return Columns["hatralevoIdo"]; } }
-            public DataColumn id_jarmuColumn { get { return Columns["id_jarmu"]; } }
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
-            public DataColumn IrányColumn { get { return Columns["Irány"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
-            public DataColumn utolsokezibeavatkozasColumn { get { return Columns["utolsokezibeavatkozas"]; } }
-            public DataColumn kepColumn { get { return Columns["kep"]; } }
-            public DataColumn lezarvaColumn { get { return Columns["lezarva"]; } }
-            public DataColumn modositvaColumn { get { return Columns["modositva"]; } }
-            public DataColumn mozgaskodhwserverColumn { get { return Columns["mozgaskodhwserver"]; } }
-            public DataColumn portas_bevatkozhatColumn { get { return Columns["portas_bevatkozhat"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
-            public DataColumn PortakNevColumn { get { return Columns["PortakNev"]; } }
-            public DataColumn felismertrendszamColumn { get { return Columns["felismertrendszam"]; } }
-            public DataColumn id_felhasznaloColumn { get { return Columns["id_felhasznalo"]; } }
-            public DataColumn id_fenykepColumn { get { return Columns["id_fenykep"]; } }
-            public DataColumn id_mozgasesemenyColumn { get { return Columns["id_mozgasesemeny"]; } }
-            public DataColumn id_portaColumn { get { return Columns["id_porta"]; } }
-            public DataColumn id_statuszColumn { get { return Columns["id_statusz"]; } }
-            public DataColumn letrehozvaColumn { get { return Columns["letrehozva"]; } }
-            public DataColumn mozgaskodoknevhwsColumn { get { return Columns["mozgaskodoknevhws"]; } }
-            public DataColumn mozgaskodoknevportasColumn { get { return Columns["mozgaskodoknevportas"]; } }
-            public DataColumn mozgaskodportasColumn { get { return Columns["mozgaskodportas"]; } }
-            public DataColumn olvasonevColumn { get { return Columns["olvasonev"]; } }
-            public DataColumn varakozo_statusznevColumn { get { return Columns["varakozo_statusznev"]; } }
             public P_JarmuMozgasokLekRow NewP_JarmuMozgasokLekRow() { return (P_JarmuMozgasokLekRow)NewRow(); }
             public void AddP_JarmuMozgasokLekRow(P_JarmuMozgasokLekRow row) { Rows.Add(row); }
-            public void RemoveP_JarmuMozgasokLekRow(P_JarmuMozgasokLekRow row) { Rows.Remove(row); }
             public P_JarmuMozgasokLekRow FindByid(long id) { return (P_JarmuMozgasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_JarmuMozgasokLekRow(builder); }
         }
@@ -568,83 +417,36 @@ namespace WorktimeDAL
             internal P_JarmuMozgasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string hatralevoIdo { get { return Get<string>("hatralevoIdo"); } set { Set("hatralevoIdo", value); } }
-            public bool IshatralevoIdoNull() { return IsNull("hatralevoIdo"); }
-            public void SethatralevoIdoNull() { this["hatralevoIdo"] = DBNull.Value; }
             public long id_jarmu { get { return Get<long>("id_jarmu"); } set { Set("id_jarmu", value); } }
-            public bool Isid_jarmuNull() { return IsNull("id_jarmu"); }
-            public void Setid_jarmuNull() { this["id_jarmu"] = DBNull.Value; }
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public string Irány { get { return Get<string>("Irány"); } set { Set("Irány", value); } }
-            public bool IsIrányNull() { return IsNull("Irány"); }
-            public void SetIrányNull() { this["Irány"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
             public DateTime utolsokezibeavatkozas { get { return Get<DateTime>("utolsokezibeavatkozas"); } set { Set("utolsokezibeavatkozas", value); } }
             public bool IsutolsokezibeavatkozasNull() { return IsNull("utolsokezibeavatkozas"); }
-            public void SetutolsokezibeavatkozasNull() { this["utolsokezibeavatkozas"] = DBNull.Value; }
             public byte[] kep { get { return Get<byte[]>("kep"); } set { Set("kep", value); } }
-            public bool IskepNull() { return IsNull("kep"); }
-            public void SetkepNull() { this["kep"] = DBNull.Value; }
             public bool lezarva { get { return Get<bool>("lezarva"); } set { Set("lezarva", value); } }
-            public bool IslezarvaNull() { return IsNull("lezarva"); }
-            public void SetlezarvaNull() { this["lezarva"] = DBNull.Value; }
             public DateTime modositva { get { return Get<DateTime>("modositva"); } set { Set("modositva", value); } }
-            public bool IsmodositvaNull() { return IsNull("modositva"); }
-            public void SetmodositvaNull() { this["modositva"] = DBNull.Value; }
             public int mozgaskodhwserver { get { return Get<int>("mozgaskodhwserver"); } set { Set("mozgaskodhwserver", value); } }
-            public bool IsmozgaskodhwserverNull() { return IsNull("mozgaskodhwserver"); }
-            public void SetmozgaskodhwserverNull() { this["mozgaskodhwserver"] = DBNull.Value; }
             public bool portas_bevatkozhat { get { return Get<bool>("portas_bevatkozhat"); } set { Set("portas_bevatkozhat", value); } }
-            public bool Isportas_bevatkozhatNull() { return IsNull("portas_bevatkozhat"); }
-            public void Setportas_bevatkozhatNull() { this["portas_bevatkozhat"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
             public string PortakNev { get { return Get<string>("PortakNev"); } set { Set("PortakNev", value); } }
-            public bool IsPortakNevNull() { return IsNull("PortakNev"); }
-            public void SetPortakNevNull() { this["PortakNev"] = DBNull.Value; }
             public string felismertrendszam { get { return Get<string>("felismertrendszam"); } set { Set("felismertrendszam", value); } }
-            public bool IsfelismertrendszamNull() { return IsNull("felismertrendszam"); }
-            public void SetfelismertrendszamNull() { this["felismertrendszam"] = DBNull.Value; }
             public long id_felhasznalo { get { return Get<long>("id_felhasznalo"); } set { Set("id_felhasznalo", value); } }
-            public bool Isid_felhasznaloNull() { return IsNull("id_felhasznalo"); }
-            public void Setid_felhasznaloNull() { this["id_felhasznalo"] = DBNull.Value; }
             public long id_fenykep { get { return Get<long>("id_fenykep"); } set { Set("id_fenykep", value); } }
-            public bool Isid_fenykepNull() { return IsNull("id_fenykep"); }
-            public void Setid_fenykepNull() { this["id_fenykep"] = DBNull.Value; }
             public long id_mozgasesemeny { get { return Get<long>("id_mozgasesemeny"); } set { Set("id_mozgasesemeny", value); } }
             public bool Isid_mozgasesemenyNull() { return IsNull("id_mozgasesemeny"); }
-            public void Setid_mozgasesemenyNull() { this["id_mozgasesemeny"] = DBNull.Value; }
             public long id_porta { get { return Get<long>("id_porta"); } set { Set("id_porta", value); } }
-            public bool Isid_portaNull() { return IsNull("id_porta"); }
-            public void Setid_portaNull() { this["id_porta"] = DBNull.Value; }
             public long id_statusz { get { return Get<long>("id_statusz"); } set { Set("id_statusz", value); } }
-            public bool Isid_statuszNull() { return IsNull("id_statusz"); }
-            public void Setid_statuszNull() { this["id_statusz"] = DBNull.Value; }
             public DateTime letrehozva { get { return Get<DateTime>("letrehozva"); } set { Set("letrehozva", value); } }
-            public bool IsletrehozvaNull() { return IsNull("letrehozva"); }
-            public void SetletrehozvaNull() { this["letrehozva"] = DBNull.Value; }
             public string mozgaskodoknevhws { get { return Get<string>("mozgaskodoknevhws"); } set { Set("mozgaskodoknevhws", value); } }
-            public bool IsmozgaskodoknevhwsNull() { return IsNull("mozgaskodoknevhws"); }
-            public void SetmozgaskodoknevhwsNull() { this["mozgaskodoknevhws"] = DBNull.Value; }
             public string mozgaskodoknevportas { get { return Get<string>("mozgaskodoknevportas"); } set { Set("mozgaskodoknevportas", value); } }
-            public bool IsmozgaskodoknevportasNull() { return IsNull("mozgaskodoknevportas"); }
-            public void SetmozgaskodoknevportasNull() { this["mozgaskodoknevportas"] = DBNull.Value; }
             public string mozgaskodportas { get { return Get<string>("mozgaskodportas"); } set { Set("mozgaskodportas", value); } }
-            public bool IsmozgaskodportasNull() { return IsNull("mozgaskodportas"); }
-            public void SetmozgaskodportasNull() { this["mozgaskodportas"] = DBNull.Value; }
             public string olvasonev { get { return Get<string>("olvasonev"); } set { Set("olvasonev", value); } }
-            public bool IsolvasonevNull() { return IsNull("olvasonev"); }
-            public void SetolvasonevNull() { this["olvasonev"] = DBNull.Value; }
             public string varakozo_statusznev { get { return Get<string>("varakozo_statusznev"); } set { Set("varakozo_statusznev", value); } }
-            public bool Isvarakozo_statusznevNull() { return IsNull("varakozo_statusznev"); }
-            public void Setvarakozo_statusznevNull() { this["varakozo_statusznev"] = DBNull.Value; }
         }
 
         public partial class P_joghozzarendelLekDataTable : TypedTable<P_joghozzarendelLekRow>
@@ -663,14 +465,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
-            public DataColumn id_jarmuColumn { get { return Columns["id_jarmu"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public P_joghozzarendelLekRow NewP_joghozzarendelLekRow() { return (P_joghozzarendelLekRow)NewRow(); }
             public void AddP_joghozzarendelLekRow(P_joghozzarendelLekRow row) { Rows.Add(row); }
-            public void RemoveP_joghozzarendelLekRow(P_joghozzarendelLekRow row) { Rows.Remove(row); }
             public P_joghozzarendelLekRow FindByid(long id) { return (P_joghozzarendelLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_joghozzarendelLekRow(builder); }
         }
@@ -680,23 +478,12 @@ namespace WorktimeDAL
             internal P_joghozzarendelLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_jarmu { get { return Get<long>("id_jarmu"); } set { Set("id_jarmu", value); } }
-            public bool Isid_jarmuNull() { return IsNull("id_jarmu"); }
-            public void Setid_jarmuNull() { this["id_jarmu"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
             public bool IsTorolveNull() { return IsNull("Torolve"); }
-            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
         }
 
         public partial class P_OsztalyokDataTable : TypedTable<P_OsztalyokRow>
@@ -714,7 +501,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public P_OsztalyokRow NewP_OsztalyokRow() { return (P_OsztalyokRow)NewRow(); }
             public void AddP_OsztalyokRow(P_OsztalyokRow row) { Rows.Add(row); }
-            public void RemoveP_OsztalyokRow(P_OsztalyokRow row) { Rows.Remove(row); }
             public P_OsztalyokRow FindByID(long ID) { return (P_OsztalyokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_OsztalyokRow(builder); }
         }
@@ -724,11 +510,8 @@ namespace WorktimeDAL
             internal P_OsztalyokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class P_SzemelyekDataTable : TypedTable<P_SzemelyekRow>
@@ -746,7 +529,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public P_SzemelyekRow NewP_SzemelyekRow() { return (P_SzemelyekRow)NewRow(); }
             public void AddP_SzemelyekRow(P_SzemelyekRow row) { Rows.Add(row); }
-            public void RemoveP_SzemelyekRow(P_SzemelyekRow row) { Rows.Remove(row); }
             public P_SzemelyekRow FindByid(long id) { return (P_SzemelyekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_SzemelyekRow(builder); }
         }
@@ -756,11 +538,8 @@ namespace WorktimeDAL
             internal P_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class szamitasimodDataTable : TypedTable<szamitasimodRow>
@@ -778,7 +557,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public szamitasimodRow NewszamitasimodRow() { return (szamitasimodRow)NewRow(); }
             public void AddszamitasimodRow(szamitasimodRow row) { Rows.Add(row); }
-            public void RemoveszamitasimodRow(szamitasimodRow row) { Rows.Remove(row); }
             public szamitasimodRow FindByid(long id) { return (szamitasimodRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new szamitasimodRow(builder); }
         }
@@ -788,11 +566,8 @@ namespace WorktimeDAL
             internal szamitasimodRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class fenykepek_taroltDataTable : TypedTable<fenykepek_taroltRow>
@@ -804,10 +579,8 @@ namespace WorktimeDAL
                 Col("kep", typeof(byte[]));
             }
 
-            public DataColumn kepColumn { get { return Columns["kep"]; } }
             public fenykepek_taroltRow Newfenykepek_taroltRow() { return (fenykepek_taroltRow)NewRow(); }
             public void Addfenykepek_taroltRow(fenykepek_taroltRow row) { Rows.Add(row); }
-            public void Removefenykepek_taroltRow(fenykepek_taroltRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new fenykepek_taroltRow(builder); }
         }
 
@@ -816,8 +589,6 @@ namespace WorktimeDAL
             internal fenykepek_taroltRow(DataRowBuilder rb) : base(rb) { }
 
             public byte[] kep { get { return Get<byte[]>("kep"); } set { Set("kep", value); } }
-            public bool IskepNull() { return IsNull("kep"); }
-            public void SetkepNull() { this["kep"] = DBNull.Value; }
         }
 
         public partial class P_EloKepAdatokDataTable : TypedTable<P_EloKepAdatokRow>
@@ -832,13 +603,8 @@ namespace WorktimeDAL
                 Col("videoserversport", typeof(string));
             }
 
-            public DataColumn id_olvasoColumn { get { return Columns["id_olvaso"]; } }
-            public DataColumn SorszamColumn { get { return Columns["Sorszam"]; } }
-            public DataColumn videoserversipColumn { get { return Columns["videoserversip"]; } }
-            public DataColumn videoserversportColumn { get { return Columns["videoserversport"]; } }
             public P_EloKepAdatokRow NewP_EloKepAdatokRow() { return (P_EloKepAdatokRow)NewRow(); }
             public void AddP_EloKepAdatokRow(P_EloKepAdatokRow row) { Rows.Add(row); }
-            public void RemoveP_EloKepAdatokRow(P_EloKepAdatokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_EloKepAdatokRow(builder); }
         }
 
@@ -848,16 +614,9 @@ namespace WorktimeDAL
 
             public long id_olvaso { get { return Get<long>("id_olvaso"); } set { Set("id_olvaso", value); } }
             public bool Isid_olvasoNull() { return IsNull("id_olvaso"); }
-            public void Setid_olvasoNull() { this["id_olvaso"] = DBNull.Value; }
             public int Sorszam { get { return Get<int>("Sorszam"); } set { Set("Sorszam", value); } }
-            public bool IsSorszamNull() { return IsNull("Sorszam"); }
-            public void SetSorszamNull() { this["Sorszam"] = DBNull.Value; }
             public string videoserversip { get { return Get<string>("videoserversip"); } set { Set("videoserversip", value); } }
-            public bool IsvideoserversipNull() { return IsNull("videoserversip"); }
-            public void SetvideoserversipNull() { this["videoserversip"] = DBNull.Value; }
             public string videoserversport { get { return Get<string>("videoserversport"); } set { Set("videoserversport", value); } }
-            public bool IsvideoserversportNull() { return IsNull("videoserversport"); }
-            public void SetvideoserversportNull() { this["videoserversport"] = DBNull.Value; }
         }
 
         public partial class P_JarmuvekTartozkodasLekDataTable : TypedTable<P_JarmuvekTartozkodasLekRow>
@@ -872,7 +631,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public P_JarmuvekTartozkodasLekRow NewP_JarmuvekTartozkodasLekRow() { return (P_JarmuvekTartozkodasLekRow)NewRow(); }
             public void AddP_JarmuvekTartozkodasLekRow(P_JarmuvekTartozkodasLekRow row) { Rows.Add(row); }
-            public void RemoveP_JarmuvekTartozkodasLekRow(P_JarmuvekTartozkodasLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_JarmuvekTartozkodasLekRow(builder); }
         }
 
@@ -881,8 +639,6 @@ namespace WorktimeDAL
             internal P_JarmuvekTartozkodasLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class P_joghozzarendelDataTable : TypedTable<P_joghozzarendelRow>
@@ -898,11 +654,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
-            public DataColumn id_jarmuColumn { get { return Columns["id_jarmu"]; } }
             public P_joghozzarendelRow NewP_joghozzarendelRow() { return (P_joghozzarendelRow)NewRow(); }
             public void AddP_joghozzarendelRow(P_joghozzarendelRow row) { Rows.Add(row); }
-            public void RemoveP_joghozzarendelRow(P_joghozzarendelRow row) { Rows.Remove(row); }
             public P_joghozzarendelRow FindByid(long id) { return (P_joghozzarendelRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_joghozzarendelRow(builder); }
         }
@@ -912,14 +665,8 @@ namespace WorktimeDAL
             internal P_joghozzarendelRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_jarmu { get { return Get<long>("id_jarmu"); } set { Set("id_jarmu", value); } }
-            public bool Isid_jarmuNull() { return IsNull("id_jarmu"); }
-            public void Setid_jarmuNull() { this["id_jarmu"] = DBNull.Value; }
         }
 
         public partial class P_varakozokDataTable : TypedTable<P_varakozokRow>
@@ -937,7 +684,6 @@ namespace WorktimeDAL
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
             public P_varakozokRow NewP_varakozokRow() { return (P_varakozokRow)NewRow(); }
             public void AddP_varakozokRow(P_varakozokRow row) { Rows.Add(row); }
-            public void RemoveP_varakozokRow(P_varakozokRow row) { Rows.Remove(row); }
             public P_varakozokRow FindByID(long ID) { return (P_varakozokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_varakozokRow(builder); }
         }
@@ -947,11 +693,8 @@ namespace WorktimeDAL
             internal P_varakozokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
         }
 
         public partial class P_BelepJogokLekDataTable : TypedTable<P_BelepJogokLekRow>
@@ -968,10 +711,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public P_BelepJogokLekRow NewP_BelepJogokLekRow() { return (P_BelepJogokLekRow)NewRow(); }
             public void AddP_BelepJogokLekRow(P_BelepJogokLekRow row) { Rows.Add(row); }
-            public void RemoveP_BelepJogokLekRow(P_BelepJogokLekRow row) { Rows.Remove(row); }
             public P_BelepJogokLekRow FindByID(long ID) { return (P_BelepJogokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_BelepJogokLekRow(builder); }
         }
@@ -981,14 +722,38 @@ namespace WorktimeDAL
             internal P_BelepJogokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
+        }
+
+        public partial class kedvezmenymatricaDataTable : TypedTable<kedvezmenymatricaRow>
+        {
+            public kedvezmenymatricaDataTable() : base("kedvezmenymatrica") { }
+
+            protected override void InitColumns()
+            {
+                Identity("id", typeof(long));
+                Col("nev", typeof(string));
+                Col("id_kedvezmenytipus", typeof(long));
+                Key("id");
+            }
+
+            public DataColumn idColumn { get { return Columns["id"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public kedvezmenymatricaRow NewkedvezmenymatricaRow() { return (kedvezmenymatricaRow)NewRow(); }
+            public void AddkedvezmenymatricaRow(kedvezmenymatricaRow row) { Rows.Add(row); }
+            public kedvezmenymatricaRow FindByid(long id) { return (kedvezmenymatricaRow)Rows.Find(new object[] { id }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new kedvezmenymatricaRow(builder); }
+        }
+
+        public partial class kedvezmenymatricaRow : TypedRow
+        {
+            internal kedvezmenymatricaRow(DataRowBuilder rb) : base(rb) { }
+
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public long id_kedvezmenytipus { get { return Get<long>("id_kedvezmenytipus"); } set { Set("id_kedvezmenytipus", value); } }
         }
 
     }
@@ -1194,6 +959,22 @@ namespace WorktimeDAL.dsParkingTableAdapters
         private const string SelectSql = @"SELECT id, nev FROM Szamitasimod";
 
         public virtual int Fill(dsParking.szamitasimodDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
+    public partial class kedvezmenymatricaTableAdapter : TableAdapterBase
+    {
+        protected override string DbTable { get { return "kedvezmenymatrica"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "nev", "id_kedvezmenytipus" }; } }
+        protected override string DataTableName { get { return "kedvezmenymatrica"; } }
+        private const string SelectSql = @"SELECT id, nev, id_kedvezmenytipus FROM kedvezmenymatrica";
+
+        public virtual int Fill(dsParking.kedvezmenymatricaDataTable dataTable) { return FillTable(dataTable, SelectSql + @" ORDER BY nev"); }
+        public virtual int Update(dsParking.kedvezmenymatricaDataTable dataTable) { return UpdateTable(dataTable); }
+        public virtual int Update(dsParking dataSet) { return UpdateDataSet(dataSet); }
+        public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
+        public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
     }
 
 }

@@ -44,34 +44,23 @@ namespace WorktimeDAL
             {
                 Identity("id", typeof(long));
                 Col("jegyszam", typeof(string));
-                Col("jid", typeof(string));
+                Col("jid", typeof(long));
                 Col("rendszam", typeof(string));
-                Col("befidop", typeof(string));
-                Col("erkezes", typeof(string));
+                Col("befidop", typeof(DateTime));
+                Col("erkezes", typeof(DateTime));
                 Col("fizetendo", typeof(string));
                 Col("kedvezmenyErtek", typeof(string));
                 Col("osszeg", typeof(string));
                 Col("potkocsi", typeof(string));
-                Col("tavozas", typeof(string));
+                Col("tavozas", typeof(DateTime));
                 Col("tavozhat", typeof(string));
                 Key("id");
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn jegyszamColumn { get { return Columns["jegyszam"]; } }
-            public DataColumn jidColumn { get { return Columns["jid"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
-            public DataColumn befidopColumn { get { return Columns["befidop"]; } }
-            public DataColumn erkezesColumn { get { return Columns["erkezes"]; } }
-            public DataColumn fizetendoColumn { get { return Columns["fizetendo"]; } }
-            public DataColumn kedvezmenyErtekColumn { get { return Columns["kedvezmenyErtek"]; } }
-            public DataColumn osszegColumn { get { return Columns["osszeg"]; } }
-            public DataColumn potkocsiColumn { get { return Columns["potkocsi"]; } }
-            public DataColumn tavozasColumn { get { return Columns["tavozas"]; } }
-            public DataColumn tavozhatColumn { get { return Columns["tavozhat"]; } }
             public P_ParkolasokLekRow NewP_ParkolasokLekRow() { return (P_ParkolasokLekRow)NewRow(); }
             public void AddP_ParkolasokLekRow(P_ParkolasokLekRow row) { Rows.Add(row); }
-            public void RemoveP_ParkolasokLekRow(P_ParkolasokLekRow row) { Rows.Remove(row); }
             public P_ParkolasokLekRow FindByid(long id) { return (P_ParkolasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_ParkolasokLekRow(builder); }
         }
@@ -81,41 +70,21 @@ namespace WorktimeDAL
             internal P_ParkolasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string jegyszam { get { return Get<string>("jegyszam"); } set { Set("jegyszam", value); } }
             public bool IsjegyszamNull() { return IsNull("jegyszam"); }
-            public void SetjegyszamNull() { this["jegyszam"] = DBNull.Value; }
-            public string jid { get { return Get<string>("jid"); } set { Set("jid", value); } }
+            public long jid { get { return Get<long>("jid"); } set { Set("jid", value); } }
             public bool IsjidNull() { return IsNull("jid"); }
-            public void SetjidNull() { this["jid"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
-            public string befidop { get { return Get<string>("befidop"); } set { Set("befidop", value); } }
-            public bool IsbefidopNull() { return IsNull("befidop"); }
-            public void SetbefidopNull() { this["befidop"] = DBNull.Value; }
-            public string erkezes { get { return Get<string>("erkezes"); } set { Set("erkezes", value); } }
-            public bool IserkezesNull() { return IsNull("erkezes"); }
-            public void SeterkezesNull() { this["erkezes"] = DBNull.Value; }
+            public DateTime befidop { get { return Get<DateTime>("befidop"); } set { Set("befidop", value); } }
+            public DateTime erkezes { get { return Get<DateTime>("erkezes"); } set { Set("erkezes", value); } }
             public string fizetendo { get { return Get<string>("fizetendo"); } set { Set("fizetendo", value); } }
-            public bool IsfizetendoNull() { return IsNull("fizetendo"); }
-            public void SetfizetendoNull() { this["fizetendo"] = DBNull.Value; }
             public string kedvezmenyErtek { get { return Get<string>("kedvezmenyErtek"); } set { Set("kedvezmenyErtek", value); } }
-            public bool IskedvezmenyErtekNull() { return IsNull("kedvezmenyErtek"); }
-            public void SetkedvezmenyErtekNull() { this["kedvezmenyErtek"] = DBNull.Value; }
             public string osszeg { get { return Get<string>("osszeg"); } set { Set("osszeg", value); } }
-            public bool IsosszegNull() { return IsNull("osszeg"); }
-            public void SetosszegNull() { this["osszeg"] = DBNull.Value; }
             public string potkocsi { get { return Get<string>("potkocsi"); } set { Set("potkocsi", value); } }
             public bool IspotkocsiNull() { return IsNull("potkocsi"); }
-            public void SetpotkocsiNull() { this["potkocsi"] = DBNull.Value; }
-            public string tavozas { get { return Get<string>("tavozas"); } set { Set("tavozas", value); } }
-            public bool IstavozasNull() { return IsNull("tavozas"); }
-            public void SettavozasNull() { this["tavozas"] = DBNull.Value; }
+            public DateTime tavozas { get { return Get<DateTime>("tavozas"); } set { Set("tavozas", value); } }
             public string tavozhat { get { return Get<string>("tavozhat"); } set { Set("tavozhat", value); } }
-            public bool IstavozhatNull() { return IsNull("tavozhat"); }
-            public void SettavozhatNull() { this["tavozhat"] = DBNull.Value; }
         }
 
         public partial class P_ParkoloBevetelLekDataTable : TypedTable<P_ParkoloBevetelLekRow>
@@ -131,14 +100,8 @@ namespace WorktimeDAL
                 Col("Tavozott", typeof(string));
             }
 
-            public DataColumn AutomataColumn { get { return Columns["Automata"]; } }
-            public DataColumn BefizetIdColumn { get { return Columns["BefizetId"]; } }
-            public DataColumn ErkezettColumn { get { return Columns["Erkezett"]; } }
-            public DataColumn JegyszamColumn { get { return Columns["Jegyszam"]; } }
-            public DataColumn TavozottColumn { get { return Columns["Tavozott"]; } }
             public P_ParkoloBevetelLekRow NewP_ParkoloBevetelLekRow() { return (P_ParkoloBevetelLekRow)NewRow(); }
             public void AddP_ParkoloBevetelLekRow(P_ParkoloBevetelLekRow row) { Rows.Add(row); }
-            public void RemoveP_ParkoloBevetelLekRow(P_ParkoloBevetelLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_ParkoloBevetelLekRow(builder); }
         }
 
@@ -147,20 +110,10 @@ namespace WorktimeDAL
             internal P_ParkoloBevetelLekRow(DataRowBuilder rb) : base(rb) { }
 
             public string Automata { get { return Get<string>("Automata"); } set { Set("Automata", value); } }
-            public bool IsAutomataNull() { return IsNull("Automata"); }
-            public void SetAutomataNull() { this["Automata"] = DBNull.Value; }
             public string BefizetId { get { return Get<string>("BefizetId"); } set { Set("BefizetId", value); } }
-            public bool IsBefizetIdNull() { return IsNull("BefizetId"); }
-            public void SetBefizetIdNull() { this["BefizetId"] = DBNull.Value; }
             public string Erkezett { get { return Get<string>("Erkezett"); } set { Set("Erkezett", value); } }
-            public bool IsErkezettNull() { return IsNull("Erkezett"); }
-            public void SetErkezettNull() { this["Erkezett"] = DBNull.Value; }
             public string Jegyszam { get { return Get<string>("Jegyszam"); } set { Set("Jegyszam", value); } }
-            public bool IsJegyszamNull() { return IsNull("Jegyszam"); }
-            public void SetJegyszamNull() { this["Jegyszam"] = DBNull.Value; }
             public string Tavozott { get { return Get<string>("Tavozott"); } set { Set("Tavozott", value); } }
-            public bool IsTavozottNull() { return IsNull("Tavozott"); }
-            public void SetTavozottNull() { this["Tavozott"] = DBNull.Value; }
         }
 
         public partial class P_PenzmozgasLekDataTable : TypedTable<P_PenzmozgasLekRow>
@@ -178,14 +131,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
-            public DataColumn ertekftColumn { get { return Columns["ertekft"]; } }
-            public DataColumn idopontColumn { get { return Columns["idopont"]; } }
-            public DataColumn jegyszamColumn { get { return Columns["jegyszam"]; } }
-            public DataColumn jogcimColumn { get { return Columns["jogcim"]; } }
-            public DataColumn penznemColumn { get { return Columns["penznem"]; } }
             public P_PenzmozgasLekRow NewP_PenzmozgasLekRow() { return (P_PenzmozgasLekRow)NewRow(); }
             public void AddP_PenzmozgasLekRow(P_PenzmozgasLekRow row) { Rows.Add(row); }
-            public void RemoveP_PenzmozgasLekRow(P_PenzmozgasLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_PenzmozgasLekRow(builder); }
         }
 
@@ -194,23 +141,12 @@ namespace WorktimeDAL
             internal P_PenzmozgasLekRow(DataRowBuilder rb) : base(rb) { }
 
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string ertekft { get { return Get<string>("ertekft"); } set { Set("ertekft", value); } }
-            public bool IsertekftNull() { return IsNull("ertekft"); }
-            public void SetertekftNull() { this["ertekft"] = DBNull.Value; }
             public DateTime idopont { get { return Get<DateTime>("idopont"); } set { Set("idopont", value); } }
-            public bool IsidopontNull() { return IsNull("idopont"); }
-            public void SetidopontNull() { this["idopont"] = DBNull.Value; }
             public string jegyszam { get { return Get<string>("jegyszam"); } set { Set("jegyszam", value); } }
             public bool IsjegyszamNull() { return IsNull("jegyszam"); }
-            public void SetjegyszamNull() { this["jegyszam"] = DBNull.Value; }
             public string jogcim { get { return Get<string>("jogcim"); } set { Set("jogcim", value); } }
-            public bool IsjogcimNull() { return IsNull("jogcim"); }
-            public void SetjogcimNull() { this["jogcim"] = DBNull.Value; }
             public string penznem { get { return Get<string>("penznem"); } set { Set("penznem", value); } }
-            public bool IspenznemNull() { return IsNull("penznem"); }
-            public void SetpenznemNull() { this["penznem"] = DBNull.Value; }
         }
 
         public partial class P_jarmuLekDataTable : TypedTable<P_jarmuLekRow>
@@ -225,7 +161,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public P_jarmuLekRow NewP_jarmuLekRow() { return (P_jarmuLekRow)NewRow(); }
             public void AddP_jarmuLekRow(P_jarmuLekRow row) { Rows.Add(row); }
-            public void RemoveP_jarmuLekRow(P_jarmuLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_jarmuLekRow(builder); }
         }
 
@@ -234,8 +169,6 @@ namespace WorktimeDAL
             internal P_jarmuLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class P_MozgaskodokLekDataTable : TypedTable<P_MozgaskodokLekRow>
@@ -250,7 +183,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public P_MozgaskodokLekRow NewP_MozgaskodokLekRow() { return (P_MozgaskodokLekRow)NewRow(); }
             public void AddP_MozgaskodokLekRow(P_MozgaskodokLekRow row) { Rows.Add(row); }
-            public void RemoveP_MozgaskodokLekRow(P_MozgaskodokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_MozgaskodokLekRow(builder); }
         }
 
@@ -259,8 +191,6 @@ namespace WorktimeDAL
             internal P_MozgaskodokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class P_ParkoloMozgasokLekDataTable : TypedTable<P_ParkoloMozgasokLekRow>
@@ -272,10 +202,8 @@ namespace WorktimeDAL
                 Col("jegyszam", typeof(string));
             }
 
-            public DataColumn jegyszamColumn { get { return Columns["jegyszam"]; } }
             public P_ParkoloMozgasokLekRow NewP_ParkoloMozgasokLekRow() { return (P_ParkoloMozgasokLekRow)NewRow(); }
             public void AddP_ParkoloMozgasokLekRow(P_ParkoloMozgasokLekRow row) { Rows.Add(row); }
-            public void RemoveP_ParkoloMozgasokLekRow(P_ParkoloMozgasokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new P_ParkoloMozgasokLekRow(builder); }
         }
 
@@ -285,7 +213,6 @@ namespace WorktimeDAL
 
             public string jegyszam { get { return Get<string>("jegyszam"); } set { Set("jegyszam", value); } }
             public bool IsjegyszamNull() { return IsNull("jegyszam"); }
-            public void SetjegyszamNull() { this["jegyszam"] = DBNull.Value; }
         }
 
         public partial class sp_prk_ff_bevetellistaDataTable : TypedTable<sp_prk_ff_bevetellistaRow>
@@ -300,7 +227,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public sp_prk_ff_bevetellistaRow Newsp_prk_ff_bevetellistaRow() { return (sp_prk_ff_bevetellistaRow)NewRow(); }
             public void Addsp_prk_ff_bevetellistaRow(sp_prk_ff_bevetellistaRow row) { Rows.Add(row); }
-            public void Removesp_prk_ff_bevetellistaRow(sp_prk_ff_bevetellistaRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new sp_prk_ff_bevetellistaRow(builder); }
         }
 
@@ -309,8 +235,6 @@ namespace WorktimeDAL
             internal sp_prk_ff_bevetellistaRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class sp_prk_ff_penzkeszletjelentesDataTable : TypedTable<sp_prk_ff_penzkeszletjelentesRow>
@@ -325,7 +249,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public sp_prk_ff_penzkeszletjelentesRow Newsp_prk_ff_penzkeszletjelentesRow() { return (sp_prk_ff_penzkeszletjelentesRow)NewRow(); }
             public void Addsp_prk_ff_penzkeszletjelentesRow(sp_prk_ff_penzkeszletjelentesRow row) { Rows.Add(row); }
-            public void Removesp_prk_ff_penzkeszletjelentesRow(sp_prk_ff_penzkeszletjelentesRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new sp_prk_ff_penzkeszletjelentesRow(builder); }
         }
 
@@ -334,8 +257,6 @@ namespace WorktimeDAL
             internal sp_prk_ff_penzkeszletjelentesRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }
@@ -357,6 +278,8 @@ namespace WorktimeDAL.dsParkingLekTableAdapters
         private const string SelectSql = @"SELECT id, jegyszam, jid, rendszam, befidop, erkezes, fizetendo, kedvezmenyErtek, osszeg, potkocsi, tavozas, tavozhat FROM Parkolasok";
 
         public virtual int Fill(dsParkingLek.P_ParkolasokLekDataTable dataTable, DateTime tol, DateTime ig, bool CsakBent) { return FillTable(dataTable, SelectSql, "tol", tol, "ig", ig, "CsakBent", CsakBent); }
+        public virtual int FillByJegyszam(dsParkingLek.P_ParkolasokLekDataTable dataTable, string jegyszam) { return FillTable(dataTable, SelectSql + @" WHERE jegyszam = @jegyszam", "jegyszam", jegyszam); }
+        public virtual int FillByJid(dsParkingLek.P_ParkolasokLekDataTable dataTable, long jid) { return FillTable(dataTable, SelectSql + @" WHERE jid = @jid", "jid", jid); }
     }
 
     public partial class P_ParkoloBevetelLekTableAdapter : TableAdapterBase

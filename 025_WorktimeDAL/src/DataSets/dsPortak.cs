@@ -53,15 +53,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn IranyColumn { get { return Columns["Irany"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn MunkaallomasNevColumn { get { return Columns["MunkaallomasNev"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
-            public DataColumn ID_VideoserverColumn { get { return Columns["ID_Videoserver"]; } }
             public editPortakRow NeweditPortakRow() { return (editPortakRow)NewRow(); }
             public void AddeditPortakRow(editPortakRow row) { Rows.Add(row); }
-            public void RemoveeditPortakRow(editPortakRow row) { Rows.Remove(row); }
             public editPortakRow FindByID(long ID) { return (editPortakRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editPortakRow(builder); }
         }
@@ -71,26 +66,15 @@ namespace WorktimeDAL
             internal editPortakRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Irany { get { return Get<string>("Irany"); } set { Set("Irany", value); } }
-            public bool IsIranyNull() { return IsNull("Irany"); }
-            public void SetIranyNull() { this["Irany"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string MunkaallomasNev { get { return Get<string>("MunkaallomasNev"); } set { Set("MunkaallomasNev", value); } }
-            public bool IsMunkaallomasNevNull() { return IsNull("MunkaallomasNev"); }
-            public void SetMunkaallomasNevNull() { this["MunkaallomasNev"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public long ID_Videoserver { get { return Get<long>("ID_Videoserver"); } set { Set("ID_Videoserver", value); } }
-            public bool IsID_VideoserverNull() { return IsNull("ID_Videoserver"); }
-            public void SetID_VideoserverNull() { this["ID_Videoserver"] = DBNull.Value; }
         }
 
         public partial class OlvasokDataTable : TypedTable<OlvasokRow>
@@ -108,7 +92,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public OlvasokRow NewOlvasokRow() { return (OlvasokRow)NewRow(); }
             public void AddOlvasokRow(OlvasokRow row) { Rows.Add(row); }
-            public void RemoveOlvasokRow(OlvasokRow row) { Rows.Remove(row); }
             public OlvasokRow FindByID(long ID) { return (OlvasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OlvasokRow(builder); }
         }
@@ -118,11 +101,8 @@ namespace WorktimeDAL
             internal OlvasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class PortakDataTable : TypedTable<PortakRow>
@@ -143,14 +123,10 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_HardvereszkozColumn { get { return Columns["ID_Hardvereszkoz"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
-            public DataColumn IranyColumn { get { return Columns["Irany"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn MunkaallomasNevColumn { get { return Columns["MunkaallomasNev"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public PortakRow NewPortakRow() { return (PortakRow)NewRow(); }
             public void AddPortakRow(PortakRow row) { Rows.Add(row); }
-            public void RemovePortakRow(PortakRow row) { Rows.Remove(row); }
             public PortakRow FindByID(long ID) { return (PortakRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PortakRow(builder); }
         }
@@ -160,26 +136,15 @@ namespace WorktimeDAL
             internal PortakRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
-            public bool IsID_HardvereszkozNull() { return IsNull("ID_Hardvereszkoz"); }
-            public void SetID_HardvereszkozNull() { this["ID_Hardvereszkoz"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public string Irany { get { return Get<string>("Irany"); } set { Set("Irany", value); } }
-            public bool IsIranyNull() { return IsNull("Irany"); }
-            public void SetIranyNull() { this["Irany"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string MunkaallomasNev { get { return Get<string>("MunkaallomasNev"); } set { Set("MunkaallomasNev", value); } }
-            public bool IsMunkaallomasNevNull() { return IsNull("MunkaallomasNev"); }
-            public void SetMunkaallomasNevNull() { this["MunkaallomasNev"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class PortakHardverekDataTable : TypedTable<PortakHardverekRow>
@@ -196,12 +161,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_HardvereszkozokColumn { get { return Columns["ID_Hardvereszkozok"]; } }
-            public DataColumn ID_PortaColumn { get { return Columns["ID_Porta"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public PortakHardverekRow NewPortakHardverekRow() { return (PortakHardverekRow)NewRow(); }
             public void AddPortakHardverekRow(PortakHardverekRow row) { Rows.Add(row); }
-            public void RemovePortakHardverekRow(PortakHardverekRow row) { Rows.Remove(row); }
             public PortakHardverekRow FindByID(long ID) { return (PortakHardverekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PortakHardverekRow(builder); }
         }
@@ -211,17 +173,10 @@ namespace WorktimeDAL
             internal PortakHardverekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Hardvereszkozok { get { return Get<long>("ID_Hardvereszkozok"); } set { Set("ID_Hardvereszkozok", value); } }
-            public bool IsID_HardvereszkozokNull() { return IsNull("ID_Hardvereszkozok"); }
-            public void SetID_HardvereszkozokNull() { this["ID_Hardvereszkozok"] = DBNull.Value; }
             public long ID_Porta { get { return Get<long>("ID_Porta"); } set { Set("ID_Porta", value); } }
-            public bool IsID_PortaNull() { return IsNull("ID_Porta"); }
-            public void SetID_PortaNull() { this["ID_Porta"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class PortakVendegFogadokDataTable : TypedTable<PortakVendegFogadokRow>
@@ -238,12 +193,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_PortaColumn { get { return Columns["ID_Porta"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public PortakVendegFogadokRow NewPortakVendegFogadokRow() { return (PortakVendegFogadokRow)NewRow(); }
             public void AddPortakVendegFogadokRow(PortakVendegFogadokRow row) { Rows.Add(row); }
-            public void RemovePortakVendegFogadokRow(PortakVendegFogadokRow row) { Rows.Remove(row); }
             public PortakVendegFogadokRow FindByID(long ID) { return (PortakVendegFogadokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PortakVendegFogadokRow(builder); }
         }
@@ -253,17 +206,11 @@ namespace WorktimeDAL
             internal PortakVendegFogadokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Porta { get { return Get<long>("ID_Porta"); } set { Set("ID_Porta", value); } }
-            public bool IsID_PortaNull() { return IsNull("ID_Porta"); }
-            public void SetID_PortaNull() { this["ID_Porta"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class videoserversDataTable : TypedTable<videoserversRow>
@@ -281,7 +228,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public videoserversRow NewvideoserversRow() { return (videoserversRow)NewRow(); }
             public void AddvideoserversRow(videoserversRow row) { Rows.Add(row); }
-            public void RemovevideoserversRow(videoserversRow row) { Rows.Remove(row); }
             public videoserversRow FindByid(long id) { return (videoserversRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new videoserversRow(builder); }
         }
@@ -291,11 +237,8 @@ namespace WorktimeDAL
             internal videoserversRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class editPortakHardverekDataTable : TypedTable<editPortakHardverekRow>
@@ -311,11 +254,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_HardvereszkozokColumn { get { return Columns["ID_Hardvereszkozok"]; } }
-            public DataColumn ID_PortaColumn { get { return Columns["ID_Porta"]; } }
             public editPortakHardverekRow NeweditPortakHardverekRow() { return (editPortakHardverekRow)NewRow(); }
             public void AddeditPortakHardverekRow(editPortakHardverekRow row) { Rows.Add(row); }
-            public void RemoveeditPortakHardverekRow(editPortakHardverekRow row) { Rows.Remove(row); }
             public editPortakHardverekRow FindByID(long ID) { return (editPortakHardverekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editPortakHardverekRow(builder); }
         }
@@ -325,14 +265,8 @@ namespace WorktimeDAL
             internal editPortakHardverekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Hardvereszkozok { get { return Get<long>("ID_Hardvereszkozok"); } set { Set("ID_Hardvereszkozok", value); } }
-            public bool IsID_HardvereszkozokNull() { return IsNull("ID_Hardvereszkozok"); }
-            public void SetID_HardvereszkozokNull() { this["ID_Hardvereszkozok"] = DBNull.Value; }
             public long ID_Porta { get { return Get<long>("ID_Porta"); } set { Set("ID_Porta", value); } }
-            public bool IsID_PortaNull() { return IsNull("ID_Porta"); }
-            public void SetID_PortaNull() { this["ID_Porta"] = DBNull.Value; }
         }
 
         public partial class editPortakVendegFogadokDataTable : TypedTable<editPortakVendegFogadokRow>
@@ -348,11 +282,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_PortaColumn { get { return Columns["ID_Porta"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public editPortakVendegFogadokRow NeweditPortakVendegFogadokRow() { return (editPortakVendegFogadokRow)NewRow(); }
             public void AddeditPortakVendegFogadokRow(editPortakVendegFogadokRow row) { Rows.Add(row); }
-            public void RemoveeditPortakVendegFogadokRow(editPortakVendegFogadokRow row) { Rows.Remove(row); }
             public editPortakVendegFogadokRow FindByID(long ID) { return (editPortakVendegFogadokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editPortakVendegFogadokRow(builder); }
         }
@@ -362,14 +294,9 @@ namespace WorktimeDAL
             internal editPortakVendegFogadokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Porta { get { return Get<long>("ID_Porta"); } set { Set("ID_Porta", value); } }
-            public bool IsID_PortaNull() { return IsNull("ID_Porta"); }
-            public void SetID_PortaNull() { this["ID_Porta"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
         }
 
     }

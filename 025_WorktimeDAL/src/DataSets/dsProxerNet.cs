@@ -180,21 +180,8 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
-            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
-            public DataColumn kategoriaColumn { get { return Columns["kategoria"]; } }
-            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
-            public DataColumn leiras_enColumn { get { return Columns["leiras_en"]; } }
-            public DataColumn leiras_svColumn { get { return Columns["leiras_sv"]; } }
-            public DataColumn munkaallomasColumn { get { return Columns["munkaallomas"]; } }
-            public DataColumn szemelyColumn { get { return Columns["szemely"]; } }
-            public DataColumn kulcs_enColumn { get { return Columns["kulcs_en"]; } }
-            public DataColumn kulcs_svColumn { get { return Columns["kulcs_sv"]; } }
-            public DataColumn kategoria_huColumn { get { return Columns["kategoria_hu"]; } }
-            public DataColumn kategoria_enColumn { get { return Columns["kategoria_en"]; } }
-            public DataColumn kategoria_svColumn { get { return Columns["kategoria_sv"]; } }
             public BeallitasokEditRow NewBeallitasokEditRow() { return (BeallitasokEditRow)NewRow(); }
             public void AddBeallitasokEditRow(BeallitasokEditRow row) { Rows.Add(row); }
-            public void RemoveBeallitasokEditRow(BeallitasokEditRow row) { Rows.Remove(row); }
             public BeallitasokEditRow FindByid(long id) { return (BeallitasokEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokEditRow(builder); }
         }
@@ -204,50 +191,20 @@ namespace WorktimeDAL
             internal BeallitasokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
-            public bool IsdefertekNull() { return IsNull("defertek"); }
-            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
             public string kategoria { get { return Get<string>("kategoria"); } set { Set("kategoria", value); } }
-            public bool IskategoriaNull() { return IsNull("kategoria"); }
-            public void SetkategoriaNull() { this["kategoria"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
-            public bool IsleirasNull() { return IsNull("leiras"); }
-            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
             public string leiras_en { get { return Get<string>("leiras_en"); } set { Set("leiras_en", value); } }
-            public bool Isleiras_enNull() { return IsNull("leiras_en"); }
-            public void Setleiras_enNull() { this["leiras_en"] = DBNull.Value; }
             public string leiras_sv { get { return Get<string>("leiras_sv"); } set { Set("leiras_sv", value); } }
-            public bool Isleiras_svNull() { return IsNull("leiras_sv"); }
-            public void Setleiras_svNull() { this["leiras_sv"] = DBNull.Value; }
             public string munkaallomas { get { return Get<string>("munkaallomas"); } set { Set("munkaallomas", value); } }
-            public bool IsmunkaallomasNull() { return IsNull("munkaallomas"); }
-            public void SetmunkaallomasNull() { this["munkaallomas"] = DBNull.Value; }
             public string szemely { get { return Get<string>("szemely"); } set { Set("szemely", value); } }
-            public bool IsszemelyNull() { return IsNull("szemely"); }
-            public void SetszemelyNull() { this["szemely"] = DBNull.Value; }
             public string kulcs_en { get { return Get<string>("kulcs_en"); } set { Set("kulcs_en", value); } }
-            public bool Iskulcs_enNull() { return IsNull("kulcs_en"); }
-            public void Setkulcs_enNull() { this["kulcs_en"] = DBNull.Value; }
             public string kulcs_sv { get { return Get<string>("kulcs_sv"); } set { Set("kulcs_sv", value); } }
-            public bool Iskulcs_svNull() { return IsNull("kulcs_sv"); }
-            public void Setkulcs_svNull() { this["kulcs_sv"] = DBNull.Value; }
             public string kategoria_hu { get { return Get<string>("kategoria_hu"); } set { Set("kategoria_hu", value); } }
-            public bool Iskategoria_huNull() { return IsNull("kategoria_hu"); }
-            public void Setkategoria_huNull() { this["kategoria_hu"] = DBNull.Value; }
             public string kategoria_en { get { return Get<string>("kategoria_en"); } set { Set("kategoria_en", value); } }
-            public bool Iskategoria_enNull() { return IsNull("kategoria_en"); }
-            public void Setkategoria_enNull() { this["kategoria_en"] = DBNull.Value; }
             public string kategoria_sv { get { return Get<string>("kategoria_sv"); } set { Set("kategoria_sv", value); } }
-            public bool Iskategoria_svNull() { return IsNull("kategoria_sv"); }
-            public void Setkategoria_svNull() { this["kategoria_sv"] = DBNull.Value; }
         }
 
         public partial class BeallitasokLekDataTable : TypedTable<BeallitasokLekRow>
@@ -273,17 +230,8 @@ namespace WorktimeDAL
             public DataColumn idColumn { get { return Columns["id"]; } }
             public DataColumn kulcsColumn { get { return Columns["kulcs"]; } }
             public DataColumn ertekColumn { get { return Columns["ertek"]; } }
-            public DataColumn defertekColumn { get { return Columns["defertek"]; } }
-            public DataColumn kategoriaColumn { get { return Columns["kategoria"]; } }
-            public DataColumn leirasColumn { get { return Columns["leiras"]; } }
-            public DataColumn munkaallomasColumn { get { return Columns["munkaallomas"]; } }
-            public DataColumn szemelyColumn { get { return Columns["szemely"]; } }
-            public DataColumn kulcs_locColumn { get { return Columns["kulcs_loc"]; } }
-            public DataColumn leiras_locColumn { get { return Columns["leiras_loc"]; } }
-            public DataColumn kategoria_locColumn { get { return Columns["kategoria_loc"]; } }
             public BeallitasokLekRow NewBeallitasokLekRow() { return (BeallitasokLekRow)NewRow(); }
             public void AddBeallitasokLekRow(BeallitasokLekRow row) { Rows.Add(row); }
-            public void RemoveBeallitasokLekRow(BeallitasokLekRow row) { Rows.Remove(row); }
             public BeallitasokLekRow FindByid(long id) { return (BeallitasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BeallitasokLekRow(builder); }
         }
@@ -293,38 +241,16 @@ namespace WorktimeDAL
             internal BeallitasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string kulcs { get { return Get<string>("kulcs"); } set { Set("kulcs", value); } }
-            public bool IskulcsNull() { return IsNull("kulcs"); }
-            public void SetkulcsNull() { this["kulcs"] = DBNull.Value; }
             public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public bool IsertekNull() { return IsNull("ertek"); }
-            public void SetertekNull() { this["ertek"] = DBNull.Value; }
             public string defertek { get { return Get<string>("defertek"); } set { Set("defertek", value); } }
-            public bool IsdefertekNull() { return IsNull("defertek"); }
-            public void SetdefertekNull() { this["defertek"] = DBNull.Value; }
             public string kategoria { get { return Get<string>("kategoria"); } set { Set("kategoria", value); } }
-            public bool IskategoriaNull() { return IsNull("kategoria"); }
-            public void SetkategoriaNull() { this["kategoria"] = DBNull.Value; }
             public string leiras { get { return Get<string>("leiras"); } set { Set("leiras", value); } }
-            public bool IsleirasNull() { return IsNull("leiras"); }
-            public void SetleirasNull() { this["leiras"] = DBNull.Value; }
             public string munkaallomas { get { return Get<string>("munkaallomas"); } set { Set("munkaallomas", value); } }
-            public bool IsmunkaallomasNull() { return IsNull("munkaallomas"); }
-            public void SetmunkaallomasNull() { this["munkaallomas"] = DBNull.Value; }
             public string szemely { get { return Get<string>("szemely"); } set { Set("szemely", value); } }
-            public bool IsszemelyNull() { return IsNull("szemely"); }
-            public void SetszemelyNull() { this["szemely"] = DBNull.Value; }
             public string kulcs_loc { get { return Get<string>("kulcs_loc"); } set { Set("kulcs_loc", value); } }
-            public bool Iskulcs_locNull() { return IsNull("kulcs_loc"); }
-            public void Setkulcs_locNull() { this["kulcs_loc"] = DBNull.Value; }
             public string leiras_loc { get { return Get<string>("leiras_loc"); } set { Set("leiras_loc", value); } }
-            public bool Isleiras_locNull() { return IsNull("leiras_loc"); }
-            public void Setleiras_locNull() { this["leiras_loc"] = DBNull.Value; }
             public string kategoria_loc { get { return Get<string>("kategoria_loc"); } set { Set("kategoria_loc", value); } }
-            public bool Iskategoria_locNull() { return IsNull("kategoria_loc"); }
-            public void Setkategoria_locNull() { this["kategoria_loc"] = DBNull.Value; }
         }
 
         public partial class BelepJogokEditDataTable : TypedTable<BelepJogokEditRow>
@@ -341,10 +267,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public BelepJogokEditRow NewBelepJogokEditRow() { return (BelepJogokEditRow)NewRow(); }
             public void AddBelepJogokEditRow(BelepJogokEditRow row) { Rows.Add(row); }
-            public void RemoveBelepJogokEditRow(BelepJogokEditRow row) { Rows.Remove(row); }
             public BelepJogokEditRow FindByID(long ID) { return (BelepJogokEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BelepJogokEditRow(builder); }
         }
@@ -354,14 +278,8 @@ namespace WorktimeDAL
             internal BelepJogokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class BelepJogokLekDataTable : TypedTable<BelepJogokLekRow>
@@ -382,14 +300,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn IdozonaNevColumn { get { return Columns["IdozonaNev"]; } }
-            public DataColumn KulcsNevColumn { get { return Columns["KulcsNev"]; } }
-            public DataColumn OlvasoNevColumn { get { return Columns["OlvasoNev"]; } }
-            public DataColumn jovahagyaskellColumn { get { return Columns["jovahagyaskell"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public BelepJogokLekRow NewBelepJogokLekRow() { return (BelepJogokLekRow)NewRow(); }
             public void AddBelepJogokLekRow(BelepJogokLekRow row) { Rows.Add(row); }
-            public void RemoveBelepJogokLekRow(BelepJogokLekRow row) { Rows.Remove(row); }
             public BelepJogokLekRow FindByID(long ID) { return (BelepJogokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BelepJogokLekRow(builder); }
         }
@@ -399,26 +311,12 @@ namespace WorktimeDAL
             internal BelepJogokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public string IdozonaNev { get { return Get<string>("IdozonaNev"); } set { Set("IdozonaNev", value); } }
-            public bool IsIdozonaNevNull() { return IsNull("IdozonaNev"); }
-            public void SetIdozonaNevNull() { this["IdozonaNev"] = DBNull.Value; }
             public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
-            public bool IsKulcsNevNull() { return IsNull("KulcsNev"); }
-            public void SetKulcsNevNull() { this["KulcsNev"] = DBNull.Value; }
             public string OlvasoNev { get { return Get<string>("OlvasoNev"); } set { Set("OlvasoNev", value); } }
-            public bool IsOlvasoNevNull() { return IsNull("OlvasoNev"); }
-            public void SetOlvasoNevNull() { this["OlvasoNev"] = DBNull.Value; }
             public string jovahagyaskell { get { return Get<string>("jovahagyaskell"); } set { Set("jovahagyaskell", value); } }
-            public bool IsjovahagyaskellNull() { return IsNull("jovahagyaskell"); }
-            public void SetjovahagyaskellNull() { this["jovahagyaskell"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class CegCsoportokLekDataTable : TypedTable<CegCsoportokLekRow>
@@ -436,7 +334,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public CegCsoportokLekRow NewCegCsoportokLekRow() { return (CegCsoportokLekRow)NewRow(); }
             public void AddCegCsoportokLekRow(CegCsoportokLekRow row) { Rows.Add(row); }
-            public void RemoveCegCsoportokLekRow(CegCsoportokLekRow row) { Rows.Remove(row); }
             public CegCsoportokLekRow FindByID(long ID) { return (CegCsoportokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegCsoportokLekRow(builder); }
         }
@@ -446,11 +343,8 @@ namespace WorktimeDAL
             internal CegCsoportokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class CegekEditDataTable : TypedTable<CegekEditRow>
@@ -475,18 +369,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn AdoszamColumn { get { return Columns["Adoszam"]; } }
-            public DataColumn CegformaColumn { get { return Columns["Cegforma"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn Cim2Column { get { return Columns["Cim2"]; } }
-            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
-            public DataColumn Helyseg2Column { get { return Columns["Helyseg2"]; } }
-            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
-            public DataColumn Iranyitoszam2Column { get { return Columns["Iranyitoszam2"]; } }
-            public DataColumn Nev2Column { get { return Columns["Nev2"]; } }
             public CegekEditRow NewCegekEditRow() { return (CegekEditRow)NewRow(); }
             public void AddCegekEditRow(CegekEditRow row) { Rows.Add(row); }
-            public void RemoveCegekEditRow(CegekEditRow row) { Rows.Remove(row); }
             public CegekEditRow FindByID(long ID) { return (CegekEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegekEditRow(builder); }
         }
@@ -496,38 +381,25 @@ namespace WorktimeDAL
             internal CegekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Adoszam { get { return Get<string>("Adoszam"); } set { Set("Adoszam", value); } }
             public bool IsAdoszamNull() { return IsNull("Adoszam"); }
-            public void SetAdoszamNull() { this["Adoszam"] = DBNull.Value; }
             public string Cegforma { get { return Get<string>("Cegforma"); } set { Set("Cegforma", value); } }
-            public bool IsCegformaNull() { return IsNull("Cegforma"); }
-            public void SetCegformaNull() { this["Cegforma"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Cim2 { get { return Get<string>("Cim2"); } set { Set("Cim2", value); } }
             public bool IsCim2Null() { return IsNull("Cim2"); }
-            public void SetCim2Null() { this["Cim2"] = DBNull.Value; }
             public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
             public bool IsHelysegNull() { return IsNull("Helyseg"); }
-            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
             public string Helyseg2 { get { return Get<string>("Helyseg2"); } set { Set("Helyseg2", value); } }
             public bool IsHelyseg2Null() { return IsNull("Helyseg2"); }
-            public void SetHelyseg2Null() { this["Helyseg2"] = DBNull.Value; }
             public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
             public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
-            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
             public string Iranyitoszam2 { get { return Get<string>("Iranyitoszam2"); } set { Set("Iranyitoszam2", value); } }
             public bool IsIranyitoszam2Null() { return IsNull("Iranyitoszam2"); }
-            public void SetIranyitoszam2Null() { this["Iranyitoszam2"] = DBNull.Value; }
             public string Nev2 { get { return Get<string>("Nev2"); } set { Set("Nev2", value); } }
             public bool IsNev2Null() { return IsNull("Nev2"); }
-            public void SetNev2Null() { this["Nev2"] = DBNull.Value; }
         }
 
         public partial class CegekLekDataTable : TypedTable<CegekLekRow>
@@ -546,15 +418,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn Cim2Column { get { return Columns["Cim2"]; } }
-            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
-            public DataColumn Helyseg2Column { get { return Columns["Helyseg2"]; } }
-            public DataColumn Iranyitoszam2Column { get { return Columns["Iranyitoszam2"]; } }
-            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
-            public DataColumn Nev2Column { get { return Columns["Nev2"]; } }
             public CegekLekRow NewCegekLekRow() { return (CegekLekRow)NewRow(); }
             public void AddCegekLekRow(CegekLekRow row) { Rows.Add(row); }
-            public void RemoveCegekLekRow(CegekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CegekLekRow(builder); }
         }
 
@@ -564,25 +429,18 @@ namespace WorktimeDAL
 
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Cim2 { get { return Get<string>("Cim2"); } set { Set("Cim2", value); } }
             public bool IsCim2Null() { return IsNull("Cim2"); }
-            public void SetCim2Null() { this["Cim2"] = DBNull.Value; }
             public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
             public bool IsHelysegNull() { return IsNull("Helyseg"); }
-            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
             public string Helyseg2 { get { return Get<string>("Helyseg2"); } set { Set("Helyseg2", value); } }
             public bool IsHelyseg2Null() { return IsNull("Helyseg2"); }
-            public void SetHelyseg2Null() { this["Helyseg2"] = DBNull.Value; }
             public string Iranyitoszam2 { get { return Get<string>("Iranyitoszam2"); } set { Set("Iranyitoszam2", value); } }
             public bool IsIranyitoszam2Null() { return IsNull("Iranyitoszam2"); }
-            public void SetIranyitoszam2Null() { this["Iranyitoszam2"] = DBNull.Value; }
             public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
             public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
-            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
             public string Nev2 { get { return Get<string>("Nev2"); } set { Set("Nev2", value); } }
             public bool IsNev2Null() { return IsNull("Nev2"); }
-            public void SetNev2Null() { this["Nev2"] = DBNull.Value; }
         }
 
         public partial class DBDocGenDataTable : TypedTable<DBDocGenRow>
@@ -605,21 +463,8 @@ namespace WorktimeDAL
                 Col("tipusSzovegesen", typeof(string));
             }
 
-            public DataColumn column_idColumn { get { return Columns["column_id"]; } }
-            public DataColumn DBDoc_leirasColumn { get { return Columns["DBDoc_leiras"]; } }
-            public DataColumn DBDoc_leirastUtFrissitetteColumn { get { return Columns["DBDoc_leirastUtFrissitette"]; } }
-            public DataColumn DBDoc_leirasUtFrissitesDatumColumn { get { return Columns["DBDoc_leirasUtFrissitesDatum"]; } }
-            public DataColumn DBDoc_IDColumn { get { return Columns["DBDoc_ID"]; } }
-            public DataColumn object_idColumn { get { return Columns["object_id"]; } }
-            public DataColumn objektumNevColumn { get { return Columns["objektumNev"]; } }
-            public DataColumn objektumUtModColumn { get { return Columns["objektumUtMod"]; } }
-            public DataColumn oszlop_specifikacioColumn { get { return Columns["oszlop_specifikacio"]; } }
-            public DataColumn oszlopNevColumn { get { return Columns["oszlopNev"]; } }
-            public DataColumn pkColumn { get { return Columns["pk"]; } }
-            public DataColumn tipusSzovegesenColumn { get { return Columns["tipusSzovegesen"]; } }
             public DBDocGenRow NewDBDocGenRow() { return (DBDocGenRow)NewRow(); }
             public void AddDBDocGenRow(DBDocGenRow row) { Rows.Add(row); }
-            public void RemoveDBDocGenRow(DBDocGenRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DBDocGenRow(builder); }
         }
 
@@ -629,40 +474,18 @@ namespace WorktimeDAL
 
             public long column_id { get { return Get<long>("column_id"); } set { Set("column_id", value); } }
             public bool Iscolumn_idNull() { return IsNull("column_id"); }
-            public void Setcolumn_idNull() { this["column_id"] = DBNull.Value; }
             public string DBDoc_leiras { get { return Get<string>("DBDoc_leiras"); } set { Set("DBDoc_leiras", value); } }
-            public bool IsDBDoc_leirasNull() { return IsNull("DBDoc_leiras"); }
-            public void SetDBDoc_leirasNull() { this["DBDoc_leiras"] = DBNull.Value; }
             public string DBDoc_leirastUtFrissitette { get { return Get<string>("DBDoc_leirastUtFrissitette"); } set { Set("DBDoc_leirastUtFrissitette", value); } }
-            public bool IsDBDoc_leirastUtFrissitetteNull() { return IsNull("DBDoc_leirastUtFrissitette"); }
-            public void SetDBDoc_leirastUtFrissitetteNull() { this["DBDoc_leirastUtFrissitette"] = DBNull.Value; }
             public DateTime DBDoc_leirasUtFrissitesDatum { get { return Get<DateTime>("DBDoc_leirasUtFrissitesDatum"); } set { Set("DBDoc_leirasUtFrissitesDatum", value); } }
-            public bool IsDBDoc_leirasUtFrissitesDatumNull() { return IsNull("DBDoc_leirasUtFrissitesDatum"); }
-            public void SetDBDoc_leirasUtFrissitesDatumNull() { this["DBDoc_leirasUtFrissitesDatum"] = DBNull.Value; }
             public long DBDoc_ID { get { return Get<long>("DBDoc_ID"); } set { Set("DBDoc_ID", value); } }
             public bool IsDBDoc_IDNull() { return IsNull("DBDoc_ID"); }
-            public void SetDBDoc_IDNull() { this["DBDoc_ID"] = DBNull.Value; }
             public int object_id { get { return Get<int>("object_id"); } set { Set("object_id", value); } }
-            public bool Isobject_idNull() { return IsNull("object_id"); }
-            public void Setobject_idNull() { this["object_id"] = DBNull.Value; }
             public string objektumNev { get { return Get<string>("objektumNev"); } set { Set("objektumNev", value); } }
-            public bool IsobjektumNevNull() { return IsNull("objektumNev"); }
-            public void SetobjektumNevNull() { this["objektumNev"] = DBNull.Value; }
             public string objektumUtMod { get { return Get<string>("objektumUtMod"); } set { Set("objektumUtMod", value); } }
-            public bool IsobjektumUtModNull() { return IsNull("objektumUtMod"); }
-            public void SetobjektumUtModNull() { this["objektumUtMod"] = DBNull.Value; }
             public string oszlop_specifikacio { get { return Get<string>("oszlop_specifikacio"); } set { Set("oszlop_specifikacio", value); } }
-            public bool Isoszlop_specifikacioNull() { return IsNull("oszlop_specifikacio"); }
-            public void Setoszlop_specifikacioNull() { this["oszlop_specifikacio"] = DBNull.Value; }
             public string oszlopNev { get { return Get<string>("oszlopNev"); } set { Set("oszlopNev", value); } }
-            public bool IsoszlopNevNull() { return IsNull("oszlopNev"); }
-            public void SetoszlopNevNull() { this["oszlopNev"] = DBNull.Value; }
             public string pk { get { return Get<string>("pk"); } set { Set("pk", value); } }
-            public bool IspkNull() { return IsNull("pk"); }
-            public void SetpkNull() { this["pk"] = DBNull.Value; }
             public string tipusSzovegesen { get { return Get<string>("tipusSzovegesen"); } set { Set("tipusSzovegesen", value); } }
-            public bool IstipusSzovegesenNull() { return IsNull("tipusSzovegesen"); }
-            public void SettipusSzovegesenNull() { this["tipusSzovegesen"] = DBNull.Value; }
         }
 
         public partial class DebugUzenetekDataTable : TypedTable<DebugUzenetekRow>
@@ -680,13 +503,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn AzonositoColumn { get { return Columns["Azonosito"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn ID_FelhasznaloiMunkafolyamatColumn { get { return Columns["ID_FelhasznaloiMunkafolyamat"]; } }
-            public DataColumn SzovegColumn { get { return Columns["Szoveg"]; } }
             public DebugUzenetekRow NewDebugUzenetekRow() { return (DebugUzenetekRow)NewRow(); }
             public void AddDebugUzenetekRow(DebugUzenetekRow row) { Rows.Add(row); }
-            public void RemoveDebugUzenetekRow(DebugUzenetekRow row) { Rows.Remove(row); }
             public DebugUzenetekRow FindByID(long ID) { return (DebugUzenetekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DebugUzenetekRow(builder); }
         }
@@ -696,20 +515,11 @@ namespace WorktimeDAL
             internal DebugUzenetekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Azonosito { get { return Get<string>("Azonosito"); } set { Set("Azonosito", value); } }
-            public bool IsAzonositoNull() { return IsNull("Azonosito"); }
-            public void SetAzonositoNull() { this["Azonosito"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_FelhasznaloiMunkafolyamat { get { return Get<long>("ID_FelhasznaloiMunkafolyamat"); } set { Set("ID_FelhasznaloiMunkafolyamat", value); } }
-            public bool IsID_FelhasznaloiMunkafolyamatNull() { return IsNull("ID_FelhasznaloiMunkafolyamat"); }
-            public void SetID_FelhasznaloiMunkafolyamatNull() { this["ID_FelhasznaloiMunkafolyamat"] = DBNull.Value; }
             public string Szoveg { get { return Get<string>("Szoveg"); } set { Set("Szoveg", value); } }
-            public bool IsSzovegNull() { return IsNull("Szoveg"); }
-            public void SetSzovegNull() { this["Szoveg"] = DBNull.Value; }
         }
 
         public partial class FelhasznalokEsSzemelyekLekDataTable : TypedTable<FelhasznalokEsSzemelyekLekRow>
@@ -727,11 +537,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
-            public DataColumn szemelyekColumn { get { return Columns["szemelyek"]; } }
             public FelhasznalokEsSzemelyekLekRow NewFelhasznalokEsSzemelyekLekRow() { return (FelhasznalokEsSzemelyekLekRow)NewRow(); }
             public void AddFelhasznalokEsSzemelyekLekRow(FelhasznalokEsSzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveFelhasznalokEsSzemelyekLekRow(FelhasznalokEsSzemelyekLekRow row) { Rows.Remove(row); }
             public FelhasznalokEsSzemelyekLekRow FindByID(long ID) { return (FelhasznalokEsSzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokEsSzemelyekLekRow(builder); }
         }
@@ -741,17 +548,10 @@ namespace WorktimeDAL
             internal FelhasznalokEsSzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
-            public bool IsPortasNull() { return IsNull("Portas"); }
-            public void SetPortasNull() { this["Portas"] = DBNull.Value; }
             public string szemelyek { get { return Get<string>("szemelyek"); } set { Set("szemelyek", value); } }
-            public bool IsszemelyekNull() { return IsNull("szemelyek"); }
-            public void SetszemelyekNull() { this["szemelyek"] = DBNull.Value; }
         }
 
         public partial class FelhasznalokLekDataTable : TypedTable<FelhasznalokLekRow>
@@ -775,13 +575,8 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn JogSzintColumn { get { return Columns["JogSzint"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn szemelyek2Column { get { return Columns["szemelyek2"]; } }
-            public DataColumn BejelentkezveColumn { get { return Columns["Bejelentkezve"]; } }
-            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
-            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
             public FelhasznalokLekRow NewFelhasznalokLekRow() { return (FelhasznalokLekRow)NewRow(); }
             public void AddFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveFelhasznalokLekRow(FelhasznalokLekRow row) { Rows.Remove(row); }
             public FelhasznalokLekRow FindByID(long ID) { return (FelhasznalokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FelhasznalokLekRow(builder); }
         }
@@ -791,29 +586,18 @@ namespace WorktimeDAL
             internal FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public int JogSzint { get { return Get<int>("JogSzint"); } set { Set("JogSzint", value); } }
-            public bool IsJogSzintNull() { return IsNull("JogSzint"); }
-            public void SetJogSzintNull() { this["JogSzint"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string szemelyek2 { get { return Get<string>("szemelyek2"); } set { Set("szemelyek2", value); } }
-            public bool Isszemelyek2Null() { return IsNull("szemelyek2"); }
-            public void Setszemelyek2Null() { this["szemelyek2"] = DBNull.Value; }
             public bool Bejelentkezve { get { return Get<bool>("Bejelentkezve"); } set { Set("Bejelentkezve", value); } }
-            public bool IsBejelentkezveNull() { return IsNull("Bejelentkezve"); }
-            public void SetBejelentkezveNull() { this["Bejelentkezve"] = DBNull.Value; }
             public DateTime Belepes { get { return Get<DateTime>("Belepes"); } set { Set("Belepes", value); } }
             public bool IsBelepesNull() { return IsNull("Belepes"); }
             public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
             public DateTime Kilepes { get { return Get<DateTime>("Kilepes"); } set { Set("Kilepes", value); } }
             public bool IsKilepesNull() { return IsNull("Kilepes"); }
-            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
         }
 
         public partial class FizetettKorlatozasIdoszakokDataTable : TypedTable<FizetettKorlatozasIdoszakokRow>
@@ -835,7 +619,6 @@ namespace WorktimeDAL
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public FizetettKorlatozasIdoszakokRow NewFizetettKorlatozasIdoszakokRow() { return (FizetettKorlatozasIdoszakokRow)NewRow(); }
             public void AddFizetettKorlatozasIdoszakokRow(FizetettKorlatozasIdoszakokRow row) { Rows.Add(row); }
-            public void RemoveFizetettKorlatozasIdoszakokRow(FizetettKorlatozasIdoszakokRow row) { Rows.Remove(row); }
             public FizetettKorlatozasIdoszakokRow FindByID(long ID) { return (FizetettKorlatozasIdoszakokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FizetettKorlatozasIdoszakokRow(builder); }
         }
@@ -845,17 +628,11 @@ namespace WorktimeDAL
             internal FizetettKorlatozasIdoszakokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Mozgaskod { get { return Get<long>("ID_Mozgaskod"); } set { Set("ID_Mozgaskod", value); } }
-            public bool IsID_MozgaskodNull() { return IsNull("ID_Mozgaskod"); }
-            public void SetID_MozgaskodNull() { this["ID_Mozgaskod"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class IdozonakEditDataTable : TypedTable<IdozonakEditRow>
@@ -875,7 +652,6 @@ namespace WorktimeDAL
             public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
             public IdozonakEditRow NewIdozonakEditRow() { return (IdozonakEditRow)NewRow(); }
             public void AddIdozonakEditRow(IdozonakEditRow row) { Rows.Add(row); }
-            public void RemoveIdozonakEditRow(IdozonakEditRow row) { Rows.Remove(row); }
             public IdozonakEditRow FindByID(long ID) { return (IdozonakEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IdozonakEditRow(builder); }
         }
@@ -885,14 +661,10 @@ namespace WorktimeDAL
             internal IdozonakEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
             public bool IsKezdetNull() { return IsNull("Kezdet"); }
-            public void SetKezdetNull() { this["Kezdet"] = DBNull.Value; }
         }
 
         public partial class JeladokEditDataTable : TypedTable<JeladokEditRow>
@@ -909,10 +681,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn KivalasztColumn { get { return Columns["Kivalaszt"]; } }
             public JeladokEditRow NewJeladokEditRow() { return (JeladokEditRow)NewRow(); }
             public void AddJeladokEditRow(JeladokEditRow row) { Rows.Add(row); }
-            public void RemoveJeladokEditRow(JeladokEditRow row) { Rows.Remove(row); }
             public JeladokEditRow FindByID(long ID) { return (JeladokEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladokEditRow(builder); }
         }
@@ -922,14 +692,10 @@ namespace WorktimeDAL
             internal JeladokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public bool Kivalaszt { get { return Get<bool>("Kivalaszt"); } set { Set("Kivalaszt", value); } }
-            public bool IsKivalasztNull() { return IsNull("Kivalaszt"); }
-            public void SetKivalasztNull() { this["Kivalaszt"] = DBNull.Value; }
         }
 
         public partial class JeladokLekDataTable : TypedTable<JeladokLekRow>
@@ -947,7 +713,6 @@ namespace WorktimeDAL
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
             public JeladokLekRow NewJeladokLekRow() { return (JeladokLekRow)NewRow(); }
             public void AddJeladokLekRow(JeladokLekRow row) { Rows.Add(row); }
-            public void RemoveJeladokLekRow(JeladokLekRow row) { Rows.Remove(row); }
             public JeladokLekRow FindByID(long ID) { return (JeladokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladokLekRow(builder); }
         }
@@ -957,8 +722,6 @@ namespace WorktimeDAL
             internal JeladokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
@@ -982,12 +745,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
-            public DataColumn ModositvaColumn { get { return Columns["Modositva"]; } }
-            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
             public JeladoNaploRow NewJeladoNaploRow() { return (JeladoNaploRow)NewRow(); }
             public void AddJeladoNaploRow(JeladoNaploRow row) { Rows.Add(row); }
-            public void RemoveJeladoNaploRow(JeladoNaploRow row) { Rows.Remove(row); }
             public JeladoNaploRow FindByID(long ID) { return (JeladoNaploRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladoNaploRow(builder); }
         }
@@ -997,23 +756,15 @@ namespace WorktimeDAL
             internal JeladoNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
             public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
             public DateTime Modositva { get { return Get<DateTime>("Modositva"); } set { Set("Modositva", value); } }
-            public bool IsModositvaNull() { return IsNull("Modositva"); }
-            public void SetModositvaNull() { this["Modositva"] = DBNull.Value; }
             public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
-            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
         }
 
         public partial class JeladoNaploLekDataTable : TypedTable<JeladoNaploLekRow>
@@ -1038,16 +789,11 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn SzemelyekIDColumn { get { return Columns["SzemelyekID"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
             public JeladoNaploLekRow NewJeladoNaploLekRow() { return (JeladoNaploLekRow)NewRow(); }
             public void AddJeladoNaploLekRow(JeladoNaploLekRow row) { Rows.Add(row); }
-            public void RemoveJeladoNaploLekRow(JeladoNaploLekRow row) { Rows.Remove(row); }
             public JeladoNaploLekRow FindByID(long ID) { return (JeladoNaploLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JeladoNaploLekRow(builder); }
         }
@@ -1057,35 +803,23 @@ namespace WorktimeDAL
             internal JeladoNaploLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
             public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long SzemelyekID { get { return Get<long>("SzemelyekID"); } set { Set("SzemelyekID", value); } }
-            public bool IsSzemelyekIDNull() { return IsNull("SzemelyekID"); }
-            public void SetSzemelyekIDNull() { this["SzemelyekID"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
-            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
         }
 
         public partial class JogElemekEditDataTable : TypedTable<JogElemekEditRow>
@@ -1107,17 +841,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn EngedelyBeColumn { get { return Columns["EngedelyBe"]; } }
-            public DataColumn EngedelyKiColumn { get { return Columns["EngedelyKi"]; } }
-            public DataColumn ID_BelepJogColumn { get { return Columns["ID_BelepJog"]; } }
-            public DataColumn ID_IdozonaColumn { get { return Columns["ID_Idozona"]; } }
-            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
-            public DataColumn jovahagyaskellColumn { get { return Columns["jovahagyaskell"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
-            public DataColumn id_kulcsColumn { get { return Columns["id_kulcs"]; } }
             public JogElemekEditRow NewJogElemekEditRow() { return (JogElemekEditRow)NewRow(); }
             public void AddJogElemekEditRow(JogElemekEditRow row) { Rows.Add(row); }
-            public void RemoveJogElemekEditRow(JogElemekEditRow row) { Rows.Remove(row); }
             public JogElemekEditRow FindByID(long ID) { return (JogElemekEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JogElemekEditRow(builder); }
         }
@@ -1127,32 +852,15 @@ namespace WorktimeDAL
             internal JogElemekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public int EngedelyBe { get { return Get<int>("EngedelyBe"); } set { Set("EngedelyBe", value); } }
-            public bool IsEngedelyBeNull() { return IsNull("EngedelyBe"); }
-            public void SetEngedelyBeNull() { this["EngedelyBe"] = DBNull.Value; }
             public int EngedelyKi { get { return Get<int>("EngedelyKi"); } set { Set("EngedelyKi", value); } }
-            public bool IsEngedelyKiNull() { return IsNull("EngedelyKi"); }
-            public void SetEngedelyKiNull() { this["EngedelyKi"] = DBNull.Value; }
             public long ID_BelepJog { get { return Get<long>("ID_BelepJog"); } set { Set("ID_BelepJog", value); } }
-            public bool IsID_BelepJogNull() { return IsNull("ID_BelepJog"); }
-            public void SetID_BelepJogNull() { this["ID_BelepJog"] = DBNull.Value; }
             public long ID_Idozona { get { return Get<long>("ID_Idozona"); } set { Set("ID_Idozona", value); } }
-            public bool IsID_IdozonaNull() { return IsNull("ID_Idozona"); }
-            public void SetID_IdozonaNull() { this["ID_Idozona"] = DBNull.Value; }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public void SetID_OlvasoNull() { this["ID_Olvaso"] = DBNull.Value; }
             public bool jovahagyaskell { get { return Get<bool>("jovahagyaskell"); } set { Set("jovahagyaskell", value); } }
-            public bool IsjovahagyaskellNull() { return IsNull("jovahagyaskell"); }
-            public void SetjovahagyaskellNull() { this["jovahagyaskell"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
             public long id_kulcs { get { return Get<long>("id_kulcs"); } set { Set("id_kulcs", value); } }
-            public bool Isid_kulcsNull() { return IsNull("id_kulcs"); }
-            public void Setid_kulcsNull() { this["id_kulcs"] = DBNull.Value; }
         }
 
         public partial class KamionhivasLekDataTable : TypedTable<KamionhivasLekRow>
@@ -1167,7 +875,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public KamionhivasLekRow NewKamionhivasLekRow() { return (KamionhivasLekRow)NewRow(); }
             public void AddKamionhivasLekRow(KamionhivasLekRow row) { Rows.Add(row); }
-            public void RemoveKamionhivasLekRow(KamionhivasLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KamionhivasLekRow(builder); }
         }
 
@@ -1176,8 +883,6 @@ namespace WorktimeDAL
             internal KamionhivasLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class MozgaskodokDataTable : TypedTable<MozgaskodokRow>
@@ -1219,25 +924,8 @@ namespace WorktimeDAL
             public DataColumn MenubenColumn { get { return Columns["Menuben"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
-            public DataColumn engedelyezettColumn { get { return Columns["engedelyezett"]; } }
-            public DataColumn FizetettKorlatozasColumn { get { return Columns["FizetettKorlatozas"]; } }
-            public DataColumn IgazoltColumn { get { return Columns["Igazolt"]; } }
-            public DataColumn MunkaidosMinositesColumn { get { return Columns["MunkaidosMinosites"]; } }
-            public DataColumn UtolagosMinositesColumn { get { return Columns["UtolagosMinosites"]; } }
-            public DataColumn BenntoltottColumn { get { return Columns["Benntoltott"]; } }
-            public DataColumn ElejetortColumn { get { return Columns["Elejetort"]; } }
-            public DataColumn FeldolgozeColumn { get { return Columns["Feldolgoze"]; } }
-            public DataColumn FizetetteColumn { get { return Columns["Fizetette"]; } }
-            public DataColumn HetvegenIsSzamoljukColumn { get { return Columns["HetvegenIsSzamoljuk"]; } }
-            public DataColumn JogcimNevColumn { get { return Columns["JogcimNev"]; } }
-            public DataColumn LedolgozottColumn { get { return Columns["Ledolgozott"]; } }
-            public DataColumn MuszakbaSzamiteColumn { get { return Columns["MuszakbaSzamite"]; } }
-            public DataColumn TobbnaposeColumn { get { return Columns["Tobbnapose"]; } }
-            public DataColumn UnnepnapIsSzamoljukColumn { get { return Columns["UnnepnapIsSzamoljuk"]; } }
-            public DataColumn VegetortColumn { get { return Columns["Vegetort"]; } }
             public MozgaskodokRow NewMozgaskodokRow() { return (MozgaskodokRow)NewRow(); }
             public void AddMozgaskodokRow(MozgaskodokRow row) { Rows.Add(row); }
-            public void RemoveMozgaskodokRow(MozgaskodokRow row) { Rows.Remove(row); }
             public MozgaskodokRow FindByID(long ID) { return (MozgaskodokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MozgaskodokRow(builder); }
         }
@@ -1247,74 +935,42 @@ namespace WorktimeDAL
             internal MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string BerAdatKod { get { return Get<string>("BerAdatKod"); } set { Set("BerAdatKod", value); } }
             public bool IsBerAdatKodNull() { return IsNull("BerAdatKod"); }
-            public void SetBerAdatKodNull() { this["BerAdatKod"] = DBNull.Value; }
             public int FizetettKorlatozasMaxPerc { get { return Get<int>("FizetettKorlatozasMaxPerc"); } set { Set("FizetettKorlatozasMaxPerc", value); } }
-            public bool IsFizetettKorlatozasMaxPercNull() { return IsNull("FizetettKorlatozasMaxPerc"); }
-            public void SetFizetettKorlatozasMaxPercNull() { this["FizetettKorlatozasMaxPerc"] = DBNull.Value; }
             public string Kod { get { return Get<string>("Kod"); } set { Set("Kod", value); } }
-            public bool IsKodNull() { return IsNull("Kod"); }
-            public void SetKodNull() { this["Kod"] = DBNull.Value; }
             public string Menuben { get { return Get<string>("Menuben"); } set { Set("Menuben", value); } }
-            public bool IsMenubenNull() { return IsNull("Menuben"); }
-            public void SetMenubenNull() { this["Menuben"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
             public bool IsRovidNevNull() { return IsNull("RovidNev"); }
-            public void SetRovidNevNull() { this["RovidNev"] = DBNull.Value; }
             public bool engedelyezett { get { return Get<bool>("engedelyezett"); } set { Set("engedelyezett", value); } }
-            public bool IsengedelyezettNull() { return IsNull("engedelyezett"); }
-            public void SetengedelyezettNull() { this["engedelyezett"] = DBNull.Value; }
             public bool FizetettKorlatozas { get { return Get<bool>("FizetettKorlatozas"); } set { Set("FizetettKorlatozas", value); } }
-            public bool IsFizetettKorlatozasNull() { return IsNull("FizetettKorlatozas"); }
-            public void SetFizetettKorlatozasNull() { this["FizetettKorlatozas"] = DBNull.Value; }
             public bool Igazolt { get { return Get<bool>("Igazolt"); } set { Set("Igazolt", value); } }
-            public bool IsIgazoltNull() { return IsNull("Igazolt"); }
-            public void SetIgazoltNull() { this["Igazolt"] = DBNull.Value; }
             public bool MunkaidosMinosites { get { return Get<bool>("MunkaidosMinosites"); } set { Set("MunkaidosMinosites", value); } }
-            public bool IsMunkaidosMinositesNull() { return IsNull("MunkaidosMinosites"); }
-            public void SetMunkaidosMinositesNull() { this["MunkaidosMinosites"] = DBNull.Value; }
             public bool UtolagosMinosites { get { return Get<bool>("UtolagosMinosites"); } set { Set("UtolagosMinosites", value); } }
-            public bool IsUtolagosMinositesNull() { return IsNull("UtolagosMinosites"); }
-            public void SetUtolagosMinositesNull() { this["UtolagosMinosites"] = DBNull.Value; }
             public string Benntoltott { get { return Get<string>("Benntoltott"); } set { Set("Benntoltott", value); } }
             public bool IsBenntoltottNull() { return IsNull("Benntoltott"); }
-            public void SetBenntoltottNull() { this["Benntoltott"] = DBNull.Value; }
             public string Elejetort { get { return Get<string>("Elejetort"); } set { Set("Elejetort", value); } }
             public bool IsElejetortNull() { return IsNull("Elejetort"); }
-            public void SetElejetortNull() { this["Elejetort"] = DBNull.Value; }
             public string Feldolgoze { get { return Get<string>("Feldolgoze"); } set { Set("Feldolgoze", value); } }
             public bool IsFeldolgozeNull() { return IsNull("Feldolgoze"); }
-            public void SetFeldolgozeNull() { this["Feldolgoze"] = DBNull.Value; }
             public string Fizetette { get { return Get<string>("Fizetette"); } set { Set("Fizetette", value); } }
             public bool IsFizetetteNull() { return IsNull("Fizetette"); }
-            public void SetFizetetteNull() { this["Fizetette"] = DBNull.Value; }
             public string HetvegenIsSzamoljuk { get { return Get<string>("HetvegenIsSzamoljuk"); } set { Set("HetvegenIsSzamoljuk", value); } }
             public bool IsHetvegenIsSzamoljukNull() { return IsNull("HetvegenIsSzamoljuk"); }
-            public void SetHetvegenIsSzamoljukNull() { this["HetvegenIsSzamoljuk"] = DBNull.Value; }
             public string JogcimNev { get { return Get<string>("JogcimNev"); } set { Set("JogcimNev", value); } }
             public bool IsJogcimNevNull() { return IsNull("JogcimNev"); }
-            public void SetJogcimNevNull() { this["JogcimNev"] = DBNull.Value; }
             public string Ledolgozott { get { return Get<string>("Ledolgozott"); } set { Set("Ledolgozott", value); } }
             public bool IsLedolgozottNull() { return IsNull("Ledolgozott"); }
-            public void SetLedolgozottNull() { this["Ledolgozott"] = DBNull.Value; }
             public string MuszakbaSzamite { get { return Get<string>("MuszakbaSzamite"); } set { Set("MuszakbaSzamite", value); } }
             public bool IsMuszakbaSzamiteNull() { return IsNull("MuszakbaSzamite"); }
-            public void SetMuszakbaSzamiteNull() { this["MuszakbaSzamite"] = DBNull.Value; }
             public string Tobbnapose { get { return Get<string>("Tobbnapose"); } set { Set("Tobbnapose", value); } }
             public bool IsTobbnaposeNull() { return IsNull("Tobbnapose"); }
-            public void SetTobbnaposeNull() { this["Tobbnapose"] = DBNull.Value; }
             public string UnnepnapIsSzamoljuk { get { return Get<string>("UnnepnapIsSzamoljuk"); } set { Set("UnnepnapIsSzamoljuk", value); } }
             public bool IsUnnepnapIsSzamoljukNull() { return IsNull("UnnepnapIsSzamoljuk"); }
-            public void SetUnnepnapIsSzamoljukNull() { this["UnnepnapIsSzamoljuk"] = DBNull.Value; }
             public string Vegetort { get { return Get<string>("Vegetort"); } set { Set("Vegetort", value); } }
             public bool IsVegetortNull() { return IsNull("Vegetort"); }
-            public void SetVegetortNull() { this["Vegetort"] = DBNull.Value; }
         }
 
         public partial class MunkakodokDataTable : TypedTable<MunkakodokRow>
@@ -1337,12 +993,8 @@ namespace WorktimeDAL
             public DataColumn ErvenyessegKezdeteColumn { get { return Columns["ErvenyessegKezdete"]; } }
             public DataColumn ErvenyessegVegeColumn { get { return Columns["ErvenyessegVege"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn AktivColumn { get { return Columns["Aktiv"]; } }
-            public DataColumn MunkaszamColumn { get { return Columns["Munkaszam"]; } }
-            public DataColumn MuveletkodColumn { get { return Columns["Muveletkod"]; } }
             public MunkakodokRow NewMunkakodokRow() { return (MunkakodokRow)NewRow(); }
             public void AddMunkakodokRow(MunkakodokRow row) { Rows.Add(row); }
-            public void RemoveMunkakodokRow(MunkakodokRow row) { Rows.Remove(row); }
             public MunkakodokRow FindByID(long ID) { return (MunkakodokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MunkakodokRow(builder); }
         }
@@ -1352,26 +1004,14 @@ namespace WorktimeDAL
             internal MunkakodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime ErvenyessegKezdete { get { return Get<DateTime>("ErvenyessegKezdete"); } set { Set("ErvenyessegKezdete", value); } }
-            public bool IsErvenyessegKezdeteNull() { return IsNull("ErvenyessegKezdete"); }
-            public void SetErvenyessegKezdeteNull() { this["ErvenyessegKezdete"] = DBNull.Value; }
             public DateTime ErvenyessegVege { get { return Get<DateTime>("ErvenyessegVege"); } set { Set("ErvenyessegVege", value); } }
-            public bool IsErvenyessegVegeNull() { return IsNull("ErvenyessegVege"); }
-            public void SetErvenyessegVegeNull() { this["ErvenyessegVege"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
             public bool IsAktivNull() { return IsNull("Aktiv"); }
-            public void SetAktivNull() { this["Aktiv"] = DBNull.Value; }
             public string Munkaszam { get { return Get<string>("Munkaszam"); } set { Set("Munkaszam", value); } }
-            public bool IsMunkaszamNull() { return IsNull("Munkaszam"); }
-            public void SetMunkaszamNull() { this["Munkaszam"] = DBNull.Value; }
             public string Muveletkod { get { return Get<string>("Muveletkod"); } set { Set("Muveletkod", value); } }
-            public bool IsMuveletkodNull() { return IsNull("Muveletkod"); }
-            public void SetMuveletkodNull() { this["Muveletkod"] = DBNull.Value; }
         }
 
         public partial class NyelvekLekDataTable : TypedTable<NyelvekLekRow>
@@ -1389,7 +1029,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public NyelvekLekRow NewNyelvekLekRow() { return (NyelvekLekRow)NewRow(); }
             public void AddNyelvekLekRow(NyelvekLekRow row) { Rows.Add(row); }
-            public void RemoveNyelvekLekRow(NyelvekLekRow row) { Rows.Remove(row); }
             public NyelvekLekRow FindByID(long ID) { return (NyelvekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NyelvekLekRow(builder); }
         }
@@ -1399,11 +1038,8 @@ namespace WorktimeDAL
             internal NyelvekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class OlvasokEditDataTable : TypedTable<OlvasokEditRow>
@@ -1421,7 +1057,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public OlvasokEditRow NewOlvasokEditRow() { return (OlvasokEditRow)NewRow(); }
             public void AddOlvasokEditRow(OlvasokEditRow row) { Rows.Add(row); }
-            public void RemoveOlvasokEditRow(OlvasokEditRow row) { Rows.Remove(row); }
             public OlvasokEditRow FindByid(long id) { return (OlvasokEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OlvasokEditRow(builder); }
         }
@@ -1431,11 +1066,8 @@ namespace WorktimeDAL
             internal OlvasokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class OrszagokEditDataTable : TypedTable<OrszagokEditRow>
@@ -1457,7 +1089,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public OrszagokEditRow NewOrszagokEditRow() { return (OrszagokEditRow)NewRow(); }
             public void AddOrszagokEditRow(OrszagokEditRow row) { Rows.Add(row); }
-            public void RemoveOrszagokEditRow(OrszagokEditRow row) { Rows.Remove(row); }
             public OrszagokEditRow FindByID(long ID) { return (OrszagokEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OrszagokEditRow(builder); }
         }
@@ -1467,17 +1098,10 @@ namespace WorktimeDAL
             internal OrszagokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Nyelv { get { return Get<long>("ID_Nyelv"); } set { Set("ID_Nyelv", value); } }
-            public bool IsID_NyelvNull() { return IsNull("ID_Nyelv"); }
-            public void SetID_NyelvNull() { this["ID_Nyelv"] = DBNull.Value; }
             public long ID_Penznem { get { return Get<long>("ID_Penznem"); } set { Set("ID_Penznem", value); } }
-            public bool IsID_PenznemNull() { return IsNull("ID_Penznem"); }
-            public void SetID_PenznemNull() { this["ID_Penznem"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class OrszagokLekDataTable : TypedTable<OrszagokLekRow>
@@ -1500,12 +1124,8 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn ID_NyelvColumn { get { return Columns["ID_Nyelv"]; } }
             public DataColumn ID_PenznemColumn { get { return Columns["ID_Penznem"]; } }
-            public DataColumn nyelvColumn { get { return Columns["nyelv"]; } }
-            public DataColumn nyelvkodColumn { get { return Columns["nyelvkod"]; } }
-            public DataColumn penznemColumn { get { return Columns["penznem"]; } }
             public OrszagokLekRow NewOrszagokLekRow() { return (OrszagokLekRow)NewRow(); }
             public void AddOrszagokLekRow(OrszagokLekRow row) { Rows.Add(row); }
-            public void RemoveOrszagokLekRow(OrszagokLekRow row) { Rows.Remove(row); }
             public OrszagokLekRow FindByID(long ID) { return (OrszagokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OrszagokLekRow(builder); }
         }
@@ -1515,26 +1135,13 @@ namespace WorktimeDAL
             internal OrszagokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long ID_Nyelv { get { return Get<long>("ID_Nyelv"); } set { Set("ID_Nyelv", value); } }
-            public bool IsID_NyelvNull() { return IsNull("ID_Nyelv"); }
-            public void SetID_NyelvNull() { this["ID_Nyelv"] = DBNull.Value; }
             public long ID_Penznem { get { return Get<long>("ID_Penznem"); } set { Set("ID_Penznem", value); } }
-            public bool IsID_PenznemNull() { return IsNull("ID_Penznem"); }
-            public void SetID_PenznemNull() { this["ID_Penznem"] = DBNull.Value; }
             public string nyelv { get { return Get<string>("nyelv"); } set { Set("nyelv", value); } }
-            public bool IsnyelvNull() { return IsNull("nyelv"); }
-            public void SetnyelvNull() { this["nyelv"] = DBNull.Value; }
             public string nyelvkod { get { return Get<string>("nyelvkod"); } set { Set("nyelvkod", value); } }
-            public bool IsnyelvkodNull() { return IsNull("nyelvkod"); }
-            public void SetnyelvkodNull() { this["nyelvkod"] = DBNull.Value; }
             public string penznem { get { return Get<string>("penznem"); } set { Set("penznem", value); } }
-            public bool IspenznemNull() { return IsNull("penznem"); }
-            public void SetpenznemNull() { this["penznem"] = DBNull.Value; }
         }
 
         public partial class OsztalyokLekDataTable : TypedTable<OsztalyokLekRow>
@@ -1552,7 +1159,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public OsztalyokLekRow NewOsztalyokLekRow() { return (OsztalyokLekRow)NewRow(); }
             public void AddOsztalyokLekRow(OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveOsztalyokLekRow(OsztalyokLekRow row) { Rows.Remove(row); }
             public OsztalyokLekRow FindByID(long ID) { return (OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new OsztalyokLekRow(builder); }
         }
@@ -1562,11 +1168,8 @@ namespace WorktimeDAL
             internal OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class PenznemEditDataTable : TypedTable<PenznemEditRow>
@@ -1584,7 +1187,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public PenznemEditRow NewPenznemEditRow() { return (PenznemEditRow)NewRow(); }
             public void AddPenznemEditRow(PenznemEditRow row) { Rows.Add(row); }
-            public void RemovePenznemEditRow(PenznemEditRow row) { Rows.Remove(row); }
             public PenznemEditRow FindByid(long id) { return (PenznemEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PenznemEditRow(builder); }
         }
@@ -1594,11 +1196,8 @@ namespace WorktimeDAL
             internal PenznemEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class PenznemekEditDataTable : TypedTable<PenznemekEditRow>
@@ -1616,7 +1215,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public PenznemekEditRow NewPenznemekEditRow() { return (PenznemekEditRow)NewRow(); }
             public void AddPenznemekEditRow(PenznemekEditRow row) { Rows.Add(row); }
-            public void RemovePenznemekEditRow(PenznemekEditRow row) { Rows.Remove(row); }
             public PenznemekEditRow FindByid(long id) { return (PenznemekEditRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PenznemekEditRow(builder); }
         }
@@ -1626,11 +1224,8 @@ namespace WorktimeDAL
             internal PenznemekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class SzemelyekDataTable : TypedTable<SzemelyekRow>
@@ -1668,25 +1263,11 @@ namespace WorktimeDAL
             public DataColumn JarmuRendszszamColumn { get { return Columns["JarmuRendszszam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn VendegCegnevColumn { get { return Columns["VendegCegnev"]; } }
-            public DataColumn AdatkezelesiMeghatalmazasKitoltveColumn { get { return Columns["AdatkezelesiMeghatalmazasKitoltve"]; } }
             public DataColumn BelepDatumColumn { get { return Columns["BelepDatum"]; } }
-            public DataColumn FenykepColumn { get { return Columns["Fenykep"]; } }
-            public DataColumn HSEAdatlapKitoltveDatumColumn { get { return Columns["HSEAdatlapKitoltveDatum"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
-            public DataColumn RendszeresBelepoColumn { get { return Columns["RendszeresBelepo"]; } }
-            public DataColumn Motozasok_gyakorisagaColumn { get { return Columns["Motozasok_gyakorisaga"]; } }
-            public DataColumn TipusCODEColumn { get { return Columns["TipusCODE"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
-            public DataColumn VendegOkmanyColumn { get { return Columns["VendegOkmany"]; } }
-            public DataColumn HazszamColumn { get { return Columns["Hazszam"]; } }
-            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
-            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
-            public DataColumn Tel1Column { get { return Columns["Tel1"]; } }
-            public DataColumn UtcaColumn { get { return Columns["Utca"]; } }
             public SzemelyekRow NewSzemelyekRow() { return (SzemelyekRow)NewRow(); }
             public void AddSzemelyekRow(SzemelyekRow row) { Rows.Add(row); }
-            public void RemoveSzemelyekRow(SzemelyekRow row) { Rows.Remove(row); }
             public SzemelyekRow FindByID(long ID) { return (SzemelyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyekRow(builder); }
         }
@@ -1696,26 +1277,14 @@ namespace WorktimeDAL
             internal SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public string JarmuRendszszam { get { return Get<string>("JarmuRendszszam"); } set { Set("JarmuRendszszam", value); } }
-            public bool IsJarmuRendszszamNull() { return IsNull("JarmuRendszszam"); }
-            public void SetJarmuRendszszamNull() { this["JarmuRendszszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string VendegCegnev { get { return Get<string>("VendegCegnev"); } set { Set("VendegCegnev", value); } }
-            public bool IsVendegCegnevNull() { return IsNull("VendegCegnev"); }
-            public void SetVendegCegnevNull() { this["VendegCegnev"] = DBNull.Value; }
             public bool AdatkezelesiMeghatalmazasKitoltve { get { return Get<bool>("AdatkezelesiMeghatalmazasKitoltve"); } set { Set("AdatkezelesiMeghatalmazasKitoltve", value); } }
-            public bool IsAdatkezelesiMeghatalmazasKitoltveNull() { return IsNull("AdatkezelesiMeghatalmazasKitoltve"); }
-            public void SetAdatkezelesiMeghatalmazasKitoltveNull() { this["AdatkezelesiMeghatalmazasKitoltve"] = DBNull.Value; }
             public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
-            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
-            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
             public string Fenykep { get { return Get<string>("Fenykep"); } set { Set("Fenykep", value); } }
             public bool IsFenykepNull() { return IsNull("Fenykep"); }
             public void SetFenykepNull() { this["Fenykep"] = DBNull.Value; }
@@ -1729,35 +1298,21 @@ namespace WorktimeDAL
             public bool IsRendszeresBelepoNull() { return IsNull("RendszeresBelepo"); }
             public void SetRendszeresBelepoNull() { this["RendszeresBelepo"] = DBNull.Value; }
             public int Motozasok_gyakorisaga { get { return Get<int>("Motozasok_gyakorisaga"); } set { Set("Motozasok_gyakorisaga", value); } }
-            public bool IsMotozasok_gyakorisagaNull() { return IsNull("Motozasok_gyakorisaga"); }
             public void SetMotozasok_gyakorisagaNull() { this["Motozasok_gyakorisaga"] = DBNull.Value; }
             public int TipusCODE { get { return Get<int>("TipusCODE"); } set { Set("TipusCODE", value); } }
-            public bool IsTipusCODENull() { return IsNull("TipusCODE"); }
-            public void SetTipusCODENull() { this["TipusCODE"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
             public string VendegOkmany { get { return Get<string>("VendegOkmany"); } set { Set("VendegOkmany", value); } }
-            public bool IsVendegOkmanyNull() { return IsNull("VendegOkmany"); }
-            public void SetVendegOkmanyNull() { this["VendegOkmany"] = DBNull.Value; }
             public string Hazszam { get { return Get<string>("Hazszam"); } set { Set("Hazszam", value); } }
-            public bool IsHazszamNull() { return IsNull("Hazszam"); }
-            public void SetHazszamNull() { this["Hazszam"] = DBNull.Value; }
             public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
             public bool IsHelysegNull() { return IsNull("Helyseg"); }
-            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
             public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
             public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
-            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
             public string Tel1 { get { return Get<string>("Tel1"); } set { Set("Tel1", value); } }
             public bool IsTel1Null() { return IsNull("Tel1"); }
-            public void SetTel1Null() { this["Tel1"] = DBNull.Value; }
             public string Utca { get { return Get<string>("Utca"); } set { Set("Utca", value); } }
-            public bool IsUtcaNull() { return IsNull("Utca"); }
-            public void SetUtcaNull() { this["Utca"] = DBNull.Value; }
         }
 
         public partial class telephely_szemelyDataTable : TypedTable<telephely_szemelyRow>
@@ -1776,12 +1331,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
-            public DataColumn id_telephelyColumn { get { return Columns["id_telephely"]; } }
-            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public telephely_szemelyRow Newtelephely_szemelyRow() { return (telephely_szemelyRow)NewRow(); }
             public void Addtelephely_szemelyRow(telephely_szemelyRow row) { Rows.Add(row); }
-            public void Removetelephely_szemelyRow(telephely_szemelyRow row) { Rows.Remove(row); }
             public telephely_szemelyRow FindByID(long ID) { return (telephely_szemelyRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new telephely_szemelyRow(builder); }
         }
@@ -1791,20 +1342,10 @@ namespace WorktimeDAL
             internal telephely_szemelyRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public long id_telephely { get { return Get<long>("id_telephely"); } set { Set("id_telephely", value); } }
-            public bool Isid_telephelyNull() { return IsNull("id_telephely"); }
-            public void Setid_telephelyNull() { this["id_telephely"] = DBNull.Value; }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
-            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
-            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
         }
 
         public partial class TelephelyekEditDataTable : TypedTable<TelephelyekEditRow>
@@ -1826,13 +1367,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn ID_Felhasznalo_IgRenElColumn { get { return Columns["ID_Felhasznalo_IgRenEl"]; } }
             public DataColumn ID_NyelvColumn { get { return Columns["ID_Nyelv"]; } }
-            public DataColumn ID_OrszagColumn { get { return Columns["ID_Orszag"]; } }
-            public DataColumn PortasEmailCimekColumn { get { return Columns["PortasEmailCimek"]; } }
             public TelephelyekEditRow NewTelephelyekEditRow() { return (TelephelyekEditRow)NewRow(); }
             public void AddTelephelyekEditRow(TelephelyekEditRow row) { Rows.Add(row); }
-            public void RemoveTelephelyekEditRow(TelephelyekEditRow row) { Rows.Remove(row); }
             public TelephelyekEditRow FindByID(long ID) { return (TelephelyekEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekEditRow(builder); }
         }
@@ -1842,26 +1379,16 @@ namespace WorktimeDAL
             internal TelephelyekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long ID_Felhasznalo_IgRenEl { get { return Get<long>("ID_Felhasznalo_IgRenEl"); } set { Set("ID_Felhasznalo_IgRenEl", value); } }
             public bool IsID_Felhasznalo_IgRenElNull() { return IsNull("ID_Felhasznalo_IgRenEl"); }
-            public void SetID_Felhasznalo_IgRenElNull() { this["ID_Felhasznalo_IgRenEl"] = DBNull.Value; }
             public long ID_Nyelv { get { return Get<long>("ID_Nyelv"); } set { Set("ID_Nyelv", value); } }
-            public bool IsID_NyelvNull() { return IsNull("ID_Nyelv"); }
-            public void SetID_NyelvNull() { this["ID_Nyelv"] = DBNull.Value; }
             public long ID_Orszag { get { return Get<long>("ID_Orszag"); } set { Set("ID_Orszag", value); } }
-            public bool IsID_OrszagNull() { return IsNull("ID_Orszag"); }
-            public void SetID_OrszagNull() { this["ID_Orszag"] = DBNull.Value; }
             public string PortasEmailCimek { get { return Get<string>("PortasEmailCimek"); } set { Set("PortasEmailCimek", value); } }
             public bool IsPortasEmailCimekNull() { return IsNull("PortasEmailCimek"); }
-            public void SetPortasEmailCimekNull() { this["PortasEmailCimek"] = DBNull.Value; }
         }
 
         public partial class TelephelyekLekDataTable : TypedTable<TelephelyekLekRow>
@@ -1881,7 +1408,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TelephelyekLekRow NewTelephelyekLekRow() { return (TelephelyekLekRow)NewRow(); }
             public void AddTelephelyekLekRow(TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveTelephelyekLekRow(TelephelyekLekRow row) { Rows.Remove(row); }
             public TelephelyekLekRow FindByID(long ID) { return (TelephelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelyekLekRow(builder); }
         }
@@ -1891,14 +1417,10 @@ namespace WorktimeDAL
             internal TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TelephelySzemelyTipusDataTable : TypedTable<TelephelySzemelyTipusRow>
@@ -1912,11 +1434,9 @@ namespace WorktimeDAL
                 Key("Tipus");
             }
 
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TelephelySzemelyTipusRow NewTelephelySzemelyTipusRow() { return (TelephelySzemelyTipusRow)NewRow(); }
             public void AddTelephelySzemelyTipusRow(TelephelySzemelyTipusRow row) { Rows.Add(row); }
-            public void RemoveTelephelySzemelyTipusRow(TelephelySzemelyTipusRow row) { Rows.Remove(row); }
             public TelephelySzemelyTipusRow AddTelephelySzemelyTipusRow(int Tipus, string Nev) { return AddValues(Tipus, Nev); }
             public TelephelySzemelyTipusRow FindByTipus(int Tipus) { return (TelephelySzemelyTipusRow)Rows.Find(new object[] { Tipus }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TelephelySzemelyTipusRow(builder); }
@@ -1927,11 +1447,8 @@ namespace WorktimeDAL
             internal TelephelySzemelyTipusRow(DataRowBuilder rb) : base(rb) { }
 
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
-            public void SetTipusNull() { this["Tipus"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TeruletekEditDataTable : TypedTable<TeruletekEditRow>
@@ -1952,12 +1469,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn feltartoztatas_motozaskorColumn { get { return Columns["feltartoztatas_motozaskor"]; } }
-            public DataColumn id_teruletColumn { get { return Columns["id_terulet"]; } }
-            public DataColumn motozasok_gyakorisagaColumn { get { return Columns["motozasok_gyakorisaga"]; } }
             public TeruletekEditRow NewTeruletekEditRow() { return (TeruletekEditRow)NewRow(); }
             public void AddTeruletekEditRow(TeruletekEditRow row) { Rows.Add(row); }
-            public void RemoveTeruletekEditRow(TeruletekEditRow row) { Rows.Remove(row); }
             public TeruletekEditRow FindByID(long ID) { return (TeruletekEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TeruletekEditRow(builder); }
         }
@@ -1967,20 +1480,14 @@ namespace WorktimeDAL
             internal TeruletekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool feltartoztatas_motozaskor { get { return Get<bool>("feltartoztatas_motozaskor"); } set { Set("feltartoztatas_motozaskor", value); } }
             public bool Isfeltartoztatas_motozaskorNull() { return IsNull("feltartoztatas_motozaskor"); }
             public void Setfeltartoztatas_motozaskorNull() { this["feltartoztatas_motozaskor"] = DBNull.Value; }
             public long id_terulet { get { return Get<long>("id_terulet"); } set { Set("id_terulet", value); } }
-            public bool Isid_teruletNull() { return IsNull("id_terulet"); }
-            public void Setid_teruletNull() { this["id_terulet"] = DBNull.Value; }
             public int motozasok_gyakorisaga { get { return Get<int>("motozasok_gyakorisaga"); } set { Set("motozasok_gyakorisaga", value); } }
             public bool Ismotozasok_gyakorisagaNull() { return IsNull("motozasok_gyakorisaga"); }
             public void Setmotozasok_gyakorisagaNull() { this["motozasok_gyakorisaga"] = DBNull.Value; }
@@ -2001,11 +1508,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
-            public DataColumn id_teruletColumn { get { return Columns["id_terulet"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TeruletekLekRow NewTeruletekLekRow() { return (TeruletekLekRow)NewRow(); }
             public void AddTeruletekLekRow(TeruletekLekRow row) { Rows.Add(row); }
-            public void RemoveTeruletekLekRow(TeruletekLekRow row) { Rows.Remove(row); }
             public TeruletekLekRow FindByID(long ID) { return (TeruletekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TeruletekLekRow(builder); }
         }
@@ -2015,17 +1520,11 @@ namespace WorktimeDAL
             internal TeruletekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public long id_terulet { get { return Get<long>("id_terulet"); } set { Set("id_terulet", value); } }
-            public bool Isid_teruletNull() { return IsNull("id_terulet"); }
-            public void Setid_teruletNull() { this["id_terulet"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class VendegFogadoSzemelyekDataTable : TypedTable<VendegFogadoSzemelyekRow>
@@ -2043,7 +1542,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public VendegFogadoSzemelyekRow NewVendegFogadoSzemelyekRow() { return (VendegFogadoSzemelyekRow)NewRow(); }
             public void AddVendegFogadoSzemelyekRow(VendegFogadoSzemelyekRow row) { Rows.Add(row); }
-            public void RemoveVendegFogadoSzemelyekRow(VendegFogadoSzemelyekRow row) { Rows.Remove(row); }
             public VendegFogadoSzemelyekRow FindByID(long ID) { return (VendegFogadoSzemelyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegFogadoSzemelyekRow(builder); }
         }
@@ -2053,11 +1551,8 @@ namespace WorktimeDAL
             internal VendegFogadoSzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class VendegLatogatasNaploLekDataTable : TypedTable<VendegLatogatasNaploLekRow>
@@ -2080,21 +1575,8 @@ namespace WorktimeDAL
                 Col("fogado", typeof(string));
             }
 
-            public DataColumn BeleptetveColumn { get { return Columns["Beleptetve"]; } }
-            public DataColumn CelColumn { get { return Columns["Cel"]; } }
-            public DataColumn ID_FogadoSzemelyColumn { get { return Columns["ID_FogadoSzemely"]; } }
-            public DataColumn JarmuRendszamColumn { get { return Columns["JarmuRendszam"]; } }
-            public DataColumn KileptetveColumn { get { return Columns["Kileptetve"]; } }
-            public DataColumn KiserokColumn { get { return Columns["Kiserok"]; } }
-            public DataColumn LatogatasOkColumn { get { return Columns["LatogatasOk"]; } }
-            public DataColumn LeKellIgazolniColumn { get { return Columns["LeKellIgazolni"]; } }
-            public DataColumn PortakNevColumn { get { return Columns["PortakNev"]; } }
-            public DataColumn StatusColumn { get { return Columns["Status"]; } }
-            public DataColumn TelephelyNevColumn { get { return Columns["TelephelyNev"]; } }
-            public DataColumn fogadoColumn { get { return Columns["fogado"]; } }
             public VendegLatogatasNaploLekRow NewVendegLatogatasNaploLekRow() { return (VendegLatogatasNaploLekRow)NewRow(); }
             public void AddVendegLatogatasNaploLekRow(VendegLatogatasNaploLekRow row) { Rows.Add(row); }
-            public void RemoveVendegLatogatasNaploLekRow(VendegLatogatasNaploLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegLatogatasNaploLekRow(builder); }
         }
 
@@ -2103,41 +1585,19 @@ namespace WorktimeDAL
             internal VendegLatogatasNaploLekRow(DataRowBuilder rb) : base(rb) { }
 
             public string Beleptetve { get { return Get<string>("Beleptetve"); } set { Set("Beleptetve", value); } }
-            public bool IsBeleptetveNull() { return IsNull("Beleptetve"); }
-            public void SetBeleptetveNull() { this["Beleptetve"] = DBNull.Value; }
             public string Cel { get { return Get<string>("Cel"); } set { Set("Cel", value); } }
-            public bool IsCelNull() { return IsNull("Cel"); }
-            public void SetCelNull() { this["Cel"] = DBNull.Value; }
             public long ID_FogadoSzemely { get { return Get<long>("ID_FogadoSzemely"); } set { Set("ID_FogadoSzemely", value); } }
             public bool IsID_FogadoSzemelyNull() { return IsNull("ID_FogadoSzemely"); }
-            public void SetID_FogadoSzemelyNull() { this["ID_FogadoSzemely"] = DBNull.Value; }
             public string JarmuRendszam { get { return Get<string>("JarmuRendszam"); } set { Set("JarmuRendszam", value); } }
-            public bool IsJarmuRendszamNull() { return IsNull("JarmuRendszam"); }
-            public void SetJarmuRendszamNull() { this["JarmuRendszam"] = DBNull.Value; }
             public string Kileptetve { get { return Get<string>("Kileptetve"); } set { Set("Kileptetve", value); } }
             public bool IsKileptetveNull() { return IsNull("Kileptetve"); }
-            public void SetKileptetveNull() { this["Kileptetve"] = DBNull.Value; }
             public string Kiserok { get { return Get<string>("Kiserok"); } set { Set("Kiserok", value); } }
-            public bool IsKiserokNull() { return IsNull("Kiserok"); }
-            public void SetKiserokNull() { this["Kiserok"] = DBNull.Value; }
             public string LatogatasOk { get { return Get<string>("LatogatasOk"); } set { Set("LatogatasOk", value); } }
-            public bool IsLatogatasOkNull() { return IsNull("LatogatasOk"); }
-            public void SetLatogatasOkNull() { this["LatogatasOk"] = DBNull.Value; }
             public string LeKellIgazolni { get { return Get<string>("LeKellIgazolni"); } set { Set("LeKellIgazolni", value); } }
-            public bool IsLeKellIgazolniNull() { return IsNull("LeKellIgazolni"); }
-            public void SetLeKellIgazolniNull() { this["LeKellIgazolni"] = DBNull.Value; }
             public string PortakNev { get { return Get<string>("PortakNev"); } set { Set("PortakNev", value); } }
-            public bool IsPortakNevNull() { return IsNull("PortakNev"); }
-            public void SetPortakNevNull() { this["PortakNev"] = DBNull.Value; }
             public string Status { get { return Get<string>("Status"); } set { Set("Status", value); } }
-            public bool IsStatusNull() { return IsNull("Status"); }
-            public void SetStatusNull() { this["Status"] = DBNull.Value; }
             public string TelephelyNev { get { return Get<string>("TelephelyNev"); } set { Set("TelephelyNev", value); } }
-            public bool IsTelephelyNevNull() { return IsNull("TelephelyNev"); }
-            public void SetTelephelyNevNull() { this["TelephelyNev"] = DBNull.Value; }
             public string fogado { get { return Get<string>("fogado"); } set { Set("fogado", value); } }
-            public bool IsfogadoNull() { return IsNull("fogado"); }
-            public void SetfogadoNull() { this["fogado"] = DBNull.Value; }
         }
 
         public partial class VendegLatogatasokNaploDataTable : TypedTable<VendegLatogatasokNaploRow>
@@ -2162,20 +1622,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn BeleptetveColumn { get { return Columns["Beleptetve"]; } }
-            public DataColumn id_portaColumn { get { return Columns["id_porta"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn id_telephelyColumn { get { return Columns["id_telephely"]; } }
-            public DataColumn ID_FogadoSzemelyColumn { get { return Columns["ID_FogadoSzemely"]; } }
-            public DataColumn ID_MozgasEsemeny_LeigazoloColumn { get { return Columns["ID_MozgasEsemeny_Leigazolo"]; } }
-            public DataColumn JarmuRendszamColumn { get { return Columns["JarmuRendszam"]; } }
-            public DataColumn LatogatasOkColumn { get { return Columns["LatogatasOk"]; } }
-            public DataColumn LeKellIgazolniColumn { get { return Columns["LeKellIgazolni"]; } }
-            public DataColumn CelColumn { get { return Columns["Cel"]; } }
-            public DataColumn KiserokColumn { get { return Columns["Kiserok"]; } }
             public VendegLatogatasokNaploRow NewVendegLatogatasokNaploRow() { return (VendegLatogatasokNaploRow)NewRow(); }
             public void AddVendegLatogatasokNaploRow(VendegLatogatasokNaploRow row) { Rows.Add(row); }
-            public void RemoveVendegLatogatasokNaploRow(VendegLatogatasokNaploRow row) { Rows.Remove(row); }
             public VendegLatogatasokNaploRow FindByID(long ID) { return (VendegLatogatasokNaploRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegLatogatasokNaploRow(builder); }
         }
@@ -2185,41 +1634,20 @@ namespace WorktimeDAL
             internal VendegLatogatasokNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Beleptetve { get { return Get<DateTime>("Beleptetve"); } set { Set("Beleptetve", value); } }
-            public bool IsBeleptetveNull() { return IsNull("Beleptetve"); }
-            public void SetBeleptetveNull() { this["Beleptetve"] = DBNull.Value; }
             public long id_porta { get { return Get<long>("id_porta"); } set { Set("id_porta", value); } }
-            public bool Isid_portaNull() { return IsNull("id_porta"); }
-            public void Setid_portaNull() { this["id_porta"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public long id_telephely { get { return Get<long>("id_telephely"); } set { Set("id_telephely", value); } }
-            public bool Isid_telephelyNull() { return IsNull("id_telephely"); }
-            public void Setid_telephelyNull() { this["id_telephely"] = DBNull.Value; }
             public long ID_FogadoSzemely { get { return Get<long>("ID_FogadoSzemely"); } set { Set("ID_FogadoSzemely", value); } }
             public bool IsID_FogadoSzemelyNull() { return IsNull("ID_FogadoSzemely"); }
-            public void SetID_FogadoSzemelyNull() { this["ID_FogadoSzemely"] = DBNull.Value; }
             public long ID_MozgasEsemeny_Leigazolo { get { return Get<long>("ID_MozgasEsemeny_Leigazolo"); } set { Set("ID_MozgasEsemeny_Leigazolo", value); } }
             public bool IsID_MozgasEsemeny_LeigazoloNull() { return IsNull("ID_MozgasEsemeny_Leigazolo"); }
-            public void SetID_MozgasEsemeny_LeigazoloNull() { this["ID_MozgasEsemeny_Leigazolo"] = DBNull.Value; }
             public string JarmuRendszam { get { return Get<string>("JarmuRendszam"); } set { Set("JarmuRendszam", value); } }
-            public bool IsJarmuRendszamNull() { return IsNull("JarmuRendszam"); }
-            public void SetJarmuRendszamNull() { this["JarmuRendszam"] = DBNull.Value; }
             public string LatogatasOk { get { return Get<string>("LatogatasOk"); } set { Set("LatogatasOk", value); } }
-            public bool IsLatogatasOkNull() { return IsNull("LatogatasOk"); }
-            public void SetLatogatasOkNull() { this["LatogatasOk"] = DBNull.Value; }
             public bool LeKellIgazolni { get { return Get<bool>("LeKellIgazolni"); } set { Set("LeKellIgazolni", value); } }
-            public bool IsLeKellIgazolniNull() { return IsNull("LeKellIgazolni"); }
-            public void SetLeKellIgazolniNull() { this["LeKellIgazolni"] = DBNull.Value; }
             public string Cel { get { return Get<string>("Cel"); } set { Set("Cel", value); } }
-            public bool IsCelNull() { return IsNull("Cel"); }
-            public void SetCelNull() { this["Cel"] = DBNull.Value; }
             public string Kiserok { get { return Get<string>("Kiserok"); } set { Set("Kiserok", value); } }
-            public bool IsKiserokNull() { return IsNull("Kiserok"); }
-            public void SetKiserokNull() { this["Kiserok"] = DBNull.Value; }
         }
 
         public partial class HianyzoSzemelyekIdopontbanDataTable : TypedTable<HianyzoSzemelyekIdopontbanRow>
@@ -2234,13 +1662,9 @@ namespace WorktimeDAL
                 Col("utmozgkod", typeof(string));
             }
 
-            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn utmozgdatumColumn { get { return Columns["utmozgdatum"]; } }
-            public DataColumn utmozgkodColumn { get { return Columns["utmozgkod"]; } }
             public HianyzoSzemelyekIdopontbanRow NewHianyzoSzemelyekIdopontbanRow() { return (HianyzoSzemelyekIdopontbanRow)NewRow(); }
             public void AddHianyzoSzemelyekIdopontbanRow(HianyzoSzemelyekIdopontbanRow row) { Rows.Add(row); }
-            public void RemoveHianyzoSzemelyekIdopontbanRow(HianyzoSzemelyekIdopontbanRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HianyzoSzemelyekIdopontbanRow(builder); }
         }
 
@@ -2250,16 +1674,10 @@ namespace WorktimeDAL
 
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
             public bool IstorzsszamNull() { return IsNull("torzsszam"); }
-            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public DateTime utmozgdatum { get { return Get<DateTime>("utmozgdatum"); } set { Set("utmozgdatum", value); } }
-            public bool IsutmozgdatumNull() { return IsNull("utmozgdatum"); }
-            public void SetutmozgdatumNull() { this["utmozgdatum"] = DBNull.Value; }
             public string utmozgkod { get { return Get<string>("utmozgkod"); } set { Set("utmozgkod", value); } }
-            public bool IsutmozgkodNull() { return IsNull("utmozgkod"); }
-            public void SetutmozgkodNull() { this["utmozgkod"] = DBNull.Value; }
         }
 
         public partial class PortaOlvasokDataTable : TypedTable<PortaOlvasokRow>
@@ -2272,11 +1690,9 @@ namespace WorktimeDAL
                 Col("ID_Telephely", typeof(long));
             }
 
-            public DataColumn id_osztaly_defaultColumn { get { return Columns["id_osztaly_default"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
             public PortaOlvasokRow NewPortaOlvasokRow() { return (PortaOlvasokRow)NewRow(); }
             public void AddPortaOlvasokRow(PortaOlvasokRow row) { Rows.Add(row); }
-            public void RemovePortaOlvasokRow(PortaOlvasokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PortaOlvasokRow(builder); }
         }
 
@@ -2286,10 +1702,8 @@ namespace WorktimeDAL
 
             public long id_osztaly_default { get { return Get<long>("id_osztaly_default"); } set { Set("id_osztaly_default", value); } }
             public bool Isid_osztaly_defaultNull() { return IsNull("id_osztaly_default"); }
-            public void Setid_osztaly_defaultNull() { this["id_osztaly_default"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
         }
 
         public partial class Szamszeru_meresi_adatokDataTable : TypedTable<Szamszeru_meresi_adatokRow>
@@ -2304,7 +1718,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public Szamszeru_meresi_adatokRow NewSzamszeru_meresi_adatokRow() { return (Szamszeru_meresi_adatokRow)NewRow(); }
             public void AddSzamszeru_meresi_adatokRow(Szamszeru_meresi_adatokRow row) { Rows.Add(row); }
-            public void RemoveSzamszeru_meresi_adatokRow(Szamszeru_meresi_adatokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Szamszeru_meresi_adatokRow(builder); }
         }
 
@@ -2313,8 +1726,6 @@ namespace WorktimeDAL
             internal Szamszeru_meresi_adatokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SzemelyekEsFelhasznalokDataTable : TypedTable<SzemelyekEsFelhasznalokRow>
@@ -2329,13 +1740,8 @@ namespace WorktimeDAL
                 Col("id_felhasznalo_helyettes", typeof(long));
             }
 
-            public DataColumn emailColumn { get { return Columns["email"]; } }
-            public DataColumn email_helyettesColumn { get { return Columns["email_helyettes"]; } }
-            public DataColumn felhasznalonevColumn { get { return Columns["felhasznalonev"]; } }
-            public DataColumn id_felhasznalo_helyettesColumn { get { return Columns["id_felhasznalo_helyettes"]; } }
             public SzemelyekEsFelhasznalokRow NewSzemelyekEsFelhasznalokRow() { return (SzemelyekEsFelhasznalokRow)NewRow(); }
             public void AddSzemelyekEsFelhasznalokRow(SzemelyekEsFelhasznalokRow row) { Rows.Add(row); }
-            public void RemoveSzemelyekEsFelhasznalokRow(SzemelyekEsFelhasznalokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyekEsFelhasznalokRow(builder); }
         }
 
@@ -2345,16 +1751,11 @@ namespace WorktimeDAL
 
             public string email { get { return Get<string>("email"); } set { Set("email", value); } }
             public bool IsemailNull() { return IsNull("email"); }
-            public void SetemailNull() { this["email"] = DBNull.Value; }
             public string email_helyettes { get { return Get<string>("email_helyettes"); } set { Set("email_helyettes", value); } }
             public bool Isemail_helyettesNull() { return IsNull("email_helyettes"); }
-            public void Setemail_helyettesNull() { this["email_helyettes"] = DBNull.Value; }
             public string felhasznalonev { get { return Get<string>("felhasznalonev"); } set { Set("felhasznalonev", value); } }
-            public bool IsfelhasznalonevNull() { return IsNull("felhasznalonev"); }
-            public void SetfelhasznalonevNull() { this["felhasznalonev"] = DBNull.Value; }
             public long id_felhasznalo_helyettes { get { return Get<long>("id_felhasznalo_helyettes"); } set { Set("id_felhasznalo_helyettes", value); } }
             public bool Isid_felhasznalo_helyettesNull() { return IsNull("id_felhasznalo_helyettes"); }
-            public void Setid_felhasznalo_helyettesNull() { this["id_felhasznalo_helyettes"] = DBNull.Value; }
         }
 
         public partial class SzemelyFotokDataTable : TypedTable<SzemelyFotokRow>
@@ -2371,10 +1772,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn KepColumn { get { return Columns["Kep"]; } }
             public SzemelyFotokRow NewSzemelyFotokRow() { return (SzemelyFotokRow)NewRow(); }
             public void AddSzemelyFotokRow(SzemelyFotokRow row) { Rows.Add(row); }
-            public void RemoveSzemelyFotokRow(SzemelyFotokRow row) { Rows.Remove(row); }
             public SzemelyFotokRow FindByID(long ID) { return (SzemelyFotokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SzemelyFotokRow(builder); }
         }
@@ -2384,14 +1783,9 @@ namespace WorktimeDAL
             internal SzemelyFotokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public byte[] Kep { get { return Get<byte[]>("Kep"); } set { Set("Kep", value); } }
-            public bool IsKepNull() { return IsNull("Kep"); }
-            public void SetKepNull() { this["Kep"] = DBNull.Value; }
         }
 
         public partial class UjjlenyomatMuveletekLekDataTable : TypedTable<UjjlenyomatMuveletekLekRow>
@@ -2406,7 +1800,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public UjjlenyomatMuveletekLekRow NewUjjlenyomatMuveletekLekRow() { return (UjjlenyomatMuveletekLekRow)NewRow(); }
             public void AddUjjlenyomatMuveletekLekRow(UjjlenyomatMuveletekLekRow row) { Rows.Add(row); }
-            public void RemoveUjjlenyomatMuveletekLekRow(UjjlenyomatMuveletekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UjjlenyomatMuveletekLekRow(builder); }
         }
 
@@ -2415,8 +1808,6 @@ namespace WorktimeDAL
             internal UjjlenyomatMuveletekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class VendegekLekDataTable : TypedTable<VendegekLekRow>
@@ -2431,7 +1822,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public VendegekLekRow NewVendegekLekRow() { return (VendegekLekRow)NewRow(); }
             public void AddVendegekLekRow(VendegekLekRow row) { Rows.Add(row); }
-            public void RemoveVendegekLekRow(VendegekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VendegekLekRow(builder); }
         }
 
@@ -2441,7 +1831,6 @@ namespace WorktimeDAL
 
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class editDataTable : TypedTable<editRow>
@@ -2456,7 +1845,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public editRow NeweditRow() { return (editRow)NewRow(); }
             public void AddeditRow(editRow row) { Rows.Add(row); }
-            public void RemoveeditRow(editRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editRow(builder); }
         }
 
@@ -2465,8 +1853,6 @@ namespace WorktimeDAL
             internal editRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class lekDataTable : TypedTable<lekRow>
@@ -2481,7 +1867,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public lekRow NewlekRow() { return (lekRow)NewRow(); }
             public void AddlekRow(lekRow row) { Rows.Add(row); }
-            public void RemovelekRow(lekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new lekRow(builder); }
         }
 
@@ -2490,8 +1875,6 @@ namespace WorktimeDAL
             internal lekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

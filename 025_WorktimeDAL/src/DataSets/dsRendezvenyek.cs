@@ -42,7 +42,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public editrendezvenyTemakRow NeweditrendezvenyTemakRow() { return (editrendezvenyTemakRow)NewRow(); }
             public void AddeditrendezvenyTemakRow(editrendezvenyTemakRow row) { Rows.Add(row); }
-            public void RemoveeditrendezvenyTemakRow(editrendezvenyTemakRow row) { Rows.Remove(row); }
             public editrendezvenyTemakRow FindByid(long id) { return (editrendezvenyTemakRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editrendezvenyTemakRow(builder); }
         }
@@ -52,11 +51,8 @@ namespace WorktimeDAL
             internal editrendezvenyTemakRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class lathatoSzemelyekDataTable : TypedTable<lathatoSzemelyekRow>
@@ -74,13 +70,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn munkatarsiszamColumn { get { return Columns["munkatarsiszam"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn osztalyColumn { get { return Columns["osztaly"]; } }
-            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
             public lathatoSzemelyekRow NewlathatoSzemelyekRow() { return (lathatoSzemelyekRow)NewRow(); }
             public void AddlathatoSzemelyekRow(lathatoSzemelyekRow row) { Rows.Add(row); }
-            public void RemovelathatoSzemelyekRow(lathatoSzemelyekRow row) { Rows.Remove(row); }
             public lathatoSzemelyekRow FindByid(long id) { return (lathatoSzemelyekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new lathatoSzemelyekRow(builder); }
         }
@@ -90,20 +82,13 @@ namespace WorktimeDAL
             internal lathatoSzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string munkatarsiszam { get { return Get<string>("munkatarsiszam"); } set { Set("munkatarsiszam", value); } }
-            public bool IsmunkatarsiszamNull() { return IsNull("munkatarsiszam"); }
-            public void SetmunkatarsiszamNull() { this["munkatarsiszam"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string osztaly { get { return Get<string>("osztaly"); } set { Set("osztaly", value); } }
             public bool IsosztalyNull() { return IsNull("osztaly"); }
-            public void SetosztalyNull() { this["osztaly"] = DBNull.Value; }
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
             public bool IstorzsszamNull() { return IsNull("torzsszam"); }
-            public void SettorzsszamNull() { this["torzsszam"] = DBNull.Value; }
         }
 
         public partial class RendezvenyekDataTable : TypedTable<RendezvenyekRow>
@@ -128,16 +113,8 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn KezdodikColumn { get { return Columns["Kezdodik"]; } }
-            public DataColumn MeghivottlistasColumn { get { return Columns["Meghivottlistas"]; } }
-            public DataColumn TemaColumn { get { return Columns["Tema"]; } }
-            public DataColumn TeremColumn { get { return Columns["Terem"]; } }
-            public DataColumn VarosColumn { get { return Columns["Varos"]; } }
-            public DataColumn VegzodikColumn { get { return Columns["Vegzodik"]; } }
-            public DataColumn letrehozvaColumn { get { return Columns["letrehozva"]; } }
             public RendezvenyekRow NewRendezvenyekRow() { return (RendezvenyekRow)NewRow(); }
             public void AddRendezvenyekRow(RendezvenyekRow row) { Rows.Add(row); }
-            public void RemoveRendezvenyekRow(RendezvenyekRow row) { Rows.Remove(row); }
             public RendezvenyekRow FindByID(long ID) { return (RendezvenyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RendezvenyekRow(builder); }
         }
@@ -147,35 +124,17 @@ namespace WorktimeDAL
             internal RendezvenyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Kezdodik { get { return Get<string>("Kezdodik"); } set { Set("Kezdodik", value); } }
-            public bool IsKezdodikNull() { return IsNull("Kezdodik"); }
-            public void SetKezdodikNull() { this["Kezdodik"] = DBNull.Value; }
             public string Meghivottlistas { get { return Get<string>("Meghivottlistas"); } set { Set("Meghivottlistas", value); } }
-            public bool IsMeghivottlistasNull() { return IsNull("Meghivottlistas"); }
-            public void SetMeghivottlistasNull() { this["Meghivottlistas"] = DBNull.Value; }
             public string Tema { get { return Get<string>("Tema"); } set { Set("Tema", value); } }
-            public bool IsTemaNull() { return IsNull("Tema"); }
-            public void SetTemaNull() { this["Tema"] = DBNull.Value; }
             public string Terem { get { return Get<string>("Terem"); } set { Set("Terem", value); } }
-            public bool IsTeremNull() { return IsNull("Terem"); }
-            public void SetTeremNull() { this["Terem"] = DBNull.Value; }
             public string Varos { get { return Get<string>("Varos"); } set { Set("Varos", value); } }
-            public bool IsVarosNull() { return IsNull("Varos"); }
-            public void SetVarosNull() { this["Varos"] = DBNull.Value; }
             public string Vegzodik { get { return Get<string>("Vegzodik"); } set { Set("Vegzodik", value); } }
-            public bool IsVegzodikNull() { return IsNull("Vegzodik"); }
-            public void SetVegzodikNull() { this["Vegzodik"] = DBNull.Value; }
             public DateTime letrehozva { get { return Get<DateTime>("letrehozva"); } set { Set("letrehozva", value); } }
-            public bool IsletrehozvaNull() { return IsNull("letrehozva"); }
-            public void SetletrehozvaNull() { this["letrehozva"] = DBNull.Value; }
         }
 
         public partial class rendezvenyTemakDataTable : TypedTable<rendezvenyTemakRow>
@@ -193,7 +152,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public rendezvenyTemakRow NewrendezvenyTemakRow() { return (rendezvenyTemakRow)NewRow(); }
             public void AddrendezvenyTemakRow(rendezvenyTemakRow row) { Rows.Add(row); }
-            public void RemoverendezvenyTemakRow(rendezvenyTemakRow row) { Rows.Remove(row); }
             public rendezvenyTemakRow FindByid(long id) { return (rendezvenyTemakRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new rendezvenyTemakRow(builder); }
         }
@@ -203,11 +161,8 @@ namespace WorktimeDAL
             internal rendezvenyTemakRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class szabadolvasokDataTable : TypedTable<szabadolvasokRow>
@@ -225,7 +180,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public szabadolvasokRow NewszabadolvasokRow() { return (szabadolvasokRow)NewRow(); }
             public void AddszabadolvasokRow(szabadolvasokRow row) { Rows.Add(row); }
-            public void RemoveszabadolvasokRow(szabadolvasokRow row) { Rows.Remove(row); }
             public szabadolvasokRow FindByID(long ID) { return (szabadolvasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new szabadolvasokRow(builder); }
         }
@@ -235,11 +189,8 @@ namespace WorktimeDAL
             internal szabadolvasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

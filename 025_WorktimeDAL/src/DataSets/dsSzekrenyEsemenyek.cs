@@ -24,10 +24,8 @@ namespace WorktimeDAL
                 Col("bejegyzes_idopontja", typeof(DateTime));
             }
 
-            public DataColumn bejegyzes_idopontjaColumn { get { return Columns["bejegyzes_idopontja"]; } }
             public SZE_SzekrenyesemenyekLekRow NewSZE_SzekrenyesemenyekLekRow() { return (SZE_SzekrenyesemenyekLekRow)NewRow(); }
             public void AddSZE_SzekrenyesemenyekLekRow(SZE_SzekrenyesemenyekLekRow row) { Rows.Add(row); }
-            public void RemoveSZE_SzekrenyesemenyekLekRow(SZE_SzekrenyesemenyekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZE_SzekrenyesemenyekLekRow(builder); }
         }
 
@@ -36,8 +34,6 @@ namespace WorktimeDAL
             internal SZE_SzekrenyesemenyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public DateTime bejegyzes_idopontja { get { return Get<DateTime>("bejegyzes_idopontja"); } set { Set("bejegyzes_idopontja", value); } }
-            public bool Isbejegyzes_idopontjaNull() { return IsNull("bejegyzes_idopontja"); }
-            public void Setbejegyzes_idopontjaNull() { this["bejegyzes_idopontja"] = DBNull.Value; }
         }
 
     }

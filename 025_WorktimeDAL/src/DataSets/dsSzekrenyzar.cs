@@ -51,7 +51,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZEK_NyugtazasTipusokRow NewSZEK_NyugtazasTipusokRow() { return (SZEK_NyugtazasTipusokRow)NewRow(); }
             public void AddSZEK_NyugtazasTipusokRow(SZEK_NyugtazasTipusokRow row) { Rows.Add(row); }
-            public void RemoveSZEK_NyugtazasTipusokRow(SZEK_NyugtazasTipusokRow row) { Rows.Remove(row); }
             public SZEK_NyugtazasTipusokRow FindByID(long ID) { return (SZEK_NyugtazasTipusokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_NyugtazasTipusokRow(builder); }
         }
@@ -61,11 +60,8 @@ namespace WorktimeDAL
             internal SZEK_NyugtazasTipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class SZEK_HardvereszkozokLekDataTable : TypedTable<SZEK_HardvereszkozokLekRow>
@@ -80,7 +76,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZEK_HardvereszkozokLekRow NewSZEK_HardvereszkozokLekRow() { return (SZEK_HardvereszkozokLekRow)NewRow(); }
             public void AddSZEK_HardvereszkozokLekRow(SZEK_HardvereszkozokLekRow row) { Rows.Add(row); }
-            public void RemoveSZEK_HardvereszkozokLekRow(SZEK_HardvereszkozokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_HardvereszkozokLekRow(builder); }
         }
 
@@ -89,8 +84,6 @@ namespace WorktimeDAL
             internal SZEK_HardvereszkozokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZEK_JeladokLekDataTable : TypedTable<SZEK_JeladokLekRow>
@@ -104,10 +97,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn KartyaszamEvnenorColumn { get { return Columns["KartyaszamEvnenor"]; } }
             public SZEK_JeladokLekRow NewSZEK_JeladokLekRow() { return (SZEK_JeladokLekRow)NewRow(); }
             public void AddSZEK_JeladokLekRow(SZEK_JeladokLekRow row) { Rows.Add(row); }
-            public void RemoveSZEK_JeladokLekRow(SZEK_JeladokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_JeladokLekRow(builder); }
         }
 
@@ -119,7 +110,6 @@ namespace WorktimeDAL
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public long KartyaszamEvnenor { get { return Get<long>("KartyaszamEvnenor"); } set { Set("KartyaszamEvnenor", value); } }
-            public bool IsKartyaszamEvnenorNull() { return IsNull("KartyaszamEvnenor"); }
             public void SetKartyaszamEvnenorNull() { this["KartyaszamEvnenor"] = DBNull.Value; }
         }
 
@@ -135,7 +125,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZEK_MozgaskodokLekRow NewSZEK_MozgaskodokLekRow() { return (SZEK_MozgaskodokLekRow)NewRow(); }
             public void AddSZEK_MozgaskodokLekRow(SZEK_MozgaskodokLekRow row) { Rows.Add(row); }
-            public void RemoveSZEK_MozgaskodokLekRow(SZEK_MozgaskodokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_MozgaskodokLekRow(builder); }
         }
 
@@ -144,8 +133,6 @@ namespace WorktimeDAL
             internal SZEK_MozgaskodokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZEK_RiasztasokLekDataTable : TypedTable<SZEK_RiasztasokLekRow>
@@ -159,10 +146,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
-            public DataColumn RiasztasKodColumn { get { return Columns["RiasztasKod"]; } }
             public SZEK_RiasztasokLekRow NewSZEK_RiasztasokLekRow() { return (SZEK_RiasztasokLekRow)NewRow(); }
             public void AddSZEK_RiasztasokLekRow(SZEK_RiasztasokLekRow row) { Rows.Add(row); }
-            public void RemoveSZEK_RiasztasokLekRow(SZEK_RiasztasokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_RiasztasokLekRow(builder); }
         }
 
@@ -172,10 +157,7 @@ namespace WorktimeDAL
 
             public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
             public bool IsKezdetNull() { return IsNull("Kezdet"); }
-            public void SetKezdetNull() { this["Kezdet"] = DBNull.Value; }
             public string RiasztasKod { get { return Get<string>("RiasztasKod"); } set { Set("RiasztasKod", value); } }
-            public bool IsRiasztasKodNull() { return IsNull("RiasztasKod"); }
-            public void SetRiasztasKodNull() { this["RiasztasKod"] = DBNull.Value; }
         }
 
         public partial class SZEK_SzekrenyAktualisAllapotDataTable : TypedTable<SZEK_SzekrenyAktualisAllapotRow>
@@ -192,13 +174,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn utolso_foglalasColumn { get { return Columns["utolso_foglalas"]; } }
-            public DataColumn KartyaszamEvnenorColumn { get { return Columns["KartyaszamEvnenor"]; } }
-            public DataColumn lefoglalvaColumn { get { return Columns["lefoglalva"]; } }
-            public DataColumn LefoglalvaOtaColumn { get { return Columns["LefoglalvaOta"]; } }
             public SZEK_SzekrenyAktualisAllapotRow NewSZEK_SzekrenyAktualisAllapotRow() { return (SZEK_SzekrenyAktualisAllapotRow)NewRow(); }
             public void AddSZEK_SzekrenyAktualisAllapotRow(SZEK_SzekrenyAktualisAllapotRow row) { Rows.Add(row); }
-            public void RemoveSZEK_SzekrenyAktualisAllapotRow(SZEK_SzekrenyAktualisAllapotRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_SzekrenyAktualisAllapotRow(builder); }
         }
 
@@ -213,13 +190,9 @@ namespace WorktimeDAL
             public bool Isutolso_foglalasNull() { return IsNull("utolso_foglalas"); }
             public void Setutolso_foglalasNull() { this["utolso_foglalas"] = DBNull.Value; }
             public long KartyaszamEvnenor { get { return Get<long>("KartyaszamEvnenor"); } set { Set("KartyaszamEvnenor", value); } }
-            public bool IsKartyaszamEvnenorNull() { return IsNull("KartyaszamEvnenor"); }
             public void SetKartyaszamEvnenorNull() { this["KartyaszamEvnenor"] = DBNull.Value; }
             public bool lefoglalva { get { return Get<bool>("lefoglalva"); } set { Set("lefoglalva", value); } }
-            public bool IslefoglalvaNull() { return IsNull("lefoglalva"); }
-            public void SetlefoglalvaNull() { this["lefoglalva"] = DBNull.Value; }
             public TimeSpan LefoglalvaOta { get { return Get<TimeSpan>("LefoglalvaOta"); } set { Set("LefoglalvaOta", value); } }
-            public bool IsLefoglalvaOtaNull() { return IsNull("LefoglalvaOta"); }
             public void SetLefoglalvaOtaNull() { this["LefoglalvaOta"] = DBNull.Value; }
         }
 
@@ -235,7 +208,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZEK_SzekrenyFoglaltsagNaploRow NewSZEK_SzekrenyFoglaltsagNaploRow() { return (SZEK_SzekrenyFoglaltsagNaploRow)NewRow(); }
             public void AddSZEK_SzekrenyFoglaltsagNaploRow(SZEK_SzekrenyFoglaltsagNaploRow row) { Rows.Add(row); }
-            public void RemoveSZEK_SzekrenyFoglaltsagNaploRow(SZEK_SzekrenyFoglaltsagNaploRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_SzekrenyFoglaltsagNaploRow(builder); }
         }
 
@@ -244,8 +216,6 @@ namespace WorktimeDAL
             internal SZEK_SzekrenyFoglaltsagNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class usp_szekrenyesemenyekDataTable : TypedTable<usp_szekrenyesemenyekRow>
@@ -257,10 +227,8 @@ namespace WorktimeDAL
                 Col("datum", typeof(DateTime));
             }
 
-            public DataColumn datumColumn { get { return Columns["datum"]; } }
             public usp_szekrenyesemenyekRow Newusp_szekrenyesemenyekRow() { return (usp_szekrenyesemenyekRow)NewRow(); }
             public void Addusp_szekrenyesemenyekRow(usp_szekrenyesemenyekRow row) { Rows.Add(row); }
-            public void Removeusp_szekrenyesemenyekRow(usp_szekrenyesemenyekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new usp_szekrenyesemenyekRow(builder); }
         }
 
@@ -269,8 +237,6 @@ namespace WorktimeDAL
             internal usp_szekrenyesemenyekRow(DataRowBuilder rb) : base(rb) { }
 
             public DateTime datum { get { return Get<DateTime>("datum"); } set { Set("datum", value); } }
-            public bool IsdatumNull() { return IsNull("datum"); }
-            public void SetdatumNull() { this["datum"] = DBNull.Value; }
         }
 
     }

@@ -110,15 +110,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn GepAzonositoColumn { get { return Columns["GepAzonosito"]; } }
-            public DataColumn datumColumn { get { return Columns["datum"]; } }
-            public DataColumn egyenleg_elotteColumn { get { return Columns["egyenleg_elotte"]; } }
-            public DataColumn felhasznaloColumn { get { return Columns["felhasznalo"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
-            public DataColumn jovairt_kreditekColumn { get { return Columns["jovairt_kreditek"]; } }
             public SZ_BelepesKreditJovairasokLekRow NewSZ_BelepesKreditJovairasokLekRow() { return (SZ_BelepesKreditJovairasokLekRow)NewRow(); }
             public void AddSZ_BelepesKreditJovairasokLekRow(SZ_BelepesKreditJovairasokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_BelepesKreditJovairasokLekRow(SZ_BelepesKreditJovairasokLekRow row) { Rows.Remove(row); }
             public SZ_BelepesKreditJovairasokLekRow FindByid(long id) { return (SZ_BelepesKreditJovairasokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_BelepesKreditJovairasokLekRow(builder); }
         }
@@ -128,26 +122,12 @@ namespace WorktimeDAL
             internal SZ_BelepesKreditJovairasokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string GepAzonosito { get { return Get<string>("GepAzonosito"); } set { Set("GepAzonosito", value); } }
-            public bool IsGepAzonositoNull() { return IsNull("GepAzonosito"); }
-            public void SetGepAzonositoNull() { this["GepAzonosito"] = DBNull.Value; }
             public DateTime datum { get { return Get<DateTime>("datum"); } set { Set("datum", value); } }
-            public bool IsdatumNull() { return IsNull("datum"); }
-            public void SetdatumNull() { this["datum"] = DBNull.Value; }
             public string egyenleg_elotte { get { return Get<string>("egyenleg_elotte"); } set { Set("egyenleg_elotte", value); } }
-            public bool Isegyenleg_elotteNull() { return IsNull("egyenleg_elotte"); }
-            public void Setegyenleg_elotteNull() { this["egyenleg_elotte"] = DBNull.Value; }
             public string felhasznalo { get { return Get<string>("felhasznalo"); } set { Set("felhasznalo", value); } }
-            public bool IsfelhasznaloNull() { return IsNull("felhasznalo"); }
-            public void SetfelhasznaloNull() { this["felhasznalo"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public string jovairt_kreditek { get { return Get<string>("jovairt_kreditek"); } set { Set("jovairt_kreditek", value); } }
-            public bool Isjovairt_kreditekNull() { return IsNull("jovairt_kreditek"); }
-            public void Setjovairt_kreditekNull() { this["jovairt_kreditek"] = DBNull.Value; }
         }
 
         public partial class SZ_CegCsoportokLekDataTable : TypedTable<SZ_CegCsoportokLekRow>
@@ -162,7 +142,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZ_CegCsoportokLekRow NewSZ_CegCsoportokLekRow() { return (SZ_CegCsoportokLekRow)NewRow(); }
             public void AddSZ_CegCsoportokLekRow(SZ_CegCsoportokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_CegCsoportokLekRow(SZ_CegCsoportokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_CegCsoportokLekRow(builder); }
         }
 
@@ -171,8 +150,6 @@ namespace WorktimeDAL
             internal SZ_CegCsoportokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZ_CegekLekDataTable : TypedTable<SZ_CegekLekRow>
@@ -187,7 +164,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZ_CegekLekRow NewSZ_CegekLekRow() { return (SZ_CegekLekRow)NewRow(); }
             public void AddSZ_CegekLekRow(SZ_CegekLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_CegekLekRow(SZ_CegekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_CegekLekRow(builder); }
         }
 
@@ -196,8 +172,6 @@ namespace WorktimeDAL
             internal SZ_CegekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZ_DolgozokLekerdezesDataTable : TypedTable<SZ_DolgozokLekerdezesRow>
@@ -222,20 +196,11 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn AdoszamColumn { get { return Columns["Adoszam"]; } }
-            public DataColumn BerprogramAzonosColumn { get { return Columns["BerprogramAzonos"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkarendColumn { get { return Columns["Munkarend"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn Nexon_Szervezet_IDColumn { get { return Columns["Nexon_Szervezet_ID"]; } }
-            public DataColumn OsztalyColumn { get { return Columns["Osztaly"]; } }
-            public DataColumn SzuletesiDatumColumn { get { return Columns["SzuletesiDatum"]; } }
-            public DataColumn TelephelyColumn { get { return Columns["Telephely"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn VezetoColumn { get { return Columns["Vezeto"]; } }
             public SZ_DolgozokLekerdezesRow NewSZ_DolgozokLekerdezesRow() { return (SZ_DolgozokLekerdezesRow)NewRow(); }
             public void AddSZ_DolgozokLekerdezesRow(SZ_DolgozokLekerdezesRow row) { Rows.Add(row); }
-            public void RemoveSZ_DolgozokLekerdezesRow(SZ_DolgozokLekerdezesRow row) { Rows.Remove(row); }
             public SZ_DolgozokLekerdezesRow FindByID(long ID) { return (SZ_DolgozokLekerdezesRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_DolgozokLekerdezesRow(builder); }
         }
@@ -245,41 +210,23 @@ namespace WorktimeDAL
             internal SZ_DolgozokLekerdezesRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Adoszam { get { return Get<string>("Adoszam"); } set { Set("Adoszam", value); } }
             public bool IsAdoszamNull() { return IsNull("Adoszam"); }
-            public void SetAdoszamNull() { this["Adoszam"] = DBNull.Value; }
             public string BerprogramAzonos { get { return Get<string>("BerprogramAzonos"); } set { Set("BerprogramAzonos", value); } }
-            public bool IsBerprogramAzonosNull() { return IsNull("BerprogramAzonos"); }
-            public void SetBerprogramAzonosNull() { this["BerprogramAzonos"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string Munkarend { get { return Get<string>("Munkarend"); } set { Set("Munkarend", value); } }
-            public bool IsMunkarendNull() { return IsNull("Munkarend"); }
-            public void SetMunkarendNull() { this["Munkarend"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long Nexon_Szervezet_ID { get { return Get<long>("Nexon_Szervezet_ID"); } set { Set("Nexon_Szervezet_ID", value); } }
-            public bool IsNexon_Szervezet_IDNull() { return IsNull("Nexon_Szervezet_ID"); }
-            public void SetNexon_Szervezet_IDNull() { this["Nexon_Szervezet_ID"] = DBNull.Value; }
             public string Osztaly { get { return Get<string>("Osztaly"); } set { Set("Osztaly", value); } }
             public bool IsOsztalyNull() { return IsNull("Osztaly"); }
-            public void SetOsztalyNull() { this["Osztaly"] = DBNull.Value; }
             public DateTime SzuletesiDatum { get { return Get<DateTime>("SzuletesiDatum"); } set { Set("SzuletesiDatum", value); } }
-            public bool IsSzuletesiDatumNull() { return IsNull("SzuletesiDatum"); }
-            public void SetSzuletesiDatumNull() { this["SzuletesiDatum"] = DBNull.Value; }
             public string Telephely { get { return Get<string>("Telephely"); } set { Set("Telephely", value); } }
             public bool IsTelephelyNull() { return IsNull("Telephely"); }
-            public void SetTelephelyNull() { this["Telephely"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string Vezeto { get { return Get<string>("Vezeto"); } set { Set("Vezeto", value); } }
-            public bool IsVezetoNull() { return IsNull("Vezeto"); }
-            public void SetVezetoNull() { this["Vezeto"] = DBNull.Value; }
         }
 
         public partial class SZ_FelhasznalokLekDataTable : TypedTable<SZ_FelhasznalokLekRow>
@@ -294,7 +241,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZ_FelhasznalokLekRow NewSZ_FelhasznalokLekRow() { return (SZ_FelhasznalokLekRow)NewRow(); }
             public void AddSZ_FelhasznalokLekRow(SZ_FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_FelhasznalokLekRow(SZ_FelhasznalokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_FelhasznalokLekRow(builder); }
         }
 
@@ -303,8 +249,6 @@ namespace WorktimeDAL
             internal SZ_FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZ_JeladoNaploLekDataTable : TypedTable<SZ_JeladoNaploLekRow>
@@ -324,13 +268,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
-            public DataColumn JeladokIDColumn { get { return Columns["JeladokID"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
             public SZ_JeladoNaploLekRow NewSZ_JeladoNaploLekRow() { return (SZ_JeladoNaploLekRow)NewRow(); }
             public void AddSZ_JeladoNaploLekRow(SZ_JeladoNaploLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_JeladoNaploLekRow(SZ_JeladoNaploLekRow row) { Rows.Remove(row); }
             public SZ_JeladoNaploLekRow FindByID(long ID) { return (SZ_JeladoNaploLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_JeladoNaploLekRow(builder); }
         }
@@ -340,23 +280,15 @@ namespace WorktimeDAL
             internal SZ_JeladoNaploLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
-            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
             public long JeladokID { get { return Get<long>("JeladokID"); } set { Set("JeladokID", value); } }
-            public bool IsJeladokIDNull() { return IsNull("JeladokID"); }
-            public void SetJeladokIDNull() { this["JeladokID"] = DBNull.Value; }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
         }
 
         public partial class SZ_JoghozzarendelLekDataTable : TypedTable<SZ_JoghozzarendelLekRow>
@@ -374,13 +306,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn BelepJogokIDColumn { get { return Columns["BelepJogokID"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public SZ_JoghozzarendelLekRow NewSZ_JoghozzarendelLekRow() { return (SZ_JoghozzarendelLekRow)NewRow(); }
             public void AddSZ_JoghozzarendelLekRow(SZ_JoghozzarendelLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_JoghozzarendelLekRow(SZ_JoghozzarendelLekRow row) { Rows.Remove(row); }
             public SZ_JoghozzarendelLekRow FindByid(long id) { return (SZ_JoghozzarendelLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_JoghozzarendelLekRow(builder); }
         }
@@ -390,20 +319,10 @@ namespace WorktimeDAL
             internal SZ_JoghozzarendelLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long BelepJogokID { get { return Get<long>("BelepJogokID"); } set { Set("BelepJogokID", value); } }
-            public bool IsBelepJogokIDNull() { return IsNull("BelepJogokID"); }
-            public void SetBelepJogokIDNull() { this["BelepJogokID"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class SZ_MunkarendekLekDataTable : TypedTable<SZ_MunkarendekLekRow>
@@ -421,7 +340,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZ_MunkarendekLekRow NewSZ_MunkarendekLekRow() { return (SZ_MunkarendekLekRow)NewRow(); }
             public void AddSZ_MunkarendekLekRow(SZ_MunkarendekLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_MunkarendekLekRow(SZ_MunkarendekLekRow row) { Rows.Remove(row); }
             public SZ_MunkarendekLekRow FindByID(long ID) { return (SZ_MunkarendekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_MunkarendekLekRow(builder); }
         }
@@ -431,11 +349,8 @@ namespace WorktimeDAL
             internal SZ_MunkarendekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class SZ_MunkarendNaploDataTable : TypedTable<SZ_MunkarendNaploRow>
@@ -457,7 +372,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZ_MunkarendNaploRow NewSZ_MunkarendNaploRow() { return (SZ_MunkarendNaploRow)NewRow(); }
             public void AddSZ_MunkarendNaploRow(SZ_MunkarendNaploRow row) { Rows.Add(row); }
-            public void RemoveSZ_MunkarendNaploRow(SZ_MunkarendNaploRow row) { Rows.Remove(row); }
             public SZ_MunkarendNaploRow FindByID(long ID) { return (SZ_MunkarendNaploRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_MunkarendNaploRow(builder); }
         }
@@ -467,17 +381,11 @@ namespace WorktimeDAL
             internal SZ_MunkarendNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime DatumTol { get { return Get<DateTime>("DatumTol"); } set { Set("DatumTol", value); } }
-            public bool IsDatumTolNull() { return IsNull("DatumTol"); }
-            public void SetDatumTolNull() { this["DatumTol"] = DBNull.Value; }
             public long ID_Munkarend { get { return Get<long>("ID_Munkarend"); } set { Set("ID_Munkarend", value); } }
             public bool IsID_MunkarendNull() { return IsNull("ID_Munkarend"); }
-            public void SetID_MunkarendNull() { this["ID_Munkarend"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class SZ_OsztalyokLekDataTable : TypedTable<SZ_OsztalyokLekRow>
@@ -495,7 +403,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZ_OsztalyokLekRow NewSZ_OsztalyokLekRow() { return (SZ_OsztalyokLekRow)NewRow(); }
             public void AddSZ_OsztalyokLekRow(SZ_OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_OsztalyokLekRow(SZ_OsztalyokLekRow row) { Rows.Remove(row); }
             public SZ_OsztalyokLekRow FindByID(long ID) { return (SZ_OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_OsztalyokLekRow(builder); }
         }
@@ -505,11 +412,8 @@ namespace WorktimeDAL
             internal SZ_OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class SZ_SzemelyekDataTable : TypedTable<SZ_SzemelyekRow>
@@ -543,24 +447,10 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn CimColumn { get { return Columns["Cim"]; } }
-            public DataColumn FenykepColumn { get { return Columns["Fenykep"]; } }
-            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
-            public DataColumn ID_CegColumn { get { return Columns["ID_Ceg"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
-            public DataColumn ID_Szemely_VezetoColumn { get { return Columns["ID_Szemely_Vezeto"]; } }
-            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
-            public DataColumn JogallasColumn { get { return Columns["Jogallas"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn NyilvantSzamColumn { get { return Columns["NyilvantSzam"]; } }
-            public DataColumn RegSzamColumn { get { return Columns["RegSzam"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn EmailColumn { get { return Columns["Email"]; } }
-            public DataColumn Tel1Column { get { return Columns["Tel1"]; } }
-            public DataColumn Tel2Column { get { return Columns["Tel2"]; } }
-            public DataColumn Tel3Column { get { return Columns["Tel3"]; } }
             public SZ_SzemelyekRow NewSZ_SzemelyekRow() { return (SZ_SzemelyekRow)NewRow(); }
             public void AddSZ_SzemelyekRow(SZ_SzemelyekRow row) { Rows.Add(row); }
             public void RemoveSZ_SzemelyekRow(SZ_SzemelyekRow row) { Rows.Remove(row); }
@@ -573,65 +463,47 @@ namespace WorktimeDAL
             internal SZ_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public void SetCimNull() { this["Cim"] = DBNull.Value; }
             public string Fenykep { get { return Get<string>("Fenykep"); } set { Set("Fenykep", value); } }
             public bool IsFenykepNull() { return IsNull("Fenykep"); }
             public void SetFenykepNull() { this["Fenykep"] = DBNull.Value; }
             public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
             public bool IsHelysegNull() { return IsNull("Helyseg"); }
-            public void SetHelysegNull() { this["Helyseg"] = DBNull.Value; }
             public long ID_Ceg { get { return Get<long>("ID_Ceg"); } set { Set("ID_Ceg", value); } }
             public bool IsID_CegNull() { return IsNull("ID_Ceg"); }
-            public void SetID_CegNull() { this["ID_Ceg"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public long ID_Szemely_Vezeto { get { return Get<long>("ID_Szemely_Vezeto"); } set { Set("ID_Szemely_Vezeto", value); } }
             public bool IsID_Szemely_VezetoNull() { return IsNull("ID_Szemely_Vezeto"); }
-            public void SetID_Szemely_VezetoNull() { this["ID_Szemely_Vezeto"] = DBNull.Value; }
             public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
             public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
-            public void SetIranyitoszamNull() { this["Iranyitoszam"] = DBNull.Value; }
             public string Jogallas { get { return Get<string>("Jogallas"); } set { Set("Jogallas", value); } }
             public bool IsJogallasNull() { return IsNull("Jogallas"); }
-            public void SetJogallasNull() { this["Jogallas"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string NyilvantSzam { get { return Get<string>("NyilvantSzam"); } set { Set("NyilvantSzam", value); } }
             public bool IsNyilvantSzamNull() { return IsNull("NyilvantSzam"); }
-            public void SetNyilvantSzamNull() { this["NyilvantSzam"] = DBNull.Value; }
             public string RegSzam { get { return Get<string>("RegSzam"); } set { Set("RegSzam", value); } }
             public bool IsRegSzamNull() { return IsNull("RegSzam"); }
-            public void SetRegSzamNull() { this["RegSzam"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string Email { get { return Get<string>("Email"); } set { Set("Email", value); } }
             public bool IsEmailNull() { return IsNull("Email"); }
-            public void SetEmailNull() { this["Email"] = DBNull.Value; }
             public string Tel1 { get { return Get<string>("Tel1"); } set { Set("Tel1", value); } }
             public bool IsTel1Null() { return IsNull("Tel1"); }
-            public void SetTel1Null() { this["Tel1"] = DBNull.Value; }
             public string Tel2 { get { return Get<string>("Tel2"); } set { Set("Tel2", value); } }
             public bool IsTel2Null() { return IsNull("Tel2"); }
-            public void SetTel2Null() { this["Tel2"] = DBNull.Value; }
             public string Tel3 { get { return Get<string>("Tel3"); } set { Set("Tel3", value); } }
             public bool IsTel3Null() { return IsNull("Tel3"); }
-            public void SetTel3Null() { this["Tel3"] = DBNull.Value; }
         }
 
         public partial class SZ_SzemelyekEditDataTable : TypedTable<SZ_SzemelyekEditRow>
@@ -677,37 +549,14 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn AdatkezelesiMeghatalmazasKitoltveColumn { get { return Columns["AdatkezelesiMeghatalmazasKitoltve"]; } }
-            public DataColumn AutoJogValtozasEngedelyezColumn { get { return Columns["AutoJogValtozasEngedelyez"]; } }
             public DataColumn BelepDatumColumn { get { return Columns["BelepDatum"]; } }
-            public DataColumn belepeskredit_hasznalataColumn { get { return Columns["belepeskredit_hasznalata"]; } }
-            public DataColumn belepeskreditekColumn { get { return Columns["belepeskreditek"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
             public DataColumn ID_MunkarendColumn { get { return Columns["ID_Munkarend"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
-            public DataColumn ID_Szemely_VezetoColumn { get { return Columns["ID_Szemely_Vezeto"]; } }
             public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
-            public DataColumn JogszintColumn { get { return Columns["Jogszint"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
-            public DataColumn MunkaidoFelulbiralasOlvasokonColumn { get { return Columns["MunkaidoFelulbiralasOlvasokon"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn NemKellJelenletiIvColumn { get { return Columns["NemKellJelenletiIv"]; } }
-            public DataColumn Tel1Column { get { return Columns["Tel1"]; } }
-            public DataColumn Tel2Column { get { return Columns["Tel2"]; } }
-            public DataColumn Tel3Column { get { return Columns["Tel3"]; } }
-            public DataColumn ModositvaColumn { get { return Columns["Modositva"]; } }
-            public DataColumn PinKodColumn { get { return Columns["PinKod"]; } }
-            public DataColumn PinKodTipusColumn { get { return Columns["PinKodTipus"]; } }
-            public DataColumn PINKodUtolsoModositasaColumn { get { return Columns["PINKodUtolsoModositasa"]; } }
-            public DataColumn Motozasok_gyakorisagaColumn { get { return Columns["Motozasok_gyakorisaga"]; } }
-            public DataColumn Tel1MintJeladoColumn { get { return Columns["Tel1MintJelado"]; } }
-            public DataColumn Tel2MintJeladoColumn { get { return Columns["Tel2MintJelado"]; } }
-            public DataColumn Tel3MintJeladoColumn { get { return Columns["Tel3MintJelado"]; } }
-            public DataColumn TipusCODEColumn { get { return Columns["TipusCODE"]; } }
             public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
             public SZ_SzemelyekEditRow NewSZ_SzemelyekEditRow() { return (SZ_SzemelyekEditRow)NewRow(); }
             public void AddSZ_SzemelyekEditRow(SZ_SzemelyekEditRow row) { Rows.Add(row); }
-            public void RemoveSZ_SzemelyekEditRow(SZ_SzemelyekEditRow row) { Rows.Remove(row); }
             public SZ_SzemelyekEditRow FindByID(long ID) { return (SZ_SzemelyekEditRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_SzemelyekEditRow(builder); }
         }
@@ -717,47 +566,28 @@ namespace WorktimeDAL
             internal SZ_SzemelyekEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public bool AdatkezelesiMeghatalmazasKitoltve { get { return Get<bool>("AdatkezelesiMeghatalmazasKitoltve"); } set { Set("AdatkezelesiMeghatalmazasKitoltve", value); } }
-            public bool IsAdatkezelesiMeghatalmazasKitoltveNull() { return IsNull("AdatkezelesiMeghatalmazasKitoltve"); }
-            public void SetAdatkezelesiMeghatalmazasKitoltveNull() { this["AdatkezelesiMeghatalmazasKitoltve"] = DBNull.Value; }
             public bool AutoJogValtozasEngedelyez { get { return Get<bool>("AutoJogValtozasEngedelyez"); } set { Set("AutoJogValtozasEngedelyez", value); } }
-            public bool IsAutoJogValtozasEngedelyezNull() { return IsNull("AutoJogValtozasEngedelyez"); }
-            public void SetAutoJogValtozasEngedelyezNull() { this["AutoJogValtozasEngedelyez"] = DBNull.Value; }
             public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
-            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
-            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
             public bool belepeskredit_hasznalata { get { return Get<bool>("belepeskredit_hasznalata"); } set { Set("belepeskredit_hasznalata", value); } }
-            public bool Isbelepeskredit_hasznalataNull() { return IsNull("belepeskredit_hasznalata"); }
-            public void Setbelepeskredit_hasznalataNull() { this["belepeskredit_hasznalata"] = DBNull.Value; }
             public long belepeskreditek { get { return Get<long>("belepeskreditek"); } set { Set("belepeskreditek", value); } }
-            public bool IsbelepeskreditekNull() { return IsNull("belepeskreditek"); }
-            public void SetbelepeskreditekNull() { this["belepeskreditek"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public long ID_Munkarend { get { return Get<long>("ID_Munkarend"); } set { Set("ID_Munkarend", value); } }
             public bool IsID_MunkarendNull() { return IsNull("ID_Munkarend"); }
-            public void SetID_MunkarendNull() { this["ID_Munkarend"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public long ID_Szemely_Vezeto { get { return Get<long>("ID_Szemely_Vezeto"); } set { Set("ID_Szemely_Vezeto", value); } }
             public bool IsID_Szemely_VezetoNull() { return IsNull("ID_Szemely_Vezeto"); }
-            public void SetID_Szemely_VezetoNull() { this["ID_Szemely_Vezeto"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public int Jogszint { get { return Get<int>("Jogszint"); } set { Set("Jogszint", value); } }
             public bool IsJogszintNull() { return IsNull("Jogszint"); }
-            public void SetJogszintNull() { this["Jogszint"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
@@ -766,49 +596,26 @@ namespace WorktimeDAL
             public void SetMunkaidoFelulbiralasOlvasokonNull() { this["MunkaidoFelulbiralasOlvasokon"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public bool NemKellJelenletiIv { get { return Get<bool>("NemKellJelenletiIv"); } set { Set("NemKellJelenletiIv", value); } }
             public bool IsNemKellJelenletiIvNull() { return IsNull("NemKellJelenletiIv"); }
-            public void SetNemKellJelenletiIvNull() { this["NemKellJelenletiIv"] = DBNull.Value; }
             public string Tel1 { get { return Get<string>("Tel1"); } set { Set("Tel1", value); } }
             public bool IsTel1Null() { return IsNull("Tel1"); }
-            public void SetTel1Null() { this["Tel1"] = DBNull.Value; }
             public string Tel2 { get { return Get<string>("Tel2"); } set { Set("Tel2", value); } }
             public bool IsTel2Null() { return IsNull("Tel2"); }
-            public void SetTel2Null() { this["Tel2"] = DBNull.Value; }
             public string Tel3 { get { return Get<string>("Tel3"); } set { Set("Tel3", value); } }
             public bool IsTel3Null() { return IsNull("Tel3"); }
-            public void SetTel3Null() { this["Tel3"] = DBNull.Value; }
             public DateTime Modositva { get { return Get<DateTime>("Modositva"); } set { Set("Modositva", value); } }
-            public bool IsModositvaNull() { return IsNull("Modositva"); }
-            public void SetModositvaNull() { this["Modositva"] = DBNull.Value; }
             public int PinKod { get { return Get<int>("PinKod"); } set { Set("PinKod", value); } }
-            public bool IsPinKodNull() { return IsNull("PinKod"); }
-            public void SetPinKodNull() { this["PinKod"] = DBNull.Value; }
             public int PinKodTipus { get { return Get<int>("PinKodTipus"); } set { Set("PinKodTipus", value); } }
-            public bool IsPinKodTipusNull() { return IsNull("PinKodTipus"); }
-            public void SetPinKodTipusNull() { this["PinKodTipus"] = DBNull.Value; }
             public DateTime PINKodUtolsoModositasa { get { return Get<DateTime>("PINKodUtolsoModositasa"); } set { Set("PINKodUtolsoModositasa", value); } }
-            public bool IsPINKodUtolsoModositasaNull() { return IsNull("PINKodUtolsoModositasa"); }
-            public void SetPINKodUtolsoModositasaNull() { this["PINKodUtolsoModositasa"] = DBNull.Value; }
             public string Motozasok_gyakorisaga { get { return Get<string>("Motozasok_gyakorisaga"); } set { Set("Motozasok_gyakorisaga", value); } }
-            public bool IsMotozasok_gyakorisagaNull() { return IsNull("Motozasok_gyakorisaga"); }
             public void SetMotozasok_gyakorisagaNull() { this["Motozasok_gyakorisaga"] = DBNull.Value; }
             public bool Tel1MintJelado { get { return Get<bool>("Tel1MintJelado"); } set { Set("Tel1MintJelado", value); } }
-            public bool IsTel1MintJeladoNull() { return IsNull("Tel1MintJelado"); }
-            public void SetTel1MintJeladoNull() { this["Tel1MintJelado"] = DBNull.Value; }
             public bool Tel2MintJelado { get { return Get<bool>("Tel2MintJelado"); } set { Set("Tel2MintJelado", value); } }
-            public bool IsTel2MintJeladoNull() { return IsNull("Tel2MintJelado"); }
-            public void SetTel2MintJeladoNull() { this["Tel2MintJelado"] = DBNull.Value; }
             public bool Tel3MintJelado { get { return Get<bool>("Tel3MintJelado"); } set { Set("Tel3MintJelado", value); } }
-            public bool IsTel3MintJeladoNull() { return IsNull("Tel3MintJelado"); }
-            public void SetTel3MintJeladoNull() { this["Tel3MintJelado"] = DBNull.Value; }
             public int TipusCODE { get { return Get<int>("TipusCODE"); } set { Set("TipusCODE", value); } }
-            public bool IsTipusCODENull() { return IsNull("TipusCODE"); }
-            public void SetTipusCODENull() { this["TipusCODE"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
         }
 
         public partial class SZ_SzemelyekLehetsegesVezetokLekDataTable : TypedTable<SZ_SzemelyekLehetsegesVezetokLekRow>
@@ -823,7 +630,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZ_SzemelyekLehetsegesVezetokLekRow NewSZ_SzemelyekLehetsegesVezetokLekRow() { return (SZ_SzemelyekLehetsegesVezetokLekRow)NewRow(); }
             public void AddSZ_SzemelyekLehetsegesVezetokLekRow(SZ_SzemelyekLehetsegesVezetokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_SzemelyekLehetsegesVezetokLekRow(SZ_SzemelyekLehetsegesVezetokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_SzemelyekLehetsegesVezetokLekRow(builder); }
         }
 
@@ -832,8 +638,6 @@ namespace WorktimeDAL
             internal SZ_SzemelyekLehetsegesVezetokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZ_SzemelyekLekDataTable : TypedTable<SZ_SzemelyekLekRow>
@@ -854,14 +658,11 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
-            public DataColumn ideiglenesColumn { get { return Columns["ideiglenes"]; } }
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public SZ_SzemelyekLekRow NewSZ_SzemelyekLekRow() { return (SZ_SzemelyekLekRow)NewRow(); }
             public void AddSZ_SzemelyekLekRow(SZ_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_SzemelyekLekRow(SZ_SzemelyekLekRow row) { Rows.Remove(row); }
             public SZ_SzemelyekLekRow FindByID(long ID) { return (SZ_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_SzemelyekLekRow(builder); }
         }
@@ -871,14 +672,9 @@ namespace WorktimeDAL
             internal SZ_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public bool ideiglenes { get { return Get<bool>("ideiglenes"); } set { Set("ideiglenes", value); } }
-            public bool IsideiglenesNull() { return IsNull("ideiglenes"); }
-            public void SetideiglenesNull() { this["ideiglenes"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
@@ -887,10 +683,8 @@ namespace WorktimeDAL
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class SZ_TelephelyekLekDataTable : TypedTable<SZ_TelephelyekLekRow>
@@ -905,7 +699,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public SZ_TelephelyekLekRow NewSZ_TelephelyekLekRow() { return (SZ_TelephelyekLekRow)NewRow(); }
             public void AddSZ_TelephelyekLekRow(SZ_TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_TelephelyekLekRow(SZ_TelephelyekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_TelephelyekLekRow(builder); }
         }
 
@@ -914,8 +707,6 @@ namespace WorktimeDAL
             internal SZ_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class SZ_BelepesKreditJovairasokDataTable : TypedTable<SZ_BelepesKreditJovairasokRow>
@@ -934,14 +725,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn datumColumn { get { return Columns["datum"]; } }
-            public DataColumn egyenleg_elotteColumn { get { return Columns["egyenleg_elotte"]; } }
-            public DataColumn ID_FelhasznaloiMunkafolyamatokColumn { get { return Columns["ID_FelhasznaloiMunkafolyamatok"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
-            public DataColumn jovairt_kreditekColumn { get { return Columns["jovairt_kreditek"]; } }
             public SZ_BelepesKreditJovairasokRow NewSZ_BelepesKreditJovairasokRow() { return (SZ_BelepesKreditJovairasokRow)NewRow(); }
             public void AddSZ_BelepesKreditJovairasokRow(SZ_BelepesKreditJovairasokRow row) { Rows.Add(row); }
-            public void RemoveSZ_BelepesKreditJovairasokRow(SZ_BelepesKreditJovairasokRow row) { Rows.Remove(row); }
             public SZ_BelepesKreditJovairasokRow FindByID(long ID) { return (SZ_BelepesKreditJovairasokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_BelepesKreditJovairasokRow(builder); }
         }
@@ -951,23 +737,11 @@ namespace WorktimeDAL
             internal SZ_BelepesKreditJovairasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime datum { get { return Get<DateTime>("datum"); } set { Set("datum", value); } }
-            public bool IsdatumNull() { return IsNull("datum"); }
-            public void SetdatumNull() { this["datum"] = DBNull.Value; }
             public long egyenleg_elotte { get { return Get<long>("egyenleg_elotte"); } set { Set("egyenleg_elotte", value); } }
-            public bool Isegyenleg_elotteNull() { return IsNull("egyenleg_elotte"); }
-            public void Setegyenleg_elotteNull() { this["egyenleg_elotte"] = DBNull.Value; }
             public long ID_FelhasznaloiMunkafolyamatok { get { return Get<long>("ID_FelhasznaloiMunkafolyamatok"); } set { Set("ID_FelhasznaloiMunkafolyamatok", value); } }
-            public bool IsID_FelhasznaloiMunkafolyamatokNull() { return IsNull("ID_FelhasznaloiMunkafolyamatok"); }
-            public void SetID_FelhasznaloiMunkafolyamatokNull() { this["ID_FelhasznaloiMunkafolyamatok"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
             public long jovairt_kreditek { get { return Get<long>("jovairt_kreditek"); } set { Set("jovairt_kreditek", value); } }
-            public bool Isjovairt_kreditekNull() { return IsNull("jovairt_kreditek"); }
-            public void Setjovairt_kreditekNull() { this["jovairt_kreditek"] = DBNull.Value; }
         }
 
         public partial class SZ_BelepJogokDataTable : TypedTable<SZ_BelepJogokRow>
@@ -984,10 +758,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn torolveColumn { get { return Columns["torolve"]; } }
             public SZ_BelepJogokRow NewSZ_BelepJogokRow() { return (SZ_BelepJogokRow)NewRow(); }
             public void AddSZ_BelepJogokRow(SZ_BelepJogokRow row) { Rows.Add(row); }
-            public void RemoveSZ_BelepJogokRow(SZ_BelepJogokRow row) { Rows.Remove(row); }
             public SZ_BelepJogokRow FindByID(long ID) { return (SZ_BelepJogokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_BelepJogokRow(builder); }
         }
@@ -997,14 +769,8 @@ namespace WorktimeDAL
             internal SZ_BelepJogokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public bool IstorolveNull() { return IsNull("torolve"); }
-            public void SettorolveNull() { this["torolve"] = DBNull.Value; }
         }
 
         public partial class SZ_JeladoNaploDataTable : TypedTable<SZ_JeladoNaploRow>
@@ -1025,12 +791,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_JeladoColumn { get { return Columns["ID_Jelado"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn KiadvaColumn { get { return Columns["Kiadva"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn VisszavonvaColumn { get { return Columns["Visszavonva"]; } }
             public SZ_JeladoNaploRow NewSZ_JeladoNaploRow() { return (SZ_JeladoNaploRow)NewRow(); }
             public void AddSZ_JeladoNaploRow(SZ_JeladoNaploRow row) { Rows.Add(row); }
-            public void RemoveSZ_JeladoNaploRow(SZ_JeladoNaploRow row) { Rows.Remove(row); }
             public SZ_JeladoNaploRow FindByID(long ID) { return (SZ_JeladoNaploRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_JeladoNaploRow(builder); }
         }
@@ -1040,23 +803,16 @@ namespace WorktimeDAL
             internal SZ_JeladoNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Jelado { get { return Get<long>("ID_Jelado"); } set { Set("ID_Jelado", value); } }
             public bool IsID_JeladoNull() { return IsNull("ID_Jelado"); }
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
-            public bool IsKiadvaNull() { return IsNull("Kiadva"); }
-            public void SetKiadvaNull() { this["Kiadva"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
-            public void SetVisszavonvaNull() { this["Visszavonva"] = DBNull.Value; }
         }
 
         public partial class SZ_JogcsoportTagsagLekExporthozDataTable : TypedTable<SZ_JogcsoportTagsagLekExporthozRow>
@@ -1073,7 +829,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZ_JogcsoportTagsagLekExporthozRow NewSZ_JogcsoportTagsagLekExporthozRow() { return (SZ_JogcsoportTagsagLekExporthozRow)NewRow(); }
             public void AddSZ_JogcsoportTagsagLekExporthozRow(SZ_JogcsoportTagsagLekExporthozRow row) { Rows.Add(row); }
-            public void RemoveSZ_JogcsoportTagsagLekExporthozRow(SZ_JogcsoportTagsagLekExporthozRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_JogcsoportTagsagLekExporthozRow(builder); }
         }
 
@@ -1083,10 +838,8 @@ namespace WorktimeDAL
 
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class SZ_joghozzarendelDataTable : TypedTable<SZ_joghozzarendelRow>
@@ -1102,11 +855,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
             public DataColumn id_szemelyColumn { get { return Columns["id_szemely"]; } }
             public SZ_joghozzarendelRow NewSZ_joghozzarendelRow() { return (SZ_joghozzarendelRow)NewRow(); }
             public void AddSZ_joghozzarendelRow(SZ_joghozzarendelRow row) { Rows.Add(row); }
-            public void RemoveSZ_joghozzarendelRow(SZ_joghozzarendelRow row) { Rows.Remove(row); }
             public SZ_joghozzarendelRow FindByid(long id) { return (SZ_joghozzarendelRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_joghozzarendelRow(builder); }
         }
@@ -1116,14 +867,8 @@ namespace WorktimeDAL
             internal SZ_joghozzarendelRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
-            public bool Isid_szemelyNull() { return IsNull("id_szemely"); }
-            public void Setid_szemelyNull() { this["id_szemely"] = DBNull.Value; }
         }
 
         public partial class SZ_KiadhatoJeladokLekDataTable : TypedTable<SZ_KiadhatoJeladokLekRow>
@@ -1141,7 +886,6 @@ namespace WorktimeDAL
             public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
             public SZ_KiadhatoJeladokLekRow NewSZ_KiadhatoJeladokLekRow() { return (SZ_KiadhatoJeladokLekRow)NewRow(); }
             public void AddSZ_KiadhatoJeladokLekRow(SZ_KiadhatoJeladokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_KiadhatoJeladokLekRow(SZ_KiadhatoJeladokLekRow row) { Rows.Remove(row); }
             public SZ_KiadhatoJeladokLekRow FindByID(long ID) { return (SZ_KiadhatoJeladokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_KiadhatoJeladokLekRow(builder); }
         }
@@ -1151,8 +895,6 @@ namespace WorktimeDAL
             internal SZ_KiadhatoJeladokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
@@ -1171,14 +913,8 @@ namespace WorktimeDAL
                 Col("ValamiMiattNemSikerultAFeldolgozasDB", typeof(string));
             }
 
-            public DataColumn FeldolgozasNincsElkezdveDBColumn { get { return Columns["FeldolgozasNincsElkezdveDB"]; } }
-            public DataColumn UtolsoTeljesenSikeresFeltoltesColumn { get { return Columns["UtolsoTeljesenSikeresFeltoltes"]; } }
-            public DataColumn UtolsoFeldolgozottRekordDatumColumn { get { return Columns["UtolsoFeldolgozottRekordDatum"]; } }
-            public DataColumn UtolsoFeltoltottRekordDatumColumn { get { return Columns["UtolsoFeltoltottRekordDatum"]; } }
-            public DataColumn ValamiMiattNemSikerultAFeldolgozasDBColumn { get { return Columns["ValamiMiattNemSikerultAFeldolgozasDB"]; } }
             public SZ_SyncStatRow NewSZ_SyncStatRow() { return (SZ_SyncStatRow)NewRow(); }
             public void AddSZ_SyncStatRow(SZ_SyncStatRow row) { Rows.Add(row); }
-            public void RemoveSZ_SyncStatRow(SZ_SyncStatRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_SyncStatRow(builder); }
         }
 
@@ -1187,20 +923,11 @@ namespace WorktimeDAL
             internal SZ_SyncStatRow(DataRowBuilder rb) : base(rb) { }
 
             public string FeldolgozasNincsElkezdveDB { get { return Get<string>("FeldolgozasNincsElkezdveDB"); } set { Set("FeldolgozasNincsElkezdveDB", value); } }
-            public bool IsFeldolgozasNincsElkezdveDBNull() { return IsNull("FeldolgozasNincsElkezdveDB"); }
-            public void SetFeldolgozasNincsElkezdveDBNull() { this["FeldolgozasNincsElkezdveDB"] = DBNull.Value; }
             public string UtolsoTeljesenSikeresFeltoltes { get { return Get<string>("UtolsoTeljesenSikeresFeltoltes"); } set { Set("UtolsoTeljesenSikeresFeltoltes", value); } }
             public bool IsUtolsoTeljesenSikeresFeltoltesNull() { return IsNull("UtolsoTeljesenSikeresFeltoltes"); }
-            public void SetUtolsoTeljesenSikeresFeltoltesNull() { this["UtolsoTeljesenSikeresFeltoltes"] = DBNull.Value; }
             public DateTime UtolsoFeldolgozottRekordDatum { get { return Get<DateTime>("UtolsoFeldolgozottRekordDatum"); } set { Set("UtolsoFeldolgozottRekordDatum", value); } }
-            public bool IsUtolsoFeldolgozottRekordDatumNull() { return IsNull("UtolsoFeldolgozottRekordDatum"); }
-            public void SetUtolsoFeldolgozottRekordDatumNull() { this["UtolsoFeldolgozottRekordDatum"] = DBNull.Value; }
             public DateTime UtolsoFeltoltottRekordDatum { get { return Get<DateTime>("UtolsoFeltoltottRekordDatum"); } set { Set("UtolsoFeltoltottRekordDatum", value); } }
-            public bool IsUtolsoFeltoltottRekordDatumNull() { return IsNull("UtolsoFeltoltottRekordDatum"); }
-            public void SetUtolsoFeltoltottRekordDatumNull() { this["UtolsoFeltoltottRekordDatum"] = DBNull.Value; }
             public string ValamiMiattNemSikerultAFeldolgozasDB { get { return Get<string>("ValamiMiattNemSikerultAFeldolgozasDB"); } set { Set("ValamiMiattNemSikerultAFeldolgozasDB", value); } }
-            public bool IsValamiMiattNemSikerultAFeldolgozasDBNull() { return IsNull("ValamiMiattNemSikerultAFeldolgozasDB"); }
-            public void SetValamiMiattNemSikerultAFeldolgozasDBNull() { this["ValamiMiattNemSikerultAFeldolgozasDB"] = DBNull.Value; }
         }
 
         public partial class SZ_SzabadsagokDataTable : TypedTable<SZ_SzabadsagokRow>
@@ -1217,12 +944,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn EvColumn { get { return Columns["Ev"]; } }
-            public DataColumn EvesSzabadsagNapokColumn { get { return Columns["EvesSzabadsagNapok"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public SZ_SzabadsagokRow NewSZ_SzabadsagokRow() { return (SZ_SzabadsagokRow)NewRow(); }
             public void AddSZ_SzabadsagokRow(SZ_SzabadsagokRow row) { Rows.Add(row); }
-            public void RemoveSZ_SzabadsagokRow(SZ_SzabadsagokRow row) { Rows.Remove(row); }
             public SZ_SzabadsagokRow FindByID(long ID) { return (SZ_SzabadsagokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_SzabadsagokRow(builder); }
         }
@@ -1232,17 +956,10 @@ namespace WorktimeDAL
             internal SZ_SzabadsagokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Ev { get { return Get<DateTime>("Ev"); } set { Set("Ev", value); } }
-            public bool IsEvNull() { return IsNull("Ev"); }
-            public void SetEvNull() { this["Ev"] = DBNull.Value; }
             public int EvesSzabadsagNapok { get { return Get<int>("EvesSzabadsagNapok"); } set { Set("EvesSzabadsagNapok", value); } }
-            public bool IsEvesSzabadsagNapokNull() { return IsNull("EvesSzabadsagNapok"); }
-            public void SetEvesSzabadsagNapokNull() { this["EvesSzabadsagNapok"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
         }
 
         public partial class SZ_SzemelyFotokDataTable : TypedTable<SZ_SzemelyFotokRow>
@@ -1259,10 +976,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn KepColumn { get { return Columns["Kep"]; } }
             public SZ_SzemelyFotokRow NewSZ_SzemelyFotokRow() { return (SZ_SzemelyFotokRow)NewRow(); }
             public void AddSZ_SzemelyFotokRow(SZ_SzemelyFotokRow row) { Rows.Add(row); }
-            public void RemoveSZ_SzemelyFotokRow(SZ_SzemelyFotokRow row) { Rows.Remove(row); }
             public SZ_SzemelyFotokRow FindByID(long ID) { return (SZ_SzemelyFotokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_SzemelyFotokRow(builder); }
         }
@@ -1272,14 +987,9 @@ namespace WorktimeDAL
             internal SZ_SzemelyFotokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public byte[] Kep { get { return Get<byte[]>("Kep"); } set { Set("Kep", value); } }
-            public bool IsKepNull() { return IsNull("Kep"); }
-            public void SetKepNull() { this["Kep"] = DBNull.Value; }
         }
 
         public partial class SZ_TorzsszamTartomanyokLekDataTable : TypedTable<SZ_TorzsszamTartomanyokLekRow>
@@ -1296,7 +1006,6 @@ namespace WorktimeDAL
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public SZ_TorzsszamTartomanyokLekRow NewSZ_TorzsszamTartomanyokLekRow() { return (SZ_TorzsszamTartomanyokLekRow)NewRow(); }
             public void AddSZ_TorzsszamTartomanyokLekRow(SZ_TorzsszamTartomanyokLekRow row) { Rows.Add(row); }
-            public void RemoveSZ_TorzsszamTartomanyokLekRow(SZ_TorzsszamTartomanyokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZ_TorzsszamTartomanyokLekRow(builder); }
         }
 
@@ -1306,10 +1015,8 @@ namespace WorktimeDAL
 
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class v_SzemelyekDataTable : TypedTable<v_SzemelyekRow>
@@ -1327,7 +1034,6 @@ namespace WorktimeDAL
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public v_SzemelyekRow Newv_SzemelyekRow() { return (v_SzemelyekRow)NewRow(); }
             public void Addv_SzemelyekRow(v_SzemelyekRow row) { Rows.Add(row); }
-            public void Removev_SzemelyekRow(v_SzemelyekRow row) { Rows.Remove(row); }
             public v_SzemelyekRow FindByID(long ID) { return (v_SzemelyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new v_SzemelyekRow(builder); }
         }
@@ -1337,11 +1043,8 @@ namespace WorktimeDAL
             internal v_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class VaneMarKiadvaAKartyanakRoviditettValtozataDataTable : TypedTable<VaneMarKiadvaAKartyanakRoviditettValtozataRow>
@@ -1358,7 +1061,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public VaneMarKiadvaAKartyanakRoviditettValtozataRow NewVaneMarKiadvaAKartyanakRoviditettValtozataRow() { return (VaneMarKiadvaAKartyanakRoviditettValtozataRow)NewRow(); }
             public void AddVaneMarKiadvaAKartyanakRoviditettValtozataRow(VaneMarKiadvaAKartyanakRoviditettValtozataRow row) { Rows.Add(row); }
-            public void RemoveVaneMarKiadvaAKartyanakRoviditettValtozataRow(VaneMarKiadvaAKartyanakRoviditettValtozataRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VaneMarKiadvaAKartyanakRoviditettValtozataRow(builder); }
         }
 
@@ -1371,7 +1073,6 @@ namespace WorktimeDAL
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
     }

@@ -72,11 +72,8 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn JogNevColumn { get { return Columns["JogNev"]; } }
-            public DataColumn OsszetettColumn { get { return Columns["Osszetett"]; } }
-            public DataColumn telephelyColumn { get { return Columns["telephely"]; } }
             public TER_BelepJogokLekRow NewTER_BelepJogokLekRow() { return (TER_BelepJogokLekRow)NewRow(); }
             public void AddTER_BelepJogokLekRow(TER_BelepJogokLekRow row) { Rows.Add(row); }
-            public void RemoveTER_BelepJogokLekRow(TER_BelepJogokLekRow row) { Rows.Remove(row); }
             public TER_BelepJogokLekRow FindByID(long ID) { return (TER_BelepJogokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_BelepJogokLekRow(builder); }
         }
@@ -86,17 +83,10 @@ namespace WorktimeDAL
             internal TER_BelepJogokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string JogNev { get { return Get<string>("JogNev"); } set { Set("JogNev", value); } }
-            public bool IsJogNevNull() { return IsNull("JogNev"); }
-            public void SetJogNevNull() { this["JogNev"] = DBNull.Value; }
             public string Osszetett { get { return Get<string>("Osszetett"); } set { Set("Osszetett", value); } }
-            public bool IsOsszetettNull() { return IsNull("Osszetett"); }
-            public void SetOsszetettNull() { this["Osszetett"] = DBNull.Value; }
             public string telephely { get { return Get<string>("telephely"); } set { Set("telephely", value); } }
             public bool IstelephelyNull() { return IsNull("telephely"); }
-            public void SettelephelyNull() { this["telephely"] = DBNull.Value; }
         }
 
         public partial class TER_BelepjogTervezet_TempDataTable : TypedTable<TER_BelepjogTervezet_TempRow>
@@ -116,13 +106,11 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_BelepjogColumn { get { return Columns["ID_Belepjog"]; } }
-            public DataColumn ID_Felhasznalo_KijeloltJovahagyoColumn { get { return Columns["ID_Felhasznalo_KijeloltJovahagyo"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public TER_BelepjogTervezet_TempRow NewTER_BelepjogTervezet_TempRow() { return (TER_BelepjogTervezet_TempRow)NewRow(); }
             public void AddTER_BelepjogTervezet_TempRow(TER_BelepjogTervezet_TempRow row) { Rows.Add(row); }
-            public void RemoveTER_BelepjogTervezet_TempRow(TER_BelepjogTervezet_TempRow row) { Rows.Remove(row); }
             public TER_BelepjogTervezet_TempRow FindByID(long ID) { return (TER_BelepjogTervezet_TempRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_BelepjogTervezet_TempRow(builder); }
         }
@@ -132,23 +120,16 @@ namespace WorktimeDAL
             internal TER_BelepjogTervezet_TempRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Belepjog { get { return Get<long>("ID_Belepjog"); } set { Set("ID_Belepjog", value); } }
             public bool IsID_BelepjogNull() { return IsNull("ID_Belepjog"); }
-            public void SetID_BelepjogNull() { this["ID_Belepjog"] = DBNull.Value; }
             public long ID_Felhasznalo_KijeloltJovahagyo { get { return Get<long>("ID_Felhasznalo_KijeloltJovahagyo"); } set { Set("ID_Felhasznalo_KijeloltJovahagyo", value); } }
             public bool IsID_Felhasznalo_KijeloltJovahagyoNull() { return IsNull("ID_Felhasznalo_KijeloltJovahagyo"); }
-            public void SetID_Felhasznalo_KijeloltJovahagyoNull() { this["ID_Felhasznalo_KijeloltJovahagyo"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class TER_BelepjogTervezetekLekDataTable : TypedTable<TER_BelepjogTervezetekLekRow>
@@ -177,22 +158,11 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn eredmeny_allapotColumn { get { return Columns["eredmeny_allapot"]; } }
-            public DataColumn ID_Felhasznalo_Kijelolt_JovahagyoColumn { get { return Columns["ID_Felhasznalo_Kijelolt_Jovahagyo"]; } }
-            public DataColumn IgenyeltBelepjogColumn { get { return Columns["IgenyeltBelepjog"]; } }
-            public DataColumn JovahagyoColumn { get { return Columns["Jovahagyo"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
-            public DataColumn SzemelynekColumn { get { return Columns["Szemelynek"]; } }
-            public DataColumn Datum_EredmenyColumn { get { return Columns["Datum_Eredmeny"]; } }
-            public DataColumn ID_JogcsoportTagsagNaplo_EredmenyColumn { get { return Columns["ID_JogcsoportTagsagNaplo_Eredmeny"]; } }
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
-            public DataColumn IgenyloColumn { get { return Columns["Igenylo"]; } }
-            public DataColumn KijeloltJovahagyoColumn { get { return Columns["KijeloltJovahagyo"]; } }
-            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public TER_BelepjogTervezetekLekRow NewTER_BelepjogTervezetekLekRow() { return (TER_BelepjogTervezetekLekRow)NewRow(); }
             public void AddTER_BelepjogTervezetekLekRow(TER_BelepjogTervezetekLekRow row) { Rows.Add(row); }
-            public void RemoveTER_BelepjogTervezetekLekRow(TER_BelepjogTervezetekLekRow row) { Rows.Remove(row); }
             public TER_BelepjogTervezetekLekRow FindByID(long ID) { return (TER_BelepjogTervezetekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_BelepjogTervezetekLekRow(builder); }
         }
@@ -202,50 +172,28 @@ namespace WorktimeDAL
             internal TER_BelepjogTervezetekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public string eredmeny_allapot { get { return Get<string>("eredmeny_allapot"); } set { Set("eredmeny_allapot", value); } }
-            public bool Iseredmeny_allapotNull() { return IsNull("eredmeny_allapot"); }
-            public void Seteredmeny_allapotNull() { this["eredmeny_allapot"] = DBNull.Value; }
             public long ID_Felhasznalo_Kijelolt_Jovahagyo { get { return Get<long>("ID_Felhasznalo_Kijelolt_Jovahagyo"); } set { Set("ID_Felhasznalo_Kijelolt_Jovahagyo", value); } }
             public bool IsID_Felhasznalo_Kijelolt_JovahagyoNull() { return IsNull("ID_Felhasznalo_Kijelolt_Jovahagyo"); }
-            public void SetID_Felhasznalo_Kijelolt_JovahagyoNull() { this["ID_Felhasznalo_Kijelolt_Jovahagyo"] = DBNull.Value; }
             public string IgenyeltBelepjog { get { return Get<string>("IgenyeltBelepjog"); } set { Set("IgenyeltBelepjog", value); } }
-            public bool IsIgenyeltBelepjogNull() { return IsNull("IgenyeltBelepjog"); }
-            public void SetIgenyeltBelepjogNull() { this["IgenyeltBelepjog"] = DBNull.Value; }
             public string Jovahagyo { get { return Get<string>("Jovahagyo"); } set { Set("Jovahagyo", value); } }
             public bool IsJovahagyoNull() { return IsNull("Jovahagyo"); }
-            public void SetJovahagyoNull() { this["Jovahagyo"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
             public string Szemelynek { get { return Get<string>("Szemelynek"); } set { Set("Szemelynek", value); } }
-            public bool IsSzemelynekNull() { return IsNull("Szemelynek"); }
-            public void SetSzemelynekNull() { this["Szemelynek"] = DBNull.Value; }
             public DateTime Datum_Eredmeny { get { return Get<DateTime>("Datum_Eredmeny"); } set { Set("Datum_Eredmeny", value); } }
             public bool IsDatum_EredmenyNull() { return IsNull("Datum_Eredmeny"); }
-            public void SetDatum_EredmenyNull() { this["Datum_Eredmeny"] = DBNull.Value; }
             public long ID_JogcsoportTagsagNaplo_Eredmeny { get { return Get<long>("ID_JogcsoportTagsagNaplo_Eredmeny"); } set { Set("ID_JogcsoportTagsagNaplo_Eredmeny", value); } }
-            public bool IsID_JogcsoportTagsagNaplo_EredmenyNull() { return IsNull("ID_JogcsoportTagsagNaplo_Eredmeny"); }
-            public void SetID_JogcsoportTagsagNaplo_EredmenyNull() { this["ID_JogcsoportTagsagNaplo_Eredmeny"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public string Igenylo { get { return Get<string>("Igenylo"); } set { Set("Igenylo", value); } }
-            public bool IsIgenyloNull() { return IsNull("Igenylo"); }
-            public void SetIgenyloNull() { this["Igenylo"] = DBNull.Value; }
             public string KijeloltJovahagyo { get { return Get<string>("KijeloltJovahagyo"); } set { Set("KijeloltJovahagyo", value); } }
-            public bool IsKijeloltJovahagyoNull() { return IsNull("KijeloltJovahagyo"); }
-            public void SetKijeloltJovahagyoNull() { this["KijeloltJovahagyo"] = DBNull.Value; }
             public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
             public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
-            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class TER_FelhasznalokLehetsegesJovahagyokDataTable : TypedTable<TER_FelhasznalokLehetsegesJovahagyokRow>
@@ -264,12 +212,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
-            public DataColumn SzemelyekNevColumn { get { return Columns["SzemelyekNev"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public TER_FelhasznalokLehetsegesJovahagyokRow NewTER_FelhasznalokLehetsegesJovahagyokRow() { return (TER_FelhasznalokLehetsegesJovahagyokRow)NewRow(); }
             public void AddTER_FelhasznalokLehetsegesJovahagyokRow(TER_FelhasznalokLehetsegesJovahagyokRow row) { Rows.Add(row); }
-            public void RemoveTER_FelhasznalokLehetsegesJovahagyokRow(TER_FelhasznalokLehetsegesJovahagyokRow row) { Rows.Remove(row); }
             public TER_FelhasznalokLehetsegesJovahagyokRow FindByID(long ID) { return (TER_FelhasznalokLehetsegesJovahagyokRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_FelhasznalokLehetsegesJovahagyokRow(builder); }
         }
@@ -279,20 +224,12 @@ namespace WorktimeDAL
             internal TER_FelhasznalokLehetsegesJovahagyokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
-            public bool IsPortasNull() { return IsNull("Portas"); }
-            public void SetPortasNull() { this["Portas"] = DBNull.Value; }
             public string SzemelyekNev { get { return Get<string>("SzemelyekNev"); } set { Set("SzemelyekNev", value); } }
-            public bool IsSzemelyekNevNull() { return IsNull("SzemelyekNev"); }
-            public void SetSzemelyekNevNull() { this["SzemelyekNev"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
         }
 
         public partial class TER_JogCsoportokLekDataTable : TypedTable<TER_JogCsoportokLekRow>
@@ -310,7 +247,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TER_JogCsoportokLekRow NewTER_JogCsoportokLekRow() { return (TER_JogCsoportokLekRow)NewRow(); }
             public void AddTER_JogCsoportokLekRow(TER_JogCsoportokLekRow row) { Rows.Add(row); }
-            public void RemoveTER_JogCsoportokLekRow(TER_JogCsoportokLekRow row) { Rows.Remove(row); }
             public TER_JogCsoportokLekRow FindByID(long ID) { return (TER_JogCsoportokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_JogCsoportokLekRow(builder); }
         }
@@ -320,11 +256,8 @@ namespace WorktimeDAL
             internal TER_JogCsoportokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TER_JogcsoportTagsagTervezetekDataTable : TypedTable<TER_JogcsoportTagsagTervezetekRow>
@@ -348,7 +281,6 @@ namespace WorktimeDAL
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
             public TER_JogcsoportTagsagTervezetekRow NewTER_JogcsoportTagsagTervezetekRow() { return (TER_JogcsoportTagsagTervezetekRow)NewRow(); }
             public void AddTER_JogcsoportTagsagTervezetekRow(TER_JogcsoportTagsagTervezetekRow row) { Rows.Add(row); }
-            public void RemoveTER_JogcsoportTagsagTervezetekRow(TER_JogcsoportTagsagTervezetekRow row) { Rows.Remove(row); }
             public TER_JogcsoportTagsagTervezetekRow FindByID(long ID) { return (TER_JogcsoportTagsagTervezetekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_JogcsoportTagsagTervezetekRow(builder); }
         }
@@ -358,20 +290,13 @@ namespace WorktimeDAL
             internal TER_JogcsoportTagsagTervezetekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Jogcsoport { get { return Get<long>("ID_Jogcsoport"); } set { Set("ID_Jogcsoport", value); } }
-            public bool IsID_JogcsoportNull() { return IsNull("ID_Jogcsoport"); }
-            public void SetID_JogcsoportNull() { this["ID_Jogcsoport"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
         }
 
         public partial class TER_JogosultsagTervezetekLekDataTable : TypedTable<TER_JogosultsagTervezetekLekRow>
@@ -398,22 +323,12 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_Felhasznalo_Kijelolt_JovahagyoColumn { get { return Columns["ID_Felhasznalo_Kijelolt_Jovahagyo"]; } }
-            public DataColumn IgenyeltJcsColumn { get { return Columns["IgenyeltJcs"]; } }
-            public DataColumn IgenyloColumn { get { return Columns["Igenylo"]; } }
-            public DataColumn Datum_EredmenyColumn { get { return Columns["Datum_Eredmeny"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn ID_JogcsoportTagsagNaplo_EredmenyColumn { get { return Columns["ID_JogcsoportTagsagNaplo_Eredmeny"]; } }
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
-            public DataColumn JovahagyoColumn { get { return Columns["Jovahagyo"]; } }
-            public DataColumn KijeloltJovahagyoColumn { get { return Columns["KijeloltJovahagyo"]; } }
-            public DataColumn SzemelynekColumn { get { return Columns["Szemelynek"]; } }
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
-            public DataColumn eredmeny_allapotColumn { get { return Columns["eredmeny_allapot"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
             public TER_JogosultsagTervezetekLekRow NewTER_JogosultsagTervezetekLekRow() { return (TER_JogosultsagTervezetekLekRow)NewRow(); }
             public void AddTER_JogosultsagTervezetekLekRow(TER_JogosultsagTervezetekLekRow row) { Rows.Add(row); }
-            public void RemoveTER_JogosultsagTervezetekLekRow(TER_JogosultsagTervezetekLekRow row) { Rows.Remove(row); }
             public TER_JogosultsagTervezetekLekRow FindByID(long ID) { return (TER_JogosultsagTervezetekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_JogosultsagTervezetekLekRow(builder); }
         }
@@ -423,47 +338,26 @@ namespace WorktimeDAL
             internal TER_JogosultsagTervezetekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo_Kijelolt_Jovahagyo { get { return Get<long>("ID_Felhasznalo_Kijelolt_Jovahagyo"); } set { Set("ID_Felhasznalo_Kijelolt_Jovahagyo", value); } }
             public bool IsID_Felhasznalo_Kijelolt_JovahagyoNull() { return IsNull("ID_Felhasznalo_Kijelolt_Jovahagyo"); }
-            public void SetID_Felhasznalo_Kijelolt_JovahagyoNull() { this["ID_Felhasznalo_Kijelolt_Jovahagyo"] = DBNull.Value; }
             public string IgenyeltJcs { get { return Get<string>("IgenyeltJcs"); } set { Set("IgenyeltJcs", value); } }
-            public bool IsIgenyeltJcsNull() { return IsNull("IgenyeltJcs"); }
-            public void SetIgenyeltJcsNull() { this["IgenyeltJcs"] = DBNull.Value; }
             public string Igenylo { get { return Get<string>("Igenylo"); } set { Set("Igenylo", value); } }
-            public bool IsIgenyloNull() { return IsNull("Igenylo"); }
-            public void SetIgenyloNull() { this["Igenylo"] = DBNull.Value; }
             public DateTime Datum_Eredmeny { get { return Get<DateTime>("Datum_Eredmeny"); } set { Set("Datum_Eredmeny", value); } }
             public bool IsDatum_EredmenyNull() { return IsNull("Datum_Eredmeny"); }
-            public void SetDatum_EredmenyNull() { this["Datum_Eredmeny"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_JogcsoportTagsagNaplo_Eredmeny { get { return Get<long>("ID_JogcsoportTagsagNaplo_Eredmeny"); } set { Set("ID_JogcsoportTagsagNaplo_Eredmeny", value); } }
-            public bool IsID_JogcsoportTagsagNaplo_EredmenyNull() { return IsNull("ID_JogcsoportTagsagNaplo_Eredmeny"); }
-            public void SetID_JogcsoportTagsagNaplo_EredmenyNull() { this["ID_JogcsoportTagsagNaplo_Eredmeny"] = DBNull.Value; }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public void SetIgNull() { this["Ig"] = DBNull.Value; }
             public string Jovahagyo { get { return Get<string>("Jovahagyo"); } set { Set("Jovahagyo", value); } }
             public bool IsJovahagyoNull() { return IsNull("Jovahagyo"); }
-            public void SetJovahagyoNull() { this["Jovahagyo"] = DBNull.Value; }
             public string KijeloltJovahagyo { get { return Get<string>("KijeloltJovahagyo"); } set { Set("KijeloltJovahagyo", value); } }
-            public bool IsKijeloltJovahagyoNull() { return IsNull("KijeloltJovahagyo"); }
-            public void SetKijeloltJovahagyoNull() { this["KijeloltJovahagyo"] = DBNull.Value; }
             public string Szemelynek { get { return Get<string>("Szemelynek"); } set { Set("Szemelynek", value); } }
-            public bool IsSzemelynekNull() { return IsNull("Szemelynek"); }
-            public void SetSzemelynekNull() { this["Szemelynek"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
             public string eredmeny_allapot { get { return Get<string>("eredmeny_allapot"); } set { Set("eredmeny_allapot", value); } }
-            public bool Iseredmeny_allapotNull() { return IsNull("eredmeny_allapot"); }
-            public void Seteredmeny_allapotNull() { this["eredmeny_allapot"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
         }
 
         public partial class TER_OsztalyokLekDataTable : TypedTable<TER_OsztalyokLekRow>
@@ -483,7 +377,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TER_OsztalyokLekRow NewTER_OsztalyokLekRow() { return (TER_OsztalyokLekRow)NewRow(); }
             public void AddTER_OsztalyokLekRow(TER_OsztalyokLekRow row) { Rows.Add(row); }
-            public void RemoveTER_OsztalyokLekRow(TER_OsztalyokLekRow row) { Rows.Remove(row); }
             public TER_OsztalyokLekRow FindByID(long ID) { return (TER_OsztalyokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_OsztalyokLekRow(builder); }
         }
@@ -493,14 +386,10 @@ namespace WorktimeDAL
             internal TER_OsztalyokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TER_SzemelyekLekDataTable : TypedTable<TER_SzemelyekLekRow>
@@ -526,15 +415,10 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn BelepDatumColumn { get { return Columns["BelepDatum"]; } }
             public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
-            public DataColumn SzemelyTipusColumn { get { return Columns["SzemelyTipus"]; } }
             public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
-            public DataColumn osztalynevColumn { get { return Columns["osztalynev"]; } }
             public TER_SzemelyekLekRow NewTER_SzemelyekLekRow() { return (TER_SzemelyekLekRow)NewRow(); }
             public void AddTER_SzemelyekLekRow(TER_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveTER_SzemelyekLekRow(TER_SzemelyekLekRow row) { Rows.Remove(row); }
             public TER_SzemelyekLekRow FindByID(long ID) { return (TER_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_SzemelyekLekRow(builder); }
         }
@@ -544,35 +428,24 @@ namespace WorktimeDAL
             internal TER_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
-            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
-            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
             public string SzemelyTipus { get { return Get<string>("SzemelyTipus"); } set { Set("SzemelyTipus", value); } }
             public bool IsSzemelyTipusNull() { return IsNull("SzemelyTipus"); }
-            public void SetSzemelyTipusNull() { this["SzemelyTipus"] = DBNull.Value; }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
-            public void SetTorzsszamNull() { this["Torzsszam"] = DBNull.Value; }
             public string osztalynev { get { return Get<string>("osztalynev"); } set { Set("osztalynev", value); } }
             public bool IsosztalynevNull() { return IsNull("osztalynev"); }
-            public void SetosztalynevNull() { this["osztalynev"] = DBNull.Value; }
         }
 
         public partial class TER_SzemelyTervezetekDataTable : TypedTable<TER_SzemelyTervezetekRow>
@@ -599,10 +472,8 @@ namespace WorktimeDAL
             public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn VendegColumn { get { return Columns["Vendeg"]; } }
-            public DataColumn MunkatarsiSzamColumn { get { return Columns["MunkatarsiSzam"]; } }
             public TER_SzemelyTervezetekRow NewTER_SzemelyTervezetekRow() { return (TER_SzemelyTervezetekRow)NewRow(); }
             public void AddTER_SzemelyTervezetekRow(TER_SzemelyTervezetekRow row) { Rows.Add(row); }
-            public void RemoveTER_SzemelyTervezetekRow(TER_SzemelyTervezetekRow row) { Rows.Remove(row); }
             public TER_SzemelyTervezetekRow FindByID(long ID) { return (TER_SzemelyTervezetekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_SzemelyTervezetekRow(builder); }
         }
@@ -612,29 +483,19 @@ namespace WorktimeDAL
             internal TER_SzemelyTervezetekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime BelepDatum { get { return Get<DateTime>("BelepDatum"); } set { Set("BelepDatum", value); } }
-            public bool IsBelepDatumNull() { return IsNull("BelepDatum"); }
-            public void SetBelepDatumNull() { this["BelepDatum"] = DBNull.Value; }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
-            public void SetID_OsztalyNull() { this["ID_Osztaly"] = DBNull.Value; }
             public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
             public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
-            public void SetID_TelephelyNull() { this["ID_Telephely"] = DBNull.Value; }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
             public bool IsMunkakorNull() { return IsNull("Munkakor"); }
-            public void SetMunkakorNull() { this["Munkakor"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
-            public void SetVendegNull() { this["Vendeg"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
             public bool IsMunkatarsiSzamNull() { return IsNull("MunkatarsiSzam"); }
-            public void SetMunkatarsiSzamNull() { this["MunkatarsiSzam"] = DBNull.Value; }
         }
 
         public partial class TER_SzemelyTervezetekLekDataTable : TypedTable<TER_SzemelyTervezetekLekRow>
@@ -661,22 +522,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ID_Felhasznalo_Kijelolt_JovahagyoColumn { get { return Columns["ID_Felhasznalo_Kijelolt_Jovahagyo"]; } }
-            public DataColumn IgenyloColumn { get { return Columns["Igenylo"]; } }
-            public DataColumn Datum_EredmenyColumn { get { return Columns["Datum_Eredmeny"]; } }
-            public DataColumn SzemelyNevColumn { get { return Columns["SzemelyNev"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn ID_JogcsoportTagsagNaplo_EredmenyColumn { get { return Columns["ID_JogcsoportTagsagNaplo_Eredmeny"]; } }
-            public DataColumn JovahagyoColumn { get { return Columns["Jovahagyo"]; } }
-            public DataColumn KijeloltJovahagyoColumn { get { return Columns["KijeloltJovahagyo"]; } }
-            public DataColumn SzemelyMunkakorColumn { get { return Columns["SzemelyMunkakor"]; } }
-            public DataColumn SzemelyOsztalyColumn { get { return Columns["SzemelyOsztaly"]; } }
-            public DataColumn SzemelyTelephelyColumn { get { return Columns["SzemelyTelephely"]; } }
-            public DataColumn eredmeny_allapotColumn { get { return Columns["eredmeny_allapot"]; } }
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
             public TER_SzemelyTervezetekLekRow NewTER_SzemelyTervezetekLekRow() { return (TER_SzemelyTervezetekLekRow)NewRow(); }
             public void AddTER_SzemelyTervezetekLekRow(TER_SzemelyTervezetekLekRow row) { Rows.Add(row); }
-            public void RemoveTER_SzemelyTervezetekLekRow(TER_SzemelyTervezetekLekRow row) { Rows.Remove(row); }
             public TER_SzemelyTervezetekLekRow FindByID(long ID) { return (TER_SzemelyTervezetekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_SzemelyTervezetekLekRow(builder); }
         }
@@ -686,47 +535,24 @@ namespace WorktimeDAL
             internal TER_SzemelyTervezetekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Felhasznalo_Kijelolt_Jovahagyo { get { return Get<long>("ID_Felhasznalo_Kijelolt_Jovahagyo"); } set { Set("ID_Felhasznalo_Kijelolt_Jovahagyo", value); } }
             public bool IsID_Felhasznalo_Kijelolt_JovahagyoNull() { return IsNull("ID_Felhasznalo_Kijelolt_Jovahagyo"); }
-            public void SetID_Felhasznalo_Kijelolt_JovahagyoNull() { this["ID_Felhasznalo_Kijelolt_Jovahagyo"] = DBNull.Value; }
             public string Igenylo { get { return Get<string>("Igenylo"); } set { Set("Igenylo", value); } }
-            public bool IsIgenyloNull() { return IsNull("Igenylo"); }
-            public void SetIgenyloNull() { this["Igenylo"] = DBNull.Value; }
             public DateTime Datum_Eredmeny { get { return Get<DateTime>("Datum_Eredmeny"); } set { Set("Datum_Eredmeny", value); } }
             public bool IsDatum_EredmenyNull() { return IsNull("Datum_Eredmeny"); }
-            public void SetDatum_EredmenyNull() { this["Datum_Eredmeny"] = DBNull.Value; }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
-            public bool IsSzemelyNevNull() { return IsNull("SzemelyNev"); }
-            public void SetSzemelyNevNull() { this["SzemelyNev"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_JogcsoportTagsagNaplo_Eredmeny { get { return Get<long>("ID_JogcsoportTagsagNaplo_Eredmeny"); } set { Set("ID_JogcsoportTagsagNaplo_Eredmeny", value); } }
-            public bool IsID_JogcsoportTagsagNaplo_EredmenyNull() { return IsNull("ID_JogcsoportTagsagNaplo_Eredmeny"); }
-            public void SetID_JogcsoportTagsagNaplo_EredmenyNull() { this["ID_JogcsoportTagsagNaplo_Eredmeny"] = DBNull.Value; }
             public string Jovahagyo { get { return Get<string>("Jovahagyo"); } set { Set("Jovahagyo", value); } }
             public bool IsJovahagyoNull() { return IsNull("Jovahagyo"); }
-            public void SetJovahagyoNull() { this["Jovahagyo"] = DBNull.Value; }
             public string KijeloltJovahagyo { get { return Get<string>("KijeloltJovahagyo"); } set { Set("KijeloltJovahagyo", value); } }
-            public bool IsKijeloltJovahagyoNull() { return IsNull("KijeloltJovahagyo"); }
-            public void SetKijeloltJovahagyoNull() { this["KijeloltJovahagyo"] = DBNull.Value; }
             public string SzemelyMunkakor { get { return Get<string>("SzemelyMunkakor"); } set { Set("SzemelyMunkakor", value); } }
-            public bool IsSzemelyMunkakorNull() { return IsNull("SzemelyMunkakor"); }
-            public void SetSzemelyMunkakorNull() { this["SzemelyMunkakor"] = DBNull.Value; }
             public string SzemelyOsztaly { get { return Get<string>("SzemelyOsztaly"); } set { Set("SzemelyOsztaly", value); } }
-            public bool IsSzemelyOsztalyNull() { return IsNull("SzemelyOsztaly"); }
-            public void SetSzemelyOsztalyNull() { this["SzemelyOsztaly"] = DBNull.Value; }
             public string SzemelyTelephely { get { return Get<string>("SzemelyTelephely"); } set { Set("SzemelyTelephely", value); } }
-            public bool IsSzemelyTelephelyNull() { return IsNull("SzemelyTelephely"); }
-            public void SetSzemelyTelephelyNull() { this["SzemelyTelephely"] = DBNull.Value; }
             public string eredmeny_allapot { get { return Get<string>("eredmeny_allapot"); } set { Set("eredmeny_allapot", value); } }
-            public bool Iseredmeny_allapotNull() { return IsNull("eredmeny_allapot"); }
-            public void Seteredmeny_allapotNull() { this["eredmeny_allapot"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
         }
 
         public partial class TER_TelephelyekLekDataTable : TypedTable<TER_TelephelyekLekRow>
@@ -744,7 +570,6 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public TER_TelephelyekLekRow NewTER_TelephelyekLekRow() { return (TER_TelephelyekLekRow)NewRow(); }
             public void AddTER_TelephelyekLekRow(TER_TelephelyekLekRow row) { Rows.Add(row); }
-            public void RemoveTER_TelephelyekLekRow(TER_TelephelyekLekRow row) { Rows.Remove(row); }
             public TER_TelephelyekLekRow FindByID(long ID) { return (TER_TelephelyekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_TelephelyekLekRow(builder); }
         }
@@ -754,11 +579,8 @@ namespace WorktimeDAL
             internal TER_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
         }
 
         public partial class TER_TervezetekDataTable : TypedTable<TER_TervezetekRow>
@@ -781,16 +603,9 @@ namespace WorktimeDAL
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
-            public DataColumn ID_BelepjogTervezetColumn { get { return Columns["ID_BelepjogTervezet"]; } }
-            public DataColumn ID_Felhasznalo_IgenyloColumn { get { return Columns["ID_Felhasznalo_Igenylo"]; } }
-            public DataColumn ID_Felhasznalo_Kijelolt_JovahagyoColumn { get { return Columns["ID_Felhasznalo_Kijelolt_Jovahagyo"]; } }
-            public DataColumn ID_JogcsoportTagsagTervezetColumn { get { return Columns["ID_JogcsoportTagsagTervezet"]; } }
-            public DataColumn ID_SzemelyTervezetColumn { get { return Columns["ID_SzemelyTervezet"]; } }
-            public DataColumn Datum_EredmenyColumn { get { return Columns["Datum_Eredmeny"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
             public TER_TervezetekRow NewTER_TervezetekRow() { return (TER_TervezetekRow)NewRow(); }
             public void AddTER_TervezetekRow(TER_TervezetekRow row) { Rows.Add(row); }
-            public void RemoveTER_TervezetekRow(TER_TervezetekRow row) { Rows.Remove(row); }
             public TER_TervezetekRow FindByID(long ID) { return (TER_TervezetekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_TervezetekRow(builder); }
         }
@@ -800,32 +615,18 @@ namespace WorktimeDAL
             internal TER_TervezetekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
             public bool IsDatumNull() { return IsNull("Datum"); }
-            public void SetDatumNull() { this["Datum"] = DBNull.Value; }
             public long ID_BelepjogTervezet { get { return Get<long>("ID_BelepjogTervezet"); } set { Set("ID_BelepjogTervezet", value); } }
-            public bool IsID_BelepjogTervezetNull() { return IsNull("ID_BelepjogTervezet"); }
-            public void SetID_BelepjogTervezetNull() { this["ID_BelepjogTervezet"] = DBNull.Value; }
             public long ID_Felhasznalo_Igenylo { get { return Get<long>("ID_Felhasznalo_Igenylo"); } set { Set("ID_Felhasznalo_Igenylo", value); } }
-            public bool IsID_Felhasznalo_IgenyloNull() { return IsNull("ID_Felhasznalo_Igenylo"); }
-            public void SetID_Felhasznalo_IgenyloNull() { this["ID_Felhasznalo_Igenylo"] = DBNull.Value; }
             public long ID_Felhasznalo_Kijelolt_Jovahagyo { get { return Get<long>("ID_Felhasznalo_Kijelolt_Jovahagyo"); } set { Set("ID_Felhasznalo_Kijelolt_Jovahagyo", value); } }
             public bool IsID_Felhasznalo_Kijelolt_JovahagyoNull() { return IsNull("ID_Felhasznalo_Kijelolt_Jovahagyo"); }
-            public void SetID_Felhasznalo_Kijelolt_JovahagyoNull() { this["ID_Felhasznalo_Kijelolt_Jovahagyo"] = DBNull.Value; }
             public long ID_JogcsoportTagsagTervezet { get { return Get<long>("ID_JogcsoportTagsagTervezet"); } set { Set("ID_JogcsoportTagsagTervezet", value); } }
-            public bool IsID_JogcsoportTagsagTervezetNull() { return IsNull("ID_JogcsoportTagsagTervezet"); }
-            public void SetID_JogcsoportTagsagTervezetNull() { this["ID_JogcsoportTagsagTervezet"] = DBNull.Value; }
             public long ID_SzemelyTervezet { get { return Get<long>("ID_SzemelyTervezet"); } set { Set("ID_SzemelyTervezet", value); } }
-            public bool IsID_SzemelyTervezetNull() { return IsNull("ID_SzemelyTervezet"); }
-            public void SetID_SzemelyTervezetNull() { this["ID_SzemelyTervezet"] = DBNull.Value; }
             public DateTime Datum_Eredmeny { get { return Get<DateTime>("Datum_Eredmeny"); } set { Set("Datum_Eredmeny", value); } }
             public bool IsDatum_EredmenyNull() { return IsNull("Datum_Eredmeny"); }
-            public void SetDatum_EredmenyNull() { this["Datum_Eredmeny"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
         }
 
         public partial class TER_BelepjogTervezetekDataTable : TypedTable<TER_BelepjogTervezetekRow>
@@ -847,7 +648,6 @@ namespace WorktimeDAL
             public DataColumn TolColumn { get { return Columns["Tol"]; } }
             public TER_BelepjogTervezetekRow NewTER_BelepjogTervezetekRow() { return (TER_BelepjogTervezetekRow)NewRow(); }
             public void AddTER_BelepjogTervezetekRow(TER_BelepjogTervezetekRow row) { Rows.Add(row); }
-            public void RemoveTER_BelepjogTervezetekRow(TER_BelepjogTervezetekRow row) { Rows.Remove(row); }
             public TER_BelepjogTervezetekRow FindByID(long ID) { return (TER_BelepjogTervezetekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_BelepjogTervezetekRow(builder); }
         }
@@ -857,17 +657,12 @@ namespace WorktimeDAL
             internal TER_BelepjogTervezetekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Belepjog { get { return Get<long>("ID_Belepjog"); } set { Set("ID_Belepjog", value); } }
             public bool IsID_BelepjogNull() { return IsNull("ID_Belepjog"); }
-            public void SetID_BelepjogNull() { this["ID_Belepjog"] = DBNull.Value; }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
             public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
-            public void SetID_SzemelyNull() { this["ID_Szemely"] = DBNull.Value; }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
-            public void SetTolNull() { this["Tol"] = DBNull.Value; }
         }
 
         public partial class TER_SzemelyJogaiLekDataTable : TypedTable<TER_SzemelyJogaiLekRow>
@@ -879,10 +674,8 @@ namespace WorktimeDAL
                 Col("id_belepjog", typeof(long));
             }
 
-            public DataColumn id_belepjogColumn { get { return Columns["id_belepjog"]; } }
             public TER_SzemelyJogaiLekRow NewTER_SzemelyJogaiLekRow() { return (TER_SzemelyJogaiLekRow)NewRow(); }
             public void AddTER_SzemelyJogaiLekRow(TER_SzemelyJogaiLekRow row) { Rows.Add(row); }
-            public void RemoveTER_SzemelyJogaiLekRow(TER_SzemelyJogaiLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TER_SzemelyJogaiLekRow(builder); }
         }
 
@@ -891,8 +684,6 @@ namespace WorktimeDAL
             internal TER_SzemelyJogaiLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id_belepjog { get { return Get<long>("id_belepjog"); } set { Set("id_belepjog", value); } }
-            public bool Isid_belepjogNull() { return IsNull("id_belepjog"); }
-            public void Setid_belepjogNull() { this["id_belepjog"] = DBNull.Value; }
         }
 
     }

@@ -66,18 +66,9 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_JarmuColumn { get { return Columns["ID_Jarmu"]; } }
             public DataColumn MegjegyzesColumn { get { return Columns["Megjegyzes"]; } }
-            public DataColumn BelepesColumn { get { return Columns["Belepes"]; } }
-            public DataColumn ErkezesIgColumn { get { return Columns["ErkezesIg"]; } }
-            public DataColumn ErkezesTolColumn { get { return Columns["ErkezesTol"]; } }
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
-            public DataColumn KilepesColumn { get { return Columns["Kilepes"]; } }
-            public DataColumn KilepMegjegyzesColumn { get { return Columns["KilepMegjegyzes"]; } }
-            public DataColumn TervezettErkezesColumn { get { return Columns["TervezettErkezes"]; } }
-            public DataColumn TorolveColumn { get { return Columns["Torolve"]; } }
-            public DataColumn IranyColumn { get { return Columns["Irany"]; } }
             public ElojegyzesekRow NewElojegyzesekRow() { return (ElojegyzesekRow)NewRow(); }
             public void AddElojegyzesekRow(ElojegyzesekRow row) { Rows.Add(row); }
-            public void RemoveElojegyzesekRow(ElojegyzesekRow row) { Rows.Remove(row); }
             public ElojegyzesekRow FindByID(long ID) { return (ElojegyzesekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ElojegyzesekRow(builder); }
         }
@@ -87,41 +78,27 @@ namespace WorktimeDAL
             internal ElojegyzesekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public long ID_Jarmu { get { return Get<long>("ID_Jarmu"); } set { Set("ID_Jarmu", value); } }
             public bool IsID_JarmuNull() { return IsNull("ID_Jarmu"); }
-            public void SetID_JarmuNull() { this["ID_Jarmu"] = DBNull.Value; }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public void SetMegjegyzesNull() { this["Megjegyzes"] = DBNull.Value; }
             public DateTime Belepes { get { return Get<DateTime>("Belepes"); } set { Set("Belepes", value); } }
             public bool IsBelepesNull() { return IsNull("Belepes"); }
             public void SetBelepesNull() { this["Belepes"] = DBNull.Value; }
             public DateTime ErkezesIg { get { return Get<DateTime>("ErkezesIg"); } set { Set("ErkezesIg", value); } }
             public bool IsErkezesIgNull() { return IsNull("ErkezesIg"); }
-            public void SetErkezesIgNull() { this["ErkezesIg"] = DBNull.Value; }
             public DateTime ErkezesTol { get { return Get<DateTime>("ErkezesTol"); } set { Set("ErkezesTol", value); } }
             public bool IsErkezesTolNull() { return IsNull("ErkezesTol"); }
-            public void SetErkezesTolNull() { this["ErkezesTol"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
             public DateTime Kilepes { get { return Get<DateTime>("Kilepes"); } set { Set("Kilepes", value); } }
             public bool IsKilepesNull() { return IsNull("Kilepes"); }
-            public void SetKilepesNull() { this["Kilepes"] = DBNull.Value; }
             public string KilepMegjegyzes { get { return Get<string>("KilepMegjegyzes"); } set { Set("KilepMegjegyzes", value); } }
-            public bool IsKilepMegjegyzesNull() { return IsNull("KilepMegjegyzes"); }
-            public void SetKilepMegjegyzesNull() { this["KilepMegjegyzes"] = DBNull.Value; }
             public DateTime TervezettErkezes { get { return Get<DateTime>("TervezettErkezes"); } set { Set("TervezettErkezes", value); } }
-            public bool IsTervezettErkezesNull() { return IsNull("TervezettErkezes"); }
-            public void SetTervezettErkezesNull() { this["TervezettErkezes"] = DBNull.Value; }
             public bool Torolve { get { return Get<bool>("Torolve"); } set { Set("Torolve", value); } }
             public bool IsTorolveNull() { return IsNull("Torolve"); }
-            public void SetTorolveNull() { this["Torolve"] = DBNull.Value; }
             public string Irany { get { return Get<string>("Irany"); } set { Set("Irany", value); } }
-            public bool IsIranyNull() { return IsNull("Irany"); }
-            public void SetIranyNull() { this["Irany"] = DBNull.Value; }
         }
 
         public partial class ElojegyzesekLekDataTable : TypedTable<ElojegyzesekLekRow>
@@ -142,16 +119,10 @@ namespace WorktimeDAL
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ErkezesIgColumn { get { return Columns["ErkezesIg"]; } }
-            public DataColumn ErkezesTolColumn { get { return Columns["ErkezesTol"]; } }
             public DataColumn ID_JarmuColumn { get { return Columns["ID_Jarmu"]; } }
-            public DataColumn munkaallomasokidColumn { get { return Columns["munkaallomasokid"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
-            public DataColumn sorszamidColumn { get { return Columns["sorszamid"]; } }
-            public DataColumn StatusColumn { get { return Columns["Status"]; } }
             public ElojegyzesekLekRow NewElojegyzesekLekRow() { return (ElojegyzesekLekRow)NewRow(); }
             public void AddElojegyzesekLekRow(ElojegyzesekLekRow row) { Rows.Add(row); }
-            public void RemoveElojegyzesekLekRow(ElojegyzesekLekRow row) { Rows.Remove(row); }
             public ElojegyzesekLekRow FindByID(long ID) { return (ElojegyzesekLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ElojegyzesekLekRow(builder); }
         }
@@ -161,29 +132,18 @@ namespace WorktimeDAL
             internal ElojegyzesekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public DateTime ErkezesIg { get { return Get<DateTime>("ErkezesIg"); } set { Set("ErkezesIg", value); } }
             public bool IsErkezesIgNull() { return IsNull("ErkezesIg"); }
-            public void SetErkezesIgNull() { this["ErkezesIg"] = DBNull.Value; }
             public DateTime ErkezesTol { get { return Get<DateTime>("ErkezesTol"); } set { Set("ErkezesTol", value); } }
             public bool IsErkezesTolNull() { return IsNull("ErkezesTol"); }
-            public void SetErkezesTolNull() { this["ErkezesTol"] = DBNull.Value; }
             public long ID_Jarmu { get { return Get<long>("ID_Jarmu"); } set { Set("ID_Jarmu", value); } }
             public bool IsID_JarmuNull() { return IsNull("ID_Jarmu"); }
-            public void SetID_JarmuNull() { this["ID_Jarmu"] = DBNull.Value; }
             public long munkaallomasokid { get { return Get<long>("munkaallomasokid"); } set { Set("munkaallomasokid", value); } }
             public bool IsmunkaallomasokidNull() { return IsNull("munkaallomasokid"); }
-            public void SetmunkaallomasokidNull() { this["munkaallomasokid"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
             public long sorszamid { get { return Get<long>("sorszamid"); } set { Set("sorszamid", value); } }
-            public bool IssorszamidNull() { return IsNull("sorszamid"); }
-            public void SetsorszamidNull() { this["sorszamid"] = DBNull.Value; }
             public string Status { get { return Get<string>("Status"); } set { Set("Status", value); } }
-            public bool IsStatusNull() { return IsNull("Status"); }
-            public void SetStatusNull() { this["Status"] = DBNull.Value; }
         }
 
         public partial class HelyekDataTable : TypedTable<HelyekRow>
@@ -205,7 +165,6 @@ namespace WorktimeDAL
             public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
             public HelyekRow NewHelyekRow() { return (HelyekRow)NewRow(); }
             public void AddHelyekRow(HelyekRow row) { Rows.Add(row); }
-            public void RemoveHelyekRow(HelyekRow row) { Rows.Remove(row); }
             public HelyekRow FindByID(long ID) { return (HelyekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HelyekRow(builder); }
         }
@@ -215,14 +174,10 @@ namespace WorktimeDAL
             internal HelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public void SetNevNull() { this["Nev"] = DBNull.Value; }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public void SetID_FelhasznaloNull() { this["ID_Felhasznalo"] = DBNull.Value; }
@@ -242,12 +197,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn dolgozoColumn { get { return Columns["dolgozo"]; } }
-            public DataColumn letiltvaColumn { get { return Columns["letiltva"]; } }
             public DataColumn rendszamColumn { get { return Columns["rendszam"]; } }
             public JarmuRow NewJarmuRow() { return (JarmuRow)NewRow(); }
             public void AddJarmuRow(JarmuRow row) { Rows.Add(row); }
-            public void RemoveJarmuRow(JarmuRow row) { Rows.Remove(row); }
             public JarmuRow FindByid(long id) { return (JarmuRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new JarmuRow(builder); }
         }
@@ -257,17 +209,10 @@ namespace WorktimeDAL
             internal JarmuRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public bool dolgozo { get { return Get<bool>("dolgozo"); } set { Set("dolgozo", value); } }
-            public bool IsdolgozoNull() { return IsNull("dolgozo"); }
-            public void SetdolgozoNull() { this["dolgozo"] = DBNull.Value; }
             public bool letiltva { get { return Get<bool>("letiltva"); } set { Set("letiltva", value); } }
-            public bool IsletiltvaNull() { return IsNull("letiltva"); }
-            public void SetletiltvaNull() { this["letiltva"] = DBNull.Value; }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public void SetrendszamNull() { this["rendszam"] = DBNull.Value; }
         }
 
         public partial class KijelzokDataTable : TypedTable<KijelzokRow>
@@ -285,13 +230,9 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_tipuskodColumn { get { return Columns["id_tipuskod"]; } }
             public DataColumn nevColumn { get { return Columns["nev"]; } }
-            public DataColumn utolsomodositasColumn { get { return Columns["utolsomodositas"]; } }
-            public DataColumn feliratColumn { get { return Columns["felirat"]; } }
             public KijelzokRow NewKijelzokRow() { return (KijelzokRow)NewRow(); }
             public void AddKijelzokRow(KijelzokRow row) { Rows.Add(row); }
-            public void RemoveKijelzokRow(KijelzokRow row) { Rows.Remove(row); }
             public KijelzokRow FindByid(long id) { return (KijelzokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KijelzokRow(builder); }
         }
@@ -301,20 +242,11 @@ namespace WorktimeDAL
             internal KijelzokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_tipuskod { get { return Get<long>("id_tipuskod"); } set { Set("id_tipuskod", value); } }
-            public bool Isid_tipuskodNull() { return IsNull("id_tipuskod"); }
-            public void Setid_tipuskodNull() { this["id_tipuskod"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public DateTime utolsomodositas { get { return Get<DateTime>("utolsomodositas"); } set { Set("utolsomodositas", value); } }
-            public bool IsutolsomodositasNull() { return IsNull("utolsomodositas"); }
-            public void SetutolsomodositasNull() { this["utolsomodositas"] = DBNull.Value; }
             public string felirat { get { return Get<string>("felirat"); } set { Set("felirat", value); } }
-            public bool IsfeliratNull() { return IsNull("felirat"); }
-            public void SetfeliratNull() { this["felirat"] = DBNull.Value; }
         }
 
         public partial class KijelzoTipusKodokDataTable : TypedTable<KijelzoTipusKodokRow>
@@ -332,7 +264,6 @@ namespace WorktimeDAL
             public DataColumn nevColumn { get { return Columns["nev"]; } }
             public KijelzoTipusKodokRow NewKijelzoTipusKodokRow() { return (KijelzoTipusKodokRow)NewRow(); }
             public void AddKijelzoTipusKodokRow(KijelzoTipusKodokRow row) { Rows.Add(row); }
-            public void RemoveKijelzoTipusKodokRow(KijelzoTipusKodokRow row) { Rows.Remove(row); }
             public KijelzoTipusKodokRow FindByid(long id) { return (KijelzoTipusKodokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new KijelzoTipusKodokRow(builder); }
         }
@@ -342,11 +273,8 @@ namespace WorktimeDAL
             internal KijelzoTipusKodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
         }
 
         public partial class MunkaallomasKijelzokLekDataTable : TypedTable<MunkaallomasKijelzokLekRow>
@@ -364,13 +292,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_kijelzoColumn { get { return Columns["id_kijelzo"]; } }
-            public DataColumn id_munkaallomasColumn { get { return Columns["id_munkaallomas"]; } }
-            public DataColumn kijelzoknevColumn { get { return Columns["kijelzoknev"]; } }
-            public DataColumn munkaallomasoknevColumn { get { return Columns["munkaallomasoknev"]; } }
             public MunkaallomasKijelzokLekRow NewMunkaallomasKijelzokLekRow() { return (MunkaallomasKijelzokLekRow)NewRow(); }
             public void AddMunkaallomasKijelzokLekRow(MunkaallomasKijelzokLekRow row) { Rows.Add(row); }
-            public void RemoveMunkaallomasKijelzokLekRow(MunkaallomasKijelzokLekRow row) { Rows.Remove(row); }
             public MunkaallomasKijelzokLekRow FindByid(long id) { return (MunkaallomasKijelzokLekRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MunkaallomasKijelzokLekRow(builder); }
         }
@@ -380,20 +303,10 @@ namespace WorktimeDAL
             internal MunkaallomasKijelzokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_kijelzo { get { return Get<long>("id_kijelzo"); } set { Set("id_kijelzo", value); } }
-            public bool Isid_kijelzoNull() { return IsNull("id_kijelzo"); }
-            public void Setid_kijelzoNull() { this["id_kijelzo"] = DBNull.Value; }
             public long id_munkaallomas { get { return Get<long>("id_munkaallomas"); } set { Set("id_munkaallomas", value); } }
-            public bool Isid_munkaallomasNull() { return IsNull("id_munkaallomas"); }
-            public void Setid_munkaallomasNull() { this["id_munkaallomas"] = DBNull.Value; }
             public string kijelzoknev { get { return Get<string>("kijelzoknev"); } set { Set("kijelzoknev", value); } }
-            public bool IskijelzoknevNull() { return IsNull("kijelzoknev"); }
-            public void SetkijelzoknevNull() { this["kijelzoknev"] = DBNull.Value; }
             public string munkaallomasoknev { get { return Get<string>("munkaallomasoknev"); } set { Set("munkaallomasoknev", value); } }
-            public bool IsmunkaallomasoknevNull() { return IsNull("munkaallomasoknev"); }
-            public void SetmunkaallomasoknevNull() { this["munkaallomasoknev"] = DBNull.Value; }
         }
 
         public partial class MunkaallomasokDataTable : TypedTable<MunkaallomasokRow>
@@ -417,7 +330,6 @@ namespace WorktimeDAL
             public DataColumn megjegyzesColumn { get { return Columns["megjegyzes"]; } }
             public MunkaallomasokRow NewMunkaallomasokRow() { return (MunkaallomasokRow)NewRow(); }
             public void AddMunkaallomasokRow(MunkaallomasokRow row) { Rows.Add(row); }
-            public void RemoveMunkaallomasokRow(MunkaallomasokRow row) { Rows.Remove(row); }
             public MunkaallomasokRow FindByid(long id) { return (MunkaallomasokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MunkaallomasokRow(builder); }
         }
@@ -427,20 +339,13 @@ namespace WorktimeDAL
             internal MunkaallomasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_hely { get { return Get<long>("id_hely"); } set { Set("id_hely", value); } }
-            public bool Isid_helyNull() { return IsNull("id_hely"); }
-            public void Setid_helyNull() { this["id_hely"] = DBNull.Value; }
             public string netbios_nev { get { return Get<string>("netbios_nev"); } set { Set("netbios_nev", value); } }
             public bool Isnetbios_nevNull() { return IsNull("netbios_nev"); }
-            public void Setnetbios_nevNull() { this["netbios_nev"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public void SetnevNull() { this["nev"] = DBNull.Value; }
             public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
             public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
-            public void SetmegjegyzesNull() { this["megjegyzes"] = DBNull.Value; }
         }
 
         public partial class MunkaallomasKijelzokDataTable : TypedTable<MunkaallomasKijelzokRow>
@@ -456,11 +361,8 @@ namespace WorktimeDAL
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn id_kijelzoColumn { get { return Columns["id_kijelzo"]; } }
-            public DataColumn id_munkaallomasColumn { get { return Columns["id_munkaallomas"]; } }
             public MunkaallomasKijelzokRow NewMunkaallomasKijelzokRow() { return (MunkaallomasKijelzokRow)NewRow(); }
             public void AddMunkaallomasKijelzokRow(MunkaallomasKijelzokRow row) { Rows.Add(row); }
-            public void RemoveMunkaallomasKijelzokRow(MunkaallomasKijelzokRow row) { Rows.Remove(row); }
             public MunkaallomasKijelzokRow FindByid(long id) { return (MunkaallomasKijelzokRow)Rows.Find(new object[] { id }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MunkaallomasKijelzokRow(builder); }
         }
@@ -470,14 +372,8 @@ namespace WorktimeDAL
             internal MunkaallomasKijelzokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public bool IsidNull() { return IsNull("id"); }
-            public void SetidNull() { this["id"] = DBNull.Value; }
             public long id_kijelzo { get { return Get<long>("id_kijelzo"); } set { Set("id_kijelzo", value); } }
-            public bool Isid_kijelzoNull() { return IsNull("id_kijelzo"); }
-            public void Setid_kijelzoNull() { this["id_kijelzo"] = DBNull.Value; }
             public long id_munkaallomas { get { return Get<long>("id_munkaallomas"); } set { Set("id_munkaallomas", value); } }
-            public bool Isid_munkaallomasNull() { return IsNull("id_munkaallomas"); }
-            public void Setid_munkaallomasNull() { this["id_munkaallomas"] = DBNull.Value; }
         }
 
         public partial class UgyfelhivasDataTable : TypedTable<UgyfelhivasRow>
@@ -491,12 +387,8 @@ namespace WorktimeDAL
                 Col("feldolgozva", typeof(string));
             }
 
-            public DataColumn id_munkaallomasColumn { get { return Columns["id_munkaallomas"]; } }
-            public DataColumn id_sorszamColumn { get { return Columns["id_sorszam"]; } }
-            public DataColumn feldolgozvaColumn { get { return Columns["feldolgozva"]; } }
             public UgyfelhivasRow NewUgyfelhivasRow() { return (UgyfelhivasRow)NewRow(); }
             public void AddUgyfelhivasRow(UgyfelhivasRow row) { Rows.Add(row); }
-            public void RemoveUgyfelhivasRow(UgyfelhivasRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UgyfelhivasRow(builder); }
         }
 
@@ -505,14 +397,9 @@ namespace WorktimeDAL
             internal UgyfelhivasRow(DataRowBuilder rb) : base(rb) { }
 
             public long id_munkaallomas { get { return Get<long>("id_munkaallomas"); } set { Set("id_munkaallomas", value); } }
-            public bool Isid_munkaallomasNull() { return IsNull("id_munkaallomas"); }
-            public void Setid_munkaallomasNull() { this["id_munkaallomas"] = DBNull.Value; }
             public long id_sorszam { get { return Get<long>("id_sorszam"); } set { Set("id_sorszam", value); } }
-            public bool Isid_sorszamNull() { return IsNull("id_sorszam"); }
-            public void Setid_sorszamNull() { this["id_sorszam"] = DBNull.Value; }
             public string feldolgozva { get { return Get<string>("feldolgozva"); } set { Set("feldolgozva", value); } }
             public bool IsfeldolgozvaNull() { return IsNull("feldolgozva"); }
-            public void SetfeldolgozvaNull() { this["feldolgozva"] = DBNull.Value; }
         }
 
     }

@@ -33,7 +33,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public VN_FelhasznalokLekRow NewVN_FelhasznalokLekRow() { return (VN_FelhasznalokLekRow)NewRow(); }
             public void AddVN_FelhasznalokLekRow(VN_FelhasznalokLekRow row) { Rows.Add(row); }
-            public void RemoveVN_FelhasznalokLekRow(VN_FelhasznalokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VN_FelhasznalokLekRow(builder); }
         }
 
@@ -42,8 +41,6 @@ namespace WorktimeDAL
             internal VN_FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class VN_SzemelyekLekDataTable : TypedTable<VN_SzemelyekLekRow>
@@ -58,7 +55,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public VN_SzemelyekLekRow NewVN_SzemelyekLekRow() { return (VN_SzemelyekLekRow)NewRow(); }
             public void AddVN_SzemelyekLekRow(VN_SzemelyekLekRow row) { Rows.Add(row); }
-            public void RemoveVN_SzemelyekLekRow(VN_SzemelyekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VN_SzemelyekLekRow(builder); }
         }
 
@@ -67,8 +63,6 @@ namespace WorktimeDAL
             internal VN_SzemelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
         public partial class VN_ValtozasNaploDataTable : TypedTable<VN_ValtozasNaploRow>
@@ -83,7 +77,6 @@ namespace WorktimeDAL
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public VN_ValtozasNaploRow NewVN_ValtozasNaploRow() { return (VN_ValtozasNaploRow)NewRow(); }
             public void AddVN_ValtozasNaploRow(VN_ValtozasNaploRow row) { Rows.Add(row); }
-            public void RemoveVN_ValtozasNaploRow(VN_ValtozasNaploRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new VN_ValtozasNaploRow(builder); }
         }
 
@@ -92,8 +85,6 @@ namespace WorktimeDAL
             internal VN_ValtozasNaploRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public bool IsIDNull() { return IsNull("ID"); }
-            public void SetIDNull() { this["ID"] = DBNull.Value; }
         }
 
     }

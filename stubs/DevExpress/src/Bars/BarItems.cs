@@ -29,14 +29,6 @@ namespace DevExpress.XtraBars
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class BarShortcut
-    {
-        public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
-        public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
-        public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
-    }
-
     [ToolboxItem(false), DesignTimeVisible(false)]
     public class BarItem : Component
     {
@@ -62,7 +54,6 @@ namespace DevExpress.XtraBars
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
-        public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
         public RibbonItemStyles RibbonStyle { get; set; } = RibbonItemStyles.All;
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
@@ -155,7 +146,6 @@ namespace DevExpress.XtraBars
         bool down;
 
         public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
 
         public BarButtonStyle ButtonStyle { get; set; }
         public bool Down { get { return down; } set { down = value; UpdateViews(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
@@ -236,8 +226,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum CheckStyles { Standard, Radio }
-
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
@@ -250,8 +238,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum BarStaticItemSize { None, Content, Spring }
-
     public class BarHeaderItem : BarItem
     {
 
@@ -261,8 +247,6 @@ namespace DevExpress.XtraBars
             yield return Track(l, false);
         }
     }
-
-    public enum MultiColumn { Default, True, False }
 
     /// <summary>An item that lists the open MDI child forms of the bar's form.</summary>
     public class BarMdiChildrenListItem : BarItem
@@ -346,8 +330,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarEditItemImageOptions : ImageOptions { }
-
     /// <summary>A drop-down menu item holding links to other items.</summary>
     public class BarSubItem : BarItem, IBarLinksOwner
     {
@@ -390,9 +372,5 @@ namespace DevExpress.XtraBars
             dd.Click += (s, e) => OnClick(link);
             yield return Track(dd, large);
         }
-    }
-
-    public class MenuAppearance
-    {
     }
 }

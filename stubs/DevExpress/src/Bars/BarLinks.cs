@@ -25,7 +25,6 @@ namespace DevExpress.XtraBars
         public bool BeginGroup { get { return beginGroup; } set { beginGroup = value; Links?.OnChanged(); } }
         public bool Visible { get { return visible; } set { visible = value; Links?.OnChanged(); } }
         public string Caption { get { return caption ?? Item.Caption; } set { caption = value; } }
-        public string KeyTip { get; set; }
         public override string ToString() => Caption;
     }
 
@@ -52,7 +51,6 @@ namespace DevExpress.XtraBars
             link.BeginGroup = beginGroup;
             return link;
         }
-        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
 
         public BarItemLink Insert(int index, BarItem item)
         {
@@ -94,9 +92,6 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
         public bool BeginGroup { get; set; }
     }
-
-    [Flags]
-    public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, Width = 4, PaintStyle = 8 }
 
     /// <summary>LinksPersistInfo of a bar or sub item: adding infos adds the links at once.</summary>
     public class LinksInfo : List<LinkPersistInfo>

@@ -50,11 +50,6 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
-        public new void Add(Bar bar) { bar.Manager = manager; base.Add(bar); }
-    }
-
-    public class BarOptions
-    {
     }
 
     public class Bar : IBarLinksOwner
@@ -66,7 +61,6 @@ namespace DevExpress.XtraBars
             ItemLinks = new BarItemLinkCollection(this);
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
-        public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
 
         public BarManager Manager { get; internal set; }
         public string BarName { get; set; }
@@ -110,12 +104,7 @@ namespace DevExpress.XtraBars
         public string MenuCaption { get; set; }
         public bool ShowCaption { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
-        public BarManager Manager { get; set; }
         public RibbonControl Ribbon { get; set; }
-
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
 
         void IBarLinksOwner.OnLinksChanged() { }
 
@@ -130,22 +119,6 @@ namespace DevExpress.XtraBars
             foreach (ToolStripItem i in tmp.DropDownItems) items.Add(i);
             foreach (var i in items) dropDown.Items.Add(i);
             tmp.Dispose();
-        }
-
-        /// <summary>Shows the menu at a screen point.</summary>
-        public void ShowPopup(Point screenPoint)
-        {
-            var e = new CancelEventArgs();
-            BeforePopup?.Invoke(this, e);
-            if (e.Cancel) return;
-            if (strip == null)
-            {
-                strip = new ContextMenuStrip();
-                strip.Closed += (s, a) => CloseUp?.Invoke(this, EventArgs.Empty);
-            }
-            FillDropDown(strip);
-            strip.Show(screenPoint);
-            Popup?.Invoke(this, EventArgs.Empty);
         }
 
         public void BeginInit() { }

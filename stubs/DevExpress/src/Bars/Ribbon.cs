@@ -22,8 +22,6 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupState { Auto, Expanded, Collapsed }
     public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
     public enum RibbonMdiMergeStyle { Default, Always, Never, OnlyWhenMaximized }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
     public class RibbonMergeEventArgs : EventArgs
     {
@@ -81,7 +79,6 @@ namespace DevExpress.XtraBars.Ribbon
         public void RemoveAt(int index) => Remove(groups[index]);
         public void Clear() { groups.Clear(); page.Ribbon?.Invalidate(true); }
         public int IndexOf(RibbonPageGroup group) => groups.IndexOf(group);
-        public RibbonPageGroup GetGroupByName(string name) => groups.Find(g => g.Name == name);
 
         public IEnumerator<RibbonPageGroup> GetEnumerator() => groups.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => groups.GetEnumerator();
@@ -106,7 +103,6 @@ namespace DevExpress.XtraBars.Ribbon
         RibbonControl ribbon;
 
         public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
-        public RibbonPage(string text) : this() { this.text = text; }
 
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value; ribbon?.Invalidate(true); } }
@@ -168,7 +164,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageCategory() { Pages = new RibbonPageCollection(null, this); }
 
         public string Name { get; set; }
-        public string Text { get; set; }
         public Color Color { get; set; }
         public bool Visible { get { return visible; } set { visible = value; Ribbon?.Invalidate(true); } }
         public RibbonPageCollection Pages { get; }
@@ -540,6 +535,4 @@ namespace DevExpress.XtraBars.Ribbon
         }
         public RibbonStatusBar StatusBar { get; set; }
     }
-
-    public enum RibbonVisibility { Auto, Visible, Hidden }
 }

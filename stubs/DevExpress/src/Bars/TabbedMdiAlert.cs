@@ -160,19 +160,5 @@ namespace DevExpress.XtraSplashScreen
     public class SplashScreenManager : Component
     {
         static Form waitForm;
-        public static void ShowDefaultWaitForm(string caption, string description)
-        {
-            if (waitForm != null) return;
-            waitForm = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, Size = new Size(260, 90), TopMost = true, ShowInTaskbar = false, Text = caption ?? "" };
-            waitForm.Controls.Add(new Label { Dock = DockStyle.Fill, Text = description ?? "", TextAlign = ContentAlignment.MiddleCenter });
-            waitForm.Show();
-            waitForm.Refresh();
-        }
-        public static void CloseWaitForm()
-        {
-            waitForm?.Close();
-            waitForm?.Dispose();
-            waitForm = null;
-        }
     }
 }

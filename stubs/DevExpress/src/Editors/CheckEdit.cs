@@ -83,9 +83,6 @@ namespace DevExpress.XtraEditors.Repository
         public CheckStyles CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public Image PictureChecked { get; set; }
-        public Image PictureUnchecked { get; set; }
-        public Image PictureGrayed { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public bool AutoWidth { get; set; }
 

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class LabelControl : Label
     {
@@ -38,9 +37,6 @@ namespace DevExpress.XtraEditors
             TextAlign = (ContentAlignment)(1 << (row * 4 + col));
         }
     }
-
-    public enum LineStyle { Default, Center, Bottom, Top, Left, Right }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     public class HyperlinkLabelControl : LabelControl
     {
@@ -84,7 +80,6 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButtonImageOptions : ImageOptions
     {
-        public ImageLocation Location { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -145,10 +140,6 @@ namespace DevExpress.XtraEditors
             TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Width - 8, CaptionHeight), AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
         }
-    }
-
-    public class GroupControlCustomHeaderButtons : System.Collections.Generic.List<EditorButton>
-    {
     }
 
     public class SplitGroupPanel : PanelControl
@@ -297,8 +288,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowTitle { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
     }
-
-    public enum ProgressKind { Horizontal, Vertical }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {

@@ -239,8 +239,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool IsFloatValue { get; set; } = true;
     }
 
-    public enum SpinStyles { Vertical, Horizontal }
-
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "CalcEdit";

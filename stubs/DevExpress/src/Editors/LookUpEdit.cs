@@ -243,10 +243,6 @@ namespace DevExpress.XtraEditors
             base.Dispose(disposing);
         }
 
-        /// <summary>The data source row of the current value.</summary>
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) => Properties.GetRowValue(GetSelectedDataRow(), fieldName);
-
         public int ItemIndex
         {
             get { return Properties.IndexOfValue(EditValue); }
@@ -370,15 +366,6 @@ namespace DevExpress.XtraEditors.Repository
             return i < 0 ? null : GetList()[i];
         }
 
-        public object GetKeyValueByDisplayValue(object displayValue)
-        {
-            var list = GetList();
-            if (list == null) return null;
-            foreach (var row in list)
-                if (Equals(Convert.ToString(GetRowValue(row, DisplayMember)), Convert.ToString(displayValue))) return GetRowValue(row, ValueMember);
-            return null;
-        }
-
         public override string GetDisplayText(object editValue)
         {
             string text;
@@ -423,7 +410,6 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class CustomDisplayTextEventArgs : EventArgs
     {
@@ -436,12 +422,4 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors
 {
-    public class ListBoxDrawItemEventArgs : EventArgs
-    {
-        public Graphics Graphics { get; }
-        public Rectangle Bounds { get; }
-        public int Index { get; }
-        public object Item { get; }
-    }
-    public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors.ViewInfo
     public class ButtonEditViewInfo : BaseEditViewInfo
     {
         public List<EditorButtonObjectInfoArgs> RightButtons { get; } = new List<EditorButtonObjectInfoArgs>();
-        public List<EditorButtonObjectInfoArgs> LeftButtons { get; } = new List<EditorButtonObjectInfoArgs>();
     }
 }
 
@@ -62,12 +61,6 @@ namespace DevExpress.XtraEditors
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public string Hint { get; set; }
-        public int ImageIndex { get; set; } = -1;
-    }
-
-    public class NavigatorCustomButton : NavigatorButton
-    {
-        public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { }
     }
 
     /// <summary>The buttons of a data navigator (a grid's embedded navigator).</summary>
@@ -88,7 +81,6 @@ namespace DevExpress.XtraEditors
 
     public class NavigatorButtonClickEventArgs : EventArgs
     {
-        public NavigatorButton Button { get; }
     }
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
 }

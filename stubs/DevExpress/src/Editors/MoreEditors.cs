@@ -41,8 +41,6 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItem
     {
         public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public CheckedListBoxItem(object value, string description, CheckState state) : this(value, description) { CheckState = state; }
         public object Value { get; set; }
@@ -54,7 +52,6 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
     {
         internal event EventHandler Changed;
-        public new void Add(CheckedListBoxItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
         public List<object> GetCheckedValues() => FindAll(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
     }
@@ -506,8 +503,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum ItemsLayoutMode { Default, Column, Flow }
-
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public override string EditorTypeName => "PictureEdit";
@@ -530,8 +525,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum PictureStoreMode { Default, Image, ByteArray }
-
     public class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "ImageEdit";
@@ -547,8 +540,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "RichTextEdit";
     }
-
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
 
     public class RepositoryItemTrackBar : RepositoryItem
     {
@@ -637,8 +628,6 @@ namespace DevExpress.XtraEditors.Repository
             return string.Join(SeparatorChar + " ", parts.Select(p => items.Find(i => Convert.ToString(i.Value) == p)?.ToString() ?? p));
         }
     }
-
-    public enum EditValueTypeCollection { CSV, List }
 
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {

@@ -24,8 +24,6 @@ namespace DevExpress.XtraEditors.Mask
             MaskType = m.MaskType; EditMask = m.EditMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat;
         }
     }
-
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }
 
 namespace DevExpress.XtraEditors
@@ -362,7 +360,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ClosedEventHandler Closed;
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
-        public event CancelEventHandler QueryCloseUp;
 
         protected internal bool RaiseQueryPopUp(object sender)
         {

@@ -11,10 +11,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
-    public class FormIconOptions
-    {
-    }
-
     public class XtraUserControl : UserControl
     {
     }

@@ -12,8 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid.Columns
 {
     public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith, DoesNotContain, DoesNotEqual, Greater, GreaterOrEqual, Less, LessOrEqual }
-    public enum FixedStyle { None, Left, Right }
-    public enum ColumnFilterType { None, Value, Custom, AutoFilter }
+    internal enum ColumnFilterType { Custom, AutoFilter }
 
     public class GridColumn : Component
     {
@@ -35,11 +34,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(true); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(false); } }
-        public string CustomizationCaption { get; set; } = "";
-        public string ToolTip { get; set; } = "";
-        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
-        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
-        public object Tag { get; set; }
+        internal string GetCaption() => caption.Length > 0 ? caption : fieldName;
 
         public bool Visible
         {
@@ -62,10 +57,9 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
         public int VisibleWidth => Visible ? width : 0;
-        public FixedStyle Fixed { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public ColumnGroupInterval GroupInterval { get; set; }
-        public int SortIndex { get { return sortOrder == ColumnSortOrder.None ? -1 : sortIndex; } set { sortIndex = value; View?.OnSortChanged(); } }
+        internal int SortIndex { get { return sortOrder == ColumnSortOrder.None ? -1 : sortIndex; } set { sortIndex = value; View?.OnSortChanged(); } }
         public ColumnSortOrder SortOrder
         {
             get { return sortOrder; }
@@ -78,7 +72,7 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
         internal void SetSort(ColumnSortOrder order, int index) { sortOrder = order; sortIndex = index; }
-        public int GroupIndex { get { return groupIndex; } set { groupIndex = value; View?.OnSortChanged(); } }
+        internal int GroupIndex { get { return groupIndex; } set { groupIndex = value; View?.OnSortChanged(); } }
 
         public ColumnFilterInfo FilterInfo
         {
@@ -88,34 +82,20 @@ namespace DevExpress.XtraGrid.Columns
         public void ClearFilter() => FilterInfo = ColumnFilterInfo.Empty;
 
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(true); } }
-        public RepositoryItem RealColumnEdit => columnEdit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
         public UnboundColumnType UnboundType { get { return unboundType; } set { unboundType = value; Changed(true); } }
         public string UnboundExpression { get { return unboundExpression; } set { unboundExpression = value ?? ""; Changed(true); } }
-        public bool IsUnbound => unboundType != UnboundColumnType.Bound || unboundExpression.Length > 0;
+        internal bool IsUnbound => unboundType != UnboundColumnType.Bound || unboundExpression.Length > 0;
         public Type ColumnType => View?.GetColumnType(this) ?? typeof(object);
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public bool ReadOnly => OptionsColumn.ReadOnly;
 
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridColumnSummaryItemCollection Summary { get; }
-        public GridColumnSummaryItem SummaryItem
-        {
-            get
-            {
-                if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem(SummaryItemType.None, fieldName, ""));
-                return Summary[0];
-            }
-        }
-        public string SummaryText => Summary.Count == 0 ? "" : Summary[0].GetDisplayText();
-
-        public void BestFit() => View?.BestFitColumn(this);
-
         void Changed(bool structure) => View?.OnColumnChanged(this, structure);
 
         public override string ToString() => GetCaption();
@@ -125,8 +105,6 @@ namespace DevExpress.XtraGrid.Columns
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class GridColumnImageOptions
     {
-        public System.Drawing.Image Image { get; set; }
-        public int ImageIndex { get; set; } = -1;
         public System.Drawing.StringAlignment Alignment { get; set; }
     }
 
@@ -135,57 +113,31 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
         public bool AllowIncrementalSearch { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool ShowInExpressionEditor { get; set; } = true;
-        public bool TabStop { get; set; } = true;
-        public bool Printable { get; set; } = true;
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
-        public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public bool AllowFilterModeChanging { get; set; } = true;
-        public bool ShowEmptyDateFilter { get; set; } = true;
-        public bool ShowBlanksFilterItems { get; set; } = true;
-        public FilterPopupMode FilterPopupMode { get; set; }
     }
 
-    public enum FilterPopupMode { Default, List, CheckedList, DateSmart, Date, DateAlt, Excel }
 
     /// <summary>A column filter as an expression (DataView expression syntax plus DevExpress functions).</summary>
     public class ColumnFilterInfo
     {
-        public static readonly ColumnFilterInfo Empty = new ColumnFilterInfo();
+        internal static readonly ColumnFilterInfo Empty = new ColumnFilterInfo();
         public ColumnFilterInfo() : this("") { }
-        public ColumnFilterInfo(string filterString) : this(filterString, "") { }
-        public ColumnFilterInfo(string filterString, string displayText)
-        {
-            FilterString = filterString ?? "";
-            DisplayText = string.IsNullOrEmpty(displayText) ? FilterString : displayText;
-        }
-        public ColumnFilterInfo(ColumnFilterType type, object value, string filterString, string displayText) : this(filterString, displayText)
-        {
-            Type = type; Value = value;
-        }
-        public string FilterString { get; }
-        public string DisplayText { get; }
-        public object Value { get; }
-        public ColumnFilterType Type { get; } = ColumnFilterType.Custom;
-        public bool IsEmpty => FilterString.Length == 0;
+        public ColumnFilterInfo(string filterString) { FilterString = filterString ?? ""; }
+        internal ColumnFilterInfo(ColumnFilterType type, object value, string filterString) : this(filterString) { Type = type; Value = value; }
+        internal string FilterString { get; }
+        internal object Value { get; }
+        internal ColumnFilterType Type { get; } = ColumnFilterType.Custom;
+        internal bool IsEmpty => FilterString.Length == 0;
         public override string ToString() => FilterString;
     }
 
@@ -216,19 +168,16 @@ namespace DevExpress.XtraGrid.Columns
                 return list.ConvertAll(c => new GridColumnSortInfo(c, c.SortOrder));
             }
         }
-        public int Count => Items.Count;
-        public int GroupCount => view.GroupCount;
-        public GridColumnSortInfo this[int index] => Items[index];
-        public GridColumnSortInfo this[GridColumn column] => Items.Find(i => i.Column == column);
+        internal int Count => Items.Count;
 
-        public void Clear()
+        internal void Clear()
         {
             view.BeginSort();
             foreach (GridColumn c in view.Columns) { c.SetSort(ColumnSortOrder.None, -1); c.GroupIndex = -1; }
             view.EndSort();
         }
         public void Add(GridColumn column, ColumnSortOrder order) => Add(new GridColumnSortInfo(column, order));
-        public void Add(GridColumnSortInfo info)
+        void Add(GridColumnSortInfo info)
         {
             view.BeginSort();
             info.Column.SetSort(info.SortOrder, Count);
@@ -241,7 +190,7 @@ namespace DevExpress.XtraGrid.Columns
             view.ApplyGroupCount();
             view.EndSort();
         }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, -1);
+        internal void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, -1);
         /// <summary>Replaces the sorting; the first groupCount columns are grouped (-1: as many as the view's GroupCount).</summary>
         public void ClearAndAddRange(GridColumnSortInfo[] infos, int groupCount)
         {
@@ -264,7 +213,6 @@ namespace DevExpress.XtraGrid.Columns
         readonly ColumnView view;
         public GridColumnCollection(ColumnView view) { this.view = view; }
 
-        public ColumnView View => view;
         public GridColumn this[int index] => (GridColumn)List[index];
         /// <summary>The column with this field name (or, failing that, this name).</summary>
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? ColumnByName(fieldName);
@@ -287,19 +235,7 @@ namespace DevExpress.XtraGrid.Columns
             foreach (var c in columns) Add(c);
             view.EndUpdate();
         }
-        public GridColumn AddField(string fieldName) => Add(new GridColumn { FieldName = fieldName, Name = "col" + fieldName });
-        public GridColumn AddVisible(string fieldName) => AddVisible(fieldName, fieldName);
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            var c = AddField(fieldName);
-            c.Caption = caption;
-            c.Visible = true;
-            return c;
-        }
-        public void Insert(int index, GridColumn column) => List.Insert(index, column);
         public void Remove(GridColumn column) => List.Remove(column);
-        public int IndexOf(GridColumn column) => List.IndexOf(column);
-        public bool Contains(GridColumn column) => List.Contains(column);
 
         protected override void OnInsertComplete(int index, object value)
         {
@@ -328,7 +264,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn this[int index] => items[index];
         public GridColumn this[string fieldName] => items.Find(c => c.FieldName == fieldName);
         public int IndexOf(GridColumn column) => items.IndexOf(column);
-        public bool Contains(GridColumn column) => items.Contains(column);
         public IEnumerator<GridColumn> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }

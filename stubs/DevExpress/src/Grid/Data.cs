@@ -11,21 +11,11 @@ namespace DevExpress.Data
 
     public class CustomSummaryEventArgs : EventArgs
     {
-        public CustomSummaryEventArgs(int rowHandle, object fieldValue, object item, CustomSummaryProcess process, bool isTotal)
-        {
-            RowHandle = rowHandle; FieldValue = fieldValue; Item = item; SummaryProcess = process; IsTotalSummary = isTotal;
-        }
+        internal CustomSummaryEventArgs(int rowHandle, object item, CustomSummaryProcess process) { RowHandle = rowHandle; Item = item; SummaryProcess = process; }
         public int RowHandle { get; }
-        public object FieldValue { get; }
         public object Item { get; }
         public CustomSummaryProcess SummaryProcess { get; }
-        public bool IsTotalSummary { get; }
-        public bool IsGroupSummary => !IsTotalSummary;
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
-        public object Row { get; internal set; }
-        public int GroupRowHandle { get; internal set; }
-        public int GroupLevel { get; internal set; }
     }
 
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);

@@ -103,50 +103,38 @@ namespace DevExpress.XtraGrid
                 if (value == null) { Grid.RowCount = 0; Grid.Columns.Clear(); }
             }
         }
-        public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get { return mainView; } set { } }
         public ViewRepositoryCollection ViewCollection { get; }
         public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelTree LevelTree { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public PersistentRepository ExternalRepository { get; set; }
         public bool UseEmbeddedNavigator { get; set; }
         public GridControlNavigator EmbeddedNavigator { get; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool IsLoading => initCount > 0;
         public bool IsFocused => ContainsFocus;
-        public new bool Focused => ContainsFocus;
+        internal bool IsLoading => initCount > 0;
 
         public void BeginInit() => initCount++;
         public void EndInit()
         {
             if (initCount > 0 && --initCount == 0) mainView?.OnLoaded();
         }
-        public void BeginUpdate() => mainView?.BeginUpdate();
-        public void EndUpdate() => mainView?.EndUpdate();
         public void RefreshDataSource() => (mainView as ColumnView)?.Rebind();
-        public void ForceInitialize() { if (!IsLoading) (mainView as ColumnView)?.Rebind(); }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
 
-        // export and print go through the main view
-        public void ExportToXlsx(string filePath) => mainView?.ExportToXlsx(filePath);
-        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => mainView?.ExportToXlsx(filePath);
-        public void ExportToXls(string filePath) => mainView?.ExportToXls(filePath);
-        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => mainView?.ExportToXls(filePath);
-        public void ExportToCsv(string filePath) => mainView?.ExportToCsv(filePath);
-        public void ExportToCsv(string filePath, DevExpress.XtraPrinting.CsvExportOptions options) => mainView?.ExportToCsv(filePath);
-        public void ExportToHtml(string filePath) => mainView?.ExportToHtml(filePath);
-        public void ExportToPdf(string filePath) => mainView?.ExportToPdf(filePath);
-        public void ExportToText(string filePath) => mainView?.ExportToText(filePath);
-        public void ExportToRtf(string filePath) => mainView?.ExportToRtf(filePath);
-        public void Print() => mainView?.Print();
-        public void ShowPrintPreview() => mainView?.ShowPrintPreview();
-        public void ShowRibbonPrintPreview() => mainView?.ShowPrintPreview();
-        public bool IsPrintingAvailable => true;
+        // export writes the main view's shown rows
+        public void ExportToXlsx(string filePath) => Export(filePath, "xlsx");
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => Export(filePath, "xlsx");
+        public void ExportToXls(string filePath) => Export(filePath, "xls");
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => Export(filePath, "xls");
+        public void ExportToCsv(string filePath) => Export(filePath, "csv");
+        public void ExportToHtml(string filePath) => Export(filePath, "html");
+        public void ExportToPdf(string filePath) => Export(filePath, "pdf");
+        public void ExportToText(string filePath) => Export(filePath, "txt");
+        void Export(string filePath, string format) => TableExporter.Export(mainView?.GetTableData() ?? new TableData(), filePath, format);
 
         internal Point ToGridPoint(Point controlPoint) => Grid.PointToClient(PointToScreen(controlPoint));
         internal MouseEventArgs ToControlArgs(MouseEventArgs e)
@@ -213,7 +201,6 @@ namespace DevExpress.XtraGrid
             protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e) { base.OnColumnHeaderMouseClick(e); View?.OnGridColumnHeaderMouseClick(e); }
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); View?.OnGridColumnWidthChanged(e); }
             protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e) { base.OnColumnDisplayIndexChanged(e); View?.OnGridColumnDisplayIndexChanged(); }
-            protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); View?.OnGridSelectionChanged(); }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
             protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
             {
@@ -239,16 +226,14 @@ namespace DevExpress.XtraGrid
                         CurrentCell = this[hit.ColumnIndex, hit.RowIndex];
                 }
                 base.OnMouseDown(e);
-                View?.RaiseMouseDown(owner.ToControlArgs(e));
                 owner.OnMouseDown(owner.ToControlArgs(e));
             }
-            protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); View?.RaiseMouseUp(owner.ToControlArgs(e)); owner.OnMouseUp(owner.ToControlArgs(e)); }
-            protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); View?.RaiseMouseMove(owner.ToControlArgs(e)); owner.OnMouseMove(owner.ToControlArgs(e)); }
-            protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); View?.RaiseMouseWheel(owner.ToControlArgs(e)); }
+            protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); owner.OnMouseUp(owner.ToControlArgs(e)); }
+            protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); owner.OnMouseMove(owner.ToControlArgs(e)); }
             protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); owner.OnMouseClick(owner.ToControlArgs(e)); }
             protected override void OnMouseDoubleClick(MouseEventArgs e) { base.OnMouseDoubleClick(e); owner.OnMouseDoubleClick(owner.ToControlArgs(e)); }
-            protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); View?.RaiseMouseEnter(e); owner.OnMouseEnter(e); }
-            protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); View?.RaiseMouseLeave(e); owner.OnMouseLeave(e); }
+            protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); owner.OnMouseEnter(e); }
+            protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); owner.OnMouseLeave(e); }
             protected override void OnKeyDown(KeyEventArgs e)
             {
                 View?.RaiseKeyDown(e);
@@ -256,16 +241,13 @@ namespace DevExpress.XtraGrid
                 if (!e.Handled && e.KeyCode == Keys.F && e.Control && owner.mainView is ColumnView v && v.OptionsFind.AllowFindPanel) { v.ShowFindPanel(); e.Handled = true; }
                 if (!e.Handled) base.OnKeyDown(e);
             }
-            protected override void OnKeyUp(KeyEventArgs e) { View?.RaiseKeyUp(e); if (!e.Handled) owner.OnKeyUp(e); if (!e.Handled) base.OnKeyUp(e); }
+            protected override void OnKeyUp(KeyEventArgs e) { owner.OnKeyUp(e); if (!e.Handled) base.OnKeyUp(e); }
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
-                View?.RaiseKeyPress(e);
                 if (!e.Handled) owner.OnKeyPress(e);
                 if (!e.Handled) View?.OnGridKeyPress(e);
                 if (!e.Handled) base.OnKeyPress(e);
             }
-            protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); View?.RaiseGotFocus(e); }
-            protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); View?.RaiseLostFocus(e); }
         }
 
         /// <summary>Draws the footer summaries of the main view under their columns.</summary>
@@ -339,10 +321,8 @@ namespace DevExpress.XtraGrid
         internal GridControlNavigator(GridControl owner) { Visible = false; }
         public DevExpress.XtraEditors.NavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.NavigatorButtons();
         public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
-        public string TextStringFormat { get; set; } = "";
         public bool AllowHtmlTextInToolTip { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler ButtonClick, CustomButtonClick;
+        public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler CustomButtonClick;
     }
 
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }

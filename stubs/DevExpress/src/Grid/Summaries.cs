@@ -28,7 +28,6 @@ namespace DevExpress.XtraGrid
             get { (this as GridColumnSummaryItem)?.Column?.View?.EnsureSummaries(); return summaryValue; }
         }
         internal void SetSummaryValue(object value) => summaryValue = value;
-        public int Index { get; internal set; }
 
         public string GetDisplayText(object value, bool isExporting)
         {
@@ -38,16 +37,11 @@ namespace DevExpress.XtraGrid
             catch (FormatException) { return Convert.ToString(value); }
         }
         public string GetDisplayText() => GetDisplayText(SummaryValue, false);
-        public virtual void Assign(GridSummaryItem source)
-        {
-            SummaryType = source.SummaryType; FieldName = source.FieldName; DisplayFormat = source.DisplayFormat; Tag = source.Tag;
-        }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) : base(summaryType, "", "") { }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat, tag) { }
         public GridColumn Column { get; internal set; }
@@ -57,8 +51,7 @@ namespace DevExpress.XtraGrid
     {
         public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+            : base(summaryType, fieldName, displayFormat) { }
     }
 
     public class GridColumnSummaryItemCollection : Collection<GridColumnSummaryItem>
@@ -67,10 +60,8 @@ namespace DevExpress.XtraGrid
         internal GridColumnSummaryItemCollection(GridColumn column) { this.column = column; }
         public void AddRange(GridSummaryItem[] items)
         {
-            foreach (var i in items) Add(i as GridColumnSummaryItem ?? CopyOf(i));
+            foreach (var i in items) Add(i as GridColumnSummaryItem ?? new GridColumnSummaryItem(i.SummaryType, i.FieldName, i.DisplayFormat, i.Tag));
         }
-        static GridColumnSummaryItem CopyOf(GridSummaryItem i) { var c = new GridColumnSummaryItem(); c.Assign(i); return c; }
-        public GridColumnSummaryItem Add(SummaryItemType summaryType) => Add(summaryType, column.FieldName, "");
         public GridColumnSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat)
         {
             var i = new GridColumnSummaryItem(summaryType, fieldName, displayFormat);
@@ -101,24 +92,14 @@ namespace DevExpress.XtraGrid
 
     public class StyleFormatCondition
     {
-        public StyleFormatCondition() { }
-        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1)
-        {
-            Condition = condition; Column = column; Tag = tag; Value1 = value1;
-        }
         public FormatConditionEnum Condition { get; set; }
         public GridColumn Column { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public object Tag { get; set; }
-        public string Expression { get; set; } = "";
         public bool ApplyToRow { get; set; }
-        public bool Enabled { get; set; } = true;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         internal bool IsFit(object value)
         {
-            if (!Enabled) return false;
             int Cmp(object v) => DevExpress.Data.Filtering.CriteriaEvaluator.CompareValues(value, v);
             try
             {
@@ -131,8 +112,6 @@ namespace DevExpress.XtraGrid
                     case FormatConditionEnum.Greater: return !isNull && Cmp(Value1) > 0;
                     case FormatConditionEnum.LessOrEqual: return !isNull && Cmp(Value1) <= 0;
                     case FormatConditionEnum.GreaterOrEqual: return !isNull && Cmp(Value1) >= 0;
-                    case FormatConditionEnum.Between: return !isNull && Cmp(Value1) >= 0 && Cmp(Value2) <= 0;
-                    case FormatConditionEnum.NotBetween: return !isNull && (Cmp(Value1) < 0 || Cmp(Value2) > 0);
                     default: return false;
                 }
             }
@@ -140,8 +119,5 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    public class StyleFormatConditionCollection : Collection<StyleFormatCondition>
-    {
-        public void AddRange(StyleFormatCondition[] conditions) { foreach (var c in conditions) Add(c); }
-    }
+    public class StyleFormatConditionCollection : Collection<StyleFormatCondition> { }
 }

@@ -15,7 +15,6 @@ using DevExpress.XtraLayout.Utils;
 namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public enum LayoutType { Vertical, Horizontal }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public struct Padding
@@ -37,10 +36,6 @@ namespace DevExpress.XtraLayout
     public enum TextAlignMode { UseParentOptions, AlignInLayoutControl, AlignInGroups, AlignInGroupsRecursive, AutoSize, CustomSize }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
-
-    public class OptionsItemText
-    {
-    }
 
     public class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -107,7 +102,6 @@ namespace DevExpress.XtraLayout
     {
         readonly LayoutControlGroup group;
         internal LayoutGroupItemCollection(LayoutControlGroup group) { this.group = group; }
-        public new void Add(BaseLayoutItem item) { item.Parent = group; base.Add(item); group.Owner?.PerformItemsLayout(); }
     }
 
     public class LayoutControlGroup : BaseLayoutItem
@@ -118,7 +112,6 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get; set; } = true;
         public bool Expanded { get; set; } = true;
         public bool EnableIndentsWithoutBorders { get; set; }
-        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
 
         internal bool ShowsCaption => TextVisible && GroupBordersVisible && Parent != null;
 
@@ -130,14 +123,6 @@ namespace DevExpress.XtraLayout
             yield return this;
             foreach (var i in Items) foreach (var c in i.AllItems()) yield return c;
         }
-    }
-
-    public class OptionsCustomizationForm
-    {
-    }
-
-    public class OptionsView
-    {
     }
 
     public class LayoutControl : Panel, ISupportInitialize, IStyleController

@@ -12,9 +12,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InTabControlHeader, InAllTabPagesAndTabControlHeader }
 
     public class TabPageChangedEventArgs : EventArgs
     {
@@ -30,10 +27,6 @@ namespace DevExpress.XtraTab
         public bool Cancel { get; set; }
     }
     public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
-
-    public class PageAppearance
-    {
-    }
 
     public class XtraTabPage : Panel
     {
@@ -60,7 +53,6 @@ namespace DevExpress.XtraTab
 
         public int Count => pages.Count;
         public XtraTabPage this[int index] => pages[index];
-        public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
         public void Add(XtraTabPage page) => Insert(pages.Count, page);
         public void AddRange(XtraTabPage[] items) { foreach (var p in items) Add(p); }
         public void Insert(int index, XtraTabPage page)

@@ -8,10 +8,6 @@ namespace DevExpress.Utils.Animation
     public class PushTransition
     {
     }
-
-    public class PushTransitionParameters
-    {
-    }
 }
 
 namespace DevExpress.Utils

@@ -21,8 +21,6 @@ namespace DevExpress.Utils
         public ToolTipType ToolTipType { get; set; }
 
         public void SetToolTip(Control control, string text) => toolTip.SetToolTip(control, text);
-        public void SetSuperTip(Control control, SuperToolTip superTip) => toolTip.SetToolTip(control, superTip?.ToString());
-        public void HideHint() { }
 
         protected override void Dispose(bool disposing)
         {

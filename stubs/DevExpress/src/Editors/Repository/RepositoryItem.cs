@@ -43,8 +43,6 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click;
         public event EventHandler DoubleClick;
 
-        public virtual string EditorTypeName => "TextEdit";
-
         /// <summary>Makes an editor that works with this item (used for cell editors).</summary>
         public virtual BaseEdit CreateEditor()
         {
@@ -106,11 +104,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public void AddRange(RepositoryItem[] items) => base.AddRange(items);
         public new RepositoryItem Add(RepositoryItem item) { base.Add(item); return item; }
-    }
-
-    public class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
     }
 
     public enum ExportMode { Default, Value, DisplayText }

@@ -26,7 +26,7 @@ namespace DevExpress.XtraTreeList
         const int Indent = 16;
         readonly TreeGrid grid;
         object dataSource;
-        string dataMember = "", keyFieldName = "ID", parentFieldName = "ParentID";
+        string keyFieldName = "ID", parentFieldName = "ParentID";
         IList list;
         IBindingList bindingList;
         PropertyDescriptorCollection props;
@@ -35,9 +35,8 @@ namespace DevExpress.XtraTreeList
         readonly HashSet<TreeListNode> selected = new HashSet<TreeListNode>();
         TreeListNode focusedNode, dragNode;
         TreeListColumn focusedColumn;
-        int initCount, updateCount, unboundLoad, syncLock, nextId, filterRowOffset;
+        int initCount, updateCount, unboundLoad, syncLock, filterRowOffset;
         Point dragStart;
-        BaseEdit activeEditor;
 
         public TreeList()
         {
@@ -58,14 +57,7 @@ namespace DevExpress.XtraTreeList
         internal TreeListNode AutoFilterNode { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public object RootValue { get; set; } = 0;
         public string PreviewFieldName { get; set; } = "";
-        public string ImageIndexFieldName { get; set; } = "";
-        public object StateImageList { get; set; }
-        public object SelectImageList { get; set; }
-        public int RowHeight { get; set; } = -1;
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
@@ -73,21 +65,16 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
         public TreeListOptionsFilter OptionsFilter { get; } = new TreeListOptionsFilter();
         public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
-        public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
-        public TreeListOptionsPrint OptionsPrint { get; } = new TreeListOptionsPrint();
-        public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
-        public bool IsLoading => initCount > 0;
+        internal bool IsLoading => initCount > 0;
         public new bool Focused => ContainsFocus;
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
-        public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
+        public event CellValueChangedEventHandler CellValueChanged;
         public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor, HiddenEditor, SelectionChanged;
         public event AfterDragNodeEventHandler AfterDragNode;
         public event CalcNodeDragImageIndexEventHandler CalcNodeDragImageIndex;
-        public event NodeEventHandler AfterExpand, AfterCollapse, AfterFocusNode;
 
         // ---------------- data ----------------
 
@@ -103,7 +90,6 @@ namespace DevExpress.XtraTreeList
             }
         }
         void Source_Changed(object sender, EventArgs e) => Rebind();
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Rebind(); } }
         public string KeyFieldName { get { return keyFieldName; } set { keyFieldName = value ?? ""; Rebind(); } }
         public string ParentFieldName { get { return parentFieldName; } set { parentFieldName = value ?? ""; Rebind(); } }
 
@@ -114,14 +100,13 @@ namespace DevExpress.XtraTreeList
         public void BeginUnboundLoad() { unboundLoad++; }
         public void EndUnboundLoad() { if (unboundLoad > 0 && --unboundLoad == 0) RefreshRows(); }
         public void RefreshDataSource() => Rebind();
-        public void ForceInitialize() => Rebind();
 
         IList GetList()
         {
             if (dataSource == null) return null;
-            if (dataSource is DataSet set && dataMember.Length == 0) return set.Tables.Count > 0 ? set.Tables[0].DefaultView : null;
-            if (dataSource is BindingSource || (dataSource is IList && dataMember.Length == 0)) return (IList)dataSource;
-            try { return ListBindingHelper.GetList(dataSource, dataMember) as IList; } catch (ArgumentException) { return null; }
+            if (dataSource is DataSet set) return set.Tables.Count > 0 ? set.Tables[0].DefaultView : null;
+            if (dataSource is BindingSource || dataSource is IList) return (IList)dataSource;
+            try { return ListBindingHelper.GetList(dataSource, "") as IList; } catch (ArgumentException) { return null; }
         }
 
         void Rebind()
@@ -148,14 +133,14 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        public void PopulateColumns()
+        void PopulateColumns()
         {
             if (props == null) return;
             BeginUpdate();
             foreach (PropertyDescriptor pd in props)
             {
                 if (typeof(IList).IsAssignableFrom(pd.PropertyType) || pd.Name == keyFieldName || pd.Name == parentFieldName) continue;
-                Columns.Add(new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name }).Visible = true;
+                Columns.AddRange(new[] { new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Name = "col" + pd.Name, Visible = true } });
             }
             EndUpdate();
         }
@@ -163,14 +148,12 @@ namespace DevExpress.XtraTreeList
         void BuildNodes()
         {
             nodesDirty = false;
-            if (list == null) { if (dataSource == null && unboundLoad == 0 && nodes.Count > 0 && nodes.FirstNode.UnboundValues != null) { RefreshRows(); return; } }
             var expandedKeys = new HashSet<object>();
             object focusedKey = null;
             if (list != null) ForEachNode(nodes, n => { if (n.Expanded) expandedKeys.Add(NodeKey(n)); });
-            if (focusedNode != null && focusedNode.UnboundValues == null) focusedKey = NodeKey(focusedNode);
+            if (focusedNode != null) focusedKey = NodeKey(focusedNode);
             nodes.Clear();
             selected.Clear();
-            nextId = 0;
             if (list != null)
             {
                 var byKey = new Dictionary<object, TreeListNode>();
@@ -182,7 +165,6 @@ namespace DevExpress.XtraTreeList
                     var k = GetFieldValue(i, keyFieldName);
                     if (k != null && !(k is DBNull) && !byKey.ContainsKey(k)) byKey[k] = n;
                 }
-                nextId = list.Count;
                 foreach (var n in all)
                 {
                     var p = GetFieldValue(n.Id, parentFieldName);
@@ -205,7 +187,7 @@ namespace DevExpress.XtraTreeList
             return false;
         }
 
-        object NodeKey(TreeListNode n) => n.UnboundValues != null ? (object)n.Id : GetFieldValue(n.Id, keyFieldName) ?? n.Id;
+        object NodeKey(TreeListNode n) => GetFieldValue(n.Id, keyFieldName) ?? n.Id;
 
         static void ForEachNode(TreeListNodes nodes, Action<TreeListNode> action)
         {
@@ -222,46 +204,6 @@ namespace DevExpress.XtraTreeList
             return null;
         }
 
-        /// <summary>Adds a node in unbound mode; values are in column order.</summary>
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
-        {
-            var n = new TreeListNode(this, nextId++, parentNode);
-            var values = nodeData as object[] ?? new object[0];
-            n.UnboundValues = new object[Math.Max(values.Length, Columns.Count)];
-            Array.Copy(values, n.UnboundValues, values.Length);
-            if (nodeData != null && !(nodeData is object[])) n.Tag = nodeData;
-            (parentNode?.Nodes ?? nodes).Add(n);
-            if (unboundLoad == 0) RefreshRows();
-            return n;
-        }
-        public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
-        {
-            var n = AppendNode(nodeData, parentNode);
-            n.Tag = tag;
-            return n;
-        }
-
-        public void ClearNodes()
-        {
-            nodes.Clear();
-            focusedNode = null;
-            RefreshRows();
-        }
-
-        internal void DeleteNode(TreeListNode node)
-        {
-            if (node.UnboundValues == null && list != null)
-            {
-                if (list[node.Id] is DataRowView drv) drv.Row.Delete();
-                else if (!list.IsReadOnly && !list.IsFixedSize) list.RemoveAt(node.Id);
-                if (bindingList == null) BuildNodes();
-                return;
-            }
-            node.OwnerNodes?.RemoveInternal(node);
-            if (focusedNode == node || (focusedNode != null && focusedNode.HasAsParent(node))) focusedNode = null;
-            RefreshRows();
-        }
 
         // ---------------- values ----------------
 
@@ -284,11 +226,6 @@ namespace DevExpress.XtraTreeList
                 return fc != null && filterTexts.TryGetValue(fc, out var t) ? t : null;
             }
             var col = ToColumn(columnID);
-            if (node.UnboundValues != null)
-            {
-                int i = col?.AbsoluteIndex ?? -1;
-                return i >= 0 && i < node.UnboundValues.Length ? node.UnboundValues[i] : null;
-            }
             if (col == null) return GetFieldValue(node.Id, columnID as string);
             if (col.UnboundType != Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
             {
@@ -307,17 +244,10 @@ namespace DevExpress.XtraTreeList
                 if (col != null) { filterTexts[col] = Convert.ToString(value); RefreshRows(); }
                 return;
             }
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(col, node, value));
             syncLock++;
             try
             {
-                if (node.UnboundValues != null)
-                {
-                    int i = col?.AbsoluteIndex ?? -1;
-                    if (i >= node.UnboundValues.Length) { var a = node.UnboundValues; Array.Resize(ref a, i + 1); node.UnboundValues = a; }
-                    if (i >= 0) node.UnboundValues[i] = value;
-                }
-                else if (col != null && col.UnboundType != Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
+                if (col != null && col.UnboundType != Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
                     CustomUnboundColumnData?.Invoke(this, new TreeListCustomColumnDataEventArgs(col, node, value, false, list?[node.Id]));
                 else
                 {
@@ -342,7 +272,6 @@ namespace DevExpress.XtraTreeList
             var v = GetNodeValue(node, columnID);
             if (col == null) return Convert.ToString(v);
             if (col.Format.FormatType != FormatType.None && !string.IsNullOrEmpty(col.Format.FormatString)) return col.Format.GetDisplayText(v);
-            if (col.ColumnEdit != null) return col.ColumnEdit.GetDisplayText(v);
             if (v is DateTime d) return d.ToShortDateString();
             return v == null || v is DBNull ? "" : Convert.ToString(v);
         }
@@ -375,7 +304,6 @@ namespace DevExpress.XtraTreeList
             {
                 foreach (var n in nodes)
                 {
-                    if (!n.Visible) continue;
                     if (filters.Count > 0 && !visibleInFilter(n)) continue;
                     newRows.Add(n);
                     if (n.Expanded || filters.Count > 0) Add(n.Nodes);
@@ -411,17 +339,11 @@ namespace DevExpress.XtraTreeList
         internal void OnNodeExpandedChanged(TreeListNode node)
         {
             RefreshRows();
-            if (node.Expanded) AfterExpand?.Invoke(this, new NodeEventArgs(node)); else AfterCollapse?.Invoke(this, new NodeEventArgs(node));
         }
 
         public void ExpandAll() { BeginUpdate(); ForEachNode(Nodes, n => n.SetExpanded(true)); EndUpdate(); }
-        public void CollapseAll() { BeginUpdate(); ForEachNode(Nodes, n => n.SetExpanded(false)); EndUpdate(); }
-        public void ExpandToLevel(int level) { BeginUpdate(); ForEachNode(Nodes, n => n.SetExpanded(n.Level < level)); EndUpdate(); }
 
-        public int VisibleNodesCount { get { if (nodesDirty) BuildNodes(); return rows.Count; } }
-        public int AllNodesCount { get { int c = 0; ForEachNode(Nodes, n => c++); return c; } }
-        public int GetVisibleIndexByNode(TreeListNode node) => rows.IndexOf(node);
-        public TreeListNode GetNodeByVisibleIndex(int index) => index >= 0 && index < rows.Count ? rows[index] : null;
+        internal int VisibleNodesCount { get { if (nodesDirty) BuildNodes(); return rows.Count; } }
         public int TopVisibleNodeIndex
         {
             get { return Math.Max(0, grid.FirstDisplayedScrollingRowIndex - filterRowOffset); }
@@ -464,7 +386,6 @@ namespace DevExpress.XtraTreeList
             get { return focusedColumn ?? VisibleColumns.FirstOrDefault(); }
             set { focusedColumn = value; SyncCurrentCell(); }
         }
-        public object FocusedValue => focusedNode?.GetValue(FocusedColumn);
 
         void SetFocusedNodeCore(TreeListNode node)
         {
@@ -477,30 +398,19 @@ namespace DevExpress.XtraTreeList
             focusedNode = node;
             SyncCurrentCell();
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
-            if (node != null) AfterFocusNode?.Invoke(this, new NodeEventArgs(node));
         }
 
-        public void MoveFirst() => FocusedNode = rows.FirstOrDefault();
-        public void MoveLast() => FocusedNode = rows.LastOrDefault();
-        public void MoveNext() { int i = rows.IndexOf(focusedNode); if (i + 1 < rows.Count) FocusedNode = rows[i + 1]; }
-        public void MovePrev() { int i = rows.IndexOf(focusedNode); if (i > 0) FocusedNode = rows[i - 1]; }
 
-        internal bool IsNodeSelected(TreeListNode node) => OptionsSelection.MultiSelect ? selected.Contains(node) : node == focusedNode;
+        internal bool IsNodeSelected(TreeListNode node) => selected.Contains(node);
         internal void SetNodeSelected(TreeListNode node, bool value)
         {
             if (value) selected.Add(node); else selected.Remove(node);
             grid.Invalidate();
-            SelectionChanged?.Invoke(this, EventArgs.Empty);
         }
-        public List<TreeListNode> Selection => OptionsSelection.MultiSelect ? selected.ToList() : focusedNode == null ? new List<TreeListNode>() : new List<TreeListNode> { focusedNode };
-        public void SelectNode(TreeListNode node) => SetNodeSelected(node, true);
-        public void UnselectNode(TreeListNode node) => SetNodeSelected(node, false);
-        public void ClearSelection() { selected.Clear(); grid.Invalidate(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
 
         // ---------------- columns in the grid ----------------
 
-        public List<TreeListColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.RawVisibleIndex).ToList();
-        public TreeListColumn GetColumnByVisibleIndex(int index) { var v = VisibleColumns; return index >= 0 && index < v.Count ? v[index] : null; }
+        internal List<TreeListColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.RawVisibleIndex).ToList();
 
         internal void SetColumnVisibleIndex(TreeListColumn column, int index)
         {
@@ -527,17 +437,15 @@ namespace DevExpress.XtraTreeList
                 foreach (var c in VisibleColumns)
                 {
                     var type = ColumnType(c);
-                    DataGridViewColumn dgc = c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && type == typeof(bool))
+                    DataGridViewColumn dgc = type == typeof(bool)
                         ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     dgc.HeaderText = c.GetCaption();
                     dgc.Name = c.Name;
-                    dgc.MinimumWidth = Math.Max(2, c.MinWidth);
                     dgc.Width = Math.Max(dgc.MinimumWidth, c.Width);
                     dgc.FillWeight = Math.Max(1, c.Width);
                     dgc.Tag = c;
                     dgc.SortMode = DataGridViewColumnSortMode.Programmatic;
                     dgc.HeaderCell.SortGlyphDirection = c.SortOrder;
-                    dgc.DefaultCellStyle.Alignment = DevExpress.XtraGrid.Views.Base.ColumnView.ToAlignment(c.AppearanceCell.TextOptions.HAlignment);
                     grid.Columns.Add(dgc);
                 }
             }
@@ -549,8 +457,7 @@ namespace DevExpress.XtraTreeList
 
         string appliedOptions;
 
-        string OptionsKey() => string.Join("|", OptionsView.ShowIndicator, OptionsView.ShowColumns, OptionsView.AutoWidth, OptionsView.ShowAutoFilterRow,
-            Appearance.Row.Options.UseFont ? Appearance.Row.Font : null);
+        string OptionsKey() => string.Join("|", OptionsView.AutoWidth, OptionsView.ShowAutoFilterRow);
 
         void ApplyOptionsLater()
         {
@@ -562,10 +469,7 @@ namespace DevExpress.XtraTreeList
             var key = OptionsKey();
             if (key == appliedOptions) return;
             appliedOptions = key;
-            grid.RowHeadersVisible = OptionsView.ShowIndicator;
-            grid.ColumnHeadersVisible = OptionsView.ShowColumns;
             grid.AutoSizeColumnsMode = OptionsView.AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            if (Appearance.Row.Options.UseFont) grid.DefaultCellStyle.Font = Appearance.Row.Font;
             int offset = OptionsView.ShowAutoFilterRow ? 1 : 0;
             if (offset != filterRowOffset)
             {
@@ -582,7 +486,6 @@ namespace DevExpress.XtraTreeList
             try
             {
                 int n = grid.Columns.Count == 0 ? 0 : rows.Count + filterRowOffset;
-                if (RowHeight > 0 && grid.RowTemplate.Height != RowHeight) { grid.RowCount = 0; grid.RowTemplate.Height = RowHeight; }
                 if (grid.RowCount != n) { if (grid.IsCurrentCellInEditMode) grid.CancelEdit(); grid.RowCount = n; }
                 if (filterRowOffset == 1 && n > 0) { grid.Rows[0].Frozen = true; grid.Rows[0].Tag = "AutoFilterRow"; grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA); }
             }
@@ -635,68 +538,13 @@ namespace DevExpress.XtraTreeList
 
         bool CanEdit(TreeListColumn col)
         {
-            if (col == null || !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly) return false;
+            if (col == null || !OptionsBehavior.Editable || !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly) return false;
             var e = new CancelEventArgs();
             ShowingEditor?.Invoke(this, e);
             return !e.Cancel;
         }
 
-        void ShowOverlayEditor(TreeListColumn col, int rowIndex, int columnIndex)
-        {
-            CloseEditor();
-            var node = NodeAt(rowIndex);
-            if (node == null) return;
-            var edit = col.ColumnEdit.CreateEditor();
-            edit.EditValue = node.GetValue(col);
-            var cell = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
-            cell.Offset(grid.Location);
-            edit.Bounds = cell;
-            activeEditor = edit;
-            syncLock++;
-            try
-            {
-                Controls.Add(edit);
-                edit.BringToFront();
-            }
-            finally { syncLock--; }
-            edit.Focus();
-            edit.KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Enter) { CloseEditor(); grid.Focus(); }
-                else if (e.KeyCode == Keys.Escape) { HideEditor(); grid.Focus(); }
-            };
-            edit.Leave += (s, e) => CloseEditor();
-            edit.Tag = new object[] { node, col };
-            ShownEditor?.Invoke(this, EventArgs.Empty);
-        }
-        public BaseEdit ActiveEditor => activeEditor;
-        public void CloseEditor()
-        {
-            if (activeEditor == null) { if (grid.IsCurrentCellInEditMode) grid.EndEdit(); return; }
-            var info = (object[])activeEditor.Tag;
-            var value = activeEditor.EditValue;
-            HideEditor();
-            var node = (TreeListNode)info[0];
-            if (!Equals(node.GetValue(info[1]), value)) node.SetValue(info[1], value);
-        }
-        public void HideEditor()
-        {
-            if (activeEditor == null) { if (grid.IsCurrentCellInEditMode) grid.CancelEdit(); return; }
-            var edit = activeEditor;
-            activeEditor = null;
-            edit.Parent?.Controls.Remove(edit);
-            edit.Dispose();
-            HiddenEditor?.Invoke(this, EventArgs.Empty);
-        }
-        public void ShowEditor()
-        {
-            var cell = grid.CurrentCell;
-            var col = cell == null ? null : ColumnAt(cell.ColumnIndex);
-            if (col == null || !CanEdit(col)) return;
-            if (col.ColumnEdit != null && !(col.ColumnEdit is RepositoryItemCheckEdit)) ShowOverlayEditor(col, cell.RowIndex, cell.ColumnIndex);
-            else grid.BeginEdit(true);
-        }
-        public void PostEditor() => CloseEditor();
+        void CloseEditor() { if (grid.IsCurrentCellInEditMode) grid.EndEdit(); }
 
         // ---------------- export, print ----------------
 
@@ -710,18 +558,13 @@ namespace DevExpress.XtraTreeList
                 data.Texts.Add(cols.Select((c, i) => (i == 0 ? new string(' ', n.Level * 4) : "") + GetNodeDisplayText(n, c)).ToArray());
                 data.Values.Add(cols.Select(c => GetNodeValue(n, c)).ToArray());
             }
-            data.Typed.AddRange(cols.Select((c, i) => i > 0 && c.ColumnEdit == null && c.Format.FormatType == FormatType.None));
+            data.Typed.AddRange(cols.Select((c, i) => i > 0 && c.Format.FormatType == FormatType.None));
             return data;
         }
-        public void ExportToXlsx(string filePath) => TableExporter.Export(GetTableData(), filePath, "xlsx");
         public void ExportToXls(string filePath) => TableExporter.Export(GetTableData(), filePath, "xls");
-        public void ExportToCsv(string filePath) => TableExporter.Export(GetTableData(), filePath, "csv");
         public void ExportToHtml(string filePath) => TableExporter.Export(GetTableData(), filePath, "html");
         public void ExportToPdf(string filePath) => TableExporter.Export(GetTableData(), filePath, "pdf");
         public void ExportToText(string filePath) => TableExporter.Export(GetTableData(), filePath, "txt");
-        public void ExportToRtf(string filePath) => TableExporter.Export(GetTableData(), filePath, "rtf");
-        public void ShowPrintPreview() { var l = new DevExpress.XtraPrintingLinks.PrintableComponentLink { Component = this }; l.CreateDocument(); l.ShowPreview(); }
-        public void Print() { var l = new DevExpress.XtraPrintingLinks.PrintableComponentLink { Component = this }; l.CreateDocument(); l.Print(); }
 
         // ---------------- DataGridView ----------------
 
@@ -798,13 +641,7 @@ namespace DevExpress.XtraTreeList
                 base.OnCellBeginEdit(e);
                 var col = owner.ColumnAt(e.ColumnIndex);
                 if (e.RowIndex < owner.filterRowOffset) { e.Cancel = !(Columns[e.ColumnIndex] is DataGridViewTextBoxColumn); return; }
-                if (!owner.CanEdit(col)) { e.Cancel = true; return; }
-                if (col.ColumnEdit != null && !(col.ColumnEdit is RepositoryItemCheckEdit))
-                {
-                    e.Cancel = true;
-                    int r = e.RowIndex, c = e.ColumnIndex;
-                    owner.BeginInvoke(new Action(() => owner.ShowOverlayEditor(col, r, c)));
-                }
+                if (!owner.CanEdit(col)) e.Cancel = true;
             }
 
             protected override void OnCurrentCellChanged(EventArgs e)
@@ -824,13 +661,11 @@ namespace DevExpress.XtraTreeList
                 var col = owner.ColumnAt(e.ColumnIndex);
                 if (node == null || col == null) return;
                 var app = new AppearanceObject();
-                if (!col.AppearanceCell.BackColor.IsEmpty) app.BackColor = col.AppearanceCell.BackColor;
-                if (!col.AppearanceCell.ForeColor.IsEmpty) app.ForeColor = col.AppearanceCell.ForeColor;
                 owner.NodeCellStyle?.Invoke(owner, new GetCustomNodeCellStyleEventArgs(col, node, app));
                 if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
                 if (!app.ForeColor.IsEmpty) { e.CellStyle.ForeColor = app.ForeColor; e.CellStyle.SelectionForeColor = app.ForeColor; }
                 if (app.Options.UseFont) e.CellStyle.Font = app.Font;
-                if (owner.OptionsSelection.MultiSelect && owner.selected.Contains(node)) e.CellStyle.BackColor = SystemColors.GradientInactiveCaption;
+                if (owner.selected.Contains(node)) e.CellStyle.BackColor = SystemColors.GradientInactiveCaption;
                 if (e.ColumnIndex == 0) e.CellStyle.Padding = new Padding(6 + node.Level * Indent + 9, 0, 0, 0);
             }
 
@@ -841,7 +676,7 @@ namespace DevExpress.XtraTreeList
                 var node = owner.NodeAt(e.RowIndex);
                 if (node == null) return;
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
-                if (node.HasChildren && owner.OptionsView.ShowButtons)
+                if (node.HasChildren)
                 {
                     var r = owner.ButtonRect(e.CellBounds, node);
                     e.Graphics.FillRectangle(Brushes.White, r);
@@ -866,7 +701,7 @@ namespace DevExpress.XtraTreeList
             {
                 base.OnColumnHeaderMouseClick(e);
                 var col = owner.ColumnAt(e.ColumnIndex);
-                if (col == null || e.Button != MouseButtons.Left || !col.OptionsColumn.AllowSort) return;
+                if (col == null || e.Button != MouseButtons.Left) return;
                 foreach (var c in owner.Columns) if (c != col) c.SortOrder = SortOrder.None;
                 col.SortOrder = col.SortOrder == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
                 foreach (DataGridViewColumn dgc in Columns) dgc.HeaderCell.SortGlyphDirection = ((TreeListColumn)dgc.Tag).SortOrder;
@@ -964,19 +799,9 @@ namespace DevExpress.XtraTreeList
             var target = NodeAtScreen(e.X, e.Y);
             if (target == node || (target != null && target.HasAsParent(node))) return;
             var oldParent = node.ParentNode;
-            if (node.UnboundValues != null)
-            {
-                node.OwnerNodes.RemoveInternal(node);
-                node.ParentNode = target;
-                (target?.Nodes ?? nodes).Add(node);
-                RefreshRows();
-            }
-            else
-            {
-                node.SetValue(parentFieldName, target == null ? (object)DBNull.Value : GetFieldValue(target.Id, keyFieldName));
-                BuildNodes();
-                node = FindNodeByID(node.Id) ?? node;
-            }
+            node.SetValue(parentFieldName, target == null ? (object)DBNull.Value : GetFieldValue(target.Id, keyFieldName));
+            BuildNodes();
+            node = FindNodeByID(node.Id) ?? node;
             if (target != null) target.Expanded = true;
             FocusedNode = node;
             AfterDragNode?.Invoke(this, new AfterDragNodeEventArgs(node, oldParent));

@@ -27,15 +27,11 @@ namespace DevExpress.XtraTreeList.Columns
         int visibleIndex = -1, width = 50;
         SortOrder sortOrder;
 
-        public TreeList TreeList { get; internal set; }
+        internal TreeList TreeList { get; set; }
         public string Name { get; set; } = "";
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
-        public string CustomizationCaption { get; set; } = "";
-        public string ToolTip { get; set; } = "";
-        public string GetCaption() => caption.Length > 0 ? caption : fieldName;
-        public int AbsoluteIndex => TreeList == null ? -1 : TreeList.Columns.IndexOf(this);
-        public object Tag { get; set; }
+        internal string GetCaption() => caption.Length > 0 ? caption : fieldName;
         public bool Visible
         {
             get { return visible; }
@@ -52,22 +48,15 @@ namespace DevExpress.XtraTreeList.Columns
         }
         internal int RawVisibleIndex => visibleIndex;
         internal void SetVisibleIndex(int index) { visibleIndex = index; visible = index >= 0; }
-        public int Width { get { return width; } set { width = Math.Max(value, MinWidth); Changed(); } }
-        public int MinWidth { get; set; } = 20;
+        public int Width { get { return width; } set { width = value; Changed(); } }
         internal void SetWidthQuiet(int value) => width = value;
         public int VisibleWidth => visible ? width : 0;
         public SortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; TreeList?.RefreshRows(); } }
-        public int SortIndex { get; set; } = -1;
+        internal int SortIndex { get; set; } = -1;
         public Data.UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; } = "";
-        public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo Format { get; } = new FormatInfo();
-        public int ImageIndex { get; set; } = -1;
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public TreeListOptionsColumnFilter OptionsFilter { get; } = new TreeListOptionsColumnFilter();
-        public void BestFit() { }
         void Changed() { if (TreeList != null && !TreeList.IsLoading) TreeList.LayoutChanged(); }
         public override string ToString() => GetCaption();
     }
@@ -77,20 +66,12 @@ namespace DevExpress.XtraTreeList.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool FixedWidth { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool Printable { get; set; } = true;
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class TreeListOptionsColumnFilter
     {
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
     }
 
@@ -110,13 +91,7 @@ namespace DevExpress.XtraTreeList.Columns
             foreach (TreeListColumn c in List) if (c.Name == name) return c;
             return null;
         }
-        public TreeListColumn Add() => Add(new TreeListColumn());
-        public TreeListColumn Add(TreeListColumn column) { List.Add(column); return column; }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) List.Add(c); }
-        public TreeListColumn AddField(string fieldName) => Add(new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName });
-        public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public int IndexOf(TreeListColumn column) => List.IndexOf(column);
-        public void Remove(TreeListColumn column) => List.Remove(column);
         protected override void OnInsertComplete(int index, object value) { ((TreeListColumn)value).TreeList = owner; if (!owner.IsLoading) owner.LayoutChanged(); }
         protected override void OnRemoveComplete(int index, object value) { ((TreeListColumn)value).TreeList = null; owner.LayoutChanged(); }
         protected override void OnClearComplete() => owner.LayoutChanged();
@@ -128,8 +103,6 @@ namespace DevExpress.XtraTreeList.Nodes
 {
     public class TreeListNode
     {
-        internal object[] UnboundValues;
-        internal TreeListNodes OwnerNodes;
         bool expanded;
 
         internal TreeListNode(TreeList treeList, int id, TreeListNode parent)
@@ -142,17 +115,8 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Id { get; internal set; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; }
-        public TreeListNodes Owner => OwnerNodes;
         public bool HasChildren => Nodes.Count > 0;
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public object Tag { get; set; }
-        public bool Checked { get; set; }
-        public CheckState CheckState { get { return Checked ? CheckState.Checked : CheckState.Unchecked; } set { Checked = value == CheckState.Checked; } }
-        public bool Visible { get; set; } = true;
-        public int ImageIndex { get; set; } = -1;
-        public int SelectImageIndex { get; set; } = -1;
-        public int StateImageIndex { get; set; } = -1;
-        public bool Focused => TreeList.FocusedNode == this;
+        internal int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
         public bool Selected
         {
             get { return TreeList.IsNodeSelected(this); }
@@ -164,20 +128,12 @@ namespace DevExpress.XtraTreeList.Nodes
             set { if (expanded == value) return; expanded = value; TreeList.OnNodeExpandedChanged(this); }
         }
         internal void SetExpanded(bool value) => expanded = value;
-        public TreeListNode FirstNode => Nodes.FirstNode;
-        public TreeListNode LastNode => Nodes.LastNode;
-        public TreeListNode PrevNode => OwnerNodes == null || Index <= 0 ? null : OwnerNodes[Index - 1];
-        public TreeListNode NextNode => OwnerNodes == null || Index + 1 >= OwnerNodes.Count ? null : OwnerNodes[Index + 1];
-        public int Index => OwnerNodes?.IndexOf(this) ?? -1;
-        public TreeListNode RootNode => ParentNode == null ? this : ParentNode.RootNode;
 
         public bool HasAsParent(TreeListNode node)
         {
             for (var p = ParentNode; p != null; p = p.ParentNode) if (p == node) return true;
             return false;
         }
-        public void ExpandAll() { Expanded = true; foreach (var n in Nodes) n.ExpandAll(); }
-        public void CollapseAll() { Expanded = false; foreach (var n in Nodes) n.CollapseAll(); }
 
         /// <summary>The value of a column (a TreeListColumn, its field name, or its index).</summary>
         public object GetValue(object columnID) => TreeList.GetNodeValue(this, columnID);
@@ -189,21 +145,15 @@ namespace DevExpress.XtraTreeList.Nodes
     public class TreeListNodes : IEnumerable<TreeListNode>
     {
         readonly List<TreeListNode> items = new List<TreeListNode>();
-        internal TreeListNodes(TreeList treeList, TreeListNode parent) { TreeList = treeList; ParentNode = parent; }
-        public TreeList TreeList { get; }
-        public TreeListNode ParentNode { get; }
+        readonly TreeList treeList;
+        readonly TreeListNode parentNode;
+        internal TreeListNodes(TreeList treeList, TreeListNode parent) { this.treeList = treeList; parentNode = parent; }
         public int Count => items.Count;
         /// <summary>A child node; the negative index -100000 gives the tree's auto filter node.</summary>
-        public TreeListNode this[int index] => index < 0 && ParentNode == null ? TreeList.AutoFilterNode : items[index];
-        public TreeListNode FirstNode => items.Count > 0 ? items[0] : null;
-        public TreeListNode LastNode => items.Count > 0 ? items[items.Count - 1] : null;
-        public int IndexOf(TreeListNode node) => items.IndexOf(node);
-        internal void Add(TreeListNode node) { node.OwnerNodes = this; items.Add(node); }
+        public TreeListNode this[int index] => index < 0 && parentNode == null ? treeList.AutoFilterNode : items[index];
+        internal void Add(TreeListNode node) => items.Add(node);
         internal void Clear() => items.Clear();
         internal void Sort(Comparison<TreeListNode> cmp) => items.Sort(cmp);
-        public void Remove(TreeListNode node) { if (node != null) TreeList.DeleteNode(node); }
-        internal void RemoveInternal(TreeListNode node) => items.Remove(node);
-        public TreeListNode Add(object[] nodeData) => TreeList.AppendNode(nodeData, ParentNode);
         public IEnumerator<TreeListNode> GetEnumerator() => items.ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -216,23 +166,20 @@ namespace DevExpress.XtraTreeList.Nodes.Operations
     {
         public abstract void Execute(TreeListNode node);
         public virtual bool NeedsFullIteration => true;
-        public virtual bool CanContinueIteration(TreeListNode node) => true;
-        public virtual bool NeedsVisitChildren(TreeListNode node) => true;
-        public virtual void FinalizeOperation() { }
     }
 
     public class TreeListNodesIterator
     {
         readonly TreeList treeList;
         internal TreeListNodesIterator(TreeList treeList) { this.treeList = treeList; }
-        public void DoOperation(TreeListOperation operation) { DoLocalOperation(operation, treeList.Nodes); operation.FinalizeOperation(); }
+        public void DoOperation(TreeListOperation operation) => DoLocalOperation(operation, treeList.Nodes);
+        /// <summary>Runs the operation on the nodes and, for expanded ones (all unless NeedsFullIteration is false), on their children.</summary>
         public void DoLocalOperation(TreeListOperation operation, TreeListNodes nodes)
         {
             foreach (var n in nodes)
             {
-                if (!operation.CanContinueIteration(n)) return;
                 operation.Execute(n);
-                if (operation.NeedsVisitChildren(n) && (operation.NeedsFullIteration || n.Expanded)) DoLocalOperation(operation, n.Nodes);
+                if (operation.NeedsFullIteration || n.Expanded) DoLocalOperation(operation, n.Nodes);
             }
         }
     }

@@ -53,8 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
             col.FillWeight = Math.Max(1, c.Width);
             col.Tag = c;
             col.SortMode = DataGridViewColumnSortMode.Programmatic;
-            col.ToolTipText = c.ToolTip;
-            col.Resizable = c.OptionsColumn.AllowSize && !c.OptionsColumn.FixedWidth ? DataGridViewTriState.True : DataGridViewTriState.False;
+            col.Resizable = c.OptionsColumn.FixedWidth ? DataGridViewTriState.False : DataGridViewTriState.True;
             var align = c.AppearanceCell.TextOptions.HAlignment;
             if (align == HorzAlignment.Default && col is DataGridViewTextBoxColumn && c.ColumnEdit == null && IsNumeric(type)) align = HorzAlignment.Far;
             col.DefaultCellStyle.Alignment = ToAlignment(align);
@@ -243,12 +242,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var cell = GridControl.Grid.CurrentCell;
             if (cell == null) return;
             var col = ColumnAt(cell.ColumnIndex);
-            if (col != null && col != focusedColumn)
-            {
-                var prev = focusedColumn;
-                focusedColumn = col;
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, col));
-            }
+            if (col != null) focusedColumn = col;
             SetFocusedRow(HandleAt(cell.RowIndex), false);
         }
 
@@ -277,7 +271,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnGridColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
             var col = ColumnAt(e.ColumnIndex);
-            if (col == null || e.Button != MouseButtons.Left || !AllowSortColumn(col)) return;
+            if (col == null || e.Button != MouseButtons.Left) return;
             var order = col.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             BeginSort();
             if ((Control.ModifierKeys & Keys.Control) != 0) order = ColumnSortOrder.None;
@@ -287,7 +281,6 @@ namespace DevExpress.XtraGrid.Views.Base
             EndSort();
         }
 
-        internal virtual bool AllowSortColumn(GridColumn column) => column.OptionsColumn.AllowSort != DefaultBoolean.False;
 
         internal void OnGridColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
@@ -306,11 +299,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncLock > 0) return;
             foreach (DataGridViewColumn dgc in GridControl.Grid.Columns) ((GridColumn)dgc.Tag).SetVisibleIndex(dgc.DisplayIndex);
-        }
-
-        internal void OnGridSelectionChanged()
-        {
-            if (syncLock == 0) RaiseSelectionChanged();
         }
 
         internal void OnGridCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -426,7 +414,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override TableData GetTableData()
         {
             var cols = VisibleColumns.ToList();
-            var data = new TableData { Title = ViewCaption };
+            var data = new TableData();
             data.Headers.AddRange(cols.Select(c => c.GetCaption()));
             for (int h = 0; h < rows.Count; h++)
             {

@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid.Views.Base
         int focusedRowHandle = GridControl.InvalidRowHandle;
         GridColumn focusedColumn;
         string activeFilterString = "", findFilterText = "";
-        bool activeFilterEnabled = true;
         int sortLock, syncLock;
         bool dataDirty;
         object boundSource;
@@ -72,24 +71,20 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual ColumnViewOptionsFilter CreateOptionsFilter() => new ColumnViewOptionsFilter();
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged, CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CustomColumnSortEventHandler CustomColumnSort;
-        public event EventHandler ColumnFilterChanged, SelectionChangedSimple, ShownEditor, HiddenEditor, ColumnChanged, DataManagerReset;
-        public event SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler ColumnFilterChanged, ShownEditor;
         public event CancelEventHandler ShowingEditor;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event ValidateRowEventHandler ValidateRow;
         public event RowObjectEventHandler RowUpdated;
-        public event InitNewRowEventHandler InitNewRow;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
         // ---------------- data ----------------
 
         internal IList List => list;
-        public override object DataSource => list;
         public override int RowCount => rows.Count;
         public int DataRowCount => rows.Count;
         public int SelectedRowsCount => GetSelectedRows().Length;
@@ -132,7 +127,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public override void PopulateColumns()
+        internal void PopulateColumns()
         {
             if (props == null && GridControl != null) props = ListBindingHelper.GetListItemProperties(GridControl.GetDataList());
             if (props == null) return;
@@ -147,11 +142,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             EndUpdate();
         }
-        public void PopulateColumns(object dataSource) => PopulateColumns();
 
         public override void RefreshData() => RebuildRows(true);
-        public void RefreshRow(int rowHandle) => InvalidateRows();
-        public void InvalidateRow(int rowHandle) => InvalidateRows();
         public void InvalidateRowCell(int rowHandle, GridColumn column) => InvalidateRows();
         public void RefreshRowCell(int rowHandle, GridColumn column) => InvalidateRows();
         public override void LayoutChanged()
@@ -160,7 +152,6 @@ namespace DevExpress.XtraGrid.Views.Base
             NormalizeVisibleIndexes();
             SyncGridColumns();
             RebuildRows(true);
-            RaiseLayout();
         }
 
         internal void InvalidateRows() { if (IsMainView) GridControl.Grid.Invalidate(); GridControl?.Footer.Invalidate(); }
@@ -219,7 +210,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var parts = new List<Func<Func<string, object>, object>>();
             foreach (GridColumn c in Columns)
                 if (!c.FilterInfo.IsEmpty) AddFilter(parts, c.FilterInfo.FilterString);
-            if (activeFilterEnabled && activeFilterString.Length > 0) AddFilter(parts, activeFilterString);
+            if (activeFilterString.Length > 0) AddFilter(parts, activeFilterString);
             var find = findFilterText.Trim();
             if (parts.Count == 0 && find.Length == 0) return null;
             var findCols = VisibleColumns.ToList();
@@ -295,19 +286,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public virtual bool IsGroupRow(int rowHandle) => false;
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public bool IsFilterRow(int rowHandle) => rowHandle == GridControl.AutoFilterRowHandle;
-        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1;
+        internal int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1;
         public int GetRowHandle(int dataSourceIndex)
         {
             int h = rows.IndexOf(dataSourceIndex);
             return h >= 0 ? h : GridControl.InvalidRowHandle;
         }
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
-        public int GetVisibleRowHandle(int visibleIndex) => IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
-        public int GetNextVisibleRow(int rowVisibleIndex) => rowVisibleIndex + 1 < rows.Count ? rowVisibleIndex + 1 : GridControl.InvalidRowHandle;
-        public int GetPrevVisibleRow(int rowVisibleIndex) => rowVisibleIndex > 0 ? rowVisibleIndex - 1 : GridControl.InvalidRowHandle;
 
         public object GetRow(int rowHandle)
         {
@@ -346,24 +330,15 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (focusedColumn == value) return;
-                var prev = focusedColumn;
                 focusedColumn = value;
                 SyncGridCurrentCell();
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
             }
         }
 
-        public object FocusedValue => GetRowCellValue(focusedRowHandle, FocusedColumn);
-        public object GetFocusedValue() => FocusedValue;
+        public object GetFocusedValue() => GetRowCellValue(focusedRowHandle, FocusedColumn);
         public string GetFocusedDisplayText() => GetRowCellDisplayText(focusedRowHandle, FocusedColumn);
 
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = rows.Count - 1;
         public void MoveNext() { if (focusedRowHandle + 1 < rows.Count) FocusedRowHandle = focusedRowHandle + 1; }
-        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, Math.Min(rows.Count - 1, focusedRowHandle + delta));
-        public bool IsFirstRow => focusedRowHandle == 0;
-        public bool IsLastRow => focusedRowHandle == rows.Count - 1;
 
         /// <summary>The handle of the first row whose data row/object is the given one.</summary>
         public int FindRow(object row)
@@ -481,8 +456,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => GetListSourceDisplayText(GetDataSourceRowIndex(rowHandle), column, rowHandle);
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focusedRowHandle, fieldName);
 
         internal string GetListSourceDisplayText(int listIndex, GridColumn column, int rowHandle = GridControl.InvalidRowHandle)
         {
@@ -538,7 +511,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName), value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focusedRowHandle, fieldName, value);
-        public void SetFocusedValue(object value) => SetRowCellValue(focusedRowHandle, FocusedColumn, value);
 
         internal static object ConvertTo(object value, Type type)
         {
@@ -553,16 +525,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             catch (Exception) { return value; }
         }
-
-        /// <summary>Commits a pending edit of the focused row's data object.</summary>
-        public bool UpdateCurrentRow()
-        {
-            CloseEditor();
-            if (GetFocusedRow() is IEditableObject eo) eo.EndEdit();
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(focusedRowHandle, GetFocusedRow()));
-            return true;
-        }
-        public void CancelUpdateCurrentRow() { if (GetFocusedRow() is IEditableObject eo) eo.CancelEdit(); }
 
         public void DeleteRow(int rowHandle)
         {
@@ -585,21 +547,6 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { syncLock--; }
             RebuildRows(true);
         }
-        public void AddNewRow()
-        {
-            if (bindingList != null && bindingList.AllowNew)
-            {
-                var item = bindingList.AddNew();
-                if (item is IEditableObject eo) eo.EndEdit();
-                int h = GetRowHandle(list.IndexOf(item));
-                if (h >= 0)
-                {
-                    FocusedRowHandle = h;
-                    InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
-                }
-            }
-        }
-
         // ---------------- selection ----------------
 
         public int[] GetSelectedRows()
@@ -616,7 +563,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             return selection.OrderBy(h => h).ToArray();
         }
-        public bool IsRowSelected(int rowHandle) => Array.IndexOf(GetSelectedRows(), rowHandle) >= 0;
         public void SelectRow(int rowHandle) => SetRowSelected(rowHandle, true);
         public void UnselectRow(int rowHandle) => SetRowSelected(rowHandle, false);
         public void SelectRows(int startRowHandle, int endRowHandle)
@@ -629,24 +575,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (selected) selection.Add(rowHandle); else selection.Remove(rowHandle);
             if (IsMainView && GridControl.Grid.Columns.Count > 0)
                 GridControl.Grid.Rows[rowHandle + FilterRowOffset].Selected = selected;
-            RaiseSelectionChanged();
         }
         public void ClearSelection()
         {
             selection.Clear();
             if (IsMainView) GridControl.Grid.ClearSelection();
-            RaiseSelectionChanged();
         }
         public void SelectAll()
         {
             for (int h = 0; h < rows.Count; h++) selection.Add(h);
             if (IsMainView && OptionsSelection.MultiSelect) GridControl.Grid.SelectAll();
-            RaiseSelectionChanged();
-        }
-        internal void RaiseSelectionChanged()
-        {
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
-            SelectionChangedSimple?.Invoke(this, EventArgs.Empty);
         }
 
         // ---------------- filter ----------------
@@ -656,17 +594,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return activeFilterString; }
             set { activeFilterString = value ?? ""; OnFilterChanged(); }
         }
-        public bool ActiveFilterEnabled
-        {
-            get { return activeFilterEnabled; }
-            set { activeFilterEnabled = value; OnFilterChanged(); }
-        }
-        public CriteriaOperator ActiveFilterCriteria
-        {
-            get { return CriteriaOperator.Parse(ActiveFilter.Expression); }
-            set { ActiveFilterString = value?.ToString() ?? ""; }
-        }
-        public string FilterPanelText => ActiveFilter.Expression;
         public void ClearColumnsFilter()
         {
             sortLock++;
@@ -674,11 +601,6 @@ namespace DevExpress.XtraGrid.Views.Base
             activeFilterString = "";
             sortLock--;
             OnFilterChanged();
-        }
-        public string FindFilterText
-        {
-            get { return findFilterText; }
-            set { ApplyFindFilter(value); }
         }
         public void ApplyFindFilter(string text)
         {
@@ -688,7 +610,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void ShowFindPanel() { OptionsFind.Visible = true; ApplyOptions(); GridControl?.FindBox.Focus(); }
         public void HideFindPanel() { OptionsFind.Visible = false; ApplyFindFilter(""); ApplyOptions(); }
-        public bool IsFindPanelVisible => OptionsFind.Visible || OptionsFind.AlwaysVisible;
 
         internal void OnFilterChanged()
         {
@@ -701,20 +622,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void BeginSort() => sortLock++;
         public void EndSort() { if (sortLock > 0 && --sortLock == 0) OnSortChanged(); }
-        public void ClearSorting() => SortInfo.Clear();
         internal void OnSortChanged()
         {
             if (sortLock > 0) return;
             RebuildRows(true);
             UpdateSortGlyphs();
         }
-        public GridColumnReadOnlyCollection SortedColumns => new GridColumnReadOnlyCollection(SortInfo.Select(s => s.Column).ToList());
 
         // ---------------- columns ----------------
 
         public GridColumnReadOnlyCollection VisibleColumns
             => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible).OrderBy(c => c.RawVisibleIndex).ToList());
-        public GridColumn GetVisibleColumn(int visibleIndex) => visibleIndex >= 0 && visibleIndex < VisibleColumns.Count ? VisibleColumns[visibleIndex] : null;
 
         internal void SetColumnVisible(GridColumn column, bool visible)
         {
@@ -748,7 +666,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public virtual void BestFitColumns() { if (IsMainView) GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
-        public void BestFitColumns(bool onlyVisibleRows) => BestFitColumns();
         internal void BestFitColumn(GridColumn column)
         {
             if (!IsMainView) return;
@@ -763,13 +680,6 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn editorColumn;
 
         public override BaseEdit ActiveEditor => activeEditor;
-        public bool IsEditing => activeEditor != null || (IsMainView && GridControl.Grid.IsCurrentCellInEditMode);
-        public object EditingValue
-        {
-            get { return activeEditor != null ? activeEditor.EditValue : IsMainView ? GridControl.Grid.EditingControl?.Text : null; }
-            set { if (activeEditor != null) activeEditor.EditValue = value; }
-        }
-
         internal bool CanEdit(GridColumn column)
         {
             if (column == null || !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly)
@@ -824,7 +734,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
-        public void HideEditor()
+        internal void HideEditor()
         {
             if (activeEditor != null)
             {
@@ -832,7 +742,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 activeEditor = null;
                 edit.Parent?.Controls.Remove(edit);
                 edit.Dispose();
-                HiddenEditor?.Invoke(this, EventArgs.Empty);
             }
             else if (IsMainView && GridControl.Grid.IsCurrentCellInEditMode) GridControl.Grid.CancelEdit();
         }
@@ -848,7 +757,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (PostEditor()) HideEditor();
         }
 
-        public bool PostEditor()
+        internal bool PostEditor()
         {
             if (activeEditor == null)
             {

@@ -20,16 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn)
-        {
-            PrevFocusedColumn = prevFocusedColumn; FocusedColumn = focusedColumn;
-        }
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
     public class CellValueChangedEventArgs : EventArgs
     {
@@ -57,8 +47,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public int GroupRowHandle => 0;
-        public bool IsForGroupRow => false;
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -72,7 +60,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
         public object Row { get; }
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -111,32 +98,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public bool Handled { get; set; }
         public object Cell { get; internal set; }
-        public void DefaultDraw() { }
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
     public class RowObjectCustomDrawEventArgs : EventArgs
     {
-        public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle)
-        {
-            Graphics = graphics; Bounds = bounds; Appearance = appearance; RowHandle = rowHandle;
-        }
+        public RowObjectCustomDrawEventArgs(Graphics graphics, Rectangle bounds) { Graphics = graphics; Bounds = bounds; }
         public Graphics Graphics { get; }
         public Rectangle Bounds { get; }
-        public AppearanceObject Appearance { get; }
-        public int RowHandle { get; }
         public bool Handled { get; set; }
-        public object Info { get; internal set; }
     }
     public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
 
-    public class SelectionChangedEventArgs : EventArgs
-    {
-        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
-        public CollectionChangeAction Action { get; }
-        public int ControllerRow { get; }
-    }
-    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
     public class ValidateRowEventArgs : EventArgs
     {
@@ -156,68 +129,36 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 
-    public class InitNewRowEventArgs : EventArgs
-    {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-    }
-    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-
-    public enum GridRowCellState { Default = 0, Focused = 1, Selected = 2, GridFocused = 4, Dirty = 8, Hot = 16, Pressed = 32 }
 
     public class RowStyleEventArgs : EventArgs
     {
-        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance, GridRowCellState state) { RowHandle = rowHandle; Appearance = appearance; State = state; }
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
         public int RowHandle { get; }
         public AppearanceObject Appearance { get; }
-        public GridRowCellState State { get; }
         public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, GridRowCellState state, AppearanceObject appearance, object cellValue)
-        {
-            RowHandle = rowHandle; Column = column; State = state; Appearance = appearance; CellValue = cellValue;
-        }
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public GridRowCellState State { get; }
         public AppearanceObject Appearance { get; }
-        public object CellValue { get; }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class RowClickEventArgs : MouseEventArgs
     {
-        public RowClickEventArgs(MouseEventArgs e, int rowHandle, GridHitInfo hitInfo) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
-        {
-            RowHandle = rowHandle; HitInfo = hitInfo;
-        }
+        public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public GridHitInfo HitInfo { get; }
-        public bool Handled { get; set; }
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
-    public class RowCellClickEventArgs : MouseEventArgs
-    {
-        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column, object cellValue) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
-        {
-            RowHandle = rowHandle; Column = column; CellValue = cellValue;
-        }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; }
-        public bool Handled { get; set; }
-    }
-    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
@@ -230,15 +171,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowIndicatorCustomDrawEventArgs : EventArgs
     {
-        public RowIndicatorCustomDrawEventArgs(Graphics graphics, Rectangle bounds, int rowHandle, IndicatorObjectInfoArgs info)
-        {
-            Graphics = graphics; Bounds = bounds; RowHandle = rowHandle; Info = info;
-        }
-        public Graphics Graphics { get; }
-        public Rectangle Bounds { get; }
+        public RowIndicatorCustomDrawEventArgs(int rowHandle, ViewInfo.IndicatorObjectInfoArgs info) { RowHandle = rowHandle; Info = info; }
         public int RowHandle { get; }
-        public IndicatorObjectInfoArgs Info { get; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public ViewInfo.IndicatorObjectInfoArgs Info { get; }
         public bool Handled { get; set; }
     }
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
@@ -270,20 +205,5 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void MasterRowGetChildListEventHandler(object sender, MasterRowGetChildListEventArgs e);
 
-    public class MasterRowGetRelationNameEventArgs : EventArgs
-    {
-        public MasterRowGetRelationNameEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
-        public int RowHandle { get; }
-        public int RelationIndex { get; }
-        public string RelationName { get; set; } = "";
-    }
-    public delegate void MasterRowGetRelationNameEventHandler(object sender, MasterRowGetRelationNameEventArgs e);
 
-    public class MasterRowGetRelationCountEventArgs : EventArgs
-    {
-        public MasterRowGetRelationCountEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; }
-        public int RelationCount { get; set; }
-    }
-    public delegate void MasterRowGetRelationCountEventHandler(object sender, MasterRowGetRelationCountEventArgs e);
 }

@@ -112,8 +112,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         internal override void RaiseRowCountChanged() => RowCountChanged?.Invoke(this, EventArgs.Empty);
 
-        internal override bool AllowSortColumn(GridColumn column)
-            => column.OptionsColumn.AllowSort != DefaultBoolean.False;
         internal override void RaiseColumnWidthChanged(GridColumn column) => ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(column));
 
 
@@ -190,7 +188,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case AutoFilterCondition.LessOrEqual: expr = field + " <= '" + q + "'"; break;
                 default: expr = type == typeof(DateTime) ? "GetDate(" + field + ") = '" + q + "'" : field + " = '" + q + "'"; break;
             }
-            column.FilterInfo = new ColumnFilterInfo(ColumnFilterType.AutoFilter, text, expr, expr);
+            column.FilterInfo = new ColumnFilterInfo(ColumnFilterType.AutoFilter, text, expr);
         }
 
         // ---- summaries ----
@@ -227,16 +225,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case SummaryItemType.Count: return n;
                 case SummaryItemType.Custom:
                     {
-                        var start = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, CustomSummaryProcess.Start, true);
+                        var start = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, item, CustomSummaryProcess.Start);
                         CustomSummaryCalculate?.Invoke(this, start);
                         object total = start.TotalValue;
                         for (int h = 0; h < n && CustomSummaryCalculate != null; h++)
                         {
-                            var e = new CustomSummaryEventArgs(h, GetRowCellValue(h, fieldName), item, CustomSummaryProcess.Calculate, true) { TotalValue = total, Row = GetRow(h) };
+                            var e = new CustomSummaryEventArgs(h, item, CustomSummaryProcess.Calculate) { TotalValue = total };
                             CustomSummaryCalculate(this, e);
                             total = e.TotalValue;
                         }
-                        var fin = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, null, item, CustomSummaryProcess.Finalize, true) { TotalValue = total };
+                        var fin = new CustomSummaryEventArgs(GridControl.InvalidRowHandle, item, CustomSummaryProcess.Finalize) { TotalValue = total };
                         CustomSummaryCalculate?.Invoke(this, fin);
                         return fin.TotalValue;
                     }
@@ -281,7 +279,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool PaintFooter(Graphics g, Rectangle bounds)
         {
             if (CustomDrawFooter == null) return false;
-            var e = new RowObjectCustomDrawEventArgs(g, bounds, Appearance.FooterPanel, GridControl.InvalidRowHandle);
+            var e = new RowObjectCustomDrawEventArgs(g, bounds);
             CustomDrawFooter(this, e);
             return e.Handled;
         }
@@ -290,9 +288,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void FormatCell(int rowHandle, GridColumn column, AppearanceObject appearance)
         {
-            var state = rowHandle == FocusedRowHandle ? GridRowCellState.Focused : GridRowCellState.Default;
-            if (RowStyle != null) RowStyle(this, new RowStyleEventArgs(rowHandle, appearance, state));
-            if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, state, appearance, GetRowCellValue(rowHandle, column)));
+            RowStyle?.Invoke(this, new RowStyleEventArgs(rowHandle, appearance));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, appearance));
         }
 
         internal override void OnGridCellPainting(DataGridViewCellPaintingEventArgs e)
@@ -303,7 +300,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (CustomDrawRowIndicator == null || !IsValidRowHandle(h)) return;
                 var info = new IndicatorObjectInfoArgs { IsRowIndicator = true };
-                var ie = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.CellBounds, h, info);
+                var ie = new RowIndicatorCustomDrawEventArgs(h, info);
                 CustomDrawRowIndicator(this, ie);
                 if (ie.Handled) { e.Handled = true; return; }
                 if (!string.IsNullOrEmpty(info.DisplayText))
@@ -322,11 +319,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             int h = HandleAt(e.RowIndex);
             if (e.RowIndex < 0 || !IsValidRowHandle(h)) return;
-            var col = e.ColumnIndex >= 0 ? ColumnAt(e.ColumnIndex) : null;
             var r = GridControl.Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             var p = GridControl.PointToClient(GridControl.Grid.PointToScreen(new Point(r.X + e.X, r.Y + e.Y)));
             var mouse = new MouseEventArgs(e.Button, doubleClick ? 2 : 1, p.X, p.Y, 0);
-            RowClick?.Invoke(this, new RowClickEventArgs(mouse, h, CalcHitInfo(p)));
+            RowClick?.Invoke(this, new RowClickEventArgs(mouse, h));
         }
 
         internal override void OnGridKeyPress(KeyPressEventArgs e)
