@@ -32,7 +32,7 @@ namespace Tests
     public class WelvaVelAdatbazis : IDisposable
     {
         readonly Process server;
-        readonly string adatFajl = Path.Combine(Path.GetTempPath(), "welvavel-" + Guid.NewGuid().ToString("N") + ".sqlite");
+        readonly string adatMappa = Path.Combine(Path.GetTempPath(), "welvavel-" + Guid.NewGuid().ToString("N"));
         public readonly string Kapcsolat;
         public readonly long Szemely1, Szemely2, Mozgaskod, Muvelet;
 
@@ -44,8 +44,10 @@ namespace Tests
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
+            // The stand-in keeps the database named in the connection string in the data file of that name.
+            Directory.CreateDirectory(adatMappa);
             server = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\" --schema \"{3}\"",
-                Path.Combine(gyoker, "stubs", "SqlServer", "bin", "SqlServer.dll"), port, adatFajl, Path.Combine(gyoker, "db")))
+                Path.Combine(gyoker, "stubs", "SqlServer", "bin", "SqlServer.dll"), port, Path.Combine(adatMappa, "ProxerNet.sqlite"), Path.Combine(gyoker, "db")))
                 { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
             server.OutputDataReceived += (s, e) => { };
             server.ErrorDataReceived += (s, e) => { };
@@ -97,7 +99,7 @@ namespace Tests
         public void Dispose()
         {
             try { server.Kill(); server.WaitForExit(5000); } catch (Exception) { }
-            try { File.Delete(adatFajl); } catch (Exception) { }
+            try { Directory.Delete(adatMappa, true); } catch (Exception) { }
         }
     }
 
@@ -341,6 +343,8 @@ namespace Tests
             Assert.Equal(3, ((dsGyartas.FelhasznaloOnlineRow)online.Rows.Find(db.Szemely1)).ID_Statusz);
             Assert.Equal(4, ((dsGyartas.FelhasznaloOnlineRow)online.Rows.Find(db.Szemely2)).ID_Statusz);
 
+            foreach (string szuro in new[] { "bciMuszakbanNemlevok", "bciMuszakbanLevok", "bciGyartasonLevok" })
+                Mezo<BarCheckItem>(frm, szuro).Checked = false;
             Mezo<BarCheckItem>(frm, "bciSzunetenleveok").Checked = true;
             Hiv(frm, "szuresStatuszra");
             Assert.Equal("ID_Statusz = 4", Mezo<BindingSource>(frm, "bsFelhasznalokOnline").Filter);

@@ -15,6 +15,8 @@ namespace ObviVia.OsFormok
         protected DevExpress.Utils.DefaultToolTipController defaultToolTipController1;
         protected DevExpress.Utils.ToolTipController sugoKinezet;
         protected DevExpress.XtraBars.BarButtonItem bbiAlap;
+        // Only created here: derived designers (013) set its image; it is in no menu.
+        protected DevExpress.XtraBars.BarButtonItem bbiByColumn;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox ricbRestoreFromUser;
         protected DevExpress.XtraBars.BarSubItem bsiRestoreLayout;
         protected DevExpress.XtraBars.BarEditItem beiRestoreFromUser;
@@ -68,6 +70,7 @@ namespace ObviVia.OsFormok
             this.bbiKozvetlenExcelExport = new DevExpress.XtraBars.BarButtonItem();
             this.bbiBezar = new DevExpress.XtraBars.BarButtonItem();
             this.bbiAlap = new DevExpress.XtraBars.BarButtonItem();
+            this.bbiByColumn = new DevExpress.XtraBars.BarButtonItem();
             this.bsiRestoreLayout = new DevExpress.XtraBars.BarSubItem();
             this.bhiLayoutAktualis = new DevExpress.XtraBars.BarHeaderItem();
             this.beiDefaultSablon = new DevExpress.XtraBars.BarCheckItem();

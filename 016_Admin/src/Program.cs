@@ -27,7 +27,6 @@ using LandeLia;
 using System.Data.Entity;
 
 
-using pelravex.hibaHwlo;
 using TraceTool;
 using SolraLor;
 using WorktimeDAL.dsProxerNetTableAdapters;

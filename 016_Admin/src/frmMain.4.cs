@@ -7,7 +7,6 @@ using ObviVia.OsFormok;
 using MunkaReszletTableAdapters = WorktimeDAL.dsMunkaOraAdatTableAdapters.F_MunkaReszletTableAdapter;
 using SzelvedelemTableAdapters = WorktimeDAL.dsSzerviztervTableAdapters.F_SzelvedelemTableAdapter;
 using SzerviztervTableAdapters = WorktimeDAL.dsSzerviztervTableAdapters.F_SzerviztervTableAdapter;
-using LumenWorks.Framework.IO.Csv;
 using QuataVia;
 using DevExpress.XtraGrid.Views.Base;
 using AlreFen;

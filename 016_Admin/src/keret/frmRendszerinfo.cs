@@ -17,9 +17,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using LandeLia;
-using SolraLor.DB;
-using SolraLor.Form;
-using Worktime.Report;
 using WorktimeDAL;
 
 namespace Admin.keret

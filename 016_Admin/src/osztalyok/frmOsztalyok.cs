@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraBars;
-using Admin.munkarendek;
 using SolraLor;
 using ObviVia.OsFormok;
 using DevExpress.XtraPrinting;

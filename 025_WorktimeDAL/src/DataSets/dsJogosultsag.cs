@@ -373,16 +373,26 @@ namespace WorktimeDAL.dsJogosultsagTableAdapters
 
     public partial class felhasznaloicsoportjogaiTableAdapter : TableAdapterBase
     {
+        protected override string DbTable { get { return "felhasznaloicsoportjogai"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "id_csoport", "id_jog" }; } }
         protected override string DataTableName { get { return "felhasznaloicsoportjogai"; } }
         private const string SelectSql = @"SELECT id, id_csoport, id_jog FROM felhasznaloicsoportjogai";
 
         public virtual int Fill(dsJogosultsag.felhasznaloicsoportjogaiDataTable dataTable, long id_csoport) { return FillTable(dataTable, SelectSql + @" WHERE id_csoport = @id_csoport", "id_csoport", id_csoport); }
+        public virtual int Update(dsJogosultsag.felhasznaloicsoportjogaiDataTable dataTable) { return UpdateTable(dataTable); }
     }
 
     public partial class felhasznaloicsoportokTableAdapter : TableAdapterBase
     {
+        protected override string DbTable { get { return "felhasznaloicsoportok"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "nev", "nev_en", "nev_sv", "Torolve" }; } }
         protected override string DataTableName { get { return "felhasznaloicsoportok"; } }
         public virtual int FillCulture(dsJogosultsag.felhasznaloicsoportokDataTable dataTable, string culture) { return FillTable(dataTable, @"SELECT id, nev, nev_en, nev_sv, Torolve, CASE WHEN @culture LIKE 'en%' AND nev_en IS NOT NULL AND nev_en <> '' THEN nev_en WHEN @culture LIKE 'sv%' AND nev_sv IS NOT NULL AND nev_sv <> '' THEN nev_sv ELSE nev END AS nev_loc FROM felhasznaloicsoportok WHERE Torolve = 0 OR Torolve IS NULL ORDER BY nev", "culture", culture); }
+        public virtual int Update(dsJogosultsag.felhasznaloicsoportokDataTable dataTable) { return UpdateTable(dataTable); }
     }
 
     public partial class FelhasznalokTableAdapter : TableAdapterBase

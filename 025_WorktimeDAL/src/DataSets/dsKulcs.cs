@@ -687,10 +687,10 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("EredmenyKod", typeof(string));
+                Col("EredmenyKod", typeof(int));
                 Col("StatuszKod", typeof(int));
-                Col("Felveve", typeof(string));
-                Col("Kuldes", typeof(string));
+                Col("Felveve", typeof(DateTime));
+                Col("Kuldes", typeof(DateTime));
                 Col("Szoveg", typeof(string));
                 Col("Telszamok", typeof(string));
                 Col("Tema", typeof(string));
@@ -711,12 +711,12 @@ namespace WorktimeDAL
             internal SMSKuldesEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public string EredmenyKod { get { return Get<string>("EredmenyKod"); } set { Set("EredmenyKod", value); } }
+            public int EredmenyKod { get { return Get<int>("EredmenyKod"); } set { Set("EredmenyKod", value); } }
             public bool IsEredmenyKodNull() { return IsNull("EredmenyKod"); }
             public int StatuszKod { get { return Get<int>("StatuszKod"); } set { Set("StatuszKod", value); } }
             public bool IsStatuszKodNull() { return IsNull("StatuszKod"); }
-            public string Felveve { get { return Get<string>("Felveve"); } set { Set("Felveve", value); } }
-            public string Kuldes { get { return Get<string>("Kuldes"); } set { Set("Kuldes", value); } }
+            public DateTime Felveve { get { return Get<DateTime>("Felveve"); } set { Set("Felveve", value); } }
+            public DateTime Kuldes { get { return Get<DateTime>("Kuldes"); } set { Set("Kuldes", value); } }
             public string Szoveg { get { return Get<string>("Szoveg"); } set { Set("Szoveg", value); } }
             public string Telszamok { get { return Get<string>("Telszamok"); } set { Set("Telszamok", value); } }
             public string Tema { get { return Get<string>("Tema"); } set { Set("Tema", value); } }

@@ -353,4 +353,17 @@ namespace WorktimeDAL.dsKulcsFoglalasokTableAdapters
         public virtual int FillBySzemely(dsKulcsFoglalasok.KF_SzemelyKulcsfoglalasokLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
 
+    public partial class KF_Eljarasok : TableAdapterBase
+    {
+        public virtual int kulcsFoglal(long? id_kulcs, long? id_szemely, DateTime? kezdet, DateTime? veg, ref bool? AccessDenied, ref bool? IntervalError, ref long? newReservationID)
+        {
+            object[] o = new object[3];
+            int r = Proc("kulcsFoglal", new[] { "AccessDenied", "IntervalError", "newReservationID" }, o, "id_kulcs", id_kulcs, "id_szemely", id_szemely, "kezdet", kezdet, "veg", veg, "AccessDenied", (object)AccessDenied ?? default(bool), "IntervalError", (object)IntervalError ?? default(bool), "newReservationID", (object)newReservationID ?? default(long));
+            AccessDenied = (bool?)o[0];
+            IntervalError = (bool?)o[1];
+            newReservationID = (long?)o[2];
+            return r;
+        }
+    }
+
 }

@@ -1089,7 +1089,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         public virtual int UjVirtualisJeladoSzemelynek(long id_szemely, ref long? id_jelado)
         {
             object[] o = new object[1];
-            int r = Proc("UjVirtualisJeladoSzemelynek", new[] { "id_jelado" }, o, "id_szemely", id_szemely, "id_jelado", id_jelado);
+            int r = Proc("UjVirtualisJeladoSzemelynek", new[] { "id_jelado" }, o, "id_szemely", id_szemely, "id_jelado", (object)id_jelado ?? default(long));
             id_jelado = (long?)o[0];
             return r;
         }
@@ -1296,7 +1296,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         public virtual int webUserGeneral(string mtsz, long id_szemely, bool kapcsolja_is, ref long? id_felhasznalo)
         {
             object[] o = new object[1];
-            int r = Proc("webUserGeneral", new[] { "id_felhasznalo" }, o, "mtsz", mtsz, "id_szemely", id_szemely, "kapcsolja_is", kapcsolja_is, "id_felhasznalo", id_felhasznalo);
+            int r = Proc("webUserGeneral", new[] { "id_felhasznalo" }, o, "mtsz", mtsz, "id_szemely", id_szemely, "kapcsolja_is", kapcsolja_is, "id_felhasznalo", (object)id_felhasznalo ?? default(long));
             id_felhasznalo = (long?)o[0];
             return r;
         }

@@ -24,6 +24,11 @@ namespace WorktimeDAL
         }
 
         public long ID { get; set; }
+        public string Cim { get; set; }
+        public string Iranyitoszam { get; set; }
+        public string Tel1 { get; set; }
+        public string Tel2 { get; set; }
+        public string Megjegyzes { get; set; }
         public DateTime? SzuletesiDatum { get; set; }
         public string Nev { get; set; }
         public string Torzsszam { get; set; }

@@ -201,6 +201,7 @@ namespace Microsoft.Office.Interop.Excel
                 return;
             }
             StringBuilder sb = new StringBuilder();
+            Sheet.Calculate();
             ExcelAddressBase dim = Sheet.Dimension;
             if (dim != null)
             {
@@ -252,9 +253,15 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        /// <summary>A formula cell gives its calculated value, as in Excel.</summary>
         internal object Value
         {
-            get { return sheet.Sheet.Cells[Row, Column].Value; }
+            get
+            {
+                ExcelRange cell = sheet.Sheet.Cells[Row, Column];
+                if (!string.IsNullOrEmpty(cell.Formula)) cell.Calculate();
+                return cell.Value;
+            }
         }
 
         /// <summary>Without a destination the range goes to the clipboard, for a following Insert.</summary>

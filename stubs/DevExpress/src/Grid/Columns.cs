@@ -227,7 +227,6 @@ namespace DevExpress.XtraGrid.Columns
             foreach (GridColumn c in List) if (c.Name == name) return c;
             return null;
         }
-        public virtual GridColumn Add() => Add(new GridColumn());
         public GridColumn Add(GridColumn column) { List.Add(column); return column; }
         public void AddRange(GridColumn[] columns)
         {

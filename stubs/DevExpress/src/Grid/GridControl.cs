@@ -39,7 +39,7 @@ namespace DevExpress.XtraGrid
             FindPanel = new Panel { Dock = DockStyle.Top, Height = FindBox.PreferredHeight + 6, Padding = new Padding(3), Visible = false };
             FindPanel.Controls.Add(FindBox);
             FindBox.TextChanged += (s, e) => (MainView as ColumnView)?.ApplyFindFilter(FindBox.Text);
-            FindBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) FindBox.Text = ""; };
+            FindBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) (MainView as ColumnView)?.HideFindPanel(); };
             Footer = new FooterPanel(this) { Dock = DockStyle.Bottom, Height = Font.Height + 8, Visible = false };
             Controls.Add(Grid);
             Controls.Add(FindPanel);
@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
-                if (ReferenceEquals(dataSource, value)) { RefreshDataSource(); return; }
+                if (ReferenceEquals(dataSource, value)) { (mainView as ColumnView)?.Rebind(); return; }
                 if (dataSource is BindingSource oldBs) oldBs.DataSourceChanged -= BindingSource_DataSourceChanged;
                 dataSource = value;
                 if (value is BindingSource bs) bs.DataSourceChanged += BindingSource_DataSourceChanged;
@@ -112,7 +112,6 @@ namespace DevExpress.XtraGrid
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool IsFocused => ContainsFocus;
         internal bool IsLoading => initCount > 0;
 
@@ -121,7 +120,6 @@ namespace DevExpress.XtraGrid
         {
             if (initCount > 0 && --initCount == 0) mainView?.OnLoaded();
         }
-        public void RefreshDataSource() => (mainView as ColumnView)?.Rebind();
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Grid.Focus(); }
 
@@ -307,12 +305,6 @@ namespace DevExpress.XtraGrid
     public class GridLevelNodeCollection : Collection<GridLevelNode>
     {
         public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
-        public GridLevelNode Add(string relationName, BaseView template)
-        {
-            var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template };
-            Add(n);
-            return n;
-        }
     }
 
     /// <summary>The data navigator of a GridControl: holds its settings (it is not shown).</summary>

@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public object Tag { get; set; }
+        public bool Enabled { get; set; } = true;
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
         public bool AllowFocused { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
@@ -35,6 +36,7 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>The editor that uses this item now (its own editor, or the cell editor created last).</summary>
         public BaseEdit OwnerEdit { get; internal set; }
+        public bool IsLoading => initCount > 0;
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -42,6 +44,8 @@ namespace DevExpress.XtraEditors.Repository
         public event ConvertEditValueEventHandler ParseEditValue;
         public event EventHandler Click;
         public event EventHandler DoubleClick;
+
+        public virtual string EditorTypeName => "TextEdit";
 
         /// <summary>Makes an editor that works with this item (used for cell editors).</summary>
         public virtual BaseEdit CreateEditor()
@@ -74,6 +78,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (initCount > 0) initCount--; if (initCount == 0) OnPropertiesChanged(); }
+        public void BeginUpdate() => BeginInit();
+        public void EndUpdate() => EndInit();
 
         protected internal void OnPropertiesChanged()
         {
@@ -104,6 +110,19 @@ namespace DevExpress.XtraEditors.Repository
     {
         public void AddRange(RepositoryItem[] items) => base.AddRange(items);
         public new RepositoryItem Add(RepositoryItem item) { base.Add(item); return item; }
+        public RepositoryItem Add(string editorName)
+        {
+            var item = editorName == "CheckEdit" ? new RepositoryItemCheckEdit() : (RepositoryItem)new RepositoryItemTextEdit();
+            Add(item);
+            return item;
+        }
+    }
+
+    public class PersistentRepository : Component
+    {
+        public PersistentRepository() { }
+        public PersistentRepository(IContainer container) { container?.Add(this); }
+        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
     }
 
     public enum ExportMode { Default, Value, DisplayText }

@@ -33,6 +33,7 @@ namespace DevExpress.XtraTreeList
         List<TreeListNode> rows = new List<TreeListNode>();
         readonly Dictionary<TreeListColumn, string> filterTexts = new Dictionary<TreeListColumn, string>();
         readonly HashSet<TreeListNode> selected = new HashSet<TreeListNode>();
+        readonly Dictionary<string, Func<Func<string, object>, object>> expressions = new Dictionary<string, Func<Func<string, object>, object>>();
         TreeListNode focusedNode, dragNode;
         TreeListColumn focusedColumn;
         int initCount, updateCount, unboundLoad, syncLock, filterRowOffset;
@@ -227,6 +228,15 @@ namespace DevExpress.XtraTreeList
             }
             var col = ToColumn(columnID);
             if (col == null) return GetFieldValue(node.Id, columnID as string);
+            if (col.UnboundExpression.Length > 0)
+            {
+                try
+                {
+                    if (!expressions.TryGetValue(col.UnboundExpression, out var f)) expressions[col.UnboundExpression] = f = CriteriaEvaluator.Compile(col.UnboundExpression);
+                    return f(name => GetNodeValue(node, name));
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { return null; }
+            }
             if (col.UnboundType != Data.UnboundColumnType.Bound && CustomUnboundColumnData != null)
             {
                 var e = new TreeListCustomColumnDataEventArgs(col, node, null, true, list?[node.Id]);
@@ -516,8 +526,7 @@ namespace DevExpress.XtraTreeList
         {
             var gp = grid.PointToClient(PointToScreen(pt));
             var ht = grid.HitTest(gp.X, gp.Y);
-            var info = new TreeListHitInfo { MousePoint = pt };
-            info.Column = ColumnAt(ht.ColumnIndex);
+            var info = new TreeListHitInfo();
             if (ht.Type == DataGridViewHitTestType.Cell)
             {
                 if (ht.RowIndex < filterRowOffset) info.HitInfoType = HitInfoType.AutoFilterRow;
@@ -785,7 +794,7 @@ namespace DevExpress.XtraTreeList
             var node = e.Data.GetData(typeof(TreeListNode)) as TreeListNode;
             if (node == null || node.TreeList != this || OptionsDragAndDrop.DragNodesMode == DragNodesMode.None) return;
             var target = NodeAtScreen(e.X, e.Y);
-            var args = new CalcNodeDragImageIndexEventArgs(target, 0, grid.PointToClient(new Point(e.X, e.Y)), e);
+            var args = new CalcNodeDragImageIndexEventArgs(target);
             CalcNodeDragImageIndex?.Invoke(this, args);
             e.Effect = target == node || (target != null && target.HasAsParent(node)) ? DragDropEffects.None : DragDropEffects.Move;
         }
@@ -798,13 +807,12 @@ namespace DevExpress.XtraTreeList
             if (node == null || node.TreeList != this || OptionsDragAndDrop.DragNodesMode == DragNodesMode.None) return;
             var target = NodeAtScreen(e.X, e.Y);
             if (target == node || (target != null && target.HasAsParent(node))) return;
-            var oldParent = node.ParentNode;
             node.SetValue(parentFieldName, target == null ? (object)DBNull.Value : GetFieldValue(target.Id, keyFieldName));
             BuildNodes();
             node = FindNodeByID(node.Id) ?? node;
             if (target != null) target.Expanded = true;
             FocusedNode = node;
-            AfterDragNode?.Invoke(this, new AfterDragNodeEventArgs(node, oldParent));
+            AfterDragNode?.Invoke(this, new AfterDragNodeEventArgs(node));
         }
     }
 }

@@ -54,6 +54,7 @@ namespace DevExpress.XtraTreeList.Columns
         public SortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; TreeList?.RefreshRows(); } }
         internal int SortIndex { get; set; } = -1;
         public Data.UnboundColumnType UnboundType { get; set; }
+        public string UnboundExpression { get; set; } = "";
         public FormatInfo Format { get; } = new FormatInfo();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public TreeListOptionsColumnFilter OptionsFilter { get; } = new TreeListOptionsColumnFilter();
@@ -195,12 +196,7 @@ namespace DevExpress.XtraTreeList
     public class TreeListHitInfo
     {
         public TreeListNode Node { get; internal set; }
-        public TreeListColumn Column { get; internal set; }
         public HitInfoType HitInfoType { get; internal set; }
-        public Point MousePoint { get; internal set; }
-        public bool InRow => Node != null;
-        public bool InRowCell => HitInfoType == HitInfoType.Cell;
-        public bool InColumn => HitInfoType == HitInfoType.Column;
     }
 
     public class FocusedNodeChangedEventArgs : EventArgs
@@ -223,7 +219,6 @@ namespace DevExpress.XtraTreeList
         public CellValueChangedEventArgs(TreeListColumn column, TreeListNode node, object value) : base(node) { Column = column; Value = value; }
         public TreeListColumn Column { get; }
         public object Value { get; }
-        public object ChangedValue => Value;
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
@@ -252,20 +247,14 @@ namespace DevExpress.XtraTreeList
 
     public class AfterDragNodeEventArgs : NodeEventArgs
     {
-        public AfterDragNodeEventArgs(TreeListNode node, TreeListNode oldParent) : base(node) { OldParent = oldParent; }
-        public TreeListNode OldParent { get; }
+        public AfterDragNodeEventArgs(TreeListNode node) : base(node) { }
     }
     public delegate void AfterDragNodeEventHandler(object sender, AfterDragNodeEventArgs e);
 
     public class CalcNodeDragImageIndexEventArgs : NodeEventArgs
     {
-        public CalcNodeDragImageIndexEventArgs(TreeListNode node, int imageIndex, Point pt, DragEventArgs dragArgs) : base(node)
-        {
-            ImageIndex = imageIndex; PtClient = pt; DragArgs = dragArgs;
-        }
+        public CalcNodeDragImageIndexEventArgs(TreeListNode node) : base(node) { }
         public int ImageIndex { get; set; }
-        public Point PtClient { get; }
-        public DragEventArgs DragArgs { get; }
     }
     public delegate void CalcNodeDragImageIndexEventHandler(object sender, CalcNodeDragImageIndexEventArgs e);
 }

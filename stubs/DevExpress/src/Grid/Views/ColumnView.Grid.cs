@@ -343,7 +343,7 @@ namespace DevExpress.XtraGrid.Views.Base
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             var app = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor };
             string text = Convert.ToString(e.FormattedValue);
-            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, app, h, col, GetRowCellValue(h, col), text)
+            var args = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, app, h, col, text)
             {
                 Cell = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridCellInfo()
             };

@@ -64,7 +64,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsView OptionsView => optionsView ?? (optionsView = CreateOptionsView());
         public ColumnViewOptionsSelection OptionsSelection => optionsSelection ?? (optionsSelection = CreateOptionsSelection());
         public ColumnViewOptionsFilter OptionsFilter => optionsFilter ?? (optionsFilter = CreateOptionsFilter());
-        public ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
+        internal ColumnViewOptionsFind OptionsFind { get; } = new ColumnViewOptionsFind();
         protected virtual ColumnViewOptionsBehavior CreateOptionsBehavior() => new ColumnViewOptionsBehavior();
         protected virtual ColumnViewOptionsView CreateOptionsView() => new ColumnViewOptionsView();
         protected virtual ColumnViewOptionsSelection CreateOptionsSelection() => new ColumnViewOptionsSelection();
@@ -144,8 +144,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public override void RefreshData() => RebuildRows(true);
-        public void InvalidateRowCell(int rowHandle, GridColumn column) => InvalidateRows();
-        public void RefreshRowCell(int rowHandle, GridColumn column) => InvalidateRows();
         public override void LayoutChanged()
         {
             if (IsLoading || IsLockUpdate || !IsMainView) return;
@@ -257,7 +255,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     int r;
                     if (c.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
                     {
-                        var e = new CustomColumnSortEventArgs(c, va, vb, c.SortOrder, a, b);
+                        var e = new CustomColumnSortEventArgs(va, vb);
                         CustomColumnSort(this, e);
                         r = e.Handled ? e.Result : CompareKeys(va, vb);
                         if (e.Handled) { if (r != 0) return r; continue; }
@@ -350,20 +348,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             return GridControl.InvalidRowHandle;
         }
-        public int LocateByValue(string fieldName, object value) => LocateByValue(0, Columns.ColumnByFieldName(fieldName), value);
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
-        {
-            for (int h = Math.Max(0, startRowHandle); h < rows.Count; h++)
-                if (CompareKeys(GetRowCellValue(h, column), value) == 0) return h;
-            return GridControl.InvalidRowHandle;
-        }
-        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
-        {
-            for (int h = Math.Max(0, startRowHandle); h < rows.Count; h++)
-                if (GetRowCellDisplayText(h, column) == text) return h;
-            return GridControl.InvalidRowHandle;
-        }
-
         // ---------------- cell values ----------------
 
         PropertyDescriptor FindProperty(string fieldName)
@@ -547,6 +531,15 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { syncLock--; }
             RebuildRows(true);
         }
+        /// <summary>Adds a new row to the data source and focuses it.</summary>
+        public void AddNewRow()
+        {
+            if (bindingList == null || !bindingList.AllowNew) return;
+            var item = bindingList.AddNew();
+            if (item is IEditableObject eo) eo.EndEdit();
+            FocusedRowHandle = GetRowHandle(list.IndexOf(item));
+        }
+
         // ---------------- selection ----------------
 
         public int[] GetSelectedRows()
@@ -565,10 +558,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SelectRow(int rowHandle) => SetRowSelected(rowHandle, true);
         public void UnselectRow(int rowHandle) => SetRowSelected(rowHandle, false);
-        public void SelectRows(int startRowHandle, int endRowHandle)
-        {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) SelectRow(h);
-        }
         void SetRowSelected(int rowHandle, bool selected)
         {
             if (!IsValidRowHandle(rowHandle)) return;
@@ -602,14 +591,14 @@ namespace DevExpress.XtraGrid.Views.Base
             sortLock--;
             OnFilterChanged();
         }
-        public void ApplyFindFilter(string text)
+        internal void ApplyFindFilter(string text)
         {
             findFilterText = text ?? "";
             if (IsMainView && GridControl.FindBox.Text != findFilterText) GridControl.FindBox.Text = findFilterText;
             RebuildRows(true);
         }
-        public void ShowFindPanel() { OptionsFind.Visible = true; ApplyOptions(); GridControl?.FindBox.Focus(); }
-        public void HideFindPanel() { OptionsFind.Visible = false; ApplyFindFilter(""); ApplyOptions(); }
+        internal void ShowFindPanel() { OptionsFind.Visible = true; ApplyOptions(); GridControl?.FindBox.Focus(); }
+        internal void HideFindPanel() { OptionsFind.Visible = false; ApplyFindFilter(""); ApplyOptions(); }
 
         internal void OnFilterChanged()
         {
@@ -780,7 +769,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool ValidateFocusedRow()
         {
             if (ValidateRow == null || !IsValidRowHandle(focusedRowHandle)) return true;
-            var e = new ValidateRowEventArgs(focusedRowHandle, GetFocusedRow());
+            var e = new ValidateRowEventArgs(GetFocusedRow());
             ValidateRow(this, e);
             if (e.Valid) return true;
             MessageBox.Show(e.ErrorText);
@@ -812,9 +801,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Expression
             => string.Join(" AND ", view.Columns.Where(c => !c.FilterInfo.IsEmpty).Select(c => "(" + c.FilterInfo.FilterString + ")")
                 .Concat(view.ActiveFilterString.Length > 0 ? new[] { "(" + view.ActiveFilterString + ")" } : new string[0]));
-        public bool IsEmpty => Expression.Length == 0;
-        public int Count => view.Columns.Count(c => !c.FilterInfo.IsEmpty);
-        public void Clear() => view.ClearColumnsFilter();
         public override string ToString() => Expression;
     }
 }

@@ -66,17 +66,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnSortEventArgs : EventArgs
     {
-        public CustomColumnSortEventArgs(GridColumn column, object value1, object value2, DevExpress.Data.ColumnSortOrder sortOrder, int listSourceRowIndex1, int listSourceRowIndex2)
-        {
-            Column = column; Value1 = value1; Value2 = value2; SortOrder = sortOrder;
-            ListSourceRowIndex1 = listSourceRowIndex1; ListSourceRowIndex2 = listSourceRowIndex2;
-        }
-        public GridColumn Column { get; }
+        public CustomColumnSortEventArgs(object value1, object value2) { Value1 = value1; Value2 = value2; }
         public object Value1 { get; }
         public object Value2 { get; }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; }
-        public int ListSourceRowIndex1 { get; }
-        public int ListSourceRowIndex2 { get; }
         public int Result { get; set; }
         public bool Handled { get; set; }
     }
@@ -85,16 +77,15 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>Raised while a cell is painted: Graphics/Bounds of the cell; DisplayText and Appearance may be changed, Handled skips the default drawing.</summary>
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, object cellValue, string displayText)
+        public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, AppearanceObject appearance, int rowHandle, GridColumn column, string displayText)
         {
-            Graphics = graphics; Bounds = bounds; Appearance = appearance; RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText;
+            Graphics = graphics; Bounds = bounds; Appearance = appearance; RowHandle = rowHandle; Column = column; DisplayText = displayText;
         }
         public Graphics Graphics { get; }
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
         public string DisplayText { get; set; }
         public bool Handled { get; set; }
         public object Cell { get; internal set; }
@@ -113,8 +104,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ValidateRowEventArgs : EventArgs
     {
-        public ValidateRowEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; }
+        public ValidateRowEventArgs(object row) { Row = row; }
         public object Row { get; }
         public bool Valid { get; set; } = true;
         public string ErrorText { get; set; } = "";
@@ -123,9 +113,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowObjectEventArgs : EventArgs
     {
-        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
-        public int RowHandle { get; }
-        public object Row { get; }
+        public RowObjectEventArgs() { }
     }
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 
@@ -180,27 +168,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class MasterRowCanExpandEventArgs : EventArgs
     {
-        public MasterRowCanExpandEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
-        public int RowHandle { get; }
-        public int RelationIndex { get; }
         public bool Allow { get; set; } = true;
     }
     public delegate void MasterRowCanExpandEventHandler(object sender, MasterRowCanExpandEventArgs e);
 
     public class MasterRowEmptyEventArgs : EventArgs
     {
-        public MasterRowEmptyEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
         public bool IsEmpty { get; set; }
     }
     public delegate void MasterRowEmptyEventHandler(object sender, MasterRowEmptyEventArgs e);
 
     public class MasterRowGetChildListEventArgs : EventArgs
     {
-        public MasterRowGetChildListEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
         public System.Collections.IList ChildList { get; set; }
     }
     public delegate void MasterRowGetChildListEventHandler(object sender, MasterRowGetChildListEventArgs e);

@@ -357,7 +357,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- hit testing, view info ----
 
-        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
         public GridHitInfo CalcHitInfo(Point pt)
         {
             var info = new GridHitInfo();
@@ -392,7 +391,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 }
@@ -401,11 +399,11 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
     using DevExpress.XtraGrid.Views.Base;
 
-    public enum GridHitTest { None, RowCell, Row, RowIndicator, Column, ColumnPanel, ColumnButton, EmptyRow, Footer, RowFooter, GroupPanel, FilterPanel, RowPreview, ColumnEdge }
+    internal enum GridHitTest { None, RowCell, Row, RowIndicator, Column, ColumnPanel, ColumnButton, EmptyRow, Footer, RowFooter, GroupPanel, FilterPanel, RowPreview, ColumnEdge }
 
     public class GridHitInfo
     {
-        public GridHitTest HitTest { get; internal set; }
+        internal GridHitTest HitTest { get; set; }
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool IsValid => HitTest != GridHitTest.None;

@@ -39,12 +39,11 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>The find panel (Ctrl+F) filters the rows to those whose shown text contains the typed text.</summary>
-    [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class ColumnViewOptionsFind
+    internal class ColumnViewOptionsFind
     {
         public bool AllowFindPanel { get; set; } = true;
         public bool AlwaysVisible { get; set; }
-        internal bool Visible { get; set; }
+        public bool Visible { get; set; }
     }
 }
 

@@ -1236,6 +1236,7 @@ GO
 CREATE TABLE [dbo].[Kulcsok] (
     [Aktiv] bit NULL,
     [Torolve] bit NULL,
+    [MindenkiFelveheti] bit NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Nev] nvarchar(400) NULL,
     [ID_Jelado] bigint NULL,
@@ -1246,7 +1247,6 @@ CREATE TABLE [dbo].[Kulcsok] (
     [HonosKulcsHely] nvarchar(400) NULL,
     [Kartyaszam] nvarchar(400) NULL,
     [KulcsHely] nvarchar(400) NULL,
-    [MindenkiFelveheti] nvarchar(400) NULL,
     [Sorszam] nvarchar(400) NULL,
     [SzemelyNev] nvarchar(400) NULL,
     [SzemelyTelefon] nvarchar(400) NULL,
@@ -1960,8 +1960,8 @@ CREATE TABLE [dbo].[SMS_Kuldes] (
     [Szoveg] nvarchar(400) NULL,
     [Felveve] datetime NULL,
     [StatuszKod] int NULL,
-    [EredmenyKod] nvarchar(400) NULL,
-    [Kuldes] nvarchar(400) NULL,
+    [EredmenyKod] int NULL,
+    [Kuldes] datetime NULL,
     [Tema] nvarchar(400) NULL,
     [UEredmeny] nvarchar(400) NULL,
     [UStatus] nvarchar(400) NULL
@@ -2039,7 +2039,7 @@ CREATE TABLE [dbo].[SzekrenyAktualisAllapot] (
     [utolso_foglalas] datetime NULL,
     [KartyaszamEvnenor] bigint NULL,
     [lefoglalva] bit NULL,
-    [LefoglalvaOta] time NULL
+    [LefoglalvaOta] nvarchar(50) NULL
 )
 GO
 
@@ -2070,7 +2070,12 @@ GO
 
 CREATE TABLE [dbo].[Szemelyek] (
     [JarmuRendszam] nvarchar(20) NULL,
+    [Megjegyzes] nvarchar(max) NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Cim] nvarchar(400) NULL,
+    [Iranyitoszam] nvarchar(400) NULL,
+    [Tel1] nvarchar(400) NULL,
+    [Tel2] nvarchar(400) NULL,
     [SzuletesiDatum] datetime NULL,
     [Nev] nvarchar(400) NULL,
     [Torzsszam] nvarchar(400) NULL,
@@ -2115,20 +2120,16 @@ CREATE TABLE [dbo].[Szemelyek] (
     [Motozasok_gyakorisaga] int NULL,
     [Hazszam] nvarchar(400) NULL,
     [Helyseg] nvarchar(400) NULL,
-    [Iranyitoszam] nvarchar(400) NULL,
-    [Tel1] nvarchar(400) NULL,
     [Utca] nvarchar(400) NULL,
     [Jogszint] int NULL,
     [MunkaidoFelulbiralasOlvasokon] nvarchar(400) NULL,
     [NemKellJelenletiIv] bit NULL,
-    [Tel2] nvarchar(400) NULL,
     [Tel3] nvarchar(400) NULL,
     [PinKod] int NULL,
     [PinKodTipus] int NULL,
     [PINKodUtolsoModositasa] datetime NULL,
     [ideiglenes] bit NULL,
     [Kartyaszam] nvarchar(400) NULL,
-    [Cim] nvarchar(400) NULL,
     [Jogallas] nvarchar(400) NULL,
     [NyilvantSzam] nvarchar(400) NULL,
     [RegSzam] nvarchar(400) NULL
@@ -2564,6 +2565,39 @@ BEGIN
     SET @id_felhasznalo = SCOPE_IDENTITY()
     IF @kapcsolja_is = 1
         UPDATE Szemelyek SET ID_Felhasznalo = @id_felhasznalo WHERE ID = @id_szemely
+    RETURN 0
+END
+GO
+
+-- Books key @id_kulcs for person @id_szemely from @kezdet to @veg: @AccessDenied when the key is
+-- neither free for everybody nor assigned to the person, @IntervalError when another booking of
+-- the key overlaps; otherwise the new booking's id comes back in @newReservationID.
+CREATE PROCEDURE dbo.kulcsFoglal
+    @id_kulcs bigint,
+    @id_szemely bigint,
+    @kezdet datetime,
+    @veg datetime,
+    @AccessDenied bit OUTPUT,
+    @IntervalError bit OUTPUT,
+    @newReservationID bigint OUTPUT
+AS
+BEGIN
+    SET @AccessDenied = 0
+    SET @IntervalError = 0
+    SET @newReservationID = NULL
+    IF NOT EXISTS (SELECT 1 FROM Kulcsok WHERE ID = @id_kulcs AND MindenkiFelveheti = 1)
+        AND NOT EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek WHERE id_kulcs = @id_kulcs AND id_szemely = @id_szemely)
+    BEGIN
+        SET @AccessDenied = 1
+        RETURN 0
+    END
+    IF EXISTS (SELECT 1 FROM Kulcsfoglalasok WHERE ID_Kulcs = @id_kulcs AND FoglalasKezdete < @veg AND FoglalasVege > @kezdet)
+    BEGIN
+        SET @IntervalError = 1
+        RETURN 0
+    END
+    INSERT INTO Kulcsfoglalasok (ID_Kulcs, ID_Szemely, FoglalasKezdete, FoglalasVege) VALUES (@id_kulcs, @id_szemely, @kezdet, @veg)
+    SET @newReservationID = SCOPE_IDENTITY()
     RETURN 0
 END
 GO

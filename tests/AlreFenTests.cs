@@ -1,0 +1,361 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using WorktimeDAL;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The SQL Server stand-in (stubs/SqlServer/start.sh) on a free port with a new database made
+    /// from db/, and the camera stand-in (stubs/CameraServer) for the vehicle-entry snapshots.
+    /// </summary>
+    public sealed class ParkoloKornyezet : IDisposable
+    {
+        private readonly Process sql;
+        private readonly Process kamera;
+        public readonly int KameraPort = SzabadPort();
+
+        public ParkoloKornyezet()
+        {
+            string gyoker = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
+            int port = SzabadPort();
+            string adat = Path.Combine(Path.GetTempPath(), "alrefen-" + Guid.NewGuid().ToString("N"), "ProxerNet.sqlite");
+            ProcessStartInfo psi = new ProcessStartInfo("bash", "\"" + Path.Combine(gyoker, "stubs", "SqlServer", "start.sh") + "\" " + port + " \"" + adat + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process p = Process.Start(psi))
+            {
+                int pid = int.Parse(p.StandardOutput.ReadToEnd().Trim());
+                p.WaitForExit();
+                sql = Process.GetProcessById(pid);
+            }
+            kamera = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(gyoker, "out", "CameraServer.exe") + "\" " + KameraPort) { UseShellExecute = false });
+            AdatbazisKapcsolat.ConnectionString = "Data Source=127.0.0.1," + port + ";Initial Catalog=ProxerNet;User ID=sa;Password=sa";
+        }
+
+        private static int SzabadPort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        public object Ertek(string sql, params object[] nevErtek)
+        {
+            using (SqlConnection c = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nevErtek.Length; i += 2)
+                {
+                    cmd.Parameters.AddWithValue("@" + nevErtek[i], nevErtek[i + 1]);
+                }
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { sql, kamera })
+            {
+                try { p.Kill(); } catch (Exception) { }
+            }
+        }
+    }
+
+    /// <summary>The logged-in main window as the screens see it: user 1, who has every right.</summary>
+    public class FoAblakProxy : RealProxy
+    {
+        public FoAblakProxy() : base(typeof(SolraLor.IMain)) { }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            IMethodCallMessage hivas = (IMethodCallMessage)msg;
+            Type t = ((MethodInfo)hivas.MethodBase).ReturnType;
+            object ertek = t == typeof(bool) ? true : t == typeof(long) ? 1L : t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
+            return new ReturnMessage(ertek, null, 0, hivas.LogicalCallContext, hivas);
+        }
+    }
+
+    [CollectionDefinition("AlreFen")]
+    public class AlreFenGyujtemeny : ICollectionFixture<ParkoloKornyezet> { }
+
+    /// <summary>F019: the parking module's jobs, each through its own screen against the stand-ins.</summary>
+    [Collection("AlreFen")]
+    public class AlreFenTests
+    {
+        private readonly ParkoloKornyezet db;
+
+        public AlreFenTests(ParkoloKornyezet db)
+        {
+            this.db = db;
+        }
+
+        private static T Mezo<T>(object o, string nev)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nev);
+        }
+
+        private static object Hiv(object o, string nev, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(x => x.Name == nev && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, nev);
+        }
+
+        private static T Megnyit<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Fills the editor the way a user does (value, then leaving the field) and saves with the ribbon button.</summary>
+        private static void Ment(Form f, params object[] mezoErtek)
+        {
+            for (int i = 0; i < mezoErtek.Length; i += 2)
+            {
+                BaseEdit e = Mezo<BaseEdit>(f, (string)mezoErtek[i]);
+                e.EditValue = mezoErtek[i + 1];
+                foreach (Binding b in e.DataBindings) b.WriteValue();
+            }
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+            Application.DoEvents();
+        }
+
+        private static int Sorok(Form f)
+        {
+            return Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view").DataRowCount;
+        }
+
+        /// <summary>A report screen asked for today's rows (from yesterday to tomorrow).</summary>
+        private static T Riport<T>(T f) where T : ObviVia.OsFormok.frmRiportGridOs
+        {
+            Megnyit(f);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiTol_").EditValue = DateTime.Today.AddDays(-1);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiVeg_").EditValue = DateTime.Today.AddDays(1);
+            return f;
+        }
+
+        private long Uj(string sql, params object[] nevErtek)
+        {
+            return Convert.ToInt64(db.Ertek(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nevErtek));
+        }
+
+        // F019-1: a time unit saved in its editor is stored and listed; a length under one minute is refused.
+        [Fact]
+        public void F019_1_Idoegysegek()
+        {
+            Ment(Megnyit(new AlreFen.idoegyseg.frmIdoegysegSzerkeszto() { Record = new dsParking().idoegyseg.NewRow() }), "textEdit1", "Negyedóra", "spinEdit1", 15m);
+            Assert.Equal(15, Convert.ToInt32(db.Ertek("SELECT perc FROM idoegyseg WHERE nev = N'Negyedóra'")));
+
+            AlreFen.idoegyseg.frmIdoegysegSzerkeszto rossz = Megnyit(new AlreFen.idoegyseg.frmIdoegysegSzerkeszto() { Record = new dsParking().idoegyseg.NewRow() });
+            Ment(rossz, "textEdit1", "Semmi", "spinEdit1", 0m);
+            Assert.Equal(0, Convert.ToInt32(db.Ertek("SELECT COUNT(*) FROM idoegyseg WHERE nev = N'Semmi'")));
+            rossz.Dispose();
+
+            Assert.True(Sorok(Megnyit(new AlreFen.idoegyseg.frmIdoegyseg())) >= 1);
+        }
+
+        // F019-2: the calculation modes are listed from the database.
+        [Fact]
+        public void F019_2_SzamitasiModok()
+        {
+            Assert.Equal(Convert.ToInt32(db.Ertek("SELECT COUNT(*) FROM szamitasimod")), Sorok(Megnyit(new AlreFen.szamitasimod.frmSzamitasiMod())));
+        }
+
+        // F019-3: a tariff with its time units and calculation mode chosen from the lookups is saved.
+        [Fact]
+        public void F019_3_Dijszabas()
+        {
+            long ora = Uj("INSERT INTO idoegyseg (nev, perc) VALUES (N'Óra', 60)");
+            long mod = Convert.ToInt64(db.Ertek("SELECT MIN(id) FROM szamitasimod"));
+            Ment(Megnyit(new AlreFen.dijszabas.frmDijszabasSzerkeszto() { Record = new dsParking().dijszabas.NewRow() }),
+                "teNev", "Nappali", "deTol", new DateTime(2024, 1, 1), "seSzamlazasiEgyseg", 1m, "lueSzamlazasiIdoEgyseg", ora,
+                "seTavozasiIdo", 15m, "lueTavozasiIdoEgyseg", ora, "seIngyenesEgyseg", 0m, "lueIngyenesIdoEgyeg", ora, "seEgysegar", 400m, "lueSzamitasiMod", mod);
+            Assert.Equal(400m, Convert.ToDecimal(db.Ertek("SELECT egysegar FROM dijszabas WHERE nev = N'Nappali' AND id_szamlazasidoegyseg = @o AND id_szamitasimod = @m", "o", ora, "m", mod)));
+            Assert.True(Sorok(Megnyit(new AlreFen.dijszabas.frmDijszabas())) >= 1);
+        }
+
+        // F019-4: a house rule with one permission ticked is saved.
+        [Fact]
+        public void F019_4_Hazirend()
+        {
+            Ment(Megnyit(new AlreFen.hazirend.frmHazirendSzerkeszto() { Record = new dsParking().P_hazirend.NewRow() }),
+                "teNev", "Hétvége", "deTol", new DateTime(2024, 1, 1), "checkEdit8", true);
+            Assert.True(Convert.ToBoolean(db.Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
+        }
+
+        // F019-5: a discount type is saved.
+        [Fact]
+        public void F019_5_Kedvezmenytipus()
+        {
+            Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }),
+                "textEdit1", "Vásárló", "calcEdit1", 50m, "calcEdit2", 1m);
+            Assert.Equal(50m, Convert.ToDecimal(db.Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
+        }
+
+        // F019-6: a discount sticker added in the grid is stored with its discount type.
+        [Fact]
+        public void F019_6_Kedvezmenymatrica()
+        {
+            long tipus = Uj("INSERT INTO kedvezmenytipus (nev, kedvezmenyszazalek) VALUES (N'Mozi', 100)");
+            AlreFen.kedvezmenymatrica.frmKedvezmenymatrica f = Megnyit(new AlreFen.kedvezmenymatrica.frmKedvezmenymatrica());
+            dsParking ds = Mezo<dsParking>(f, "dsParking1");
+            dsParking.kedvezmenymatricaRow r = ds.kedvezmenymatrica.NewkedvezmenymatricaRow();
+            r.nev = "M-01";
+            r.id_kedvezmenytipus = tipus;
+            ds.kedvezmenymatrica.AddkedvezmenymatricaRow(r);
+            f.Mentes();
+            Assert.Equal(tipus, Convert.ToInt64(db.Ertek("SELECT id_kedvezmenytipus FROM kedvezmenymatrica WHERE nev = N'M-01'")));
+        }
+        // F019-7: a waiting vehicle at this workstation's gate is listed, gets the camera's snapshot
+        // over HTTP, and the gatekeeper's approval is written back for the hardware server.
+        [Fact]
+        public void F019_7_JarmuBeleptetes()
+        {
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, idKamera) VALUES (N'Sorompó', 3)");
+            long video = Uj("INSERT INTO videoservers (nev, ip, port) VALUES (N'Videó', '127.0.0.1', @p)", "p", db.KameraPort);
+            Uj("INSERT INTO Portak (Nev, MunkaallomasNev, ID_Olvaso, ID_Videoserver) VALUES (N'Főporta', @m, @o, @v)", "m", Environment.MachineName, "o", olvaso, "v", video);
+            long varakozo = Uj("INSERT INTO varakozok (rendszam, id_olvaso, irany, mozgaskodhwserver, portas_bevatkozhat, megjegyzes) VALUES (N'ABC-123', @o, N'Be', 1, 1, N'Szállítás')", "o", olvaso);
+
+            AlreFen.jarmubeleptetes.frmJarmuBeleptetes f = Megnyit(new AlreFen.jarmubeleptetes.frmJarmuBeleptetes());
+            f.FoAblak = (SolraLor.IMain)new FoAblakProxy().GetTransparentProxy();
+            Hiv(f, "DoLoadRecords");
+            dsParking.P_JarmuMozgasokLekRow sor = Mezo<dsParking>(f, "dsParking1").P_JarmuMozgasokLek.FindByid(varakozo);
+            Assert.Equal("ABC-123", sor.rendszam);
+
+            for (int i = 0; i < 50 && sor.IskepNull(); i++)
+            {
+                Hiv(f, "tmrInvalidator_Tick", null, EventArgs.Empty);
+                Thread.Sleep(100);
+            }
+            Assert.False(sor.IskepNull());
+
+            Assert.True((bool)Hiv(f, "keziBeavatkozas", varakozo, null, null, (int?)200));
+            Assert.Equal(200, Convert.ToInt32(db.Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
+            f.Close();
+        }
+
+        // F019-8: a vehicle that came in today and has not left is listed as present.
+        [Fact]
+        public void F019_8_JelenlevoJarmuvek()
+        {
+            long jarmu = Uj("INSERT INTO Jarmu (rendszam, nev) VALUES (N'JEL-001', N'Teherautó')");
+            Uj("INSERT INTO parkolasok (jegyszam, id_jarmu, rendszam, erkezes) VALUES (N'J-8', @j, N'JEL-001', GETDATE())", "j", jarmu);
+            AlreFen.lekerdezesek.frmJelenlevoJarmuvek f = Riport(new AlreFen.lekerdezesek.frmJelenlevoJarmuvek());
+            Hiv(f, "RefreshData");
+            Assert.Equal("Bent", Mezo<dsParking>(f, "dsParking1").P_JarmuvekTartozkodasLek.FindByID(jarmu).statusz);
+        }
+
+        // F019-9: a parking session of today is listed, and its summary opens from the list by ticket number.
+        [Fact]
+        public void F019_9_ParkolasokEsOsszesito()
+        {
+            Uj("INSERT INTO parkolasok (jegyszam, rendszam, erkezes, fizetendo) VALUES (N'J-9', N'PRK-009', GETDATE(), 800)");
+            AlreFen.lekerdezesek.parkolasok.frmParkolasokLek f = Megnyit(new AlreFen.lekerdezesek.parkolasok.frmParkolasokLek());
+            Hiv(f, "BackgroundWorkerLekerdezo_DoWork", null, null);
+            Application.DoEvents();
+            DevExpress.XtraGrid.Views.Grid.GridView view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (string)view.GetDataRow(h)["jegyszam"] == "J-9");
+
+            Hiv(f, "TsmiParkoloOsszesito_Click", null, EventArgs.Empty);
+            AlreFen.parkinfo.frmParkolasOsszesito o = Application.OpenForms.OfType<AlreFen.parkinfo.frmParkolasOsszesito>().Last();
+            Assert.Equal(800m, Mezo<dsParkingLek>(o, "dsParkingLek1").P_ParkolasokLek.Single().fizetendo);
+            o.Close();
+        }
+
+        // F019-10: today's cash movements are listed.
+        [Fact]
+        public void F019_10_Penzmozgasok()
+        {
+            Uj("INSERT INTO penzmozgasok (idopont, jogcim, ertek, penznem, ertekft, jegyszam) VALUES (GETDATE(), N'Befizetés', 500, N'HUF', 500, N'J-10')");
+            AlreFen.lekerdezesek.penzmozgasok.frmPenzmozgasokLek f = Riport(new AlreFen.lekerdezesek.penzmozgasok.frmPenzmozgasokLek());
+            Hiv(f, "RefreshData");
+            Assert.Contains(Mezo<dsParkingLek>(f, "dsParkingLek1").P_PenzmozgasLek, r => r.jegyszam == "J-10");
+        }
+
+        // F019-11: a payment of today appears in the parking revenue with its ticket.
+        [Fact]
+        public void F019_11_ParkoloBevetel()
+        {
+            long p = Uj("INSERT INTO parkolasok (jegyszam, erkezes) VALUES (N'J-11', GETDATE())");
+            Uj("INSERT INTO befizetesek (id_parkolas, idopont, osszeg, automata) VALUES (@p, GETDATE(), 1200, N'AP80-1')", "p", p);
+            AlreFen.lekerdezesek.parkolobevetel.frmParkoloBevetel f = Riport(new AlreFen.lekerdezesek.parkolobevetel.frmParkoloBevetel());
+            Hiv(f, "RefreshData");
+            Assert.Equal(1200m, Mezo<dsParkingLek>(f, "dsParkingLek1").P_ParkoloBevetelLek.Single(r => r.Jegyszam == "J-11").Pakolasi_dij);
+        }
+
+        // F019-13: the "FF" revenue statement lists the payment; the cash report in its third form adds withdrawals and top-ups.
+        [Fact]
+        public void F019_13_BevetelEsPenzforgalomFF()
+        {
+            long p = Uj("INSERT INTO parkolasok (jegyszam, erkezes) VALUES (N'J-13', GETDATE())");
+            Uj("INSERT INTO befizetesek (id_parkolas, idopont, osszeg) VALUES (@p, GETDATE(), 700)", "p", p);
+            Uj("INSERT INTO penzmozgasok (idopont, jogcim, ertek, penznem, ertekft) VALUES (GETDATE(), N'Pénzkivétel', -300, N'EUR', -90000)");
+            AlreFen.lekerdezesek.parkolobevetel_ff.frmBevetelKimutatasFF b = Riport(new AlreFen.lekerdezesek.parkolobevetel_ff.frmBevetelKimutatasFF());
+            Hiv(b, "RefreshData");
+            Assert.Contains(Mezo<dsParkingLek>(b, "dsParkingLek1").sp_prk_ff_bevetellista, r => r.Jegyszám == "J-13" && r.Befizetve == 700m);
+
+            AlreFen.lekerdezesek.parkolobevetel_ff.frmPenzForgalomFF pf = Riport(new AlreFen.lekerdezesek.parkolobevetel_ff.frmPenzForgalomFF());
+            Mezo<DevExpress.XtraBars.BarEditItem>(pf, "rbtSubType").EditValue = 3;
+            Hiv(pf, "RefreshData");
+            Assert.Equal(-300m, Mezo<dsParkingLek>(pf, "dsParkingLek1").sp_prk_ff_penzkeszletjelentes.Single(r => r.Név == "EUR").Pénzkivétel);
+            Assert.True(Mezo<DevExpress.XtraGrid.Columns.GridColumn>(pf, "colPénzkivétel").Visible);
+        }
+
+        // F019-14: the parking movements are listed filtered by movement code.
+        [Fact]
+        public void F019_14_ParkoloMozgasok()
+        {
+            Uj("INSERT INTO varakozok (rendszam, id_mozgasesemeny, mozgaskodhwserver) VALUES (N'MOZ-014', 14, 250)");
+            AlreFen.lekerdezesek.parkolomozgasok.frmParkoloMozgasok f = Riport(new AlreFen.lekerdezesek.parkolomozgasok.frmParkoloMozgasok());
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiMozgaskod").EditValue = 250;
+            Hiv(f, "RefreshData");
+            dsParkingLek.P_ParkoloMozgasokLekRow sor = Mezo<dsParkingLek>(f, "dsParkingLek1").P_ParkoloMozgasokLek.Single();
+            Assert.Equal("MOZ-014", sor.rendszam);
+            Assert.Equal("Belépés tiltva", sor.Mozgaskod);
+        }
+
+        // F019-16: the pay stations are listed with their cash and error count; a station's log opens with its entries.
+        [Fact]
+        public void F019_16_ParkoloOraStatusz()
+        {
+            long ora = Uj("INSERT INTO Hardvereszkozok (Nev) VALUES (N'Fizetőautomata 1')");
+            db.Ertek("INSERT INTO parkoloora_allapot (id_eszkoz, HUF, HUFdb, hibaszam) VALUES (@e, 15000, 12, 2)", "e", ora);
+            db.Ertek("INSERT INTO AutoPayLiveStatus (id_eszkoz, kulcs, kulcsres, ertek_s) VALUES (@e, N'Ajto', N'Ajtó nyitva', N'Igen')", "e", ora);
+            AlreFen.lekerdezesek.ParkoloStatusz.frmParkoloStatusz f = Megnyit(new AlreFen.lekerdezesek.ParkoloStatusz.frmParkoloStatusz());
+            Hiv(f, "DoLoadRecords");
+            dsNorlavoNet.ParkoloOraStauszRow sor = Mezo<dsNorlavoNet>(f, "dsNorlavoNet1").ParkoloOraStausz.FindByID(ora);
+            Assert.Equal(15000m, sor.HUF);
+            Assert.Equal("2", sor.HibaSzam);
+
+            AlreFen.lekerdezesek.ParkoloStatusz.frmStatuszNaplo naplo = new AlreFen.lekerdezesek.ParkoloStatusz.frmStatuszNaplo { Tipus = 1 };
+            naplo.load(ora, sor.Nev);
+            Assert.Equal("Ajtó nyitva", Mezo<dsNorlavoNet>(naplo, "dsNorlavoNet1").AutoPayLiveStatus.Single().KulcsRes);
+            f.Close();
+        }
+    }
+}
