@@ -125,8 +125,13 @@ namespace Tests
             throw new MissingMethodException(o.GetType().Name, nev);
         }
 
+        private static readonly DevExpress.XtraBars.Ribbon.RibbonForm Fo = new DevExpress.XtraBars.Ribbon.RibbonForm
+        { IsMdiContainer = true, Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl() };
+
+        /// <summary>Opens the screen inside the main window, as the ribbon buttons do.</summary>
         private static T Megnyit<T>(T f) where T : Form
         {
+            f.MdiParent = Fo;
             f.Show();
             Application.DoEvents();
             return f;

@@ -5,13 +5,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -25,46 +21,25 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Starts the SQL Server stand-in on a free port with a new database made from db/, points the
-    /// module (WelvaVel.Properties.Connection) and the data layer (AdatbazisKapcsolat) at it, and
-    /// adds the master data the tests share: two workers, a movement code, a machine, an operation.
+    /// Points the module (WelvaVel.Properties.Connection) at the database of the SQL Server stand-in
+    /// (SqlServerFixture) and adds the master data the tests share: two workers, a movement code, a
+    /// machine and an operation. Names carry a suffix of their own, so the tests also pass on a
+    /// database that already holds rows.
     /// </summary>
-    public class WelvaVelAdatbazis : IDisposable
+    public class WelvaVelAdatbazis
     {
-        readonly Process server;
-        readonly string adatMappa = Path.Combine(Path.GetTempPath(), "welvavel-" + Guid.NewGuid().ToString("N"));
         public readonly string Kapcsolat;
+        public readonly string Jel = DateTime.Now.Ticks.ToString().Substring(8);
         public readonly long Szemely1, Szemely2, Mozgaskod, Muvelet;
 
         public WelvaVelAdatbazis()
         {
-            string gyoker = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(gyoker, "Solution.sln"))) gyoker = Path.GetDirectoryName(gyoker.TrimEnd('/', '\\'));
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            // The stand-in keeps the database named in the connection string in the data file of that name.
-            Directory.CreateDirectory(adatMappa);
-            server = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\" --schema \"{3}\"",
-                Path.Combine(gyoker, "stubs", "SqlServer", "bin", "SqlServer.dll"), port, Path.Combine(adatMappa, "ProxerNet.sqlite"), Path.Combine(gyoker, "db")))
-                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            server.OutputDataReceived += (s, e) => { };
-            server.ErrorDataReceived += (s, e) => { };
-            server.BeginOutputReadLine();
-            server.BeginErrorReadLine();
-            Kapcsolat = "Data Source=127.0.0.1," + port + ";Initial Catalog=ProxerNet;User ID=sa;Password=sa;";
-            for (int i = 0; ; i++)
-            {
-                try { using (SqlConnection c = new SqlConnection(Kapcsolat)) { c.Open(); break; } }
-                catch (Exception) when (i < 120) { Thread.Sleep(500); }
-            }
+            // The collection fixture has started the stand-in and set the program's connection.
+            Kapcsolat = WorktimeDAL.AdatbazisKapcsolat.ConnectionString;
             WelvaVel.Properties.Connection.ConnectionString = Kapcsolat;
-            WorktimeDAL.AdatbazisKapcsolat.ConnectionString = Kapcsolat;
-
-            Szemely1 = Beszur("INSERT INTO Szemelyek (Torzsszam, Nev) VALUES ('GY1', N'Kovács Anna')");
-            Szemely2 = Beszur("INSERT INTO Szemelyek (Torzsszam, Nev) VALUES ('GY2', N'Nagy Béla')");
-            Mozgaskod = Beszur("INSERT INTO Mozgaskodok (Kod, Nev) VALUES ('SZU', N'Szünet')");
+            Szemely1 = Beszur("INSERT INTO Szemelyek (Torzsszam, Nev) VALUES (@t, N'Kovács Anna')", "@t", "GY1-" + Jel);
+            Szemely2 = Beszur("INSERT INTO Szemelyek (Torzsszam, Nev) VALUES (@t, N'Nagy Béla')", "@t", "GY2-" + Jel);
+            Mozgaskod = Beszur("INSERT INTO Mozgaskodok (Kod, Nev) VALUES (@k, N'Szünet')", "@k", long.Parse(Jel));
             Beszur("INSERT INTO GyartasGepek (Nev) VALUES (N'Eszterga')");
             Muvelet = Beszur("INSERT INTO GyartasiMuveletek (megnevezes) VALUES (N'Esztergálás')");
         }
@@ -95,12 +70,6 @@ namespace Tests
         public long Naplo(long szemely, long termekMuvelet, DateTime kezdes, DateTime? befejezes, int mennyiseg, object megrendeltTermek = null) =>
             Beszur("INSERT INTO ElvegzettMuveletek (ID_Szemely, ID_GyartottTermekek_GyartasiMuveletek, ID_MegrendeltTermekek, Kezdes_Idopont, Befejezes_Idopont, MunkaMennyiseg, Selejt) " +
                 "VALUES (@s, @tm, @mt, @k, @b, @m, 0)", "@s", szemely, "@tm", termekMuvelet, "@mt", megrendeltTermek, "@k", kezdes, "@b", befejezes, "@m", mennyiseg);
-
-        public void Dispose()
-        {
-            try { server.Kill(); server.WaitForExit(5000); } catch (Exception) { }
-            try { Directory.Delete(adatMappa, true); } catch (Exception) { }
-        }
     }
 
     /// <summary>The host window Admin gives the module: an MDI ribbon form that grants the listed rights.</summary>
@@ -155,6 +124,7 @@ namespace Tests
         public void JogCsoportok() { }
     }
 
+    [Collection("sql")]
     public class WelvaVelTests : IClassFixture<WelvaVelAdatbazis>
     {
         readonly WelvaVelAdatbazis db;
@@ -231,7 +201,7 @@ namespace Tests
             Hiv(szerk, "frmTermekSzerkeszto_Load", null, EventArgs.Empty);
             var termek = Sor<dsGyartas.TermekekEditRow>(szerk, "bsTermekekEdit");
             termek.megnevezes = "Tengely";
-            termek.rajzszam = "T-100";
+            termek.rajzszam = "T-" + db.Jel;
             Hiv(szerk, "btnUjMuvelet_Click", null, EventArgs.Empty);
             Mezo<LookUpEdit>(szerk, "lueMuvelet").EditValue = dialog.id_muvelet;
             Mezo<CheckEdit>(szerk, "chNorma").Checked = true;
@@ -248,7 +218,7 @@ namespace Tests
             Assert.Equal(1, sor["muvelet_db"]);
             new WelvaVel.termekek.frmTermekSzerkeszto { Id = id, Record = sor }.TermekMasol();
             Assert.Equal(1, db.Ertek("SELECT COUNT(*) FROM GyartottTermekek gt JOIN GyartottTermekek_GyartasiMuveletek tm ON tm.id_GyartottTermek = gt.id " +
-                "WHERE gt.rajzszam = 'T-100 (Copy)' AND tm.norma_perc = 60"));
+                "WHERE gt.rajzszam = @r AND tm.norma_perc = 60", "@r", "T-" + db.Jel + " (Copy)"));
         }
 
         // F020-3: an order with a product, its barcodes generated, the A4 barcode sheet, deleting it.
@@ -300,7 +270,7 @@ namespace Tests
             Hiv(lista, "DoLoadRecords");
             var sor = Mezo<dsGyartas>(lista, "dsGyartas1").SzunetekLek.FindByID(id);
             Assert.Equal("Cigaretta", sor.Nev);
-            Assert.Equal("SZU", sor["Kod_Mozgaskod"]);
+            Assert.Equal(long.Parse(db.Jel).ToString(), sor["Kod_Mozgaskod"]);
 
             Assert.True(new WelvaVel.Szunet.frmSzunetSzerkeszto { Id = id }.Delete());
             Assert.Equal(true, db.Ertek("SELECT Torolve FROM GyartasiSzunetek WHERE ID = @id", "@id", id));

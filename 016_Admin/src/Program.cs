@@ -84,13 +84,13 @@ namespace Admin
                 else
                 {
                     //paraméteres indítás
-                    OutputManager.ProgramTypeSetting = LandeLia.OutputManager.ProgramType.ConsoleApp;
+                    OutputManager.ProgramTypeSetting = LandeLia.OutputManager.ProgramType.Console;
                     ParameteresStart();
                 }
             }
             catch (System.Exception ex)
             {
-                if (OutputManager.ProgramTypeSetting == LandeLia.OutputManager.ProgramType.ConsoleApp)
+                if (OutputManager.ProgramTypeSetting == LandeLia.OutputManager.ProgramType.Console)
                 {
                     Console.WriteLine(SzovegKonstansok.ProxerNet.unhandledExceptionText + " " + ex.Message + "\n");
                 }

@@ -13,6 +13,7 @@ using pelravex.Dialogs;
 using QuataVia;
 using WorktimeDAL;
 using LandeLia;
+using dsFelhasznalokTableAdapters = WorktimeDAL.dsFelhasznalokTableAdapters;
 
 namespace Admin
 {

@@ -350,8 +350,8 @@ namespace Admin.beallitasok
         /// </summary>
         private void tmrPilotLampUpdater_Tick(object sender, EventArgs e)
         {
-            plSerialProxy.Set(CardReaderSource.SPC.State);
-            plSerialReader.Set(CardReaderSource.SCR.State);
+            plSerialProxy.Set((PilotLampUserControl.PilotLampState)CardReaderSource.SPC.State);
+            plSerialReader.Set((PilotLampUserControl.PilotLampState)CardReaderSource.SCR.State);
         }
 
         private void sbTeszt_Click(object sender, EventArgs e)

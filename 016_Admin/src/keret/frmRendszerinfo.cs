@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using LandeLia;
 using WorktimeDAL;
+using dsProxerNetTableAdapters = WorktimeDAL.dsProxerNetTableAdapters;
 
 namespace Admin.keret
 {

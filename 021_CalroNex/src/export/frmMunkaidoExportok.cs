@@ -18,7 +18,7 @@ using ObviVia.OsFormok;
 using SolraLor.CustomLayout;
 using ObroTro;
 using CalroNex.export.jelenleti;
-using WorktimeDAL.AdatbazisKapcsolat;
+using static WorktimeDAL.AdatbazisKapcsolat;
 using static LandeLia.ProgramSettings;
 
 namespace CalroNex.export

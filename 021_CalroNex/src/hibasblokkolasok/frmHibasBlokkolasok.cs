@@ -16,7 +16,6 @@ using DevExpress.XtraEditors.Controls;
 using ObroTro.Adatstrukturak;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
-using ObroTro.DTO;
 using Microsoft.CSharp;
 using static LandeLia.ProgramSettings;
 using DevExpress.XtraGrid;

@@ -4,21 +4,15 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SolraLor.Controlok.RiportStarter;
 using ObroTro;
 using ObviVia.OsFormok;
 using ObroTro.Adatstrukturak;
 using ObroTro.Megjelenites;
 using WorktimeDAL;
-using MU;
 using DevExpress.XtraEditors.Controls;
-using SolraLor.Gallery;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using ObroTro.Manager.Karton;
-using ObroTro.Manager;
 using SolraLor;
-using ObroTro.Manager.BlokkolasJavitas;
 using CalroNex.hibasblokkolasok;
 
 namespace CalroNex.jelenletiiv

@@ -36,7 +36,6 @@ namespace CalroNex.jelenletiiv
         private List<long> lekerdezendok;
         private bool closeIsRuning;
         private long id_szemely_osszesitobe_toltve;
-        private System.ComponentModel.IContainer components;
         private BindingSource bsJelenletiIv;
         private BarEditItem beiDolgozoValaszt;
         private RepositoryItemPopupContainerEdit repoDolgozoValaszt;
@@ -162,7 +161,7 @@ namespace CalroNex.jelenletiiv
 
         private DateTime gridtartalomDatuma = DateTime.MinValue;
         
-        private List<Megjelenites.BlokkolasSor> fogridtartalom = new List<Megjelenites.BlokkolasSor>();
+        private List<ObroTro.Megjelenites.BlokkolasSor> fogridtartalom = new List<ObroTro.Megjelenites.BlokkolasSor>();
 
         private Dictionary<long, JelenletiIv> jelenletiIvek = new Dictionary<long, JelenletiIv>();
         private Dictionary<long, JelenletiIv> jelenletiIvekTervezetekNelkul = new Dictionary<long, JelenletiIv>();
@@ -194,7 +193,7 @@ namespace CalroNex.jelenletiiv
             // TervezetesDefaultMenuItem returns, and does nothing when that is null.
             this.view.DoubleClick += (s, e) =>
             {
-                if (this.view.GetFocusedRow() is Megjelenites.BlokkolasSor)
+                if (this.view.GetFocusedRow() is ObroTro.Megjelenites.BlokkolasSor)
                 {
                     var c = this.TervezetesDefaultMenuItem();
                     if (c != null)
@@ -208,7 +207,7 @@ namespace CalroNex.jelenletiiv
             this.viewTervezetek.FocusedRowChanged += (s, e) =>
             {
                 if (this.disableFocusChangingEvents) return;
-                Megjelenites.TervezetSor row = this.viewTervezetek.GetRow(e.FocusedRowHandle) as Megjelenites.TervezetSor;
+                ObroTro.Megjelenites.TervezetSor row = this.viewTervezetek.GetRow(e.FocusedRowHandle) as ObroTro.Megjelenites.TervezetSor;
                 // A correction linked to a punch entry is matched by the in or out entry ID, or
                 // else by calendar day. The loop stops at the first row that matches either way,
                 // so an earlier row on the same day wins over a later row with the exact entry ID.
@@ -216,7 +215,7 @@ namespace CalroNex.jelenletiiv
                 {
                     for (var i = 0; i < this.view.RowCount; i++)
                     {
-                        var r = this.view.GetRow(i) as Megjelenites.BlokkolasSor;
+                        var r = this.view.GetRow(i) as ObroTro.Megjelenites.BlokkolasSor;
                         if (r != null && (r.ID_Mozgasesemeny_Be.HasValue &&
                             r.ID_Mozgasesemeny_Be.Value == row.ID_Mozgasesemeny.Value ||
                             r.ID_Mozgasesemeny_Ki.HasValue && r.ID_Mozgasesemeny_Ki.Value == row.ID_Mozgasesemeny.Value))
@@ -239,7 +238,7 @@ namespace CalroNex.jelenletiiv
                 {
                     for (var i = 0; i < this.view.RowCount; i++)
                     {
-                        var r = this.view.GetRow(i) as Megjelenites.BlokkolasSor;
+                        var r = this.view.GetRow(i) as ObroTro.Megjelenites.BlokkolasSor;
                         if (r != null &&
                             (row.BlokkolasDatum == r.GetB1() ||
                              row.BlokkolasDatum == r.GetB2()
@@ -258,7 +257,7 @@ namespace CalroNex.jelenletiiv
             // Corrections that already have a Kezelte value are shown in grey.
             this.viewTervezetek.RowStyle += (s, e) =>
             {
-                var vs = this.viewTervezetek.GetRow(e.RowHandle) as Megjelenites.TervezetSor;
+                var vs = this.viewTervezetek.GetRow(e.RowHandle) as ObroTro.Megjelenites.TervezetSor;
                 if (vs != null && vs.Kezelte != null)
                     e.Appearance.BackColor = Color.LightGray;
             };

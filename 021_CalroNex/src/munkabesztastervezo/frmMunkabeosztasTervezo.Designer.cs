@@ -276,7 +276,7 @@ namespace CalroNex.munkabesztastervezo
             // 
             // bsSzemelyek
             // 
-            this.bsSzemelyek.DataSource = typeof(WorktimeDAL.Szemelyek);
+            this.bsSzemelyek.DataSource = typeof(WorktimeDAL.Szemely);
             // 
             // bsMuszakok
             // 

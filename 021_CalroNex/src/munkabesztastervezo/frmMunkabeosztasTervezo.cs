@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ObviVia.OsFormok;
-using LandeLia.osztalyok;
 using SolraLor;
 using WorktimeDAL;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using static LandeLia.ProgramSettings;
-using SolraLor.funkciok;
 using ObroTro;
 using ObriNia;
 using System;

@@ -1,4 +1,3 @@
-using LandeLia.Globals;
 using DevExpress.Accessibility;
 using System;
 using System.Windows.Forms;

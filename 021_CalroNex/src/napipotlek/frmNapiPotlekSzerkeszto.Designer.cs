@@ -11,10 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using CalroNex.Riportok.Eves_riportok;
-using CalroNex.Riportok.Havi_riportok;
-using CalroNex.Riportok.Honapi_riportok;
-using CalroNex.Riportok.Napi_riportok;
 using System.ComponentModel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

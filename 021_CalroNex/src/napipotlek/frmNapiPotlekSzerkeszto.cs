@@ -18,10 +18,6 @@ namespace CalroNex.napipotlek
     using LandeLia.lib.Dialogusok;
     using SolraLor.Controlok;
     using CalroNex.dsMunkaidoTableAdapters;
-    using CalroNex.Riportok.Eves_riportok;
-    using CalroNex.Riportok.Havi_riportok;
-    using CalroNex.Riportok.Honapi_riportok;
-    using CalroNex.Riportok.Napi_riportok;
 
     /// <summary>
     /// Napi pótlék szerkesztő dialógus.

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using ObviVia.OsFormok;
-using LandeLia.BackgroundService.DMO;
 using ObriNia.munkaidoszamitas;
 using System;
 using System.Collections.Generic;

@@ -130,10 +130,13 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("SzuloID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Vendeg", typeof(bool));
                 Key("ID");
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public editOsztalyokRow NeweditOsztalyokRow() { return (editOsztalyokRow)NewRow(); }
             public void AddeditOsztalyokRow(editOsztalyokRow row) { Rows.Add(row); }
             public editOsztalyokRow FindByID(long ID) { return (editOsztalyokRow)Rows.Find(new object[] { ID }); }
@@ -147,6 +150,9 @@ namespace WorktimeDAL
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long SzuloID { get { return Get<long>("SzuloID"); } set { Set("SzuloID", value); } }
             public bool IsSzuloIDNull() { return IsNull("SzuloID"); }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
+            public bool IsVendegNull() { return IsNull("Vendeg"); }
         }
 
     }
@@ -159,9 +165,9 @@ namespace WorktimeDAL.dsOsztalyokTableAdapters
         protected override string DbTable { get { return "Osztalyok"; } }
         protected override string[] DbKey { get { return new string[] { "ID" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "SzuloID" }; } }
+        protected override string[] DbColumns { get { return new string[] { "SzuloID", "Nev", "Vendeg" }; } }
         protected override string DataTableName { get { return "editOsztalyok"; } }
-        private const string SelectSql = @"SELECT ID, SzuloID FROM Osztalyok";
+        private const string SelectSql = @"SELECT ID, SzuloID, Nev, Vendeg FROM Osztalyok";
 
         public virtual int Fill(dsOsztalyok.editOsztalyokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
         public virtual int Update(dsOsztalyok.editOsztalyokDataTable dataTable) { return UpdateTable(dataTable); }
@@ -192,7 +198,7 @@ namespace WorktimeDAL.dsOsztalyokTableAdapters
         private const string SelectSql = @"SELECT ID, UModositva, Nev, SzuloID, HierarchiaSorszam, Vendeg FROM Osztalyok";
 
         public virtual int Fill(dsOsztalyok.OsztalyokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillById(dsOsztalyok.OsztalyokDataTable dataTable, long DefaultSzemelyOsztalyID) { return FillTable(dataTable, SelectSql, "DefaultSzemelyOsztalyID", DefaultSzemelyOsztalyID); }
+        public virtual int FillById(dsOsztalyok.OsztalyokDataTable dataTable, long DefaultSzemelyOsztalyID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @DefaultSzemelyOsztalyID", "DefaultSzemelyOsztalyID", DefaultSzemelyOsztalyID); }
         public virtual int FillByName(dsOsztalyok.OsztalyokDataTable dataTable, string Alaposztály) { return FillTable(dataTable, SelectSql, "Alaposztály", Alaposztály); }
     }
 

@@ -604,7 +604,7 @@ namespace WorktimeDAL
     {
         public long ID { get; set; }
         public string Eljarasnev { get; set; }
-        public bool? Engedelyezve { get; set; }
+        public bool Engedelyezve { get; set; }
     }
 
     public partial class SMS_Kuldes

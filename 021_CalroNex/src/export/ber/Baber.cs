@@ -8,7 +8,6 @@ using OfficeOpenXml.Table;
 using LandeLia;
 using ObroTro;
 using ObroTro.Adatstrukturak;
-using ObroTro.TerminalPanel;
 
 namespace CalroNex.export.ber
 {

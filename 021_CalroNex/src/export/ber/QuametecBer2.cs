@@ -1,12 +1,10 @@
 using DevExpress.XtraTab;
 using LandeLia;
 using ObroTro.Adatstrukturak;
-using ObroTro.Szamitas.Cegspecifikus.Quametec;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using worktimeDAL.Szotarak;
 
 namespace CalroNex.export.ber
 { 

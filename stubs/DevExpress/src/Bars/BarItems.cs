@@ -31,10 +31,8 @@ namespace DevExpress.XtraBars
 
     public class BarShortcut
     {
-        public static readonly BarShortcut Empty = new BarShortcut(Keys.None);
         public BarShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
-        public bool IsExist => Key != Keys.None;
         public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
     }
 
@@ -63,19 +61,13 @@ namespace DevExpress.XtraBars
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
-        public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; } }
-        public int LargeImageIndex { get; set; } = -1;
-        public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
         public RibbonItemStyles RibbonStyle { get; set; } = RibbonItemStyles.All;
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public HorzAlignment CaptionAlignment { get; set; }
         public StateAppearances ItemAppearance { get; } = new StateAppearances();
         public StateAppearances ItemInMenuAppearance { get; } = new StateAppearances();
-        public bool AllowHtmlText { get; set; }
-        public DefaultBoolean AllowRightClickInMenu { get; set; }
         public bool CloseSubMenuOnClick { get; set; } = true;
-        public int MergeOrder { get; set; }
         public BarManager Manager { get; set; }
         public RibbonControl Ribbon { get; internal set; }
 
@@ -104,7 +96,6 @@ namespace DevExpress.XtraBars
         protected internal void OnDoubleClick(BarItemLink link) => ItemDoubleClick?.Invoke(this, new ItemClickEventArgs(this, link));
 
         public void Refresh() => UpdateViews();
-        public void ResetLinks() { }
 
         /// <summary>Makes the ToolStrip items that show this item for a link; large is the ribbon's big-button look.</summary>
         protected internal virtual IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu, bool large)
@@ -162,8 +153,6 @@ namespace DevExpress.XtraBars
         bool down;
 
         public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
-        public BarButtonItem(BarManager manager, string caption, int imageIndex) : this(manager, caption) { ImageIndex = imageIndex; }
 
         public BarButtonStyle ButtonStyle { get; set; }
         public bool Down { get { return down; } set { down = value; UpdateViews(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
@@ -207,7 +196,6 @@ namespace DevExpress.XtraBars
         bool isChecked;
 
         public BarCheckItem() { }
-        public BarCheckItem(BarManager manager, bool check) { Manager = manager; isChecked = check; manager?.Items.Add(this); }
 
         [Bindable(true)]
         public bool Checked
@@ -226,7 +214,6 @@ namespace DevExpress.XtraBars
         public bool BindableChecked { get { return Checked; } set { Checked = value; } }
         public CheckBoxVisibility CheckBoxVisibility { get; set; }
         public int GroupIndex { get; set; }
-        public CheckStyles CheckStyle { get; set; }
 
         public event ItemClickEventHandler CheckedChanged;
         public event EventHandler BindableCheckedChanged;
@@ -246,16 +233,9 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum CheckStyles { Standard, Radio }
-
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
-        public BarStaticItemSize AutoSize { get; set; }
-        public int Width { get; set; }
-        public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
-        public bool ShowImageInToolbar { get; set; } = true;
 
         protected internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu, bool large)
         {
@@ -265,12 +245,8 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum BarStaticItemSize { None, Content, Spring }
-
     public class BarHeaderItem : BarItem
     {
-        public MultiColumn MultiColumn { get; set; }
-        public AppearanceObject Appearance => ItemAppearance.Normal;
 
         protected internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu, bool large)
         {
@@ -279,13 +255,10 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public enum MultiColumn { Default, True, False }
-
     /// <summary>An item that lists the open MDI child forms of the bar's form.</summary>
     public class BarMdiChildrenListItem : BarItem
     {
         public bool ShowCheckBoxes { get; set; } = true;
-        public bool ShowNumbers { get; set; }
 
         protected internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu, bool large)
         {
@@ -319,8 +292,6 @@ namespace DevExpress.XtraBars
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public bool AutoHideEdit { get; set; } = true;
-        public bool CausesValidation { get; set; }
-        public BarEditItemImageOptions EditImageOptions { get; } = new BarEditItemImageOptions();
 
         [Bindable(true)]
         public object EditValue
@@ -339,9 +310,6 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ShownEditor;
         public event ItemClickEventHandler HiddenEditor;
         public event CancelEventHandler ShowingEditor;
-
-        /// <summary>The editor shown for this item now (the first one), if any.</summary>
-        public BaseEdit ActiveEditor => editors.Count > 0 ? editors[0] : null;
 
         protected internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu, bool large)
         {
@@ -369,8 +337,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarEditItemImageOptions : ImageOptions { }
-
     /// <summary>A drop-down menu item holding links to other items.</summary>
     public class BarSubItem : BarItem, IBarLinksOwner
     {
@@ -380,22 +346,16 @@ namespace DevExpress.XtraBars
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
 
-        public BarSubItem(BarManager manager, string caption) : this() { Manager = manager; Caption = caption; manager?.Items.Add(this); }
-
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
         public MenuDrawMode MenuDrawMode { get; set; }
         public int PopupMinWidth { get; set; }
-        public bool ShowNavigationHeader { get; set; }
-        public MenuAppearance MenuAppearance { get; } = new MenuAppearance();
 
         public event EventHandler Popup;
         public event EventHandler CloseUp;
         public event EventHandler GetItemData;
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
-        public void ClearLinks() => ItemLinks.Clear();
 
         void IBarLinksOwner.OnLinksChanged() => UpdateViews();
 
@@ -419,12 +379,5 @@ namespace DevExpress.XtraBars
             dd.Click += (s, e) => OnClick(link);
             yield return Track(dd, large);
         }
-    }
-
-    public class MenuAppearance
-    {
-        public AppearanceObject Menu { get; } = new AppearanceObject();
-        public AppearanceObject HeaderItemAppearance { get; } = new AppearanceObject();
-        public AppearanceObject SideStrip { get; } = new AppearanceObject();
     }
 }

@@ -25,10 +25,6 @@ namespace DevExpress.XtraBars
         public bool BeginGroup { get { return beginGroup; } set { beginGroup = value; Links?.OnChanged(); } }
         public bool Visible { get { return visible; } set { visible = value; Links?.OnChanged(); } }
         public string Caption { get { return caption ?? Item.Caption; } set { caption = value; } }
-        public object Data { get; set; }
-        public string KeyTip { get; set; }
-        public bool IsLinkInMenu => Links?.Owner is BarSubItem || Links?.Owner is PopupMenu;
-        public void Focus() { }
         public override string ToString() => Caption;
     }
 
@@ -55,8 +51,6 @@ namespace DevExpress.XtraBars
             link.BeginGroup = beginGroup;
             return link;
         }
-        public BarItemLink Add(BarItem item, string keyTip) { var l = Add(item); l.KeyTip = keyTip; return l; }
-        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
 
         public BarItemLink Insert(int index, BarItem item)
         {
@@ -66,10 +60,8 @@ namespace DevExpress.XtraBars
             OnChanged();
             return link;
         }
-        public BarItemLink Insert(BarItemLink before, BarItem item) => Insert(before == null ? links.Count : links.IndexOf(before), item);
 
         public int IndexOf(BarItemLink link) => links.IndexOf(link);
-        public bool Contains(BarItemLink link) => links.Contains(link);
 
         public void Remove(BarItemLink link)
         {
@@ -78,7 +70,6 @@ namespace DevExpress.XtraBars
             OnChanged();
         }
         public void Remove(BarItem item) => Remove(links.Find(l => l.Item == item));
-        public void RemoveAt(int index) => Remove(links[index]);
 
         public void Clear()
         {
@@ -98,14 +89,9 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool ownerDraw, int width, int imageIndex)
-            : this(item, beginGroup) { }
         public BarItem Item { get; }
         public bool BeginGroup { get; set; }
     }
-
-    [Flags]
-    public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, Width = 4, PaintStyle = 8 }
 
     /// <summary>LinksPersistInfo of a bar or sub item: adding infos adds the links at once.</summary>
     public class LinksInfo : List<LinkPersistInfo>
@@ -117,7 +103,6 @@ namespace DevExpress.XtraBars
             base.AddRange(infos);
             foreach (var i in infos) if (i.Item != null) links.Add(i.Item, i.BeginGroup);
         }
-        public new void Add(LinkPersistInfo info) => AddRange(new[] { info });
     }
 
     internal static class BarRenderer

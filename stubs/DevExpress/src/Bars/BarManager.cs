@@ -19,7 +19,6 @@ namespace DevExpress.XtraBars
         public new int Add(BarItem item) { base.Add(item); onAdd?.Invoke(item); return Count - 1; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] => Find(i => i.Name == name);
-        public BarItem FindById(int id) => Find(i => i.Id == id);
     }
 
     public class BarManager : Component, ISupportInitialize, IDXMenuManager
@@ -27,24 +26,11 @@ namespace DevExpress.XtraBars
         Control form;
 
         public BarManager() { Items = new BarItems(i => i.Manager = this); Bars = new Bars(this); }
-        public BarManager(IContainer container) : this() { container?.Add(this); }
 
         public BarItems Items { get; }
         public Bars Bars { get; }
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public Control Form { get { return form; } set { form = value; Rebuild(); } }
         public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
-        public int MaxItemId { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public BarAndDockingController Controller { get; set; }
-        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
-        public List<Control> DockControls { get; } = new List<Control>();
 
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(BarItem item, ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
@@ -52,8 +38,6 @@ namespace DevExpress.XtraBars
         int initCount;
         public void BeginInit() => initCount++;
         public void EndInit() { if (--initCount <= 0) { initCount = 0; Rebuild(); } }
-        public void BeginUpdate() => BeginInit();
-        public void EndUpdate() => EndInit();
 
         internal void Rebuild()
         {
@@ -67,17 +51,6 @@ namespace DevExpress.XtraBars
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
         public new void Add(Bar bar) { bar.Manager = manager; base.Add(bar); }
-        public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
-        public Bar this[string name] => Find(b => b.BarName == name);
-    }
-
-    public class BarOptions
-    {
-        public bool DrawDragBorder { get; set; } = true;
-        public bool UseWholeRow { get; set; }
-        public bool MultiLine { get; set; }
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
     }
 
     public class Bar : IBarLinksOwner
@@ -89,23 +62,16 @@ namespace DevExpress.XtraBars
             ItemLinks = new BarItemLinkCollection(this);
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
-        public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
-        public Bar(BarManager manager, string name) : this(manager) { BarName = name; Text = name; }
 
         public BarManager Manager { get; internal set; }
         public string BarName { get; set; }
         public string Text { get; set; }
         public int DockCol { get; set; }
-        public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
         public bool Visible { get { return visible; } set { visible = value; if (strip != null) strip.Visible = value; } }
         bool visible = true;
-        public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
-
-        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
 
         void IBarLinksOwner.OnLinksChanged() { if (strip != null) Render(strip.Parent); }
 
@@ -132,7 +98,6 @@ namespace DevExpress.XtraBars
 
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
-        public PopupMenu(BarManager manager) : this() { Manager = manager; }
 
         public string Name { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
@@ -140,17 +105,11 @@ namespace DevExpress.XtraBars
         public string MenuCaption { get; set; }
         public bool ShowCaption { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
-        public BarManager Manager { get; set; }
         public RibbonControl Ribbon { get; set; }
-        public bool Visible => strip != null && strip.Visible;
 
         public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;
         public event EventHandler CloseUp;
-
-        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
-        public void ClearLinks() => ItemLinks.Clear();
 
         void IBarLinksOwner.OnLinksChanged() { }
 
@@ -167,25 +126,6 @@ namespace DevExpress.XtraBars
             tmp.Dispose();
         }
 
-        /// <summary>Shows the menu at a screen point.</summary>
-        public void ShowPopup(Point screenPoint)
-        {
-            var e = new CancelEventArgs();
-            BeforePopup?.Invoke(this, e);
-            if (e.Cancel) return;
-            if (strip == null)
-            {
-                strip = new ContextMenuStrip();
-                strip.Closed += (s, a) => CloseUp?.Invoke(this, EventArgs.Empty);
-            }
-            FillDropDown(strip);
-            strip.Show(screenPoint);
-            Popup?.Invoke(this, EventArgs.Empty);
-        }
-
-        public void ShowPopup(BarManager manager, Point screenPoint) => ShowPopup(screenPoint);
-        public void HidePopup() => strip?.Close();
-
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -199,12 +139,10 @@ namespace DevExpress.XtraBars
     public class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
-        public BarAndDockingController(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public string PaintStyleName { get; set; }
         public DockingProperties PropertiesDocking { get; } = new DockingProperties();
         public BarProperties PropertiesBar { get; } = new BarProperties();
-        public DevExpress.Utils.AppearanceObject AppearancesRibbon { get; } = new DevExpress.Utils.AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -216,8 +154,6 @@ namespace DevExpress.XtraBars
 
     public class BarProperties
     {
-        public bool AllowLinkLighting { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean ScaleIcons { get; set; }
         public Size DefaultGlyphSize { get; set; }
         public Size DefaultLargeGlyphSize { get; set; }
     }

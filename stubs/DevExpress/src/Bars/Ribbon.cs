@@ -22,8 +22,6 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonPageGroupState { Auto, Expanded, Collapsed }
     public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
     public enum RibbonMdiMergeStyle { Default, Always, Never, OnlyWhenMaximized }
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
 
     public class RibbonMergeEventArgs : EventArgs
     {
@@ -39,7 +37,6 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
 
         public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); }
-        public RibbonPageGroup(string text) : this() { this.text = text; }
 
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value; } }
@@ -54,12 +51,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public string KeyTip { get; set; }
-        public int MergeOrder { get; set; }
         public RibbonPage Page { get; internal set; }
-        public RibbonControl Ribbon => Page?.Ribbon;
-
-        public event EventHandler CaptionButtonClick;
 
         void IBarLinksOwner.OnLinksChanged() => Changed();
         void Changed() => Page?.Ribbon?.Invalidate(true);
@@ -76,7 +68,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroup this[int index] => groups[index];
         public RibbonPageGroup this[string nameOrText] => groups.Find(g => g.Name == nameOrText) ?? groups.Find(g => g.Text == nameOrText);
         public int Add(RibbonPageGroup group) { Insert(groups.Count, group); return groups.Count - 1; }
-        public RibbonPageGroup Add() { var g = new RibbonPageGroup(); Add(g); return g; }
         public void AddRange(RibbonPageGroup[] items) { foreach (var g in items) Add(g); }
         public void Insert(int index, RibbonPageGroup group)
         {
@@ -88,8 +79,6 @@ namespace DevExpress.XtraBars.Ribbon
         public void RemoveAt(int index) => Remove(groups[index]);
         public void Clear() { groups.Clear(); page.Ribbon?.Invalidate(true); }
         public int IndexOf(RibbonPageGroup group) => groups.IndexOf(group);
-        public bool Contains(RibbonPageGroup group) => groups.Contains(group);
-        public RibbonPageGroup GetGroupByName(string name) => groups.Find(g => g.Name == name);
 
         public IEnumerator<RibbonPageGroup> GetEnumerator() => groups.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => groups.GetEnumerator();
@@ -114,22 +103,14 @@ namespace DevExpress.XtraBars.Ribbon
         RibbonControl ribbon;
 
         public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
-        public RibbonPage(string text) : this() { this.text = text; }
 
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value; ribbon?.Invalidate(true); } }
         public bool Visible { get { return visible; } set { visible = value; ribbon?.Invalidate(true); } }
-        public object Tag { get; set; }
         public RibbonPageGroupCollection Groups { get; }
-        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public string KeyTip { get; set; }
-        public int MergeOrder { get; set; }
         public RibbonPageCategory Category { get; internal set; }
         public RibbonControl Ribbon { get { return ribbon ?? Category?.Ribbon; } internal set { ribbon = value; } }
-
-        public RibbonPageGroup GetGroupByName(string name) => Groups.GetGroupByName(name);
     }
 
     public class RibbonPageCollection : IEnumerable<RibbonPage>, IList
@@ -147,7 +128,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage this[string text] => pages.Find(p => p.Text == text) ?? pages.Find(p => p.Name == text);
 
         public int Add(RibbonPage page) { Insert(pages.Count, page); return pages.Count - 1; }
-        public RibbonPage Add(string text) { var p = new RibbonPage(text); Add(p); return p; }
         public void AddRange(RibbonPage[] items) { foreach (var p in items) Add(p); }
         public void Insert(int index, RibbonPage page)
         {
@@ -159,9 +139,7 @@ namespace DevExpress.XtraBars.Ribbon
         public void Remove(RibbonPage page) { if (pages.Remove(page)) Owner?.Invalidate(true); }
         public void RemoveAt(int index) => Remove(pages[index]);
         public void Clear() { pages.Clear(); Owner?.Invalidate(true); }
-        public int IndexOf(RibbonPage page) => pages.IndexOf(page);
         public bool Contains(RibbonPage page) => pages.Contains(page);
-        public RibbonPage GetPageByText(string text) => pages.Find(p => p.Text == text);
 
         public IEnumerator<RibbonPage> GetEnumerator() => pages.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => pages.GetEnumerator();
@@ -184,16 +162,11 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
 
         public RibbonPageCategory() { Pages = new RibbonPageCollection(null, this); }
-        public RibbonPageCategory(string text, Color color) : this() { Text = text; Color = color; }
 
         public string Name { get; set; }
-        public string Text { get; set; }
         public Color Color { get; set; }
         public bool Visible { get { return visible; } set { visible = value; Ribbon?.Invalidate(true); } }
-        public object Tag { get; set; }
         public RibbonPageCollection Pages { get; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public int MergeOrder { get; set; }
         public RibbonControl Ribbon { get; internal set; }
     }
 
@@ -203,7 +176,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal RibbonPageCategoryCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
         public new void Add(RibbonPageCategory category) { if (ribbon != null) category.Ribbon = ribbon; base.Add(category); ribbon?.Invalidate(true); }
         public void AddRange(RibbonPageCategory[] categories) { foreach (var c in categories) Add(c); }
-        public RibbonPageCategory this[string text] => Find(c => c.Text == text) ?? Find(c => c.Name == text);
     }
 
     public class RibbonQuickAccessToolbar : IBarLinksOwner
@@ -212,8 +184,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal RibbonQuickAccessToolbar(RibbonControl ribbon) { this.ribbon = ribbon; ItemLinks = new BarItemLinkCollection(this); }
 
         public BarItemLinkCollection ItemLinks { get; }
-        public bool ShowCustomizeItem { get; set; } = true;
-        public RibbonControl Ribbon => ribbon;
 
         void IBarLinksOwner.OnLinksChanged() => ribbon.Invalidate(true);
 
@@ -244,9 +214,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
-        public bool ShowRightPane { get; set; }
-        public int RightPaneWidth { get; set; }
-        public Control BottomPaneControlContainer { get; set; }
     }
 
     [Designer("System.Windows.Forms.Design.ControlDesigner, System.Design")]
@@ -302,26 +269,11 @@ namespace DevExpress.XtraBars.Ribbon
         public ImageOptions ApplicationButtonImageOptions { get; } = new ImageOptions();
         public string ApplicationButtonText { get; set; }
         public Image ApplicationIcon { get; set; }
-        public string ApplicationCaption { get; set; }
-        public string ApplicationDocumentCaption { get; set; }
         public bool AutoSizeItems { get; set; }
-        public DefaultBoolean ShowApplicationButton { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; } = true;
-        public bool ShowExpandCollapseButton { get; set; } = true;
-        public DefaultBoolean ShowCategoryInCaption { get; set; }
-        public bool ShowQatLocationSelector { get; set; } = true;
-        public bool ShowDisplayOptionsMenuButton { get; set; }
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public bool AllowMinimizeRibbon { get; set; } = true;
-        public bool AllowTrimPageText { get; set; } = true;
-        public bool AllowKeyTips { get; set; } = true;
-        public bool AllowCustomization { get; set; }
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public BarAndDockingController Controller { get; set; }
-        public BarManager Manager => null;
         public bool Minimized { get { return minimized; } set { if (minimized == value) return; minimized = value; body.Visible = !value; FitHeight(); MinimizedChanged?.Invoke(this, EventArgs.Empty); } }
         bool minimized;
 
@@ -330,7 +282,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl MergeOwner { get; private set; }
         public List<RibbonPage> MergedPages { get; } = new List<RibbonPage>();
         public List<RibbonPageCategory> MergedCategories { get; } = new List<RibbonPageCategory>();
-        public List<RibbonPageCategory> MergedRibbonPageCategories => MergedCategories;
 
         public event ItemClickEventHandler ItemClick;
         public event RibbonMergeEventHandler Merge;
@@ -338,7 +289,6 @@ namespace DevExpress.XtraBars.Ribbon
         public event EventHandler SelectedPageChanged;
         public event RibbonPageChangingEventHandler SelectedPageChanging;
         public event EventHandler MinimizedChanged;
-        public event EventHandler ApplicationButtonClick;
         public event EventHandler ApplicationButtonDoubleClick;
 
         internal void RaiseItemClick(BarItem item, ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
@@ -371,8 +321,6 @@ namespace DevExpress.XtraBars.Ribbon
                 SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-
-        public RibbonPage GetPageByText(string text) => TotalPages.FirstOrDefault(p => p.Text == text);
 
         /// <summary>Shows the pages, categories and quick-access items of the child ribbon in this one.</summary>
         public virtual void MergeRibbon(RibbonControl ribbon)
@@ -435,8 +383,6 @@ namespace DevExpress.XtraBars.Ribbon
             }
             base.Invalidate(rebuild);
         }
-
-        public void Refresh(bool rebuild) { dirty = true; Rebuild(); }
 
         protected override void OnHandleCreated(EventArgs e)
         {
@@ -531,11 +477,6 @@ namespace DevExpress.XtraBars.Ribbon
             if (initCount > 0) initCount--;
             if (initCount == 0) { dirty = true; if (IsHandleCreated) Rebuild(); }
         }
-        public void BeginUpdate() => BeginInit();
-        public void EndUpdate() => EndInit();
-
-        public void ShowCustomizationForm() { }
-        public void ForceInitialize() { Rebuild(); }
 
         protected override void Dispose(bool disposing)
         {
@@ -575,7 +516,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public BarItemLinkCollection ItemLinks { get; }
         public RibbonControl Ribbon { get; set; }
-        public bool ShowSizeGrip { get { return strip.SizingGrip; } set { strip.SizingGrip = value; } }
 
         void IBarLinksOwner.OnLinksChanged()
         {
@@ -594,10 +534,5 @@ namespace DevExpress.XtraBars.Ribbon
             set { ribbon = value; }
         }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool AllowFormGlass { get; set; }
-        public DefaultBoolean AllowMdiChildButtons { get; set; }
-        public RibbonVisibility RibbonVisibility { get; set; }
     }
-
-    public enum RibbonVisibility { Auto, Visible, Hidden }
 }

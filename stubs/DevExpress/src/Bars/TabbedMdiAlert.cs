@@ -28,15 +28,6 @@ namespace DevExpress.XtraTabbedMdi
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
 
         public List<XtraMdiTabPage> Pages { get; } = new List<XtraMdiTabPage>();
-        public XtraMdiTabPage SelectedPage
-        {
-            get { var c = mdiParent?.ActiveMdiChild; return Pages.FirstOrDefault(p => p.MdiChild == c); }
-            set { value?.MdiChild.Activate(); }
-        }
-        public DefaultBoolean ShowHeaderFocus { get; set; }
-        public XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public XtraTab.TabHeaderLocation HeaderLocation { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public event EventHandler SelectedPageChanged;
         public event EventHandler PageAdded;
@@ -110,14 +101,11 @@ namespace DevExpress.XtraBars.Alerter
 {
     public class AlertInfo
     {
-        public AlertInfo(string caption, string text) : this(caption, text, null, null) { }
-        public AlertInfo(string caption, string text, Image image) : this(caption, text, null, image) { }
         public AlertInfo(string caption, string text, string hotTrackedText, Image image) { Caption = caption; Text = text; HotTrackedText = hotTrackedText; Image = image; }
         public string Caption { get; set; }
         public string Text { get; set; }
         public string HotTrackedText { get; set; }
         public Image Image { get; set; }
-        public object Tag { get; set; }
     }
 
     public enum AlertFormLocation { TopLeft, TopRight, BottomLeft, BottomRight }
@@ -126,22 +114,15 @@ namespace DevExpress.XtraBars.Alerter
     public class AlertControl : Component
     {
         public AlertControl() { }
-        public AlertControl(IContainer container) { container?.Add(this); }
 
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceText { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHotTrackedText { get; } = new AppearanceObject();
         public int AutoFormDelay { get; set; } = 7000;
         public AlertFormLocation FormLocation { get; set; } = AlertFormLocation.BottomRight;
-        public bool ShowPinButton { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
-        public bool AllowHtmlText { get; set; }
 
         public event EventHandler AlertClick;
 
         public void Show(Form owner, AlertInfo info) => Show(owner, info.Caption, info.Text, info.HotTrackedText, info.Image, info);
-        public void Show(Form owner, string caption, string text) => Show(owner, caption, text, null, null, null);
-        public void Show(Form owner, string caption, string text, Image image) => Show(owner, caption, text, null, image, null);
 
         void Show(Form owner, string caption, string text, string hot, Image image, AlertInfo info)
         {
@@ -179,25 +160,5 @@ namespace DevExpress.XtraSplashScreen
     public class SplashScreenManager : Component
     {
         static Form waitForm;
-
-        public static void ShowWaitForm() => ShowDefaultWaitForm("", "");
-        public static void ShowDefaultWaitForm() => ShowDefaultWaitForm("", "");
-        public static void ShowDefaultWaitForm(string caption, string description)
-        {
-            if (waitForm != null) return;
-            waitForm = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, Size = new Size(260, 90), TopMost = true, ShowInTaskbar = false, Text = caption ?? "" };
-            waitForm.Controls.Add(new Label { Dock = DockStyle.Fill, Text = description ?? "", TextAlign = ContentAlignment.MiddleCenter });
-            waitForm.Show();
-            waitForm.Refresh();
-        }
-        public static void CloseForm() => CloseWaitForm();
-        public static void CloseForm(bool throwIfNotOpened) => CloseWaitForm();
-        public static void CloseWaitForm()
-        {
-            waitForm?.Close();
-            waitForm?.Dispose();
-            waitForm = null;
-        }
-        public static bool IsSplashFormVisible => waitForm != null;
     }
 }

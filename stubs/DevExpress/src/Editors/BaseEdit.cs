@@ -84,8 +84,6 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(value, true); }
         }
 
-        public object OldEditValue => oldEditValue;
-
         protected void SetEditValue(object value, bool updateInner)
         {
             if (Equals(value, editValue)) return;
@@ -131,18 +129,12 @@ namespace DevExpress.XtraEditors
 
         public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
         public bool IsModified { get; set; }
-        public string ErrorText { get; set; }
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public SuperToolTip SuperTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public BorderStyles BorderStyle { get { return properties.BorderStyle; } set { properties.BorderStyle = value; } }
-        public bool IsEditorActive => ContainsFocus;
         public virtual string EditorTypeName => properties.EditorTypeName;
-        public bool IsLoading => initCount > 0;
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -152,15 +144,6 @@ namespace DevExpress.XtraEditors
                 Parent.SelectNextControl(this, true, true, true, true);
                 e.Handled = true;
             }
-        }
-
-        public bool DoValidate()
-        {
-            var e = new CancelEventArgs();
-            OnValidating(e);
-            if (e.Cancel) return false;
-            OnValidated(EventArgs.Empty);
-            return true;
         }
 
         public virtual void SelectAll() { (inner as TextBoxBase)?.SelectAll(); }

@@ -82,17 +82,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment Alignment { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public Image PictureChecked { get; set; }
-        public Image PictureUnchecked { get; set; }
-        public Image PictureGrayed { get; set; }
-        public Image ImageChecked { get { return PictureChecked; } set { PictureChecked = value; } }
-        public Image ImageUnchecked { get { return PictureUnchecked; } set { PictureUnchecked = value; } }
-        public Image ImageGrayed { get { return PictureGrayed; } set { PictureGrayed = value; } }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public int RadioGroupIndex { get; set; } = -1;
-        public bool FullFocusRect { get; set; }
         public bool AutoWidth { get; set; }
 
         public event EventHandler CheckedChanged;

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class LabelControl : Label
     {
@@ -23,25 +22,8 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public bool AllowHtmlString { get; set; }
-        public LabelAutoSizeMode AutoSizeMode
-        {
-            get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; }
-            set { AutoSize = value != LabelAutoSizeMode.None; }
-        }
         public LabelLineOrientation LineOrientation { get; set; }
-        public LineStyle LineLocation { get; set; }
-        public bool LineVisible { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public ImageAlignToText ImageAlignToText { get; set; }
-        public BorderStyles BorderStyle { get; set; }
-        public IStyleController StyleController { get; set; }
 
         void ApplyAppearance()
         {
@@ -55,9 +37,6 @@ namespace DevExpress.XtraEditors
             TextAlign = (ContentAlignment)(1 << (row * 4 + col));
         }
     }
-
-    public enum LineStyle { Default, Center, Bottom, Top, Left, Right }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     public class HyperlinkLabelControl : LabelControl
     {
@@ -95,31 +74,13 @@ namespace DevExpress.XtraEditors
         }
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
-        public ImageLocation ImageLocation { get { return ImageOptions.Location; } set { ImageOptions.Location = value; } }
-        public int ImageIndex2 { get; set; }
-        public BorderStyles ButtonStyle { get; set; }
         public IStyleController StyleController { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
-        public bool AllowHtmlDraw { get; set; }
-        public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public DefaultBoolean AllowGlyphSkinning { get; set; }
-        public object ImageList { get; set; }
-        public Image ImageOriginal => Image;
     }
 
     public class SimpleButtonImageOptions : ImageOptions
     {
-        public ImageLocation Location { get; set; }
-        public int ImageToTextIndent { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -145,8 +106,6 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public bool AllowTouchScroll { get; set; }
         public bool FireScrollEventOnMouseWheel { get; set; }
-        public bool ContentImageAlignment { get; set; }
-        public Image ContentImage { get { return BackgroundImage; } set { BackgroundImage = value; } }
 
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
@@ -167,11 +126,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; Padding = new Padding(2, value ? CaptionHeight + 2 : 2, 2, 2); Invalidate(); } }
         bool showCaption = true;
-        public Locations CaptionLocation { get; set; }
-        public HorzAlignment CaptionImageLocation { get; set; }
-        public Image CaptionImage { get; set; }
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-        public GroupControlCustomHeaderButtons CustomHeaderButtons { get; } = new GroupControlCustomHeaderButtons();
 
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
@@ -189,14 +143,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControlCustomHeaderButtons : System.Collections.Generic.List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons) => base.AddRange(buttons);
-    }
-
     public class SplitGroupPanel : PanelControl
     {
-        public bool ShowCaption { get; set; }
         public int MinSize { get; set; }
     }
 
@@ -251,15 +199,6 @@ namespace DevExpress.XtraEditors
         SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
 
         public SplitCollapsePanel CollapsePanel { get; set; }
-        public bool Collapsed
-        {
-            get { return split.Panel1Collapsed || split.Panel2Collapsed; }
-            set
-            {
-                if (CollapsePanel == SplitCollapsePanel.Panel2) split.Panel2Collapsed = value;
-                else if (CollapsePanel == SplitCollapsePanel.Panel1) split.Panel1Collapsed = value;
-            }
-        }
 
         public SplitPanelVisibility PanelVisibility
         {
@@ -270,10 +209,6 @@ namespace DevExpress.XtraEditors
                 split.Panel2Collapsed = value == SplitPanelVisibility.Panel1;
             }
         }
-
-        public bool IsSplitterFixed { get { return split.IsSplitterFixed; } set { split.IsSplitterFixed = value; } }
-        public bool ShowCaption { get; set; }
-        public bool AlwaysScrollActiveControlIntoView { get; set; }
 
         public event EventHandler SplitterPositionChanged;
         public event EventHandler SplitterMoved;
@@ -300,8 +235,6 @@ namespace DevExpress.XtraEditors
             base.OnLayout(e);
             ApplyPosition();
         }
-
-        public void SwapPanels() { }
     }
 
     public enum SplitFixedPanel { None, Panel1, Panel2 }
@@ -322,10 +255,6 @@ namespace DevExpress.XtraEditors
             get { try { return EditValue == null ? 0 : Convert.ToInt32(EditValue); } catch { return 0; } }
             set { EditValue = value; }
         }
-
-        public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += Properties.Step;
-        public void Reset() => Position = Properties.Minimum;
 
         protected override void UpdateInnerCore()
         {
@@ -358,27 +287,14 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public ProgressViewStyle ProgressViewStyle { get; set; }
-        public ProgressKind ProgressKind { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
-        public bool FlowAnimationEnabled { get; set; }
     }
-
-    public enum ProgressKind { Horizontal, Vertical }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public override string EditorTypeName => "MarqueeProgressBarControl";
         protected override BaseEdit CreateEditorCore() => new MarqueeProgressBarControl();
         public int MarqueeAnimationSpeed { get; set; } = 100;
-        public int MarqueeWidth { get; set; }
         public bool Stopped { get; set; }
-        public bool ShowTitle { get; set; }
-        public ProgressViewStyle ProgressViewStyle { get; set; }
-        public ProgressKind ProgressKind { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
     }
 }

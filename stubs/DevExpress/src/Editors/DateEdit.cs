@@ -43,8 +43,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public event EventHandler DateTimeChanged { add { Properties.EditValueChanged += value; } remove { Properties.EditValueChanged -= value; } }
-
         public override string Text
         {
             get { return Properties.GetDisplayText(EditValue); }
@@ -84,8 +82,6 @@ namespace DevExpress.XtraEditors
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-
-        public DateTime Time { get { return DateTime; } set { DateTime = value; } }
 
         protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0 || base.IsBuiltInButton(button);
     }
@@ -157,13 +153,6 @@ namespace DevExpress.XtraEditors
             if (string.IsNullOrWhiteSpace(text)) return Properties.AllowNullInput != DefaultBoolean.False ? null : (object)0m;
             return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : EditValue;
         }
-
-        [Bindable(false), Browsable(false)]
-        public decimal Value
-        {
-            get { try { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue); } catch { return 0m; } }
-            set { EditValue = value; }
-        }
     }
 }
 
@@ -190,15 +179,10 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean VistaEditTime { get; set; }
         public CalendarView CalendarView { get; set; }
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public VistaCalendarViewStyle VistaCalendarInitialViewStyle { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public bool ShowToday { get; set; } = true;
         public bool ShowClear { get; set; } = true;
         public bool ShowOk { get; set; }
-        public bool ShowWeekNumbers { get; set; }
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public DayOfWeek FirstDayOfWeek { get; set; }
 
         public event EventHandler DateTimeChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
 
@@ -241,8 +225,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public override string EditorTypeName => "TimeEdit";
         protected override BaseEdit CreateEditorCore() => new TimeEdit();
-        public bool TimeEditStyle { get; set; }
-        public bool ShowCloseButton { get; set; }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -255,16 +237,11 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
-        public SpinStyles SpinStyle { get; set; }
     }
-
-    public enum SpinStyles { Vertical, Horizontal }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "CalcEdit";
         protected override BaseEdit CreateEditorCore() => new CalcEdit();
-        public int Precision { get; set; } = 6;
-        public bool ShowCloseButton { get; set; }
     }
 }

@@ -47,8 +47,6 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] columns) => base.AddRange(columns);
-        public LookUpColumnInfo this[string fieldName] => Find(c => c.FieldName == fieldName);
-        public int VisibleCount => FindAll(c => c.Visible).Count;
     }
 
     public class ComboBoxItemCollection : List<object>
@@ -57,21 +55,13 @@ namespace DevExpress.XtraEditors.Controls
         public new void Add(object item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public void AddRange(object[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
         public new void AddRange(IEnumerable<object> items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Insert(int index, object item) { base.Insert(index, item); Changed?.Invoke(this, EventArgs.Empty); }
-        public new bool Remove(object item) { var r = base.Remove(item); Changed?.Invoke(this, EventArgs.Empty); return r; }
-        public new void RemoveAt(int index) { base.RemoveAt(index); Changed?.Invoke(this, EventArgs.Empty); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
-        public void BeginUpdate() { }
-        public void EndUpdate() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
     public class ImageComboBoxItem
     {
         public ImageComboBoxItem() { }
         public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
-        public ImageComboBoxItem(string description, object value) : this(description, value, -1) { }
-        public ImageComboBoxItem(string description, int imageIndex) : this(description, null, imageIndex) { }
-        public ImageComboBoxItem(object value) : this(Convert.ToString(value), value, -1) { }
         public string Description { get; set; }
         public object Value { get; set; }
         public int ImageIndex { get; set; }
@@ -255,8 +245,6 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The data source row of the current value.</summary>
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) => Properties.GetRowValue(GetSelectedDataRow(), fieldName);
-        public object GetColumnValue(LookUpColumnInfo column) => GetColumnValue(column.FieldName);
 
         public int ItemIndex
         {
@@ -289,16 +277,7 @@ namespace DevExpress.XtraEditors.Repository
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
-        public bool AutoComplete { get; set; } = true;
-        public bool CaseSensitiveSearch { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public HighlightStyle HighlightedItemStyle { get; set; }
-
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
-        public event ListBoxDrawItemEventHandler DrawItem;
 
         public override void Assign(RepositoryItem item)
         {
@@ -314,8 +293,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
 
         public override string GetDisplayText(object editValue)
         {
@@ -327,8 +304,6 @@ namespace DevExpress.XtraEditors.Repository
     public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
     {
         public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
-        public void Add(string description, object value, int imageIndex) => Add(new ImageComboBoxItem(description, value, imageIndex));
-        public ImageComboBoxItem GetItem(object value) => Find(i => Equals(i.Value, value));
     }
 
     /// <summary>Settings shared by look-up editors: the data source and its value/display members.</summary>
@@ -345,11 +320,7 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public int PopupWidth { get; set; }
-        public bool ImmediatePopup { get; set; }
         public SearchMode SearchMode { get; set; }
-        public bool CaseSensitiveSearch { get; set; }
-        public int AutoSearchColumnIndex { get; set; }
-        public HighlightStyle HighlightedItemStyle { get; set; }
 
         public event ProcessNewValueEventHandler ProcessNewValue;
         public event CustomDisplayTextEventHandler CustomDisplayText;
@@ -398,29 +369,6 @@ namespace DevExpress.XtraEditors.Repository
             return i < 0 ? null : GetList()[i];
         }
 
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            var list = GetList();
-            return list != null && rowIndex >= 0 && rowIndex < list.Count ? GetRowValue(list[rowIndex], fieldName) : null;
-        }
-
-        public object GetDisplayValueByKeyValue(object keyValue)
-        {
-            var row = GetDataSourceRowByKeyValue(keyValue);
-            return row == null ? null : GetRowValue(row, DisplayMember);
-        }
-
-        public object GetKeyValueByDisplayValue(object displayValue)
-        {
-            var list = GetList();
-            if (list == null) return null;
-            foreach (var row in list)
-                if (Equals(Convert.ToString(GetRowValue(row, DisplayMember)), Convert.ToString(displayValue))) return GetRowValue(row, ValueMember);
-            return null;
-        }
-
-        public object GetKeyValueByDisplayText(string displayText) => GetKeyValueByDisplayValue(displayText);
-
         public override string GetDisplayText(object editValue)
         {
             string text;
@@ -460,26 +408,11 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; } = true;
         public bool ShowLines { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-        public int DropDownItemHeight { get; set; }
-        public BestFitMode BestFitMode { get; set; }
-        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
-
-        public void PopulateColumns()
-        {
-            Columns.Clear();
-            var list = GetList();
-            if (list == null) return;
-            foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
-                Columns.Add(new LookUpColumnInfo(p.Name, p.DisplayName));
-        }
-
-        public void ForceInitialize() { }
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 
     public class CustomDisplayTextEventArgs : EventArgs
     {
@@ -494,13 +427,5 @@ namespace DevExpress.XtraEditors
 {
     public class ListBoxDrawItemEventArgs : EventArgs
     {
-        public ListBoxDrawItemEventArgs(Graphics graphics, Rectangle bounds, int index, object item) { Graphics = graphics; Bounds = bounds; Index = index; Item = item; }
-        public Graphics Graphics { get; }
-        public Rectangle Bounds { get; }
-        public int Index { get; }
-        public object Item { get; }
-        public bool Handled { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
 }

@@ -12,31 +12,16 @@ namespace DevExpress.XtraEditors.ViewInfo
     /// <summary>What a cell editor looks like while it is drawn (not edited).</summary>
     public class BaseEditViewInfo
     {
-        public BaseEditViewInfo(RepositoryItem item) { Item = item; }
-        public RepositoryItem Item { get; }
-        public object EditValue { get; set; }
-        public Rectangle Bounds { get; set; }
-        public ObjectState State { get; set; }
-        public string DisplayText => Item?.GetDisplayText(EditValue);
     }
 
     public class EditorButtonObjectInfoArgs
     {
-        public EditorButtonObjectInfoArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
         public ObjectState State { get; set; }
-        public Rectangle Bounds { get; set; }
     }
 
     public class ButtonEditViewInfo : BaseEditViewInfo
     {
-        public ButtonEditViewInfo(RepositoryItemButtonEdit item) : base(item)
-        {
-            foreach (EditorButton b in item.Buttons)
-                (b.IsLeft ? LeftButtons : RightButtons).Add(new EditorButtonObjectInfoArgs(b) { State = b.Enabled ? ObjectState.Normal : ObjectState.Disabled });
-        }
         public List<EditorButtonObjectInfoArgs> RightButtons { get; } = new List<EditorButtonObjectInfoArgs>();
-        public List<EditorButtonObjectInfoArgs> LeftButtons { get; } = new List<EditorButtonObjectInfoArgs>();
     }
 }
 
@@ -76,14 +61,6 @@ namespace DevExpress.XtraEditors
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public string Hint { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public object Tag { get; set; }
-    }
-
-    public class NavigatorCustomButton : NavigatorButton
-    {
-        public NavigatorCustomButton() : base(NavigatorButtonType.Custom) { }
-        public NavigatorCustomButton(int imageIndex, string hint) : this() { ImageIndex = imageIndex; Hint = hint; }
     }
 
     /// <summary>The buttons of a data navigator (a grid's embedded navigator).</summary>
@@ -100,14 +77,10 @@ namespace DevExpress.XtraEditors
         public NavigatorButton Edit { get; } = new NavigatorButton(NavigatorButtonType.Edit);
         public NavigatorButton EndEdit { get; } = new NavigatorButton(NavigatorButtonType.EndEdit);
         public NavigatorButton CancelEdit { get; } = new NavigatorButton(NavigatorButtonType.CancelEdit);
-        public List<NavigatorCustomButton> CustomButtons { get; } = new List<NavigatorCustomButton>();
     }
 
     public class NavigatorButtonClickEventArgs : EventArgs
     {
-        public NavigatorButtonClickEventArgs(NavigatorButton button) { Button = button; }
-        public NavigatorButton Button { get; }
-        public bool Handled { get; set; }
     }
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
 }

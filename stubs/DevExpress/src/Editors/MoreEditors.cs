@@ -33,7 +33,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public void AddRange(RadioGroupItem[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Add(RadioGroupItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
         public int GetItemIndexByValue(object value) => FindIndex(i => Equals(i.Value, value) || (i.Value != null && value != null && i.Value.ToString() == value.ToString()));
     }
@@ -42,29 +41,19 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItem
     {
         public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public CheckedListBoxItem(object value, string description, CheckState state) : this(value, description) { CheckState = state; }
         public object Value { get; set; }
         public string Description { get; set; }
         public CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
         public override string ToString() => Description ?? Convert.ToString(Value);
     }
 
     public class CheckedListBoxItemCollection : List<CheckedListBoxItem>
     {
         internal event EventHandler Changed;
-        public new void Add(CheckedListBoxItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
-        public void Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
-        public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
-        public void Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
         public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
         public List<object> GetCheckedValues() => FindAll(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
-        public void BeginUpdate() { }
-        public void EndUpdate() => Changed?.Invoke(this, EventArgs.Empty);
     }
 }
 
@@ -152,12 +141,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public void LoadImage()
-        {
-            using (var dlg = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|*.*|*.*" })
-                if (dlg.ShowDialog() == DialogResult.OK) EditValue = File.ReadAllBytes(dlg.FileName);
-        }
-
         protected override void UpdateInnerCore()
         {
             var s = Properties.SizeMode;
@@ -196,47 +179,20 @@ namespace DevExpress.XtraEditors
         public object DataSource { get { return dataSource; } set { dataSource = value; Rebind(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; Rebind(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Rebind(); } }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public BorderStyles BorderStyle { get; set; }
-        public bool HotTrackItems { get; set; }
         public bool IncrementalSearch { get; set; }
-        public bool HighlightedItemStyle { get; set; }
-        public int ItemHeight { get { return list.ItemHeight; } set { list.ItemHeight = value; } }
         public bool MultiColumn { get { return list.MultiColumn; } set { list.MultiColumn = value; } }
         public bool SortOrder { get; set; }
         public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
-        public int ItemCount => list.Items.Count;
-
-        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
         public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
         public object SelectedValue
         {
             get { return dataSource != null && valueMember.Length > 0 ? list.SelectedValue : list.SelectedItem; }
             set { if (dataSource != null && valueMember.Length > 0) list.SelectedValue = value; else list.SelectedItem = value; }
         }
-        public ListBox.SelectedIndexCollection SelectedIndices => list.SelectedIndices;
         public ListBox.SelectedObjectCollection SelectedItems => list.SelectedItems;
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
-
-        public object GetItem(int index) => list.Items[index];
-        public object GetItemValue(int index)
-        {
-            var item = list.Items[index];
-            if (dataSource == null || valueMember.Length == 0) return item;
-            return TypeDescriptor.GetProperties(item).Find(valueMember, true)?.GetValue(item);
-        }
-        public string GetItemText(int index) => list.GetItemText(list.Items[index]);
-        public int FindString(string s) => list.FindString(s);
-        public int IndexFromPoint(Point p) => list.IndexFromPoint(p);
-        public Rectangle GetItemRectangle(int index) => list.GetItemRectangle(index);
-        public void SetSelected(int index, bool value) => list.SetSelected(index, value);
-        public void UnSelectAll() => list.ClearSelected();
-        public void SelectAll() { for (int i = 0; i < list.Items.Count; i++) list.SetSelected(i, true); }
-        public void BeginUpdate() => list.BeginUpdate();
-        public void EndUpdate() => list.EndUpdate();
-        public void Refresh(bool all) => Rebind();
 
         /// <summary>Shows only the items whose text contains the given text (used by SearchControl).</summary>
         internal void ApplySearch(string text)
@@ -277,13 +233,7 @@ namespace DevExpress.XtraEditors
     {
         internal event EventHandler Changed;
         public new void Add(object item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
-        public void AddRange(object[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Remove(object item) { base.Remove(item); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void RemoveAt(int index) { base.RemoveAt(index); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Insert(int index, object item) { base.Insert(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
-        public void BeginUpdate() { }
-        public void EndUpdate() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
     public class ListBoxControl : BaseListBoxControl
@@ -323,18 +273,8 @@ namespace DevExpress.XtraEditors
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public bool CheckOnClick { get { return Box.CheckOnClick; } set { Box.CheckOnClick = value; } }
         public event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
-
-        public CheckedListBox.CheckedIndexCollection CheckedIndices => Box.CheckedIndices;
         public CheckedListBox.CheckedItemCollection CheckedItems => Box.CheckedItems;
-
-        public CheckState GetItemCheckState(int index) => Box.GetItemCheckState(index);
-        public bool GetItemChecked(int index) => Box.GetItemChecked(index);
-        public void SetItemChecked(int index, bool value) => Box.SetItemChecked(index, value);
-        public void SetItemCheckState(int index, CheckState state) => Box.SetItemCheckState(index, state);
-        public void CheckAll() { for (int i = 0; i < Box.Items.Count; i++) Box.SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Box.Items.Count; i++) Box.SetItemChecked(i, false); }
 
         protected override void OnItemsChanged()
         {
@@ -460,10 +400,6 @@ namespace DevExpress.XtraEditors
             if (MaskBox.Text != text) MaskBox.Text = text;
         }
 
-        public void CheckAll() { foreach (var i in Properties.AllItems()) i.CheckState = CheckState.Checked; EditValue = Properties.ValueOfChecked(); }
-        public void SetEditValue(object value) => EditValue = value;
-        public List<object> GetCheckedValues() => Properties.AllItems().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
-
         /// <summary>The drop-down: a panel (the popup window) holding a PopupContainerControl with a CheckedListBoxControl.</summary>
         protected override void ShowPopupCore()
         {
@@ -552,9 +488,6 @@ namespace DevExpress.XtraEditors.Repository
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        public ItemsLayoutMode ItemsLayout { get; set; }
 
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
@@ -572,8 +505,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum ItemsLayoutMode { Default, Column, Flow }
-
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public override string EditorTypeName => "PictureEdit";
@@ -582,13 +513,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public string NullText { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
-        public DefaultBoolean ShowEditMenuItem { get; set; }
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
-        public PictureStoreMode PictureStoreMode { get; set; }
-        public int ZoomPercent { get; set; } = 100;
-        public bool ShowScrollBars { get; set; }
 
         public override string GetDisplayText(object editValue) => editValue == null || editValue is DBNull ? NullText ?? "" : "";
 
@@ -603,47 +527,28 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum PictureStoreMode { Default, Image, ByteArray }
-
     public class RepositoryItemImageEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "ImageEdit";
-        public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
-        public PictureStoreMode PictureStoreMode { get; set; }
         public override string GetDisplayText(object editValue) => "";
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName => "MemoExEdit";
-        public bool ShowIcon { get; set; } = true;
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Both;
-        public bool WordWrap { get; set; } = true;
     }
 
     public class RepositoryItemRichTextEdit : RepositoryItem
     {
         public override string EditorTypeName => "RichTextEdit";
-        public DocumentFormat DocumentFormat { get; set; }
-        public int MaxHeight { get; set; }
-        public bool OptionsBehavior { get; set; }
     }
-
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
 
     public class RepositoryItemTrackBar : RepositoryItem
     {
         public override string EditorTypeName => "TrackBarControl";
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 10;
-        public int SmallChange { get; set; } = 1;
         public int LargeChange { get; set; } = 5;
-        public int TickFrequency { get; set; } = 1;
-        public TickStyle TickStyle { get; set; }
-        public bool ShowValueToolTip { get; set; }
-        public Orientation Orientation { get; set; }
-        public bool ShowLabels { get; set; }
         public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
     }
 
@@ -653,8 +558,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorCore() => new PopupContainerEdit();
 
         public PopupContainerControl PopupControl { get; set; }
-        public bool CloseOnLostFocus2 { get; set; }
-        public bool ShowPopupCloseButton2 { get; set; }
 
         public event QueryResultValueEventHandler QueryResultValue;
         public event QueryDisplayTextEventHandler QueryDisplayText;
@@ -683,20 +586,9 @@ namespace DevExpress.XtraEditors.Repository
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
         public string ValueMember { get; set; } = "";
         public string DisplayMember { get; set; } = "";
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
-        public string SelectAllItemCaption { get; set; }
-        public bool ShowButtons { get; set; } = true;
-        public bool ShowAllItemCaption { get; set; }
-        public bool SynchronizeEditValueWithCheckedItems { get; set; } = true;
-        public DefaultBoolean AllowMultiSelect { get; set; }
-        public bool IncrementalSearch { get; set; }
-        public HighlightStyle HighlightedItemStyle { get; set; }
-        public int DropDownRows { get; set; } = 7;
-        public EditValueTypeCollection EditValueType { get; set; }
 
         /// <summary>Raised with the open popup as sender (IPopupControl), after the drop-down opened.</summary>
         internal void RaisePopupHost(Utils.Win.IPopupControl host) => RaisePopupPublic(host);
@@ -737,11 +629,7 @@ namespace DevExpress.XtraEditors.Repository
             var items = AllItems();
             return string.Join(SeparatorChar + " ", parts.Select(p => items.Find(i => Convert.ToString(i.Value) == p)?.ToString() ?? p));
         }
-
-        public List<object> GetCheckedItems() => AllItems().Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
     }
-
-    public enum EditValueTypeCollection { CSV, List }
 
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
@@ -749,10 +637,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "SearchControl";
         public Control Client { get; set; }
         public int FindDelay { get; set; } = 1000;
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowSearchButton { get; set; } = true;
-        public bool ShowMRUButton { get; set; }
-        public bool AllowAutoApply { get; set; } = true;
     }
 
     public class ClearButton : EditorButton

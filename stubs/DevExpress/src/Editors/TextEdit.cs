@@ -18,21 +18,12 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public CultureInfo Culture { get; set; }
-        public bool BeepOnError { get; set; }
-        public AutoCompleteType AutoComplete { get; set; }
 
         public void Assign(MaskProperties m)
         {
             MaskType = m.MaskType; EditMask = m.EditMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat;
         }
     }
-
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }
 
 namespace DevExpress.XtraEditors
@@ -60,7 +51,6 @@ namespace DevExpress.XtraEditors
 
         public int SelectionStart { get { return MaskBox?.SelectionStart ?? 0; } set { if (MaskBox != null) MaskBox.SelectionStart = value; } }
         public int SelectionLength { get { return MaskBox?.SelectionLength ?? 0; } set { if (MaskBox != null) MaskBox.SelectionLength = value; } }
-        public string SelectedText { get { return MaskBox?.SelectedText ?? ""; } set { if (MaskBox != null) MaskBox.SelectedText = value; } }
 
         public override string Text
         {
@@ -103,12 +93,6 @@ namespace DevExpress.XtraEditors
             base.OnLeave(e);
             if (Properties.DisplayFormat.FormatType != FormatType.None) UpdateInner();
         }
-
-        public void Cut() => MaskBox?.Cut();
-        public void Copy() => MaskBox?.Copy();
-        public void Paste() => MaskBox?.Paste();
-        public void DeselectAll() => MaskBox?.DeselectAll();
-        public void ScrollToCaret() => MaskBox?.ScrollToCaret();
     }
 
     public class MemoEdit : TextEdit
@@ -151,7 +135,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
 
         public event ButtonPressedEventHandler ButtonClick { add { Properties.ButtonClick += value; } remove { Properties.ButtonClick -= value; } }
-        public event ButtonPressedEventHandler ButtonPressed { add { Properties.ButtonPressed += value; } remove { Properties.ButtonPressed -= value; } }
 
         /// <summary>True for buttons the inner control already shows itself (the drop-down arrow of a combo box or date picker).</summary>
         protected virtual bool IsBuiltInButton(EditorButton button) => false;
@@ -223,12 +206,6 @@ namespace DevExpress.XtraEditors
 
         public bool IsPopupOpen { get; protected set; }
 
-        public event CloseUpEventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
-        public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
-        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-        public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
-        public event CancelEventHandler QueryCloseUp { add { Properties.QueryCloseUp += value; } remove { Properties.QueryCloseUp -= value; } }
-
         public virtual void ShowPopup()
         {
             if (IsPopupOpen || !Properties.RaiseQueryPopUp(this)) return;
@@ -283,7 +260,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; } = "";
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ShowNullValuePromptWhenFocused { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
 
         public event SpinEventHandler Spin;
@@ -295,9 +271,6 @@ namespace DevExpress.XtraEditors.Repository
             return e.Handled;
         }
         public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
-        public HorzAlignment HAlignment { get; set; }
-        public bool HideSelection { get; set; } = true;
-        public bool ValidateOnEnterKey { get; set; }
         public TextEditStyles TextEditStyle { get; set; }
 
         public override string GetDisplayText(object editValue)
@@ -326,9 +299,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorCore() => new MemoEdit();
         public bool WordWrap { get; set; } = true;
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool AcceptsReturn { get; set; } = true;
-        public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -384,17 +354,13 @@ namespace DevExpress.XtraEditors.Repository
         public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
-        public bool ShowPopupShadow { get; set; } = true;
-        public bool CloseOnLostFocus { get; set; } = true;
         public bool CloseOnOuterMouseClick { get; set; } = true;
-        public DefaultBoolean ShowPopupCloseButton { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
 
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
-        public event CancelEventHandler QueryCloseUp;
 
         protected internal bool RaiseQueryPopUp(object sender)
         {

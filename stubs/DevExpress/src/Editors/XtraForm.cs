@@ -9,35 +9,19 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public FormIconOptions IconOptions { get; } = new FormIconOptions();
-        public bool AllowFormSkin { get; set; } = true;
-        public string HtmlText { get { return Text; } set { Text = value; } }
-    }
-
-    public class FormIconOptions
-    {
-        public System.Drawing.Icon Icon { get; set; }
-        public System.Drawing.Image Image { get; set; }
-        public bool ShowIcon { get; set; } = true;
     }
 
     public class XtraUserControl : UserControl
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class XtraScrollableControl : ScrollableControl
     {
         public XtraScrollableControl() { AutoScroll = true; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public static class XtraMessageBox
     {
-        public static bool AllowHtmlText { get; set; }
         public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);

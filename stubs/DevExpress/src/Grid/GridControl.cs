@@ -180,6 +180,14 @@ namespace DevExpress.XtraGrid
                 EventDepth++;
                 try { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); } finally { EventDepth--; }
             }
+            /// <summary>Mono moves the current cell to the first row when the binding context changes: the view's focus is put back.</summary>
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                var view = View;
+                if (view == null) { base.OnBindingContextChanged(e); return; }
+                view.RunSynced(() => base.OnBindingContextChanged(e));
+                view.SyncGridCurrentCell();
+            }
             protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e) { base.OnCellValuePushed(e); View?.OnGridCellValuePushed(e); }
             protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
             {

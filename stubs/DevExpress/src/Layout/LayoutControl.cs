@@ -15,7 +15,6 @@ using DevExpress.XtraLayout.Utils;
 namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public enum LayoutType { Vertical, Horizontal }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public struct Padding
@@ -28,7 +27,6 @@ namespace DevExpress.XtraLayout.Utils
         public int Bottom { get; set; }
         public int Width => Left + Right;
         public int Height => Top + Bottom;
-        public static readonly Padding Empty = new Padding(0);
     }
 }
 
@@ -42,7 +40,6 @@ namespace DevExpress.XtraLayout
     public class OptionsItemText
     {
         public TextAlignModeGroup TextAlignMode { get; set; }
-        public int TextToControlDistance { get; set; } = 5;
     }
 
     public class BaseLayoutItem : Component, ISupportInitialize
@@ -56,11 +53,7 @@ namespace DevExpress.XtraLayout
         public string CustomizationFormText { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
-        public int Width { get { return Size.Width; } set { Size = new Size(value, Size.Height); } }
-        public int Height { get { return Size.Height; } set { Size = new Size(Size.Width, value); } }
-        public Rectangle Bounds => new Rectangle(Location, Size);
         public Size MinSize { get; set; }
-        public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Locations TextLocation { get; set; }
         public Size TextSize { get; set; }
@@ -68,10 +61,7 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
         public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
-        public Utils.Padding Spacing { get; set; }
         public bool AllowHotTrack { get; set; }
-        public bool AllowHtmlStringInCaption { get; set; }
-        public object Tag { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutVisibility Visibility
         {
@@ -112,7 +102,6 @@ namespace DevExpress.XtraLayout
         Control control;
 
         public LayoutControlItem() { }
-        public LayoutControlItem(LayoutControl layoutControl, Control control) { ownerControl = layoutControl; Control = control; layoutControl?.Root.Items.Add(this); }
 
         public Control Control
         {
@@ -120,8 +109,6 @@ namespace DevExpress.XtraLayout
             set { control = value; Owner?.PerformItemsLayout(); }
         }
         public bool ContentVisible { get; set; } = true;
-        public HorzAlignment ControlAlignment { get; set; }
-        public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
 
     public class EmptySpaceItem : BaseLayoutItem
@@ -129,16 +116,12 @@ namespace DevExpress.XtraLayout
         public EmptySpaceItem() { TextVisible = false; }
     }
 
-    public class SimpleSeparator : BaseLayoutItem { }
-    public class SimpleLabelItem : BaseLayoutItem { }
-
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
     {
         readonly LayoutControlGroup group;
         internal LayoutGroupItemCollection(LayoutControlGroup group) { this.group = group; }
         public new void Add(BaseLayoutItem item) { item.Parent = group; base.Add(item); group.Owner?.PerformItemsLayout(); }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) { i.Parent = group; base.Add(i); } group.Owner?.PerformItemsLayout(); }
-        public BaseLayoutItem FindByName(string name) => Find(i => i.Name == name);
     }
 
     public class LayoutControlGroup : BaseLayoutItem
@@ -150,21 +133,7 @@ namespace DevExpress.XtraLayout
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
         public bool EnableIndentsWithoutBorders { get; set; }
-        public LayoutType DefaultLayoutType { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public int CaptionImageIndex { get; set; } = -1;
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control, Name = control?.Name };
-            Items.Add(item);
-            return item;
-        }
-        public LayoutControlItem AddItem() { var i = new LayoutControlItem(); Items.Add(i); return i; }
-        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
-        public LayoutControlGroup AddGroup() => AddGroup("");
 
         internal bool ShowsCaption => TextVisible && GroupBordersVisible && Parent != null;
 
@@ -181,15 +150,6 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowPropertyGrid { get; set; }
-    }
-
-    public class OptionsView
-    {
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool HighlightFocusedItem { get; set; }
-        public bool DrawItemBorders { get; set; }
     }
 
     public class LayoutControl : Panel, ISupportInitialize, IStyleController
@@ -211,20 +171,11 @@ namespace DevExpress.XtraLayout
         }
 
         public IEnumerable<BaseLayoutItem> Items => root == null ? Enumerable.Empty<BaseLayoutItem>() : root.AllItems();
-        public List<BaseLayoutItem> HiddenItems => Items.Where(i => i.IsHidden).ToList();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public OptionsView OptionsView { get; } = new OptionsView();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowCustomizationMenu { get; set; } = true;
-        public Rectangle CustomizationFormBounds { get; set; }
 
         public void BeginInit() => initCount++;
         public void EndInit() { if (initCount > 0) initCount--; PerformItemsLayout(); }
-        public void BeginUpdate() => BeginInit();
-        public void EndUpdate() => EndInit();
-        public void BestFit() => PerformItemsLayout();
 
         /// <summary>Puts every item's control at the item's place (hidden items hide their controls).</summary>
         public void PerformItemsLayout()
@@ -349,23 +300,6 @@ namespace DevExpress.XtraLayout
                 item.IsHidden = (bool?)e.Attribute("Hidden") ?? false;
             }
             PerformItemsLayout();
-        }
-
-        public void SaveLayoutToStream(System.IO.Stream stream)
-        {
-            var tmp = System.IO.Path.GetTempFileName();
-            SaveLayoutToXml(tmp);
-            var bytes = System.IO.File.ReadAllBytes(tmp);
-            stream.Write(bytes, 0, bytes.Length);
-            System.IO.File.Delete(tmp);
-        }
-
-        public void RestoreLayoutFromStream(System.IO.Stream stream)
-        {
-            var tmp = System.IO.Path.GetTempFileName();
-            using (var f = System.IO.File.Create(tmp)) stream.CopyTo(f);
-            RestoreLayoutFromXml(tmp);
-            System.IO.File.Delete(tmp);
         }
     }
 }

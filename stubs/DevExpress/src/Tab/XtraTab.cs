@@ -12,9 +12,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum TabButtonShowMode { Default, Always, Never, WhenNeeded }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InTabControlHeader, InAllTabPagesAndTabControlHeader }
 
     public class TabPageChangedEventArgs : EventArgs
     {
@@ -31,15 +28,6 @@ namespace DevExpress.XtraTab
     }
     public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
-    public class PageAppearance
-    {
-        public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
-        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
-    }
-
     public class XtraTabPage : Panel
     {
         bool pageVisible = true, pageEnabled = true;
@@ -52,13 +40,7 @@ namespace DevExpress.XtraTab
         public bool PageVisible { get { return pageVisible; } set { pageVisible = value; TabControl?.PageVisibilityChanged(this); } }
         public bool PageEnabled { get { return pageEnabled; } set { pageEnabled = value; Enabled = value; TabControl?.UpdateHeaders(); } }
         public string Tooltip { get; set; }
-        public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public int ImageIndex { get; set; } = -1;
-        public PageAppearance Appearance { get; } = new PageAppearance();
-        public bool UseVisualStyleBackColor { get; set; }
-        public DefaultBoolean ShowCloseButton { get; set; }
-        public int TabPageWidth { get; set; }
         public XtraTabControl TabControl { get; internal set; }
     }
 
@@ -71,8 +53,6 @@ namespace DevExpress.XtraTab
 
         public int Count => pages.Count;
         public XtraTabPage this[int index] => pages[index];
-        public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
-        public XtraTabPage Add() => Add("");
         public void Add(XtraTabPage page) => Insert(pages.Count, page);
         public void AddRange(XtraTabPage[] items) { foreach (var p in items) Add(p); }
         public void Insert(int index, XtraTabPage page)
@@ -122,31 +102,10 @@ namespace DevExpress.XtraTab
         }
 
         public XtraTabPageCollection TabPages { get; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public PageAppearance AppearancePage { get; } = new PageAppearance();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DefaultBoolean ShowTabHeader { get { return showTabHeader; } set { showTabHeader = value; UpdateHeaders(); } }
-        public TabHeaderLocation HeaderLocation
-        {
-            get { return headerLocation; }
-            set { headerLocation = value; header.Dock = value == TabHeaderLocation.Bottom ? DockStyle.Bottom : value == TabHeaderLocation.Left ? DockStyle.Left : value == TabHeaderLocation.Right ? DockStyle.Right : DockStyle.Top; }
-        }
-        public TabOrientation HeaderOrientation { get; set; }
-        public DefaultBoolean MultiLine { get; set; }
-        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public DefaultBoolean ShowToolTips { get; set; }
-        public DefaultBoolean AllowHtmlText { get; set; }
-        public object Images { get; set; }
-        public string PaintStyleName { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
-        public ToolTipController ToolTipController { get; set; }
-        public int TabPageWidth { get; set; }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
 
         public XtraTabPage SelectedTabPage
         {
@@ -231,9 +190,6 @@ namespace DevExpress.XtraTab
 
         public void BeginInit() { }
         public void EndInit() => UpdateHeaders();
-        public void BeginUpdate() { }
-        public void EndUpdate() => UpdateHeaders();
-        public void MakePageVisible(XtraTabPage page) { }
     }
 
 

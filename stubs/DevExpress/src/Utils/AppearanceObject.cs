@@ -14,7 +14,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]
@@ -43,18 +42,10 @@ namespace DevExpress.Utils
         public Color BackColor { get { return backColor; } set { backColor = value; OnChanged(); } }
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
-        public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
         internal bool HasFont => font != null;
-
-        public void Reset()
-        {
-            font = null;
-            foreColor = backColor = Color.Empty;
-            OnChanged();
-        }
 
         public void Assign(AppearanceObject source)
         {

@@ -28,22 +28,12 @@ namespace DevExpress.Utils
         public void AddImage(Image image) => Images.Add(image);
         public void BeginInit() { }
         public void EndInit() { }
-        public void AddImage(Image image, string name) { Images.Add(image); Images.SetKeyName(Images.Count - 1, name); }
     }
 
     /// <summary>Images of an ImageCollection, reachable by index and by key name.</summary>
     public class Images : List<Image>
     {
         readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-
-        public Image this[string name]
-        {
-            get
-            {
-                foreach (var kv in keys) if (kv.Value == name && kv.Key < Count) return this[kv.Key];
-                return null;
-            }
-        }
 
         public void SetKeyName(int index, string name) => keys[index] = name;
     }

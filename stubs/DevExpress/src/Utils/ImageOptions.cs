@@ -18,8 +18,6 @@ namespace DevExpress.Utils
         public Image ImageGrayed { get; set; }
         public string ImageUri { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public object Images { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
-        public ContentAlignment Alignment { get; set; }
     }
 }

@@ -16,7 +16,6 @@ namespace DevExpress.LookAndFeel
         public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName;
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
         public Color SkinMaskColor { get; set; }
         public Color SkinMaskColor2 { get; set; }
 

@@ -7,13 +7,6 @@ namespace DevExpress.Utils.Animation
 {
     public class PushTransition
     {
-        public PushTransitionParameters Parameters { get; } = new PushTransitionParameters();
-    }
-
-    public class PushTransitionParameters
-    {
-        public int FrameCount { get; set; }
-        public int FrameInterval { get; set; }
     }
 }
 
@@ -23,11 +16,8 @@ namespace DevExpress.Utils
     public class WorkspaceManager : Component
     {
         public WorkspaceManager() { }
-        public WorkspaceManager(IContainer container) { container?.Add(this); }
         public Control TargetControl { get; set; }
         public object TransitionType { get; set; }
-        public bool AllowTransitionAnimation { get; set; }
-        public System.Collections.Generic.List<string> Workspaces { get; } = new System.Collections.Generic.List<string>();
     }
 }
 
@@ -62,7 +52,6 @@ namespace DevExpress.XtraBars.Helpers
     /// <summary>Fills a bar item with the available skins (kept for callers that name the namespace).</summary>
     public static class SkinHelper
     {
-        public static void InitSkinGallery(object gallery) { }
     }
 }
 

@@ -40,7 +40,6 @@ namespace DevExpress.XtraEditors.Controls
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int Width { get; set; } = -1;
         public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public bool Enabled { get { return enabled; } set { enabled = value; Collection?.OnChanged(); } }
         public bool Visible { get { return visible; } set { visible = value; Collection?.OnChanged(); } }
         public int Index => Collection == null ? -1 : Collection.IndexOf(this);
@@ -61,7 +60,6 @@ namespace DevExpress.XtraEditors.Controls
         public new void Add(EditorButton button) { button.Collection = this; base.Add(button); OnChanged(); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) { b.Collection = this; base.Add(b); } OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }
-        public new void RemoveAt(int index) { base.RemoveAt(index); OnChanged(); }
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
     }
 }

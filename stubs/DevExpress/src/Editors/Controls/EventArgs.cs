@@ -62,7 +62,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ProcessNewValueEventArgs : EventArgs
     {
-        public ProcessNewValueEventArgs(object displayValue) { DisplayValue = displayValue; }
         public object DisplayValue { get; set; }
         public bool Handled { get; set; }
     }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public object Tag { get; set; }
-        public bool Enabled { get; set; } = true;
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
         public bool AllowFocused { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
@@ -36,7 +35,6 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>The editor that uses this item now (its own editor, or the cell editor created last).</summary>
         public BaseEdit OwnerEdit { get; internal set; }
-        public bool IsLoading => initCount > 0;
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -78,8 +76,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (initCount > 0) initCount--; if (initCount == 0) OnPropertiesChanged(); }
-        public void BeginUpdate() => BeginInit();
-        public void EndUpdate() => EndInit();
 
         protected internal void OnPropertiesChanged()
         {
@@ -110,19 +106,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public void AddRange(RepositoryItem[] items) => base.AddRange(items);
         public new RepositoryItem Add(RepositoryItem item) { base.Add(item); return item; }
-        public RepositoryItem Add(string editorName)
-        {
-            var item = editorName == "CheckEdit" ? new RepositoryItemCheckEdit() : (RepositoryItem)new RepositoryItemTextEdit();
-            Add(item);
-            return item;
-        }
-    }
-
-    public class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer container) { container?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
     }
 
     public enum ExportMode { Default, Value, DisplayText }

@@ -360,7 +360,7 @@ namespace DevExpress.XtraTreeList
             set
             {
                 if (value < 0 || value >= rows.Count) return;
-                try { grid.FirstDisplayedScrollingRowIndex = value + filterRowOffset; } catch (InvalidOperationException) { }
+                try { grid.FirstDisplayedScrollingRowIndex = value == 0 ? 0 : value + filterRowOffset; } catch (InvalidOperationException) { }
             }
         }
 
@@ -497,7 +497,7 @@ namespace DevExpress.XtraTreeList
             {
                 int n = grid.Columns.Count == 0 ? 0 : rows.Count + filterRowOffset;
                 if (grid.RowCount != n) { if (grid.IsCurrentCellInEditMode) grid.CancelEdit(); grid.RowCount = n; }
-                if (filterRowOffset == 1 && n > 0) { grid.Rows[0].Frozen = true; grid.Rows[0].Tag = "AutoFilterRow"; grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA); }
+                if (filterRowOffset == 1 && n > 0) { grid.Rows[0].Tag = "AutoFilterRow"; grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA); }
             }
             finally { syncLock--; }
             if (focusedNode != null && !rows.Contains(focusedNode)) SetFocusedNodeCore(rows.FirstOrDefault());
@@ -604,6 +604,12 @@ namespace DevExpress.XtraTreeList
             }
 
             protected override void OnPaint(PaintEventArgs e) { owner.ApplyOptionsLater(); base.OnPaint(e); }
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                owner.syncLock++;
+                try { base.OnBindingContextChanged(e); } finally { owner.syncLock--; }
+                owner.SyncCurrentCell();
+            }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
 
             protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)

@@ -16,7 +16,12 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     partial class ColumnView
     {
-        internal bool Syncing => syncLock > 0;
+        internal void RunSynced(Action action)
+        {
+            syncLock++;
+            try { action(); }
+            finally { syncLock--; }
+        }
 
         internal void SyncGridColumns()
         {
@@ -86,7 +91,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 if (FilterRowOffset == 1 && n > 0)
                 {
-                    grid.Rows[0].Frozen = true;
                     grid.Rows[0].Tag = "AutoFilterRow";
                     grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA);
                 }

@@ -66,7 +66,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (!IsMainView || !IsValidRowHandle(value)) return;
-                try { GridControl.Grid.FirstDisplayedScrollingRowIndex = value + FilterRowOffset; }
+                // the auto filter row scrolls with the rows: top row 0 shows it too
+                try { GridControl.Grid.FirstDisplayedScrollingRowIndex = value == 0 ? 0 : value + FilterRowOffset; }
                 catch (InvalidOperationException) { }
             }
         }

@@ -1,0 +1,9 @@
+-- 016_Admin start and frame: the settings the login reads. Login is required (kotelezoBejelentkezes)
+-- and checked against the user table (BejelentkezesMod 0), so the first administrator of
+-- 10_schema.sql (admin / admin) signs in with the rights of the group that holds every right.
+-- Licensed modules stay behind their licence (no key in licensz).
+
+INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
+    (N'kotelezoBejelentkezes', N'1', N'0', N'HWServer', N'Kötelező bejelentkezés'),
+    (N'BejelentkezesMod', N'0', N'0', N'HWServer', N'Bejelentkezés módja (0 = felhasználói tábla)')
+GO

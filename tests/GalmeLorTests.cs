@@ -1,0 +1,221 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalmeLor.Formok;
+using WorktimeDAL;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Helpers of the 012/013 module tests: SQL against the stand-in, reaching the forms' designer
+    /// fields and handlers, and answering the message boxes the screens raise.
+    /// </summary>
+    internal static class ModulSegito
+    {
+        public static object Ertek(string sql, params object[] nevErtek)
+        {
+            using (SqlConnection c = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nevErtek.Length; i += 2)
+                    cmd.Parameters.AddWithValue("@" + nevErtek[i], nevErtek[i + 1] ?? DBNull.Value);
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public static long Uj(string sql, params object[] nevErtek)
+        {
+            return Convert.ToInt64(Ertek(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nevErtek));
+        }
+
+        /// <summary>A name no earlier run has used (the stand-in's database may outlive a run).</summary>
+        public static string Egyedi(string nev)
+        {
+            return nev + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        public static T Mezo<T>(object o, string nev)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nev);
+        }
+
+        public static object Hiv(object o, string nev, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(x => x.Name == nev && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, nev);
+        }
+
+        public static T Megnyit<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Runs the action and answers every modal dialog it opens with OK/Yes; returns their texts.</summary>
+        public static string[] Valaszol(Action a)
+        {
+            var szovegek = new System.Collections.Generic.List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    // Mono's message box keeps its text in a field rather than in a control.
+                    FieldInfo uzenet = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    szovegek.Add(f.Text + ": " + (uzenet != null ? uzenet.GetValue(f) : string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))));
+                    f.DialogResult = f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
+                    f.Close();
+                }
+            };
+            t.Start();
+            try { a(); Application.DoEvents(); }
+            finally { t.Stop(); t.Dispose(); }
+            return szovegek.ToArray();
+        }
+
+        /// <summary>Types into a bound control the way a user does (text, then leaving the field).</summary>
+        public static void Beir(Control c, string szoveg)
+        {
+            c.Text = szoveg;
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        public static void Mentes(Form f)
+        {
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+            Application.DoEvents();
+        }
+
+        public static int Sorok(Form f)
+        {
+            return Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view").DataRowCount;
+        }
+    }
+
+    /// <summary>F012 (GalmeLor, hotel): each job through its own screen against the SQL Server stand-in.</summary>
+    [Collection("sql")]
+    public class GalmeLorTests
+    {
+        public GalmeLorTests(SqlServerFixture db) { }
+
+        // F012-1: the guest list shows the hotel guests only; deleting takes the person off the list.
+        [Fact]
+        public void F012_1_Vendegek()
+        {
+            string helga = ModulSegito.Egyedi("Hotel Helga"), denes = ModulSegito.Egyedi("Dolgozó Dénes");
+            long vendeg = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (@n, 1, 1)", "n", helga);
+            ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (@n, 0, 0)", "n", denes);
+
+            frmVendegek f = ModulSegito.Megnyit(new frmVendegek());
+            var view = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            var nevek = Enumerable.Range(0, view.DataRowCount).Select(i => ((Szemely)view.GetRow(i)).Nev).ToList();
+            Assert.Contains(helga, nevek);
+            Assert.DoesNotContain(denes, nevek);
+
+            Assert.True(new frmVendegSzerkeszto() { Id = vendeg }.Delete());
+            Assert.False(Convert.ToBoolean(ModulSegito.Ertek("SELECT HotelVendeg FROM Szemelyek WHERE ID = @id", "id", vendeg)));
+            f.Dispose();
+        }
+
+        // F012-2: a room saved in its editor is stored and listed.
+        [Fact]
+        public void F012_2_Szobak()
+        {
+            string szam = ModulSegito.Egyedi("101");
+            frmSzobaSzerkeszto sz = ModulSegito.Megnyit(new frmSzobaSzerkeszto());
+            ModulSegito.Mezo<DevExpress.XtraEditors.TextEdit>(sz, "teSzobaSzam").Text = szam;
+            ModulSegito.Mezo<DevExpress.XtraEditors.TextEdit>(sz, "teNev").Text = "Kék szoba";
+            ModulSegito.Mentes(sz);
+            Assert.Equal("Kék szoba", ModulSegito.Ertek("SELECT Nev FROM Szobak WHERE SzobaSzam = @s", "s", szam));
+
+            frmSzobak f = ModulSegito.Megnyit(new frmSzobak());
+            Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Szobak")), ModulSegito.Sorok(f));
+            f.Dispose();
+        }
+
+        // F012-3: the booking list shows every booking with its room and booker.
+        [Fact]
+        public void F012_3_Foglalasok()
+        {
+            string szam = ModulSegito.Egyedi("301");
+            long szoba = ModulSegito.Uj("INSERT INTO Szobak (Nev, SzobaSzam) VALUES (N'Zöld', @s)", "s", szam);
+            string ferenc = ModulSegito.Egyedi("Foglaló Ferenc");
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (@n, 1, 1)", "n", ferenc);
+            ModulSegito.Uj("INSERT INTO SzobaFoglalasok (SzobaID, SzemelyID, Tol, Ig) VALUES (@s, @p, @t, @i)",
+                "s", szoba, "p", szemely, "t", new DateTime(2024, 6, 1, 14, 0, 0), "i", new DateTime(2024, 6, 3, 10, 0, 0));
+
+            frmFoglalasok f = ModulSegito.Megnyit(new frmFoglalasok());
+            var view = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzobaFoglalasok")), view.DataRowCount);
+            SzobaFoglalas sor = Enumerable.Range(0, view.DataRowCount).Select(i => (SzobaFoglalas)view.GetRow(i)).Single(o => o.SzobaID == szoba);
+            Assert.Equal(szam, sor.Szoba.SzobaSzam);
+            Assert.Equal(ferenc, sor.Szemely.Nev);
+            f.Dispose();
+        }
+
+        // F012-4: a booking that overlaps another one of the same room is refused; the next free
+        // days are booked from 14:00 to 10:00 with the guest as booker.
+        [Fact]
+        public void F012_4_FoglalasSzerkeszto()
+        {
+            long szoba = ModulSegito.Uj("INSERT INTO Szobak (Nev, SzobaSzam) VALUES (N'Piros', @s)", "s", ModulSegito.Egyedi("401"));
+            long vendeg = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (N'Utazó Ubul', 1, 1)");
+            ModulSegito.Uj("INSERT INTO SzobaFoglalasok (SzobaID, Tol, Ig) VALUES (@s, @t, @i)",
+                "s", szoba, "t", new DateTime(2024, 5, 10, 14, 0, 0), "i", new DateTime(2024, 5, 12, 10, 0, 0));
+
+            frmFoglalasSzerkeszto f = ModulSegito.Megnyit(new frmFoglalasSzerkeszto());
+            ModulSegito.Mezo<ComboBox>(f, "szobaIDComboBox").SelectedValue = szoba;
+            ModulSegito.Mezo<RadioButton>(f, "rbMeglevo").Checked = true;
+            var osszes = ModulSegito.Mezo<DevExpress.XtraEditors.ListBoxControl>(f, "lbcOsszesRegisztraltSzemely");
+            osszes.SelectedItem = ((System.Collections.IEnumerable)osszes.DataSource).Cast<Szemely>().Single(s => s.ID == vendeg);
+            ModulSegito.Hiv(f, "btVendegFelvetele_Click", null, EventArgs.Empty);
+            ModulSegito.Mezo<ComboBox>(f, "SzemelyIdComboBox").SelectedValue = vendeg;
+
+            ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtTol").DateTime = new DateTime(2024, 5, 11);
+            ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtIg").DateTime = new DateTime(2024, 5, 13);
+            string[] uzenetek = ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Contains(uzenetek, u => u.Contains("egybeesik"));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzobaFoglalasok WHERE SzobaID = @s", "s", szoba)));
+
+            ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtTol").DateTime = new DateTime(2024, 5, 12);
+            ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtIg").DateTime = new DateTime(2024, 5, 14);
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal(vendeg, Convert.ToInt64(ModulSegito.Ertek("SELECT SzemelyID FROM SzobaFoglalasok WHERE SzobaID = @s AND Tol = @t AND Ig = @i",
+                "s", szoba, "t", new DateTime(2024, 5, 12, 14, 0, 0), "i", new DateTime(2024, 5, 14, 10, 0, 0))));
+        }
+
+        // F012-5: a guest saved in the guest editor becomes a hotel guest holding the chosen badge.
+        [Fact]
+        public void F012_5_VendegSzerkeszto()
+        {
+            string klara = ModulSegito.Egyedi("Kártyás Klára");
+            long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", (long)new Random().Next(100000000, 999999999));
+
+            frmVendegSzerkeszto f = ModulSegito.Megnyit(new frmVendegSzerkeszto());
+            ucVendegSzerkeszto uc = ModulSegito.Mezo<ucVendegSzerkeszto>(f, "vendegszerkeszto");
+            ModulSegito.Beir(ModulSegito.Mezo<TextBox>(uc, "nevTextBox1"), klara);
+            ModulSegito.Beir(ModulSegito.Mezo<TextBox>(uc, "vendegOkmanyTextBox1"), "AB123456");
+            ComboBox kartya = ModulSegito.Mezo<ComboBox>(uc, "kiadottKartyaszamComboBox");
+            kartya.SelectedItem = kartya.Items.Cast<Jelado>().Single(j => j.ID == jelado);
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+
+            long szemely = Convert.ToInt64(ModulSegito.Ertek("SELECT ID FROM Szemelyek WHERE Nev = @n AND HotelVendeg = 1 AND VendegOkmany = N'AB123456'", "n", klara));
+            Assert.Equal(szemely, Convert.ToInt64(ModulSegito.Ertek("SELECT ID_Szemely FROM JeladoNaplo WHERE ID_Jelado = @j AND Visszavonva IS NULL", "j", jelado)));
+        }
+    }
+}

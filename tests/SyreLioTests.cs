@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using LandeLia;
+using ObviVia.OsFormok;
+using SolraLor;
+using WorktimeDAL;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The window Admin gives a module: an MDI ribbon form granting the listed rights, recording what the module asks of it.</summary>
+    public class ModulFoAblak : RibbonForm, IMain
+    {
+        readonly HashSet<long> jogok;
+        public int? SzemelyekMod;
+        public int BelepJogokHivas, JogCsoportokHivas, NyelvValtas;
+        public ModulFoAblak(params long[] jogok) { this.jogok = new HashSet<long>(jogok); IsMdiContainer = true; }
+        public bool FelhasznaloJogosult(long jog) => jogok.Contains(jog);
+        public void OpenSzemelyekAblak(int mode) => SzemelyekMod = mode;
+        public void BelepJogok() => BelepJogokHivas++;
+        public void JogCsoportok() => JogCsoportokHivas++;
+        public void ApplyLanguage() => NyelvValtas++;
+        public long FelhasznaloID => 1;
+        public long LayoutAdminFelhasznaloID => 0;
+        public List<KeyValuePair> Felhasznalok => new List<KeyValuePair>();
+        public List<KeyValuePair> RibbonGombok => new List<KeyValuePair>();
+        public List<LayoutListak> LayoutRendszerSablon => new List<LayoutListak>();
+        public List<LayoutListak> LayoutFelhasznaloSablon => new List<LayoutListak>();
+        public RibbonPage BezarasUtanAktivalando { get; set; }
+        public ILayoutManager LayoutManager => null;
+        public RibbonControl FomenuRibbon => Ribbon;
+        public void OpenGepkocsiszerkesztoAblak(long id) { }
+        public void OpenSzemelyszerkesztoAblak(long id) { }
+        public void OpenMozgasEsemenyekAblak(bool isWorktimeType) { }
+        public void OpenMozgasEsemenyekAblak(List<long> dolgozoidk, DateTime tol, DateTime ig) { }
+        public void DebugUzenetRogzit(string azonosito, string uzenet) { }
+        public long? MunkafolyamatID => null;
+        public Dictionary<DateTime, string> PingInfo { get; set; }
+        public void FlashTaskbar() { }
+        public void BackgroundShow() { }
+        public void BackgroundHide() { }
+        public long LayoutRendszerID { get; set; }
+        public long LayoutFelhasznaloId { get; set; }
+        public string LayoutFelhasznaloNev { get; set; } = "";
+        public long ElrendezesID { get; set; }
+        public bool SajatElrendezes { get; set; }
+        public bool AutoSave { get; set; }
+        public bool JogLayoutRendszerOpen => false;
+        public bool JogLayoutSajatOpen => false;
+        public bool JogLayoutFelhasznaloOpen => false;
+        public bool JogLayoutSajatSave => false;
+        public bool JogLayoutFelhasznaloSave => false;
+        public bool JogLayoutRendszerSave => false;
+        public long GetLayoutsFelhasznaloID(long id) => 0;
+        public long GetLayoutsRendszerID(long id) => 0;
+        public bool GetSajatElrendezes(long id) => false;
+        public bool GetAutoSave(long id) => false;
+        public void SetAutoSave(long id, bool ertek) { }
+        public long CreateLayoutFelhasznaloID(long? id_felh, long? id_sablon, long? id_tip) => 0;
+        public void RefreshMainformRibbon() { }
+        public RibbonPage KorabbanAktivRibbonPage { get; set; }
+    }
+
+    /// <summary>F013 (SyreLio, KeySafe key cabinets): each job through its own screen against the SQL Server stand-in.</summary>
+    [Collection("sql")]
+    public class SyreLioTests
+    {
+        public SyreLioTests(SqlServerFixture db) { }
+
+        static readonly long[] MindenJog = { 169, 170, 171, 172, 173, 174, 192, 193, 208 };
+
+        static BarItem Gomb(LibMainForm modul, string nev) =>
+            ((IRibbonForm)modul).Ribbon.Items.Cast<BarItem>().Single(i => i.Name == nev);
+
+        // F013-1: Admin loads the module with its KeySafe ribbon; the people button opens Admin's
+        // person list in mode 2, and a user without the right does not see it.
+        [Fact]
+        public void F013_1_Modul_es_szemelyek()
+        {
+            using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
+            {
+                SyreLio.frmMain modul = new SyreLio.frmMain(fo);
+                Assert.Contains(((IRibbonForm)modul).Ribbon.Pages.Cast<RibbonPage>(), p => p.Name == "rpKeySafe");
+                Gomb(modul, "bbiPeople").PerformClick();
+                Assert.Equal(2, fo.SzemelyekMod);
+                modul.Dispose();
+            }
+            using (ModulFoAblak fo = new ModulFoAblak(170))
+            {
+                SyreLio.frmMain modul = new SyreLio.frmMain(fo);
+                Assert.Equal(BarItemVisibility.Never, Gomb(modul, "bbiPeople").Visibility);
+                Assert.Equal(BarItemVisibility.Always, Gomb(modul, "bbiKeys").Visibility);
+                modul.Dispose();
+            }
+        }
+
+        // F013-2: the person import reads the CSV file with its header row and maps the file's
+        // columns to the fields of the same name.
+        [Fact]
+        public void F013_2_Import_CSV()
+        {
+            string fajl = Path.Combine(Path.GetTempPath(), ModulSegito.Egyedi("import").Replace(' ', '_') + ".csv");
+            File.WriteAllText(fajl, "Torzsszam;Nev;Tel1\r\n1001;Import Ilona;+36301234567\r\n1002;Import Imre;\r\n", System.Text.Encoding.UTF8);
+            SyreLio.frmImport f = ModulSegito.Megnyit(new SyreLio.frmImport());
+            ModulSegito.Mezo<TextEdit>(f, "teImportFile").Text = fajl;
+            ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "Reload"));
+
+            System.Data.DataTable tabla = (System.Data.DataTable)ModulSegito.Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource;
+            Assert.Equal(2, tabla.Rows.Count);
+            Assert.Equal("Import Imre", tabla.Rows[1]["Nev"]);
+            var mezok = ModulSegito.Mezo<SyreLio.Forms.Import.dsMezok>(f, "dsMezok1").Mezok;
+            Assert.Equal("Tel1", mezok.Single(m => m.BemenetMezo == "Tel1").FajlMezo);
+            Assert.True(mezok.Single(m => m.BemenetMezo == "Nev").Frissit);
+            f.Dispose();
+            File.Delete(fajl);
+        }
+
+        // F013-3: a key saved in the key editor is stored and listed.
+        [Fact]
+        public void F013_3_Kulcsok()
+        {
+            string nev = ModulSegito.Egyedi("Raktárkulcs");
+            SyreLio.frmKeyEditor f = ModulSegito.Megnyit(new SyreLio.frmKeyEditor());
+            ModulSegito.Mezo<TextEdit>(f, "teKeyName").EditValue = nev;
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Kulcsok WHERE Nev = @n", "n", nev)));
+
+            SyreLio.frmKeyList lista = ModulSegito.Megnyit(new SyreLio.frmKeyList());
+            Assert.True(ModulSegito.Sorok(lista) >= 1);
+            lista.Dispose();
+        }
+
+        // F013-4: a sub-key saved in its editor is stored and listed.
+        [Fact]
+        public void F013_4_Alkulcsok()
+        {
+            string nev = ModulSegito.Egyedi("Alkulcs");
+            SyreLio.Forms.Keys.frmSubKeyEditor f = ModulSegito.Megnyit(new SyreLio.Forms.Keys.frmSubKeyEditor());
+            ModulSegito.Mezo<TextEdit>(f, "teAlkulcsNev").EditValue = nev;
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM AlKulcs WHERE Nev = @n", "n", nev)));
+
+            SyreLio.Forms.Keys.frmSubKeyList lista = ModulSegito.Megnyit(new SyreLio.Forms.Keys.frmSubKeyList());
+            Assert.True(ModulSegito.Sorok(lista) >= 1);
+            lista.Dispose();
+        }
+
+        // F013-5: a key taken and not yet returned shows in the taken-keys report.
+        [Fact]
+        public void F013_5_Felvett_kulcsok()
+        {
+            long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev, Aktiv, Torolve) VALUES (@n, 1, 0)", "n", ModulSegito.Egyedi("Kocsikulcs"));
+            long felvetel = ModulSegito.Uj("INSERT INTO KulcsFelvetelek (id_kulcs, Kiadva) VALUES (@k, @t)", "k", kulcs, "t", DateTime.Now.AddHours(-1));
+
+            SyreLio.frmTakenKeys f = ModulSegito.Megnyit(new SyreLio.frmTakenKeys());
+            var tabla = ModulSegito.Mezo<dsKulcs>(f, "dsKulcs1").KUL_KulcsFelvetelekLek;
+            Assert.Contains(tabla, r => r.ID == felvetel);
+            f.Dispose();
+        }
+
+        // F013-6: the reservations list shows the stored reservations.
+        [Fact]
+        public void F013_6_Kulcsfoglalasok()
+        {
+            SyreLio.frmKeyReservationList f = ModulSegito.Megnyit(new SyreLio.frmKeyReservationList());
+            Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzemelyKulcsfoglalasok")), ModulSegito.Sorok(f));
+            f.Dispose();
+        }
+
+        // F013-7: the cabinet log shows the events of the last days.
+        [Fact]
+        public void F013_7_Szekrenynaplo()
+        {
+            ModulSegito.Uj("INSERT INTO Szekrenyesemenyek (bejegyzes_idopontja) VALUES (@t)", "t", DateTime.Now.AddMinutes(-5));
+            SyreLio.frmLog f = ModulSegito.Megnyit(new SyreLio.frmLog());
+            Assert.True(ModulSegito.Mezo<dsSzekrenyEsemenyek>(f, "dsSzekrenyEsemenyek1").SZE_SzekrenyesemenyekLek.Count >= 1);
+            f.Dispose();
+        }
+
+        // F013-8: a vehicle saved in its editor is stored and listed.
+        [Fact]
+        public void F013_8_Jarmuvek()
+        {
+            string rendszam = ModulSegito.Egyedi("ABC");
+            SyreLio.frmVehicleEditor f = ModulSegito.Megnyit(new SyreLio.frmVehicleEditor());
+            ModulSegito.Mezo<TextEdit>(f, "teVehicleName").EditValue = "Kisbusz";
+            ModulSegito.Mezo<TextEdit>(f, "teLicensePlateNumber").EditValue = rendszam;
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal("Kisbusz", ModulSegito.Ertek("SELECT nev FROM Jarmuvek WHERE rendszam = @r", "r", rendszam));
+
+            SyreLio.frmVehicleList lista = ModulSegito.Megnyit(new SyreLio.frmVehicleList());
+            Assert.True(ModulSegito.Sorok(lista) >= 1);
+            lista.Dispose();
+        }
+
+        // F013-9: an SMS saved in its editor is queued (status 1) and listed as waiting.
+        [Fact]
+        public void F013_9_SMS_kuldesek()
+        {
+            string uzenet = ModulSegito.Egyedi("A kulcs lejárt");
+            var f = ModulSegito.Megnyit(new SyreLio.Forms.SMSNotifications.frmSMSSendingEditor());
+            ModulSegito.Mezo<TextEdit>(f, "teCimzett").EditValue = "+36301112222";
+            ModulSegito.Mezo<TextEdit>(f, "teTema").EditValue = "Kulcs";
+            ModulSegito.Mezo<TextEdit>(f, "teUzenet").EditValue = uzenet;
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT StatuszKod FROM SMS_Kuldes WHERE Szoveg = @u", "u", uzenet)));
+
+            var lista = ModulSegito.Megnyit(new SyreLio.Forms.SMSNotifications.frmSMSSendingList());
+            Assert.True(ModulSegito.Sorok(lista) >= 1);
+            lista.Dispose();
+        }
+
+        // F013-10: the rights buttons hand over to Admin's access-rights and right-group windows;
+        // the people and right-group pickers list their rows.
+        [Fact]
+        public void F013_10_Jogok()
+        {
+            using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
+            {
+                SyreLio.frmMain modul = new SyreLio.frmMain(fo);
+                Gomb(modul, "bbiBelepJogok").PerformClick();
+                Gomb(modul, "bbiJogCsoportok").PerformClick();
+                Assert.Equal(1, fo.BelepJogokHivas);
+                Assert.Equal(1, fo.JogCsoportokHivas);
+                modul.Dispose();
+            }
+            ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam) VALUES (@n, N'T1')", "n", ModulSegito.Egyedi("Választható Vilma"));
+            SyreLio.frmPickPeople emberek = ModulSegito.Megnyit(new SyreLio.frmPickPeople());
+            Assert.True(ModulSegito.Mezo<dsKulcs>(emberek, "dsKulcs1").KUL_SzemelyekLek.Count >= 1);
+            emberek.Dispose();
+        }
+
+        // F013-11: the English flag saves the forced language and asks Admin to apply it.
+        [Fact]
+        public void F013_11_Nyelvvaltas()
+        {
+            using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
+            {
+                SyreLio.frmMain modul = new SyreLio.frmMain(fo);
+                string elozo = ProgramSettings.WSParameters.ForcedLocalization;
+                Gomb(modul, "biLanguageEN").PerformClick();
+                Assert.Equal("en-GB", ProgramSettings.WSParameters.ForcedLocalization);
+                Assert.Equal(1, fo.NyelvValtas);
+                ProgramSettings.WSParameters.ForcedLocalization = elozo;
+                modul.Dispose();
+            }
+        }
+    }
+}
