@@ -34,8 +34,11 @@ namespace Tests
             l.Start();
             int port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            string data = Path.Combine(Path.GetTempPath(), "tests-" + port + ".sqlite");
-            File.Delete(data);
+            // The stand-in keeps each catalog as <name>.sqlite beside the data file: a new folder gives a new database.
+            string dir = Path.Combine(Path.GetTempPath(), "tests-sql-" + port);
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+            string data = Path.Combine(dir, "ProxerNet.sqlite");
             server = Process.Start(new ProcessStartInfo("dotnet",
                 $"\"{Path.Combine(RepoRoot, "stubs/SqlServer/bin/SqlServer.dll")}\" --port {port} --data \"{data}\" --schema \"{Path.Combine(RepoRoot, "db")}\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });

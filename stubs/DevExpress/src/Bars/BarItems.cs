@@ -29,13 +29,6 @@ namespace DevExpress.XtraBars
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class BarShortcut
-    {
-        public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
-        public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
-    }
-
     [ToolboxItem(false), DesignTimeVisible(false)]
     public class BarItem : Component
     {

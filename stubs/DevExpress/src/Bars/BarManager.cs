@@ -50,7 +50,6 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
-        public new void Add(Bar bar) { bar.Manager = manager; base.Add(bar); }
     }
 
     public class Bar : IBarLinksOwner
@@ -106,10 +105,6 @@ namespace DevExpress.XtraBars
         public bool ShowCaption { get; set; }
         public MenuDrawMode MenuDrawMode { get; set; }
         public RibbonControl Ribbon { get; set; }
-
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
 
         void IBarLinksOwner.OnLinksChanged() { }
 

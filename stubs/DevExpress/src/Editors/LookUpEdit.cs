@@ -243,9 +243,6 @@ namespace DevExpress.XtraEditors
             base.Dispose(disposing);
         }
 
-        /// <summary>The data source row of the current value.</summary>
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-
         public int ItemIndex
         {
             get { return Properties.IndexOfValue(EditValue); }
@@ -425,7 +422,4 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors
 {
-    public class ListBoxDrawItemEventArgs : EventArgs
-    {
-    }
 }

@@ -180,12 +180,31 @@ namespace DevExpress.XtraGrid
                 EventDepth++;
                 try { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); } finally { EventDepth--; }
             }
-            /// <summary>Mono moves the current cell to the first row when the binding context changes: the view's focus is put back.</summary>
-            protected override void OnBindingContextChanged(EventArgs e)
+            static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+            /// <summary>Scrolls so that the row is the first shown (Mono scrolls only through its scroll bar).</summary>
+            internal void ScrollToRow(int rowIndex)
+            {
+                if (rowIndex < 0 || rowIndex >= RowCount) return;
+                try { FirstDisplayedScrollingRowIndex = rowIndex; } catch (InvalidOperationException) { }
+                if (IsMono && VerticalScrollBar.Visible)
+                {
+                    var bar = VerticalScrollBar;
+                    int value = Math.Max(bar.Minimum, Math.Min(rowIndex * RowTemplate.Height, bar.Maximum - bar.LargeChange + 1));
+                    bar.Value = value == bar.Maximum ? value - 1 : value + 1;
+                    bar.Value = value;
+                }
+            }
+
+            // Mono moves the current cell to the first row when the handle is made or the binding context
+            // changes: the view's focused row is put back.
+            protected override void OnBindingContextChanged(EventArgs e) => KeepFocus(() => base.OnBindingContextChanged(e));
+            protected override void OnHandleCreated(EventArgs e) => KeepFocus(() => base.OnHandleCreated(e));
+            void KeepFocus(Action action)
             {
                 var view = View;
-                if (view == null) { base.OnBindingContextChanged(e); return; }
-                view.RunSynced(() => base.OnBindingContextChanged(e));
+                if (view == null) { action(); return; }
+                view.RunSynced(action);
                 view.SyncGridCurrentCell();
             }
             protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e) { base.OnCellValuePushed(e); View?.OnGridCellValuePushed(e); }

@@ -120,7 +120,6 @@ namespace DevExpress.XtraLayout
     {
         readonly LayoutControlGroup group;
         internal LayoutGroupItemCollection(LayoutControlGroup group) { this.group = group; }
-        public new void Add(BaseLayoutItem item) { item.Parent = group; base.Add(item); group.Owner?.PerformItemsLayout(); }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) { i.Parent = group; base.Add(i); } group.Owner?.PerformItemsLayout(); }
     }
 

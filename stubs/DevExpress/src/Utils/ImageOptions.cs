@@ -17,7 +17,6 @@ namespace DevExpress.Utils
         public Image ImageUnchecked { get; set; }
         public Image ImageGrayed { get; set; }
         public string ImageUri { get; set; }
-        public int ImageIndex { get; set; } = -1;
         public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
 }

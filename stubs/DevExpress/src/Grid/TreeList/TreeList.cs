@@ -604,10 +604,14 @@ namespace DevExpress.XtraTreeList
             }
 
             protected override void OnPaint(PaintEventArgs e) { owner.ApplyOptionsLater(); base.OnPaint(e); }
-            protected override void OnBindingContextChanged(EventArgs e)
+            // Mono moves the current cell to the first row when the handle is made or the binding context
+            // changes: the focused node is put back.
+            protected override void OnBindingContextChanged(EventArgs e) => KeepFocus(() => base.OnBindingContextChanged(e));
+            protected override void OnHandleCreated(EventArgs e) => KeepFocus(() => base.OnHandleCreated(e));
+            void KeepFocus(Action action)
             {
                 owner.syncLock++;
-                try { base.OnBindingContextChanged(e); } finally { owner.syncLock--; }
+                try { action(); } finally { owner.syncLock--; }
                 owner.SyncCurrentCell();
             }
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }

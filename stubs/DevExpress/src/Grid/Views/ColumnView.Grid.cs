@@ -129,6 +129,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != r || grid.CurrentCell.ColumnIndex != dgc.Index)
                 {
                     grid.CurrentCell = grid[dgc.Index, r];
+                    if (!grid.Rows[r].Displayed && r < grid.FirstDisplayedScrollingRowIndex) grid.ScrollToRow(r);
                     if (!OptionsSelection.MultiSelect || grid.SelectedRows.Count == 0) grid.Rows[r].Selected = true;
                 }
             }

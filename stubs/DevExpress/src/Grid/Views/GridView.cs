@@ -67,8 +67,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!IsMainView || !IsValidRowHandle(value)) return;
                 // the auto filter row scrolls with the rows: top row 0 shows it too
-                try { GridControl.Grid.FirstDisplayedScrollingRowIndex = value == 0 ? 0 : value + FilterRowOffset; }
-                catch (InvalidOperationException) { }
+                GridControl.Grid.ScrollToRow(value == 0 ? 0 : value + FilterRowOffset);
             }
         }
         public int LeftCoord

@@ -1,0 +1,53 @@
+#!/bin/bash
+# Starts the program with its stand-ins:
+#   builds when out/Admin.exe is missing or older than the sources,
+#   starts the SQL Server stand-in (stubs/SqlServer) with its data under $DATA_DIR (a new database from db/ on first start),
+#   starts the hardware-server stand-in (out/HwServer.exe),
+#   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
+#   and runs out/Admin.exe under Mono (under xvfb-run when there is no DISPLAY).
+# Log in as the first administrator: user admin, password admin.
+# Usage: ./start.sh [Admin arguments...]        (arguments other than RD/REM… run a command-line task, see README)
+# Environment: SQL_PORT (1433), DATA_DIR (~/.local/share/ProxerNet), HWS_PORT (1001), PORTAS_PORT (1236)
+set -e
+root=$(cd "$(dirname "$0")" && pwd)
+out=$root/out
+sql_port=${SQL_PORT:-1433}
+data_dir=${DATA_DIR:-${XDG_DATA_HOME:-$HOME/.local/share}/ProxerNet}
+mkdir -p "$data_dir"
+
+if [ ! -f "$out/Admin.exe" ] || [ -n "$(find "$root" -path "$out" -prune -o -path '*/obj' -prune -o -path '*/bin' -prune -o \
+     \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' \) -newer "$out/Admin.exe" -print -quit)" ]; then
+  dotnet build "$root/Solution.sln" -nologo -v q
+fi
+
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null' EXIT
+pids+=("$("$root/stubs/SqlServer/start.sh" "$sql_port" "$data_dir/ProxerNet.sqlite")")
+mono "$out/HwServer.exe" "${HWS_PORT:-1001}" "${PORTAS_PORT:-1236}" >"$data_dir/hwserver.log" 2>&1 &
+pids+=($!)
+
+conn="Data Source=127.0.0.1,$sql_port;Initial Catalog=ProxerNet;User ID=sa;Password=x"
+if [ -f "$out/user.config" ]; then
+  sed -i "s#Data Source=127\.0\.0\.1,[0-9]*;#Data Source=127.0.0.1,$sql_port;#" "$out/user.config"
+else
+  cat >"$out/user.config" <<XML
+<?xml version="1.0" encoding="utf-8"?>
+<configuration>
+  <connectionStrings>
+    <clear />
+    <add name="ProxerNet" connectionString="$conn" providerName="System.Data.SqlClient" />
+  </connectionStrings>
+  <appSettings>
+    <add key="LastConnStrName" value="ProxerNet" />
+  </appSettings>
+</configuration>
+XML
+fi
+
+cd "$out"
+export MONO_IOMAP=all
+if [ -n "$DISPLAY" ]; then
+  mono Admin.exe "$@"
+else
+  xvfb-run -a -s "-screen 0 1280x1024x24" mono Admin.exe "$@"
+fi
