@@ -7,3 +7,9 @@ INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
     (N'kotelezoBejelentkezes', N'1', N'0', N'HWServer', N'Kötelező bejelentkezés'),
     (N'BejelentkezesMod', N'0', N'0', N'HWServer', N'Bejelentkezés módja (0 = felhasználói tábla)')
 GO
+
+-- The start of the balance calculation, which the command-line task
+-- balansz_szamitas_kezdeti_idopontjanak_beallitasa rewrites (it updates the row, it does not add it).
+INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
+    (N'BalanszSzamitasKezdet', N'2000.01.01', N'2000.01.01', N'Munkaido', N'A balansz számítás kezdete')
+GO

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using LandeLia.HWSProtocol;
-using LandeLia.NorlavoFelhasznalo;
 
 namespace Admin.HwServerWin
 {

@@ -42,7 +42,7 @@ namespace Admin.belepjogok
 
         private void frmBelepjogSzerkeszto_Validate(object sender, ValidateEventArgs eventArgs)
         {
-            Success = DoValidation(teJogNev,
+            eventArgs.Success = DoValidation(teJogNev,
                                    dsProxerNet1.BelepJogokEdit.JogNevColumn);
         }
 

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using static LandeLia.ProgramSettings;
 using SolraLor;
 using QuataVia;
-using QuataVia.AdatLoc;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

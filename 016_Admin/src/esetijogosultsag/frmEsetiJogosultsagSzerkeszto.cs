@@ -7,6 +7,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WorktimeDAL;
+using dsProxerNetTableAdapters = WorktimeDAL.dsProxerNetTableAdapters;
+using dsEsetiJogosultsagokTableAdapters = WorktimeDAL.dsEsetiJogosultsagokTableAdapters;
 
 namespace Admin.esetijogosultsag
 {

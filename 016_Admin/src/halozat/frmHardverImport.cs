@@ -1,7 +1,7 @@
 using WorktimeDAL;
+using dsEvtaRiaTableAdapters = WorktimeDAL.dsEvtaRiaTableAdapters;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using LumenWorks.Framework.IO.Csv;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -35,7 +35,7 @@ namespace Admin.halozat {
                     gridvLista.Columns.Clear();
                     // Existing columns are cleared so the grid rebuilds them from the new file's
                     // headers.
-                    gridcLista.DataSource = importFile = SolraLor.CSVManager.ToTableWithHeaders(ofd.FileName, "pcscim");
+                    gridcLista.DataSource = importFile = SolraLor.CSVManager.ToTableWithHeaders(ofd.FileName, "pcscim", null);
                 } catch(IOException ex) {
                     XtraMessageBox.Show(String.Format("{0}\n{1}", resources.GetString("fileOpenErrorText"), ex.Message));
                 } catch(Exception ex) {

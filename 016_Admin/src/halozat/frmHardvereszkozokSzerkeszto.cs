@@ -13,6 +13,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using WorktimeDAL;
+using dsHalozatTableAdapters = WorktimeDAL.dsHalozatTableAdapters;
 
 namespace Admin.halozat
 {

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using ObviVia.OsFormok;
-using ObviVia.OsFormok.Conf;
 using LandeLia;
 using WorktimeDAL;
 using WorktimeRepo;

@@ -28,7 +28,7 @@ namespace Admin.jeladok
         public frmJeladok()
         {
             InitializeComponent();
-            hi.HookKeyPressEvent(this);
+            hi.HookKeyPressEvent(this, SolraLor.DeviceType.Jelado);
             hi.HIDInputReceived += Hi_HIDInputReceived;
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
             view.OptionsBehavior.Editable = true;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using ObviVia.FindForms;
 using WorktimeDAL;
 using static SolraLor.CardReader.CardReaderCommon;
 using DevExpress.XtraGrid.Views.Grid;

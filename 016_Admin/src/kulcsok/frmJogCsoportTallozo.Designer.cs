@@ -1,8 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using ObviVia.Properties;
 using ObviVia.OsFormok;
-using ObviVia.OsUres;
-using ObviVia.Kodtablak;
 using System.Data;
 
 namespace Admin.kulcsok

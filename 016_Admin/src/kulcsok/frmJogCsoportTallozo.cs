@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using LandeLia;
 using SolraLor;
-using WorktimeDAL.WorkTimeDomainAdap;
-using ObviVia.OsUres;
 using ObviVia.OsFormok;
 using ObviVia.Properties;
 

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Base;
 using ObviVia.OsFormok;
 using static LandeLia.ProgramSettings;
 using SolraLor.CardReader;
-using CalroNex.ProgramSettings;
 using System;
 using System.Collections.Generic;
 using System.Data;

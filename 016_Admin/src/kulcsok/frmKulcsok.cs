@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using ObviVia.OsFormok;
 using SolraLor;
-using SolraLor.Krypto;
 
 namespace Admin.kulcsok
 {

@@ -45,13 +45,10 @@ using SolraLor;
 
 using QuataVia;
 
-using QuataVia.Localizations;
 
 using WorktimeDAL.dsHalozatTableAdapters;
 
-using WorktimeDAL.dsWorktimeTableAdapters;
 
-using WorktimeDAL.dsFelhasznalok1TableAdapters;
 
 
 

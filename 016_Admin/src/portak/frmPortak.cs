@@ -45,7 +45,6 @@ using SolraLor;
 
 using QuataVia;
 
-using QuataVia.Localizations;
 
 using ObviVia.OsFormok;
 

@@ -1,4 +1,3 @@
-using ObviVia.Components;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors.DXErrorProvider;

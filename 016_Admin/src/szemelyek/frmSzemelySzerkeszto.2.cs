@@ -6,19 +6,16 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObviVia.OsFormok;
-using WorktimeDAL.dsTableAdapters;
 using DevExpress.XtraEditors;
 using LandeLia;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using WelvaVel.Communication;
 using WorktimeDAL;
 using WelvaVel;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Controls;
 using CalroNex;
-using WelvaVel.Hardtrans;
 using static LandeLia.ProgramSettings;
 
 namespace Admin.szemelyek
@@ -98,7 +95,7 @@ namespace Admin.szemelyek
 
             // The converted card number label and its live update appear only when one of the card
             // number conversions is turned on.
-            if (WSParameters.Norlavo7ToHIDConversion || WSParameters.HexToBinConversion)
+            if (WSParameters.Proxer7ToHIDConversion || WSParameters.HexToBinConversion)
             {
                 labelControl1.Visible = lcKonvertaltKartyaszam.Visible = true;
                 bueManualisszammegad.EditValueChanged += BueManualisszammegad_EditValueChanged;

@@ -9,10 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using LandeLia;
-using QuataViaources.SzemelyekResource;
-using QuataViaources;
-using LandeLia.Models;
-using LandeLia.ProxerHardver.ProxerHardverTipusok;
 using DevExpress.Data;
 
 namespace Admin.szemelyek

@@ -16,6 +16,7 @@ using System.Resources;
 using System.Windows.Forms;
 using WorktimeDAL;
 using WorktimeDAL.dsSzemelyekTableAdapters;
+using Admin.jogcsoportok;
 
 namespace Admin.szemelyek
 {
@@ -339,7 +340,7 @@ namespace Admin.szemelyek
 
         private void SbJogCsoportHozzaad_Click(object sender, EventArgs e)
         {
-            frmJogCsoportTallozo CsoportAblak = new frmJogCsoportTallozo()
+            Admin.kulcsok.frmJogcsoportTallozo CsoportAblak = new Admin.kulcsok.frmJogcsoportTallozo()
             {
                 Text = string.Format("{0}/{1}", Text, resources.GetString("AddRightGroups")),
                 MdiParent = MdiParent

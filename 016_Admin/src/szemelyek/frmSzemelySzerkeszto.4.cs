@@ -14,6 +14,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using ObviVia.OsFormok;
 using WorktimeDAL;
+using dsSzemelyekTableAdapters = WorktimeDAL.dsSzemelyekTableAdapters;
 
 namespace Admin.szemelyek
 {

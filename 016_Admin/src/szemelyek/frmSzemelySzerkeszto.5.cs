@@ -11,7 +11,7 @@ using ImageManipulator;
 
 namespace Admin.szemelyek
 {
-    using SolraLor.CardReader.CardReaderCommon;
+    using static SolraLor.CardReader.CardReaderCommon;
     using SolraLor.CustomLayout;
     using ObroTro;
 
@@ -402,7 +402,7 @@ namespace Admin.szemelyek
                 Exif.RotateImageWithExifInformation(image);
                 // Scaled to fit the configured maximum width and height before being stored as
                 // bytes.
-                image = Resize.ScaleImage(image, LandeLia.ProgramSettings.HWSParameters.SzemelyKepMaximalisSzelessege.Value, LandeLia.ProgramSettings.HWSParameters.SzemelyKepMaximalisMagassaga.Value);
+                image = ImageManipulator.Resize.ScaleImage(image, LandeLia.ProgramSettings.HWSParameters.SzemelyKepMaximalisSzelessege.Value, LandeLia.ProgramSettings.HWSParameters.SzemelyKepMaximalisMagassaga.Value);
                 this.ABFotoBeallit(Converter.ConvertImageToByteArray(image));
             }
         }

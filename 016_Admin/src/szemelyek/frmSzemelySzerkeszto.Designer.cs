@@ -219,7 +219,7 @@ namespace Admin.szemelyek
       this.teJNVege = new DevExpress.XtraEditors.DateEdit();
       this.chErvenyessegKezi = new DevExpress.XtraEditors.CheckEdit();
       this.xtpUjjlenyomatok = new DevExpress.XtraTab.XtraTabPage();
-      this.xucUjjlenyomatFelvetel1 = new AlreFen.xucUjjlenyomatFelvetel();
+      this.xucUjjlenyomatFelvetel1 = new Admin.szemelyek.xucUjjlenyomatFelvetel();
       this.sbUjjlenyomatFelvetelKezd = new DevExpress.XtraEditors.SimpleButton();
       this.lcUjjlenyomatInfo = new DevExpress.XtraEditors.LabelControl();
       this.sccJogok = new DevExpress.XtraEditors.SplitContainerControl();
@@ -259,6 +259,7 @@ namespace Admin.szemelyek
       this.taJeladoNaploLek = new WorktimeDAL.dsSzemelyekTableAdapters.SZ_JeladoNaploLekTableAdapter();
       this.taJeladokEdit = new WorktimeDAL.dsEvtaRiaTableAdapters.JeladokEditTableAdapter();
       this.dsEvtaRia1 = new WorktimeDAL.dsEvtaRia();
+      this.dsProxerNet1 = new WorktimeDAL.dsProxerNet();
       this.taFelhasznalokLek = new WorktimeDAL.dsSzemelyekTableAdapters.SZ_FelhasznalokLekTableAdapter();
       this.taSzemelyFotok = new WorktimeDAL.dsSzemelyekTableAdapters.SZ_SzemelyFotokTableAdapter();
       this.rpgInfo = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();

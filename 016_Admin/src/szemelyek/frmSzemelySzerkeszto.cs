@@ -3,10 +3,8 @@ using DevExpress.XtraTreeList.Nodes;
 using HardverParameterek;
 using ObviVia.OsFormok;
 using LandeLia;
-using LandeLia.DataStructers;
 using SolraLor.AutoComplete;
 using static SolraLor.CardReader.CardReaderCommon;
-using SolraLor.IO;
 using ObroTro;
 using CalroNex;
 using System;
@@ -14,7 +12,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using WorktimeDAL;
-using static HardverParameterek.IHWParameterek;
 
 namespace Admin.szemelyek {
 	public partial class frmSzemelySzerkeszto : frmSzerkesztoOs {
@@ -70,6 +67,7 @@ namespace Admin.szemelyek {
 		DateEdit deBelepes;
 		WorktimeDAL.dsEvtaRiaTableAdapters.JeladokEditTableAdapter taJeladokEdit;
 		WorktimeDAL.dsEvtaRia dsEvtaRia1;
+		WorktimeDAL.dsProxerNet dsProxerNet1;
 		TextEdit teEmaill;
 		BindingSource bsFelhasznalok;
 		WorktimeDAL.dsSzemelyekTableAdapters.SZ_FelhasznalokLekTableAdapter taFelhasznalokLek;

@@ -4,9 +4,7 @@ using ObviVia.OsFormok;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using SolraLor;
-using LandeLia.TablaNevek;
 using QuataVia;
-using LandeLia.Jogosultsagok;
 using WorktimeDAL;
 
 namespace Admin.teruletek

@@ -1,7 +1,6 @@
 using System;
 
 using LandeLia;
-using LandeLia.Minositesek;
 
 namespace Admin.vizualportas
 {

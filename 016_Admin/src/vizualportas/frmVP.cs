@@ -7,7 +7,6 @@ using LandeLia;
 using LandeLia.HWSProtocol;
 using System.Drawing;
 using WorktimeDAL;
-using Admin.vizualportas.MozgasesemenyView;
 using System.Reflection;
 using TraceTool;
 using DevExpress.XtraEditors;

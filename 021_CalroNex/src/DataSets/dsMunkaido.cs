@@ -112,14 +112,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_AllandoLevonasColumn { get { return Columns["ID_AllandoLevonas"]; } }
-            public DataColumn TolColumn { get { return Columns["Tol"]; } }
-            public DataColumn IgColumn { get { return Columns["Ig"]; } }
             public MU_AllandoLevonasKompenzalasIdoszakokRow NewMU_AllandoLevonasKompenzalasIdoszakokRow() { return (MU_AllandoLevonasKompenzalasIdoszakokRow)NewRow(); }
             public void AddMU_AllandoLevonasKompenzalasIdoszakokRow(MU_AllandoLevonasKompenzalasIdoszakokRow row) { Rows.Add(row); }
             public MU_AllandoLevonasKompenzalasIdoszakokRow FindByID(long ID) { return (MU_AllandoLevonasKompenzalasIdoszakokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_AllandoLevonasKompenzalasIdoszakokRow(MU_AllandoLevonasKompenzalasIdoszakokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_AllandoLevonasKompenzalasIdoszakokRow(builder); }
         }
 
@@ -129,11 +125,8 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_AllandoLevonas { get { return Get<long>("ID_AllandoLevonas"); } set { Set("ID_AllandoLevonas", value); } }
-            public bool IsID_AllandoLevonasNull() { return IsNull("ID_AllandoLevonas"); }
             public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
-            public bool IsTolNull() { return IsNull("Tol"); }
             public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
-            public bool IsIgNull() { return IsNull("Ig"); }
         }
 
         public partial class MU_AllandoLevonasMertekeDataTable : TypedTable<MU_AllandoLevonasMertekeRow>
@@ -150,15 +143,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_AllandoLevonasColumn { get { return Columns["ID_AllandoLevonas"]; } }
-            public DataColumn IdotartamigColumn { get { return Columns["Idotartamig"]; } }
-            public DataColumn LevonasColumn { get { return Columns["Levonas"]; } }
-            public DataColumn ElmeletiIdoTolColumn { get { return Columns["ElmeletiIdoTol"]; } }
             public MU_AllandoLevonasMertekeRow NewMU_AllandoLevonasMertekeRow() { return (MU_AllandoLevonasMertekeRow)NewRow(); }
             public void AddMU_AllandoLevonasMertekeRow(MU_AllandoLevonasMertekeRow row) { Rows.Add(row); }
             public MU_AllandoLevonasMertekeRow FindByID(long ID) { return (MU_AllandoLevonasMertekeRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_AllandoLevonasMertekeRow(MU_AllandoLevonasMertekeRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_AllandoLevonasMertekeRow(builder); }
         }
 
@@ -168,13 +156,9 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_AllandoLevonas { get { return Get<long>("ID_AllandoLevonas"); } set { Set("ID_AllandoLevonas", value); } }
-            public bool IsID_AllandoLevonasNull() { return IsNull("ID_AllandoLevonas"); }
             public int Idotartamig { get { return Get<int>("Idotartamig"); } set { Set("Idotartamig", value); } }
-            public bool IsIdotartamigNull() { return IsNull("Idotartamig"); }
             public int Levonas { get { return Get<int>("Levonas"); } set { Set("Levonas", value); } }
-            public bool IsLevonasNull() { return IsNull("Levonas"); }
             public int ElmeletiIdoTol { get { return Get<int>("ElmeletiIdoTol"); } set { Set("ElmeletiIdoTol", value); } }
-            public bool IsElmeletiIdoTolNull() { return IsNull("ElmeletiIdoTol"); }
         }
 
         public partial class MU_AllandoLevonasokDataTable : TypedTable<MU_AllandoLevonasokRow>
@@ -197,21 +181,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn LevonasPercColumn { get { return Columns["LevonasPerc"]; } }
-            public DataColumn ID_Mozgaskod_MegfeleloColumn { get { return Columns["ID_Mozgaskod_Megfelelo"]; } }
-            public DataColumn ID_Mozgaskod_Megfelelo2Column { get { return Columns["ID_Mozgaskod_Megfelelo2"]; } }
-            public DataColumn MegfeleloMozgasTiltjaLevonastColumn { get { return Columns["MegfeleloMozgasTiltjaLevonast"]; } }
-            public DataColumn MegfeleloMozgasKompenzaljaLevonastColumn { get { return Columns["MegfeleloMozgasKompenzaljaLevonast"]; } }
-            public DataColumn BenntAlapjanLevonColumn { get { return Columns["BenntAlapjanLevon"]; } }
-            public DataColumn PihenonaponIsColumn { get { return Columns["PihenonaponIs"]; } }
-            public DataColumn LevonasOraUtanColumn { get { return Columns["LevonasOraUtan"]; } }
-            public DataColumn TobbLevonasiIdoszakFigyelembeveteleColumn { get { return Columns["TobbLevonasiIdoszakFigyelembevetele"]; } }
             public MU_AllandoLevonasokRow NewMU_AllandoLevonasokRow() { return (MU_AllandoLevonasokRow)NewRow(); }
             public void AddMU_AllandoLevonasokRow(MU_AllandoLevonasokRow row) { Rows.Add(row); }
             public MU_AllandoLevonasokRow FindByID(long ID) { return (MU_AllandoLevonasokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_AllandoLevonasokRow(MU_AllandoLevonasokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_AllandoLevonasokRow(builder); }
         }
 
@@ -221,25 +195,15 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public int LevonasPerc { get { return Get<int>("LevonasPerc"); } set { Set("LevonasPerc", value); } }
-            public bool IsLevonasPercNull() { return IsNull("LevonasPerc"); }
             public long ID_Mozgaskod_Megfelelo { get { return Get<long>("ID_Mozgaskod_Megfelelo"); } set { Set("ID_Mozgaskod_Megfelelo", value); } }
-            public bool IsID_Mozgaskod_MegfeleloNull() { return IsNull("ID_Mozgaskod_Megfelelo"); }
             public long ID_Mozgaskod_Megfelelo2 { get { return Get<long>("ID_Mozgaskod_Megfelelo2"); } set { Set("ID_Mozgaskod_Megfelelo2", value); } }
-            public bool IsID_Mozgaskod_Megfelelo2Null() { return IsNull("ID_Mozgaskod_Megfelelo2"); }
             public bool MegfeleloMozgasTiltjaLevonast { get { return Get<bool>("MegfeleloMozgasTiltjaLevonast"); } set { Set("MegfeleloMozgasTiltjaLevonast", value); } }
-            public bool IsMegfeleloMozgasTiltjaLevonastNull() { return IsNull("MegfeleloMozgasTiltjaLevonast"); }
             public bool MegfeleloMozgasKompenzaljaLevonast { get { return Get<bool>("MegfeleloMozgasKompenzaljaLevonast"); } set { Set("MegfeleloMozgasKompenzaljaLevonast", value); } }
-            public bool IsMegfeleloMozgasKompenzaljaLevonastNull() { return IsNull("MegfeleloMozgasKompenzaljaLevonast"); }
             public bool BenntAlapjanLevon { get { return Get<bool>("BenntAlapjanLevon"); } set { Set("BenntAlapjanLevon", value); } }
-            public bool IsBenntAlapjanLevonNull() { return IsNull("BenntAlapjanLevon"); }
             public bool PihenonaponIs { get { return Get<bool>("PihenonaponIs"); } set { Set("PihenonaponIs", value); } }
-            public bool IsPihenonaponIsNull() { return IsNull("PihenonaponIs"); }
             public int LevonasOraUtan { get { return Get<int>("LevonasOraUtan"); } set { Set("LevonasOraUtan", value); } }
-            public bool IsLevonasOraUtanNull() { return IsNull("LevonasOraUtan"); }
             public bool TobbLevonasiIdoszakFigyelembevetele { get { return Get<bool>("TobbLevonasiIdoszakFigyelembevetele"); } set { Set("TobbLevonasiIdoszakFigyelembevetele", value); } }
-            public bool IsTobbLevonasiIdoszakFigyelembeveteleNull() { return IsNull("TobbLevonasiIdoszakFigyelembevetele"); }
         }
 
         public partial class MU_AllandoLevonasokLekDataTable : TypedTable<MU_AllandoLevonasokLekRow>
@@ -259,18 +223,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public DataColumn LevonasPercColumn { get { return Columns["LevonasPerc"]; } }
-            public DataColumn ID_Mozgaskod_MegfeleloColumn { get { return Columns["ID_Mozgaskod_Megfelelo"]; } }
-            public DataColumn MozgaskodokNevColumn { get { return Columns["MozgaskodokNev"]; } }
-            public DataColumn MozgaskodokRovidNevColumn { get { return Columns["MozgaskodokRovidNev"]; } }
-            public DataColumn MegfeleloMozgasTiltjaLevonastColumn { get { return Columns["MegfeleloMozgasTiltjaLevonast"]; } }
-            public DataColumn MegfeleloMozgasKompenzaljaLevonastColumn { get { return Columns["MegfeleloMozgasKompenzaljaLevonast"]; } }
             public MU_AllandoLevonasokLekRow NewMU_AllandoLevonasokLekRow() { return (MU_AllandoLevonasokLekRow)NewRow(); }
             public void AddMU_AllandoLevonasokLekRow(MU_AllandoLevonasokLekRow row) { Rows.Add(row); }
             public MU_AllandoLevonasokLekRow FindByID(long ID) { return (MU_AllandoLevonasokLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_AllandoLevonasokLekRow(MU_AllandoLevonasokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_AllandoLevonasokLekRow(builder); }
         }
 
@@ -280,19 +237,12 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public int LevonasPerc { get { return Get<int>("LevonasPerc"); } set { Set("LevonasPerc", value); } }
-            public bool IsLevonasPercNull() { return IsNull("LevonasPerc"); }
             public long ID_Mozgaskod_Megfelelo { get { return Get<long>("ID_Mozgaskod_Megfelelo"); } set { Set("ID_Mozgaskod_Megfelelo", value); } }
-            public bool IsID_Mozgaskod_MegfeleloNull() { return IsNull("ID_Mozgaskod_Megfelelo"); }
             public string MozgaskodokNev { get { return Get<string>("MozgaskodokNev"); } set { Set("MozgaskodokNev", value); } }
-            public bool IsMozgaskodokNevNull() { return IsNull("MozgaskodokNev"); }
             public string MozgaskodokRovidNev { get { return Get<string>("MozgaskodokRovidNev"); } set { Set("MozgaskodokRovidNev", value); } }
-            public bool IsMozgaskodokRovidNevNull() { return IsNull("MozgaskodokRovidNev"); }
             public bool MegfeleloMozgasTiltjaLevonast { get { return Get<bool>("MegfeleloMozgasTiltjaLevonast"); } set { Set("MegfeleloMozgasTiltjaLevonast", value); } }
-            public bool IsMegfeleloMozgasTiltjaLevonastNull() { return IsNull("MegfeleloMozgasTiltjaLevonast"); }
             public bool MegfeleloMozgasKompenzaljaLevonast { get { return Get<bool>("MegfeleloMozgasKompenzaljaLevonast"); } set { Set("MegfeleloMozgasKompenzaljaLevonast", value); } }
-            public bool IsMegfeleloMozgasKompenzaljaLevonastNull() { return IsNull("MegfeleloMozgasKompenzaljaLevonast"); }
         }
 
         public partial class MU_BalanszKorrekciokDataTable : TypedTable<MU_BalanszKorrekciokRow>
@@ -309,15 +259,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public DataColumn ErvenyessegNapjaColumn { get { return Columns["ErvenyessegNapja"]; } }
-            public DataColumn UjKorrigaloErtekColumn { get { return Columns["UjKorrigaloErtek"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public MU_BalanszKorrekciokRow NewMU_BalanszKorrekciokRow() { return (MU_BalanszKorrekciokRow)NewRow(); }
             public void AddMU_BalanszKorrekciokRow(MU_BalanszKorrekciokRow row) { Rows.Add(row); }
             public MU_BalanszKorrekciokRow FindByID(long ID) { return (MU_BalanszKorrekciokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_BalanszKorrekciokRow(MU_BalanszKorrekciokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_BalanszKorrekciokRow(builder); }
         }
 
@@ -327,13 +273,9 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
-            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
             public DateTime ErvenyessegNapja { get { return Get<DateTime>("ErvenyessegNapja"); } set { Set("ErvenyessegNapja", value); } }
-            public bool IsErvenyessegNapjaNull() { return IsNull("ErvenyessegNapja"); }
             public int UjKorrigaloErtek { get { return Get<int>("UjKorrigaloErtek"); } set { Set("UjKorrigaloErtek", value); } }
-            public bool IsUjKorrigaloErtekNull() { return IsNull("UjKorrigaloErtek"); }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
         }
 
         public partial class MU_BalanszKorrekciokLekDataTable : TypedTable<MU_BalanszKorrekciokLekRow>
@@ -352,17 +294,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
-            public DataColumn szemelytorzsszamColumn { get { return Columns["szemelytorzsszam"]; } }
-            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
             public DataColumn ErvenyessegNapjaColumn { get { return Columns["ErvenyessegNapja"]; } }
-            public DataColumn UjKorrigaloErtekColumn { get { return Columns["UjKorrigaloErtek"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public MU_BalanszKorrekciokLekRow NewMU_BalanszKorrekciokLekRow() { return (MU_BalanszKorrekciokLekRow)NewRow(); }
             public void AddMU_BalanszKorrekciokLekRow(MU_BalanszKorrekciokLekRow row) { Rows.Add(row); }
             public MU_BalanszKorrekciokLekRow FindByID(long ID) { return (MU_BalanszKorrekciokLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_BalanszKorrekciokLekRow(MU_BalanszKorrekciokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_BalanszKorrekciokLekRow(builder); }
         }
 
@@ -372,17 +308,11 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
-            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
             public string szemelytorzsszam { get { return Get<string>("szemelytorzsszam"); } set { Set("szemelytorzsszam", value); } }
-            public bool IsszemelytorzsszamNull() { return IsNull("szemelytorzsszam"); }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
-            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
             public DateTime ErvenyessegNapja { get { return Get<DateTime>("ErvenyessegNapja"); } set { Set("ErvenyessegNapja", value); } }
-            public bool IsErvenyessegNapjaNull() { return IsNull("ErvenyessegNapja"); }
             public int UjKorrigaloErtek { get { return Get<int>("UjKorrigaloErtek"); } set { Set("UjKorrigaloErtek", value); } }
-            public bool IsUjKorrigaloErtekNull() { return IsNull("UjKorrigaloErtek"); }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
         }
 
         public partial class MU_FelhasznalokLekDataTable : TypedTable<MU_FelhasznalokLekRow>
@@ -398,14 +328,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn PortasColumn { get { return Columns["Portas"]; } }
-            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
             public MU_FelhasznalokLekRow NewMU_FelhasznalokLekRow() { return (MU_FelhasznalokLekRow)NewRow(); }
             public void AddMU_FelhasznalokLekRow(MU_FelhasznalokLekRow row) { Rows.Add(row); }
             public MU_FelhasznalokLekRow FindByID(long ID) { return (MU_FelhasznalokLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_FelhasznalokLekRow(MU_FelhasznalokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_FelhasznalokLekRow(builder); }
         }
 
@@ -415,11 +341,8 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public bool Portas { get { return Get<bool>("Portas"); } set { Set("Portas", value); } }
-            public bool IsPortasNull() { return IsNull("Portas"); }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
-            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
         }
 
         public partial class MU_IdozonakLekDataTable : TypedTable<MU_IdozonakLekRow>
@@ -433,12 +356,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public MU_IdozonakLekRow NewMU_IdozonakLekRow() { return (MU_IdozonakLekRow)NewRow(); }
             public void AddMU_IdozonakLekRow(MU_IdozonakLekRow row) { Rows.Add(row); }
             public MU_IdozonakLekRow FindByID(long ID) { return (MU_IdozonakLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_IdozonakLekRow(MU_IdozonakLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_IdozonakLekRow(builder); }
         }
 
@@ -448,7 +369,6 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
         }
 
         public partial class MU_JelenletiIvAlapLekDataTable : TypedTable<MU_JelenletiIvAlapLekRow>
@@ -462,12 +382,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
             public MU_JelenletiIvAlapLekRow NewMU_JelenletiIvAlapLekRow() { return (MU_JelenletiIvAlapLekRow)NewRow(); }
             public void AddMU_JelenletiIvAlapLekRow(MU_JelenletiIvAlapLekRow row) { Rows.Add(row); }
             public MU_JelenletiIvAlapLekRow FindByID(long ID) { return (MU_JelenletiIvAlapLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_JelenletiIvAlapLekRow(MU_JelenletiIvAlapLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_JelenletiIvAlapLekRow(builder); }
         }
 
@@ -477,7 +395,6 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
-            public bool IsDatumNull() { return IsNull("Datum"); }
         }
 
         public partial class MU_JelenletiIvEredmenyDataTable : TypedTable<MU_JelenletiIvEredmenyRow>
@@ -490,11 +407,9 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public MU_JelenletiIvEredmenyRow NewMU_JelenletiIvEredmenyRow() { return (MU_JelenletiIvEredmenyRow)NewRow(); }
             public void AddMU_JelenletiIvEredmenyRow(MU_JelenletiIvEredmenyRow row) { Rows.Add(row); }
             public MU_JelenletiIvEredmenyRow FindByID(long ID) { return (MU_JelenletiIvEredmenyRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_JelenletiIvEredmenyRow(MU_JelenletiIvEredmenyRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_JelenletiIvEredmenyRow(builder); }
         }
 
@@ -517,13 +432,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
             public MU_JelenletiIvKituntetettIdoszakokLekRow NewMU_JelenletiIvKituntetettIdoszakokLekRow() { return (MU_JelenletiIvKituntetettIdoszakokLekRow)NewRow(); }
             public void AddMU_JelenletiIvKituntetettIdoszakokLekRow(MU_JelenletiIvKituntetettIdoszakokLekRow row) { Rows.Add(row); }
             public MU_JelenletiIvKituntetettIdoszakokLekRow FindByID(long ID) { return (MU_JelenletiIvKituntetettIdoszakokLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_JelenletiIvKituntetettIdoszakokLekRow(MU_JelenletiIvKituntetettIdoszakokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_JelenletiIvKituntetettIdoszakokLekRow(builder); }
         }
 
@@ -533,9 +445,7 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
-            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
         }
 
         public partial class MU_KivNapokDataTable : TypedTable<MU_KivNapokRow>
@@ -551,14 +461,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
             public DataColumn HelyetteNapColumn { get { return Columns["HelyetteNap"]; } }
-            public DataColumn MunkaszunetiNapColumn { get { return Columns["MunkaszunetiNap"]; } }
             public MU_KivNapokRow NewMU_KivNapokRow() { return (MU_KivNapokRow)NewRow(); }
             public void AddMU_KivNapokRow(MU_KivNapokRow row) { Rows.Add(row); }
             public MU_KivNapokRow FindByID(long ID) { return (MU_KivNapokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_KivNapokRow(MU_KivNapokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_KivNapokRow(builder); }
         }
 
@@ -568,11 +475,8 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
-            public bool IsDatumNull() { return IsNull("Datum"); }
             public DateTime HelyetteNap { get { return Get<DateTime>("HelyetteNap"); } set { Set("HelyetteNap", value); } }
-            public bool IsHelyetteNapNull() { return IsNull("HelyetteNap"); }
             public bool MunkaszunetiNap { get { return Get<bool>("MunkaszunetiNap"); } set { Set("MunkaszunetiNap", value); } }
-            public bool IsMunkaszunetiNapNull() { return IsNull("MunkaszunetiNap"); }
         }
 
         public partial class MU_MozgasEsemenyModositasokLekJelzeshezDataTable : TypedTable<MU_MozgasEsemenyModositasokLekJelzeshezRow>
@@ -585,11 +489,9 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public MU_MozgasEsemenyModositasokLekJelzeshezRow NewMU_MozgasEsemenyModositasokLekJelzeshezRow() { return (MU_MozgasEsemenyModositasokLekJelzeshezRow)NewRow(); }
             public void AddMU_MozgasEsemenyModositasokLekJelzeshezRow(MU_MozgasEsemenyModositasokLekJelzeshezRow row) { Rows.Add(row); }
             public MU_MozgasEsemenyModositasokLekJelzeshezRow FindByID(long ID) { return (MU_MozgasEsemenyModositasokLekJelzeshezRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MozgasEsemenyModositasokLekJelzeshezRow(MU_MozgasEsemenyModositasokLekJelzeshezRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MozgasEsemenyModositasokLekJelzeshezRow(builder); }
         }
 
@@ -620,21 +522,9 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn ModositasDatumColumn { get { return Columns["ModositasDatum"]; } }
-            public DataColumn FelhasznaloColumn { get { return Columns["Felhasznalo"]; } }
-            public DataColumn Datum_EredetiColumn { get { return Columns["Datum_Eredeti"]; } }
-            public DataColumn Datum_UjColumn { get { return Columns["Datum_Uj"]; } }
-            public DataColumn MozgasKod_EredetiColumn { get { return Columns["MozgasKod_Eredeti"]; } }
-            public DataColumn MozgasKod_UjColumn { get { return Columns["MozgasKod_Uj"]; } }
-            public DataColumn muveletColumn { get { return Columns["muvelet"]; } }
-            public DataColumn szemelytorzsszamColumn { get { return Columns["szemelytorzsszam"]; } }
-            public DataColumn szemelynevColumn { get { return Columns["szemelynev"]; } }
-            public DataColumn me_idColumn { get { return Columns["me_id"]; } }
             public MU_MozgasesemenyModositasaiLekRow NewMU_MozgasesemenyModositasaiLekRow() { return (MU_MozgasesemenyModositasaiLekRow)NewRow(); }
             public void AddMU_MozgasesemenyModositasaiLekRow(MU_MozgasesemenyModositasaiLekRow row) { Rows.Add(row); }
             public MU_MozgasesemenyModositasaiLekRow FindByID(long ID) { return (MU_MozgasesemenyModositasaiLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MozgasesemenyModositasaiLekRow(MU_MozgasesemenyModositasaiLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MozgasesemenyModositasaiLekRow(builder); }
         }
 
@@ -643,26 +533,9 @@ namespace CalroNex
             internal MU_MozgasesemenyModositasaiLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public DateTime ModositasDatum { get { return Get<DateTime>("ModositasDatum"); } set { Set("ModositasDatum", value); } }
-            public bool IsModositasDatumNull() { return IsNull("ModositasDatum"); }
             public string Felhasznalo { get { return Get<string>("Felhasznalo"); } set { Set("Felhasznalo", value); } }
-            public bool IsFelhasznaloNull() { return IsNull("Felhasznalo"); }
-            public DateTime Datum_Eredeti { get { return Get<DateTime>("Datum_Eredeti"); } set { Set("Datum_Eredeti", value); } }
-            public bool IsDatum_EredetiNull() { return IsNull("Datum_Eredeti"); }
-            public DateTime Datum_Uj { get { return Get<DateTime>("Datum_Uj"); } set { Set("Datum_Uj", value); } }
-            public bool IsDatum_UjNull() { return IsNull("Datum_Uj"); }
-            public string MozgasKod_Eredeti { get { return Get<string>("MozgasKod_Eredeti"); } set { Set("MozgasKod_Eredeti", value); } }
-            public bool IsMozgasKod_EredetiNull() { return IsNull("MozgasKod_Eredeti"); }
-            public string MozgasKod_Uj { get { return Get<string>("MozgasKod_Uj"); } set { Set("MozgasKod_Uj", value); } }
-            public bool IsMozgasKod_UjNull() { return IsNull("MozgasKod_Uj"); }
-            public string muvelet { get { return Get<string>("muvelet"); } set { Set("muvelet", value); } }
-            public bool IsmuveletNull() { return IsNull("muvelet"); }
             public string szemelytorzsszam { get { return Get<string>("szemelytorzsszam"); } set { Set("szemelytorzsszam", value); } }
-            public bool IsszemelytorzsszamNull() { return IsNull("szemelytorzsszam"); }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
-            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
-            public long me_id { get { return Get<long>("me_id"); } set { Set("me_id", value); } }
-            public bool Isme_idNull() { return IsNull("me_id"); }
         }
 
         public partial class MU_MozgaskodokDataTable : TypedTable<MU_MozgaskodokRow>
@@ -672,20 +545,16 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kod", typeof(long));
+                Col("Kod", typeof(int));
                 Col("Nev", typeof(string));
                 Col("RovidNev", typeof(string));
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn KodColumn { get { return Columns["Kod"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
             public MU_MozgaskodokRow NewMU_MozgaskodokRow() { return (MU_MozgaskodokRow)NewRow(); }
             public void AddMU_MozgaskodokRow(MU_MozgaskodokRow row) { Rows.Add(row); }
             public MU_MozgaskodokRow FindByID(long ID) { return (MU_MozgaskodokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MozgaskodokRow(MU_MozgaskodokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MozgaskodokRow(builder); }
         }
 
@@ -694,12 +563,9 @@ namespace CalroNex
             internal MU_MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public long Kod { get { return Get<long>("Kod"); } set { Set("Kod", value); } }
-            public bool IsKodNull() { return IsNull("Kod"); }
+            public int Kod { get { return Get<int>("Kod"); } set { Set("Kod", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
-            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
         }
 
         public partial class MU_MozgaskodokLekDataTable : TypedTable<MU_MozgaskodokLekRow>
@@ -709,7 +575,7 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kod", typeof(long));
+                Col("Kod", typeof(int));
                 Col("Nev", typeof(string));
                 Col("RovidNev", typeof(string));
                 Col("Tobbnapose", typeof(bool));
@@ -717,16 +583,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn KodColumn { get { return Columns["Kod"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
-            public DataColumn TobbnaposeColumn { get { return Columns["Tobbnapose"]; } }
-            public DataColumn MunkaidosMinositesColumn { get { return Columns["MunkaidosMinosites"]; } }
             public MU_MozgaskodokLekRow NewMU_MozgaskodokLekRow() { return (MU_MozgaskodokLekRow)NewRow(); }
             public void AddMU_MozgaskodokLekRow(MU_MozgaskodokLekRow row) { Rows.Add(row); }
             public MU_MozgaskodokLekRow FindByID(long ID) { return (MU_MozgaskodokLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MozgaskodokLekRow(MU_MozgaskodokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MozgaskodokLekRow(builder); }
         }
 
@@ -735,16 +595,12 @@ namespace CalroNex
             internal MU_MozgaskodokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public long Kod { get { return Get<long>("Kod"); } set { Set("Kod", value); } }
-            public bool IsKodNull() { return IsNull("Kod"); }
+            public int Kod { get { return Get<int>("Kod"); } set { Set("Kod", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
-            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
             public bool Tobbnapose { get { return Get<bool>("Tobbnapose"); } set { Set("Tobbnapose", value); } }
             public bool IsTobbnaposeNull() { return IsNull("Tobbnapose"); }
             public bool MunkaidosMinosites { get { return Get<bool>("MunkaidosMinosites"); } set { Set("MunkaidosMinosites", value); } }
-            public bool IsMunkaidosMinositesNull() { return IsNull("MunkaidosMinosites"); }
         }
 
         public partial class MU_MunkarendJogcimHatarokDataTable : TypedTable<MU_MunkarendJogcimHatarokRow>
@@ -760,14 +616,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_MunkarendColumn { get { return Columns["ID_Munkarend"]; } }
-            public DataColumn ID_MozgaskodColumn { get { return Columns["ID_Mozgaskod"]; } }
-            public DataColumn SzamitPerctolColumn { get { return Columns["SzamitPerctol"]; } }
             public MU_MunkarendJogcimHatarokRow NewMU_MunkarendJogcimHatarokRow() { return (MU_MunkarendJogcimHatarokRow)NewRow(); }
             public void AddMU_MunkarendJogcimHatarokRow(MU_MunkarendJogcimHatarokRow row) { Rows.Add(row); }
             public MU_MunkarendJogcimHatarokRow FindByID(long ID) { return (MU_MunkarendJogcimHatarokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MunkarendJogcimHatarokRow(MU_MunkarendJogcimHatarokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MunkarendJogcimHatarokRow(builder); }
         }
 
@@ -777,11 +629,8 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Munkarend { get { return Get<long>("ID_Munkarend"); } set { Set("ID_Munkarend", value); } }
-            public bool IsID_MunkarendNull() { return IsNull("ID_Munkarend"); }
             public long ID_Mozgaskod { get { return Get<long>("ID_Mozgaskod"); } set { Set("ID_Mozgaskod", value); } }
-            public bool IsID_MozgaskodNull() { return IsNull("ID_Mozgaskod"); }
             public int SzamitPerctol { get { return Get<int>("SzamitPerctol"); } set { Set("SzamitPerctol", value); } }
-            public bool IsSzamitPerctolNull() { return IsNull("SzamitPerctol"); }
         }
 
         public partial class MU_MunkarendekDataTable : TypedTable<MU_MunkarendekRow>
@@ -844,61 +693,12 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public DataColumn ID_Muszak1Column { get { return Columns["ID_Muszak1"]; } }
-            public DataColumn ID_Muszak2Column { get { return Columns["ID_Muszak2"]; } }
-            public DataColumn ID_Muszak3Column { get { return Columns["ID_Muszak3"]; } }
-            public DataColumn KotottColumn { get { return Columns["Kotott"]; } }
-            public DataColumn SzigoruPeremidoColumn { get { return Columns["SzigoruPeremido"]; } }
-            public DataColumn MuszakKezdesiIdoPercColumn { get { return Columns["MuszakKezdesiIdoPerc"]; } }
-            public DataColumn MuszakZarasiIdoPercColumn { get { return Columns["MuszakZarasiIdoPerc"]; } }
-            public DataColumn TuloraPotolMuszakHianyColumn { get { return Columns["TuloraPotolMuszakHiany"]; } }
-            public DataColumn TuloraHozzaadMuszakbanEltoltotthozColumn { get { return Columns["TuloraHozzaadMuszakbanEltoltotthoz"]; } }
-            public DataColumn AllandoEjszakasColumn { get { return Columns["AllandoEjszakas"]; } }
-            public DataColumn FolyamatosColumn { get { return Columns["Folyamatos"]; } }
-            public DataColumn KerekitesColumn { get { return Columns["Kerekites"]; } }
-            public DataColumn KerekitesModColumn { get { return Columns["KerekitesMod"]; } }
-            public DataColumn TuloraKerekitesColumn { get { return Columns["TuloraKerekites"]; } }
-            public DataColumn TuloraKerekitesModColumn { get { return Columns["TuloraKerekitesMod"]; } }
-            public DataColumn AllandoLevonasEngedelyezColumn { get { return Columns["AllandoLevonasEngedelyez"]; } }
             public DataColumn ID_AllandoLevonasColumn { get { return Columns["ID_AllandoLevonas"]; } }
-            public DataColumn TuloraNemKulonColumn { get { return Columns["TuloraNemKulon"]; } }
-            public DataColumn FizetettTavolletNapiElmeletiFixIdoHosszPercColumn { get { return Columns["FizetettTavolletNapiElmeletiFixIdoHosszPerc"]; } }
-            public DataColumn MuszakPeriodusColumn { get { return Columns["MuszakPeriodus"]; } }
-            public DataColumn MuszakUtemezesTipusColumn { get { return Columns["MuszakUtemezesTipus"]; } }
-            public DataColumn JogcimHatarKorlatozasColumn { get { return Columns["JogcimHatarKorlatozas"]; } }
-            public DataColumn LedolgozandoElrejtColumn { get { return Columns["LedolgozandoElrejt"]; } }
-            public DataColumn LehetEjszakasColumn { get { return Columns["LehetEjszakas"]; } }
-            public DataColumn NapiKetBlokkolasColumn { get { return Columns["NapiKetBlokkolas"]; } }
-            public DataColumn KerekitesAlkalmazasColumn { get { return Columns["KerekitesAlkalmazas"]; } }
-            public DataColumn TuloraKerekitesAlkalmazasTipusColumn { get { return Columns["TuloraKerekitesAlkalmazasTipus"]; } }
-            public DataColumn TuloraKerekitesAlkalmazasanakHelyeColumn { get { return Columns["TuloraKerekitesAlkalmazasanakHelye"]; } }
-            public DataColumn MinTavolletPercColumn { get { return Columns["MinTavolletPerc"]; } }
-            public DataColumn AtvihetoOraPluszColumn { get { return Columns["AtvihetoOraPlusz"]; } }
-            public DataColumn AtvihetoOraMinuszColumn { get { return Columns["AtvihetoOraMinusz"]; } }
-            public DataColumn BalanszIdoszakokKezeleseColumn { get { return Columns["BalanszIdoszakokKezelese"]; } }
-            public DataColumn BalanszbolLevonjukAhetvegiTulorakatColumn { get { return Columns["BalanszbolLevonjukAhetvegiTulorakat"]; } }
-            public DataColumn CsakBentEsKintLetFigyeleseColumn { get { return Columns["CsakBentEsKintLetFigyelese"]; } }
-            public DataColumn MuszakpotlekbanToltottIdoSzamitasaColumn { get { return Columns["MuszakpotlekbanToltottIdoSzamitasa"]; } }
-            public DataColumn BeIranyuMozgasKerekitesModTipusColumn { get { return Columns["BeIranyuMozgasKerekitesModTipus"]; } }
-            public DataColumn KiIranyuMozgasKerekitesModTipusColumn { get { return Columns["KiIranyuMozgasKerekitesModTipus"]; } }
-            public DataColumn MindenMozgastEgyenkentKerekitesPercColumn { get { return Columns["MindenMozgastEgyenkentKerekitesPerc"]; } }
-            public DataColumn AutomatikusKorrekcioEngedelyezColumn { get { return Columns["AutomatikusKorrekcioEngedelyez"]; } }
-            public DataColumn AutomatikusKorrekcioErtekColumn { get { return Columns["AutomatikusKorrekcioErtek"]; } }
-            public DataColumn MuszakpotlekOnaloKerekiteseColumn { get { return Columns["MuszakpotlekOnaloKerekitese"]; } }
-            public DataColumn LedolgozandoIdobolLevonjukAPihenoidoHosszatColumn { get { return Columns["LedolgozandoIdobolLevonjukAPihenoidoHosszat"]; } }
-            public DataColumn MuszakPotlekKezdesColumn { get { return Columns["MuszakPotlekKezdes"]; } }
-            public DataColumn MuszakPotlekZarasColumn { get { return Columns["MuszakPotlekZaras"]; } }
-            public DataColumn BalanszkorrekcioTipusaColumn { get { return Columns["BalanszkorrekcioTipusa"]; } }
-            public DataColumn EjfelElottiUtolsokiMozgasColumn { get { return Columns["EjfelElottiUtolsokiMozgas"]; } }
-            public DataColumn EjfelUtaniUtolsoBeMozgasColumn { get { return Columns["EjfelUtaniUtolsoBeMozgas"]; } }
-            public DataColumn JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNaponColumn { get { return Columns["JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon"]; } }
             public MU_MunkarendekRow NewMU_MunkarendekRow() { return (MU_MunkarendekRow)NewRow(); }
             public void AddMU_MunkarendekRow(MU_MunkarendekRow row) { Rows.Add(row); }
             public MU_MunkarendekRow FindByID(long ID) { return (MU_MunkarendekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MunkarendekRow(MU_MunkarendekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MunkarendekRow(builder); }
         }
 
@@ -908,105 +708,55 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
             public long ID_Muszak1 { get { return Get<long>("ID_Muszak1"); } set { Set("ID_Muszak1", value); } }
-            public bool IsID_Muszak1Null() { return IsNull("ID_Muszak1"); }
             public long ID_Muszak2 { get { return Get<long>("ID_Muszak2"); } set { Set("ID_Muszak2", value); } }
-            public bool IsID_Muszak2Null() { return IsNull("ID_Muszak2"); }
             public long ID_Muszak3 { get { return Get<long>("ID_Muszak3"); } set { Set("ID_Muszak3", value); } }
-            public bool IsID_Muszak3Null() { return IsNull("ID_Muszak3"); }
             public bool Kotott { get { return Get<bool>("Kotott"); } set { Set("Kotott", value); } }
-            public bool IsKotottNull() { return IsNull("Kotott"); }
             public bool SzigoruPeremido { get { return Get<bool>("SzigoruPeremido"); } set { Set("SzigoruPeremido", value); } }
-            public bool IsSzigoruPeremidoNull() { return IsNull("SzigoruPeremido"); }
             public int MuszakKezdesiIdoPerc { get { return Get<int>("MuszakKezdesiIdoPerc"); } set { Set("MuszakKezdesiIdoPerc", value); } }
-            public bool IsMuszakKezdesiIdoPercNull() { return IsNull("MuszakKezdesiIdoPerc"); }
             public int MuszakZarasiIdoPerc { get { return Get<int>("MuszakZarasiIdoPerc"); } set { Set("MuszakZarasiIdoPerc", value); } }
-            public bool IsMuszakZarasiIdoPercNull() { return IsNull("MuszakZarasiIdoPerc"); }
             public bool TuloraPotolMuszakHiany { get { return Get<bool>("TuloraPotolMuszakHiany"); } set { Set("TuloraPotolMuszakHiany", value); } }
-            public bool IsTuloraPotolMuszakHianyNull() { return IsNull("TuloraPotolMuszakHiany"); }
             public bool TuloraHozzaadMuszakbanEltoltotthoz { get { return Get<bool>("TuloraHozzaadMuszakbanEltoltotthoz"); } set { Set("TuloraHozzaadMuszakbanEltoltotthoz", value); } }
-            public bool IsTuloraHozzaadMuszakbanEltoltotthozNull() { return IsNull("TuloraHozzaadMuszakbanEltoltotthoz"); }
             public bool AllandoEjszakas { get { return Get<bool>("AllandoEjszakas"); } set { Set("AllandoEjszakas", value); } }
-            public bool IsAllandoEjszakasNull() { return IsNull("AllandoEjszakas"); }
             public bool Folyamatos { get { return Get<bool>("Folyamatos"); } set { Set("Folyamatos", value); } }
-            public bool IsFolyamatosNull() { return IsNull("Folyamatos"); }
             public int Kerekites { get { return Get<int>("Kerekites"); } set { Set("Kerekites", value); } }
-            public bool IsKerekitesNull() { return IsNull("Kerekites"); }
             public int KerekitesMod { get { return Get<int>("KerekitesMod"); } set { Set("KerekitesMod", value); } }
-            public bool IsKerekitesModNull() { return IsNull("KerekitesMod"); }
             public int TuloraKerekites { get { return Get<int>("TuloraKerekites"); } set { Set("TuloraKerekites", value); } }
-            public bool IsTuloraKerekitesNull() { return IsNull("TuloraKerekites"); }
             public int TuloraKerekitesMod { get { return Get<int>("TuloraKerekitesMod"); } set { Set("TuloraKerekitesMod", value); } }
-            public bool IsTuloraKerekitesModNull() { return IsNull("TuloraKerekitesMod"); }
             public bool AllandoLevonasEngedelyez { get { return Get<bool>("AllandoLevonasEngedelyez"); } set { Set("AllandoLevonasEngedelyez", value); } }
-            public bool IsAllandoLevonasEngedelyezNull() { return IsNull("AllandoLevonasEngedelyez"); }
             public long ID_AllandoLevonas { get { return Get<long>("ID_AllandoLevonas"); } set { Set("ID_AllandoLevonas", value); } }
-            public bool IsID_AllandoLevonasNull() { return IsNull("ID_AllandoLevonas"); }
             public bool TuloraNemKulon { get { return Get<bool>("TuloraNemKulon"); } set { Set("TuloraNemKulon", value); } }
-            public bool IsTuloraNemKulonNull() { return IsNull("TuloraNemKulon"); }
             public int FizetettTavolletNapiElmeletiFixIdoHosszPerc { get { return Get<int>("FizetettTavolletNapiElmeletiFixIdoHosszPerc"); } set { Set("FizetettTavolletNapiElmeletiFixIdoHosszPerc", value); } }
-            public bool IsFizetettTavolletNapiElmeletiFixIdoHosszPercNull() { return IsNull("FizetettTavolletNapiElmeletiFixIdoHosszPerc"); }
             public byte MuszakPeriodus { get { return Get<byte>("MuszakPeriodus"); } set { Set("MuszakPeriodus", value); } }
-            public bool IsMuszakPeriodusNull() { return IsNull("MuszakPeriodus"); }
             public int MuszakUtemezesTipus { get { return Get<int>("MuszakUtemezesTipus"); } set { Set("MuszakUtemezesTipus", value); } }
-            public bool IsMuszakUtemezesTipusNull() { return IsNull("MuszakUtemezesTipus"); }
             public bool JogcimHatarKorlatozas { get { return Get<bool>("JogcimHatarKorlatozas"); } set { Set("JogcimHatarKorlatozas", value); } }
-            public bool IsJogcimHatarKorlatozasNull() { return IsNull("JogcimHatarKorlatozas"); }
             public bool LedolgozandoElrejt { get { return Get<bool>("LedolgozandoElrejt"); } set { Set("LedolgozandoElrejt", value); } }
-            public bool IsLedolgozandoElrejtNull() { return IsNull("LedolgozandoElrejt"); }
             public bool LehetEjszakas { get { return Get<bool>("LehetEjszakas"); } set { Set("LehetEjszakas", value); } }
-            public bool IsLehetEjszakasNull() { return IsNull("LehetEjszakas"); }
             public bool NapiKetBlokkolas { get { return Get<bool>("NapiKetBlokkolas"); } set { Set("NapiKetBlokkolas", value); } }
-            public bool IsNapiKetBlokkolasNull() { return IsNull("NapiKetBlokkolas"); }
             public int KerekitesAlkalmazas { get { return Get<int>("KerekitesAlkalmazas"); } set { Set("KerekitesAlkalmazas", value); } }
-            public bool IsKerekitesAlkalmazasNull() { return IsNull("KerekitesAlkalmazas"); }
             public int TuloraKerekitesAlkalmazasTipus { get { return Get<int>("TuloraKerekitesAlkalmazasTipus"); } set { Set("TuloraKerekitesAlkalmazasTipus", value); } }
-            public bool IsTuloraKerekitesAlkalmazasTipusNull() { return IsNull("TuloraKerekitesAlkalmazasTipus"); }
             public int TuloraKerekitesAlkalmazasanakHelye { get { return Get<int>("TuloraKerekitesAlkalmazasanakHelye"); } set { Set("TuloraKerekitesAlkalmazasanakHelye", value); } }
-            public bool IsTuloraKerekitesAlkalmazasanakHelyeNull() { return IsNull("TuloraKerekitesAlkalmazasanakHelye"); }
             public int MinTavolletPerc { get { return Get<int>("MinTavolletPerc"); } set { Set("MinTavolletPerc", value); } }
-            public bool IsMinTavolletPercNull() { return IsNull("MinTavolletPerc"); }
             public int AtvihetoOraPlusz { get { return Get<int>("AtvihetoOraPlusz"); } set { Set("AtvihetoOraPlusz", value); } }
-            public bool IsAtvihetoOraPluszNull() { return IsNull("AtvihetoOraPlusz"); }
             public int AtvihetoOraMinusz { get { return Get<int>("AtvihetoOraMinusz"); } set { Set("AtvihetoOraMinusz", value); } }
-            public bool IsAtvihetoOraMinuszNull() { return IsNull("AtvihetoOraMinusz"); }
             public bool BalanszIdoszakokKezelese { get { return Get<bool>("BalanszIdoszakokKezelese"); } set { Set("BalanszIdoszakokKezelese", value); } }
-            public bool IsBalanszIdoszakokKezeleseNull() { return IsNull("BalanszIdoszakokKezelese"); }
             public bool BalanszbolLevonjukAhetvegiTulorakat { get { return Get<bool>("BalanszbolLevonjukAhetvegiTulorakat"); } set { Set("BalanszbolLevonjukAhetvegiTulorakat", value); } }
-            public bool IsBalanszbolLevonjukAhetvegiTulorakatNull() { return IsNull("BalanszbolLevonjukAhetvegiTulorakat"); }
             public bool CsakBentEsKintLetFigyelese { get { return Get<bool>("CsakBentEsKintLetFigyelese"); } set { Set("CsakBentEsKintLetFigyelese", value); } }
-            public bool IsCsakBentEsKintLetFigyeleseNull() { return IsNull("CsakBentEsKintLetFigyelese"); }
             public bool MuszakpotlekbanToltottIdoSzamitasa { get { return Get<bool>("MuszakpotlekbanToltottIdoSzamitasa"); } set { Set("MuszakpotlekbanToltottIdoSzamitasa", value); } }
-            public bool IsMuszakpotlekbanToltottIdoSzamitasaNull() { return IsNull("MuszakpotlekbanToltottIdoSzamitasa"); }
             public int BeIranyuMozgasKerekitesModTipus { get { return Get<int>("BeIranyuMozgasKerekitesModTipus"); } set { Set("BeIranyuMozgasKerekitesModTipus", value); } }
-            public bool IsBeIranyuMozgasKerekitesModTipusNull() { return IsNull("BeIranyuMozgasKerekitesModTipus"); }
             public int KiIranyuMozgasKerekitesModTipus { get { return Get<int>("KiIranyuMozgasKerekitesModTipus"); } set { Set("KiIranyuMozgasKerekitesModTipus", value); } }
-            public bool IsKiIranyuMozgasKerekitesModTipusNull() { return IsNull("KiIranyuMozgasKerekitesModTipus"); }
             public int MindenMozgastEgyenkentKerekitesPerc { get { return Get<int>("MindenMozgastEgyenkentKerekitesPerc"); } set { Set("MindenMozgastEgyenkentKerekitesPerc", value); } }
-            public bool IsMindenMozgastEgyenkentKerekitesPercNull() { return IsNull("MindenMozgastEgyenkentKerekitesPerc"); }
             public bool AutomatikusKorrekcioEngedelyez { get { return Get<bool>("AutomatikusKorrekcioEngedelyez"); } set { Set("AutomatikusKorrekcioEngedelyez", value); } }
-            public bool IsAutomatikusKorrekcioEngedelyezNull() { return IsNull("AutomatikusKorrekcioEngedelyez"); }
             public int AutomatikusKorrekcioErtek { get { return Get<int>("AutomatikusKorrekcioErtek"); } set { Set("AutomatikusKorrekcioErtek", value); } }
-            public bool IsAutomatikusKorrekcioErtekNull() { return IsNull("AutomatikusKorrekcioErtek"); }
             public bool MuszakpotlekOnaloKerekitese { get { return Get<bool>("MuszakpotlekOnaloKerekitese"); } set { Set("MuszakpotlekOnaloKerekitese", value); } }
-            public bool IsMuszakpotlekOnaloKerekiteseNull() { return IsNull("MuszakpotlekOnaloKerekitese"); }
             public bool LedolgozandoIdobolLevonjukAPihenoidoHosszat { get { return Get<bool>("LedolgozandoIdobolLevonjukAPihenoidoHosszat"); } set { Set("LedolgozandoIdobolLevonjukAPihenoidoHosszat", value); } }
-            public bool IsLedolgozandoIdobolLevonjukAPihenoidoHosszatNull() { return IsNull("LedolgozandoIdobolLevonjukAPihenoidoHosszat"); }
             public int MuszakPotlekKezdes { get { return Get<int>("MuszakPotlekKezdes"); } set { Set("MuszakPotlekKezdes", value); } }
-            public bool IsMuszakPotlekKezdesNull() { return IsNull("MuszakPotlekKezdes"); }
             public int MuszakPotlekZaras { get { return Get<int>("MuszakPotlekZaras"); } set { Set("MuszakPotlekZaras", value); } }
-            public bool IsMuszakPotlekZarasNull() { return IsNull("MuszakPotlekZaras"); }
             public int BalanszkorrekcioTipusa { get { return Get<int>("BalanszkorrekcioTipusa"); } set { Set("BalanszkorrekcioTipusa", value); } }
-            public bool IsBalanszkorrekcioTipusaNull() { return IsNull("BalanszkorrekcioTipusa"); }
             public int EjfelElottiUtolsokiMozgas { get { return Get<int>("EjfelElottiUtolsokiMozgas"); } set { Set("EjfelElottiUtolsokiMozgas", value); } }
-            public bool IsEjfelElottiUtolsokiMozgasNull() { return IsNull("EjfelElottiUtolsokiMozgas"); }
             public int EjfelUtaniUtolsoBeMozgas { get { return Get<int>("EjfelUtaniUtolsoBeMozgas"); } set { Set("EjfelUtaniUtolsoBeMozgas", value); } }
-            public bool IsEjfelUtaniUtolsoBeMozgasNull() { return IsNull("EjfelUtaniUtolsoBeMozgas"); }
             public bool JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon { get { return Get<bool>("JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon"); } set { Set("JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon", value); } }
-            public bool IsJelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNaponNull() { return IsNull("JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon"); }
         }
 
         public partial class MU_MunkarendekJelenletiIvKituntetettIdoszakokDataTable : TypedTable<MU_MunkarendekJelenletiIvKituntetettIdoszakokRow>
@@ -1021,13 +771,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_MunkarendColumn { get { return Columns["ID_Munkarend"]; } }
-            public DataColumn ID_JelenletiIvKituntetettIdoszakColumn { get { return Columns["ID_JelenletiIvKituntetettIdoszak"]; } }
             public MU_MunkarendekJelenletiIvKituntetettIdoszakokRow NewMU_MunkarendekJelenletiIvKituntetettIdoszakokRow() { return (MU_MunkarendekJelenletiIvKituntetettIdoszakokRow)NewRow(); }
             public void AddMU_MunkarendekJelenletiIvKituntetettIdoszakokRow(MU_MunkarendekJelenletiIvKituntetettIdoszakokRow row) { Rows.Add(row); }
             public MU_MunkarendekJelenletiIvKituntetettIdoszakokRow FindByID(long ID) { return (MU_MunkarendekJelenletiIvKituntetettIdoszakokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MunkarendekJelenletiIvKituntetettIdoszakokRow(MU_MunkarendekJelenletiIvKituntetettIdoszakokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MunkarendekJelenletiIvKituntetettIdoszakokRow(builder); }
         }
 
@@ -1037,9 +784,7 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Munkarend { get { return Get<long>("ID_Munkarend"); } set { Set("ID_Munkarend", value); } }
-            public bool IsID_MunkarendNull() { return IsNull("ID_Munkarend"); }
             public long ID_JelenletiIvKituntetettIdoszak { get { return Get<long>("ID_JelenletiIvKituntetettIdoszak"); } set { Set("ID_JelenletiIvKituntetettIdoszak", value); } }
-            public bool IsID_JelenletiIvKituntetettIdoszakNull() { return IsNull("ID_JelenletiIvKituntetettIdoszak"); }
         }
 
         public partial class MU_MunkarendekLekDataTable : TypedTable<MU_MunkarendekLekRow>
@@ -1060,19 +805,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn TipusColumn { get { return Columns["Tipus"]; } }
             public DataColumn ID_Muszak1Column { get { return Columns["ID_Muszak1"]; } }
-            public DataColumn ID_Muszak2Column { get { return Columns["ID_Muszak2"]; } }
-            public DataColumn ID_Muszak3Column { get { return Columns["ID_Muszak3"]; } }
-            public DataColumn m1NevColumn { get { return Columns["m1Nev"]; } }
-            public DataColumn m2NevColumn { get { return Columns["m2Nev"]; } }
-            public DataColumn m3NevColumn { get { return Columns["m3Nev"]; } }
             public MU_MunkarendekLekRow NewMU_MunkarendekLekRow() { return (MU_MunkarendekLekRow)NewRow(); }
             public void AddMU_MunkarendekLekRow(MU_MunkarendekLekRow row) { Rows.Add(row); }
             public MU_MunkarendekLekRow FindByID(long ID) { return (MU_MunkarendekLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MunkarendekLekRow(MU_MunkarendekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MunkarendekLekRow(builder); }
         }
 
@@ -1082,21 +819,13 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public int Tipus { get { return Get<int>("Tipus"); } set { Set("Tipus", value); } }
-            public bool IsTipusNull() { return IsNull("Tipus"); }
             public long ID_Muszak1 { get { return Get<long>("ID_Muszak1"); } set { Set("ID_Muszak1", value); } }
-            public bool IsID_Muszak1Null() { return IsNull("ID_Muszak1"); }
             public long ID_Muszak2 { get { return Get<long>("ID_Muszak2"); } set { Set("ID_Muszak2", value); } }
-            public bool IsID_Muszak2Null() { return IsNull("ID_Muszak2"); }
             public long ID_Muszak3 { get { return Get<long>("ID_Muszak3"); } set { Set("ID_Muszak3", value); } }
-            public bool IsID_Muszak3Null() { return IsNull("ID_Muszak3"); }
             public string m1Nev { get { return Get<string>("m1Nev"); } set { Set("m1Nev", value); } }
-            public bool Ism1NevNull() { return IsNull("m1Nev"); }
             public string m2Nev { get { return Get<string>("m2Nev"); } set { Set("m2Nev", value); } }
-            public bool Ism2NevNull() { return IsNull("m2Nev"); }
             public string m3Nev { get { return Get<string>("m3Nev"); } set { Set("m3Nev", value); } }
-            public bool Ism3NevNull() { return IsNull("m3Nev"); }
         }
 
         public partial class MU_MuszakNaptarDataTable : TypedTable<MU_MuszakNaptarRow>
@@ -1112,14 +841,12 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_MunkarendColumn { get { return Columns["ID_Munkarend"]; } }
             public DataColumn ID_MuszakColumn { get { return Columns["ID_Muszak"]; } }
             public DataColumn DatumTolColumn { get { return Columns["DatumTol"]; } }
             public MU_MuszakNaptarRow NewMU_MuszakNaptarRow() { return (MU_MuszakNaptarRow)NewRow(); }
             public void AddMU_MuszakNaptarRow(MU_MuszakNaptarRow row) { Rows.Add(row); }
             public MU_MuszakNaptarRow FindByID(long ID) { return (MU_MuszakNaptarRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MuszakNaptarRow(MU_MuszakNaptarRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MuszakNaptarRow(builder); }
         }
 
@@ -1129,11 +856,8 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Munkarend { get { return Get<long>("ID_Munkarend"); } set { Set("ID_Munkarend", value); } }
-            public bool IsID_MunkarendNull() { return IsNull("ID_Munkarend"); }
             public long ID_Muszak { get { return Get<long>("ID_Muszak"); } set { Set("ID_Muszak", value); } }
-            public bool IsID_MuszakNull() { return IsNull("ID_Muszak"); }
             public DateTime DatumTol { get { return Get<DateTime>("DatumTol"); } set { Set("DatumTol", value); } }
-            public bool IsDatumTolNull() { return IsNull("DatumTol"); }
         }
 
         public partial class MU_MuszakokDataTable : TypedTable<MU_MuszakokRow>
@@ -1151,16 +875,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
             public DataColumn ID_Idozona_ElmeletiIdokColumn { get { return Columns["ID_Idozona_ElmeletiIdok"]; } }
-            public DataColumn ID_Idozona_TorzsIdokColumn { get { return Columns["ID_Idozona_TorzsIdok"]; } }
-            public DataColumn ID_Idozona_PeremIdokColumn { get { return Columns["ID_Idozona_PeremIdok"]; } }
             public MU_MuszakokRow NewMU_MuszakokRow() { return (MU_MuszakokRow)NewRow(); }
             public void AddMU_MuszakokRow(MU_MuszakokRow row) { Rows.Add(row); }
             public MU_MuszakokRow FindByID(long ID) { return (MU_MuszakokRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MuszakokRow(MU_MuszakokRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MuszakokRow(builder); }
         }
 
@@ -1170,15 +889,10 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
-            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
             public long ID_Idozona_ElmeletiIdok { get { return Get<long>("ID_Idozona_ElmeletiIdok"); } set { Set("ID_Idozona_ElmeletiIdok", value); } }
-            public bool IsID_Idozona_ElmeletiIdokNull() { return IsNull("ID_Idozona_ElmeletiIdok"); }
             public long ID_Idozona_TorzsIdok { get { return Get<long>("ID_Idozona_TorzsIdok"); } set { Set("ID_Idozona_TorzsIdok", value); } }
-            public bool IsID_Idozona_TorzsIdokNull() { return IsNull("ID_Idozona_TorzsIdok"); }
             public long ID_Idozona_PeremIdok { get { return Get<long>("ID_Idozona_PeremIdok"); } set { Set("ID_Idozona_PeremIdok", value); } }
-            public bool IsID_Idozona_PeremIdokNull() { return IsNull("ID_Idozona_PeremIdok"); }
         }
 
         public partial class MU_MuszakokLekDataTable : TypedTable<MU_MuszakokLekRow>
@@ -1199,19 +913,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn RovidNevColumn { get { return Columns["RovidNev"]; } }
             public DataColumn ID_Idozona_ElmeletiIdokColumn { get { return Columns["ID_Idozona_ElmeletiIdok"]; } }
-            public DataColumn ID_Idozona_TorzsIdokColumn { get { return Columns["ID_Idozona_TorzsIdok"]; } }
-            public DataColumn ID_Idozona_PeremIdokColumn { get { return Columns["ID_Idozona_PeremIdok"]; } }
-            public DataColumn ElmeletiIdozonaColumn { get { return Columns["ElmeletiIdozona"]; } }
-            public DataColumn TorzsIdozonaColumn { get { return Columns["TorzsIdozona"]; } }
-            public DataColumn PeremIdozonaColumn { get { return Columns["PeremIdozona"]; } }
             public MU_MuszakokLekRow NewMU_MuszakokLekRow() { return (MU_MuszakokLekRow)NewRow(); }
             public void AddMU_MuszakokLekRow(MU_MuszakokLekRow row) { Rows.Add(row); }
             public MU_MuszakokLekRow FindByID(long ID) { return (MU_MuszakokLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_MuszakokLekRow(MU_MuszakokLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_MuszakokLekRow(builder); }
         }
 
@@ -1221,21 +927,13 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
-            public bool IsRovidNevNull() { return IsNull("RovidNev"); }
             public long ID_Idozona_ElmeletiIdok { get { return Get<long>("ID_Idozona_ElmeletiIdok"); } set { Set("ID_Idozona_ElmeletiIdok", value); } }
-            public bool IsID_Idozona_ElmeletiIdokNull() { return IsNull("ID_Idozona_ElmeletiIdok"); }
             public long ID_Idozona_TorzsIdok { get { return Get<long>("ID_Idozona_TorzsIdok"); } set { Set("ID_Idozona_TorzsIdok", value); } }
-            public bool IsID_Idozona_TorzsIdokNull() { return IsNull("ID_Idozona_TorzsIdok"); }
             public long ID_Idozona_PeremIdok { get { return Get<long>("ID_Idozona_PeremIdok"); } set { Set("ID_Idozona_PeremIdok", value); } }
-            public bool IsID_Idozona_PeremIdokNull() { return IsNull("ID_Idozona_PeremIdok"); }
             public string ElmeletiIdozona { get { return Get<string>("ElmeletiIdozona"); } set { Set("ElmeletiIdozona", value); } }
-            public bool IsElmeletiIdozonaNull() { return IsNull("ElmeletiIdozona"); }
             public string TorzsIdozona { get { return Get<string>("TorzsIdozona"); } set { Set("TorzsIdozona", value); } }
-            public bool IsTorzsIdozonaNull() { return IsNull("TorzsIdozona"); }
             public string PeremIdozona { get { return Get<string>("PeremIdozona"); } set { Set("PeremIdozona", value); } }
-            public bool IsPeremIdozonaNull() { return IsNull("PeremIdozona"); }
         }
 
         public partial class MU_NapiPotlekDataTable : TypedTable<MU_NapiPotlekRow>
@@ -1253,16 +951,12 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
             public DataColumn ID_NapiPotlekTipusColumn { get { return Columns["ID_NapiPotlekTipus"]; } }
-            public DataColumn PercColumn { get { return Columns["Perc"]; } }
-            public DataColumn ID_FelhasznaloiMunkafolyamatColumn { get { return Columns["ID_FelhasznaloiMunkafolyamat"]; } }
             public MU_NapiPotlekRow NewMU_NapiPotlekRow() { return (MU_NapiPotlekRow)NewRow(); }
             public void AddMU_NapiPotlekRow(MU_NapiPotlekRow row) { Rows.Add(row); }
             public MU_NapiPotlekRow FindByID(long ID) { return (MU_NapiPotlekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_NapiPotlekRow(MU_NapiPotlekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_NapiPotlekRow(builder); }
         }
 
@@ -1272,15 +966,10 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
-            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
-            public bool IsDatumNull() { return IsNull("Datum"); }
             public long ID_NapiPotlekTipus { get { return Get<long>("ID_NapiPotlekTipus"); } set { Set("ID_NapiPotlekTipus", value); } }
-            public bool IsID_NapiPotlekTipusNull() { return IsNull("ID_NapiPotlekTipus"); }
             public int Perc { get { return Get<int>("Perc"); } set { Set("Perc", value); } }
-            public bool IsPercNull() { return IsNull("Perc"); }
             public long ID_FelhasznaloiMunkafolyamat { get { return Get<long>("ID_FelhasznaloiMunkafolyamat"); } set { Set("ID_FelhasznaloiMunkafolyamat", value); } }
-            public bool IsID_FelhasznaloiMunkafolyamatNull() { return IsNull("ID_FelhasznaloiMunkafolyamat"); }
         }
 
         public partial class MU_NapiPotlekLekDataTable : TypedTable<MU_NapiPotlekLekRow>
@@ -1300,18 +989,12 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public DataColumn DatumColumn { get { return Columns["Datum"]; } }
             public DataColumn ID_NapiPotlekTipusColumn { get { return Columns["ID_NapiPotlekTipus"]; } }
-            public DataColumn NapiPotlekTipusNevColumn { get { return Columns["NapiPotlekTipusNev"]; } }
-            public DataColumn PercColumn { get { return Columns["Perc"]; } }
-            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
-            public DataColumn nevColumn { get { return Columns["nev"]; } }
             public MU_NapiPotlekLekRow NewMU_NapiPotlekLekRow() { return (MU_NapiPotlekLekRow)NewRow(); }
             public void AddMU_NapiPotlekLekRow(MU_NapiPotlekLekRow row) { Rows.Add(row); }
             public MU_NapiPotlekLekRow FindByID(long ID) { return (MU_NapiPotlekLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_NapiPotlekLekRow(MU_NapiPotlekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_NapiPotlekLekRow(builder); }
         }
 
@@ -1321,19 +1004,12 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
-            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
             public DateTime Datum { get { return Get<DateTime>("Datum"); } set { Set("Datum", value); } }
-            public bool IsDatumNull() { return IsNull("Datum"); }
             public long ID_NapiPotlekTipus { get { return Get<long>("ID_NapiPotlekTipus"); } set { Set("ID_NapiPotlekTipus", value); } }
-            public bool IsID_NapiPotlekTipusNull() { return IsNull("ID_NapiPotlekTipus"); }
             public string NapiPotlekTipusNev { get { return Get<string>("NapiPotlekTipusNev"); } set { Set("NapiPotlekTipusNev", value); } }
-            public bool IsNapiPotlekTipusNevNull() { return IsNull("NapiPotlekTipusNev"); }
             public int Perc { get { return Get<int>("Perc"); } set { Set("Perc", value); } }
-            public bool IsPercNull() { return IsNull("Perc"); }
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
-            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
-            public bool IsnevNull() { return IsNull("nev"); }
         }
 
         public partial class MU_NapiPotlekTipusLekDataTable : TypedTable<MU_NapiPotlekTipusLekRow>
@@ -1347,12 +1023,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public MU_NapiPotlekTipusLekRow NewMU_NapiPotlekTipusLekRow() { return (MU_NapiPotlekTipusLekRow)NewRow(); }
             public void AddMU_NapiPotlekTipusLekRow(MU_NapiPotlekTipusLekRow row) { Rows.Add(row); }
             public MU_NapiPotlekTipusLekRow FindByID(long ID) { return (MU_NapiPotlekTipusLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_NapiPotlekTipusLekRow(MU_NapiPotlekTipusLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_NapiPotlekTipusLekRow(builder); }
         }
 
@@ -1362,7 +1036,6 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
         }
 
         public partial class MU_SzemelyekLekDataTable : TypedTable<MU_SzemelyekLekRow>
@@ -1389,25 +1062,11 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
-            public DataColumn TorzsszamColumn { get { return Columns["Torzsszam"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
-            public DataColumn MunkakorColumn { get { return Columns["Munkakor"]; } }
-            public DataColumn TipusCODEColumn { get { return Columns["TipusCODE"]; } }
-            public DataColumn ID_OsztalyColumn { get { return Columns["ID_Osztaly"]; } }
             public DataColumn ID_MunkarendColumn { get { return Columns["ID_Munkarend"]; } }
-            public DataColumn ID_TelephelyColumn { get { return Columns["ID_Telephely"]; } }
-            public DataColumn ID_FelhasznaloColumn { get { return Columns["ID_Felhasznalo"]; } }
-            public DataColumn KilepDatumColumn { get { return Columns["KilepDatum"]; } }
-            public DataColumn NemKellJelenletiIvColumn { get { return Columns["NemKellJelenletiIv"]; } }
-            public DataColumn OsztalyokNevColumn { get { return Columns["OsztalyokNev"]; } }
-            public DataColumn MunkarendNevColumn { get { return Columns["MunkarendNev"]; } }
-            public DataColumn CegNevColumn { get { return Columns["CegNev"]; } }
-            public DataColumn KileptetveColumn { get { return Columns["Kileptetve"]; } }
             public MU_SzemelyekLekRow NewMU_SzemelyekLekRow() { return (MU_SzemelyekLekRow)NewRow(); }
             public void AddMU_SzemelyekLekRow(MU_SzemelyekLekRow row) { Rows.Add(row); }
             public MU_SzemelyekLekRow FindByID(long ID) { return (MU_SzemelyekLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_SzemelyekLekRow(MU_SzemelyekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_SzemelyekLekRow(builder); }
         }
 
@@ -1417,19 +1076,12 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
-            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
             public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
-            public bool IsMunkakorNull() { return IsNull("Munkakor"); }
             public int TipusCODE { get { return Get<int>("TipusCODE"); } set { Set("TipusCODE", value); } }
-            public bool IsTipusCODENull() { return IsNull("TipusCODE"); }
             public long ID_Osztaly { get { return Get<long>("ID_Osztaly"); } set { Set("ID_Osztaly", value); } }
             public bool IsID_OsztalyNull() { return IsNull("ID_Osztaly"); }
             public long ID_Munkarend { get { return Get<long>("ID_Munkarend"); } set { Set("ID_Munkarend", value); } }
-            public bool IsID_MunkarendNull() { return IsNull("ID_Munkarend"); }
-            public long ID_Telephely { get { return Get<long>("ID_Telephely"); } set { Set("ID_Telephely", value); } }
-            public bool IsID_TelephelyNull() { return IsNull("ID_Telephely"); }
             public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
             public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
@@ -1437,13 +1089,9 @@ namespace CalroNex
             public bool NemKellJelenletiIv { get { return Get<bool>("NemKellJelenletiIv"); } set { Set("NemKellJelenletiIv", value); } }
             public bool IsNemKellJelenletiIvNull() { return IsNull("NemKellJelenletiIv"); }
             public string OsztalyokNev { get { return Get<string>("OsztalyokNev"); } set { Set("OsztalyokNev", value); } }
-            public bool IsOsztalyokNevNull() { return IsNull("OsztalyokNev"); }
             public string MunkarendNev { get { return Get<string>("MunkarendNev"); } set { Set("MunkarendNev", value); } }
-            public bool IsMunkarendNevNull() { return IsNull("MunkarendNev"); }
             public string CegNev { get { return Get<string>("CegNev"); } set { Set("CegNev", value); } }
-            public bool IsCegNevNull() { return IsNull("CegNev"); }
             public bool Kileptetve { get { return Get<bool>("Kileptetve"); } set { Set("Kileptetve", value); } }
-            public bool IsKileptetveNull() { return IsNull("Kileptetve"); }
         }
 
         public partial class MU_TelephelyekLekDataTable : TypedTable<MU_TelephelyekLekRow>
@@ -1457,12 +1105,10 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public MU_TelephelyekLekRow NewMU_TelephelyekLekRow() { return (MU_TelephelyekLekRow)NewRow(); }
             public void AddMU_TelephelyekLekRow(MU_TelephelyekLekRow row) { Rows.Add(row); }
             public MU_TelephelyekLekRow FindByID(long ID) { return (MU_TelephelyekLekRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_TelephelyekLekRow(MU_TelephelyekLekRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_TelephelyekLekRow(builder); }
         }
 
@@ -1472,7 +1118,6 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
-            public bool IsNevNull() { return IsNull("Nev"); }
         }
 
         public partial class MU_UtolagosMuszakMegallapitasKorrekcioDataTable : TypedTable<MU_UtolagosMuszakMegallapitasKorrekcioRow>
@@ -1488,14 +1133,12 @@ namespace CalroNex
                 Key("ID");
             }
 
-            public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
             public DataColumn ID_MuszakColumn { get { return Columns["ID_Muszak"]; } }
             public DataColumn DatumTolColumn { get { return Columns["DatumTol"]; } }
             public MU_UtolagosMuszakMegallapitasKorrekcioRow NewMU_UtolagosMuszakMegallapitasKorrekcioRow() { return (MU_UtolagosMuszakMegallapitasKorrekcioRow)NewRow(); }
             public void AddMU_UtolagosMuszakMegallapitasKorrekcioRow(MU_UtolagosMuszakMegallapitasKorrekcioRow row) { Rows.Add(row); }
             public MU_UtolagosMuszakMegallapitasKorrekcioRow FindByID(long ID) { return (MU_UtolagosMuszakMegallapitasKorrekcioRow)Rows.Find(new object[] { ID }); }
-            public void RemoveMU_UtolagosMuszakMegallapitasKorrekcioRow(MU_UtolagosMuszakMegallapitasKorrekcioRow row) { Rows.Remove(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MU_UtolagosMuszakMegallapitasKorrekcioRow(builder); }
         }
 
@@ -1505,11 +1148,8 @@ namespace CalroNex
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
-            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
             public long ID_Muszak { get { return Get<long>("ID_Muszak"); } set { Set("ID_Muszak", value); } }
-            public bool IsID_MuszakNull() { return IsNull("ID_Muszak"); }
             public DateTime DatumTol { get { return Get<DateTime>("DatumTol"); } set { Set("DatumTol", value); } }
-            public bool IsDatumTolNull() { return IsNull("DatumTol"); }
         }
     }
 }

@@ -344,8 +344,8 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("Kezdet", typeof(DateTime));
                 Col("Nev", typeof(string));
-                Col("JogGeneralhato", typeof(string));
-                Col("periodus", typeof(string));
+                Col("JogGeneralhato", typeof(bool));
+                Col("periodus", typeof(int));
                 Col("torolve", typeof(bool));
                 Key("ID");
             }
@@ -368,8 +368,10 @@ namespace WorktimeDAL
             public bool IsKezdetNull() { return IsNull("Kezdet"); }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public string JogGeneralhato { get { return Get<string>("JogGeneralhato"); } set { Set("JogGeneralhato", value); } }
-            public string periodus { get { return Get<string>("periodus"); } set { Set("periodus", value); } }
+            public bool JogGeneralhato { get { return Get<bool>("JogGeneralhato"); } set { Set("JogGeneralhato", value); } }
+            public bool IsJogGeneralhatoNull() { return IsNull("JogGeneralhato"); }
+            public int periodus { get { return Get<int>("periodus"); } set { Set("periodus", value); } }
+            public bool IsperiodusNull() { return IsNull("periodus"); }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
         }
 
@@ -414,7 +416,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kartyaszam", typeof(string));
+                Col("Kartyaszam", typeof(long));
                 Col("ID_Tipus", typeof(long));
                 Col("id_jeladotipus", typeof(long));
                 Key("ID");
@@ -433,7 +435,7 @@ namespace WorktimeDAL
             internal JeladokEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public long ID_Tipus { get { return Get<long>("ID_Tipus"); } set { Set("ID_Tipus", value); } }
@@ -757,7 +759,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Riasztaskod", typeof(string));
+                Col("Riasztaskod", typeof(int));
             }
 
             public ErtesitesekRow NewErtesitesekRow() { return (ErtesitesekRow)NewRow(); }
@@ -769,7 +771,7 @@ namespace WorktimeDAL
         {
             internal ErtesitesekRow(DataRowBuilder rb) : base(rb) { }
 
-            public string Riasztaskod { get { return Get<string>("Riasztaskod"); } set { Set("Riasztaskod", value); } }
+            public int Riasztaskod { get { return Get<int>("Riasztaskod"); } set { Set("Riasztaskod", value); } }
         }
 
         public partial class JelenletDataTable : TypedTable<JelenletRow>

@@ -150,8 +150,8 @@ namespace WorktimeDAL
                 Col("sorszam", typeof(string));
                 Col("szektor", typeof(string));
                 Col("torolve", typeof(bool));
-                Col("X_Terkep", typeof(string));
-                Col("Y_Terkep", typeof(string));
+                Col("X_Terkep", typeof(int));
+                Col("Y_Terkep", typeof(int));
                 Col("CsatlakozasIntervallum", typeof(string));
                 Col("KulsoOlvasoja", typeof(string));
                 Col("KulsoOlvasoja2", typeof(string));
@@ -209,9 +209,11 @@ namespace WorktimeDAL
             public string sorszam { get { return Get<string>("sorszam"); } set { Set("sorszam", value); } }
             public string szektor { get { return Get<string>("szektor"); } set { Set("szektor", value); } }
             public bool torolve { get { return Get<bool>("torolve"); } set { Set("torolve", value); } }
-            public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public int X_Terkep { get { return Get<int>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
             public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
-            public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public int Y_Terkep { get { return Get<int>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
             public string CsatlakozasIntervallum { get { return Get<string>("CsatlakozasIntervallum"); } set { Set("CsatlakozasIntervallum", value); } }
             public string KulsoOlvasoja { get { return Get<string>("KulsoOlvasoja"); } set { Set("KulsoOlvasoja", value); } }
@@ -368,8 +370,8 @@ namespace WorktimeDAL
                 Col("OlvasoSorSzam", typeof(int));
                 Col("MunkaidoFelulbiralasOlvasokon", typeof(string));
                 Col("telephelyBejarat", typeof(bool));
-                Col("X_Terkep", typeof(string));
-                Col("Y_Terkep", typeof(string));
+                Col("X_Terkep", typeof(int));
+                Col("Y_Terkep", typeof(int));
                 Col("BlokkoloOra", typeof(string));
                 Col("Megjegyzes", typeof(string));
                 Col("antipassback", typeof(string));
@@ -426,9 +428,11 @@ namespace WorktimeDAL
             public bool IsMunkaidoFelulbiralasOlvasokonNull() { return IsNull("MunkaidoFelulbiralasOlvasokon"); }
             public void SetMunkaidoFelulbiralasOlvasokonNull() { this["MunkaidoFelulbiralasOlvasokon"] = DBNull.Value; }
             public bool telephelyBejarat { get { return Get<bool>("telephelyBejarat"); } set { Set("telephelyBejarat", value); } }
-            public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public int X_Terkep { get { return Get<int>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
             public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
-            public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public int Y_Terkep { get { return Get<int>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
             public string BlokkoloOra { get { return Get<string>("BlokkoloOra"); } set { Set("BlokkoloOra", value); } }
             public bool IsBlokkoloOraNull() { return IsNull("BlokkoloOra"); }
@@ -593,8 +597,8 @@ namespace WorktimeDAL
                 Col("id_szulo", typeof(string));
                 Col("ID_Terkep", typeof(long));
                 Col("nev", typeof(string));
-                Col("X_Terkep", typeof(string));
-                Col("Y_Terkep", typeof(string));
+                Col("X_Terkep", typeof(int));
+                Col("Y_Terkep", typeof(int));
                 Key("id");
             }
 
@@ -625,9 +629,11 @@ namespace WorktimeDAL
             public void SetID_TerkepNull() { this["ID_Terkep"] = DBNull.Value; }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public string X_Terkep { get { return Get<string>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public int X_Terkep { get { return Get<int>("X_Terkep"); } set { Set("X_Terkep", value); } }
+            public bool IsX_TerkepNull() { return IsNull("X_Terkep"); }
             public void SetX_TerkepNull() { this["X_Terkep"] = DBNull.Value; }
-            public string Y_Terkep { get { return Get<string>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public int Y_Terkep { get { return Get<int>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
+            public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
         }
 
@@ -1307,10 +1313,16 @@ namespace WorktimeDAL.dsHalozatTableAdapters
 
     public partial class firmware_tipusokTableAdapter : TableAdapterBase
     {
+        protected override string DbTable { get { return "Firmware_tipusok"; } }
+        protected override string[] DbKey { get { return new string[] { "id" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "nev" }; } }
         protected override string DataTableName { get { return "firmware_tipusok"; } }
         private const string SelectSql = @"SELECT id, nev, nev AS nev_loc FROM Firmware_tipusok";
 
         public virtual int Fill(dsHalozat.firmware_tipusokDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int FillByID(dsHalozat.firmware_tipusokDataTable dataTable, long id) { return FillTable(dataTable, SelectSql + @" WHERE id = @id", "id", id); }
+        public virtual int Update(dsHalozat.firmware_tipusokDataTable dataTable) { return UpdateTable(dataTable); }
     }
 
     public partial class HalozatQueriesTableAdapter : TableAdapterBase

@@ -1010,6 +1010,12 @@ namespace WorktimeDAL.dsKulcsTableAdapters
     public partial class KUL_Eljarasok : TableAdapterBase
     {
         public virtual int KulcshozKapcsolodoBelepjogokTorlese(long ID_Kulcs) { return Exec(@"UPDATE Belepjogok SET torolve = 1 WHERE ID IN (SELECT ID_BelepJog FROM JogElemek WHERE ID_Kulcs = @ID_Kulcs)", "ID_Kulcs", ID_Kulcs); }
+        /// <summary>Hands out the key whose tag has this card number (procedure kulcsFelvesz; its errors come as SqlException).</summary>
+        public virtual int kulcsFelvesz(long? kartyaszam, long? id_hardvereszkoz, string kulcshely, long? id_szemely, string megjegyzes, bool? jogEllenorzes) { return Proc("kulcsFelvesz", "kartyaszam", kartyaszam, "id_hardvereszkoz", id_hardvereszkoz, "kulcshely", kulcshely, "id_szemely", id_szemely, "megjegyzes", megjegyzes, "jogEllenorzes", jogEllenorzes); }
+        /// <summary>Takes back the key whose tag has this card number (procedure kulcsLead).</summary>
+        public virtual int kulcsLead(long? kartyaszam, long? id_hardvereszkoz, string kulcshely, long? id_szemely_leado) { return Proc("kulcsLead", "kartyaszam", kartyaszam, "id_hardvereszkoz", id_hardvereszkoz, "kulcshely", kulcshely, "id_szemely_leado", id_szemely_leado); }
+        /// <summary>Gives every key without one its access right (procedure kulcsJogokGeneral).</summary>
+        public virtual int kulcsJogokGeneral() { return Proc("kulcsJogokGeneral"); }
     }
 
     public partial class KUL_HardvereszkozokLekTableAdapter : TableAdapterBase

@@ -43,7 +43,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Irany", typeof(string));
+                Col("Irany", typeof(int));
                 Col("Megjegyzes", typeof(string));
                 Col("MunkaallomasNev", typeof(string));
                 Col("Nev", typeof(string));
@@ -66,7 +66,7 @@ namespace WorktimeDAL
             internal editPortakRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public string Irany { get { return Get<string>("Irany"); } set { Set("Irany", value); } }
+            public int Irany { get { return Get<int>("Irany"); } set { Set("Irany", value); } }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
             public string MunkaallomasNev { get { return Get<string>("MunkaallomasNev"); } set { Set("MunkaallomasNev", value); } }
@@ -114,7 +114,7 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("ID_Hardvereszkoz", typeof(long));
                 Col("ID_Olvaso", typeof(long));
-                Col("Irany", typeof(string));
+                Col("Irany", typeof(int));
                 Col("Megjegyzes", typeof(string));
                 Col("MunkaallomasNev", typeof(string));
                 Col("Nev", typeof(string));
@@ -139,7 +139,7 @@ namespace WorktimeDAL
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
             public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
             public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
-            public string Irany { get { return Get<string>("Irany"); } set { Set("Irany", value); } }
+            public int Irany { get { return Get<int>("Irany"); } set { Set("Irany", value); } }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
             public string MunkaallomasNev { get { return Get<string>("MunkaallomasNev"); } set { Set("MunkaallomasNev", value); } }

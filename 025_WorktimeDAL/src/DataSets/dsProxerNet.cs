@@ -2075,7 +2075,7 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
         protected override string DataTableName { get { return "JeladokLek"; } }
         private const string SelectSql = @"SELECT ID, Kartyaszam FROM Jeladok";
 
-        public virtual int FillKiadhatoBySzemelyID(dsProxerNet.JeladokLekDataTable dataTable, int p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int FillKiadhatoBySzemelyID(dsProxerNet.JeladokLekDataTable dataTable, long p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
 
     public partial class JeladoNaploLekTableAdapter : TableAdapterBase

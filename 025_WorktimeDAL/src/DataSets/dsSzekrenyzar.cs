@@ -92,7 +92,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Kartyaszam", typeof(string));
+                Col("Kartyaszam", typeof(long));
                 Col("KartyaszamEvnenor", typeof(long));
             }
 
@@ -106,7 +106,7 @@ namespace WorktimeDAL
         {
             internal SZEK_JeladokLekRow(DataRowBuilder rb) : base(rb) { }
 
-            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public long KartyaszamEvnenor { get { return Get<long>("KartyaszamEvnenor"); } set { Set("KartyaszamEvnenor", value); } }
@@ -142,7 +142,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("Kezdet", typeof(DateTime));
-                Col("RiasztasKod", typeof(string));
+                Col("RiasztasKod", typeof(int));
             }
 
             public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
@@ -157,7 +157,7 @@ namespace WorktimeDAL
 
             public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
             public bool IsKezdetNull() { return IsNull("Kezdet"); }
-            public string RiasztasKod { get { return Get<string>("RiasztasKod"); } set { Set("RiasztasKod", value); } }
+            public int RiasztasKod { get { return Get<int>("RiasztasKod"); } set { Set("RiasztasKod", value); } }
         }
 
         public partial class SZEK_SzekrenyAktualisAllapotDataTable : TypedTable<SZEK_SzekrenyAktualisAllapotRow>
@@ -166,7 +166,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Kartyaszam", typeof(string));
+                Col("Kartyaszam", typeof(long));
                 Col("utolso_foglalas", typeof(DateTime));
                 Col("KartyaszamEvnenor", typeof(long));
                 Col("lefoglalva", typeof(bool));
@@ -183,7 +183,7 @@ namespace WorktimeDAL
         {
             internal SZEK_SzekrenyAktualisAllapotRow(DataRowBuilder rb) : base(rb) { }
 
-            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public DateTime utolso_foglalas { get { return Get<DateTime>("utolso_foglalas"); } set { Set("utolso_foglalas", value); } }
@@ -296,6 +296,10 @@ namespace WorktimeDAL.dsSzekrenyzarTableAdapters
 
     public partial class SZEK_SP : TableAdapterBase
     {
+        /// <summary>Acknowledges a locker alarm (procedure RiasztasNyugtaz).</summary>
+        public virtual int RiasztasNyugtaz(long? ID_Munkafolyamat, long? ID, long? ID_NyugtazasTipus, string Info) { return Proc("RiasztasNyugtaz", "ID_Munkafolyamat", ID_Munkafolyamat, "ID", ID, "ID_NyugtazasTipus", ID_NyugtazasTipus, "Info", Info); }
+        /// <summary>When the locker alarm check last ran (PeriodikusEljarasok); null when never.</summary>
+        public virtual DateTime? UtolsoRiasztasEllenorzes() { return Scalar<DateTime>(@"SELECT UtolsoLefutas FROM PeriodikusEljarasok WHERE Eljarasnev = @Eljarasnev", "Eljarasnev", "EXEC SzekrenyRiasztasEllenoriz"); }
     }
 
     public partial class SZEK_SzekrenyAktualisAllapotTableAdapter : TableAdapterBase

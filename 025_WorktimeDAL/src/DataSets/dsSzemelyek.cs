@@ -527,7 +527,7 @@ namespace WorktimeDAL
                 Col("ID_Telephely", typeof(long));
                 Col("Jogszint", typeof(int));
                 Col("KilepDatum", typeof(DateTime));
-                Col("MunkaidoFelulbiralasOlvasokon", typeof(string));
+                Col("MunkaidoFelulbiralasOlvasokon", typeof(int));
                 Col("MunkatarsiSzam", typeof(string));
                 Col("NemKellJelenletiIv", typeof(bool));
                 Col("Tel1", typeof(string));
@@ -591,7 +591,7 @@ namespace WorktimeDAL
             public DateTime KilepDatum { get { return Get<DateTime>("KilepDatum"); } set { Set("KilepDatum", value); } }
             public bool IsKilepDatumNull() { return IsNull("KilepDatum"); }
             public void SetKilepDatumNull() { this["KilepDatum"] = DBNull.Value; }
-            public string MunkaidoFelulbiralasOlvasokon { get { return Get<string>("MunkaidoFelulbiralasOlvasokon"); } set { Set("MunkaidoFelulbiralasOlvasokon", value); } }
+            public int MunkaidoFelulbiralasOlvasokon { get { return Get<int>("MunkaidoFelulbiralasOlvasokon"); } set { Set("MunkaidoFelulbiralasOlvasokon", value); } }
             public bool IsMunkaidoFelulbiralasOlvasokonNull() { return IsNull("MunkaidoFelulbiralasOlvasokon"); }
             public void SetMunkaidoFelulbiralasOlvasokonNull() { this["MunkaidoFelulbiralasOlvasokon"] = DBNull.Value; }
             public string MunkatarsiSzam { get { return Get<string>("MunkatarsiSzam"); } set { Set("MunkatarsiSzam", value); } }
@@ -878,7 +878,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kartyaszam", typeof(string));
+                Col("Kartyaszam", typeof(long));
                 Key("ID");
             }
 
@@ -895,7 +895,7 @@ namespace WorktimeDAL
             internal SZ_KiadhatoJeladokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
         }
@@ -998,8 +998,8 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Ig", typeof(DateTime));
-                Col("Tol", typeof(DateTime));
+                Col("Ig", typeof(long));
+                Col("Tol", typeof(long));
             }
 
             public DataColumn IgColumn { get { return Columns["Ig"]; } }
@@ -1013,9 +1013,9 @@ namespace WorktimeDAL
         {
             internal SZ_TorzsszamTartomanyokLekRow(DataRowBuilder rb) : base(rb) { }
 
-            public DateTime Ig { get { return Get<DateTime>("Ig"); } set { Set("Ig", value); } }
+            public long Ig { get { return Get<long>("Ig"); } set { Set("Ig", value); } }
             public bool IsIgNull() { return IsNull("Ig"); }
-            public DateTime Tol { get { return Get<DateTime>("Tol"); } set { Set("Tol", value); } }
+            public long Tol { get { return Get<long>("Tol"); } set { Set("Tol", value); } }
             public bool IsTolNull() { return IsNull("Tol"); }
         }
 
@@ -1053,7 +1053,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Kartyaszam", typeof(string));
+                Col("Kartyaszam", typeof(long));
                 Col("Nev", typeof(string));
             }
 
@@ -1068,7 +1068,7 @@ namespace WorktimeDAL
         {
             internal VaneMarKiadvaAKartyanakRoviditettValtozataRow(DataRowBuilder rb) : base(rb) { }
 
-            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
@@ -1181,6 +1181,8 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
         public virtual int Update(DataRow[] dataRows) { return UpdateRows(dataRows); }
+        /// <summary>Issues a transponder to the person as a temporary card, valid until Visszavonva (open when null).</summary>
+        public virtual int IdeiglenesJeladoKiad(long ID_Szemely, long ID_Jelado, DateTime? Visszavonva) { return Exec(@"INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Visszavonva, Ideiglenes, Modositva) VALUES (@ID_Jelado, @ID_Szemely, GETDATE(), @Visszavonva, 1, GETDATE())", "ID_Szemely", ID_Szemely, "ID_Jelado", ID_Jelado, "Visszavonva", Visszavonva); }
         public virtual int IdeiglenesJeladoVissza(long ID_Szemely) { return Exec(@"UPDATE JeladoNaplo SET Visszavonva = GETDATE(), Modositva = GETDATE() WHERE ID_Szemely = @ID_Szemely AND Ideiglenes = 1 AND (Visszavonva IS NULL OR Visszavonva > GETDATE())", "ID_Szemely", ID_Szemely); }
     }
 

@@ -94,7 +94,8 @@ namespace WorktimeDAL
                 ID_Szemely = idSzemely,
                 NyitasDatum = zaras.ZarasForduloNap ?? MinDateTime,
                 NyitoBalanszPercben = zaras.NyitoBalanszPercben ?? zaras.BalanszNyit ?? 0,
-                LezartBalanszPercben = zaras.LezartBalanszPercben ?? 0
+                LezartBalanszPercben = zaras.LezartBalanszPercben ?? zaras.BalanszZar ?? 0,
+                FelhasznaltSzabadsagok = zaras.FelhasznaltSzabadsagok ?? 0
             };
         }
 
@@ -533,5 +534,6 @@ namespace WorktimeDAL
         public DateTime NyitasDatum { get; set; }
         public int NyitoBalanszPercben { get; set; }
         public int LezartBalanszPercben { get; set; }
+        public int FelhasznaltSzabadsagok { get; set; }
     }
 }

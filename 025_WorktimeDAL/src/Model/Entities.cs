@@ -318,8 +318,8 @@ namespace WorktimeDAL
         public bool? SzepitesnelTuloraHozzaadas { get; set; }
         public long? ID_AllandoLevonas { get; set; }
         public bool AllandoLevonasEngedelyez { get; set; }
-        public string AtvihetoOraMinusz { get; set; }
-        public string AtvihetoOraPlusz { get; set; }
+        public int AtvihetoOraMinusz { get; set; }
+        public int AtvihetoOraPlusz { get; set; }
         public bool AutomatikusKorrekcioEngedelyez { get; set; }
         public int AutomatikusKorrekcioErtek { get; set; }
         public bool BalanszIdoszakokKezelese { get; set; }
@@ -497,7 +497,7 @@ namespace WorktimeDAL
     public partial class JelenletinMegjelenoElem
     {
         public long ID { get; set; }
-        public bool JelenletinSzerepel { get; set; }
+        public bool? JelenletinSzerepel { get; set; }
     }
 
     public partial class JogElem
@@ -711,6 +711,7 @@ namespace WorktimeDAL
         public int? NyitoBalanszPercben { get; set; }
         public int? LezartBalanszPercben { get; set; }
         public int? FelhasznaltSzabadsagok { get; set; }
+        public int? BalanszZar { get; set; }
     }
 
     public partial class Tuzriado

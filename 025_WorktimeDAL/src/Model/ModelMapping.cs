@@ -94,6 +94,9 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<Muszak>().HasOptional(x => x.IdozonaElmeletiIdo).WithMany(y => y.MuszakElmeletiIdo).HasForeignKey(x => x.ID_IdozonaElmeletiIdo);
             if (!evtaria) mb.Entity<Muszak>().HasOptional(x => x.IdozonaTorzsIdo).WithMany(y => y.MuszakTorzsIdo).HasForeignKey(x => x.ID_IdozonaTorzsIdo);
             if (!evtaria) mb.Entity<Muszak>().HasOptional(x => x.IdozonaPeremIdo).WithMany(y => y.MuszakPeremIdo).HasForeignKey(x => x.ID_IdozonaPeremIdo);
+            if (!evtaria) mb.Entity<Muszak>().Property(x => x.ID_IdozonaElmeletiIdo).HasColumnName("ID_Idozona_ElmeletiIdok");
+            if (!evtaria) mb.Entity<Muszak>().Property(x => x.ID_IdozonaTorzsIdo).HasColumnName("ID_Idozona_TorzsIdok");
+            if (!evtaria) mb.Entity<Muszak>().Property(x => x.ID_IdozonaPeremIdo).HasColumnName("ID_Idozona_PeremIdok");
             if (!evtaria) mb.Entity<IdozonaTetel>().HasRequired(x => x.Idozona).WithMany(y => y.IdozonaTetel).HasForeignKey(x => x.ID_Idozona);
             if (!evtaria) mb.Entity<MunkarendJogcimHatar>().HasRequired(x => x.Munkarend).WithMany(y => y.MunkarendJogcimHatarok).HasForeignKey(x => x.ID_Munkarend);
             if (!evtaria) mb.Entity<MunkarendJogcimHatar>().HasRequired(x => x.Mozgaskod).WithMany().HasForeignKey(x => x.ID_Mozgaskod);

@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 using SolraLor;
-using SolraLor.REP;
 
 using WorktimeDAL;
 using WorktimeRepo;

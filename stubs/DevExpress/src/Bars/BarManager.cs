@@ -93,8 +93,6 @@ namespace DevExpress.XtraBars
     /// <summary>A context menu holding item links.</summary>
     public class PopupMenu : Component, IBarLinksOwner, ISupportInitialize
     {
-        ContextMenuStrip strip;
-
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
 
@@ -123,12 +121,6 @@ namespace DevExpress.XtraBars
 
         public void BeginInit() { }
         public void EndInit() { }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) strip?.Dispose();
-            base.Dispose(disposing);
-        }
     }
 
     public class BarAndDockingController : Component, ISupportInitialize

@@ -434,6 +434,8 @@ namespace DevExpress.XtraBars.Ribbon
                     var app = new ToolStripDropDownButton(string.IsNullOrEmpty(ApplicationButtonText) ? "≡" : ApplicationButtonText) { DropDown = new ToolStripDropDownMenu() };
                     app.DropDownItems.Add(new ToolStripSeparator());
                     app.DropDownOpening += (s, e) => appMenu.FillDropDown(app.DropDown);
+                    app.DoubleClickEnabled = true;
+                    app.DoubleClick += (s, e) => ApplicationButtonDoubleClick?.Invoke(this, EventArgs.Empty);
                     header.Items.Add(app);
                 }
                 BarRenderer.FillStrip(header.Items, Toolbar.ItemLinks, false);

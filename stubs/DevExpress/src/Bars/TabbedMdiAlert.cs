@@ -156,9 +156,8 @@ namespace DevExpress.XtraBars.Alerter
 
 namespace DevExpress.XtraSplashScreen
 {
-    /// <summary>Shows a wait form while work runs (a small borderless window with a caption).</summary>
+    /// <summary>The splash/wait-form manager; callers only name its namespace.</summary>
     public class SplashScreenManager : Component
     {
-        static Form waitForm;
     }
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraEditors
     {
         RepositoryItem properties;
         object editValue;
-        object oldEditValue;
         Control inner;
         int syncing;
         int initCount;
@@ -92,7 +91,6 @@ namespace DevExpress.XtraEditors
                 UpdateInner();
                 return;
             }
-            oldEditValue = editValue;
             editValue = value;
             IsModified = true;
             if (updateInner) UpdateInner();
@@ -129,7 +127,12 @@ namespace DevExpress.XtraEditors
 
         public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
         public bool IsModified { get; set; }
-        public string ToolTip { get; set; }
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; ToolTipController.DefaultController.SetToolTip(inner ?? this, value); }
+        }
+        string toolTip;
         public ToolTipController ToolTipController { get; set; }
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
@@ -147,7 +150,6 @@ namespace DevExpress.XtraEditors
         }
 
         public virtual void SelectAll() { (inner as TextBoxBase)?.SelectAll(); }
-        public virtual void Reset() => EditValue = null;
 
         public new bool Focus() => inner != null ? inner.Focus() : base.Focus();
 

@@ -73,7 +73,7 @@ namespace DevExpress.XtraEditors
             ImageOptions.Changed += (s, e) => Image = ImageOptions.Image;
         }
 
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public IStyleController StyleController { get; set; }
         public string ToolTip { get; set; }

@@ -97,7 +97,7 @@ namespace DevExpress.XtraEditors
             return spin;
         }
 
-        NumericUpDown Spin => (NumericUpDown)InnerControl;
+        NumericUpDown SpinBox => (NumericUpDown)InnerControl;
 
         /// <summary>The first button is the spin button, which the NumericUpDown shows itself.</summary>
         protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0;
@@ -114,23 +114,23 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Spin.Text; }
+            get { return SpinBox.Text; }
             set { decimal d; EditValue = decimal.TryParse(value, out d) ? (object)d : null; }
         }
 
         protected override void UpdateInnerCore()
         {
             var p = Properties;
-            Spin.ReadOnly = p.ReadOnly;
-            Spin.Increment = p.Increment;
+            SpinBox.ReadOnly = p.ReadOnly;
+            SpinBox.Increment = p.Increment;
             bool limited = p.MinValue != 0 || p.MaxValue != 0;
-            Spin.Minimum = limited ? p.MinValue : decimal.MinValue;
-            Spin.Maximum = limited ? p.MaxValue : decimal.MaxValue;
-            Spin.DecimalPlaces = p.IsFloatValue ? DecimalPlaces(p) : 0;
+            SpinBox.Minimum = limited ? p.MinValue : decimal.MinValue;
+            SpinBox.Maximum = limited ? p.MaxValue : decimal.MaxValue;
+            SpinBox.DecimalPlaces = p.IsFloatValue ? DecimalPlaces(p) : 0;
             decimal v = Value;
-            if (v < Spin.Minimum) v = Spin.Minimum;
-            if (v > Spin.Maximum) v = Spin.Maximum;
-            Spin.Value = v;
+            if (v < SpinBox.Minimum) v = SpinBox.Minimum;
+            if (v > SpinBox.Maximum) v = SpinBox.Maximum;
+            SpinBox.Value = v;
         }
 
         static int DecimalPlaces(RepositoryItemSpinEdit p)
@@ -182,7 +182,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public bool ShowClear { get; set; } = true;
-        public bool ShowOk { get; set; }
+        public DefaultBoolean ShowOk { get; set; }
 
         public event EventHandler DateTimeChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
 

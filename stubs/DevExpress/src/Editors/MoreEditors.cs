@@ -586,6 +586,7 @@ namespace DevExpress.XtraEditors.Repository
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
         public string ValueMember { get; set; } = "";
         public string DisplayMember { get; set; } = "";
         public char SeparatorChar { get; set; } = ',';

@@ -1,5 +1,5 @@
 // Part of the DevExpress stand-in: writes a grid's or tree list's shown table to a file (XLSX through EPPlus,
-// XLS as an HTML table Excel opens, CSV, HTML, text, RTF and a plain-text PDF), and keeps view layouts in the registry.
+// XLS as an HTML table Excel opens, CSV, HTML, text and a plain-text PDF), and keeps view layouts in the registry.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -33,7 +33,6 @@ namespace DevExpress.XtraGrid
                 case "xlsx": WriteXlsx(data, path); break;
                 case "csv": File.WriteAllText(path, Delimited(data, ";", true), new UTF8Encoding(true)); break;
                 case "txt": File.WriteAllText(path, Delimited(data, "\t", false), new UTF8Encoding(true)); break;
-                case "rtf": File.WriteAllText(path, Rtf(data), Encoding.ASCII); break;
                 case "pdf": File.WriteAllBytes(path, Pdf(data)); break;
                 default: File.WriteAllText(path, Html(data), new UTF8Encoding(true)); break;
             }
@@ -102,29 +101,6 @@ namespace DevExpress.XtraGrid
                 if (data.Headers.Count > 0 && ws.Dimension != null) ws.Cells[ws.Dimension.Address].AutoFitColumns();
                 package.SaveAs(new FileInfo(path));
             }
-        }
-
-        static string Rtf(TableData data)
-        {
-            var sb = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}\fs18 ");
-            foreach (var row in AllRows(data))
-            {
-                sb.Append(@"\trowd");
-                for (int c = 0; c < row.Length; c++) sb.Append(@"\cellx").Append((c + 1) * 1800);
-                foreach (var t in row) sb.Append(@"\intbl ").Append(RtfText(t ?? "")).Append(@"\cell");
-                sb.Append(@"\row").Append("\r\n");
-            }
-            return sb.Append("}").ToString();
-        }
-
-        static string RtfText(string t)
-        {
-            var sb = new StringBuilder();
-            foreach (var ch in t)
-                if (ch == '\\' || ch == '{' || ch == '}') sb.Append('\\').Append(ch);
-                else if (ch > 127) sb.Append(@"\u").Append((int)ch).Append('?');
-                else sb.Append(ch);
-            return sb.ToString();
         }
 
         /// <summary>A text PDF: Helvetica 8 pt lines on landscape A4 pages, columns padded to their widest text.</summary>

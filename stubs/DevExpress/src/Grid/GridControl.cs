@@ -142,7 +142,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The DataGridView that draws the main view; forwards its events to the view and to this control.</summary>
-        internal sealed class GridDataGridView : DataGridView
+        internal sealed class GridDataGridView : ScrollingDataGridView
         {
             readonly GridControl owner;
             ColumnView View => owner.mainView as ColumnView;
@@ -180,22 +180,6 @@ namespace DevExpress.XtraGrid
                 EventDepth++;
                 try { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); } finally { EventDepth--; }
             }
-            static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
-
-            /// <summary>Scrolls so that the row is the first shown (Mono scrolls only through its scroll bar).</summary>
-            internal void ScrollToRow(int rowIndex)
-            {
-                if (rowIndex < 0 || rowIndex >= RowCount) return;
-                try { FirstDisplayedScrollingRowIndex = rowIndex; } catch (InvalidOperationException) { }
-                if (IsMono && VerticalScrollBar.Visible)
-                {
-                    var bar = VerticalScrollBar;
-                    int value = Math.Max(bar.Minimum, Math.Min(rowIndex * RowTemplate.Height, bar.Maximum - bar.LargeChange + 1));
-                    bar.Value = value == bar.Maximum ? value - 1 : value + 1;
-                    bar.Value = value;
-                }
-            }
-
             // Mono moves the current cell to the first row when the handle is made or the binding context
             // changes: the view's focused row is put back.
             protected override void OnBindingContextChanged(EventArgs e) => KeepFocus(() => base.OnBindingContextChanged(e));
@@ -300,6 +284,29 @@ namespace DevExpress.XtraGrid
                         TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
                 }
             }
+        }
+    }
+
+    /// <summary>A DataGridView that can scroll a row to the top on Mono too.</summary>
+    internal class ScrollingDataGridView : DataGridView
+    {
+        static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+        static readonly System.Reflection.MethodInfo ScrollBarOnScroll = typeof(ScrollBar).GetMethod("OnScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>The first row shown (Mono keeps FirstDisplayedScrollingRowIndex apart from its scroll offset).</summary>
+        internal int FirstShownRow => IsMono ? (RowTemplate.Height > 0 ? VerticalScrollingOffset / RowTemplate.Height : 0) : FirstDisplayedScrollingRowIndex;
+
+        /// <summary>Scrolls so that the row is the first shown. Mono's DataGridView scrolls only on its scroll bar's
+        /// Scroll event, so there the bar is moved and the event raised.</summary>
+        internal void ScrollToRow(int rowIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= RowCount) return;
+            try { FirstDisplayedScrollingRowIndex = rowIndex; } catch (InvalidOperationException) { }
+            if (!IsMono || !VerticalScrollBar.Visible || ScrollBarOnScroll == null) return;
+            var bar = VerticalScrollBar;
+            int value = Math.Max(bar.Minimum, Math.Min(rowIndex * RowTemplate.Height, bar.Maximum - bar.LargeChange + 1));
+            bar.Value = value;
+            ScrollBarOnScroll.Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, value) });
         }
     }
 

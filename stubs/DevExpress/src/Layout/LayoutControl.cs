@@ -42,6 +42,12 @@ namespace DevExpress.XtraLayout
         public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
+    /// <summary>Item text options of a whole LayoutControl.</summary>
+    public class LayoutOptionsItemText
+    {
+        public TextAlignMode TextAlignMode { get; set; }
+    }
+
     public class BaseLayoutItem : Component, ISupportInitialize
     {
         LayoutVisibility visibility;
@@ -171,7 +177,7 @@ namespace DevExpress.XtraLayout
 
         public IEnumerable<BaseLayoutItem> Items => root == null ? Enumerable.Empty<BaseLayoutItem>() : root.AllItems();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public LayoutOptionsItemText OptionsItemText { get; } = new LayoutOptionsItemText();
 
         public void BeginInit() => initCount++;
         public void EndInit() { if (initCount > 0) initCount--; PerformItemsLayout(); }

@@ -93,7 +93,6 @@ namespace DevExpress.XtraTab
         readonly ToolStrip header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, RenderMode = ToolStripRenderMode.System };
         XtraTabPage selected, pendingSelected;
         DefaultBoolean showTabHeader;
-        TabHeaderLocation headerLocation;
 
         public XtraTabControl()
         {

@@ -356,11 +356,11 @@ namespace DevExpress.XtraTreeList
         internal int VisibleNodesCount { get { if (nodesDirty) BuildNodes(); return rows.Count; } }
         public int TopVisibleNodeIndex
         {
-            get { return Math.Max(0, grid.FirstDisplayedScrollingRowIndex - filterRowOffset); }
+            get { return Math.Max(0, grid.FirstShownRow - filterRowOffset); }
             set
             {
                 if (value < 0 || value >= rows.Count) return;
-                try { grid.FirstDisplayedScrollingRowIndex = value == 0 ? 0 : value + filterRowOffset; } catch (InvalidOperationException) { }
+                grid.ScrollToRow(value == 0 ? 0 : value + filterRowOffset);
             }
         }
 
@@ -497,7 +497,7 @@ namespace DevExpress.XtraTreeList
             {
                 int n = grid.Columns.Count == 0 ? 0 : rows.Count + filterRowOffset;
                 if (grid.RowCount != n) { if (grid.IsCurrentCellInEditMode) grid.CancelEdit(); grid.RowCount = n; }
-                if (filterRowOffset == 1 && n > 0) { grid.Rows[0].Tag = "AutoFilterRow"; grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA); }
+                grid.Tag = filterRowOffset == 1 ? "AutoFilterRow" : null;
             }
             finally { syncLock--; }
             if (focusedNode != null && !rows.Contains(focusedNode)) SetFocusedNodeCore(rows.FirstOrDefault());
@@ -513,7 +513,11 @@ namespace DevExpress.XtraTreeList
             r += filterRowOffset;
             var col = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == FocusedColumn) ?? grid.Columns[0];
             syncLock++;
-            try { if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != r || grid.CurrentCell.ColumnIndex != col.Index) grid.CurrentCell = grid[col.Index, r]; }
+            try
+            {
+                if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != r || grid.CurrentCell.ColumnIndex != col.Index) grid.CurrentCell = grid[col.Index, r];
+                if (!grid.Rows[r].Displayed && r < grid.FirstShownRow) grid.ScrollToRow(r);
+            }
             catch (InvalidOperationException) { }
             finally { syncLock--; }
         }
@@ -577,7 +581,7 @@ namespace DevExpress.XtraTreeList
 
         // ---------------- DataGridView ----------------
 
-        sealed class TreeGrid : DataGridView
+        sealed class TreeGrid : ScrollingDataGridView
         {
             readonly TreeList owner;
             public TreeGrid(TreeList owner)
@@ -676,6 +680,7 @@ namespace DevExpress.XtraTreeList
             protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
             {
                 base.OnCellFormatting(e);
+                if (e.RowIndex < owner.filterRowOffset) e.CellStyle.BackColor = DevExpress.XtraGrid.Views.Base.ColumnView.AutoFilterRowColor;
                 var node = owner.NodeAt(e.RowIndex);
                 var col = owner.ColumnAt(e.ColumnIndex);
                 if (node == null || col == null) return;

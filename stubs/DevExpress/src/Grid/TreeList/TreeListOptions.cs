@@ -36,7 +36,7 @@ namespace DevExpress.XtraTreeList
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class TreeListOptionsFind
     {
-        public DefaultBoolean AllowIncrementalSearch { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
     }
 
     [TypeConverter(typeof(ExpandableObjectConverter))]

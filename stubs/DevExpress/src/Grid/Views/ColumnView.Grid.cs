@@ -89,11 +89,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (grid.IsCurrentCellInEditMode && grid.CurrentCell.RowIndex >= n) grid.CancelEdit();
                     grid.RowCount = n;
                 }
-                if (FilterRowOffset == 1 && n > 0)
-                {
-                    grid.Rows[0].Tag = "AutoFilterRow";
-                    grid.Rows[0].DefaultCellStyle.BackColor = Color.FromArgb(0xF0, 0xF4, 0xFA);
-                }
+                // tells printing that the first row is the auto filter row, not data
+                grid.Tag = FilterRowOffset == 1 ? "AutoFilterRow" : null;
             }
             finally { syncLock--; }
             grid.Invalidate();
@@ -129,7 +126,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != r || grid.CurrentCell.ColumnIndex != dgc.Index)
                 {
                     grid.CurrentCell = grid[dgc.Index, r];
-                    if (!grid.Rows[r].Displayed && r < grid.FirstDisplayedScrollingRowIndex) grid.ScrollToRow(r);
+                    if (!grid.Rows[r].Displayed && r < grid.FirstShownRow) grid.ScrollToRow(r);
                     if (!OptionsSelection.MultiSelect || grid.SelectedRows.Count == 0) grid.Rows[r].Selected = true;
                 }
             }
@@ -310,6 +307,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var col = ColumnAt(e.ColumnIndex);
             int h = HandleAt(e.RowIndex);
+            if (h == GridControl.AutoFilterRowHandle) e.CellStyle.BackColor = AutoFilterRowColor;
             if (col == null || !IsValidRowHandle(h)) return;
             var app = new AppearanceObject();
             if (!col.AppearanceCell.BackColor.IsEmpty) app.BackColor = col.AppearanceCell.BackColor;
@@ -324,6 +322,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (app.Options.UseFont) e.CellStyle.Font = app.Font;
             if (app.TextOptions.HAlignment != HorzAlignment.Default) e.CellStyle.Alignment = ToAlignment(app.TextOptions.HAlignment);
         }
+
+        internal static readonly Color AutoFilterRowColor = Color.FromArgb(0xF0, 0xF4, 0xFA);
 
         internal static void CopyAppearance(AppearanceObject from, AppearanceObject to)
         {

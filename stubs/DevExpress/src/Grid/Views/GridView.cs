@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int TopRowIndex
         {
-            get { return IsMainView && GridControl.Grid.FirstDisplayedScrollingRowIndex >= 0 ? Math.Max(0, GridControl.Grid.FirstDisplayedScrollingRowIndex - FilterRowOffset) : 0; }
+            get { return IsMainView ? Math.Max(0, GridControl.Grid.FirstShownRow - FilterRowOffset) : 0; }
             set
             {
                 if (!IsMainView || !IsValidRowHandle(value)) return;

@@ -73,7 +73,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowGroupedColumns { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
-        public bool ColumnHeaderAutoHeight { get; set; }
+        public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public bool RowAutoHeight { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
     }

@@ -1,0 +1,251 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using ObviVia.OsFormok;
+using WorktimeDAL;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// 016 Admin, start and frame: login, licence gate, settings, and the screens of the folders keret, beallitasok,
+    /// felhasznalok, layout, directdbedit, cegek, cegcsoportok, telephelyek, osztalyok, munkakodok, orszagok, penznem,
+    /// run through the program's own classes against the SQL Server stand-in.
+    /// </summary>
+    [Collection("sql")]
+    public class AdminFrameTests
+    {
+        private readonly SqlServerFixture db;
+
+        public AdminFrameTests(SqlServerFixture db)
+        {
+            this.db = db;
+        }
+
+        static void Wait(Func<bool> until)
+        {
+            for (int i = 0; i < 500 && !until(); i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (var cn = new SqlConnection(db.ConnectionString))
+            {
+                cn.Open();
+                var cmd = new SqlCommand(sql, cn);
+                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        long AdminId => Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "admin"));
+
+        static Control Find(Control root, string name) => root.Controls.Find(name, true).FirstOrDefault();
+
+        /// <summary>Sets the editor bound to the given field, as the user types into it.</summary>
+        static void SetBound(Control root, string field, object value)
+        {
+            foreach (Control c in root.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                    if (b.BindingMemberInfo.BindingField == field)
+                    {
+                        if (c is BaseEdit be) be.EditValue = value; else c.Text = Convert.ToString(value);
+                        b.WriteValue();
+                        return;
+                    }
+                SetBound(c, field, value);
+            }
+        }
+
+        /// <summary>Saves an editor the way Ctrl+Enter does (validate, save, call back, close).</summary>
+        static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
+
+        static T Megnyit<T>(T f) where T : Form
+        {
+            f.Show();
+            Wait(() => f.Visible);
+            Application.DoEvents();
+            return f;
+        }
+
+        static List<object> Oszlop(frmDbGridOs lista, string field)
+        {
+            var ertekek = new List<object>();
+            for (int i = 0; i < lista.view.RowCount; i++)
+            {
+                var r = lista.view.GetDataRow(i);
+                if (r != null) ertekek.Add(r[field]);
+            }
+            return ertekek;
+        }
+
+        static Admin.keret.frmLogin Login(string nev, string jelszo)
+        {
+            var login = new Admin.keret.frmLogin();
+            ((TextEdit)login.Controls["teNev"]).EditValue = nev;
+            ((TextEdit)login.Controls["teJelszo"]).EditValue = jelszo;
+            return login;
+        }
+
+        // A1: the first administrator of db/ signs in by the user table and gets its level and filters.
+        [Fact]
+        public void LoginAcceptsTheFirstAdministrator()
+        {
+            var login = Login("admin", "admin");
+            Assert.True(login.LoginTest());
+            Assert.Equal(AdminId, login.UserID);
+            Assert.Equal(4, login.JogSzint);
+            Assert.False(login.OlvasoSzures);
+            Assert.False(login.OsztalySzures);
+        }
+
+        // A1: a wrong password or an unknown user is refused.
+        [Fact]
+        public void LoginRefusesWrongPasswordAndUnknownUser()
+        {
+            Assert.False(Login("admin", "rossz").LoginTest());
+            Assert.False(Login("nincsilyen", "admin").LoginTest());
+        }
+
+        // A5: with no key in licensz the rights of licensed modules hide (3 settings, 136 hardware server),
+        // rights outside every module stay (10 contradictory movements), though the administrators' group holds all.
+        [Fact]
+        public void NoLicenceKeyHidesTheRightsOfLicensedModules()
+        {
+            AppFelhasznalo.FelhasznaloID = AdminId;
+            Admin.Program.JogokBetoltese();
+            Assert.False(Admin.Program.FelhasznaloJogosult(3));
+            Assert.False(Admin.Program.FelhasznaloJogosult(136));
+            Assert.True(Admin.Program.FelhasznaloJogosult(10));
+        }
+
+        // B42: a setting's value changed in the settings editor is written to beallitas and read back.
+        [Fact]
+        public void SettingWrittenInTheEditorIsReadBack()
+        {
+            long id = Convert.ToInt64(Scalar("SELECT id FROM beallitas WHERE kulcs = @k", "@k", "Kileptetes_Nap_Trainee"));
+            var f = Megnyit(new Admin.beallitasok.frmBeallitasSzerkeszto { Id = id });
+            SetBound(f, "ertek", "90");
+            Mentes(f);
+            Assert.Equal("90", new WorktimeDAL.dsProxerNetTableAdapters.BeallitasokEditTableAdapter().getErtek("Kileptetes_Nap_Trainee"));
+
+            var lista = Megnyit(new Admin.beallitasok.frmBeallitasok());
+            Assert.Contains("Kileptetes_Nap_Trainee", Oszlop(lista, "kulcs"));
+            lista.Close();
+        }
+
+        // B79–B82, B58, B31: a record saved in the editor shows in its list.
+        [Theory]
+        [InlineData(typeof(Admin.cegek.frmCegSzerkeszto), typeof(Admin.cegek.frmCegek), "Nev")]
+        [InlineData(typeof(Admin.cegcsoportok.frmCegCsoportokSzerkeszto), typeof(Admin.cegcsoportok.frmCegcsoportok), "Nev")]
+        [InlineData(typeof(Admin.penznem.frmPenznemSzerkeszto), typeof(Admin.penznem.frmPenznem), "nev")]
+        [InlineData(typeof(Admin.munkakodok.frmMunkakodSzerkeszto), typeof(Admin.munkakodok.frmMunkakodok), "Nev")]
+        [InlineData(typeof(Admin.telephelyek.frmTelephelySzerkeszto), typeof(Admin.telephelyek.frmTelephelyek), "Nev")]
+        [InlineData(typeof(Admin.orszagok.frmOrszagokSzerkeszto), typeof(Admin.orszagok.frmOrszagok), "Nev")]
+        public void RecordSavedInTheEditorShowsInTheList(Type szerkeszto, Type lista, string mezo)
+        {
+            string nev = "Teszt " + szerkeszto.Name;
+            var f = Megnyit((frmSzerkesztoOs)Activator.CreateInstance(szerkeszto));
+            SetBound(f, mezo, nev);
+            Mentes(f);
+            var l = Megnyit((frmDbGridOs)Activator.CreateInstance(lista));
+            Assert.Contains(nev, Oszlop(l, mezo));
+            l.Close();
+        }
+
+        // B33: a department saved in the department editor shows in the department list.
+        [Fact]
+        public void DepartmentSavedInTheEditorShowsInTheList()
+        {
+            var f = Megnyit(new Admin.osztalyok.frmOsztalySzerkeszto());
+            ((TextEdit)Find(f, "teNev")).EditValue = "Teszt osztály";
+            Mentes(f);
+            var l = Megnyit(new Admin.osztalyok.frmOsztalyok());
+            Assert.Contains("Teszt osztály", Oszlop(l, "Nev"));
+        }
+
+        // B35: a user group saved with a right in the group editor holds that right.
+        [Fact]
+        public void UserGroupSavedWithARightHoldsIt()
+        {
+            var f = Megnyit(new Admin.felhasznalok.frmFelhasznaloiCsoportSzerkeszto());
+            ((TextEdit)Find(f, "teNev")).EditValue = "Teszt csoport";
+            var jogok = (CheckedListBox)Find(f, "clbJogok");
+            int i = Enumerable.Range(0, jogok.Items.Count).First(k => ((dsJogosultsag.lookupfelhasznalojogokRow)jogok.Items[k]).id == 10);
+            jogok.SetItemChecked(i, true);
+            Mentes(f);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM felhasznaloicsoportjogai j JOIN felhasznaloicsoportok cs ON cs.id = j.id_csoport WHERE cs.nev = @n AND j.id_jog = 10", "@n", "Teszt csoport")));
+        }
+
+        // A12: a user's new password, set with the old one, is the one the login accepts.
+        [Fact]
+        public void NewPasswordIsTheOneTheLoginAccepts()
+        {
+            Scalar("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, NincsSzuresOsztalyra, NincsSzuresOlvasora, Portas, Torolve) VALUES (@n, @j, 1, 1, 1, 0, 0)", "@n", "jelszavas", "@j", "regi");
+            long id = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "jelszavas"));
+            var f = Megnyit(new Admin.felhasznalok.frmUjJelszo(id));
+            ((TextEdit)Find(f, "teRegiJelszo")).EditValue = "regi";
+            ((TextEdit)Find(f, "teUjJelszo1")).EditValue = "uj";
+            ((TextEdit)Find(f, "teUjJelszo2")).EditValue = "uj";
+            ((SimpleButton)Find(f, "sbUjJelszoMent")).PerformClick();
+            Assert.True(Login("jelszavas", "uj").LoginTest());
+            Assert.False(Login("jelszavas", "regi").LoginTest());
+        }
+
+        // B2: the doors screen lists the readers.
+        [Fact]
+        public void DoorsScreenListsTheReaders()
+        {
+            Scalar("INSERT INTO Olvasok (Nev) VALUES (@n)", "@n", "Főbejárat");
+            var l = Megnyit(new Admin.keret.frmAjtojog());
+            Assert.Contains("Főbejárat", Oszlop(l, "nev"));
+        }
+
+        // B18: the text reader shows the file it is given (What's new).
+        [Fact]
+        public void TextReaderShowsTheFile()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "Újdonságok: 1.0");
+            var f = Megnyit(new Admin.keret.frmSzovegOlvaso(file));
+            Assert.Contains("Újdonságok: 1.0", Find(f, "meSzoveg").Text);
+        }
+
+        // B61: the stand-in's login is db_owner, so the start does not warn of restricted access.
+        [Fact]
+        public void DatabaseLoginIsNotRestricted()
+        {
+            Assert.False(new Admin.dbFelhasznalok.frmABFelhasznalok().IsRestricted());
+        }
+
+        // A6/A5: logged in as the administrator, the main window opens with its ribbon, and every item the licence
+        // leaves visible opens its screen.
+        [Fact]
+        public void MainWindowOpensEachVisibleRibbonItemsScreen()
+        {
+            AppFelhasznalo.FelhasznaloID = AdminId;
+            AppFelhasznalo.Nev = "admin";
+            AppFelhasznalo.Jogszint = 4;
+            Admin.Program.JogokBetoltese();
+            var main = Megnyit(new Admin.frmMain());
+            var latszok = main.FomenuRibbon.Items.OfType<BarButtonItem>()
+                .Where(b => b.Tag != null && b.Visibility != BarItemVisibility.Never && b.Links.Count > 0).ToList();
+            Assert.NotEmpty(latszok);
+            foreach (var item in latszok)
+            {
+                int elotte = Application.OpenForms.Count + main.MdiChildren.Length;
+                item.PerformClick();
+                Wait(() => Application.OpenForms.Count + main.MdiChildren.Length > elotte);
+                Assert.True(Application.OpenForms.Count + main.MdiChildren.Length > elotte, item.Name);
+            }
+        }
+    }
+}
