@@ -17,62 +17,28 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>
-    /// The SQL Server stand-in (stubs/SqlServer/start.sh) on a free port with a new database made
-    /// from db/, and the camera stand-in (stubs/CameraServer) for the vehicle-entry snapshots.
-    /// </summary>
-    public sealed class ParkoloKornyezet : IDisposable
+    /// <summary>The camera stand-in (stubs/CameraServer) that serves the vehicle-entry snapshots.</summary>
+    public sealed class KameraSzerver : IDisposable
     {
-        private readonly Process sql;
         private readonly Process kamera;
-        public readonly int KameraPort = SzabadPort();
+        public readonly int Port;
 
-        public ParkoloKornyezet()
-        {
-            string gyoker = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
-            int port = SzabadPort();
-            string adat = Path.Combine(Path.GetTempPath(), "alrefen-" + Guid.NewGuid().ToString("N"), "ProxerNet.sqlite");
-            ProcessStartInfo psi = new ProcessStartInfo("bash", "\"" + Path.Combine(gyoker, "stubs", "SqlServer", "start.sh") + "\" " + port + " \"" + adat + "\"")
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process p = Process.Start(psi))
-            {
-                int pid = int.Parse(p.StandardOutput.ReadToEnd().Trim());
-                p.WaitForExit();
-                sql = Process.GetProcessById(pid);
-            }
-            kamera = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(gyoker, "out", "CameraServer.exe") + "\" " + KameraPort) { UseShellExecute = false });
-            AdatbazisKapcsolat.ConnectionString = "Data Source=127.0.0.1," + port + ";Initial Catalog=ProxerNet;User ID=sa;Password=sa";
-        }
-
-        private static int SzabadPort()
+        public KameraSzerver()
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            Port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            return port;
-        }
-
-        public object Ertek(string sql, params object[] nevErtek)
-        {
-            using (SqlConnection c = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < nevErtek.Length; i += 2)
-                {
-                    cmd.Parameters.AddWithValue("@" + nevErtek[i], nevErtek[i + 1]);
-                }
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
+            kamera = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(SqlServerFixture.RepoRoot, "out", "CameraServer.exe") + "\" " + Port) { UseShellExecute = false });
         }
 
         public void Dispose()
         {
-            foreach (Process p in new[] { sql, kamera })
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
-                try { p.Kill(); } catch (Exception) { }
+                f.Dispose();
             }
+            try { kamera.Kill(); } catch (InvalidOperationException) { }
         }
     }
 
@@ -90,18 +56,29 @@ namespace Tests
         }
     }
 
-    [CollectionDefinition("AlreFen")]
-    public class AlreFenGyujtemeny : ICollectionFixture<ParkoloKornyezet> { }
-
     /// <summary>F019: the parking module's jobs, each through its own screen against the stand-ins.</summary>
-    [Collection("AlreFen")]
-    public class AlreFenTests
+    [Collection("sql")]
+    public class AlreFenTests : IClassFixture<KameraSzerver>
     {
-        private readonly ParkoloKornyezet db;
+        private readonly KameraSzerver kamera;
 
-        public AlreFenTests(ParkoloKornyezet db)
+        public AlreFenTests(KameraSzerver kamera)
         {
-            this.db = db;
+            this.kamera = kamera;
+        }
+
+        private static object Ertek(string sql, params object[] nevErtek)
+        {
+            using (SqlConnection c = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nevErtek.Length; i += 2)
+                {
+                    cmd.Parameters.AddWithValue("@" + nevErtek[i], nevErtek[i + 1]);
+                }
+                c.Open();
+                return cmd.ExecuteScalar();
+            }
         }
 
         private static T Mezo<T>(object o, string nev)
@@ -131,6 +108,7 @@ namespace Tests
         /// <summary>Opens the screen inside the main window, as the ribbon buttons do.</summary>
         private static T Megnyit<T>(T f) where T : Form
         {
+            Fo.Show();
             f.MdiParent = Fo;
             f.Show();
             Application.DoEvents();
@@ -164,9 +142,9 @@ namespace Tests
             return f;
         }
 
-        private long Uj(string sql, params object[] nevErtek)
+        private static long Uj(string sql, params object[] nevErtek)
         {
-            return Convert.ToInt64(db.Ertek(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nevErtek));
+            return Convert.ToInt64(Ertek(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nevErtek));
         }
 
         // F019-1: a time unit saved in its editor is stored and listed; a length under one minute is refused.
@@ -174,11 +152,11 @@ namespace Tests
         public void F019_1_Idoegysegek()
         {
             Ment(Megnyit(new AlreFen.idoegyseg.frmIdoegysegSzerkeszto() { Record = new dsParking().idoegyseg.NewRow() }), "textEdit1", "Negyedóra", "spinEdit1", 15m);
-            Assert.Equal(15, Convert.ToInt32(db.Ertek("SELECT perc FROM idoegyseg WHERE nev = N'Negyedóra'")));
+            Assert.Equal(15, Convert.ToInt32(Ertek("SELECT perc FROM idoegyseg WHERE nev = N'Negyedóra'")));
 
             AlreFen.idoegyseg.frmIdoegysegSzerkeszto rossz = Megnyit(new AlreFen.idoegyseg.frmIdoegysegSzerkeszto() { Record = new dsParking().idoegyseg.NewRow() });
             Ment(rossz, "textEdit1", "Semmi", "spinEdit1", 0m);
-            Assert.Equal(0, Convert.ToInt32(db.Ertek("SELECT COUNT(*) FROM idoegyseg WHERE nev = N'Semmi'")));
+            Assert.Equal(0, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM idoegyseg WHERE nev = N'Semmi'")));
             rossz.Dispose();
 
             Assert.True(Sorok(Megnyit(new AlreFen.idoegyseg.frmIdoegyseg())) >= 1);
@@ -188,7 +166,7 @@ namespace Tests
         [Fact]
         public void F019_2_SzamitasiModok()
         {
-            Assert.Equal(Convert.ToInt32(db.Ertek("SELECT COUNT(*) FROM szamitasimod")), Sorok(Megnyit(new AlreFen.szamitasimod.frmSzamitasiMod())));
+            Assert.Equal(Convert.ToInt32(Ertek("SELECT COUNT(*) FROM szamitasimod")), Sorok(Megnyit(new AlreFen.szamitasimod.frmSzamitasiMod())));
         }
 
         // F019-3: a tariff with its time units and calculation mode chosen from the lookups is saved.
@@ -196,11 +174,11 @@ namespace Tests
         public void F019_3_Dijszabas()
         {
             long ora = Uj("INSERT INTO idoegyseg (nev, perc) VALUES (N'Óra', 60)");
-            long mod = Convert.ToInt64(db.Ertek("SELECT MIN(id) FROM szamitasimod"));
+            long mod = Convert.ToInt64(Ertek("SELECT MIN(id) FROM szamitasimod"));
             Ment(Megnyit(new AlreFen.dijszabas.frmDijszabasSzerkeszto() { Record = new dsParking().dijszabas.NewRow() }),
                 "teNev", "Nappali", "deTol", new DateTime(2024, 1, 1), "seSzamlazasiEgyseg", 1m, "lueSzamlazasiIdoEgyseg", ora,
                 "seTavozasiIdo", 15m, "lueTavozasiIdoEgyseg", ora, "seIngyenesEgyseg", 0m, "lueIngyenesIdoEgyeg", ora, "seEgysegar", 400m, "lueSzamitasiMod", mod);
-            Assert.Equal(400m, Convert.ToDecimal(db.Ertek("SELECT egysegar FROM dijszabas WHERE nev = N'Nappali' AND id_szamlazasidoegyseg = @o AND id_szamitasimod = @m", "o", ora, "m", mod)));
+            Assert.Equal(400m, Convert.ToDecimal(Ertek("SELECT egysegar FROM dijszabas WHERE nev = N'Nappali' AND id_szamlazasidoegyseg = @o AND id_szamitasimod = @m", "o", ora, "m", mod)));
             Assert.True(Sorok(Megnyit(new AlreFen.dijszabas.frmDijszabas())) >= 1);
         }
 
@@ -210,7 +188,7 @@ namespace Tests
         {
             Ment(Megnyit(new AlreFen.hazirend.frmHazirendSzerkeszto() { Record = new dsParking().P_hazirend.NewRow() }),
                 "teNev", "Hétvége", "deTol", new DateTime(2024, 1, 1), "checkEdit8", true);
-            Assert.True(Convert.ToBoolean(db.Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
+            Assert.True(Convert.ToBoolean(Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
         }
 
         // F019-5: a discount type is saved.
@@ -219,7 +197,7 @@ namespace Tests
         {
             Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }),
                 "textEdit1", "Vásárló", "calcEdit1", 50m, "calcEdit2", 1m);
-            Assert.Equal(50m, Convert.ToDecimal(db.Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
+            Assert.Equal(50m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
         }
 
         // F019-6: a discount sticker added in the grid is stored with its discount type.
@@ -234,16 +212,16 @@ namespace Tests
             r.id_kedvezmenytipus = tipus;
             ds.kedvezmenymatrica.AddkedvezmenymatricaRow(r);
             f.Mentes();
-            Assert.Equal(tipus, Convert.ToInt64(db.Ertek("SELECT id_kedvezmenytipus FROM kedvezmenymatrica WHERE nev = N'M-01'")));
+            Assert.Equal(tipus, Convert.ToInt64(Ertek("SELECT id_kedvezmenytipus FROM kedvezmenymatrica WHERE nev = N'M-01'")));
         }
         // F019-7: a waiting vehicle at this workstation's gate is listed, gets the camera's snapshot
         // over HTTP, and the gatekeeper's approval is written back for the hardware server.
         [Fact]
         public void F019_7_JarmuBeleptetes()
         {
-            long olvaso = Uj("INSERT INTO Olvasok (Nev, idKamera) VALUES (N'Sorompó', 3)");
-            long video = Uj("INSERT INTO videoservers (nev, ip, port) VALUES (N'Videó', '127.0.0.1', @p)", "p", db.KameraPort);
-            Uj("INSERT INTO Portak (Nev, MunkaallomasNev, ID_Olvaso, ID_Videoserver) VALUES (N'Főporta', @m, @o, @v)", "m", Environment.MachineName, "o", olvaso, "v", video);
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, idkamera) VALUES (N'Sorompó', N'3')");
+            long video = Uj("INSERT INTO videoservers (nev, ip, port) VALUES (N'Videó', '127.0.0.1', @p)", "p", kamera.Port);
+            Uj("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso, id_videoserver) VALUES (N'Főporta', @m, @o, @v)", "m", Environment.MachineName, "o", olvaso, "v", video);
             long varakozo = Uj("INSERT INTO varakozok (rendszam, id_olvaso, irany, mozgaskodhwserver, portas_bevatkozhat, megjegyzes) VALUES (N'ABC-123', @o, N'Be', 1, 1, N'Szállítás')", "o", olvaso);
 
             AlreFen.jarmubeleptetes.frmJarmuBeleptetes f = Megnyit(new AlreFen.jarmubeleptetes.frmJarmuBeleptetes());
@@ -260,7 +238,7 @@ namespace Tests
             Assert.False(sor.IskepNull());
 
             Assert.True((bool)Hiv(f, "keziBeavatkozas", varakozo, null, null, (int?)200));
-            Assert.Equal(200, Convert.ToInt32(db.Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
+            Assert.Equal(200, Convert.ToInt32(Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
             f.Close();
         }
 
@@ -296,10 +274,10 @@ namespace Tests
         [Fact]
         public void F019_10_Penzmozgasok()
         {
-            Uj("INSERT INTO penzmozgasok (idopont, jogcim, ertek, penznem, ertekft, jegyszam) VALUES (GETDATE(), N'Befizetés', 500, N'HUF', 500, N'J-10')");
+            Uj("INSERT INTO Penzmozgas (idopont, jogcim, ertek, penznem, ertekft, jegyszam) VALUES (GETDATE(), N'Befizetés', 500, N'HUF', 500, N'J-10')");
             AlreFen.lekerdezesek.penzmozgasok.frmPenzmozgasokLek f = Riport(new AlreFen.lekerdezesek.penzmozgasok.frmPenzmozgasokLek());
             Hiv(f, "RefreshData");
-            Assert.Contains(Mezo<dsParkingLek>(f, "dsParkingLek1").P_PenzmozgasLek, r => r.jegyszam == "J-10");
+            Assert.Contains(Mezo<dsParkingLek>(f, "dsParkingLek1").P_PenzmozgasLek, r => !r.IsjegyszamNull() && r.jegyszam == "J-10");
         }
 
         // F019-11: a payment of today appears in the parking revenue with its ticket.
@@ -307,7 +285,7 @@ namespace Tests
         public void F019_11_ParkoloBevetel()
         {
             long p = Uj("INSERT INTO parkolasok (jegyszam, erkezes) VALUES (N'J-11', GETDATE())");
-            Uj("INSERT INTO befizetesek (id_parkolas, idopont, osszeg, automata) VALUES (@p, GETDATE(), 1200, N'AP80-1')", "p", p);
+            Uj("INSERT INTO prk_befizetesek (id_parkolas, idopont, osszeg, automata) VALUES (@p, GETDATE(), 1200, N'AP80-1')", "p", p);
             AlreFen.lekerdezesek.parkolobevetel.frmParkoloBevetel f = Riport(new AlreFen.lekerdezesek.parkolobevetel.frmParkoloBevetel());
             Hiv(f, "RefreshData");
             Assert.Equal(1200m, Mezo<dsParkingLek>(f, "dsParkingLek1").P_ParkoloBevetelLek.Single(r => r.Jegyszam == "J-11").Pakolasi_dij);
@@ -318,8 +296,8 @@ namespace Tests
         public void F019_13_BevetelEsPenzforgalomFF()
         {
             long p = Uj("INSERT INTO parkolasok (jegyszam, erkezes) VALUES (N'J-13', GETDATE())");
-            Uj("INSERT INTO befizetesek (id_parkolas, idopont, osszeg) VALUES (@p, GETDATE(), 700)", "p", p);
-            Uj("INSERT INTO penzmozgasok (idopont, jogcim, ertek, penznem, ertekft) VALUES (GETDATE(), N'Pénzkivétel', -300, N'EUR', -90000)");
+            Uj("INSERT INTO prk_befizetesek (id_parkolas, idopont, osszeg) VALUES (@p, GETDATE(), 700)", "p", p);
+            Uj("INSERT INTO Penzmozgas (idopont, jogcim, ertek, penznem, ertekft) VALUES (GETDATE(), N'Pénzkivétel', -300, N'EUR', -90000)");
             AlreFen.lekerdezesek.parkolobevetel_ff.frmBevetelKimutatasFF b = Riport(new AlreFen.lekerdezesek.parkolobevetel_ff.frmBevetelKimutatasFF());
             Hiv(b, "RefreshData");
             Assert.Contains(Mezo<dsParkingLek>(b, "dsParkingLek1").sp_prk_ff_bevetellista, r => r.Jegyszám == "J-13" && r.Befizetve == 700m);
@@ -349,8 +327,8 @@ namespace Tests
         public void F019_16_ParkoloOraStatusz()
         {
             long ora = Uj("INSERT INTO Hardvereszkozok (Nev) VALUES (N'Fizetőautomata 1')");
-            db.Ertek("INSERT INTO parkoloora_allapot (id_eszkoz, HUF, HUFdb, hibaszam) VALUES (@e, 15000, 12, 2)", "e", ora);
-            db.Ertek("INSERT INTO AutoPayLiveStatus (id_eszkoz, kulcs, kulcsres, ertek_s) VALUES (@e, N'Ajto', N'Ajtó nyitva', N'Igen')", "e", ora);
+            Ertek("INSERT INTO prk_parkoloora_allapot (id_eszkoz, HUF, HUFdb, hibaszam) VALUES (@e, 15000, 12, 2)", "e", ora);
+            Ertek("INSERT INTO AutoPayLiveStatus (id_eszkoz, kulcs, kulcsres, ertek_s) VALUES (@e, N'Ajto', N'Ajtó nyitva', N'Igen')", "e", ora);
             AlreFen.lekerdezesek.ParkoloStatusz.frmParkoloStatusz f = Megnyit(new AlreFen.lekerdezesek.ParkoloStatusz.frmParkoloStatusz());
             Hiv(f, "DoLoadRecords");
             dsNorlavoNet.ParkoloOraStauszRow sor = Mezo<dsNorlavoNet>(f, "dsNorlavoNet1").ParkoloOraStausz.FindByID(ora);

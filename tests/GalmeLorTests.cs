@@ -59,10 +59,10 @@ namespace Tests
             throw new MissingMethodException(o.GetType().Name, nev);
         }
 
+        /// <summary>Shows the form; a dialog raised while it loads (an error box) is answered, not left hanging.</summary>
         public static T Megnyit<T>(T f) where T : Form
         {
-            f.Show();
-            Application.DoEvents();
+            Valaszol(() => f.Show());
             return f;
         }
 
@@ -85,13 +85,15 @@ namespace Tests
             t.Start();
             try { a(); Application.DoEvents(); }
             finally { t.Stop(); t.Dispose(); }
+            System.IO.File.AppendAllLines("/tmp/h1213/dialogs.log", szovegek); //DEBUG
             return szovegek.ToArray();
         }
 
-        /// <summary>Types into a bound control the way a user does (text, then leaving the field).</summary>
-        public static void Beir(Control c, string szoveg)
+        /// <summary>Types into a bound control the way a user does (value, then leaving the field).</summary>
+        public static void Beir(Control c, object ertek)
         {
-            c.Text = szoveg;
+            if (c is DevExpress.XtraEditors.BaseEdit e) e.EditValue = ertek;
+            else c.Text = Convert.ToString(ertek);
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 

@@ -20,7 +20,12 @@ namespace Tests
         readonly HashSet<long> jogok;
         public int? SzemelyekMod;
         public int BelepJogokHivas, JogCsoportokHivas, NyelvValtas;
-        public ModulFoAblak(params long[] jogok) { this.jogok = new HashSet<long>(jogok); IsMdiContainer = true; }
+        public ModulFoAblak(params long[] jogok)
+        {
+            this.jogok = new HashSet<long>(jogok);
+            IsMdiContainer = true;
+            Controls.Add(new RibbonControl());
+        }
         public bool FelhasznaloJogosult(long jog) => jogok.Contains(jog);
         public void OpenSzemelyekAblak(int mode) => SzemelyekMod = mode;
         public void BelepJogok() => BelepJogokHivas++;
@@ -69,9 +74,27 @@ namespace Tests
 
     /// <summary>F013 (SyreLio, KeySafe key cabinets): each job through its own screen against the SQL Server stand-in.</summary>
     [Collection("sql")]
-    public class SyreLioTests
+    public class SyreLioTests : IDisposable
     {
-        public SyreLioTests(SqlServerFixture db) { }
+        readonly ModulFoAblak fo = new ModulFoAblak(MindenJog);
+        /// <summary>The licence as Admin reads it after login (the stand-in's database holds no key).</summary>
+        public SyreLioTests(SqlServerFixture db)
+        {
+            ModulSegito.Valaszol(() => LicenceManager.FillLicensz());
+            ModulSegito.Megnyit(fo);
+        }
+
+        public void Dispose()
+        {
+            fo.Dispose();
+        }
+
+        /// <summary>Opens a screen the way the module's buttons do: as an MDI child of Admin's window.</summary>
+        T Ablak<T>(T f) where T : Form
+        {
+            f.MdiParent = fo;
+            return ModulSegito.Megnyit(f);
+        }
 
         static readonly long[] MindenJog = { 169, 170, 171, 172, 173, 174, 192, 193, 208 };
 
@@ -107,7 +130,7 @@ namespace Tests
         {
             string fajl = Path.Combine(Path.GetTempPath(), ModulSegito.Egyedi("import").Replace(' ', '_') + ".csv");
             File.WriteAllText(fajl, "Torzsszam;Nev;Tel1\r\n1001;Import Ilona;+36301234567\r\n1002;Import Imre;\r\n", System.Text.Encoding.UTF8);
-            SyreLio.frmImport f = ModulSegito.Megnyit(new SyreLio.frmImport());
+            SyreLio.frmImport f = Ablak(new SyreLio.frmImport());
             ModulSegito.Mezo<TextEdit>(f, "teImportFile").Text = fajl;
             ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "Reload"));
 
@@ -126,14 +149,12 @@ namespace Tests
         public void F013_3_Kulcsok()
         {
             string nev = ModulSegito.Egyedi("Raktárkulcs");
-            SyreLio.frmKeyEditor f = ModulSegito.Megnyit(new SyreLio.frmKeyEditor());
-            ModulSegito.Mezo<TextEdit>(f, "teKeyName").EditValue = nev;
+            SyreLio.frmKeyEditor f = Ablak(new SyreLio.frmKeyEditor());
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teKeyName"), nev);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Kulcsok WHERE Nev = @n", "n", nev)));
 
-            SyreLio.frmKeyList lista = ModulSegito.Megnyit(new SyreLio.frmKeyList());
-            Assert.True(ModulSegito.Sorok(lista) >= 1);
-            lista.Dispose();
+            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.frmKeyList())) >= 1);
         }
 
         // F013-4: a sub-key saved in its editor is stored and listed.
@@ -141,24 +162,21 @@ namespace Tests
         public void F013_4_Alkulcsok()
         {
             string nev = ModulSegito.Egyedi("Alkulcs");
-            SyreLio.Forms.Keys.frmSubKeyEditor f = ModulSegito.Megnyit(new SyreLio.Forms.Keys.frmSubKeyEditor());
-            ModulSegito.Mezo<TextEdit>(f, "teAlkulcsNev").EditValue = nev;
+            SyreLio.Forms.Keys.frmSubKeyEditor f = Ablak(new SyreLio.Forms.Keys.frmSubKeyEditor());
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teAlkulcsNev"), nev);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM AlKulcs WHERE Nev = @n", "n", nev)));
 
-            SyreLio.Forms.Keys.frmSubKeyList lista = ModulSegito.Megnyit(new SyreLio.Forms.Keys.frmSubKeyList());
-            Assert.True(ModulSegito.Sorok(lista) >= 1);
-            lista.Dispose();
+            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.Forms.Keys.frmSubKeyList())) >= 1);
         }
 
         // F013-5: a key taken and not yet returned shows in the taken-keys report.
         [Fact]
         public void F013_5_Felvett_kulcsok()
         {
-            long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev, Aktiv, Torolve) VALUES (@n, 1, 0)", "n", ModulSegito.Egyedi("Kocsikulcs"));
-            long felvetel = ModulSegito.Uj("INSERT INTO KulcsFelvetelek (id_kulcs, Kiadva) VALUES (@k, @t)", "k", kulcs, "t", DateTime.Now.AddHours(-1));
+            long felvetel = ModulSegito.Uj("INSERT INTO KulcsFelvetelek (Kiadva, FelvetelKulcsHely) VALUES (@t, N'Porta 1')", "t", DateTime.Now.AddHours(-1));
 
-            SyreLio.frmTakenKeys f = ModulSegito.Megnyit(new SyreLio.frmTakenKeys());
+            SyreLio.frmTakenKeys f = Ablak(new SyreLio.frmTakenKeys());
             var tabla = ModulSegito.Mezo<dsKulcs>(f, "dsKulcs1").KUL_KulcsFelvetelekLek;
             Assert.Contains(tabla, r => r.ID == felvetel);
             f.Dispose();
@@ -168,17 +186,15 @@ namespace Tests
         [Fact]
         public void F013_6_Kulcsfoglalasok()
         {
-            SyreLio.frmKeyReservationList f = ModulSegito.Megnyit(new SyreLio.frmKeyReservationList());
-            Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzemelyKulcsfoglalasok")), ModulSegito.Sorok(f));
-            f.Dispose();
+            Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzemelyKulcsfoglalasok")), ModulSegito.Sorok(Ablak(new SyreLio.frmKeyReservationList())));
         }
 
         // F013-7: the cabinet log shows the events of the last days.
         [Fact]
         public void F013_7_Szekrenynaplo()
         {
-            ModulSegito.Uj("INSERT INTO Szekrenyesemenyek (bejegyzes_idopontja) VALUES (@t)", "t", DateTime.Now.AddMinutes(-5));
-            SyreLio.frmLog f = ModulSegito.Megnyit(new SyreLio.frmLog());
+            ModulSegito.Ertek("INSERT INTO Szekrenyesemenyek (bejegyzes_idopontja) VALUES (@t)", "t", DateTime.Now.AddMinutes(-5));
+            SyreLio.frmLog f = Ablak(new SyreLio.frmLog());
             Assert.True(ModulSegito.Mezo<dsSzekrenyEsemenyek>(f, "dsSzekrenyEsemenyek1").SZE_SzekrenyesemenyekLek.Count >= 1);
             f.Dispose();
         }
@@ -188,15 +204,13 @@ namespace Tests
         public void F013_8_Jarmuvek()
         {
             string rendszam = ModulSegito.Egyedi("ABC");
-            SyreLio.frmVehicleEditor f = ModulSegito.Megnyit(new SyreLio.frmVehicleEditor());
-            ModulSegito.Mezo<TextEdit>(f, "teVehicleName").EditValue = "Kisbusz";
-            ModulSegito.Mezo<TextEdit>(f, "teLicensePlateNumber").EditValue = rendszam;
+            SyreLio.frmVehicleEditor f = Ablak(new SyreLio.frmVehicleEditor());
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teVehicleName"), "Kisbusz");
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teLicensePlateNumber"), rendszam);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal("Kisbusz", ModulSegito.Ertek("SELECT nev FROM Jarmuvek WHERE rendszam = @r", "r", rendszam));
 
-            SyreLio.frmVehicleList lista = ModulSegito.Megnyit(new SyreLio.frmVehicleList());
-            Assert.True(ModulSegito.Sorok(lista) >= 1);
-            lista.Dispose();
+            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.frmVehicleList())) >= 1);
         }
 
         // F013-9: an SMS saved in its editor is queued (status 1) and listed as waiting.
@@ -204,16 +218,14 @@ namespace Tests
         public void F013_9_SMS_kuldesek()
         {
             string uzenet = ModulSegito.Egyedi("A kulcs lejárt");
-            var f = ModulSegito.Megnyit(new SyreLio.Forms.SMSNotifications.frmSMSSendingEditor());
-            ModulSegito.Mezo<TextEdit>(f, "teCimzett").EditValue = "+36301112222";
-            ModulSegito.Mezo<TextEdit>(f, "teTema").EditValue = "Kulcs";
-            ModulSegito.Mezo<TextEdit>(f, "teUzenet").EditValue = uzenet;
+            var f = Ablak(new SyreLio.Forms.SMSNotifications.frmSMSSendingEditor());
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teCimzett"), "+36301112222");
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teTema"), "Kulcs");
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teUzenet"), uzenet);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT StatuszKod FROM SMS_Kuldes WHERE Szoveg = @u", "u", uzenet)));
 
-            var lista = ModulSegito.Megnyit(new SyreLio.Forms.SMSNotifications.frmSMSSendingList());
-            Assert.True(ModulSegito.Sorok(lista) >= 1);
-            lista.Dispose();
+            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.Forms.SMSNotifications.frmSMSSendingList())) >= 1);
         }
 
         // F013-10: the rights buttons hand over to Admin's access-rights and right-group windows;
@@ -231,7 +243,7 @@ namespace Tests
                 modul.Dispose();
             }
             ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam) VALUES (@n, N'T1')", "n", ModulSegito.Egyedi("Választható Vilma"));
-            SyreLio.frmPickPeople emberek = ModulSegito.Megnyit(new SyreLio.frmPickPeople());
+            SyreLio.frmPickPeople emberek = Ablak(new SyreLio.frmPickPeople());
             Assert.True(ModulSegito.Mezo<dsKulcs>(emberek, "dsKulcs1").KUL_SzemelyekLek.Count >= 1);
             emberek.Dispose();
         }

@@ -31,10 +31,9 @@ namespace ProxerNetDBTool
             {
                 ucStatus1.Visible = true;
                 // The update runs off the UI thread so the form stays responsive; results reach
-                // the controls through Invoke.
+                // the controls through Invoke, so it starts in Load, once the window handle exists.
                 Worker = new Thread(new ThreadStart(Work));
                 Worker.Name = "TH_dbupdate";
-                Worker.Start();
             }
 
 
@@ -90,6 +89,8 @@ namespace ProxerNetDBTool
         }
         private void fMain_Load(object sender, EventArgs e)
         {
+            if (Worker != null)
+                Worker.Start();
 
             
         }

@@ -112,6 +112,8 @@ namespace HardverParameterek.DAL
 		{
 			get
 			{
+				// Given as a list (here and below): Mono's BindingSource resets the enumerator of a
+				// plain sequence, which a LINQ query does not support.
 				// Each read of this property runs the SQL again. Only rows not deleted, active,
 				// and with a non-null, non-zero PCSCim are listed. LastAccess is the latest
 				// command result time, or null if there is none. Online is true while the device
@@ -129,7 +131,7 @@ namespace HardverParameterek.DAL
 ID = n.ID,
 LastAccess = n.LastAccess,
 Nev = n.Nev,
-Online = n.Online});
+Online = n.Online}).ToList();
 			}
 		}
 		
@@ -143,7 +145,7 @@ Online = n.Online});
 					" e.id_hardvereszkoz order by e.idopont", new object[0]).Select(n => new EEPROM_ArchivumsLek(this){
 ID = n.ID,
 Nev = n.Nev,
-Idopont = n.Idopont});
+Idopont = n.Idopont}).ToList();
 			}
 		}
 	}

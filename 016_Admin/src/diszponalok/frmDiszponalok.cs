@@ -289,7 +289,7 @@ namespace Admin.diszponalok
         private System.ComponentModel.IContainer components;
 
         private dsDiszponalok dsDiszponalok1;
-        private dsDiszponalokTableAdapters.Disz_DiszponalokLekTableAdapter taDiszponalokLek;
+        private WorktimeDAL.dsDiszponalokTableAdapters.Disz_DiszponalokLekTableAdapter taDiszponalokLek;
         private System.Windows.Forms.BindingSource bsDiszponalokLek;
         private DevExpress.XtraGrid.Columns.GridColumn colID_Felhasznalo;
         private DevExpress.XtraGrid.Columns.GridColumn colDatum;

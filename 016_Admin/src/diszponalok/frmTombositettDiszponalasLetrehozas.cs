@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Admin.jogcsoportok;
 
 namespace Admin.diszponalok
 {

@@ -142,7 +142,7 @@ namespace CalroNex.balanszszamit
 
         #region Public methods
 
-        public void RunForAll(DateTime zaras_datum, bool ideiglenes, List<long> id_szemelyek_csak)
+        public void RunForAll(DateTime zaras_datum, bool ideiglenes = false, List<long> id_szemelyek_csak = null)
         {
             stop = false;
             if (this.Visible)

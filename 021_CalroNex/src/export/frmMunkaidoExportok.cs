@@ -1864,7 +1864,8 @@ namespace CalroNex.export
         private void DoLoadRecords()
         {
             this.taFelhasznalokLek.Fill(this.dsMunkaido1.MU_FelhasznalokLek);
-            this.taSzemelyekLek.Fill(this.dsMunkaido1.MU_SzemelyekLek, this.FoAblak.FelhasznaloID);
+            // An external run has no main window; its persons are those the given user sees.
+            this.taSzemelyekLek.Fill(this.dsMunkaido1.MU_SzemelyekLek, this.FoAblak != null ? this.FoAblak.FelhasznaloID : this.kulsoFelhasznalo);
             // Delete on a filled, unchanged row only sets RowState to Deleted and keeps the row in
             // the table. The index loop is therefore not disturbed, and later queries must check
             // RowState themselves.
@@ -1995,6 +1996,8 @@ namespace CalroNex.export
         #endregion Dolgozó választó esemény
 
         #region Külső indításhoz szükséges elemek
+        private long kulsoFelhasznalo;
+
         /// <summary>
         /// Műveletek indítása
         /// </summary>
@@ -2023,6 +2026,7 @@ namespace CalroNex.export
             // BackgroundWorker_DoWork, and nothing is exported.
             this.ExportTipus = (ExportTipusok)tipus;
             this.stop = stop;
+            this.kulsoFelhasznalo = user;
             // Loads the person table here as well, because an external run does not go through the
             // form's Load event.
             DoLoadRecords();

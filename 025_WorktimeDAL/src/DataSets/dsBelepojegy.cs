@@ -58,6 +58,16 @@ namespace WorktimeDAL.dsBelepojegyTableAdapters
 
     public partial class QueriesTableAdapter : TableAdapterBase
     {
+        /// <summary>Registers a new entry ticket valid for ervenyesNap days (procedure UjBelepojegy); gives back its ID and validity.</summary>
+        public virtual int UjBelepojegy(int ervenyesNap, long? id_osztaly, ref long? id_jegy, ref DateTime? ervenyessegKezdete, ref DateTime? ervenyessegVege)
+        {
+            object[] o = new object[3];
+            int r = Proc("UjBelepojegy", new[] { "id_jegy", "ervenyessegKezdete", "ervenyessegVege" }, o, "ervenyesNap", ervenyesNap, "id_osztaly", id_osztaly, "id_jegy", (object)id_jegy ?? default(long), "ervenyessegKezdete", (object)ervenyessegKezdete ?? DateTime.Now, "ervenyessegVege", (object)ervenyessegVege ?? DateTime.Now);
+            id_jegy = (long?)o[0];
+            ervenyessegKezdete = (DateTime?)o[1];
+            ervenyessegVege = (DateTime?)o[2];
+            return r;
+        }
     }
 
 }

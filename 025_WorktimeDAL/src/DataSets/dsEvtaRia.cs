@@ -1051,6 +1051,10 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("ID_Felhasznalo", typeof(long));
+                Col("BelepesDatum", typeof(DateTime));
+                Col("KilepesDatum", typeof(DateTime));
+                Col("Nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -1064,6 +1068,18 @@ namespace WorktimeDAL
             internal WebesBelepesekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
+            public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
+            public void SetID_FelhasznaloNull() { Set("ID_Felhasznalo", null); }
+            public DateTime BelepesDatum { get { return Get<DateTime>("BelepesDatum"); } set { Set("BelepesDatum", value); } }
+            public bool IsBelepesDatumNull() { return IsNull("BelepesDatum"); }
+            public void SetBelepesDatumNull() { Set("BelepesDatum", null); }
+            public DateTime KilepesDatum { get { return Get<DateTime>("KilepesDatum"); } set { Set("KilepesDatum", value); } }
+            public bool IsKilepesDatumNull() { return IsNull("KilepesDatum"); }
+            public void SetKilepesDatumNull() { Set("KilepesDatum", null); }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { Set("Nev", null); }
         }
 
         public partial class JeladoNaploLekDataTable : TypedTable<JeladoNaploLekRow>
@@ -1420,7 +1436,7 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class WebesBelepesekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "WebesBelepesekLek"; } }
-        private const string SelectSql = @"SELECT ID FROM WebesBelepesek";
+        private const string SelectSql = @"SELECT w.ID, w.ID_Felhasznalo, w.BelepesDatum, w.KilepesDatum, f.Nev FROM WebesBelepesek w LEFT OUTER JOIN Felhasznalok f ON f.ID = w.ID_Felhasznalo ORDER BY w.BelepesDatum DESC";
 
         public virtual int Fill(dsEvtaRia.WebesBelepesekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -1327,6 +1327,8 @@ namespace WorktimeDAL.dsHalozatTableAdapters
 
     public partial class HalozatQueriesTableAdapter : TableAdapterBase
     {
+        /// <summary>Marks the reader's movement events of the period as working-time (time clock) or not.</summary>
+        public virtual int MozgasokMunkaidosUpdatel(bool? munkaidos, long? id_olvaso, DateTime? tol, DateTime? ig) { return Exec(@"UPDATE MozgasEsemenyek SET Munkaidos = @munkaidos WHERE ID_Olvaso = @id_olvaso AND Datum >= @tol AND Datum <= @ig", "munkaidos", munkaidos, "id_olvaso", id_olvaso, "tol", tol, "ig", ig); }
         public virtual bool? FeltartoztatasMotozaskorAlaperteke() { return Scalar<bool>(@"SELECT CAST(CASE WHEN ertek = '1' THEN 1 ELSE 0 END AS bit) FROM beallitas WHERE kulcs = 'FeltartoztatasMotozaskorAlaperteke' AND munkaallomas IS NULL AND szemely IS NULL"); }
         public virtual int? MotozasokGyakorisagaAlaperteke() { return Scalar<int>(@"SELECT CAST(ertek AS int) FROM beallitas WHERE kulcs = 'MotozasokGyakorisagaAlaperteke' AND munkaallomas IS NULL AND szemely IS NULL"); }
     }

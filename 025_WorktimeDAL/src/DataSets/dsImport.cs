@@ -75,6 +75,38 @@ namespace WorktimeDAL.dsImportTableAdapters
 {
     public partial class ImportQueriesTableAdapter : TableAdapterBase
     {
+        /// <summary>
+        /// Inserts the person, or updates the one found by the identification basis ("Torzsszam",
+        /// "Munkatarsiszam"; null = always a new person), with the non-null fields (procedure
+        /// SzemelyFrissit); returns the procedure's result text.
+        /// </summary>
+        public virtual object SzemelyFrissit(string AzonositasAlapja, string Torzsszam, string Munkatarsiszam, string Nev, string SzemelyTipus, string TelephelyNev,
+            string OsztalyNev, string Divizio, string Kartyaszamok, string Munkakor, string MunkarendNev, string Tel1, string Tel2, string Tel3,
+            DateTime? BelepDatum, DateTime? KilepDatum, DateTime? SzuletesiDatum, string Statusz, string Beosztas, string CegNev, string Megjegyzes,
+            string Email, string FelhasznaloNev, int? Iranyitoszam, string Helyseg, string Cim, string RegSzam, string NyilvantSzam, string JarmuRendszam,
+            string Adoszam, string TAJSzam, string Jogallas, string HatPozMtnr, string HatPozNev, string HetPozMtnr, string HetPozNev, string DivVezMtnr,
+            string DivVezNev, string CegCsoportNev, int? PinKod, int? PinKodTipus, int? Jogszint)
+        {
+            System.Data.SqlClient.SqlCommand cmd = Cmd("SzemelyFrissit", new object[] { "AzonositasAlapja", AzonositasAlapja, "Torzsszam", Torzsszam, "Munkatarsiszam", Munkatarsiszam, "Nev", Nev,
+                "SzemelyTipus", SzemelyTipus, "TelephelyNev", TelephelyNev, "OsztalyNev", OsztalyNev, "Divizio", Divizio, "Kartyaszamok", Kartyaszamok, "Munkakor", Munkakor,
+                "MunkarendNev", MunkarendNev, "Tel1", Tel1, "Tel2", Tel2, "Tel3", Tel3, "BelepDatum", BelepDatum, "KilepDatum", KilepDatum, "SzuletesiDatum", SzuletesiDatum,
+                "Statusz", Statusz, "Beosztas", Beosztas, "CegNev", CegNev, "Megjegyzes", Megjegyzes, "Email", Email, "FelhasznaloNev", FelhasznaloNev, "Iranyitoszam", Iranyitoszam,
+                "Helyseg", Helyseg, "Cim", Cim, "RegSzam", RegSzam, "NyilvantSzam", NyilvantSzam, "JarmuRendszam", JarmuRendszam, "Adoszam", Adoszam, "TAJSzam", TAJSzam,
+                "Jogallas", Jogallas, "HatPozMtnr", HatPozMtnr, "HatPozNev", HatPozNev, "HetPozMtnr", HetPozMtnr, "HetPozNev", HetPozNev, "DivVezMtnr", DivVezMtnr,
+                "DivVezNev", DivVezNev, "CegCsoportNev", CegCsoportNev, "PinKod", PinKod, "PinKodTipus", PinKodTipus, "Jogszint", Jogszint });
+            cmd.CommandType = CommandType.StoredProcedure;
+            bool open = cmd.Connection.State == ConnectionState.Closed;
+            if (open) cmd.Connection.Open();
+            try
+            {
+                object o = cmd.ExecuteScalar();
+                return o == DBNull.Value ? null : o;
+            }
+            finally
+            {
+                if (open) cmd.Connection.Close();
+            }
+        }
     }
 
     public partial class SzemelyAdatKapcsTablakTableAdapter : TableAdapterBase

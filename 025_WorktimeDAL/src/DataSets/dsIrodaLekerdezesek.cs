@@ -210,6 +210,14 @@ namespace WorktimeDAL.dsIrodaLekerdezesekTableAdapters
 
     public partial class IR_QueriesTableAdapter : TableAdapterBase
     {
+        /// <summary>Total office utilisation of the named devices (comma-separated) in the period (procedure IrodaKihasznaltsagOssz).</summary>
+        public virtual int IrodaKihasznaltsagOssz(DateTime tol, DateTime ig, string hwnevek, ref int? ossz, int? hardverTipusID)
+        {
+            object[] o = new object[1];
+            int r = Proc("IrodaKihasznaltsagOssz", new[] { "ossz" }, o, "tol", tol, "ig", ig, "hwnevek", hwnevek, "ossz", (object)ossz ?? default(int), "hardverTipusID", hardverTipusID);
+            ossz = o[0] == null ? (int?)null : Convert.ToInt32(o[0]);
+            return r;
+        }
     }
 
     public partial class IR_TelephelyekLekTableAdapter : TableAdapterBase

@@ -33,7 +33,7 @@ namespace WorktimeDAL
                 Col("Fenykep", typeof(byte[]));
                 Col("ID_MozgasKod", typeof(long));
                 Col("MeFenykep", typeof(string));
-                Col("SzemelyABFenykep", typeof(string));
+                Col("SzemelyABFenykep", typeof(byte[]));
                 Col("Vendeg", typeof(bool));
                 Col("Kartyaszam", typeof(string));
                 Col("Nev", typeof(string));
@@ -66,7 +66,7 @@ namespace WorktimeDAL
             public long ID_MozgasKod { get { return Get<long>("ID_MozgasKod"); } set { Set("ID_MozgasKod", value); } }
             public string MeFenykep { get { return Get<string>("MeFenykep"); } set { Set("MeFenykep", value); } }
             public bool IsMeFenykepNull() { return IsNull("MeFenykep"); }
-            public string SzemelyABFenykep { get { return Get<string>("SzemelyABFenykep"); } set { Set("SzemelyABFenykep", value); } }
+            public byte[] SzemelyABFenykep { get { return Get<byte[]>("SzemelyABFenykep"); } set { Set("SzemelyABFenykep", value); } }
             public bool IsSzemelyABFenykepNull() { return IsNull("SzemelyABFenykep"); }
             public void SetSzemelyABFenykepNull() { this["SzemelyABFenykep"] = DBNull.Value; }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }

@@ -322,6 +322,8 @@ namespace WorktimeDAL.dsMozgasesemenySimTableAdapters
 
     public partial class MSIM_QueriesTableAdapter : TableAdapterBase
     {
+        /// <summary>0 when the card's holder has a live right with an element on the reader (controller and reader number), else 1.</summary>
+        public virtual int? jogosult_online_jelado(long? kartyaszam, long? id_hardvereszkoz, int? olvasosorszam) { return Scalar<int>(@"SELECT CASE WHEN EXISTS (SELECT 1 FROM Jeladok j JOIN Joghozzarendel jh ON jh.id_szemely = j.id_szemely AND ISNULL(jh.Torolve, 0) = 0 JOIN Belepjogok b ON b.ID = jh.id_belepjog AND ISNULL(b.torolve, 0) = 0 JOIN JogElemek je ON je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0 JOIN Olvasok o ON o.ID = je.ID_Olvaso WHERE j.Kartyaszam = @kartyaszam AND o.ID_Hardvereszkoz = @id_hardvereszkoz AND o.OlvasoSorSzam = @olvasosorszam) THEN 0 ELSE 1 END", "kartyaszam", kartyaszam, "id_hardvereszkoz", id_hardvereszkoz, "olvasosorszam", olvasosorszam); }
     }
 
 }

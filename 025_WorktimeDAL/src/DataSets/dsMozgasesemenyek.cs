@@ -108,7 +108,7 @@ namespace WorktimeDAL
                 Col("ID_Szemely", typeof(long));
                 Col("jarmuID", typeof(long));
                 Col("jegyszam", typeof(string));
-                Col("jkartyaszam", typeof(string));
+                Col("jkartyaszam", typeof(long));
                 Col("kartyaszam", typeof(long));
                 Col("olvasoid", typeof(long));
                 Col("vendeg", typeof(bool));
@@ -140,7 +140,7 @@ namespace WorktimeDAL
             public bool IsjarmuIDNull() { return IsNull("jarmuID"); }
             public string jegyszam { get { return Get<string>("jegyszam"); } set { Set("jegyszam", value); } }
             public bool IsjegyszamNull() { return IsNull("jegyszam"); }
-            public string jkartyaszam { get { return Get<string>("jkartyaszam"); } set { Set("jkartyaszam", value); } }
+            public long jkartyaszam { get { return Get<long>("jkartyaszam"); } set { Set("jkartyaszam", value); } }
             public bool IsjkartyaszamNull() { return IsNull("jkartyaszam"); }
             public long kartyaszam { get { return Get<long>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
@@ -245,7 +245,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
 
     public partial class M_QueriesTableAdapter : TableAdapterBase
     {
-        public virtual int Athaladt(long ID) { return Exec(@"UPDATE MozgasEsemenyek SET athaladt = 1 WHERE ID = @ID", "ID", ID); }
+        public virtual bool? Athaladt(long ID) { return Scalar<bool>(@"SELECT CAST(ISNULL(athaladt, 0) AS bit) FROM MozgasEsemenyek WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class M_SzemelyekTableAdapter : TableAdapterBase

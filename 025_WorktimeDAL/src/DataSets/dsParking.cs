@@ -761,6 +761,14 @@ namespace WorktimeDAL
 
 namespace WorktimeDAL.dsParkingTableAdapters
 {
+    public partial class P_BelepJogokLekTableAdapter : TableAdapterBase
+    {
+        protected override string DataTableName { get { return "P_BelepJogokLek"; } }
+        private const string SelectSql = @"SELECT ID, JogNev, CAST(ISNULL(torolve, 0) AS bit) AS torolve FROM Belepjogok WHERE ISNULL(torolve, 0) = 0 ORDER BY JogNev";
+
+        public virtual int Fill(dsParking.P_BelepJogokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+    }
+
     public partial class dijszabasTableAdapter : TableAdapterBase
     {
         protected override string DbTable { get { return "Dijszabas"; } }

@@ -15,6 +15,9 @@ namespace WorktimeDAL
             Tables.Add(new RendezvenyekDataTable());
             Tables.Add(new rendezvenyTemakDataTable());
             Tables.Add(new szabadolvasokDataTable());
+            Tables.Add(new editRendezvenyDataTable());
+            Tables.Add(new editMeghivottakDataTable());
+            Tables.Add(new editRendezvenyOlvasokDataTable());
         }
 
         public editrendezvenyTemakDataTable editrendezvenyTemak { get { return (editrendezvenyTemakDataTable)Tables["editrendezvenyTemak"]; } }
@@ -26,6 +29,144 @@ namespace WorktimeDAL
         public rendezvenyTemakDataTable rendezvenyTemak { get { return (rendezvenyTemakDataTable)Tables["rendezvenyTemak"]; } }
 
         public szabadolvasokDataTable szabadolvasok { get { return (szabadolvasokDataTable)Tables["szabadolvasok"]; } }
+
+        public editRendezvenyDataTable editRendezveny { get { return (editRendezvenyDataTable)Tables["editRendezveny"]; } }
+
+        public editMeghivottakDataTable editMeghivottak { get { return (editMeghivottakDataTable)Tables["editMeghivottak"]; } }
+
+        public editRendezvenyOlvasokDataTable editRendezvenyOlvasok { get { return (editRendezvenyOlvasokDataTable)Tables["editRendezvenyOlvasok"]; } }
+
+        public partial class editRendezvenyDataTable : TypedTable<editRendezvenyRow>
+        {
+            public editRendezvenyDataTable() : base("editRendezveny") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("ID_Tema", typeof(long));
+                Col("Kezdodik", typeof(DateTime));
+                Col("Vegzodik", typeof(DateTime));
+                Col("Terem", typeof(string));
+                Col("Cim", typeof(string));
+                Col("Varos", typeof(string));
+                Col("Meghivottlistas", typeof(bool));
+                Col("letrehozva", typeof(DateTime));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn ID_TemaColumn { get { return Columns["ID_Tema"]; } }
+            public DataColumn KezdodikColumn { get { return Columns["Kezdodik"]; } }
+            public DataColumn VegzodikColumn { get { return Columns["Vegzodik"]; } }
+            public DataColumn TeremColumn { get { return Columns["Terem"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
+            public DataColumn VarosColumn { get { return Columns["Varos"]; } }
+            public DataColumn MeghivottlistasColumn { get { return Columns["Meghivottlistas"]; } }
+            public DataColumn letrehozvaColumn { get { return Columns["letrehozva"]; } }
+            public editRendezvenyRow NeweditRendezvenyRow() { return (editRendezvenyRow)NewRow(); }
+            public void AddeditRendezvenyRow(editRendezvenyRow row) { Rows.Add(row); }
+            public editRendezvenyRow FindByID(long ID) { return (editRendezvenyRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editRendezvenyRow(builder); }
+        }
+
+        public partial class editRendezvenyRow : TypedRow
+        {
+            internal editRendezvenyRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public long ID_Tema { get { return Get<long>("ID_Tema"); } set { Set("ID_Tema", value); } }
+            public bool IsID_TemaNull() { return IsNull("ID_Tema"); }
+            public DateTime Kezdodik { get { return Get<DateTime>("Kezdodik"); } set { Set("Kezdodik", value); } }
+            public bool IsKezdodikNull() { return IsNull("Kezdodik"); }
+            public DateTime Vegzodik { get { return Get<DateTime>("Vegzodik"); } set { Set("Vegzodik", value); } }
+            public bool IsVegzodikNull() { return IsNull("Vegzodik"); }
+            public string Terem { get { return Get<string>("Terem"); } set { Set("Terem", value); } }
+            public bool IsTeremNull() { return IsNull("Terem"); }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public string Varos { get { return Get<string>("Varos"); } set { Set("Varos", value); } }
+            public bool IsVarosNull() { return IsNull("Varos"); }
+            public bool Meghivottlistas { get { return Get<bool>("Meghivottlistas"); } set { Set("Meghivottlistas", value); } }
+            public bool IsMeghivottlistasNull() { return IsNull("Meghivottlistas"); }
+            public DateTime letrehozva { get { return Get<DateTime>("letrehozva"); } set { Set("letrehozva", value); } }
+            public bool IsletrehozvaNull() { return IsNull("letrehozva"); }
+        }
+
+        public partial class editMeghivottakDataTable : TypedTable<editMeghivottakRow>
+        {
+            public editMeghivottakDataTable() : base("editMeghivottak") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Rendezveny", typeof(long));
+                Col("ID_Szemely", typeof(long));
+                Col("nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_RendezvenyColumn { get { return Columns["ID_Rendezveny"]; } }
+            public DataColumn ID_SzemelyColumn { get { return Columns["ID_Szemely"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public editMeghivottakRow NeweditMeghivottakRow() { return (editMeghivottakRow)NewRow(); }
+            public void AddeditMeghivottakRow(editMeghivottakRow row) { Rows.Add(row); }
+            public editMeghivottakRow FindByID(long ID) { return (editMeghivottakRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editMeghivottakRow(builder); }
+        }
+
+        public partial class editMeghivottakRow : TypedRow
+        {
+            internal editMeghivottakRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long ID_Rendezveny { get { return Get<long>("ID_Rendezveny"); } set { Set("ID_Rendezveny", value); } }
+            public bool IsID_RendezvenyNull() { return IsNull("ID_Rendezveny"); }
+            public long ID_Szemely { get { return Get<long>("ID_Szemely"); } set { Set("ID_Szemely", value); } }
+            public bool IsID_SzemelyNull() { return IsNull("ID_Szemely"); }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+        }
+
+        public partial class editRendezvenyOlvasokDataTable : TypedTable<editRendezvenyOlvasokRow>
+        {
+            public editRendezvenyOlvasokDataTable() : base("editRendezvenyOlvasok") { }
+
+            protected override void InitColumns()
+            {
+                Identity("ID", typeof(long));
+                Col("ID_Rendezveny", typeof(long));
+                Col("ID_Olvaso", typeof(long));
+                Col("Nev", typeof(string));
+                Key("ID");
+            }
+
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn ID_RendezvenyColumn { get { return Columns["ID_Rendezveny"]; } }
+            public DataColumn ID_OlvasoColumn { get { return Columns["ID_Olvaso"]; } }
+            public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public editRendezvenyOlvasokRow NeweditRendezvenyOlvasokRow() { return (editRendezvenyOlvasokRow)NewRow(); }
+            public void AddeditRendezvenyOlvasokRow(editRendezvenyOlvasokRow row) { Rows.Add(row); }
+            public editRendezvenyOlvasokRow FindByID(long ID) { return (editRendezvenyOlvasokRow)Rows.Find(new object[] { ID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new editRendezvenyOlvasokRow(builder); }
+        }
+
+        public partial class editRendezvenyOlvasokRow : TypedRow
+        {
+            internal editRendezvenyOlvasokRow(DataRowBuilder rb) : base(rb) { }
+
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long ID_Rendezveny { get { return Get<long>("ID_Rendezveny"); } set { Set("ID_Rendezveny", value); } }
+            public bool IsID_RendezvenyNull() { return IsNull("ID_Rendezveny"); }
+            public long ID_Olvaso { get { return Get<long>("ID_Olvaso"); } set { Set("ID_Olvaso", value); } }
+            public bool IsID_OlvasoNull() { return IsNull("ID_Olvaso"); }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+        }
 
         public partial class editrendezvenyTemakDataTable : TypedTable<editrendezvenyTemakRow>
         {
@@ -100,12 +241,12 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("Nev", typeof(string));
                 Col("Cim", typeof(string));
-                Col("Kezdodik", typeof(string));
-                Col("Meghivottlistas", typeof(string));
+                Col("Kezdodik", typeof(DateTime));
+                Col("Meghivottlistas", typeof(bool));
                 Col("Tema", typeof(string));
                 Col("Terem", typeof(string));
                 Col("Varos", typeof(string));
-                Col("Vegzodik", typeof(string));
+                Col("Vegzodik", typeof(DateTime));
                 Col("letrehozva", typeof(DateTime));
                 Key("ID");
             }
@@ -128,12 +269,12 @@ namespace WorktimeDAL
             public bool IsNevNull() { return IsNull("Nev"); }
             public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
             public bool IsCimNull() { return IsNull("Cim"); }
-            public string Kezdodik { get { return Get<string>("Kezdodik"); } set { Set("Kezdodik", value); } }
-            public string Meghivottlistas { get { return Get<string>("Meghivottlistas"); } set { Set("Meghivottlistas", value); } }
+            public DateTime Kezdodik { get { return Get<DateTime>("Kezdodik"); } set { Set("Kezdodik", value); } }
+            public bool Meghivottlistas { get { return Get<bool>("Meghivottlistas"); } set { Set("Meghivottlistas", value); } }
             public string Tema { get { return Get<string>("Tema"); } set { Set("Tema", value); } }
             public string Terem { get { return Get<string>("Terem"); } set { Set("Terem", value); } }
             public string Varos { get { return Get<string>("Varos"); } set { Set("Varos", value); } }
-            public string Vegzodik { get { return Get<string>("Vegzodik"); } set { Set("Vegzodik", value); } }
+            public DateTime Vegzodik { get { return Get<DateTime>("Vegzodik"); } set { Set("Vegzodik", value); } }
             public DateTime letrehozva { get { return Get<DateTime>("letrehozva"); } set { Set("letrehozva", value); } }
         }
 
@@ -225,7 +366,7 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
     public partial class RendezvenyekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Rendezvenyek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Cim, Kezdodik, Meghivottlistas, Tema, Terem, Varos, Vegzodik, letrehozva FROM Rendezvenyek";
+        private const string SelectSql = @"SELECT r.ID, r.Nev, r.Cim, r.Kezdodik, r.Meghivottlistas, t.nev AS Tema, r.Terem, r.Varos, r.Vegzodik, r.letrehozva FROM Rendezvenyek r LEFT JOIN RendezvenyTemak t ON t.id = r.ID_Tema";
 
         public virtual int Fill(dsRendezvenyek.RendezvenyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -244,6 +385,45 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
         private const string SelectSql = @"SELECT ID, Nev FROM Szabadolvasok";
 
         public virtual int Fill(dsRendezvenyek.szabadolvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+    }
+
+    public partial class editRendezvenyTableAdapter
+    {
+        protected override string DbTable { get { return "Rendezvenyek"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "Nev", "ID_Tema", "Kezdodik", "Vegzodik", "Terem", "Cim", "Varos", "Meghivottlistas", "letrehozva" }; } }
+        protected override string DataTableName { get { return "editRendezveny"; } }
+        private const string SelectSql = @"SELECT ID, Nev, ID_Tema, Kezdodik, Vegzodik, Terem, Cim, Varos, Meghivottlistas, letrehozva FROM Rendezvenyek";
+
+        public virtual int Fill(dsRendezvenyek.editRendezvenyDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Update(dsRendezvenyek.editRendezvenyDataTable dataTable) { return UpdateTable(dataTable); }
+    }
+
+    public partial class editMeghivottakTableAdapter
+    {
+        protected override string DbTable { get { return "RendezvenyMeghivottak"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Rendezveny", "ID_Szemely" }; } }
+        protected override string DataTableName { get { return "editMeghivottak"; } }
+        private const string SelectSql = @"SELECT m.ID, m.ID_Rendezveny, m.ID_Szemely, sz.Nev AS nev FROM RendezvenyMeghivottak m LEFT JOIN Szemelyek sz ON sz.ID = m.ID_Szemely";
+
+        public virtual int Fill(dsRendezvenyek.editMeghivottakDataTable dataTable, long ID_Rendezveny) { return FillTable(dataTable, SelectSql + @" WHERE m.ID_Rendezveny = @ID_Rendezveny", "ID_Rendezveny", ID_Rendezveny); }
+        public virtual int Update(dsRendezvenyek.editMeghivottakDataTable dataTable) { return UpdateTable(dataTable); }
+    }
+
+    public partial class editRendezvenyOlvasokTableAdapter
+    {
+        protected override string DbTable { get { return "RendezvenyOlvasok"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "ID_Rendezveny", "ID_Olvaso" }; } }
+        protected override string DataTableName { get { return "editRendezvenyOlvasok"; } }
+        private const string SelectSql = @"SELECT ro.ID, ro.ID_Rendezveny, ro.ID_Olvaso, o.Nev FROM RendezvenyOlvasok ro LEFT JOIN Olvasok o ON o.ID = ro.ID_Olvaso";
+
+        public virtual int Fill(dsRendezvenyek.editRendezvenyOlvasokDataTable dataTable, long ID_Rendezveny) { return FillTable(dataTable, SelectSql + @" WHERE ro.ID_Rendezveny = @ID_Rendezveny", "ID_Rendezveny", ID_Rendezveny); }
+        public virtual int Update(dsRendezvenyek.editRendezvenyOlvasokDataTable dataTable) { return UpdateTable(dataTable); }
     }
 
 }

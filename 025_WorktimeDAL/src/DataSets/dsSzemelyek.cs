@@ -653,6 +653,23 @@ namespace WorktimeDAL
                 Col("KilepDatum", typeof(DateTime));
                 Col("Nev", typeof(string));
                 Col("Torzsszam", typeof(string));
+                Col("MunkatarsiSzam", typeof(string));
+                Col("Munkakor", typeof(string));
+                Col("OsztalyokNev", typeof(string));
+                Col("TelephelyekNev", typeof(string));
+                Col("CegNev", typeof(string));
+                Col("munkarend", typeof(string));
+                Col("Tel1", typeof(string));
+                Col("Tel2", typeof(string));
+                Col("Tel3", typeof(string));
+                Col("Tel1MintJelado", typeof(bool));
+                Col("Tel2MintJelado", typeof(bool));
+                Col("Tel3MintJelado", typeof(bool));
+                Col("belepeskreditek", typeof(int));
+                Col("Pinkod", typeof(int));
+                Col("SzemelyTipus", typeof(string));
+                Col("Kep", typeof(byte[]));
+                Col("ujjmintak", typeof(int));
                 Key("ID");
             }
 
@@ -1315,13 +1332,38 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_SzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_SzemelyekLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Osztaly, ideiglenes, Kartyaszam, KilepDatum, Nev, Torzsszam FROM Szemelyek";
+        /// <summary>
+        /// Persons (not deleted, not guests) with their current card: the latest card issued and not
+        /// revoked (all of them, one row each, in the repeated-row fills), whether it is temporary,
+        /// and the photo when Fenykep is set.
+        /// </summary>
+        private const string SelectSql = @"SELECT sz.ID, sz.ID_Osztaly, j.Kartyaszam, CAST(ISNULL(n.Ideiglenes, 0) AS bit) AS ideiglenes, sz.KilepDatum, sz.Nev, sz.Torzsszam,
+ sz.MunkatarsiSzam, sz.Munkakor, o.Nev AS OsztalyokNev, t.Nev AS TelephelyekNev, c.Nev AS CegNev, m.Nev AS munkarend, sz.Tel1, sz.Tel2, sz.Tel3,
+ sz.Tel1MintJelado, sz.Tel2MintJelado, sz.Tel3MintJelado, sz.belepeskreditek, sz.PinKod AS Pinkod,
+ CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus,
+ CASE WHEN @Fenykep = 1 THEN (SELECT TOP 1 f.Kep FROM SzemelyFotok f WHERE f.ID_Szemely = sz.ID) END AS Kep,
+ (SELECT COUNT(*) FROM Ujjmintak u WHERE u.ID_Szemely = sz.ID) AS ujjmintak
+FROM Szemelyek sz
+LEFT JOIN JeladoNaplo n ON n.ID_Szemely = sz.ID AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE())
+ AND (@Sorismetlos = 1 OR n.ID = (SELECT TOP 1 n2.ID FROM JeladoNaplo n2 WHERE n2.ID_Szemely = sz.ID AND (n2.Visszavonva IS NULL OR n2.Visszavonva > GETDATE()) ORDER BY n2.Kiadva DESC))
+LEFT JOIN Jeladok j ON j.ID = n.ID_Jelado
+LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly
+LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely
+LEFT JOIN Cegek c ON c.ID = sz.ID_Ceg
+LEFT JOIN Munkarendek m ON m.ID = sz.ID_Munkarend
+WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
 
-        public virtual int Fill(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long? ID_Osztaly, object p4, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Osztaly = @ID_Osztaly", "Fenykep", Fenykep, "cul", cul, "ID_Osztaly", ID_Osztaly, "p4", p4, "FelhasznaloID", FelhasznaloID); }
-        public virtual int FillByID(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "Fenykep", Fenykep, "cul", cul, "ID", ID); }
-        public virtual int FillIdeiglenes(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long? ID_Osztaly, object p4, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Osztaly = @ID_Osztaly", "Fenykep", Fenykep, "cul", cul, "ID_Osztaly", ID_Osztaly, "p4", p4, "FelhasznaloID", FelhasznaloID); }
-        public virtual int FillSorismetlos(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, bool p3, long? ID_Osztaly, object p5, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Osztaly = @ID_Osztaly", "Fenykep", Fenykep, "cul", cul, "p3", p3, "ID_Osztaly", ID_Osztaly, "p5", p5, "FelhasznaloID", FelhasznaloID); }
-        public virtual int FillSorismetlosByID(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, bool p3, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "Fenykep", Fenykep, "cul", cul, "p3", p3, "ID", ID); }
+        /// <summary>The department (and its direct sub-departments) when given; only the user's departments when the user is filtered by department.</summary>
+        private const string OsztalySzures = @" AND (@ID_Osztaly IS NULL OR sz.ID_Osztaly = @ID_Osztaly OR sz.ID_Osztaly IN (SELECT ID FROM Osztalyok WHERE SzuloID = @ID_Osztaly))
+ AND (NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
+ OR sz.ID_Osztaly IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID))";
+
+        public virtual int Fill(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long? ID_Osztaly, object p4, long FelhasznaloID) { return FillTable(dataTable, SelectSql + OsztalySzures + @" ORDER BY sz.Nev", "Fenykep", Fenykep, "Sorismetlos", false, "ID_Osztaly", ID_Osztaly, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillByID(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long ID) { return FillTable(dataTable, SelectSql + @" AND sz.ID = @ID", "Fenykep", Fenykep, "Sorismetlos", false, "ID", ID); }
+        /// <summary>The list of the temporary-card mode: the same persons, each with whether the card is temporary.</summary>
+        public virtual int FillIdeiglenes(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long? ID_Osztaly, object p4, long FelhasznaloID) { return FillTable(dataTable, SelectSql + OsztalySzures + @" ORDER BY sz.Nev", "Fenykep", Fenykep, "Sorismetlos", false, "ID_Osztaly", ID_Osztaly, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillSorismetlos(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, bool p3, long? ID_Osztaly, object p5, long FelhasznaloID) { return FillTable(dataTable, SelectSql + OsztalySzures + @" ORDER BY sz.Nev", "Fenykep", Fenykep, "Sorismetlos", true, "ID_Osztaly", ID_Osztaly, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillSorismetlosByID(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, bool p3, long ID) { return FillTable(dataTable, SelectSql + @" AND sz.ID = @ID", "Fenykep", Fenykep, "Sorismetlos", true, "ID", ID); }
     }
 
     public partial class SZ_SzemelyekTableAdapter : TableAdapterBase

@@ -693,6 +693,11 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
 {
     public partial class SPs : TableAdapterBase
     {
+        /// <summary>Approves (carries out) or rejects a draft (procedure TervezetFeldolgoz).</summary>
+        public virtual int TervezetFeldolgoz(long id_tervezet, bool jovahagy, long? id_felhasznalo)
+        {
+            return Proc("TervezetFeldolgoz", "id_tervezet", id_tervezet, "jovahagy", jovahagy, "id_felhasznalo", id_felhasznalo);
+        }
     }
 
     public partial class TER_BelepJogokLekTableAdapter : TableAdapterBase

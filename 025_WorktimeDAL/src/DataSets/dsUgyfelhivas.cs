@@ -536,6 +536,39 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
 
     public partial class U_TarolEljarasok : TableAdapterBase
     {
+        /// <summary>Issues the next queue ticket for a booking (procedure ujsorszam); gives back its number and ID.</summary>
+        public virtual int ujsorszam(ref string sorszam, ref long? id_sorszam, long? id_jarmu, long? id_elojegyzes, string megjegyzes, int? peldany)
+        {
+            object[] o = new object[2];
+            int r = Proc("ujsorszam", new[] { "sorszam", "id_sorszam" }, o, "sorszam", sorszam ?? new string(' ', 20), "id_sorszam", (object)id_sorszam ?? default(long), "id_jarmu", id_jarmu, "id_elojegyzes", id_elojegyzes, "megjegyzes", megjegyzes, "peldany", peldany);
+            sorszam = o[0] == null ? null : o[0].ToString().Trim();
+            id_sorszam = (long?)o[1];
+            return r;
+        }
+
+        /// <summary>Records a call event of type id_tipus on a ticket at a desk (procedure ujugyfelhivas).</summary>
+        public virtual int ujugyfelhivas(long? id_munkaallomas, long? id_tipus, ref long? id_sorszam, string megjegyzes, long? id_felhasznalo, ref long? id_ugyfelhivas)
+        {
+            object[] o = new object[2];
+            int r = Proc("ujugyfelhivas", new[] { "id_sorszam", "id_ugyfelhivas" }, o, "id_munkaallomas", id_munkaallomas, "id_tipus", id_tipus, "id_sorszam", (object)id_sorszam ?? default(long), "megjegyzes", megjegyzes, "id_felhasznalo", id_felhasznalo, "id_ugyfelhivas", (object)id_ugyfelhivas ?? default(long));
+            id_sorszam = (long?)o[0];
+            id_ugyfelhivas = (long?)o[1];
+            return r;
+        }
+
+        /// <summary>Sends a served ticket back to the waiting queue (procedure visszaVarakozasba).</summary>
+        public virtual int visszaVarakozasba(long? id_sorszam)
+        {
+            return Proc("visszaVarakozasba", "id_sorszam", id_sorszam);
+        }
+
+        /// <summary>Deletes the archived bookings (planned before ig) with their tickets and calls; returns the bookings deleted.</summary>
+        public virtual int archivaltAdatokTorlese(DateTime ig)
+        {
+            Exec(@"DELETE FROM Ugyfelhivas WHERE id_sorszam IN (SELECT sorszamid FROM Elojegyzesek WHERE TervezettErkezes < @ig)", "ig", ig);
+            Exec(@"DELETE FROM Sorszamok WHERE ID IN (SELECT sorszamid FROM Elojegyzesek WHERE TervezettErkezes < @ig)", "ig", ig);
+            return Exec(@"DELETE FROM Elojegyzesek WHERE TervezettErkezes < @ig", "ig", ig);
+        }
     }
 
     public partial class UgyfelhivasTableAdapter : TableAdapterBase

@@ -515,7 +515,7 @@ namespace WorktimeDAL
         public string Rendszam { get; set; }
         public DateTime? ErkezesDatum { get; set; }
         public string ErtesitesLista { get; set; }
-        public long? ID_Nyelv { get; set; }
+        public short ID_Nyelv { get; set; }
         public string Megjegyzes { get; set; }
     }
 
@@ -526,7 +526,7 @@ namespace WorktimeDAL
         public long? ID_Hely { get; set; }
         public long? ID_Felhasznalo { get; set; }
         public int Allapot { get; set; }
-        public DateTime? BejegyzesDatum { get; set; }
+        public DateTime BejegyzesDatum { get; set; }
         public string Megjegyzes { get; set; }
     }
 

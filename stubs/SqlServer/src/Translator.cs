@@ -1161,6 +1161,8 @@ namespace SqlServerStub
                 case "col_length": return new Val("tsql_col_length(" + Args() + ")", SqlType.SmallInt);
                 case "db_name": return new Val(Lit(S.DatabaseName), SqlType.SysName);
                 case "db_id": return new Val("5", SqlType.SmallInt);
+                // Every login of the stand-in owns the database.
+                case "is_member": case "is_rolemember": case "is_srvrolemember": return new Val("1", SqlType.Int);
                 case "suser_sname": case "suser_name": case "user_name": case "system_user": case "current_user": case "session_user": case "original_login":
                     return new Val(Lit(S.User), SqlType.SysName);
                 case "host_name": return new Val(Lit(S.Host ?? ""), SqlType.SysName);

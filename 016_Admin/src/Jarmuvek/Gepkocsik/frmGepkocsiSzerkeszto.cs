@@ -227,7 +227,7 @@ namespace Admin.Jarmuvek.Gepkocsik
 
         private void SbJogCsoportHozzaad_Click(object sender, EventArgs e)
         {
-            var JcstAblak = new frmJogCsoportTallozo
+            var JcstAblak = new Admin.kulcsok.frmJogcsoportTallozo
             {
                 MdiParent = MdiParent,
                 Text = Text + "/Jog hozzáadás"

@@ -142,7 +142,7 @@ namespace Admin.kartyanyomtatas.szemelymezok
             this.rilueFelhasznaloSablon.BeginInit();
             this.rilueRendszerSablon.BeginInit();
             this.ribbon.BeginInit();
-            this.bsMezok.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsMezok)).BeginInit();
             this.dsKartyaNyomtatas1.BeginInit();
             base.SuspendLayout();
             this.dbcId.FieldName = "ID";
@@ -261,7 +261,7 @@ namespace Admin.kartyanyomtatas.szemelymezok
             this.rilueFelhasznaloSablon.EndInit();
             this.rilueRendszerSablon.EndInit();
             this.ribbon.EndInit();
-            this.bsMezok.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsMezok)).EndInit();
             this.dsKartyaNyomtatas1.EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();

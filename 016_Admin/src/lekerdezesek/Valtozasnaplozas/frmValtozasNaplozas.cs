@@ -1,11 +1,9 @@
 using ObviVia.OsFormok;
-using SeltaFen.Resource.WorktimeForms;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using pelravex;
 using LandeLia;
-using QuataVia.Resource.jogok;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,4 +1,3 @@
-using ObviVia.OsUres;
 
 namespace Admin.lekerdezesek.dolgozok
 {

@@ -1,7 +1,6 @@
 using ObviVia.Properties;
 using SolraLor;
 using System.Windows.Forms;
-using WorktimeDAL.WorkTimeDomainAdap;
 
 
 namespace Admin.lekerdezesek.dolgozok

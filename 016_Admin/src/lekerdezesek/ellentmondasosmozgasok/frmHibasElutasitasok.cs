@@ -8,10 +8,8 @@ using System.Drawing;
 using WorktimeDAL.dsEvtaRiaTableAdapters;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
-using LandeLiaDesktop;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
-using LandeLiaDesktop.SzotarElemek;
 using DevExpress.XtraGrid.Views.Layout;
 
 namespace Admin.lekerdezesek.ellentmondasosmozgasok

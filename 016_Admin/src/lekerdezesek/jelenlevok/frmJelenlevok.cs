@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using WorktimeDAL.dsHiTableAdapters;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using SolraLor;
@@ -20,7 +19,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using Admin.lekerdezesek.jelenlevok.nyomtatas;
 using LandeLia;
-using Admin.lekerdezesek.jelenlevok.nyomtatas.HalozatitervKepek;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace Admin.lekerdezesek.jelenlevok
@@ -361,6 +359,15 @@ namespace Admin.lekerdezesek.jelenlevok
                 SetFocusOnKereso();
                 firstLoad = false;
             }
+        }
+
+        /// <summary>
+        /// Puts the cursor into the ribbon's quick-search box (the editor of beiGyorsKeres).
+        /// </summary>
+        private void SetFocusOnKereso()
+        {
+            if (repoGyorsKeres.OwnerEdit != null)
+                repoGyorsKeres.OwnerEdit.Focus();
         }
 
         private string GetFilterStr(DevExpress.XtraEditors.CheckedComboBoxEdit ccbe, Func<long, string> nameSelect, string fieldName)

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using WorktimeDAL.dsEvtaRiaTableAdapters;
 using ObviVia.OsFormok;
-using LandeLiaDesktop;
 using DevExpress.XtraBars;
 
 namespace Admin.lekerdezesek.jogesemenyek

@@ -1,11 +1,9 @@
 using DevExpress.XtraGrid.Views.Grid;
 using ObviVia.OsFormok;
-using WorktimeDAL.Funkciok;
 using System;
 using WorktimeDAL;
 using WorktimeDAL.dsMotozasTableAdapters;
 using DevExpress.XtraEditors.Controls;
-using LandeLia.Exceptions;
 using System.Data;
 using System.Windows.Forms;
 

@@ -203,7 +203,7 @@ namespace Admin.tervezetek.jogosultsag
         private void BbiUj_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            OsForm frmu = new frmBelepjogTervezetTombositettSzerkeszto
+            frmOs frmu = new frmBelepjogTervezetTombositettSzerkeszto
             {
                 Record = dsTervezetek1.TER_BelepjogTervezetekLek.NewTER_BelepjogTervezetekLekRow(),
                 ReloadRecordCallback = DoReloadRecord,

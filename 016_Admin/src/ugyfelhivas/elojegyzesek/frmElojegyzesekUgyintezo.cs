@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using WorktimeDAL;
+using dsUgyfelhivasTableAdapters = WorktimeDAL.dsUgyfelhivasTableAdapters;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;

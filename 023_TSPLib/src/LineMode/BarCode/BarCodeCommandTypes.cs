@@ -16,6 +16,9 @@ namespace TSPLib.LineMode.BarCode
         public const int Code93 = 7;
         public const int NW_7 = 8;
 
+        /// <summary>UCC/EAN-128 (GS1-128): printed with the Code128 symbology, the data carries the application identifiers.</summary>
+        public static readonly BarCodeCommandTypes EAN128 = new BarCodeCommandTypes(Code128);
+
         public BarCodeCommandTypes(int value)
         {
             this.Value = value;

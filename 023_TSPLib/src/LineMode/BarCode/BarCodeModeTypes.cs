@@ -15,6 +15,9 @@ namespace TSPLib.LineMode.BarCode
         public const int _8 = 8;
         public const int _9 = 9;
 
+        /// <summary>The basic width mode for Code128/EAN128 (mode 2: minimum module of three dots).</summary>
+        public static readonly BarCodeModeTypes B = new BarCodeModeTypes(_2);
+
         public BarCodeModeTypes(int value)
         {
             this.Value = value;

@@ -11,6 +11,9 @@ namespace TSPLib.LineMode.BarCode
         public const int NoUBCNoLF = 3;
         public const int UBCNoLF = 4;
 
+        /// <summary>Characters under the bar, then a line Feed (UBCLF).</summary>
+        public static readonly BarCodeUnderBarCharLineFeedTypes F = new BarCodeUnderBarCharLineFeedTypes(UBCLF);
+
         public BarCodeUnderBarCharLineFeedTypes(int value)
         {
             this.Value = value;

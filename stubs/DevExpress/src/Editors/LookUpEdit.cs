@@ -28,9 +28,15 @@ namespace DevExpress.XtraEditors.Controls
         }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment,
             DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment, sortOrder)
+        {
+            AllowSort = allowSort;
+        }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment,
+            DevExpress.Data.ColumnSortOrder sortOrder)
             : this(fieldName, caption, width, formatType, formatString, visible, alignment)
         {
-            SortOrder = sortOrder; AllowSort = allowSort;
+            SortOrder = sortOrder;
         }
 
         public string FieldName { get; set; }
@@ -55,6 +61,7 @@ namespace DevExpress.XtraEditors.Controls
         public new void Add(object item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public void AddRange(object[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
         public new void AddRange(IEnumerable<object> items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
+        public void AddRange(int[] items) { foreach (int item in items) base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 

@@ -181,7 +181,7 @@ namespace DevExpress.XtraEditors
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; Rebind(); } }
         public bool IncrementalSearch { get; set; }
         public bool MultiColumn { get { return list.MultiColumn; } set { list.MultiColumn = value; } }
-        public bool SortOrder { get; set; }
+        public SortOrder SortOrder { get { return list.Sorted ? SortOrder.Ascending : SortOrder.None; } set { list.Sorted = value != SortOrder.None; } }
         public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
         public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
         public object SelectedValue

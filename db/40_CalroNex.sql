@@ -1,0 +1,176 @@
+-- 021_CalroNex (working-time module): the columns and tables its DataSets (dsMunkaido, dsBalansz,
+-- dsMunkaidoLekerdezesek) read and write beyond 10_schema.sql, the elements of the attendance sheet,
+-- and the working-time calendar function. Guarded so that it can run over a schema that already
+-- has some of them.
+
+-- Shift time-zone columns under the names the DataSets use (025's EF maps its properties to them).
+IF COL_LENGTH('Muszakok', 'ID_IdozonaElmeletiIdo') IS NOT NULL EXEC sp_rename 'Muszakok.ID_IdozonaElmeletiIdo', 'ID_Idozona_ElmeletiIdok', 'COLUMN'
+GO
+IF COL_LENGTH('Muszakok', 'ID_IdozonaTorzsIdo') IS NOT NULL EXEC sp_rename 'Muszakok.ID_IdozonaTorzsIdo', 'ID_Idozona_TorzsIdok', 'COLUMN'
+GO
+IF COL_LENGTH('Muszakok', 'ID_IdozonaPeremIdo') IS NOT NULL EXEC sp_rename 'Muszakok.ID_IdozonaPeremIdo', 'ID_Idozona_PeremIdok', 'COLUMN'
+GO
+
+-- Work schedules: carried-over hours are whole hours.
+ALTER TABLE Munkarendek ALTER COLUMN AtvihetoOraMinusz int NULL
+GO
+ALTER TABLE Munkarendek ALTER COLUMN AtvihetoOraPlusz int NULL
+GO
+IF COL_LENGTH('Munkarendek', 'Tipus') IS NULL ALTER TABLE Munkarendek ADD Tipus int NULL
+GO
+IF COL_LENGTH('Munkarendek', 'Kezdet') IS NULL ALTER TABLE Munkarendek ADD Kezdet datetime NULL
+GO
+IF COL_LENGTH('Munkarendek', 'TuloraHozzaadMuszakbanEltoltotthoz') IS NULL ALTER TABLE Munkarendek ADD TuloraHozzaadMuszakbanEltoltotthoz bit NULL
+GO
+IF COL_LENGTH('Munkarendek', 'AllandoEjszakas') IS NULL ALTER TABLE Munkarendek ADD AllandoEjszakas bit NULL
+GO
+IF COL_LENGTH('Munkarendek', 'MuszakPeriodus') IS NULL ALTER TABLE Munkarendek ADD MuszakPeriodus tinyint NULL
+GO
+IF COL_LENGTH('Munkarendek', 'LehetEjszakas') IS NULL ALTER TABLE Munkarendek ADD LehetEjszakas bit NULL
+GO
+IF COL_LENGTH('Munkarendek', 'MinTavolletPerc') IS NULL ALTER TABLE Munkarendek ADD MinTavolletPerc int NULL
+GO
+IF COL_LENGTH('Munkarendek', 'MuszakpotlekbanToltottIdoSzamitasa') IS NULL ALTER TABLE Munkarendek ADD MuszakpotlekbanToltottIdoSzamitasa bit NULL
+GO
+IF COL_LENGTH('Munkarendek', 'BeIranyuMozgasKerekitesModTipus') IS NULL ALTER TABLE Munkarendek ADD BeIranyuMozgasKerekitesModTipus int NULL
+GO
+IF COL_LENGTH('Munkarendek', 'KiIranyuMozgasKerekitesModTipus') IS NULL ALTER TABLE Munkarendek ADD KiIranyuMozgasKerekitesModTipus int NULL
+GO
+IF COL_LENGTH('Munkarendek', 'MindenMozgastEgyenkentKerekitesPerc') IS NULL ALTER TABLE Munkarendek ADD MindenMozgastEgyenkentKerekitesPerc int NULL
+GO
+
+-- Movement codes: the flags the working-time engine reads as plain values default to 0, so codes
+-- added elsewhere with only their number and name can be read.
+ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_engedelyezett DEFAULT 0 FOR engedelyezett
+GO
+ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_Igazolt DEFAULT 0 FOR Igazolt
+GO
+ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_FizetettKorlatozas DEFAULT 0 FOR FizetettKorlatozas
+GO
+ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_FizetettKorlatozasMaxPerc DEFAULT 0 FOR FizetettKorlatozasMaxPerc
+GO
+ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_MunkaidosMinosites DEFAULT 0 FOR MunkaidosMinosites
+GO
+ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_UtolagosMinosites DEFAULT 0 FOR UtolagosMinosites
+GO
+
+-- Exception days: a day off by law (holiday) besides swapped days.
+IF COL_LENGTH('KivNapok', 'MunkaszunetiNap') IS NULL ALTER TABLE KivNapok ADD MunkaszunetiNap bit NULL
+GO
+
+-- Permanent deductions: what a matching movement code does to the deduction.
+IF COL_LENGTH('AllandoLevonasok', 'MegfeleloMozgasTiltjaLevonast') IS NULL ALTER TABLE AllandoLevonasok ADD MegfeleloMozgasTiltjaLevonast bit NULL
+GO
+IF COL_LENGTH('AllandoLevonasok', 'MegfeleloMozgasKompenzaljaLevonast') IS NULL ALTER TABLE AllandoLevonasok ADD MegfeleloMozgasKompenzaljaLevonast bit NULL
+GO
+IF COL_LENGTH('AllandoLevonasok', 'BenntAlapjanLevon') IS NULL ALTER TABLE AllandoLevonasok ADD BenntAlapjanLevon bit NULL
+GO
+
+-- Balance corrections: 0 manual, 1 shop-ordered payable overtime.
+IF COL_LENGTH('BalanszKorrekciok', 'Tipus') IS NULL ALTER TABLE BalanszKorrekciok ADD Tipus int NULL
+GO
+
+-- Balance closings: closing and carried balance, carry-over limits (minutes), previous opening,
+-- run time and temporary flag.
+IF COL_LENGTH('BalanszZarasok', 'BalanszZar') IS NULL ALTER TABLE BalanszZarasok ADD BalanszZar int NULL
+GO
+IF COL_LENGTH('BalanszZarasok', 'AtvihetoPluszban') IS NULL ALTER TABLE BalanszZarasok ADD AtvihetoPluszban int NULL
+GO
+IF COL_LENGTH('BalanszZarasok', 'AtvihetoMinuszban') IS NULL ALTER TABLE BalanszZarasok ADD AtvihetoMinuszban int NULL
+GO
+IF COL_LENGTH('BalanszZarasok', 'ElozoBalanszKezd') IS NULL ALTER TABLE BalanszZarasok ADD ElozoBalanszKezd datetime NULL
+GO
+IF COL_LENGTH('BalanszZarasok', 'ZarasFuttatIdoPont') IS NULL ALTER TABLE BalanszZarasok ADD ZarasFuttatIdoPont datetime NULL
+GO
+IF COL_LENGTH('BalanszZarasok', 'Ideiglenes') IS NULL ALTER TABLE BalanszZarasok ADD Ideiglenes bit NULL
+GO
+
+-- Daily allowances and their kinds.
+CREATE TABLE [dbo].[NapiPotlekTipus] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Nev] nvarchar(200) NULL
+)
+GO
+
+CREATE TABLE [dbo].[NapiPotlek] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Szemely] bigint NOT NULL,
+    [Datum] datetime NOT NULL,
+    [ID_NapiPotlekTipus] bigint NOT NULL,
+    [Perc] int NULL,
+    [ID_FelhasznaloiMunkafolyamat] bigint NULL
+)
+GO
+
+-- Shift of a person determined afterwards, from a day on.
+CREATE TABLE [dbo].[UtolagosMuszakMegallapitasKorrekcio] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Szemely] bigint NOT NULL,
+    [ID_Muszak] bigint NOT NULL,
+    [DatumTol] datetime NOT NULL
+)
+GO
+
+-- Highlighted periods of the attendance sheet and the work schedules that use them.
+CREATE TABLE [dbo].[JelenletiIvKituntetettIdoszakok] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Nev] nvarchar(200) NULL,
+    [RovidNev] nvarchar(50) NULL,
+    [Hetkoznap] bit NULL,
+    [Szombat] bit NULL,
+    [Vasarnap] bit NULL,
+    [Unnepnap] bit NULL,
+    [Tol] datetime NULL,
+    [Ig] datetime NULL,
+    [ID_Mozgaskod] bigint NULL,
+    [Tulora] bit NULL
+)
+GO
+
+CREATE TABLE [dbo].[MunkarendekJelenletiIvKituntetettIdoszakok] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Munkarend] bigint NOT NULL,
+    [ID_JelenletiIvKituntetettIdoszak] bigint NOT NULL
+)
+GO
+
+-- Log of the changes made to movement events.
+CREATE TABLE [dbo].[MozgasesemenyModositasai] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ModositasDatum] datetime NOT NULL,
+    [ID_Felhasznalo] bigint NULL,
+    [ID_Szemely] bigint NULL,
+    [ID_Mozgasesemeny] bigint NULL,
+    [muvelet] nvarchar(50) NULL,
+    [Datum_Eredeti] datetime NULL,
+    [Datum_Uj] datetime NULL,
+    [ID_MozgasKod_Eredeti] bigint NULL,
+    [ID_MozgasKod_Uj] bigint NULL
+)
+GO
+
+-- One row per calendar day from @Tol to @Ig: munkanap is the day it is worked as when swapped,
+-- info is 'mszn' on a day off by law.
+CREATE FUNCTION dbo.MunkaidoNaptar (@Tol datetime, @Ig datetime)
+RETURNS @naptar TABLE (nap datetime NOT NULL, munkanap datetime NULL, info nvarchar(10) NULL)
+AS
+BEGIN
+    DECLARE @nap datetime
+    SET @nap = CAST(CAST(@Tol AS date) AS datetime)
+    WHILE @nap <= @Ig
+    BEGIN
+        INSERT INTO @naptar (nap, munkanap, info)
+        SELECT @nap,
+            (SELECT TOP 1 k.HelyetteNap FROM KivNapok k WHERE k.Datum = @nap AND k.HelyetteNap IS NOT NULL),
+            (SELECT TOP 1 N'mszn' FROM KivNapok k WHERE k.Datum = @nap AND k.MunkaszunetiNap = 1)
+        SET @nap = DATEADD(day, 1, @nap)
+    END
+    RETURN
+END
+GO
+
+-- The elements of the attendance sheet that can be switched on (IDs 1-24, see
+-- CalroNex.jelenletiiv.JelenletinMegjelenoElemField).
+INSERT INTO JelenletinMegjelenoElemek (JelenletinSzerepel) VALUES
+    (1), (1), (1), (0), (1), (1), (1), (1), (1), (0), (0), (0), (0), (1), (1), (1), (1), (1), (0), (0), (0), (0), (0), (0)
+GO

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ObviVia.OsFormok;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// 016 Admin, network and devices: the screens of the folders halozat, portak, vizualportas, jeladok, kijelzok,
+    /// HwServerWin, munkaallomasok, mozgasesemenyek, mozgaskodok, idozonak, teruletek, helyek, Jarmuvek, run through
+    /// the program's own classes against the SQL Server stand-in and the hardware-server stand-in.
+    /// </summary>
+    [Collection("sql")]
+    public class AdminNetworkTests
+    {
+        private readonly SqlServerFixture db;
+
+        public AdminNetworkTests(SqlServerFixture db)
+        {
+            this.db = db;
+        }
+
+        static void Wait(Func<bool> until)
+        {
+            for (int i = 0; i < 500 && !until(); i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (var cn = new SqlConnection(db.ConnectionString))
+            {
+                cn.Open();
+                var cmd = new SqlCommand(sql, cn);
+                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        long Insert(string sql, params object[] nameValues) => Convert.ToInt64(Scalar(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nameValues));
+
+        static Control Find(Control root, string name) => root.Controls.Find(name, true).FirstOrDefault();
+
+        /// <summary>Saves an editor the way Ctrl+Enter does (validate, save, call back, close).</summary>
+        static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
+
+        static T Megnyit<T>(T f) where T : Form
+        {
+            f.Show();
+            Wait(() => f.Visible);
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Types a value into an editor of the form, found by its name, and leaves it (the binding writes the row).</summary>
+        static void Beir(Control f, string nev, object ertek)
+        {
+            var c = Find(f, nev);
+            if (c is BaseEdit be) be.EditValue = ertek; else c.Text = Convert.ToString(ertek);
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        /// <summary>Clicks a ribbon item or button of a form, found by its field name.</summary>
+        static void Kattint(Form f, string mezo)
+        {
+            object item = null;
+            for (Type t = f.GetType(); t != null && item == null; t = t.BaseType)
+                item = t.GetField(mezo, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)?.GetValue(f);
+            if (item is DevExpress.XtraBars.BarItem bi) bi.PerformClick(); else ((Button)item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>The last opened form of the type.</summary>
+        static T Nyitott<T>() where T : Form
+        {
+            Wait(() => Application.OpenForms.OfType<T>().Any());
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static List<object> Oszlop(frmDbGridOs lista, string field)
+        {
+            var ertekek = new List<object>();
+            for (int i = 0; i < lista.view.RowCount; i++)
+            {
+                var r = lista.view.GetDataRow(i);
+                if (r != null) ertekek.Add(r[field]);
+            }
+            return ertekek;
+        }
+
+        // B73: a display saved in the display editor shows in the display list.
+        [Fact]
+        public void DisplaySavedInTheEditorShowsInTheList()
+        {
+            var l = Megnyit(new Admin.kijelzok.frmKijelzok());
+            Kattint(l, "bbiUj");
+            var f = Nyitott<Admin.kijelzok.frmKijelzoSzerkeszto>();
+            Beir(f, "teNev", "Teszt kijelző");
+            Beir(f, "lueTipus", Convert.ToInt64(Scalar("SELECT id FROM KijelzoTipusKodok WHERE nev = @n", "@n", "Mátrixkijelző")));
+            Mentes(f);
+            Assert.Contains("Teszt kijelző", Oszlop(l, "nev"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Kijelzok WHERE nev = @n", "@n", "Teszt kijelző")));
+            l.Close();
+        }
+    }
+}
