@@ -10,3 +10,115 @@ IF COL_LENGTH('WebesBelepesek', 'BelepesDatum') IS NULL ALTER TABLE [dbo].[Webes
 GO
 IF COL_LENGTH('WebesBelepesek', 'KilepesDatum') IS NULL ALTER TABLE [dbo].[WebesBelepesek] ADD [KilepesDatum] datetime NULL
 GO
+
+-- B14 fingerprint operations: enrolments and deletions sent to the readers.
+IF COL_LENGTH('UjjlenyomatMuveletek', 'ID_Szemely') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [ID_Szemely] bigint NULL
+GO
+IF COL_LENGTH('UjjlenyomatMuveletek', 'ID_Hardvereszkoz') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [ID_Hardvereszkoz] bigint NULL
+GO
+IF COL_LENGTH('UjjlenyomatMuveletek', 'ujjbetanitas_azonositoja') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [ujjbetanitas_azonositoja] int NULL
+GO
+IF COL_LENGTH('UjjlenyomatMuveletek', 'idopont') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [idopont] datetime NULL
+GO
+IF COL_LENGTH('UjjlenyomatMuveletek', 'Tipus') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [Tipus] nvarchar(50) NULL
+GO
+IF COL_LENGTH('UjjlenyomatMuveletek', 'Elvegezve') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [Elvegezve] bit NULL
+GO
+
+-- B16 permission-change events: one event per card and reader, one item per device it is sent to.
+IF COL_LENGTH('JogosultsagEsemenyek', 'letrehozva') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [letrehozva] datetime NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyek', 'esemeny') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [esemeny] nvarchar(200) NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyek', 'id_jelado') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [id_jelado] bigint NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyek', 'id_olvaso') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [id_olvaso] bigint NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyek', 'id_szemely') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [id_szemely] bigint NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyTetelek', 'id_jogosultsagesemeny') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyTetelek] ADD [id_jogosultsagesemeny] bigint NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyTetelek', 'id_hardvereszkoz') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyTetelek] ADD [id_hardvereszkoz] bigint NULL
+GO
+IF COL_LENGTH('JogosultsagEsemenyTetelek', 'feldolgozva') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyTetelek] ADD [feldolgozva] datetime NULL
+GO
+
+-- B19 meetings and their participants.
+IF COL_LENGTH('Meetingek', 'Nev') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Nev] nvarchar(200) NULL
+GO
+IF COL_LENGTH('Meetingek', 'Varos') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Varos] nvarchar(100) NULL
+GO
+IF COL_LENGTH('Meetingek', 'Cim') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Cim] nvarchar(200) NULL
+GO
+IF COL_LENGTH('Meetingek', 'Terem') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Terem] nvarchar(100) NULL
+GO
+IF COL_LENGTH('Meetingek', 'Tema') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Tema] nvarchar(400) NULL
+GO
+IF COL_LENGTH('Meetingek', 'Kezdodik') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Kezdodik] datetime NULL
+GO
+IF COL_LENGTH('Meetingek', 'Vegzodik') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Vegzodik] datetime NULL
+GO
+IF OBJECT_ID('MeetingResztvevok') IS NULL
+CREATE TABLE [dbo].[MeetingResztvevok] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Meeting] bigint NOT NULL,
+    [ID_Szemely] bigint NOT NULL
+)
+GO
+
+-- B17 data change log: one row per changed record (who, where, what).
+IF COL_LENGTH('ValtozasNaplo', 'ahid') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [ahid] bigint NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'muvelet') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [muvelet] nvarchar(20) NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'UpdateDate') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [UpdateDate] datetime NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'UpdateUserName') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [UpdateUserName] nvarchar(100) NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'ID_Felhasznalo') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [ID_Felhasznalo] bigint NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'Workstation') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [Workstation] nvarchar(100) NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'App') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [App] nvarchar(100) NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'TargyID') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [TargyID] bigint NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'Targy') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [Targy] nvarchar(100) NULL
+GO
+IF COL_LENGTH('ValtozasNaplo', 'ValtozasAdatai') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [ValtozasAdatai] nvarchar(max) NULL
+GO
+
+-- B13 frisking: the movement event a search was made at.
+IF COL_LENGTH('Motozasok', 'id_mozgasesemeny') IS NULL ALTER TABLE [dbo].[Motozasok] ADD [id_mozgasesemeny] bigint NULL
+GO
+
+-- Numeric sensor measurements.
+IF COL_LENGTH('Szamszeru_meresi_adatok', 'szenzormeres_sorszama') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [szenzormeres_sorszama] int NULL
+GO
+IF COL_LENGTH('Szamszeru_meresi_adatok', 'Ertek') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [Ertek] decimal(18, 4) NULL
+GO
+IF COL_LENGTH('Szamszeru_meresi_adatok', 'Idopont') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [Idopont] datetime NULL
+GO
+IF COL_LENGTH('Szamszeru_meresi_adatok', 'Vegidopont') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [Vegidopont] datetime NULL
+GO
+IF COL_LENGTH('Szamszeru_meresi_adatok', 'id_szenzor') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [id_szenzor] bigint NULL
+GO
+IF COL_LENGTH('Szamszeru_meresi_adatok', 'id_esemenyrekord') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [id_esemenyrekord] bigint NULL
+GO
+
+-- B11 office utilisation, grand total: the persons who passed the readers of the devices listed in
+-- @hwnevek (comma-separated device IDs) in the period; @hardverTipusID: 0 everyone, 1 employees,
+-- 2 guests.
+CREATE PROCEDURE dbo.IrodaKihasznaltsagOssz
+    @tol datetime, @ig datetime, @hwnevek nvarchar(max), @ossz int OUTPUT, @hardverTipusID int
+AS
+BEGIN
+    SELECT @ossz = COUNT(DISTINCT m.ID_Szemely)
+    FROM MozgasEsemenyek m
+    INNER JOIN Olvasok o ON o.ID = m.ID_Olvaso
+    INNER JOIN Szemelyek sz ON sz.ID = m.ID_Szemely
+    WHERE m.athaladt = 1 AND m.Datum BETWEEN @tol AND @ig
+      AND ',' + @hwnevek + ',' LIKE '%,' + CAST(o.ID_Hardvereszkoz AS nvarchar(20)) + ',%'
+      AND (@hardverTipusID = 0 OR (@hardverTipusID = 1 AND ISNULL(sz.Vendeg, 0) = 0) OR (@hardverTipusID = 2 AND sz.Vendeg = 1))
+END
+GO

@@ -20,13 +20,30 @@ namespace Tests
     /// run through the program's own classes against the SQL Server stand-in.
     /// </summary>
     [Collection("sql")]
-    public class AdminFrameTests
+    public class AdminFrameTests : IDisposable
     {
         private readonly SqlServerFixture db;
+        private readonly List<Exception> hibak = new List<Exception>();
+        private readonly ThreadExceptionEventHandler gyujt;
 
         public AdminFrameTests(SqlServerFixture db)
         {
             this.db = db;
+            // Errors raised in the windows' event handlers come here instead of an error dialog.
+            gyujt = (s, e) => hibak.Add(e.Exception);
+            Application.ThreadException += gyujt;
+            SolraLor.LicenceManager.FillLicensz();
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= gyujt;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+        }
+
+        void NincsHiba()
+        {
+            if (hibak.Count > 0) throw new Exception("hiba az ablakban", hibak[0]);
         }
 
         static void Wait(Func<bool> until)
@@ -66,13 +83,19 @@ namespace Tests
         }
 
         /// <summary>Saves an editor the way Ctrl+Enter does (validate, save, call back, close).</summary>
-        static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
+        void Mentes(frmSzerkesztoOs f)
+        {
+            f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
+            Application.DoEvents();
+            NincsHiba();
+        }
 
-        static T Megnyit<T>(T f) where T : Form
+        T Megnyit<T>(T f) where T : Form
         {
             f.Show();
             Wait(() => f.Visible);
             Application.DoEvents();
+            NincsHiba();
             return f;
         }
 
@@ -116,7 +139,7 @@ namespace Tests
         }
 
         // A5: with no key in licensz the rights of licensed modules hide (3 settings, 136 hardware server),
-        // rights outside every module stay (10 contradictory movements), though the administrators' group holds all.
+        // rights outside every module stay (209 network online monitor), though the administrators' group holds all.
         [Fact]
         public void NoLicenceKeyHidesTheRightsOfLicensedModules()
         {
@@ -124,7 +147,7 @@ namespace Tests
             Admin.Program.JogokBetoltese();
             Assert.False(Admin.Program.FelhasznaloJogosult(3));
             Assert.False(Admin.Program.FelhasznaloJogosult(136));
-            Assert.True(Admin.Program.FelhasznaloJogosult(10));
+            Assert.True(Admin.Program.FelhasznaloJogosult(209));
         }
 
         // B42: a setting's value changed in the settings editor is written to beallitas and read back.
@@ -179,10 +202,10 @@ namespace Tests
             var f = Megnyit(new Admin.felhasznalok.frmFelhasznaloiCsoportSzerkeszto());
             ((TextEdit)Find(f, "teNev")).EditValue = "Teszt csoport";
             var jogok = (CheckedListBox)Find(f, "clbJogok");
-            int i = Enumerable.Range(0, jogok.Items.Count).First(k => ((dsJogosultsag.lookupfelhasznalojogokRow)jogok.Items[k]).id == 10);
+            int i = Enumerable.Range(0, jogok.Items.Count).First(k => ((dsJogosultsag.lookupfelhasznalojogokRow)jogok.Items[k]).id == 209);
             jogok.SetItemChecked(i, true);
             Mentes(f);
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM felhasznaloicsoportjogai j JOIN felhasznaloicsoportok cs ON cs.id = j.id_csoport WHERE cs.nev = @n AND j.id_jog = 10", "@n", "Teszt csoport")));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM felhasznaloicsoportjogai j JOIN felhasznaloicsoportok cs ON cs.id = j.id_csoport WHERE cs.nev = @n AND j.id_jog = 209", "@n", "Teszt csoport")));
         }
 
         // A12: a user's new password, set with the old one, is the one the login accepts.

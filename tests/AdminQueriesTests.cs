@@ -194,5 +194,142 @@ namespace Tests
             Assert.Contains("webuser1", Oszlop(Nezet(frm), "Nev"));
             frm.Close();
         }
+        long Szemely(string nev, string torzsszam = null) =>
+            Uj("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Vendeg, Torolve, BelepDatum) VALUES (@n, @t, 1, 0, 0, GETDATE())", "@n", nev, "@t", torzsszam);
+
+        long Olvaso(string nev) => Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (@n, 0)", "@n", nev);
+
+        long Jelado(long kartyaszam) => Uj("INSERT INTO Jeladok (Kartyaszam, KartyaszamEvnenor, Virtualis) VALUES (@k, @k, 0)", "@k", kartyaszam);
+
+        long Mozgaskod(string nev, bool engedelyezett) => Uj("INSERT INTO Mozgaskodok (Nev, engedelyezett) VALUES (@n, @e)", "@n", nev, "@e", engedelyezett);
+
+        long Mozgas(long jelado, long olvaso, long mozgaskod, DateTime datum, bool athaladt) =>
+            Uj("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, athaladt) VALUES (@d, @j, @o, @m, @a)", "@d", datum, "@j", jelado, "@o", olvaso, "@m", mozgaskod, "@a", athaladt);
+
+        static void Idoszak(Form f, DateTime tol, DateTime ig)
+        {
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiTol_").EditValue = tol.Date;
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiVeg_").EditValue = ig.Date;
+        }
+
+        // B10: a reader without movements in the last 30 days is listed, a reader in use is not.
+        [Fact]
+        public void UnusedReadersListOnlyTheIdleReader()
+        {
+            long tetlen = Olvaso("Tétlen olvasó");
+            long hasznalt = Olvaso("Használt olvasó");
+            Mozgas(Jelado(7100001), hasznalt, Mozgaskod("Be", true), DateTime.Now.AddDays(-1), true);
+            var f = Megnyit(new Admin.lekerdezesek.nemhasznaltolvasok.frmNemhasznaltolvasok());
+            Lekerdez(f, () => Oszlop(Nezet(f), "nev").Contains("Tétlen olvasó"));
+            Assert.Contains("Tétlen olvasó", Oszlop(Nezet(f), "nev"));
+            Assert.DoesNotContain("Használt olvasó", Oszlop(Nezet(f), "nev"));
+            f.Close();
+        }
+
+        // B14: the fingerprint-operations log lists an enrolment of the period with the person.
+        [Fact]
+        public void FingerprintOperationsListTheEnrolment()
+        {
+            long sz = Szemely("Ujjas Ubul", "U-1");
+            Scalar("INSERT INTO UjjlenyomatMuveletek (ID_Szemely, ujjbetanitas_azonositoja, idopont, Tipus, Elvegezve) VALUES (@s, 3, DATEADD(day, -2, GETDATE()), N'Betanítás', 1)", "@s", sz);
+            var f = Megnyit(new Admin.lekerdezesek.ujjlenyomatmuveletek.frmUjjlenyomatMuveletek());
+            Lekerdez(f, () => Oszlop(Nezet(f), "szemely").Contains("Ujjas Ubul"));
+            Assert.Contains("Ujjas Ubul", Oszlop(Nezet(f), "szemely"));
+            f.Close();
+        }
+
+        // B9: a passage with a movement code that is not permitted is listed with the card's holder.
+        [Fact]
+        public void UnauthorisedPassagesListThePassage()
+        {
+            long sz = Szemely("Tiltott Tivadar", "T-1");
+            long j = Jelado(7200001);
+            Scalar("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @s, DATEADD(day, -10, GETDATE()))", "@j", j, "@s", sz);
+            long o = Olvaso("Kapu 9");
+            Mozgas(j, o, Mozgaskod("Tiltott", false), DateTime.Now.AddHours(-3), true);
+            Mozgas(j, o, Mozgaskod("Rendes", true), DateTime.Now.AddHours(-2), true);
+            var f = Megnyit(new Admin.lekerdezesek.jogtalanathaladas.frmJogtalanAthaladasok());
+            Idoszak(f, DateTime.Today.AddDays(-1), DateTime.Today);
+            Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7200001L));
+            Assert.Equal(new object[] { "Tiltott Tivadar" }, Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).Where(r => (long)r["kartyaszam"] == 7200001L).Select(r => r["Tulajdonosnev"]).ToArray());
+            f.Close();
+        }
+
+        // B8: a rejection after a permission change of the card is listed with the change's time.
+        [Fact]
+        public void ContradictoryMovementsListTheRejection()
+        {
+            long j = Jelado(7300001);
+            long o = Olvaso("Kapu 8");
+            long je = Uj("INSERT INTO JogosultsagEsemenyek (letrehozva, esemeny, id_jelado, id_olvaso) VALUES (DATEADD(hour, -5, GETDATE()), N'Jog hozzáadva', @j, @o)", "@j", j, "@o", o);
+            Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny, feldolgozva) VALUES (@e, DATEADD(hour, -4, GETDATE()))", "@e", je);
+            Mozgas(j, o, Mozgaskod("Elutasítva", true), DateTime.Now.AddHours(-1), false);
+            var f = Megnyit(new Admin.lekerdezesek.ellentmondasosmozgasok.frmHibasElutasitasok());
+            Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7300001L));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (long)r["kartyaszam"] == 7300001L);
+            Assert.IsType<DateTime>(sor["Jogervkezdet"]);
+            Assert.True((DateTime)sor["Elsofeltoltes"] > (DateTime)sor["Jogervkezdet"]);
+            f.Close();
+        }
+
+        // B16: a permission-change event shows how many of its items the devices have processed.
+        [Fact]
+        public void PermissionEventsCountTheProcessedItems()
+        {
+            long j = Jelado(7400001);
+            long je = Uj("INSERT INTO JogosultsagEsemenyek (letrehozva, esemeny, id_jelado) VALUES (DATEADD(hour, -1, GETDATE()), N'Jog változás', @j)", "@j", j);
+            Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny, feldolgozva) VALUES (@e, GETDATE())", "@e", je);
+            Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny) VALUES (@e)", "@e", je);
+            var f = Megnyit(new Admin.lekerdezesek.jogesemenyek.frmJogesemenyek());
+            Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7400001L));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (long)r["kartyaszam"] == 7400001L);
+            Assert.Equal(1, sor["feldolgozott"]);
+            Assert.Equal(2, sor["osszes"]);
+            Assert.Equal(2, sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length == 0
+                ? Enumerable.Range(0, 1).Select(x => { Nezet(f).FocusedRowHandle = Enumerable.Range(0, Nezet(f).RowCount).First(i => Nezet(f).GetDataRow(i) == sor); Application.DoEvents(); return sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length; }).First()
+                : sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length);
+            f.Close();
+        }
+
+        // B19: today's meeting is listed.
+        [Fact]
+        public void MeetingParticipantsListTheMeeting()
+        {
+            long m = Uj("INSERT INTO Meetingek (Nev, Varos, Terem, Kezdodik, Vegzodik) VALUES (N'Tervezés', N'Budapest', N'A1', @k, @v)", "@k", DateTime.Today.AddHours(9), "@v", DateTime.Today.AddHours(10));
+            Scalar("INSERT INTO MeetingResztvevok (ID_Meeting, ID_Szemely) VALUES (@m, @s)", "@m", m, "@s", Szemely("Résztvevő Rita"));
+            var f = Megnyit(new Admin.lekerdezesek.meetingresztvevok.frmMeetingResztvevok());
+            Lekerdez(f, () => Oszlop(Nezet(f), "Nev").Contains("Tervezés"));
+            Assert.Contains("Tervezés", Oszlop(Nezet(f), "Nev"));
+            var resztvevok = new WorktimeDAL.dsMeetingResztvevok.SzemelyekDataTable();
+            Mezo<WorktimeDAL.dsMeetingResztvevokTableAdapters.SzemelyekTableAdapter>(f, "szemelyekTableAdapter1").Fill(resztvevok, m);
+            Assert.Equal("Résztvevő Rita", resztvevok[0].nev);
+            f.Close();
+        }
+
+        // B17: the change log lists a change of the chosen person only.
+        [Fact]
+        public void ChangeLogFiltersByPerson()
+        {
+            long sz = Szemely("Változó Vera", "V-1");
+            Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Nev: Vera')", "@s", sz);
+            Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Más')", "@s", sz + 1000);
+            var f = Megnyit(new Admin.lekerdezesek.Valtozasnaplozas.frmValtozasNaplozas());
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiSzemely").EditValue = sz;
+            Lekerdez(f, () => Nezet(f).RowCount > 0);
+            Assert.Equal(new object[] { "Nev: Vera" }, Oszlop(Nezet(f), "ValtozasAdatai").ToArray());
+            f.Close();
+        }
+
+        // B13: a prescribed search of the period is listed with the person.
+        [Fact]
+        public void FriskingListsThePrescribedSearch()
+        {
+            Scalar("INSERT INTO Motozasok (id_szemely, Felveve, id_felhasznalo, Tervezett_idopont, Tipus) VALUES (@s, DATEADD(day, -1, GETDATE()), @f, GETDATE(), 0)", "@s", Szemely("Motozott Márk"), "@f", AppFelhasznalo.FelhasznaloID);
+            var f = Megnyit(new Admin.lekerdezesek.motozas.frmMotozasok());
+            Lekerdez(f, () => Oszlop(Nezet(f), "Szemely").Contains("Motozott Márk"));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Szemely"] == "Motozott Márk");
+            Assert.Equal("Előírt", sor["típus"]);
+            f.Close();
+        }
     }
 }

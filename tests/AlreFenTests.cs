@@ -1,17 +1,11 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using WorktimeDAL;
 using Xunit;
 
@@ -42,20 +36,6 @@ namespace Tests
         }
     }
 
-    /// <summary>The logged-in main window as the screens see it: user 1, who has every right.</summary>
-    public class FoAblakProxy : RealProxy
-    {
-        public FoAblakProxy() : base(typeof(SolraLor.IMain)) { }
-
-        public override IMessage Invoke(IMessage msg)
-        {
-            IMethodCallMessage hivas = (IMethodCallMessage)msg;
-            Type t = ((MethodInfo)hivas.MethodBase).ReturnType;
-            object ertek = t == typeof(bool) ? true : t == typeof(long) ? 1L : t.IsValueType && t != typeof(void) ? Activator.CreateInstance(t) : null;
-            return new ReturnMessage(ertek, null, 0, hivas.LogicalCallContext, hivas);
-        }
-    }
-
     /// <summary>F019: the parking module's jobs, each through its own screen against the stand-ins.</summary>
     [Collection("sql")]
     public class AlreFenTests : IClassFixture<KameraSzerver>
@@ -67,71 +47,32 @@ namespace Tests
             this.kamera = kamera;
         }
 
-        private static object Ertek(string sql, params object[] nevErtek)
-        {
-            using (SqlConnection c = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < nevErtek.Length; i += 2)
-                {
-                    cmd.Parameters.AddWithValue("@" + nevErtek[i], nevErtek[i + 1]);
-                }
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
+        /// <summary>Admin's window with every right; the report screens read its ribbon when shown.</summary>
+        private static readonly FoAblakMinta Fo = new FoAblakMinta(57, 58, 59, 60, 61, 62, 63, 65, 71, 72, 74, 86, 184) { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl() };
 
-        private static T Mezo<T>(object o, string nev)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, nev);
-        }
-
-        private static object Hiv(object o, string nev, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                    .FirstOrDefault(x => x.Name == nev && x.GetParameters().Length == args.Length);
-                if (m != null) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(o.GetType().Name, nev);
-        }
-
-        private static readonly DevExpress.XtraBars.Ribbon.RibbonForm Fo = new DevExpress.XtraBars.Ribbon.RibbonForm
-        { IsMdiContainer = true, Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl() };
-
-        /// <summary>Opens the screen inside the main window, as the ribbon buttons do.</summary>
+        /// <summary>Opens the screen inside Admin's window, as the ribbon buttons do.</summary>
         private static T Megnyit<T>(T f) where T : Form
         {
-            Fo.Show();
+            ModulSegito.Megnyit(Fo);
             f.MdiParent = Fo;
-            f.Show();
-            Application.DoEvents();
-            return f;
+            return ModulSegito.Megnyit(f);
         }
 
-        /// <summary>Fills the editor the way a user does (value, then leaving the field) and saves with the ribbon button.</summary>
+        /// <summary>Fills the editor's fields as a user does and saves with the ribbon button.</summary>
         private static void Ment(Form f, params object[] mezoErtek)
         {
             for (int i = 0; i < mezoErtek.Length; i += 2)
             {
-                BaseEdit e = Mezo<BaseEdit>(f, (string)mezoErtek[i]);
-                e.EditValue = mezoErtek[i + 1];
-                foreach (Binding b in e.DataBindings) b.WriteValue();
+                ModulSegito.Beir(Mezo<Control>(f, (string)mezoErtek[i]), mezoErtek[i + 1]);
             }
-            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
-            Application.DoEvents();
+            ModulSegito.Mentes(f);
         }
 
-        private static int Sorok(Form f)
-        {
-            return Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view").DataRowCount;
-        }
+        private static T Mezo<T>(object o, string nev) => ModulSegito.Mezo<T>(o, nev);
+        private static object Hiv(object o, string nev, params object[] args) => ModulSegito.Hiv(o, nev, args);
+        private static object Ertek(string sql, params object[] nevErtek) => ModulSegito.Ertek(sql, nevErtek);
+        private static long Uj(string sql, params object[] nevErtek) => ModulSegito.Uj(sql, nevErtek);
+        private static int Sorok(Form f) => ModulSegito.Sorok(f);
 
         /// <summary>A report screen asked for today's rows (from yesterday to tomorrow).</summary>
         private static T Riport<T>(T f) where T : ObviVia.OsFormok.frmRiportGridOs
@@ -142,9 +83,23 @@ namespace Tests
             return f;
         }
 
-        private static long Uj(string sql, params object[] nevErtek)
+        // Admin loads the module: its "Parkoló" page joins Admin's ribbon, a button opens its screen inside
+        // Admin's window, and a button whose right the user lacks stays hidden.
+        [Fact]
+        public void F019_0_ModulAdminSzalagjan()
         {
-            return Convert.ToInt64(Ertek(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nevErtek));
+            using (FoAblakMinta fo = new FoAblakMinta(57, 58, 59, 60, 61, 63) { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl() })
+            {
+                ModulSegito.Megnyit(fo);
+                SolraLor.ButtonManager.AddButtons(fo, "AlreFen", "AlreFen.frmMain", AdatbazisKapcsolat.ConnectionString);
+                DevExpress.XtraBars.Ribbon.RibbonPage lap = fo.Ribbon.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>().Single(p => p.Text == "Parkoló");
+                DevExpress.XtraBars.BarItem[] gombok = lap.Groups.Cast<DevExpress.XtraBars.Ribbon.RibbonPageGroup>()
+                    .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()).Select(l => l.Item).ToArray();
+                Assert.Equal(DevExpress.XtraBars.BarItemVisibility.Never, gombok.Single(g => g.Caption == "Kedvezménymatricák").Visibility);
+
+                gombok.Single(g => g.Caption == "Időegységek").PerformClick();
+                Assert.Contains(fo.MdiChildren, f => f is AlreFen.idoegyseg.frmIdoegyseg);
+            }
         }
 
         // F019-1: a time unit saved in its editor is stored and listed; a length under one minute is refused.
@@ -225,7 +180,6 @@ namespace Tests
             long varakozo = Uj("INSERT INTO varakozok (rendszam, id_olvaso, irany, mozgaskodhwserver, portas_bevatkozhat, megjegyzes) VALUES (N'ABC-123', @o, N'Be', 1, 1, N'Szállítás')", "o", olvaso);
 
             AlreFen.jarmubeleptetes.frmJarmuBeleptetes f = Megnyit(new AlreFen.jarmubeleptetes.frmJarmuBeleptetes());
-            f.FoAblak = (SolraLor.IMain)new FoAblakProxy().GetTransparentProxy();
             Hiv(f, "DoLoadRecords");
             dsParking.P_JarmuMozgasokLekRow sor = Mezo<dsParking>(f, "dsParking1").P_JarmuMozgasokLek.FindByid(varakozo);
             Assert.Equal("ABC-123", sor.rendszam);

@@ -69,6 +69,11 @@ namespace Tests
         /// <summary>Runs the action and answers every modal dialog it opens with OK/Yes; returns their texts.</summary>
         public static string[] Valaszol(Action a)
         {
+            // An exception escaping a window's message handling would open Mono's error dialog
+            // and stop the run; it is collected and rethrown here instead.
+            var hibak = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler gyujt = (s, e) => hibak.Add(e.Exception);
+            Application.ThreadException += gyujt;
             var szovegek = new System.Collections.Generic.List<string>();
             Timer t = new Timer { Interval = 100 };
             t.Tick += delegate
@@ -84,8 +89,9 @@ namespace Tests
             };
             t.Start();
             try { a(); Application.DoEvents(); }
-            finally { t.Stop(); t.Dispose(); }
+            finally { t.Stop(); t.Dispose(); Application.ThreadException -= gyujt; }
             System.IO.File.AppendAllLines("/tmp/h1213/dialogs.log", szovegek); //DEBUG
+            if (hibak.Count > 0) throw new AggregateException(hibak);
             return szovegek.ToArray();
         }
 
@@ -105,6 +111,7 @@ namespace Tests
 
         public static int Sorok(Form f)
         {
+            Valaszol(() => f.Refresh());
             return Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view").DataRowCount;
         }
     }

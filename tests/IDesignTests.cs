@@ -135,39 +135,47 @@ namespace Tests
         }
 
         // F006-3: printing a card for one record fills the items from the record's columns (text, and a picture from
-        // binary data), then shows page setup and the preview of the front and the back page.
+        // binary data) and stops when the template names no printer; its pages are the front, then the back.
         [Fact]
-        public void PrintFillsItemsFromTheRecordAndPreviewsBothSides()
+        public void PrintFillsItemsFromTheRecordAndPrintsFrontThenBack()
         {
-            long id = Mentett(Sablon("Fenykepek"));
+            var sablon = Sablon("Fenykepek");
+            sablon.PrinterName = "";
+            long id = Mentett(sablon);
             long rekord = Convert.ToInt64(Ertek("INSERT INTO Fenykepek (Kep, Datum) VALUES (@k, '2024-05-06 07:08:09'); SELECT CAST(SCOPE_IDENTITY() AS bigint)", "@k", Png(30, 20)));
             var t = new Template();
             t.load(id, false);
+            var nyomtato = new IDesignerPrinter();
 
-            var ablakok = new List<string>();
-            int oldalak = 0;
-            var idozito = new System.Windows.Forms.Timer { Interval = 200 };
+            var uzenetek = new List<string>();
+            var idozito = new System.Windows.Forms.Timer { Interval = 100 };
             idozito.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    ablakok.Add(f.GetType().Name);
-                    if (f is PrintPreviewDialog p)
-                    {
-                        var vezerlo = p.Controls.OfType<PrintPreviewControl>().Single();
-                        oldalak = Mezo<Array>(vezerlo, "page_infos")?.Length ?? 0;
-                    }
+                    uzenetek.Add((string)f.GetType().GetField("msgbox_text", Minden)?.GetValue(f));
                     f.DialogResult = DialogResult.OK;
                 }
             };
             idozito.Start();
-            try { new IDesignerPrinter().print(t, rekord, false); }
+            try { nyomtato.print(t, rekord, true); Application.DoEvents(); }
             finally { idozito.Stop(); idozito.Dispose(); }
 
             Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9).ToString(), ((TextItem)t.Items[0]).Text);
             Assert.Equal(new Size(30, 20), ((PictureItem)t.Items[1]).Picture.Size);
-            Assert.Contains("PrintPreviewDialog", ablakok);
-            Assert.Equal(2, oldalak);
+            Assert.Equal(new[] { "Nincs nyomtató megadva!" }, uzenetek);
+
+            // The pages as the print document asks for them: the front with more to come, then the back.
+            var oldalak = new List<bool>();
+            using (var lap = new Bitmap(400, 400))
+            using (var g = Graphics.FromImage(lap))
+                for (int i = 0; i < 2; i++)
+                {
+                    var e = new System.Drawing.Printing.PrintPageEventArgs(g, new Rectangle(0, 0, 400, 400), new Rectangle(0, 0, 400, 400), new System.Drawing.Printing.PageSettings());
+                    Hiv(nyomtato, "Pdoix_PrintPage", null, e);
+                    oldalak.Add(e.HasMorePages);
+                }
+            Assert.Equal(new[] { true, false }, oldalak);
         }
 
         // F006-4: the designer's canvas adds a text item from its menu, selects the item under the mouse (the topmost
@@ -195,17 +203,18 @@ namespace Tests
                 Assert.True(szoveg.Size.Width > 50);
                 Assert.Equal(2, Mezo<ComboBox>(tulajdonsagok, "cmbItems").Items.Count);
 
-                Hiv(nezet, "pFrontSide_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 60, 60, 0));
+                var elolap = Mezo<Control>(nezet, "pFrontSide");
+                Hiv(nezet, "pFrontSide_MouseDown", elolap, new MouseEventArgs(MouseButtons.Left, 1, 60, 60, 0));
                 Assert.Same(kep, t.Items.SelectedItem);
                 Assert.Same(kep, Mezo<ComboBox>(tulajdonsagok, "cmbItems").SelectedItem);
                 Assert.Same(kep, Mezo<PropertyGrid>(tulajdonsagok, "pgItemProperties").SelectedObject);
-                Hiv(nezet, "pFrontSide_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 80, 70, 0));
-                Hiv(nezet, "pFrontSide_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 80, 70, 0));
+                Hiv(nezet, "pFrontSide_MouseMove", elolap, new MouseEventArgs(MouseButtons.Left, 0, 80, 70, 0));
+                Hiv(nezet, "pFrontSide_MouseUp", elolap, new MouseEventArgs(MouseButtons.Left, 1, 80, 70, 0));
                 Assert.Equal(new Point(70, 60), kep.Location);
 
-                Hiv(nezet, "pFrontSide_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 20, 15, 0));
+                Hiv(nezet, "pFrontSide_MouseDown", elolap, new MouseEventArgs(MouseButtons.Left, 1, 20, 15, 0));
                 Assert.Same(szoveg, t.Items.SelectedItem);
-                Hiv(nezet, "pFrontSide_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Hiv(nezet, "pFrontSide_MouseDown", elolap, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Assert.Null(t.Items.SelectedItem);
             }
             finally { ablak.Close(); }

@@ -93,6 +93,7 @@ namespace Tests
         T Ablak<T>(T f) where T : Form
         {
             f.MdiParent = fo;
+            if (f is IAblak ablak) ablak.FoAblak = fo;
             return ModulSegito.Megnyit(f);
         }
 

@@ -40,6 +40,7 @@ namespace WorktimeDAL
             Tables.Add(new WebesBelepesekLekDataTable());
             Tables.Add(new JeladoNaploLekDataTable());
             Tables.Add(new Jelenlet3OszloposDataTable());
+            Relations.Add("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek", Tables["JogosultsagEsemenyek"].Columns["id"], Tables["JogosultsagEsemenyTetelek"].Columns["id_jogosultsagesemeny"], false);
         }
 
         public ArfolyamEditDataTable ArfolyamEdit { get { return (ArfolyamEditDataTable)Tables["ArfolyamEdit"]; } }
@@ -738,6 +739,16 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("jeladoid", typeof(long));
+                Col("kartyaszam", typeof(long));
+                Col("olvasoid", typeof(long));
+                Col("olvasonev", typeof(string));
+                Col("datum", typeof(DateTime));
+                Col("mozgaskodid", typeof(long));
+                Col("mozgaskodnev", typeof(string));
+                Col("Tulajdonosnev", typeof(string));
+                Col("Jogervkezdet", typeof(DateTime));
+                Col("Elsofeltoltes", typeof(DateTime));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -751,6 +762,36 @@ namespace WorktimeDAL
             internal EllentmondoMozgasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long jeladoid { get { return Get<long>("jeladoid"); } set { Set("jeladoid", value); } }
+            public bool IsjeladoidNull() { return IsNull("jeladoid"); }
+            public void SetjeladoidNull() { Set("jeladoid", null); }
+            public long kartyaszam { get { return Get<long>("kartyaszam"); } set { Set("kartyaszam", value); } }
+            public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
+            public void SetkartyaszamNull() { Set("kartyaszam", null); }
+            public long olvasoid { get { return Get<long>("olvasoid"); } set { Set("olvasoid", value); } }
+            public bool IsolvasoidNull() { return IsNull("olvasoid"); }
+            public void SetolvasoidNull() { Set("olvasoid", null); }
+            public string olvasonev { get { return Get<string>("olvasonev"); } set { Set("olvasonev", value); } }
+            public bool IsolvasonevNull() { return IsNull("olvasonev"); }
+            public void SetolvasonevNull() { Set("olvasonev", null); }
+            public DateTime datum { get { return Get<DateTime>("datum"); } set { Set("datum", value); } }
+            public bool IsdatumNull() { return IsNull("datum"); }
+            public void SetdatumNull() { Set("datum", null); }
+            public long mozgaskodid { get { return Get<long>("mozgaskodid"); } set { Set("mozgaskodid", value); } }
+            public bool IsmozgaskodidNull() { return IsNull("mozgaskodid"); }
+            public void SetmozgaskodidNull() { Set("mozgaskodid", null); }
+            public string mozgaskodnev { get { return Get<string>("mozgaskodnev"); } set { Set("mozgaskodnev", value); } }
+            public bool IsmozgaskodnevNull() { return IsNull("mozgaskodnev"); }
+            public void SetmozgaskodnevNull() { Set("mozgaskodnev", null); }
+            public string Tulajdonosnev { get { return Get<string>("Tulajdonosnev"); } set { Set("Tulajdonosnev", value); } }
+            public bool IsTulajdonosnevNull() { return IsNull("Tulajdonosnev"); }
+            public void SetTulajdonosnevNull() { Set("Tulajdonosnev", null); }
+            public DateTime Jogervkezdet { get { return Get<DateTime>("Jogervkezdet"); } set { Set("Jogervkezdet", value); } }
+            public bool IsJogervkezdetNull() { return IsNull("Jogervkezdet"); }
+            public void SetJogervkezdetNull() { Set("Jogervkezdet", null); }
+            public DateTime Elsofeltoltes { get { return Get<DateTime>("Elsofeltoltes"); } set { Set("Elsofeltoltes", value); } }
+            public bool IsElsofeltoltesNull() { return IsNull("Elsofeltoltes"); }
+            public void SetElsofeltoltesNull() { Set("Elsofeltoltes", null); }
         }
 
         public partial class ErtesitesekDataTable : TypedTable<ErtesitesekRow>
@@ -842,6 +883,16 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
+                Col("letrehozva", typeof(DateTime));
+                Col("esemeny", typeof(string));
+                Col("kartyaszam", typeof(long));
+                Col("olvasonev", typeof(string));
+                Col("hardvereszkoznev", typeof(string));
+                Col("szemelynev", typeof(string));
+                Col("munkatarsiszam", typeof(string));
+                Col("torzsszam", typeof(string));
+                Col("feldolgozott", typeof(int));
+                Col("osszes", typeof(int));
                 Key("id");
             }
 
@@ -857,6 +908,36 @@ namespace WorktimeDAL
             internal JogosultsagEsemenyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public DateTime letrehozva { get { return Get<DateTime>("letrehozva"); } set { Set("letrehozva", value); } }
+            public bool IsletrehozvaNull() { return IsNull("letrehozva"); }
+            public void SetletrehozvaNull() { Set("letrehozva", null); }
+            public string esemeny { get { return Get<string>("esemeny"); } set { Set("esemeny", value); } }
+            public bool IsesemenyNull() { return IsNull("esemeny"); }
+            public void SetesemenyNull() { Set("esemeny", null); }
+            public long kartyaszam { get { return Get<long>("kartyaszam"); } set { Set("kartyaszam", value); } }
+            public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
+            public void SetkartyaszamNull() { Set("kartyaszam", null); }
+            public string olvasonev { get { return Get<string>("olvasonev"); } set { Set("olvasonev", value); } }
+            public bool IsolvasonevNull() { return IsNull("olvasonev"); }
+            public void SetolvasonevNull() { Set("olvasonev", null); }
+            public string hardvereszkoznev { get { return Get<string>("hardvereszkoznev"); } set { Set("hardvereszkoznev", value); } }
+            public bool IshardvereszkoznevNull() { return IsNull("hardvereszkoznev"); }
+            public void SethardvereszkoznevNull() { Set("hardvereszkoznev", null); }
+            public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
+            public bool IsszemelynevNull() { return IsNull("szemelynev"); }
+            public void SetszemelynevNull() { Set("szemelynev", null); }
+            public string munkatarsiszam { get { return Get<string>("munkatarsiszam"); } set { Set("munkatarsiszam", value); } }
+            public bool IsmunkatarsiszamNull() { return IsNull("munkatarsiszam"); }
+            public void SetmunkatarsiszamNull() { Set("munkatarsiszam", null); }
+            public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
+            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public void SettorzsszamNull() { Set("torzsszam", null); }
+            public int feldolgozott { get { return Get<int>("feldolgozott"); } set { Set("feldolgozott", value); } }
+            public bool IsfeldolgozottNull() { return IsNull("feldolgozott"); }
+            public void SetfeldolgozottNull() { Set("feldolgozott", null); }
+            public int osszes { get { return Get<int>("osszes"); } set { Set("osszes", value); } }
+            public bool IsosszesNull() { return IsNull("osszes"); }
+            public void SetosszesNull() { Set("osszes", null); }
         }
 
         public partial class JogosultsagEsemenyTetelekDataTable : TypedTable<JogosultsagEsemenyTetelekRow>
@@ -866,6 +947,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("id_jogosultsagesemeny", typeof(long));
+                Col("hardvernev", typeof(string));
+                Col("feldolgozva", typeof(DateTime));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -879,6 +963,15 @@ namespace WorktimeDAL
             internal JogosultsagEsemenyTetelekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long id_jogosultsagesemeny { get { return Get<long>("id_jogosultsagesemeny"); } set { Set("id_jogosultsagesemeny", value); } }
+            public bool Isid_jogosultsagesemenyNull() { return IsNull("id_jogosultsagesemeny"); }
+            public void Setid_jogosultsagesemenyNull() { Set("id_jogosultsagesemeny", null); }
+            public string hardvernev { get { return Get<string>("hardvernev"); } set { Set("hardvernev", value); } }
+            public bool IshardvernevNull() { return IsNull("hardvernev"); }
+            public void SethardvernevNull() { Set("hardvernev", null); }
+            public DateTime feldolgozva { get { return Get<DateTime>("feldolgozva"); } set { Set("feldolgozva", value); } }
+            public bool IsfeldolgozvaNull() { return IsNull("feldolgozva"); }
+            public void SetfeldolgozvaNull() { Set("feldolgozva", null); }
         }
 
         public partial class JogtalanAthaladasDataTable : TypedTable<JogtalanAthaladasRow>
@@ -888,6 +981,14 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("jeladoid", typeof(long));
+                Col("kartyaszam", typeof(long));
+                Col("olvasoid", typeof(long));
+                Col("olvasonev", typeof(string));
+                Col("datum", typeof(DateTime));
+                Col("mozgaskodid", typeof(long));
+                Col("mozgaskodnev", typeof(string));
+                Col("Tulajdonosnev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -901,6 +1002,30 @@ namespace WorktimeDAL
             internal JogtalanAthaladasRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long jeladoid { get { return Get<long>("jeladoid"); } set { Set("jeladoid", value); } }
+            public bool IsjeladoidNull() { return IsNull("jeladoid"); }
+            public void SetjeladoidNull() { Set("jeladoid", null); }
+            public long kartyaszam { get { return Get<long>("kartyaszam"); } set { Set("kartyaszam", value); } }
+            public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
+            public void SetkartyaszamNull() { Set("kartyaszam", null); }
+            public long olvasoid { get { return Get<long>("olvasoid"); } set { Set("olvasoid", value); } }
+            public bool IsolvasoidNull() { return IsNull("olvasoid"); }
+            public void SetolvasoidNull() { Set("olvasoid", null); }
+            public string olvasonev { get { return Get<string>("olvasonev"); } set { Set("olvasonev", value); } }
+            public bool IsolvasonevNull() { return IsNull("olvasonev"); }
+            public void SetolvasonevNull() { Set("olvasonev", null); }
+            public DateTime datum { get { return Get<DateTime>("datum"); } set { Set("datum", value); } }
+            public bool IsdatumNull() { return IsNull("datum"); }
+            public void SetdatumNull() { Set("datum", null); }
+            public long mozgaskodid { get { return Get<long>("mozgaskodid"); } set { Set("mozgaskodid", value); } }
+            public bool IsmozgaskodidNull() { return IsNull("mozgaskodid"); }
+            public void SetmozgaskodidNull() { Set("mozgaskodid", null); }
+            public string mozgaskodnev { get { return Get<string>("mozgaskodnev"); } set { Set("mozgaskodnev", value); } }
+            public bool IsmozgaskodnevNull() { return IsNull("mozgaskodnev"); }
+            public void SetmozgaskodnevNull() { Set("mozgaskodnev", null); }
+            public string Tulajdonosnev { get { return Get<string>("Tulajdonosnev"); } set { Set("Tulajdonosnev", value); } }
+            public bool IsTulajdonosnevNull() { return IsNull("Tulajdonosnev"); }
+            public void SetTulajdonosnevNull() { Set("Tulajdonosnev", null); }
         }
 
         public partial class NemHasznaltGprsTerminalokDataTable : TypedTable<NemHasznaltGprsTerminalokRow>
@@ -910,6 +1035,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("nev", typeof(string));
+                Col("utolsomozgas", typeof(DateTime));
+                Col("utolsolekerdezes", typeof(DateTime));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -923,6 +1051,15 @@ namespace WorktimeDAL
             internal NemHasznaltGprsTerminalokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public void SetnevNull() { Set("nev", null); }
+            public DateTime utolsomozgas { get { return Get<DateTime>("utolsomozgas"); } set { Set("utolsomozgas", value); } }
+            public bool IsutolsomozgasNull() { return IsNull("utolsomozgas"); }
+            public void SetutolsomozgasNull() { Set("utolsomozgas", null); }
+            public DateTime utolsolekerdezes { get { return Get<DateTime>("utolsolekerdezes"); } set { Set("utolsolekerdezes", value); } }
+            public bool IsutolsolekerdezesNull() { return IsNull("utolsolekerdezes"); }
+            public void SetutolsolekerdezesNull() { Set("utolsolekerdezes", null); }
         }
 
         public partial class OsztalyokLekDataTable : TypedTable<OsztalyokLekRow>
@@ -1212,7 +1349,7 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class EllentmondoMozgasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "EllentmondoMozgasok"; } }
-        private const string SelectSql = @"SELECT ID FROM EllentmondoMozgasok";
+        private const string SelectSql = @"SELECT m.ID, m.ID_Jelado AS jeladoid, j.Kartyaszam AS kartyaszam, m.ID_Olvaso AS olvasoid, o.Nev AS olvasonev, m.Datum AS datum, m.ID_MozgasKod AS mozgaskodid, mk.Nev AS mozgaskodnev, (SELECT TOP 1 sz.Nev FROM JeladoNaplo jn INNER JOIN Szemelyek sz ON sz.ID = jn.ID_Szemely WHERE jn.ID_Jelado = m.ID_Jelado AND jn.Kiadva <= m.Datum ORDER BY jn.Kiadva DESC) AS Tulajdonosnev, (SELECT MAX(je.letrehozva) FROM JogosultsagEsemenyek je WHERE je.id_jelado = m.ID_Jelado AND je.letrehozva <= m.Datum) AS Jogervkezdet, (SELECT MIN(t.feldolgozva) FROM JogosultsagEsemenyTetelek t INNER JOIN JogosultsagEsemenyek je ON je.id = t.id_jogosultsagesemeny WHERE je.id_jelado = m.ID_Jelado AND je.letrehozva <= m.Datum) AS Elsofeltoltes FROM MozgasEsemenyek m LEFT OUTER JOIN Jeladok j ON j.ID = m.ID_Jelado LEFT OUTER JOIN Olvasok o ON o.ID = m.ID_Olvaso LEFT OUTER JOIN Mozgaskodok mk ON mk.ID = m.ID_MozgasKod WHERE m.Datum BETWEEN @Tol AND @Ig AND ISNULL(m.athaladt, 0) = 0 AND EXISTS (SELECT 1 FROM JogosultsagEsemenyek je WHERE je.id_jelado = m.ID_Jelado AND je.letrehozva <= m.Datum) ORDER BY m.Datum";
 
         public virtual int Fill(dsEvtaRia.EllentmondoMozgasokDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
     }
@@ -1318,23 +1455,23 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class JogosultsagEsemenyekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JogosultsagEsemenyek"; } }
-        private const string SelectSql = @"SELECT id FROM JogosultsagEsemenyek";
+        private const string SelectSql = @"SELECT je.id, je.letrehozva, je.esemeny, j.Kartyaszam AS kartyaszam, o.Nev AS olvasonev, h.Nev AS hardvereszkoznev, sz.Nev AS szemelynev, sz.MunkatarsiSzam AS munkatarsiszam, sz.Torzsszam AS torzsszam, (SELECT COUNT(*) FROM JogosultsagEsemenyTetelek t WHERE t.id_jogosultsagesemeny = je.id AND t.feldolgozva IS NOT NULL) AS feldolgozott, (SELECT COUNT(*) FROM JogosultsagEsemenyTetelek t WHERE t.id_jogosultsagesemeny = je.id) AS osszes FROM JogosultsagEsemenyek je LEFT OUTER JOIN Jeladok j ON j.ID = je.id_jelado LEFT OUTER JOIN Olvasok o ON o.ID = je.id_olvaso LEFT OUTER JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz LEFT OUTER JOIN Szemelyek sz ON sz.ID = je.id_szemely";
 
-        public virtual int Fill(dsEvtaRia.JogosultsagEsemenyekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
+        public virtual int Fill(dsEvtaRia.JogosultsagEsemenyekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE je.letrehozva BETWEEN @Tol AND @Ig ORDER BY je.letrehozva", "Tol", Tol, "Ig", Ig); }
     }
 
     public partial class JogosultsagEsemenyTetelekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JogosultsagEsemenyTetelek"; } }
-        private const string SelectSql = @"SELECT ID FROM JogosultsagEsemenyTetelek";
+        private const string SelectSql = @"SELECT t.ID, t.id_jogosultsagesemeny, h.Nev AS hardvernev, t.feldolgozva FROM JogosultsagEsemenyTetelek t LEFT OUTER JOIN Hardvereszkozok h ON h.ID = t.id_hardvereszkoz";
 
-        public virtual int Fill(dsEvtaRia.JogosultsagEsemenyTetelekDataTable dataTable, long ID, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID, "Tol", Tol, "Ig", Ig); }
+        public virtual int Fill(dsEvtaRia.JogosultsagEsemenyTetelekDataTable dataTable, long ID, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE t.id_jogosultsagesemeny = @ID", "ID", ID); }
     }
 
     public partial class JogtalanAthaladasTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JogtalanAthaladas"; } }
-        private const string SelectSql = @"SELECT ID FROM JogtalanAthaladas";
+        private const string SelectSql = @"SELECT m.ID, m.ID_Jelado AS jeladoid, j.Kartyaszam AS kartyaszam, m.ID_Olvaso AS olvasoid, o.Nev AS olvasonev, m.Datum AS datum, m.ID_MozgasKod AS mozgaskodid, mk.Nev AS mozgaskodnev, (SELECT TOP 1 sz.Nev FROM JeladoNaplo jn INNER JOIN Szemelyek sz ON sz.ID = jn.ID_Szemely WHERE jn.ID_Jelado = m.ID_Jelado AND jn.Kiadva <= m.Datum ORDER BY jn.Kiadva DESC) AS Tulajdonosnev FROM MozgasEsemenyek m LEFT OUTER JOIN Jeladok j ON j.ID = m.ID_Jelado LEFT OUTER JOIN Olvasok o ON o.ID = m.ID_Olvaso LEFT OUTER JOIN Mozgaskodok mk ON mk.ID = m.ID_MozgasKod WHERE m.Datum BETWEEN @Tol AND @Ig AND m.athaladt = 1 AND mk.engedelyezett = 0 ORDER BY m.Datum";
 
         public virtual int Fill(dsEvtaRia.JogtalanAthaladasDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
     }
@@ -1360,7 +1497,7 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class NemHasznaltGprsTerminalokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "NemHasznaltGprsTerminalok"; } }
-        private const string SelectSql = @"SELECT ID FROM NemHasznaltGprsTerminalok";
+        private const string SelectSql = @"SELECT o.ID, o.Nev AS nev, (SELECT MAX(m.Datum) FROM MozgasEsemenyek m WHERE m.ID_Olvaso = o.ID) AS utolsomozgas, h.utolsovaltozaslekeres AS utolsolekerdezes FROM Olvasok o LEFT OUTER JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz WHERE ISNULL(o.torolve, 0) = 0 AND NOT EXISTS (SELECT 1 FROM MozgasEsemenyek m WHERE m.ID_Olvaso = o.ID AND m.Datum > DATEADD(day, -30, GETDATE())) ORDER BY utolsomozgas";
 
         public virtual int Fill(dsEvtaRia.NemHasznaltGprsTerminalokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -99,6 +99,12 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
+                Col("felveve", typeof(DateTime));
+                Col("típus", typeof(string));
+                Col("előírószemély", typeof(string));
+                Col("olvasó", typeof(string));
+                Col("mozgáskód", typeof(string));
+                Col("Szemely", typeof(string));
                 Key("id");
             }
 
@@ -114,6 +120,24 @@ namespace WorktimeDAL
             internal MOT_v_motozasokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public DateTime felveve { get { return Get<DateTime>("felveve"); } set { Set("felveve", value); } }
+            public bool IsfelveveNull() { return IsNull("felveve"); }
+            public void SetfelveveNull() { Set("felveve", null); }
+            public string típus { get { return Get<string>("típus"); } set { Set("típus", value); } }
+            public bool IstípusNull() { return IsNull("típus"); }
+            public void SettípusNull() { Set("típus", null); }
+            public string előírószemély { get { return Get<string>("előírószemély"); } set { Set("előírószemély", value); } }
+            public bool IselőírószemélyNull() { return IsNull("előírószemély"); }
+            public void SetelőírószemélyNull() { Set("előírószemély", null); }
+            public string olvasó { get { return Get<string>("olvasó"); } set { Set("olvasó", value); } }
+            public bool IsolvasóNull() { return IsNull("olvasó"); }
+            public void SetolvasóNull() { Set("olvasó", null); }
+            public string mozgáskód { get { return Get<string>("mozgáskód"); } set { Set("mozgáskód", value); } }
+            public bool IsmozgáskódNull() { return IsNull("mozgáskód"); }
+            public void SetmozgáskódNull() { Set("mozgáskód", null); }
+            public string Szemely { get { return Get<string>("Szemely"); } set { Set("Szemely", value); } }
+            public bool IsSzemelyNull() { return IsNull("Szemely"); }
+            public void SetSzemelyNull() { Set("Szemely", null); }
         }
 
     }
@@ -153,9 +177,9 @@ namespace WorktimeDAL.dsMotozasTableAdapters
     public partial class MOT_v_motozasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "MOT_v_motozasok"; } }
-        private const string SelectSql = @"SELECT id FROM V_motozasok";
+        private const string SelectSql = @"SELECT m.ID AS id, m.Felveve AS felveve, CASE m.Tipus WHEN 0 THEN N'Előírt' ELSE N'Véletlenszerű' END AS [típus], f.Nev AS [előírószemély], o.Nev AS [olvasó], mk.Nev AS [mozgáskód], sz.Nev AS Szemely FROM Motozasok m LEFT OUTER JOIN Szemelyek sz ON sz.ID = m.id_szemely LEFT OUTER JOIN Felhasznalok f ON f.ID = m.id_felhasznalo LEFT OUTER JOIN Olvasok o ON o.ID = m.id_olvaso LEFT OUTER JOIN MozgasEsemenyek me ON me.ID = m.id_mozgasesemeny LEFT OUTER JOIN Mozgaskodok mk ON mk.ID = me.ID_MozgasKod";
 
-        public virtual int FillByTolIg(dsMotozas.MOT_v_motozasokDataTable dataTable, DateTime Tol_, DateTime Veg_) { return FillTable(dataTable, SelectSql, "Tol_", Tol_, "Veg_", Veg_); }
+        public virtual int FillByTolIg(dsMotozas.MOT_v_motozasokDataTable dataTable, DateTime Tol_, DateTime Veg_) { return FillTable(dataTable, SelectSql + @" WHERE m.Felveve BETWEEN @Tol_ AND @Veg_ ORDER BY m.Felveve DESC", "Tol_", Tol_, "Veg_", Veg_); }
     }
 
 }

@@ -1713,6 +1713,12 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("szenzormeres_sorszama", typeof(int));
+                Col("Ertek", typeof(decimal));
+                Col("Idopont", typeof(DateTime));
+                Col("Vegidopont", typeof(DateTime));
+                Col("id_szenzor", typeof(long));
+                Col("id_esemenyrekord", typeof(long));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -1726,6 +1732,24 @@ namespace WorktimeDAL
             internal Szamszeru_meresi_adatokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public int szenzormeres_sorszama { get { return Get<int>("szenzormeres_sorszama"); } set { Set("szenzormeres_sorszama", value); } }
+            public bool Isszenzormeres_sorszamaNull() { return IsNull("szenzormeres_sorszama"); }
+            public void Setszenzormeres_sorszamaNull() { Set("szenzormeres_sorszama", null); }
+            public decimal Ertek { get { return Get<decimal>("Ertek"); } set { Set("Ertek", value); } }
+            public bool IsErtekNull() { return IsNull("Ertek"); }
+            public void SetErtekNull() { Set("Ertek", null); }
+            public DateTime Idopont { get { return Get<DateTime>("Idopont"); } set { Set("Idopont", value); } }
+            public bool IsIdopontNull() { return IsNull("Idopont"); }
+            public void SetIdopontNull() { Set("Idopont", null); }
+            public DateTime Vegidopont { get { return Get<DateTime>("Vegidopont"); } set { Set("Vegidopont", value); } }
+            public bool IsVegidopontNull() { return IsNull("Vegidopont"); }
+            public void SetVegidopontNull() { Set("Vegidopont", null); }
+            public long id_szenzor { get { return Get<long>("id_szenzor"); } set { Set("id_szenzor", value); } }
+            public bool Isid_szenzorNull() { return IsNull("id_szenzor"); }
+            public void Setid_szenzorNull() { Set("id_szenzor", null); }
+            public long id_esemenyrekord { get { return Get<long>("id_esemenyrekord"); } set { Set("id_esemenyrekord", value); } }
+            public bool Isid_esemenyrekordNull() { return IsNull("id_esemenyrekord"); }
+            public void Setid_esemenyrekordNull() { Set("id_esemenyrekord", null); }
         }
 
         public partial class SzemelyekEsFelhasznalokDataTable : TypedTable<SzemelyekEsFelhasznalokRow>
@@ -1795,6 +1819,13 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("szemely", typeof(string));
+                Col("torzsszam", typeof(string));
+                Col("hardvereszkoz", typeof(string));
+                Col("ujjbetanitas_azonositoja", typeof(int));
+                Col("idopont", typeof(DateTime));
+                Col("Tipus", typeof(string));
+                Col("Elvegezve", typeof(bool));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -1808,6 +1839,27 @@ namespace WorktimeDAL
             internal UjjlenyomatMuveletekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string szemely { get { return Get<string>("szemely"); } set { Set("szemely", value); } }
+            public bool IsszemelyNull() { return IsNull("szemely"); }
+            public void SetszemelyNull() { Set("szemely", null); }
+            public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
+            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public void SettorzsszamNull() { Set("torzsszam", null); }
+            public string hardvereszkoz { get { return Get<string>("hardvereszkoz"); } set { Set("hardvereszkoz", value); } }
+            public bool IshardvereszkozNull() { return IsNull("hardvereszkoz"); }
+            public void SethardvereszkozNull() { Set("hardvereszkoz", null); }
+            public int ujjbetanitas_azonositoja { get { return Get<int>("ujjbetanitas_azonositoja"); } set { Set("ujjbetanitas_azonositoja", value); } }
+            public bool Isujjbetanitas_azonositojaNull() { return IsNull("ujjbetanitas_azonositoja"); }
+            public void Setujjbetanitas_azonositojaNull() { Set("ujjbetanitas_azonositoja", null); }
+            public DateTime idopont { get { return Get<DateTime>("idopont"); } set { Set("idopont", value); } }
+            public bool IsidopontNull() { return IsNull("idopont"); }
+            public void SetidopontNull() { Set("idopont", null); }
+            public string Tipus { get { return Get<string>("Tipus"); } set { Set("Tipus", value); } }
+            public bool IsTipusNull() { return IsNull("Tipus"); }
+            public void SetTipusNull() { Set("Tipus", null); }
+            public bool Elvegezve { get { return Get<bool>("Elvegezve"); } set { Set("Elvegezve", value); } }
+            public bool IsElvegezveNull() { return IsNull("Elvegezve"); }
+            public void SetElvegezveNull() { Set("Elvegezve", null); }
         }
 
         public partial class VendegekLekDataTable : TypedTable<VendegekLekRow>
@@ -2242,9 +2294,9 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class Szamszeru_meresi_adatokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Szamszeru_meresi_adatok"; } }
-        private const string SelectSql = @"SELECT ID FROM Szamszeru_meresi_adatok";
+        private const string SelectSql = @"SELECT ID, szenzormeres_sorszama, Ertek, Idopont, Vegidopont, id_szenzor, id_esemenyrekord FROM Szamszeru_meresi_adatok";
 
-        public virtual int FillByTolIg(dsProxerNet.Szamszeru_meresi_adatokDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
+        public virtual int FillByTolIg(dsProxerNet.Szamszeru_meresi_adatokDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE Idopont BETWEEN @Tol AND @Ig ORDER BY Idopont", "Tol", Tol, "Ig", Ig); }
     }
 
     public partial class SzemelyekEsFelhasznalokTableAdapter : TableAdapterBase
@@ -2354,9 +2406,9 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class UjjlenyomatMuveletekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "UjjlenyomatMuveletekLek"; } }
-        private const string SelectSql = @"SELECT ID FROM UjjlenyomatMuveletek";
+        private const string SelectSql = @"SELECT u.ID, sz.Nev AS szemely, sz.Torzsszam AS torzsszam, h.Nev AS hardvereszkoz, u.ujjbetanitas_azonositoja, u.idopont, u.Tipus, u.Elvegezve FROM UjjlenyomatMuveletek u LEFT OUTER JOIN Szemelyek sz ON sz.ID = u.ID_Szemely LEFT OUTER JOIN Hardvereszkozok h ON h.ID = u.ID_Hardvereszkoz";
 
-        public virtual int FillTolIg(dsProxerNet.UjjlenyomatMuveletekLekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
+        public virtual int FillTolIg(dsProxerNet.UjjlenyomatMuveletekLekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE u.idopont BETWEEN @Tol AND @Ig ORDER BY u.idopont", "Tol", Tol, "Ig", Ig); }
     }
 
     public partial class VendegFogadoSzemelyekTableAdapter : TableAdapterBase

@@ -167,6 +167,7 @@ namespace SqlServerStub
             ["sys.tables"] = ("SELECT * FROM \"sys.objects\" WHERE type = 'U'", "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
             ["sys.views"] = ("SELECT * FROM \"sys.objects\" WHERE type = 'V'", "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
             ["sys.procedures"] = ("SELECT * FROM \"sys.objects\" WHERE type = 'P'", "name nvarchar(128), object_id int, type char(2), type_desc nvarchar(60), schema_id int, parent_object_id int, create_date datetime, modify_date datetime"),
+            ["sys.syscolumns"] = ("SELECT object_id, name, column_id FROM \"sys.columns\"", "id int, name nvarchar(128), colid smallint"),
             ["sys.sysobjects"] = ("SELECT name, object_id, type, type, 1, 0, create_date FROM \"sys.objects\"", "name nvarchar(128), id int, xtype char(2), type char(2), uid smallint, parent_obj int, crdate datetime"),
             ["sys.columns"] = ("SELECT tsql_objid(m.name), p.name, p.cid + 1, tsql_coltype(m.name, p.name), CASE WHEN p.\"notnull\" THEN 0 ELSE 1 END, tsql_colidentity(m.name, p.name) " +
                                "FROM sqlite_master m JOIN pragma_table_xinfo(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%' AND m.name <> '__tsql_meta'",

@@ -17,6 +17,7 @@ namespace SqlServerStub
         static readonly ConcurrentDictionary<string, Regex> patterns = new ConcurrentDictionary<string, Regex>();
 
         static SqlType T(object decl) => decl == null ? null : types.GetOrAdd((string)decl, SqlType.Parse);
+        static DateTime Tick300(DateTime d) => d.Date.AddTicks((long)(Math.Round(d.TimeOfDay.Ticks / (TimeSpan.TicksPerSecond / 300.0)) * (TimeSpan.TicksPerSecond / 300.0)));
 
         public static int Compare(string a, string b) => string.Compare(a.TrimEnd(' '), b.TrimEnd(' '), StringComparison.OrdinalIgnoreCase);
 
@@ -33,8 +34,9 @@ namespace SqlServerStub
             F("upper", a => a[0] is string x ? x.ToUpperInvariant() : a[0]);
             F("lower", a => a[0] is string x ? x.ToLowerInvariant() : a[0]);
             F("like", a => a[0] == null || a[1] == null ? null : (object)(Like((string)a[0], Text(a[1]), a.Length > 2 ? a[2] as string : null) ? 1L : 0L));
-            F("tsql_getdate", a => Conv.FormatDate(DateTime.Now), false);
-            F("tsql_getutcdate", a => Conv.FormatDate(DateTime.UtcNow), false);
+            // datetime holds 1/300 s: the time is rounded to that, so what the client reads back matches what is stored.
+            F("tsql_getdate", a => Conv.FormatDate(Tick300(DateTime.Now)), false);
+            F("tsql_getutcdate", a => Conv.FormatDate(Tick300(DateTime.UtcNow)), false);
             F("tsql_dateadd", a => a[1] == null || a[2] == null ? null : Conv.FormatDate(DateAdd((string)a[0], Conv.ToDouble(a[1]), Conv.ToDate(a[2]))));
             F("tsql_datediff", a => a[1] == null || a[2] == null ? null : (object)DateDiff((string)a[0], Conv.ToDate(a[1]), Conv.ToDate(a[2])));
             F("tsql_datepart", a => a[1] == null ? null : (object)DatePart((string)a[0], Conv.ToDate(a[1])));

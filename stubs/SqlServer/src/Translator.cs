@@ -304,6 +304,7 @@ namespace SqlServerStub
             if (schema != null && (schema.Equals("sys", StringComparison.OrdinalIgnoreCase) || schema.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)))
                 sys = Database.SystemView(schema + "." + name);
             else if (name.Equals("sysobjects", StringComparison.OrdinalIgnoreCase)) sys = Database.SystemView("sys.sysobjects");
+            else if (name.Equals("syscolumns", StringComparison.OrdinalIgnoreCase)) sys = Database.SystemView("sys.syscolumns");
             else if (db != null && db.Equals("msdb", StringComparison.OrdinalIgnoreCase)) sys = Database.SystemView("msdb." + name);
             if (sys != null) return sys;
             if (schema == null && ctes.TryGetValue(name, out var cte)) return cte;

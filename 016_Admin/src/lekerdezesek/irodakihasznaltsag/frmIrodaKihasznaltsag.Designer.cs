@@ -2,6 +2,208 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
 {
     partial class frmIrodaKihasznaltsag
     {
+        #region Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.rilueHardver = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.dsIrodaLekerdezesek1 = new WorktimeDAL.dsIrodaLekerdezesek();
+            this.iR_HardvereszkozokTableAdapter1 = new WorktimeDAL.dsIrodaLekerdezesekTableAdapters.IR_HardvereszkozokTableAdapter();
+            this.iR_IrodaKihasznaltsagTableAdapter1 = new WorktimeDAL.dsIrodaLekerdezesekTableAdapters.IR_IrodaKihasznaltsagTableAdapter();
+            this.bsIrodaKihasznaltsag = new System.Windows.Forms.BindingSource(this.components);
+            this.bsHardverek = new System.Windows.Forms.BindingSource(this.components);
+            this.colhwnev = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldatum = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colszmtrn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsznev = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.riccbeHW = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
+            this.beiHWValaszt = new DevExpress.XtraBars.BarEditItem();
+            this.ripceHWValaszt = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit();
+            this.pceHWValaszt = new DevExpress.XtraEditors.PopupContainerControl();
+            this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
+            this.sbOkHWValaszt = new DevExpress.XtraEditors.SimpleButton();
+            this.gsHWValaszt = new SolraLor.Controlok.GridSelect();
+            this.beiKik = new DevExpress.XtraBars.BarEditItem();
+            this.rirgKik = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
+            this.colMunkakor = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.view)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueHardver)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsIrodaLekerdezesek1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsIrodaKihasznaltsag)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsHardverek)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riccbeHW)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ripceHWValaszt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rirgKik)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // grid
+            // 
+            this.grid.DataSource = this.bsIrodaKihasznaltsag;
+            // 
+            // view
+            // 
+            this.view.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colhwnev,
+            this.coldatum,
+            this.colszmtrn,
+            this.colsznev,
+            this.colMunkakor});
+            this.view.OptionsBehavior.Editable = false;
+            this.view.OptionsView.ShowAutoFilterRow = true;
+            this.view.OptionsView.ShowFooter = true;
+            // 
+            // colhwnev
+            // 
+            this.colhwnev.Caption = "Hardver";
+            this.colhwnev.FieldName = "hwnev";
+            this.colhwnev.Name = "colhwnev";
+            this.colhwnev.Visible = true;
+            this.colhwnev.VisibleIndex = 0;
+            // 
+            // coldatum
+            // 
+            this.coldatum.Caption = "Dátum";
+            this.coldatum.FieldName = "datum";
+            this.coldatum.Name = "coldatum";
+            this.coldatum.Visible = true;
+            this.coldatum.VisibleIndex = 1;
+            // 
+            // colszmtrn
+            // 
+            this.colszmtrn.Caption = "Munkatársi szám";
+            this.colszmtrn.FieldName = "szmtrn";
+            this.colszmtrn.Name = "colszmtrn";
+            this.colszmtrn.Visible = true;
+            this.colszmtrn.VisibleIndex = 2;
+            // 
+            // colsznev
+            // 
+            this.colsznev.Caption = "Név";
+            this.colsznev.FieldName = "sznev";
+            this.colsznev.Name = "colsznev";
+            this.colsznev.Visible = true;
+            this.colsznev.VisibleIndex = 3;
+            // 
+            // colMunkakor
+            // 
+            this.colMunkakor.Caption = "Munkakör";
+            this.colMunkakor.FieldName = "Munkakor";
+            this.colMunkakor.Name = "colMunkakor";
+            this.colMunkakor.Visible = true;
+            this.colMunkakor.VisibleIndex = 4;
+            // 
+            // bsIrodaKihasznaltsag
+            // 
+            this.bsIrodaKihasznaltsag.DataMember = "IR_IrodaKihasznaltsag";
+            this.bsIrodaKihasznaltsag.DataSource = this.dsIrodaLekerdezesek1;
+            // 
+            // dsIrodaLekerdezesek1
+            // 
+            this.dsIrodaLekerdezesek1.DataSetName = "dsIrodaLekerdezesek";
+            this.dsIrodaLekerdezesek1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // iR_HardvereszkozokTableAdapter1
+            // 
+            this.iR_HardvereszkozokTableAdapter1.ClearBeforeFill = true;
+            // 
+            // iR_IrodaKihasznaltsagTableAdapter1
+            // 
+            this.iR_IrodaKihasznaltsagTableAdapter1.ClearBeforeFill = true;
+            // 
+            // beiHWValaszt
+            // 
+            this.beiHWValaszt.Caption = "Hardverek:";
+            this.beiHWValaszt.Edit = this.ripceHWValaszt;
+            this.beiHWValaszt.EditWidth = 150;
+            this.beiHWValaszt.Name = "beiHWValaszt";
+            // 
+            // beiKik
+            // 
+            this.beiKik.Caption = "Kik:";
+            this.beiKik.Edit = this.rirgKik;
+            this.beiKik.EditWidth = 150;
+            this.beiKik.Name = "beiKik";
+            // 
+            // rirgKik
+            // 
+            this.rirgKik.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Mindenki"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Dolgozók"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "Vendégek")});
+            this.rirgKik.Name = "rirgKik";
+            // 
+            // ripceHWValaszt
+            // 
+            this.ripceHWValaszt.AutoHeight = false;
+            this.ripceHWValaszt.Name = "ripceHWValaszt";
+            this.ripceHWValaszt.PopupControl = this.pceHWValaszt;
+            // 
+            // pceHWValaszt
+            // 
+            this.pceHWValaszt.Controls.Add(this.tableLayoutPanel2);
+            this.pceHWValaszt.Name = "pceHWValaszt";
+            this.pceHWValaszt.Size = new System.Drawing.Size(400, 300);
+            // 
+            // tableLayoutPanel2
+            // 
+            this.tableLayoutPanel2.ColumnCount = 1;
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel2.RowCount = 2;
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 32F));
+            this.tableLayoutPanel2.Controls.Add(this.gsHWValaszt, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.sbOkHWValaszt, 0, 1);
+            this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel2.Name = "tableLayoutPanel2";
+            this.gsHWValaszt.Name = "gsHWValaszt";
+            this.gsHWValaszt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sbOkHWValaszt.Name = "sbOkHWValaszt";
+            this.sbOkHWValaszt.Text = "OK";
+            this.sbOkHWValaszt.Dock = System.Windows.Forms.DockStyle.Right;
+            this.bsHardverek.DataMember = "IR_Hardvereszkozok";
+            this.bsHardverek.DataSource = this.dsIrodaLekerdezesek1;
+            // 
+            // ribbon
+            // 
+            this.ribbon.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.beiHWValaszt,
+            this.beiKik});
+            this.ribbon.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.rilueHardver,
+            this.riccbeHW,
+            this.ripceHWValaszt,
+            this.rirgKik});
+            this.rpgParameterek.ItemLinks.Add(this.beiHWValaszt);
+            this.rpgParameterek.ItemLinks.Add(this.beiKik);
+            this.Load += new System.EventHandler(this.frmIrodaKihasznaltsag_Load);
+            this.sbOkHWValaszt.Click += new System.EventHandler(this.sbOkHWValaszt_Click);
+            this.ripceHWValaszt.CloseUp += this.ripceHWValaszt_CloseUp;
+            this.ripceHWValaszt.QueryDisplayText += this.ripceHWValaszt_QueryDisplayText;
+            // 
+            // frmIrodaKihasznaltsag
+            // 
+            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.Name = "frmIrodaKihasznaltsag";
+            this.Text = "Irodakihasználtság";
+            ((System.ComponentModel.ISupportInitialize)(this.rirgKik)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ripceHWValaszt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riccbeHW)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsHardverek)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsIrodaKihasznaltsag)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsIrodaLekerdezesek1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rilueHardver)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.view)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
