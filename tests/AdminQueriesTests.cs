@@ -331,5 +331,72 @@ namespace Tests
             Assert.Equal("Előírt", sor["típus"]);
             f.Close();
         }
+        /// <summary>A device with one reader and an employee passing it now; returns the device.</summary>
+        long IrodaHardver(string hwnev, string szemely, long? telephely = null)
+        {
+            long h = Uj("INSERT INTO Hardvereszkozok (Nev, ID_Telephely, torolve) VALUES (@n, @t, 0)", "@n", hwnev, "@t", telephely);
+            long o = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (@n, @h, 0)", "@n", hwnev + " olvasó", "@h", h);
+            long sz = Szemely(szemely, szemely.Substring(0, 3));
+            Scalar("INSERT INTO MozgasEsemenyek (Datum, ID_Olvaso, ID_Szemely, athaladt) VALUES (DATEADD(hour, -1, GETDATE()), @o, @s, 1)", "@o", o, "@s", sz);
+            return h;
+        }
+
+        static void Kivalaszt(Form f, string gridSelect, long id)
+        {
+            Mezo<SolraLor.Controlok.GridSelect>(f, gridSelect).EditValue = new List<long> { id };
+        }
+
+        // B11: office utilisation per device lists who used the chosen device.
+        [Fact]
+        public void OfficeUtilisationListsThePersonOfTheDevice()
+        {
+            long h = IrodaHardver("Iroda 101", "Irodás Ildikó");
+            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag());
+            Kivalaszt(f, "gsHWValaszt", h);
+            Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Irodás Ildikó"));
+            Assert.Contains("Irodás Ildikó", Oszlop(Nezet(f), "sznev"));
+            f.Close();
+        }
+
+        // B11: per division, the day's row counts the persons of the division.
+        [Fact]
+        public void OfficeUtilisationPerDivisionCountsThePersons()
+        {
+            long h = IrodaHardver("Iroda 102", "Osztályos Olga");
+            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDiv());
+            Kivalaszt(f, "gsHWValaszt", h);
+            Lekerdez(f, () => Nezet(f).RowCount > 0);
+            Assert.Equal(1, Nezet(f).GetDataRow(0)["divenkent"]);
+            Assert.Equal(DateTime.Now.AddHours(-1).Day, Nezet(f).GetDataRow(0)["nap"]);
+            f.Close();
+        }
+
+        // B11: the division summary ends with the grand total of the chosen devices.
+        [Fact]
+        public void OfficeUtilisationSummaryAddsTheTotal()
+        {
+            long h = IrodaHardver("Iroda 103", "Összes Ödön");
+            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDivOssz());
+            Kivalaszt(f, "gsHWValaszt", h);
+            Lekerdez(f, () => Oszlop(Nezet(f), "hwnev").Contains("Összesen"));
+            var ossz = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["hwnev"] == "Összesen");
+            Assert.Equal(1, ossz["ossz"]);
+            f.Close();
+        }
+
+        // B11: per site and month, the person who passed a reader of the site is listed.
+        [Fact]
+        public void OfficeUtilisationPerSiteListsThePerson()
+        {
+            long t = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Székhely')");
+            IrodaHardver("Iroda 104", "Telephelyes Tamás", t);
+            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag4());
+            Kivalaszt(f, "gsTelephelyValaszt", t);
+            Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Telephelyes Tamás"));
+            Assert.True(Oszlop(Nezet(f), "sznev").Contains("Telephelyes Tamás"), string.Join(" | ", Uzenetek));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["sznev"] == "Telephelyes Tamás");
+            Assert.Equal("Székhely", sor["tnev"]);
+            f.Close();
+        }
     }
 }

@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using WorktimeDAL;
 using Xunit;
+using static Tests.ModulSegito;
 
 namespace Tests
 {
@@ -55,6 +56,7 @@ namespace Tests
         {
             ModulSegito.Megnyit(Fo);
             f.MdiParent = Fo;
+            if (f is SolraLor.IAblak ablak) ablak.FoAblak = Fo;
             return ModulSegito.Megnyit(f);
         }
 
@@ -63,16 +65,10 @@ namespace Tests
         {
             for (int i = 0; i < mezoErtek.Length; i += 2)
             {
-                ModulSegito.Beir(Mezo<Control>(f, (string)mezoErtek[i]), mezoErtek[i + 1]);
+                Beir(Mezo<Control>(f, (string)mezoErtek[i]), mezoErtek[i + 1]);
             }
-            ModulSegito.Mentes(f);
+            Mentes(f);
         }
-
-        private static T Mezo<T>(object o, string nev) => ModulSegito.Mezo<T>(o, nev);
-        private static object Hiv(object o, string nev, params object[] args) => ModulSegito.Hiv(o, nev, args);
-        private static object Ertek(string sql, params object[] nevErtek) => ModulSegito.Ertek(sql, nevErtek);
-        private static long Uj(string sql, params object[] nevErtek) => ModulSegito.Uj(sql, nevErtek);
-        private static int Sorok(Form f) => ModulSegito.Sorok(f);
 
         /// <summary>A report screen asked for today's rows (from yesterday to tomorrow).</summary>
         private static T Riport<T>(T f) where T : ObviVia.OsFormok.frmRiportGridOs
@@ -180,20 +176,26 @@ namespace Tests
             long varakozo = Uj("INSERT INTO varakozok (rendszam, id_olvaso, irany, mozgaskodhwserver, portas_bevatkozhat, megjegyzes) VALUES (N'ABC-123', @o, N'Be', 1, 1, N'Szállítás')", "o", olvaso);
 
             AlreFen.jarmubeleptetes.frmJarmuBeleptetes f = Megnyit(new AlreFen.jarmubeleptetes.frmJarmuBeleptetes());
-            Hiv(f, "DoLoadRecords");
-            dsParking.P_JarmuMozgasokLekRow sor = Mezo<dsParking>(f, "dsParking1").P_JarmuMozgasokLek.FindByid(varakozo);
-            Assert.Equal("ABC-123", sor.rendszam);
-
-            for (int i = 0; i < 50 && sor.IskepNull(); i++)
+            try
             {
-                Hiv(f, "tmrInvalidator_Tick", null, EventArgs.Empty);
-                Thread.Sleep(100);
-            }
-            Assert.False(sor.IskepNull());
+                Hiv(f, "DoLoadRecords");
+                dsParking.P_JarmuMozgasokLekRow sor = Mezo<dsParking>(f, "dsParking1").P_JarmuMozgasokLek.FindByid(varakozo);
+                Assert.Equal("ABC-123", sor.rendszam);
 
-            Assert.True((bool)Hiv(f, "keziBeavatkozas", varakozo, null, null, (int?)200));
-            Assert.Equal(200, Convert.ToInt32(Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
-            f.Close();
+                for (int i = 0; i < 50 && sor.IskepNull(); i++)
+                {
+                    Hiv(f, "tmrInvalidator_Tick", null, EventArgs.Empty);
+                    Thread.Sleep(100);
+                }
+                Assert.False(sor.IskepNull());
+
+                Assert.True((bool)Hiv(f, "keziBeavatkozas", varakozo, null, null, (int?)200));
+                Assert.Equal(200, Convert.ToInt32(Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
+            }
+            finally
+            {
+                f.Close();
+            }
         }
 
         // F019-8: a vehicle that came in today and has not left is listed as present.
