@@ -91,16 +91,6 @@ CREATE TABLE [dbo].[Arfolyam] (
 )
 GO
 
-CREATE TABLE [dbo].[AutoPayLiveStatus] (
-    [Ertek_s] nvarchar(400) NULL,
-    [EszkozID] bigint NULL,
-    [KulcsRes] nvarchar(400) NULL,
-    [Letrehozva] datetime NULL,
-    [StatusId] nvarchar(400) NULL,
-    [ipcim] nvarchar(400) NULL,
-    [kulcs] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[BalanszKorrekciok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -244,21 +234,6 @@ CREATE TABLE [dbo].[Diakok] (
 )
 GO
 
-CREATE TABLE [dbo].[Dijszabas] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [egysegar] nvarchar(400) NULL,
-    [id_ingyenesidoegyseg] bigint NULL,
-    [id_szamitasimod] bigint NULL,
-    [id_szamlazasidoegyseg] bigint NULL,
-    [id_tavozasidoegyseg] bigint NULL,
-    [ingyenesegyseg] nvarchar(400) NULL,
-    [kezdet] datetime NULL,
-    [nev] nvarchar(400) NULL,
-    [szamlazasiegyseg] nvarchar(400) NULL,
-    [tavozasiegyseg] nvarchar(400) NULL,
-    [veg] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Diszponalok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -349,13 +324,6 @@ CREATE TABLE [dbo].[Elojegyzesek] (
 )
 GO
 
-CREATE TABLE [dbo].[EloKepAdatok] (
-    [id_olvaso] bigint NULL,
-    [Sorszam] int NULL,
-    [videoserversip] nvarchar(400) NULL,
-    [videoserversport] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[EmailKuldes] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -541,10 +509,6 @@ CREATE TABLE [dbo].[Fenykepek] (
 )
 GO
 
-CREATE TABLE [dbo].[Fenykepek_tarolt] (
-    [kep] varbinary(max) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Firmware_tipusok] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -705,23 +669,6 @@ CREATE TABLE [dbo].[hardvertipusok] (
 )
 GO
 
-CREATE TABLE [dbo].[Hazirend] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [kezdet] datetime NULL,
-    [nev] nvarchar(400) NULL,
-    [veg] nvarchar(400) NULL,
-    [belepes_nincsantipassback] nvarchar(400) NULL,
-    [belephet_ismeretlen_potkocsi] nvarchar(400) NULL,
-    [belephet_ismeretlen_vontato] nvarchar(400) NULL,
-    [kilepes_nincsantipassback] nvarchar(400) NULL,
-    [kilephet_ismeretlen_potkocsi] nvarchar(400) NULL,
-    [kilephet_ismeretlen_vontato] nvarchar(400) NULL,
-    [kilephet_masikpotkocsi] nvarchar(400) NULL,
-    [kilephet_potkocsi_nincs_rendszam] nvarchar(400) NULL,
-    [kilephet_tartozassal_potkocsi] nvarchar(400) NULL,
-    [kilephet_tartozassal_vontato] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Helyek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -731,12 +678,6 @@ CREATE TABLE [dbo].[Helyek] (
 )
 GO
 
-CREATE TABLE [dbo].[Idoegyseg] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL,
-    [perc] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Idozonak] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -805,35 +746,6 @@ CREATE TABLE [dbo].[JarmuKulcsok] (
 )
 GO
 
-CREATE TABLE [dbo].[JarmuMozgasok] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [hatralevoIdo] nvarchar(400) NULL,
-    [id_jarmu] bigint NULL,
-    [id_olvaso] bigint NULL,
-    [Irány] nvarchar(400) NULL,
-    [megjegyzes] nvarchar(400) NULL,
-    [utolsokezibeavatkozas] datetime NULL,
-    [kep] varbinary(max) NULL,
-    [lezarva] bit NULL,
-    [modositva] datetime NULL,
-    [mozgaskodhwserver] int NULL,
-    [portas_bevatkozhat] bit NULL,
-    [rendszam] nvarchar(400) NULL,
-    [PortakNev] nvarchar(400) NULL,
-    [felismertrendszam] nvarchar(400) NULL,
-    [id_felhasznalo] bigint NULL,
-    [id_fenykep] bigint NULL,
-    [id_mozgasesemeny] bigint NULL,
-    [id_porta] bigint NULL,
-    [id_statusz] bigint NULL,
-    [letrehozva] datetime NULL,
-    [mozgaskodoknevhws] nvarchar(400) NULL,
-    [mozgaskodoknevportas] nvarchar(400) NULL,
-    [mozgaskodportas] nvarchar(400) NULL,
-    [olvasonev] nvarchar(400) NULL,
-    [varakozo_statusznev] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Jarmuvek] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -847,10 +759,6 @@ CREATE TABLE [dbo].[Jarmuvek] (
 )
 GO
 
-CREATE TABLE [dbo].[JarmuvekTartozkodas] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY
-)
-GO
 
 CREATE TABLE [dbo].[Jeladok] (
     [Virtualis] bit NULL,
@@ -1109,21 +1017,7 @@ CREATE TABLE [dbo].[KartyaTulajAdatai] (
 )
 GO
 
-CREATE TABLE [dbo].[kedvezmenymatrica] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL,
-    [id_kedvezmenytipus] bigint NULL
-)
-GO
 
-CREATE TABLE [dbo].[Kedvezmenytipus] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [egyseglevonashatulrol] nvarchar(400) NULL,
-    [kedvezmenyegyseg] nvarchar(400) NULL,
-    [kedvezmenyszazalek] nvarchar(400) NULL,
-    [nev] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[KiadhatoJeladok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1809,50 +1703,10 @@ CREATE TABLE [dbo].[OsztalyokFelelosSzemelyei] (
 )
 GO
 
-CREATE TABLE [dbo].[Parkolasok] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [jegyszam] nvarchar(400) NULL,
-    [jid] bigint NULL,
-    [rendszam] nvarchar(400) NULL,
-    [befidop] datetime NULL,
-    [erkezes] datetime NULL,
-    [fizetendo] nvarchar(400) NULL,
-    [kedvezmenyErtek] nvarchar(400) NULL,
-    [osszeg] nvarchar(400) NULL,
-    [potkocsi] nvarchar(400) NULL,
-    [tavozas] datetime NULL,
-    [tavozhat] nvarchar(400) NULL
-)
-GO
 
-CREATE TABLE [dbo].[ParkoloBevetel] (
-    [Automata] nvarchar(400) NULL,
-    [BefizetId] nvarchar(400) NULL,
-    [Erkezett] nvarchar(400) NULL,
-    [Jegyszam] nvarchar(400) NULL,
-    [Tavozott] nvarchar(400) NULL
-)
-GO
 
-CREATE TABLE [dbo].[ParkoloMozgasok] (
-    [jegyszam] nvarchar(400) NULL
-)
-GO
 
-CREATE TABLE [dbo].[ParkoloOraStausz] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY
-)
-GO
 
-CREATE TABLE [dbo].[Penzmozgas] (
-    [ertek] nvarchar(400) NULL,
-    [ertekft] nvarchar(400) NULL,
-    [idopont] datetime NULL,
-    [jegyszam] nvarchar(400) NULL,
-    [jogcim] nvarchar(400) NULL,
-    [penznem] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Penznemek] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1976,15 +1830,7 @@ CREATE TABLE [dbo].[SMS_Sablonok] (
 )
 GO
 
-CREATE TABLE [dbo].[Sp_prk_ff_bevetellista] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY
-)
-GO
 
-CREATE TABLE [dbo].[Sp_prk_ff_penzkeszletjelentes] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY
-)
-GO
 
 CREATE TABLE [dbo].[SyncStat] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2023,11 +1869,6 @@ CREATE TABLE [dbo].[SzabadsagTervezetek] (
 )
 GO
 
-CREATE TABLE [dbo].[Szamitasimod] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Szamszeru_meresi_adatok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY
@@ -2419,11 +2260,6 @@ CREATE TABLE [dbo].[VaneMarKiadvaAKartyanakRoviditettValtozata] (
 )
 GO
 
-CREATE TABLE [dbo].[Varakozok] (
-    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [megjegyzes] nvarchar(400) NULL
-)
-GO
 
 CREATE TABLE [dbo].[Vendegek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2475,6 +2311,7 @@ GO
 
 CREATE TABLE [dbo].[videoservers] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [port] int NULL,
     [ip] nvarchar(100) NULL,
     [nev] nvarchar(400) NULL
 )

@@ -13,3 +13,11 @@ GO
 INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
     (N'BalanszSzamitasKezdet', N'2000.01.01', N'2000.01.01', N'Munkaido', N'A balansz számítás kezdete')
 GO
+
+-- Mail goes to the local SMTP server that start.sh starts (Debian's python3-aiosmtpd on 127.0.0.1:2525),
+-- e.g. the command-line task HianyzokrolEmail.
+INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
+    (N'SMTPServer', N'127.0.0.1', N'mail.domain.hu', N'HWServer', N'SMTP szerver'),
+    (N'SMTPPort', N'2525', N'25', N'HWServer', N'SMTP port'),
+    (N'SMTPFromAddress', N'proxernet@localhost', N'', N'HWServer', N'Feladó e-mail cím')
+GO

@@ -122,3 +122,41 @@ BEGIN
       AND (@hardverTipusID = 0 OR (@hardverTipusID = 1 AND ISNULL(sz.Vendeg, 0) = 0) OR (@hardverTipusID = 2 AND sz.Vendeg = 1))
 END
 GO
+
+-- B65 present persons and B77 person import: person fields the lists show and the import writes.
+IF COL_LENGTH('Szemelyek', 'Divizio') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [Divizio] nvarchar(200) NULL
+GO
+IF COL_LENGTH('Szemelyek', 'Beosztas') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [Beosztas] nvarchar(200) NULL
+GO
+
+-- B60 database documentation: the stored descriptions of objects (oszlopNev NULL) and their columns.
+IF OBJECT_ID('DBDoc') IS NULL
+CREATE TABLE [dbo].[DBDoc] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [objektumNev] nvarchar(128) NOT NULL,
+    [oszlopNev] nvarchar(128) NULL,
+    [leiras] nvarchar(max) NULL,
+    [leirastUtFrissitette] nvarchar(100) NULL,
+    [leirasUtFrissitesDatum] datetime NULL
+)
+GO
+
+-- B12 entry-credit log: credits deducted at the readers that use entry credits.
+IF COL_LENGTH('Belepesikredit_Levonas', 'id_szemely') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [id_szemely] bigint NULL
+GO
+IF COL_LENGTH('Belepesikredit_Levonas', 'datum') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [datum] datetime NULL
+GO
+IF COL_LENGTH('Belepesikredit_Levonas', 'id_olvaso') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [id_olvaso] bigint NULL
+GO
+IF COL_LENGTH('Belepesikredit_Levonas', 'levont_kreditek') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [levont_kreditek] int NULL
+GO
+IF COL_LENGTH('Belepesikredit_Levonas', 'egyenleg_utana') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [egyenleg_utana] int NULL
+GO
+
+-- B15 employee query: payroll identifiers of persons and departments.
+IF COL_LENGTH('Szemelyek', 'BerprogramAzonos') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [BerprogramAzonos] nvarchar(100) NULL
+GO
+IF COL_LENGTH('Szemelyek', 'Adoszam') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [Adoszam] nvarchar(50) NULL
+GO
+IF COL_LENGTH('Osztalyok', 'Nexon_Szervezet_ID') IS NULL ALTER TABLE [dbo].[Osztalyok] ADD [Nexon_Szervezet_ID] bigint NULL
+GO

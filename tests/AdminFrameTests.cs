@@ -110,6 +110,44 @@ namespace Tests
             return ertekek;
         }
 
+        static object Mezo(object o, string nev)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nev, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+                if (f != null) return f.GetValue(o);
+            }
+            return null;
+        }
+
+        /// <summary>Clicks a ribbon item of a window, as the user does.</summary>
+        void Katt(object ablak, string item)
+        {
+            ((BarItem)Mezo(ablak, item)).PerformClick();
+            Application.DoEvents();
+            NincsHiba();
+        }
+
+        /// <summary>The main window of the administrator, after the licence and rights load of the start.</summary>
+        Admin.frmMain Foablak()
+        {
+            AppFelhasznalo.FelhasznaloID = AdminId;
+            AppFelhasznalo.Nev = "admin";
+            AppFelhasznalo.Jogszint = 4;
+            Admin.Program.JogokBetoltese();
+            return Megnyit(new Admin.frmMain());
+        }
+
+        /// <summary>Opens a screen in the main window, as its ribbon item does.</summary>
+        T Gyerek<T>(Admin.frmMain main) where T : Form
+        {
+            SolraLor.FormActivator.ActivateMdiChild(typeof(T), main);
+            Wait(() => main.MdiChildren.OfType<T>().Any());
+            Application.DoEvents();
+            NincsHiba();
+            return main.MdiChildren.OfType<T>().First();
+        }
+
         static Admin.keret.frmLogin Login(string nev, string jelszo)
         {
             var login = new Admin.keret.frmLogin();
@@ -249,16 +287,80 @@ namespace Tests
             Assert.False(new Admin.dbFelhasznalok.frmABFelhasznalok().IsRestricted());
         }
 
+        // B34: in the main window the user list shows the users, the administrator among them.
+        [Fact]
+        public void UserListShowsTheAdministrator()
+        {
+            var l = Gyerek<Admin.felhasznalok.frmFelhasznalok>(Foablak());
+            Assert.Contains("admin", Oszlop(l, "Nev"));
+        }
+
+        // E2, B36: the main window keeps a session row alive for its user, which the activity log lists.
+        [Fact]
+        public void MainWindowSessionShowsInTheActivityLog()
+        {
+            var main = Foablak();
+            Wait(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FelhasznaloiMunkafolyamatok WHERE ID_Felhasznalo = @f AND Kilepes IS NULL", "@f", AdminId)) > 0);
+            var l = Gyerek<Admin.felhasznalok.frmFelhasznaloiTevekenysegNaplo>(main);
+            Katt(l, "bbiLekerdezes");
+            var naplo = ((dsFelhasznalok)Mezo(l, "dsFelhasznalok1")).F_FelhasznaloiMunkafolyamatokLek;
+            Wait(() => naplo.Count > 0);
+            Assert.Contains(naplo, r => r.ID_Felhasznalo == AdminId && r.IsKilepesNull());
+        }
+
+        // B37: the layout templates screen opens in the main window.
+        [Fact]
+        public void LayoutScreenOpens()
+        {
+            var l = Gyerek<Admin.layout.frmLayout>(Foablak());
+            Assert.True(l.Visible);
+        }
+
+        // B59: the direct SQL editor runs a query on the session's database and counts its rows.
+        [Fact]
+        public void DirectSqlEditorRunsAQuery()
+        {
+            var f = Megnyit(new Admin.directdbedit.frmDirectDBEditor());
+            Find(f, "rtbCommand").Text = "SELECT Nev FROM Felhasznalok WHERE Nev = 'admin'";
+            Katt(f, "btExecute");
+            Wait(() => Find(f, "rtbResult").Text.Contains("sor"));
+            Assert.Contains("1 sor", Find(f, "rtbResult").Text);
+        }
+
+        // A8: the About window shows the program's version.
+        [Fact]
+        public void AboutShowsTheVersion()
+        {
+            var f = Megnyit((Form)Activator.CreateInstance(typeof(Admin.frmMain).Assembly.GetType("Admin.keret.frmAbout")));
+            Assert.StartsWith("Verzió", Find(f, "labelVersion").Text);
+        }
+
+        // B44: the system information lists the database details of the session's database.
+        [Fact]
+        public void SystemInformationListsTheDatabase()
+        {
+            var f = Megnyit(new Admin.keret.frmRendszerinfo((int)pelravex.rendszerinfoIndulas.Kliens));
+            Katt(f, "bbiSystemInformatin");
+            Assert.NotEqual("", Find(f, "meDatabaseInformation").Text.Trim());
+        }
+
+        // B43: a workstation setting changed and saved in the workstation settings is the one the program reads.
+        [Fact]
+        public void WorkstationSettingIsSaved()
+        {
+            bool elotte = LandeLia.ProgramSettings.WSParameters.StartMaximized;
+            var f = Megnyit(new Admin.beallitasok.WorkstationParametersForm());
+            ((CheckEdit)Find(f, "ceStartMaximized")).Checked = !elotte;
+            Mentes(f);
+            Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
+        }
+
         // A6/A5: logged in as the administrator, the main window opens with its ribbon, and every item the licence
         // leaves visible opens its screen.
         [Fact]
         public void MainWindowOpensEachVisibleRibbonItemsScreen()
         {
-            AppFelhasznalo.FelhasznaloID = AdminId;
-            AppFelhasznalo.Nev = "admin";
-            AppFelhasznalo.Jogszint = 4;
-            Admin.Program.JogokBetoltese();
-            var main = Megnyit(new Admin.frmMain());
+            var main = Foablak();
             var latszok = main.FomenuRibbon.Items.OfType<BarButtonItem>()
                 .Where(b => b.Tag != null && b.Visibility != BarItemVisibility.Never && b.Links.Count > 0).ToList();
             Assert.NotEmpty(latszok);

@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ObviVia.OsFormok;
+using WorktimeDAL;
 using Xunit;
 
 namespace Tests
@@ -23,6 +24,82 @@ namespace Tests
         public AdminNetworkTests(SqlServerFixture db)
         {
             this.db = db;
+            AppFelhasznalo.FelhasznaloID = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "admin"));
+            Orzo();
+            Uzenetek.Clear();
+            Valasz = DialogResult.Yes;
+        }
+
+        /// <summary>The main window as the screens see it: an MDI ribbon window holding every right, no layouts.</summary>
+        class FoAblak : DevExpress.XtraBars.Ribbon.RibbonForm, SolraLor.IMain
+        {
+            public FoAblak() { IsMdiContainer = true; Controls.Add(new DevExpress.XtraBars.Ribbon.RibbonControl()); }
+            public bool FelhasznaloJogosult(long jog) => true;
+            public long FelhasznaloID => AppFelhasznalo.FelhasznaloID;
+            public long LayoutAdminFelhasznaloID => 0;
+            public List<LandeLia.KeyValuePair> Felhasznalok => new List<LandeLia.KeyValuePair>();
+            public List<LandeLia.KeyValuePair> RibbonGombok => new List<LandeLia.KeyValuePair>();
+            public List<SolraLor.LayoutListak> LayoutRendszerSablon => new List<SolraLor.LayoutListak>();
+            public List<SolraLor.LayoutListak> LayoutFelhasznaloSablon => new List<SolraLor.LayoutListak>();
+            public DevExpress.XtraBars.Ribbon.RibbonPage BezarasUtanAktivalando { get; set; }
+            public SolraLor.ILayoutManager LayoutManager => null;
+            public DevExpress.XtraBars.Ribbon.RibbonControl FomenuRibbon => Ribbon;
+            public void OpenGepkocsiszerkesztoAblak(long id) { }
+            public void OpenSzemelyszerkesztoAblak(long id) { }
+            public void OpenSzemelyekAblak(int mode) { }
+            public void OpenMozgasEsemenyekAblak(bool isWorktimeType) { }
+            public void OpenMozgasEsemenyekAblak(List<long> dolgozoidk, DateTime tol, DateTime ig) { }
+            public void DebugUzenetRogzit(string azonosito, string uzenet) { }
+            public long? MunkafolyamatID { get; set; }
+            public Dictionary<DateTime, string> PingInfo { get; set; }
+            public void FlashTaskbar() { }
+            public void BackgroundShow() { }
+            public void BackgroundHide() { }
+            public void ApplyLanguage() { }
+            public long LayoutRendszerID { get; set; }
+            public long LayoutFelhasznaloId { get; set; }
+            public string LayoutFelhasznaloNev { get; set; } = "";
+            public long ElrendezesID { get; set; }
+            public bool SajatElrendezes { get; set; }
+            public bool AutoSave { get; set; }
+            public bool JogLayoutRendszerOpen => false;
+            public bool JogLayoutSajatOpen => false;
+            public bool JogLayoutFelhasznaloOpen => false;
+            public bool JogLayoutSajatSave => false;
+            public bool JogLayoutFelhasznaloSave => false;
+            public bool JogLayoutRendszerSave => false;
+            public long GetLayoutsFelhasznaloID(long id) => 0;
+            public long GetLayoutsRendszerID(long id) => 0;
+            public bool GetSajatElrendezes(long id) => false;
+            public bool GetAutoSave(long id) => false;
+            public void SetAutoSave(long id, bool ertek) { }
+            public long CreateLayoutFelhasznaloID(long? id_felh, long? id_sablon, long? id_tip) => 0;
+            public void RefreshMainformRibbon() { }
+            public DevExpress.XtraBars.Ribbon.RibbonPage KorabbanAktivRibbonPage { get; set; }
+            public void BelepJogok() { }
+            public void JogCsoportok() { }
+        }
+
+        static FoAblak fo;
+
+        /// <summary>Texts of the message boxes and dialogs the screens showed; each is answered with Valasz.</summary>
+        static readonly List<string> Uzenetek = new List<string>();
+        static DialogResult Valasz = DialogResult.Yes;
+        static System.Windows.Forms.Timer orzo;
+
+        static void Orzo()
+        {
+            if (orzo != null) return;
+            orzo = new System.Windows.Forms.Timer { Interval = 50 };
+            orzo.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Uzenetek.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text).Where(x => !string.IsNullOrEmpty(x))));
+                    f.DialogResult = Valasz;
+                }
+            };
+            orzo.Start();
         }
 
         static void Wait(Func<bool> until)
@@ -48,8 +125,16 @@ namespace Tests
         /// <summary>Saves an editor the way Ctrl+Enter does (validate, save, call back, close).</summary>
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
 
+        internal static Form MegnyitPub(Form f) => Megnyit(f);
+
         static T Megnyit<T>(T f) where T : Form
         {
+            if (fo == null || fo.IsDisposed)
+            {
+                fo = new FoAblak();
+                fo.Show();
+            }
+            if (f is frmOs os) os.MdiParent = fo;
             f.Show();
             Wait(() => f.Visible);
             Application.DoEvents();

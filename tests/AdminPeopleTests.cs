@@ -165,6 +165,14 @@ namespace Tests
             return ertekek;
         }
 
+        /// <summary>Types into an editor bound to the form's data, as the user does.</summary>
+        static void Beir(Control root, string nev, object ertek)
+        {
+            var c = Find(root, nev);
+            if (c is BaseEdit be) be.EditValue = ertek; else c.Text = Convert.ToString(ertek);
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
 
         long Szemely(string nev, string torzsszam = null)
@@ -282,7 +290,7 @@ namespace Tests
         public void AcknowledgementTypeSavedShowsInTheList()
         {
             var e = Megnyit(new Admin.szekrenyek.frmNyugtazasTipusokSzerkeszto());
-            ((TextEdit)Find(e, "teNyugtazasNev")).EditValue = "Karbantartás";
+            Beir(e, "teNyugtazasNev", "Karbantartás");
             Mentes(e);
             var l = Megnyit(new Admin.szekrenyek.frmNyugtazasTipusok());
             Assert.Contains("Karbantartás", Oszlop(Nezet(l), "Nev"));

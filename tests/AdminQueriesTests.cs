@@ -398,5 +398,133 @@ namespace Tests
             Assert.Equal("Székhely", sor["tnev"]);
             f.Close();
         }
+        /// <summary>A person whose last passage was through a reader of an area (inside) or of no area (outside).</summary>
+        long Athalad(string nev, bool befele, DateTime mikor)
+        {
+            long? terulet = befele ? (long?)Uj("INSERT INTO Teruletek (Nev) VALUES (N'Üzem')") : null;
+            long o = Uj("INSERT INTO Olvasok (Nev, id_Terulet, torolve) VALUES (@n, @t, 0)", "@n", befele ? "Be kapu" : "Ki kapu", "@t", terulet);
+            long sz = Szemely(nev, nev.Substring(0, 4));
+            Scalar("INSERT INTO MozgasEsemenyek (Datum, ID_Olvaso, ID_Szemely, athaladt) VALUES (@d, @o, @s, 1)", "@d", mikor, "@o", o, "@s", sz);
+            return sz;
+        }
+
+        // B65: the present-persons list shows who is inside now and leaves out who went out.
+        [Fact]
+        public void PresentPersonsShowWhoIsInside()
+        {
+            Athalad("Bent Benedek", true, DateTime.Now.AddHours(-1));
+            Athalad("Kint Kornél", false, DateTime.Now.AddMinutes(-30));
+            var f = Megnyit(new Admin.lekerdezesek.jelenlevok.frmJelenlevok());
+            Wait(() => Oszlop(Nezet(f), "nev").Contains("Bent Benedek"));
+            Assert.Contains("Bent Benedek", Oszlop(Nezet(f), "nev"));
+            Assert.DoesNotContain("Kint Kornél", Oszlop(Nezet(f), "nev"));
+            var jelenlet = Mezo<WorktimeDAL.dsEvtaRia>(f, "dsEvtaRia1").Jelenlet;
+            Assert.Equal("k", jelenlet.First(r => r.nev == "Kint Kornél").tartozkodas);
+            f.Close();
+        }
+
+        // E1: the fire-alarm watcher marks an unprinted alarm printed and prints the people inside.
+        [Fact]
+        public void FireAlarmWatcherMarksTheAlarmPrinted()
+        {
+            Athalad("Riadó Rezső", true, DateTime.Now.AddHours(-2));
+            long riado = Uj("INSERT INTO Tuzriadok (Kezdet) VALUES (GETDATE())");
+            LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 1;
+            try
+            {
+                Type t = typeof(Admin.lekerdezesek.jelenlevok.frmJelenlevok).Assembly.GetType("Admin.tuzriado.TuzriadoFigyelo");
+                object figyelo = Activator.CreateInstance(t, 3600000);
+                t.GetMethod("SendPrintCommand").Invoke(figyelo, new object[] { null, null });
+                ((System.Timers.Timer)t.GetField("timer").GetValue(figyelo)).Dispose();
+            }
+            finally
+            {
+                LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 0;
+            }
+            Assert.NotNull(Scalar("SELECT Nyomtatva FROM Tuzriadok WHERE ID = @id", "@id", riado));
+            Assert.Null(WorktimeDAL.DbModelRepo.GetUnprintedFireAlarm());
+        }
+
+        // E1 rule: with the setting off the watcher leaves the alarm unprinted.
+        [Fact]
+        public void FireAlarmWatcherIsIdleWhenSwitchedOff()
+        {
+            long riado = Uj("INSERT INTO Tuzriadok (Kezdet) VALUES (GETDATE())");
+            LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 0;
+            Type t = typeof(Admin.lekerdezesek.jelenlevok.frmJelenlevok).Assembly.GetType("Admin.tuzriado.TuzriadoFigyelo");
+            object figyelo = Activator.CreateInstance(t, 3600000);
+            t.GetMethod("SendPrintCommand").Invoke(figyelo, new object[] { null, null });
+            ((System.Timers.Timer)t.GetField("timer").GetValue(figyelo)).Dispose();
+            Assert.Null(Scalar("SELECT Nyomtatva FROM Tuzriadok WHERE ID = @id", "@id", riado));
+            Scalar("UPDATE Tuzriadok SET Nyomtatva = GETDATE() WHERE ID = @id", "@id", riado);
+        }
+
+        // B65 print: the detailed print of the people inside is built from the query and previewed.
+        [Fact]
+        public void PresentPersonsPrintPreviewsTheDetailedList()
+        {
+            Athalad("Nyomtatott Nóra", true, DateTime.Now.AddHours(-1));
+            var f = Megnyit(new Admin.lekerdezesek.jelenlevok.frmJelenlevok());
+            Wait(() => Oszlop(Nezet(f), "nev").Contains("Nyomtatott Nóra"));
+            // Everyone is shown (no presence filter on the grid); the print still takes only the people inside.
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiTartozkodasSzures").EditValue = 2;
+            Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "coltartozkodas").ClearFilter();
+            var elotte = Application.OpenForms.Cast<Form>().ToList();
+            f.Nyomtatas(1, 0, Admin.lekerdezesek.jelenlevok.LekMod.Most, true, false, Admin.lekerdezesek.jelenlevok.frmJelenlevok.Tartozkodas.BENT);
+            var elonezet = Application.OpenForms.Cast<Form>().Except(elotte).Single();
+            Assert.Contains("divíziónként", elonezet.Text);
+            elonezet.Close();
+            f.Close();
+        }
+        // B60: the database documentation lists the tables and columns with their stored descriptions and previews the report.
+        [Fact]
+        public void DatabaseDocumentationShowsTheDescription()
+        {
+            Scalar("INSERT INTO DBDoc (objektumNev, leiras, leirastUtFrissitette, leirasUtFrissitesDatum) VALUES (N'Telephelyek', N'A cég telephelyei', N'admin', GETDATE())");
+            var f = Megnyit(new Admin.doc.frmAdatbazisDokumentacio());
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiCsakAmihezVan").EditValue = true;
+            Lekerdez(f, () => Oszlop(Nezet(f), "objektumNev").Contains("Telephelyek"));
+            var sorok = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).ToList();
+            Assert.Equal("A cég telephelyei", sorok.First(r => r["column_id"] == DBNull.Value)["DBDoc_leiras"]);
+            Assert.Contains("Nev", sorok.Select(r => r["oszlopNev"]));
+            Assert.All(sorok, r => Assert.Equal("Telephelyek", r["objektumNev"]));
+            var elotte = Application.OpenForms.Cast<Form>().ToList();
+            Hiv(f, "frmDocGen_Print", new object[] { null });
+            var elonezet = Application.OpenForms.Cast<Form>().Except(elotte).Single();
+            Assert.Equal("Adatbázis dokumentáció", elonezet.Text);
+            elonezet.Close();
+            f.Close();
+        }
+        // B12: the entry-credit log lists a credit and a deduction of the period with the balance.
+        [Fact]
+        public void EntryCreditLogListsCreditAndDeduction()
+        {
+            long sz = Szemely("Kredites Kata", "K-1");
+            Scalar("INSERT INTO BelepesKreditJovairasok (GepAzonosito, datum, egyenleg_elotte, felhasznalo, id_szemely, jovairt_kreditek) VALUES (N'PC1', DATEADD(day, -2, GETDATE()), N'1', N'admin', @s, N'10')", "@s", sz);
+            Scalar("INSERT INTO Belepesikredit_Levonas (id_szemely, datum, id_olvaso, levont_kreditek, egyenleg_utana) VALUES (@s, DATEADD(day, -1, GETDATE()), @o, 1, 10)", "@s", sz, "@o", Olvaso("Uszoda"));
+            var f = Megnyit(new Admin.lekerdezesek.belepeskreditnaplo.frmBelepesKredit());
+            Lekerdez(f, () => Oszlop(Nezet(f), "Név").Count(n => (string)n == "Kredites Kata") == 2);
+            var sorok = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).Where(r => (string)r["Név"] == "Kredites Kata").ToList();
+            Assert.Equal(new object[] { 11, 10 }, sorok.OrderBy(r => (DateTime)r["Dátum"]).Select(r => r["Kreditegyenleg"]).ToArray());
+            Assert.Equal("Uszoda", sorok.Single(r => r["Olvasó"] != DBNull.Value)["Olvasó"]);
+            f.Close();
+        }
+
+        // B15: the employee query lists a current employee with department and leader, not a leaver.
+        [Fact]
+        public void EmployeeQueryListsTheEmployee()
+        {
+            long vezeto = Szemely("Vezető Viktor", "E-0");
+            long oszt = Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Pénzügy')");
+            Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, ID_Osztaly, ID_Szemely_Vezeto, Torolve, Vendeg) VALUES (N'Dolgozó Dóra', N'E-1', @o, @v, 0, 0)", "@o", oszt, "@v", vezeto);
+            Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, KilepDatum, Torolve, Vendeg) VALUES (N'Kilépett Kálmán', N'E-2', DATEADD(day, -3, GETDATE()), 0, 0)");
+            var f = Megnyit(new Admin.lekerdezesek.dolgozok.frmDolgozokLekerdezes());
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Dolgozó Dóra"));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Nev"] == "Dolgozó Dóra");
+            Assert.Equal("Pénzügy", sor["Osztaly"]);
+            Assert.Equal("Vezető Viktor", sor["Vezeto"]);
+            Assert.DoesNotContain("Kilépett Kálmán", Oszlop(Nezet(f), "Nev"));
+            f.Close();
+        }
     }
 }

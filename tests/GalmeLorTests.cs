@@ -90,7 +90,6 @@ namespace Tests
             t.Start();
             try { a(); Application.DoEvents(); }
             finally { t.Stop(); t.Dispose(); Application.ThreadException -= gyujt; }
-            System.IO.File.AppendAllLines("/tmp/h1213/dialogs.log", szovegek); //DEBUG
             if (hibak.Count > 0) throw new AggregateException(hibak);
             return szovegek.ToArray();
         }

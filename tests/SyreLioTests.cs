@@ -171,16 +171,16 @@ namespace Tests
             Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.Forms.Keys.frmSubKeyList())) >= 1);
         }
 
-        // F013-5: a key taken and not yet returned shows in the taken-keys report.
+        // F013-5: a key taken and not yet returned shows in the taken-keys report (live mode).
         [Fact]
         public void F013_5_Felvett_kulcsok()
         {
             long felvetel = ModulSegito.Uj("INSERT INTO KulcsFelvetelek (Kiadva, FelvetelKulcsHely) VALUES (@t, N'Porta 1')", "t", DateTime.Now.AddHours(-1));
-
-            SyreLio.frmTakenKeys f = Ablak(new SyreLio.frmTakenKeys());
-            var tabla = ModulSegito.Mezo<dsKulcs>(f, "dsKulcs1").KUL_KulcsFelvetelekLek;
-            Assert.Contains(tabla, r => r.ID == felvetel);
-            f.Dispose();
+            using (SyreLio.frmTakenKeys f = new SyreLio.frmTakenKeys())
+            {
+                ModulSegito.Hiv(f, "RefreshData");
+                Assert.Contains(ModulSegito.Mezo<dsKulcs>(f, "dsKulcs1").KUL_KulcsFelvetelekLek, r => r.ID == felvetel);
+            }
         }
 
         // F013-6: the reservations list shows the stored reservations.
@@ -190,14 +190,16 @@ namespace Tests
             Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzemelyKulcsfoglalasok")), ModulSegito.Sorok(Ablak(new SyreLio.frmKeyReservationList())));
         }
 
-        // F013-7: the cabinet log shows the events of the last days.
+        // F013-7: the cabinet log shows the events of the last days (live mode).
         [Fact]
         public void F013_7_Szekrenynaplo()
         {
             ModulSegito.Ertek("INSERT INTO Szekrenyesemenyek (bejegyzes_idopontja) VALUES (@t)", "t", DateTime.Now.AddMinutes(-5));
-            SyreLio.frmLog f = Ablak(new SyreLio.frmLog());
-            Assert.True(ModulSegito.Mezo<dsSzekrenyEsemenyek>(f, "dsSzekrenyEsemenyek1").SZE_SzekrenyesemenyekLek.Count >= 1);
-            f.Dispose();
+            using (SyreLio.frmLog f = new SyreLio.frmLog())
+            {
+                ModulSegito.Hiv(f, "RefreshData");
+                Assert.True(ModulSegito.Mezo<dsSzekrenyEsemenyek>(f, "dsSzekrenyEsemenyek1").SZE_SzekrenyesemenyekLek.Count >= 1);
+            }
         }
 
         // F013-8: a vehicle saved in its editor is stored and listed.

@@ -98,6 +98,21 @@ namespace WorktimeDAL.Common
             }
         }
 
+        /// <summary>Fill from a stored procedure (result set of the procedure).</summary>
+        protected int FillProc(DataTable table, string name, params object[] nameValues)
+        {
+            if (ClearBeforeFill)
+            {
+                table.Clear();
+            }
+            SqlCommand cmd = Cmd(name, nameValues);
+            cmd.CommandType = CommandType.StoredProcedure;
+            using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+            {
+                return da.Fill(table);
+            }
+        }
+
         protected T GetTable<T>(string sql, params object[] nameValues) where T : DataTable, new()
         {
             T table = new T();

@@ -28,6 +28,14 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Dátum", typeof(DateTime));
+                Col("Név", typeof(string));
+                Col("Törzs Szám", typeof(string));
+                Col("Olvasó", typeof(string));
+                Col("Gépazonosito", typeof(string));
+                Col("Jóváíró személy", typeof(string));
+                Col("Jóváírt Kreditek", typeof(int));
+                Col("Kreditegyenleg", typeof(int));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -41,6 +49,30 @@ namespace WorktimeDAL
             internal Kreditmozgasok2Row(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public DateTime Dátum { get { return Get<DateTime>("Dátum"); } set { Set("Dátum", value); } }
+            public bool IsDátumNull() { return IsNull("Dátum"); }
+            public void SetDátumNull() { Set("Dátum", null); }
+            public string Név { get { return Get<string>("Név"); } set { Set("Név", value); } }
+            public bool IsNévNull() { return IsNull("Név"); }
+            public void SetNévNull() { Set("Név", null); }
+            public string Törzs_Szám { get { return Get<string>("Törzs Szám"); } set { Set("Törzs Szám", value); } }
+            public bool IsTörzs_SzámNull() { return IsNull("Törzs Szám"); }
+            public void SetTörzs_SzámNull() { Set("Törzs Szám", null); }
+            public string Olvasó { get { return Get<string>("Olvasó"); } set { Set("Olvasó", value); } }
+            public bool IsOlvasóNull() { return IsNull("Olvasó"); }
+            public void SetOlvasóNull() { Set("Olvasó", null); }
+            public string Gépazonosito { get { return Get<string>("Gépazonosito"); } set { Set("Gépazonosito", value); } }
+            public bool IsGépazonositoNull() { return IsNull("Gépazonosito"); }
+            public void SetGépazonositoNull() { Set("Gépazonosito", null); }
+            public string Jóváíró_személy { get { return Get<string>("Jóváíró személy"); } set { Set("Jóváíró személy", value); } }
+            public bool IsJóváíró_személyNull() { return IsNull("Jóváíró személy"); }
+            public void SetJóváíró_személyNull() { Set("Jóváíró személy", null); }
+            public int Jóváírt_Kreditek { get { return Get<int>("Jóváírt Kreditek"); } set { Set("Jóváírt Kreditek", value); } }
+            public bool IsJóváírt_KreditekNull() { return IsNull("Jóváírt Kreditek"); }
+            public void SetJóváírt_KreditekNull() { Set("Jóváírt Kreditek", null); }
+            public int Kreditegyenleg { get { return Get<int>("Kreditegyenleg"); } set { Set("Kreditegyenleg", value); } }
+            public bool IsKreditegyenlegNull() { return IsNull("Kreditegyenleg"); }
+            public void SetKreditegyenlegNull() { Set("Kreditegyenleg", null); }
         }
 
         public partial class SzemelyekDataTable : TypedTable<SzemelyekRow>
@@ -50,6 +82,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Torzsszam", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -63,6 +97,12 @@ namespace WorktimeDAL
             internal SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public void SetNevNull() { Set("Nev", null); }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
+            public void SetTorzsszamNull() { Set("Torzsszam", null); }
         }
 
         public partial class Belepesikredit_LevonasDataTable : TypedTable<Belepesikredit_LevonasRow>
@@ -102,18 +142,19 @@ namespace WorktimeDAL.dsBelepesKredit_JovairasokTableAdapters
     public partial class Kreditmozgasok2TableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Kreditmozgasok2"; } }
-        private const string SelectSql = @"SELECT ID FROM Kreditmozgasok2";
+        private const string SelectSql = @"SELECT j.datum AS [Dátum], sz.Nev AS [Név], sz.Torzsszam AS [Törzs Szám], CAST(NULL AS nvarchar(400)) AS [Olvasó], j.GepAzonosito AS [Gépazonosito], j.felhasznalo AS [Jóváíró személy], CAST(j.jovairt_kreditek AS int) AS [Jóváírt Kreditek], CAST(j.egyenleg_elotte AS int) + CAST(j.jovairt_kreditek AS int) AS Kreditegyenleg FROM BelepesKreditJovairasok j INNER JOIN Szemelyek sz ON sz.ID = j.id_szemely WHERE j.datum BETWEEN @Tol AND @Ig";
+        private const string LevonasSql = @"SELECT l.datum, sz.Nev, sz.Torzsszam, o.Nev, CAST(NULL AS nvarchar(400)), CAST(NULL AS nvarchar(400)), -l.levont_kreditek, l.egyenleg_utana FROM Belepesikredit_Levonas l INNER JOIN Szemelyek sz ON sz.ID = l.id_szemely LEFT OUTER JOIN Olvasok o ON o.ID = l.id_olvaso WHERE l.datum BETWEEN @Tol AND @Ig";
 
-        public virtual int Fill(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
-        public virtual int FillBy(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig, int idSzemely) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig, "idSzemely", idSzemely); }
-        public virtual int FillcsakKreditEgyenleg(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig); }
-        public virtual int FillcsakKreditegyenlegEmberekkel(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig, int idSzemely) { return FillTable(dataTable, SelectSql, "Tol", Tol, "Ig", Ig, "idSzemely", idSzemely); }
+        public virtual int Fill(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + " UNION ALL " + LevonasSql + " ORDER BY 1", "Tol", Tol, "Ig", Ig); }
+        public virtual int FillBy(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig, int idSzemely) { return FillTable(dataTable, SelectSql + " AND j.id_szemely = @idSzemely UNION ALL " + LevonasSql + " AND l.id_szemely = @idSzemely ORDER BY 1", "Tol", Tol, "Ig", Ig, "idSzemely", idSzemely); }
+        public virtual int FillcsakKreditEgyenleg(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + " ORDER BY 1", "Tol", Tol, "Ig", Ig); }
+        public virtual int FillcsakKreditegyenlegEmberekkel(dsBelepesKredit_Jovairasok.Kreditmozgasok2DataTable dataTable, DateTime Tol, DateTime Ig, int idSzemely) { return FillTable(dataTable, SelectSql + " AND j.id_szemely = @idSzemely ORDER BY 1", "Tol", Tol, "Ig", Ig, "idSzemely", idSzemely); }
     }
 
     public partial class SzemelyekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Szemelyek"; } }
-        private const string SelectSql = @"SELECT ID FROM Szemelyek";
+        private const string SelectSql = @"SELECT ID, Nev, Torzsszam FROM Szemelyek WHERE ISNULL(Torolve, 0) = 0 ORDER BY Nev";
 
         public virtual int Fill(dsBelepesKredit_Jovairasok.SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

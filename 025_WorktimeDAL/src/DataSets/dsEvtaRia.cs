@@ -800,11 +800,32 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
+                Col("ID", typeof(long));
+                Col("szid", typeof(long));
                 Col("Riasztaskod", typeof(int));
+                Col("Kezdet", typeof(DateTime));
+                Col("Veg", typeof(DateTime));
+                Col("nev", typeof(string));
+                Col("torzsszam", typeof(string));
+                Col("Kartyaszam", typeof(long));
+                Col("telephelynev", typeof(string));
+                Col("info", typeof(string));
+                Key("ID");
             }
 
+            public DataColumn IDColumn { get { return Columns["ID"]; } }
+            public DataColumn szidColumn { get { return Columns["szid"]; } }
+            public DataColumn RiasztaskodColumn { get { return Columns["Riasztaskod"]; } }
+            public DataColumn KezdetColumn { get { return Columns["Kezdet"]; } }
+            public DataColumn VegColumn { get { return Columns["Veg"]; } }
+            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn torzsszamColumn { get { return Columns["torzsszam"]; } }
+            public DataColumn KartyaszamColumn { get { return Columns["Kartyaszam"]; } }
+            public DataColumn telephelynevColumn { get { return Columns["telephelynev"]; } }
+            public DataColumn infoColumn { get { return Columns["info"]; } }
             public ErtesitesekRow NewErtesitesekRow() { return (ErtesitesekRow)NewRow(); }
             public void AddErtesitesekRow(ErtesitesekRow row) { Rows.Add(row); }
+            public ErtesitesekRow FindByID(long ID) { return (ErtesitesekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ErtesitesekRow(builder); }
         }
 
@@ -812,7 +833,25 @@ namespace WorktimeDAL
         {
             internal ErtesitesekRow(DataRowBuilder rb) : base(rb) { }
 
+            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long szid { get { return Get<long>("szid"); } set { Set("szid", value); } }
+            public bool IsszidNull() { return IsNull("szid"); }
             public int Riasztaskod { get { return Get<int>("Riasztaskod"); } set { Set("Riasztaskod", value); } }
+            public bool IsRiasztaskodNull() { return IsNull("Riasztaskod"); }
+            public DateTime Kezdet { get { return Get<DateTime>("Kezdet"); } set { Set("Kezdet", value); } }
+            public bool IsKezdetNull() { return IsNull("Kezdet"); }
+            public DateTime Veg { get { return Get<DateTime>("Veg"); } set { Set("Veg", value); } }
+            public bool IsVegNull() { return IsNull("Veg"); }
+            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public bool IsnevNull() { return IsNull("nev"); }
+            public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
+            public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
+            public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
+            public bool IstelephelynevNull() { return IsNull("telephelynev"); }
+            public string info { get { return Get<string>("info"); } set { Set("info", value); } }
+            public bool IsinfoNull() { return IsNull("info"); }
         }
 
         public partial class JelenletDataTable : TypedTable<JelenletRow>
@@ -835,6 +874,18 @@ namespace WorktimeDAL
                 Col("szemelytipus", typeof(string));
                 Col("tartozkodas", typeof(string));
                 Col("torzsszam", typeof(string));
+                Col("id", typeof(long));
+                Col("munkatarsiszam", typeof(string));
+                Col("tel1", typeof(string));
+                Col("megjegyzes", typeof(string));
+                Col("beosztas", typeof(string));
+                Col("ceg", typeof(string));
+                Col("vezeto", typeof(string));
+                Col("tb_mozgaskod", typeof(string));
+                Col("tb_olvaso", typeof(string));
+                Col("ut_datum", typeof(DateTime));
+                Col("ut_olvaso", typeof(string));
+                Col("ut_mknev", typeof(string));
             }
 
             public DataColumn nevColumn { get { return Columns["nev"]; } }
@@ -874,6 +925,42 @@ namespace WorktimeDAL
             public string tartozkodas { get { return Get<string>("tartozkodas"); } set { Set("tartozkodas", value); } }
             public string torzsszam { get { return Get<string>("torzsszam"); } set { Set("torzsszam", value); } }
             public bool IstorzsszamNull() { return IsNull("torzsszam"); }
+            public long id { get { return Get<long>("id"); } set { Set("id", value); } }
+            public bool IsidNull() { return IsNull("id"); }
+            public void SetidNull() { Set("id", null); }
+            public string munkatarsiszam { get { return Get<string>("munkatarsiszam"); } set { Set("munkatarsiszam", value); } }
+            public bool IsmunkatarsiszamNull() { return IsNull("munkatarsiszam"); }
+            public void SetmunkatarsiszamNull() { Set("munkatarsiszam", null); }
+            public string tel1 { get { return Get<string>("tel1"); } set { Set("tel1", value); } }
+            public bool Istel1Null() { return IsNull("tel1"); }
+            public void Settel1Null() { Set("tel1", null); }
+            public string megjegyzes { get { return Get<string>("megjegyzes"); } set { Set("megjegyzes", value); } }
+            public bool IsmegjegyzesNull() { return IsNull("megjegyzes"); }
+            public void SetmegjegyzesNull() { Set("megjegyzes", null); }
+            public string beosztas { get { return Get<string>("beosztas"); } set { Set("beosztas", value); } }
+            public bool IsbeosztasNull() { return IsNull("beosztas"); }
+            public void SetbeosztasNull() { Set("beosztas", null); }
+            public string ceg { get { return Get<string>("ceg"); } set { Set("ceg", value); } }
+            public bool IscegNull() { return IsNull("ceg"); }
+            public void SetcegNull() { Set("ceg", null); }
+            public string vezeto { get { return Get<string>("vezeto"); } set { Set("vezeto", value); } }
+            public bool IsvezetoNull() { return IsNull("vezeto"); }
+            public void SetvezetoNull() { Set("vezeto", null); }
+            public string tb_mozgaskod { get { return Get<string>("tb_mozgaskod"); } set { Set("tb_mozgaskod", value); } }
+            public bool Istb_mozgaskodNull() { return IsNull("tb_mozgaskod"); }
+            public void Settb_mozgaskodNull() { Set("tb_mozgaskod", null); }
+            public string tb_olvaso { get { return Get<string>("tb_olvaso"); } set { Set("tb_olvaso", value); } }
+            public bool Istb_olvasoNull() { return IsNull("tb_olvaso"); }
+            public void Settb_olvasoNull() { Set("tb_olvaso", null); }
+            public DateTime ut_datum { get { return Get<DateTime>("ut_datum"); } set { Set("ut_datum", value); } }
+            public bool Isut_datumNull() { return IsNull("ut_datum"); }
+            public void Setut_datumNull() { Set("ut_datum", null); }
+            public string ut_olvaso { get { return Get<string>("ut_olvaso"); } set { Set("ut_olvaso", value); } }
+            public bool Isut_olvasoNull() { return IsNull("ut_olvaso"); }
+            public void Setut_olvasoNull() { Set("ut_olvaso", null); }
+            public string ut_mknev { get { return Get<string>("ut_mknev"); } set { Set("ut_mknev", value); } }
+            public bool Isut_mknevNull() { return IsNull("ut_mknev"); }
+            public void Setut_mknevNull() { Set("ut_mknev", null); }
         }
 
         public partial class JogosultsagEsemenyekDataTable : TypedTable<JogosultsagEsemenyekRow>
@@ -1357,9 +1444,15 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class ErtesitesekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Ertesitesek"; } }
-        private const string SelectSql = @"SELECT Riasztaskod FROM Ertesitesek";
+        private const string SelectSql = @"SELECT e.ID, e.ID_Szemely AS szid, e.Riasztaskod, e.Kezdet, e.Veg, sz.Nev AS nev, sz.Torzsszam AS torzsszam,
+ (SELECT TOP 1 j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = sz.ID AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE()) ORDER BY n.Kiadva DESC) AS Kartyaszam,
+ t.Nev AS telephelynev, e.info
+FROM Ertesitesek e
+LEFT JOIN Szemelyek sz ON sz.ID = e.ID_Szemely
+LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
 
-        public virtual int Fill(dsEvtaRia.ErtesitesekDataTable dataTable, bool p1, DateTime? Tol, DateTime? Ig) { return FillTable(dataTable, SelectSql, "p1", p1, "Tol", Tol, "Ig", Ig); }
+        /// <summary>Elo: the alerts still open; otherwise those that started between Tol and Ig.</summary>
+        public virtual int Fill(dsEvtaRia.ErtesitesekDataTable dataTable, bool Elo, DateTime? Tol, DateTime? Ig) { return FillTable(dataTable, SelectSql + @" WHERE (@Elo = 1 AND e.Veg IS NULL) OR (@Elo = 0 AND e.Kezdet >= @Tol AND e.Kezdet <= @Ig) ORDER BY e.Kezdet", "Elo", Elo, "Tol", Tol, "Ig", Ig); }
     }
 
     public partial class FelhasznalokLekTableAdapter : TableAdapterBase
@@ -1438,10 +1531,10 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class JelenletTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Jelenlet"; } }
-        private const string SelectSql = @"SELECT divizio, FoOsztaly, HierarchiaSorszam, honostelephely, munkakor, osztalynev, tb_datum, tb_mknev, telephelynev, ut_terulet, nev, szemelytipus, tartozkodas, torzsszam FROM Jelenlet";
+        private const string SelectSql = @"SELECT sz.ID AS id, sz.Torzsszam AS torzsszam, sz.MunkatarsiSzam AS munkatarsiszam, sz.Nev AS nev, sz.Divizio AS divizio, sz.Munkakor AS munkakor, ISNULL(sz.Szemelytipus, CASE WHEN sz.Vendeg = 1 THEN N'Vendég' ELSE N'Dolgozó' END) AS szemelytipus, ht.Nev AS honostelephely, oszt.Nev AS osztalynev, fo.Nev AS FoOsztaly, oszt.HierarchiaSorszam, sz.Tel1 AS tel1, sz.Megjegyzes AS megjegyzes, sz.Beosztas AS beosztas, c.Nev AS ceg, v.Nev AS vezeto, CASE WHEN uo.id_Terulet IS NULL THEN N'k' ELSE N'b' END AS tartozkodas, (SELECT MAX(m.Datum) FROM MozgasEsemenyek m INNER JOIN Olvasok o ON o.ID = m.ID_Olvaso WHERE m.ID_Szemely = sz.ID AND m.athaladt = 1 AND o.id_Terulet IS NOT NULL AND m.Datum <= @ig) AS tb_datum, NULL AS tb_mozgaskod, NULL AS tb_olvaso, NULL AS tb_mknev, ut.Datum AS ut_datum, uo.Nev AS ut_olvaso, umk.Nev AS ut_mknev, ute.Nev AS ut_terulet, ut2.Nev AS telephelynev FROM Szemelyek sz INNER JOIN MozgasEsemenyek ut ON ut.ID = (SELECT TOP 1 m.ID FROM MozgasEsemenyek m WHERE m.ID_Szemely = sz.ID AND m.athaladt = 1 AND m.Datum <= @ig ORDER BY m.Datum DESC, m.ID DESC) LEFT OUTER JOIN Olvasok uo ON uo.ID = ut.ID_Olvaso LEFT OUTER JOIN Mozgaskodok umk ON umk.ID = ut.ID_MozgasKod LEFT OUTER JOIN Teruletek ute ON ute.ID = uo.id_Terulet LEFT OUTER JOIN Hardvereszkozok uh ON uh.ID = uo.ID_Hardvereszkoz LEFT OUTER JOIN Telephelyek ut2 ON ut2.ID = uh.ID_Telephely LEFT OUTER JOIN Telephelyek ht ON ht.ID = sz.ID_Telephely LEFT OUTER JOIN Osztalyok oszt ON oszt.ID = sz.ID_Osztaly LEFT OUTER JOIN Osztalyok fo ON fo.ID = oszt.SzuloID LEFT OUTER JOIN Cegek c ON c.ID = sz.ID_Ceg LEFT OUTER JOIN Szemelyek v ON v.ID = sz.ID_Szemely_Vezeto WHERE ISNULL(sz.Torolve, 0) = 0";
 
-        public virtual int FillBy(dsEvtaRia.JelenletDataTable dataTable, DateTime Datum1, DateTime Datum2) { return FillTable(dataTable, SelectSql, "Datum1", Datum1, "Datum2", Datum2); }
-        public virtual int FillByBent(dsEvtaRia.JelenletDataTable dataTable, DateTime p1, DateTime tozMost) { return FillTable(dataTable, SelectSql, "p1", p1, "tozMost", tozMost); }
+        public virtual int FillBy(dsEvtaRia.JelenletDataTable dataTable, DateTime Datum1, DateTime Datum2) { return FillTable(dataTable, SelectSql + @" AND EXISTS (SELECT 1 FROM MozgasEsemenyek m WHERE m.ID_Szemely = sz.ID AND m.athaladt = 1 AND m.Datum BETWEEN @Datum1 AND @ig) ORDER BY sz.Nev", "Datum1", Datum1, "ig", Datum2); }
+        public virtual int FillByBent(dsEvtaRia.JelenletDataTable dataTable, DateTime p1, DateTime tozMost) { return FillTable(dataTable, SelectSql + @" AND ut.Datum >= @tozMost ORDER BY sz.Nev", "ig", p1, "tozMost", tozMost); }
     }
 
     public partial class JogHozzarendelesekLekTableAdapter : TableAdapterBase

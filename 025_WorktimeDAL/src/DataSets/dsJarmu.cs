@@ -145,6 +145,8 @@ namespace WorktimeDAL.dsJarmuTableAdapters
 {
     public partial class JAR_Eljaras : TableAdapterBase
     {
+        /// <summary>Ties the key to the vehicle (taking it from any other vehicle), or unties the vehicle's key when id_kulcs is null (procedure jarmuKulcsOsszerendel).</summary>
+        public virtual int jarmuKulcsOsszerendel(long? id_jarmu, long? id_kulcs) { return Proc("jarmuKulcsOsszerendel", "id_jarmu", id_jarmu, "id_kulcs", id_kulcs); }
     }
 
     public partial class JAR_JarmuJeladoLekTableAdapter : TableAdapterBase
@@ -160,8 +162,8 @@ namespace WorktimeDAL.dsJarmuTableAdapters
         protected override string DataTableName { get { return "JAR_JarmuKulcsokLek"; } }
         private const string SelectSql = @"SELECT KulcsID FROM JarmuKulcsok";
 
-        public virtual int FillByKey(dsJarmu.JAR_JarmuKulcsokLekDataTable dataTable, int VehicleKey) { return FillTable(dataTable, SelectSql, "VehicleKey", VehicleKey); }
-        public virtual int FillByVehicle(dsJarmu.JAR_JarmuKulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int FillByKey(dsJarmu.JAR_JarmuKulcsokLekDataTable dataTable, int VehicleKey) { return FillTable(dataTable, SelectSql + @" WHERE KulcsID = @VehicleKey", "VehicleKey", VehicleKey); }
+        public virtual int FillByVehicle(dsJarmu.JAR_JarmuKulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE JarmuID = @ID", "ID", ID); }
     }
 
     public partial class JAR_JarmuvekLekTableAdapter : TableAdapterBase

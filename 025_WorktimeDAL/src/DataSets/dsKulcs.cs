@@ -462,19 +462,20 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("ID_Jelado", typeof(long));
                 Col("Nev", typeof(string));
-                Col("AlkulcsokSzama", typeof(string));
+                Col("AlkulcsokSzama", typeof(int));
                 Col("ErtesitesLista", typeof(string));
                 Col("EsemenyIdopont", typeof(DateTime));
-                Col("EsemenyTipus", typeof(string));
+                Col("EsemenyTipus", typeof(bool));
                 Col("HonosKulcsHely", typeof(string));
                 Col("Kartyaszam", typeof(string));
                 Col("KulcsHely", typeof(string));
-                Col("MindenkiFelveheti", typeof(string));
+                Col("MindenkiFelveheti", typeof(bool));
                 Col("Sorszam", typeof(string));
                 Col("SzemelyNev", typeof(string));
                 Col("SzemelyTelefon", typeof(string));
                 Col("colUEsemenyTipus", typeof(string));
                 Col("telephelynev", typeof(string));
+                Col("Aktiv", typeof(bool));
                 Key("ID");
             }
 
@@ -498,22 +499,23 @@ namespace WorktimeDAL
             public void SetID_JeladoNull() { this["ID_Jelado"] = DBNull.Value; }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
-            public string AlkulcsokSzama { get { return Get<string>("AlkulcsokSzama"); } set { Set("AlkulcsokSzama", value); } }
+            public int AlkulcsokSzama { get { return Get<int>("AlkulcsokSzama"); } set { Set("AlkulcsokSzama", value); } }
             public string ErtesitesLista { get { return Get<string>("ErtesitesLista"); } set { Set("ErtesitesLista", value); } }
             public DateTime EsemenyIdopont { get { return Get<DateTime>("EsemenyIdopont"); } set { Set("EsemenyIdopont", value); } }
-            public string EsemenyTipus { get { return Get<string>("EsemenyTipus"); } set { Set("EsemenyTipus", value); } }
+            public bool EsemenyTipus { get { return Get<bool>("EsemenyTipus"); } set { Set("EsemenyTipus", value); } }
             public string HonosKulcsHely { get { return Get<string>("HonosKulcsHely"); } set { Set("HonosKulcsHely", value); } }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
             public string KulcsHely { get { return Get<string>("KulcsHely"); } set { Set("KulcsHely", value); } }
-            public string MindenkiFelveheti { get { return Get<string>("MindenkiFelveheti"); } set { Set("MindenkiFelveheti", value); } }
+            public bool MindenkiFelveheti { get { return Get<bool>("MindenkiFelveheti"); } set { Set("MindenkiFelveheti", value); } }
             public string Sorszam { get { return Get<string>("Sorszam"); } set { Set("Sorszam", value); } }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
             public string SzemelyTelefon { get { return Get<string>("SzemelyTelefon"); } set { Set("SzemelyTelefon", value); } }
             public string colUEsemenyTipus { get { return Get<string>("colUEsemenyTipus"); } set { Set("colUEsemenyTipus", value); } }
             public string telephelynev { get { return Get<string>("telephelynev"); } set { Set("telephelynev", value); } }
             public bool IstelephelynevNull() { return IsNull("telephelynev"); }
+            public bool Aktiv { get { return Get<bool>("Aktiv"); } set { Set("Aktiv", value); } }
         }
 
         public partial class KUL_KulcsSzemelyOsszerendelesekDataTable : TypedTable<KUL_KulcsSzemelyOsszerendelesekRow>
@@ -878,6 +880,15 @@ namespace WorktimeDAL
                 Col("JogosulatlanFelvetel", typeof(bool));
                 Col("Kiadva", typeof(DateTime));
                 Col("LeadasKulcsHely", typeof(string));
+                Col("KulcsNev", typeof(string));
+                Col("Kartyaszam", typeof(string));
+                Col("SzemelyNev", typeof(string));
+                Col("Visszaveve", typeof(DateTime));
+                Col("HonosKulcsHely", typeof(string));
+                Col("KulcsSorszam", typeof(string));
+                Col("KulcsTelephely", typeof(string));
+                Col("SzemelyTipus", typeof(string));
+                Col("FelvevoOsztalya", typeof(string));
                 Key("ID");
             }
 
@@ -900,6 +911,12 @@ namespace WorktimeDAL
             public bool JogosulatlanFelvetel { get { return Get<bool>("JogosulatlanFelvetel"); } set { Set("JogosulatlanFelvetel", value); } }
             public DateTime Kiadva { get { return Get<DateTime>("Kiadva"); } set { Set("Kiadva", value); } }
             public string LeadasKulcsHely { get { return Get<string>("LeadasKulcsHely"); } set { Set("LeadasKulcsHely", value); } }
+            public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
+            public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
+            public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
+            public DateTime Visszaveve { get { return Get<DateTime>("Visszaveve"); } set { Set("Visszaveve", value); } }
+            public bool IsVisszaveveNull() { return IsNull("Visszaveve"); }
+            public string HonosKulcsHely { get { return Get<string>("HonosKulcsHely"); } set { Set("HonosKulcsHely", value); } }
         }
 
         public partial class KUL_KulcsJogcsoportOsszerendelesekDataTable : TypedTable<KUL_KulcsJogcsoportOsszerendelesekRow>
@@ -1101,9 +1118,18 @@ namespace WorktimeDAL.dsKulcsTableAdapters
     public partial class KUL_KulcsFelvetelekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsFelvetelekLek"; } }
-        private const string SelectSql = @"SELECT ID, FelvetelKulcsHely, Megjegyzes, JogosulatlanFelvetel, Kiadva, LeadasKulcsHely FROM KulcsFelvetelek";
+        private const string SelectSql = @"SELECT f.ID, f.FelvetelKulcsHely, f.Megjegyzes, f.JogosulatlanFelvetel, f.Kiadva, f.LeadasKulcsHely, k.Nev AS KulcsNev,
+CAST(j.Kartyaszam AS nvarchar(20)) AS Kartyaszam, s.Nev AS SzemelyNev, f.Visszaveve, k.HonosKulcsHely, k.Sorszam AS KulcsSorszam, t.Nev AS KulcsTelephely,
+s.Szemelytipus AS SzemelyTipus, o.Nev AS FelvevoOsztalya
+FROM KulcsFelvetelek f LEFT JOIN Kulcsok k ON k.ID = f.ID_Kulcs LEFT JOIN Jeladok j ON j.ID = k.ID_Jelado LEFT JOIN Szemelyek s ON s.ID = f.ID_Szemely
+LEFT JOIN Telephelyek t ON t.ID = k.ID_Telephely LEFT JOIN Osztalyok o ON o.ID = s.ID_Osztaly";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsFelvetelekLekDataTable dataTable, DateTime? p1, DateTime MinValue, DateTime MinValue2) { return FillTable(dataTable, SelectSql, "p1", p1, "MinValue", MinValue, "MinValue2", MinValue2); }
+        /// <summary>With <paramref name="most"/>: the keys taken and not yet returned at that time; without it: the take-outs between tol and ig.</summary>
+        public virtual int Fill(dsKulcs.KUL_KulcsFelvetelekLekDataTable dataTable, DateTime? most, DateTime tol, DateTime ig)
+        {
+            return FillTable(dataTable, SelectSql + @" WHERE (@most IS NOT NULL AND f.Kiadva <= @most AND (f.Visszaveve IS NULL OR f.Visszaveve > @most))
+OR (@most IS NULL AND f.Kiadva >= @tol AND f.Kiadva <= @ig)", "most", most, "tol", tol, "ig", ig);
+        }
         public virtual int MegjegyzesFrissitIDAlapjan(string Megjegyzes, long ID) { return Exec(@"UPDATE KulcsFelvetelek SET Megjegyzes = @Megjegyzes WHERE ID = @ID", "Megjegyzes", Megjegyzes, "ID", ID); }
     }
 
@@ -1134,10 +1160,17 @@ namespace WorktimeDAL.dsKulcsTableAdapters
     public partial class KUL_KulcsokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsokLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Jelado, Nev, AlkulcsokSzama, ErtesitesLista, EsemenyIdopont, EsemenyTipus, HonosKulcsHely, Kartyaszam, KulcsHely, MindenkiFelveheti, Sorszam, SzemelyNev, SzemelyTelefon, colUEsemenyTipus, telephelynev FROM Kulcsok";
+        // The key with its tag, its valid sub-keys and its last take-out (taken = not yet returned: who holds it; returned: where it was left).
+        private const string SelectSql = @"SELECT k.ID, k.ID_Jelado, k.Nev, (SELECT COUNT(*) FROM AlKulcsNaplo an WHERE an.ID_Kulcs = k.ID AND (an.Ig IS NULL OR an.Ig > GETDATE())) AS AlkulcsokSzama,
+k.ErtesitesLista, ISNULL(f.Visszaveve, f.Kiadva) AS EsemenyIdopont, CAST(CASE WHEN f.ID IS NOT NULL AND f.Visszaveve IS NULL THEN 1 ELSE 0 END AS bit) AS EsemenyTipus, k.HonosKulcsHely,
+CAST(j.Kartyaszam AS nvarchar(20)) AS Kartyaszam, CASE WHEN f.ID IS NULL THEN k.HonosKulcsHely WHEN f.Visszaveve IS NULL THEN NULL ELSE f.LeadasKulcsHely END AS KulcsHely,
+k.MindenkiFelveheti, k.Sorszam, CASE WHEN f.Visszaveve IS NULL THEN s.Nev END AS SzemelyNev, CASE WHEN f.Visszaveve IS NULL THEN s.Tel1 END AS SzemelyTelefon,
+CAST(NULL AS nvarchar(50)) AS colUEsemenyTipus, t.Nev AS telephelynev, k.Aktiv
+FROM Kulcsok k LEFT JOIN Jeladok j ON j.ID = k.ID_Jelado LEFT JOIN Telephelyek t ON t.ID = k.ID_Telephely
+LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE ID_Kulcs = k.ID) LEFT JOIN Szemelyek s ON s.ID = f.ID_Szemely";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsKulcs.KUL_KulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsKulcs.KUL_KulcsokLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" WHERE ISNULL(k.Torolve, 0) = 0"); }
+        public virtual int FillByID(dsKulcs.KUL_KulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE k.ID = @ID", "ID", ID); }
     }
 
     public partial class KUL_KulcsokTableAdapter : TableAdapterBase

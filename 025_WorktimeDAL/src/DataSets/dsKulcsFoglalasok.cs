@@ -159,8 +159,8 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Identity("ID", typeof(long));
-                Col("KulcsId", typeof(string));
+                Col("ID", typeof(long));
+                Col("KulcsId", typeof(long));
                 Col("KulcsNev", typeof(string));
                 Key("ID");
             }
@@ -177,7 +177,7 @@ namespace WorktimeDAL
             internal KF_SzemelyJogosultKulcsokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public string KulcsId { get { return Get<string>("KulcsId"); } set { Set("KulcsId", value); } }
+            public long KulcsId { get { return Get<long>("KulcsId"); } set { Set("KulcsId", value); } }
             public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
         }
 
@@ -340,8 +340,13 @@ namespace WorktimeDAL.dsKulcsFoglalasokTableAdapters
     public partial class KF_SzemelyJogosultKulcsokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KF_SzemelyJogosultKulcsokLek"; } }
-        private const string SelectSql = @"SELECT ID, KulcsId, KulcsNev FROM SzemelyJogosultKulcsok";
+        private const string SelectSql = @"SELECT k.ID, k.ID AS KulcsId, k.Nev AS KulcsNev FROM Kulcsok k WHERE ISNULL(k.Torolve, 0) = 0
+AND (k.MindenkiFelveheti = 1 OR EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek ksz WHERE ksz.id_kulcs = k.ID AND ksz.id_szemely = @personID))
+AND NOT EXISTS (SELECT 1 FROM Kulcsfoglalasok f WHERE f.ID_Kulcs = k.ID AND f.ID_Szemely <> @personID AND f.FoglalasKezdete < @ig AND f.FoglalasVege > @tol)
+ORDER BY k.Nev";
 
+        /// <summary>The keys the person may take and nobody else has reserved between tol and ig.</summary>
+        public virtual int jogosultKulcsokraIdoszakban(dsKulcsFoglalasok.KF_SzemelyJogosultKulcsokLekDataTable dataTable, long personID, DateTime tol, DateTime ig) { return FillTable(dataTable, SelectSql, "personID", personID, "tol", tol, "ig", ig); }
     }
 
     public partial class KF_SzemelyKulcsfoglalasokLekTableAdapter : TableAdapterBase

@@ -374,7 +374,7 @@ namespace WorktimeDAL.dsPortakTableAdapters
         private const string SelectSql = @"SELECT ID, ID_Hardvereszkoz, ID_Olvaso, Irany, Megjegyzes, MunkaallomasNev, Nev FROM Portak";
 
         public virtual int Fill(dsPortak.PortakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByMunkaallomasnev(dsPortak.PortakDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+        public virtual int FillByMunkaallomasnev(dsPortak.PortakDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql + @" WHERE MunkaallomasNev = @MachineName", "MachineName", MachineName); }
     }
 
     public partial class PortakVendegFogadokTableAdapter : TableAdapterBase

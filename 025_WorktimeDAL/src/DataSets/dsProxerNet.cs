@@ -461,6 +461,9 @@ namespace WorktimeDAL
                 Col("oszlopNev", typeof(string));
                 Col("pk", typeof(string));
                 Col("tipusSzovegesen", typeof(string));
+                Col("tipus", typeof(string));
+                Col("oszlop_fk_szulo", typeof(string));
+                Col("DBDoc_oszlop_fk_szulo_ID_DBDoc", typeof(long));
             }
 
             public DBDocGenRow NewDBDocGenRow() { return (DBDocGenRow)NewRow(); }
@@ -486,6 +489,15 @@ namespace WorktimeDAL
             public string oszlopNev { get { return Get<string>("oszlopNev"); } set { Set("oszlopNev", value); } }
             public string pk { get { return Get<string>("pk"); } set { Set("pk", value); } }
             public string tipusSzovegesen { get { return Get<string>("tipusSzovegesen"); } set { Set("tipusSzovegesen", value); } }
+            public string tipus { get { return Get<string>("tipus"); } set { Set("tipus", value); } }
+            public bool IstipusNull() { return IsNull("tipus"); }
+            public void SettipusNull() { Set("tipus", null); }
+            public string oszlop_fk_szulo { get { return Get<string>("oszlop_fk_szulo"); } set { Set("oszlop_fk_szulo", value); } }
+            public bool Isoszlop_fk_szuloNull() { return IsNull("oszlop_fk_szulo"); }
+            public void Setoszlop_fk_szuloNull() { Set("oszlop_fk_szulo", null); }
+            public long DBDoc_oszlop_fk_szulo_ID_DBDoc { get { return Get<long>("DBDoc_oszlop_fk_szulo_ID_DBDoc"); } set { Set("DBDoc_oszlop_fk_szulo_ID_DBDoc", value); } }
+            public bool IsDBDoc_oszlop_fk_szulo_ID_DBDocNull() { return IsNull("DBDoc_oszlop_fk_szulo_ID_DBDoc"); }
+            public void SetDBDoc_oszlop_fk_szulo_ID_DBDocNull() { Set("DBDoc_oszlop_fk_szulo_ID_DBDoc", null); }
         }
 
         public partial class DebugUzenetekDataTable : TypedTable<DebugUzenetekRow>
@@ -2039,7 +2051,7 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class DBDocGenTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "DBDocGen"; } }
-        private const string SelectSql = @"SELECT column_id, DBDoc_leiras, DBDoc_leirastUtFrissitette, DBDoc_leirasUtFrissitesDatum, DBDoc_ID, object_id, objektumNev, objektumUtMod, oszlop_specifikacio, oszlopNev, pk, tipusSzovegesen FROM DBDocGen";
+        private const string SelectSql = @"SELECT o.object_id, CAST(NULL AS bigint) AS column_id, o.name AS objektumNev, CAST(NULL AS nvarchar(128)) AS oszlopNev, o.type AS tipus, o.type_desc AS tipusSzovegesen, CAST(NULL AS nvarchar(200)) AS oszlop_specifikacio, CAST(NULL AS nvarchar(128)) AS oszlop_fk_szulo, CONVERT(nvarchar(30), o.modify_date, 120) AS objektumUtMod, d.ID AS DBDoc_ID, d.leiras AS DBDoc_leiras, d.leirastUtFrissitette AS DBDoc_leirastUtFrissitette, d.leirasUtFrissitesDatum AS DBDoc_leirasUtFrissitesDatum, CAST(NULL AS bigint) AS DBDoc_oszlop_fk_szulo_ID_DBDoc, CAST(o.object_id AS nvarchar(20)) AS pk FROM sys.objects o LEFT OUTER JOIN DBDoc d ON d.objektumNev = o.name AND d.oszlopNev IS NULL WHERE o.type IN ('U', 'V', 'P', 'FN', 'IF', 'TF') UNION ALL SELECT o.object_id, CAST(c.ORDINAL_POSITION AS bigint), o.name, c.COLUMN_NAME, o.type, o.type_desc, c.DATA_TYPE + CASE WHEN c.CHARACTER_MAXIMUM_LENGTH IS NULL THEN N'' ELSE N'(' + CAST(c.CHARACTER_MAXIMUM_LENGTH AS nvarchar(10)) + N')' END + CASE WHEN c.IS_NULLABLE = 'YES' THEN N' NULL' ELSE N' NOT NULL' END, CAST(NULL AS nvarchar(128)), CONVERT(nvarchar(30), o.modify_date, 120), d.ID AS DBDoc_ID, d.leiras AS DBDoc_leiras, d.leirastUtFrissitette AS DBDoc_leirastUtFrissitette, d.leirasUtFrissitesDatum AS DBDoc_leirasUtFrissitesDatum, CAST(NULL AS bigint) AS DBDoc_oszlop_fk_szulo_ID_DBDoc, CAST(o.object_id AS nvarchar(20)) + N'.' + CAST(c.ORDINAL_POSITION AS nvarchar(10)) FROM sys.objects o INNER JOIN INFORMATION_SCHEMA.COLUMNS c ON c.TABLE_NAME = o.name LEFT OUTER JOIN DBDoc d ON d.objektumNev = o.name AND d.oszlopNev = c.COLUMN_NAME WHERE o.type IN ('U', 'V') ORDER BY objektumNev, column_id";
 
         public virtual int Fill(dsProxerNet.DBDocGenDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -1163,7 +1163,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_DolgozokLekerdezesTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_DolgozokLekerdezes"; } }
-        private const string SelectSql = @"SELECT ID, Adoszam, BerprogramAzonos, Munkakor, Munkarend, Nev, Nexon_Szervezet_ID, Osztaly, SzuletesiDatum, Telephely, Torzsszam, Vezeto FROM Dolgozok";
+        private const string SelectSql = @"SELECT sz.ID, sz.Adoszam, sz.BerprogramAzonos, sz.Munkakor, mr.Nev AS Munkarend, sz.Nev, o.Nexon_Szervezet_ID, o.Nev AS Osztaly, sz.SzuletesiDatum, t.Nev AS Telephely, sz.Torzsszam, v.Nev AS Vezeto FROM Szemelyek sz LEFT OUTER JOIN Munkarendek mr ON mr.ID = sz.ID_Munkarend LEFT OUTER JOIN Osztalyok o ON o.ID = sz.ID_Osztaly LEFT OUTER JOIN Telephelyek t ON t.ID = sz.ID_Telephely LEFT OUTER JOIN Szemelyek v ON v.ID = sz.ID_Szemely_Vezeto WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0 AND (sz.KilepDatum IS NULL OR sz.KilepDatum > GETDATE()) ORDER BY sz.Nev";
 
         public virtual int Fill(dsSzemelyek.SZ_DolgozokLekerdezesDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

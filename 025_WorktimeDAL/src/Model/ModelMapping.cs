@@ -9,6 +9,7 @@ namespace WorktimeDAL
         {
             if (!evtaria) mb.Entity<Beallitas>().ToTable("beallitas").HasKey(x => x.id);
             mb.Entity<Szemely>().ToTable("Szemelyek").HasKey(x => x.ID);
+            if (evtaria) mb.Entity<Szemely>().Ignore(x => x.Osztaly).Ignore(x => x.IgenyloOsztaly).Ignore(x => x.Telephely).Ignore(x => x.Ceg).Ignore(x => x.Munkarend).Ignore(x => x.Szabadsag);
             if (!evtaria) mb.Entity<Telephely>().ToTable("Telephelyek").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<Ceg>().ToTable("Cegek").HasKey(x => x.ID);
             if (!evtaria) mb.Entity<Szabadsag>().ToTable("Szabadsagok").HasKey(x => x.ID);
@@ -24,6 +25,9 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<Jelado>().ToTable("Jeladok").HasKey(x => x.ID);
             mb.Entity<JeladoNaplo>().ToTable("JeladoNaplo").HasKey(x => x.ID);
             mb.Entity<Olvaso>().ToTable("Olvasok").HasKey(x => x.ID);
+            if (evtaria) mb.Entity<Olvaso>().Ignore(x => x.Hardvereszkoz);
+            if (evtaria) mb.Entity<JeladoNaplo>().Ignore(x => x.Jelado);
+            if (evtaria) mb.Entity<MozgasEsemeny>().Ignore(x => x.Jelado);
             if (!evtaria) mb.Entity<Hardvereszkoz>().ToTable("Hardvereszkozok").HasKey(x => x.ID);
             mb.Entity<Mozgaskod>().ToTable("Mozgaskodok").HasKey(x => x.ID);
             mb.Entity<MozgasEsemeny>().ToTable("MozgasEsemenyek").HasKey(x => x.ID);

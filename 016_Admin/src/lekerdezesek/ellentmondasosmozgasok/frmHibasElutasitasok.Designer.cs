@@ -1,3 +1,17 @@
+using DevExpress.Data;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using ObviVia.OsFormok;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System;
+using WorktimeDAL.dsEvtaRiaTableAdapters;
+
 namespace Admin.lekerdezesek.ellentmondasosmozgasok
 {
     partial class frmHibasElutasitasok

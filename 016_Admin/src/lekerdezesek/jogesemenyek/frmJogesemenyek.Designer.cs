@@ -1,3 +1,15 @@
+using DevExpress.Data;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using ObviVia.OsFormok;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System;
+using WorktimeDAL.dsEvtaRiaTableAdapters;
+
 namespace Admin.lekerdezesek.jogesemenyek
 {
     partial class frmJogesemenyek

@@ -324,9 +324,16 @@ namespace DevExpress.XtraBars
             editor.Leave += (s, e) => HiddenEditor?.Invoke(this, new ItemClickEventArgs(this, link));
             editor.Click += (s, e) => OnClick(link);
             editors.Add(editor);
-            var host = new ToolStripControlHost(editor) { AutoSize = false, Width = editor.Width, Height = Math.Max(editor.Height, 22) };
+            var host = new EditorHost(editor) { AutoSize = false, Width = editor.Width, Height = Math.Max(editor.Height, 22) };
             host.Disposed += (s, e) => { editors.Remove(editor); edit.EditValueChanged -= changed; };
             yield return Track(host, false);
+        }
+
+        /// <summary>Hosts the editor in the bar; from the finalizer it leaves the editor and the bar alone (they may be half gone then).</summary>
+        sealed class EditorHost : ToolStripControlHost
+        {
+            public EditorHost(Control editor) : base(editor) { }
+            protected override void Dispose(bool disposing) { if (disposing) base.Dispose(disposing); }
         }
     }
 

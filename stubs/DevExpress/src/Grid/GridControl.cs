@@ -347,7 +347,7 @@ namespace DevExpress.XtraGrid
         internal GridControlNavigator(GridControl owner) { Visible = false; }
         public DevExpress.XtraEditors.NavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.NavigatorButtons();
         public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler CustomButtonClick;
     }
 

@@ -7,7 +7,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    [TypeConverter(typeof(ExpandableObjectConverter))]
+    [TypeConverter(typeof(EditorButtonConverter))]
     public class EditorButton
     {
         bool enabled = true, visible = true;
@@ -48,6 +48,17 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => !string.IsNullOrEmpty(Caption) ? Caption : Kind.ToString();
     }
 
+    /// <summary>Reads a button kept in a .resx as its ButtonPredefines name.</summary>
+    public class EditorButtonConverter : ExpandableObjectConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            if (value is string s) return new EditorButton((ButtonPredefines)Enum.Parse(typeof(ButtonPredefines), s.Trim()));
+            return base.ConvertFrom(context, culture, value);
+        }
+    }
+
     public class EditorButtonImageOptions : ImageOptions
     {
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
@@ -58,7 +69,7 @@ namespace DevExpress.XtraEditors.Controls
         internal event EventHandler Changed;
 
         public new void Add(EditorButton button) { button.Collection = this; base.Add(button); OnChanged(); }
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) { b.Collection = this; base.Add(b); } OnChanged(); }
+        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) { if (b == null) continue; b.Collection = this; base.Add(b); } OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
     }
