@@ -6,15 +6,30 @@ export MONO_IOMAP=all
 dotnet build Solution.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
 # The runner sits beside the tests so that Mono finds their dependencies (resource readers) there.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* out/tests/
-rm -f out/tests/results.xml
-(cd out/tests && xvfb-run -a mono xunit.console.exe Tests.dll -noappdomain -parallel none -xml results.xml)
-python3 - <<'PY'
+# Each test class runs in a process of its own, so that a window or thread one class leaves behind can't
+# disturb another; the classes are those of the test files that tests/Tests.csproj compiles.
+rm -f out/tests/results-*.xml
+classes=$(python3 - <<'PY'
+import re
+p = open("tests/Tests.csproj").read()
+files = [f for inc in re.findall(r'<Compile Include="([^"]*)"', p) for f in inc.split(";")]
+for f in files:
+    for c in re.findall(r"public class (\w+Tests)\b", open("tests/" + f, encoding="utf-8-sig").read()):
+        print(c)
+PY
+)
+for c in $classes; do
+  (cd out/tests && timeout 900 xvfb-run -a mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$c" -xml "results-$c.xml" -nologo)
+done
+python3 - $classes <<'PY'
 import sys, xml.etree.ElementTree as ET
-try:
-    a = ET.parse("out/tests/results.xml").getroot().find("assembly")
-    p, f = int(a.get("passed")), int(a.get("failed")) + int(a.get("errors") or 0)
-except Exception as e:
-    print(e); p, f = 0, 1
+p = f = 0
+for c in sys.argv[1:]:
+    try:
+        a = ET.parse(f"out/tests/results-{c}.xml").getroot().find("assembly")
+        p += int(a.get("passed")); f += int(a.get("failed")) + int(a.get("errors") or 0)
+    except Exception as e:
+        print(f"{c}: no results ({e})"); f += 1
 print(f"{p} passed, {f} failed")
 sys.exit(1 if f or not p else 0)
 PY

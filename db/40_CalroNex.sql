@@ -174,3 +174,8 @@ GO
 INSERT INTO JelenletinMegjelenoElemek (JelenletinSzerepel) VALUES
     (1), (1), (1), (0), (1), (1), (1), (1), (1), (0), (0), (0), (0), (1), (1), (1), (1), (1), (0), (0), (0), (0), (0), (0)
 GO
+
+-- Virtual cards of movement drafts: a person's virtual card number is the person's ID plus this.
+IF NOT EXISTS (SELECT 1 FROM beallitas WHERE kulcs = N'VirtualisJeladoTol')
+    INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES (N'VirtualisJeladoTol', N'900000000000', N'900000000000', N'Munkaido', N'A virtuális jeladók kártyaszámának kezdete')
+GO

@@ -152,9 +152,7 @@ namespace Tests
         /// <summary>Clicks a ribbon item or button of a form, found by its field name.</summary>
         static void Kattint(Form f, string mezo)
         {
-            object item = null;
-            for (Type t = f.GetType(); t != null && item == null; t = t.BaseType)
-                item = t.GetField(mezo, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly)?.GetValue(f);
+            object item = Mezo<object>(f, mezo);
             if (item is DevExpress.XtraBars.BarItem bi) bi.PerformClick(); else ((Button)item).PerformClick();
             Application.DoEvents();
         }
@@ -166,12 +164,25 @@ namespace Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        static List<object> Oszlop(frmDbGridOs lista, string field)
+        /// <summary>A field of the form (designer fields are private or protected), looked up through its base types.</summary>
+        static T Mezo<T>(object f, string name) where T : class
+        {
+            for (Type t = f.GetType(); t != null; t = t.BaseType)
+            {
+                var fi = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (fi != null) return fi.GetValue(f) as T;
+            }
+            return null;
+        }
+
+        static List<object> Oszlop(frmDbGridOs lista, string field) => Oszlop(lista.view, field);
+
+        static List<object> Oszlop(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
         {
             var ertekek = new List<object>();
-            for (int i = 0; i < lista.view.RowCount; i++)
+            for (int i = 0; i < view.RowCount; i++)
             {
-                var r = lista.view.GetDataRow(i);
+                var r = view.GetDataRow(i);
                 if (r != null) ertekek.Add(r[field]);
             }
             return ertekek;
@@ -190,6 +201,38 @@ namespace Tests
             Assert.Contains("Teszt kijelző", Oszlop(l, "nev"));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Kijelzok WHERE nev = @n", "@n", "Teszt kijelző")));
             l.Close();
+        }
+
+        /// <summary>A person with a card issued today, a controller with a reader and a movement code; the IDs of what it made.</summary>
+        (long szemely, long jelado, long hw, long olvaso, long mozgaskod) Alapadatok(string nev, long kartyaszam)
+        {
+            long szemely = Insert("INSERT INTO Szemelyek (Nev, Torzsszam, MunkatarsiSzam, Torolve, Vendeg) VALUES (@n, @t, @t, 0, 0)", "@n", nev, "@t", "T" + kartyaszam);
+            long jelado = Insert("INSERT INTO Jeladok (Kartyaszam, id_szemely, Nev) VALUES (@k, @s, @n)", "@k", kartyaszam, "@s", szemely, "@n", nev);
+            Insert("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @s, @d)", "@j", jelado, "@s", szemely, "@d", DateTime.Today.AddDays(-1));
+            long hw = Insert("INSERT INTO Hardvereszkozok (Nev, PCSCim, aktiv, torolve) VALUES (@n, 1, 1, 0)", "@n", "Kapu " + nev);
+            long olvaso = Insert("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, OlvasoSorSzam, torolve) VALUES (@n, @h, 1, 0)", "@n", "Olvasó " + nev, "@h", hw);
+            long mozgaskod = Insert("INSERT INTO Mozgaskodok (Kod, Nev) VALUES (100, @n)", "@n", "Belépés " + nev);
+            return (szemely, jelado, hw, olvaso, mozgaskod);
+        }
+
+        // B5: a passage of today made for the test shows in the movement events with the card holder and the reader.
+        [Fact]
+        public void MovementEventOfTodayShowsWithItsHolderAndReader()
+        {
+            var a = Alapadatok("Mozgó Márta", 770001);
+            long me = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny, Munkaidos) VALUES (@d, @j, @o, @m, 1, 0)",
+                "@d", DateTime.Today.AddHours(8), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
+            var f = Megnyit(new Admin.mozgasesemenyek.frmMozgasesemenyek());
+            Kattint(f, "bbiLekerdezes");
+            var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            Wait(() => Oszlop(view, "ID").Contains(me));
+            int i = Oszlop(view, "ID").IndexOf(me);
+            Assert.True(i >= 0, string.Join("; ", Uzenetek));
+            var row = view.GetDataRow(i);
+            Assert.Equal("Mozgó Márta", row["nev"]);
+            Assert.Equal("Olvasó Mozgó Márta", row["olvasonev"]);
+            Assert.Equal(770001L, row["kartyaszam"]);
+            f.Close();
         }
     }
 }

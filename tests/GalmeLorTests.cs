@@ -121,10 +121,22 @@ namespace Tests
     {
         public GalmeLorTests(SqlServerFixture db) { }
 
-        // F012-1: the guest list shows the hotel guests only; deleting takes the person off the list.
+        // F012-1: Admin loads the module with its Hotel ribbon; its guests button opens the guest
+        // list, which shows the hotel guests only; deleting takes the person off the list.
         [Fact]
         public void F012_1_Vendegek()
         {
+            using (ModulFoAblak fo = new ModulFoAblak(205))
+            {
+                ModulSegito.Megnyit(fo);
+                GalmeLor.frmMain modul = new GalmeLor.frmMain(fo);
+                var ribbon = ((SolraLor.IRibbonForm)modul).Ribbon;
+                Assert.Contains(ribbon.Pages.Cast<DevExpress.XtraBars.Ribbon.RibbonPage>(), p => p.Name == "rpHotel");
+                ModulSegito.Valaszol(() => ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Name == "bbiUjVendeg").PerformClick());
+                Assert.Contains(fo.MdiChildren, c => c is frmVendegek);
+                modul.Dispose();
+            }
+
             string helga = ModulSegito.Egyedi("Hotel Helga"), denes = ModulSegito.Egyedi("Dolgozó Dénes");
             long vendeg = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (@n, 1, 1)", "n", helga);
             ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (@n, 0, 0)", "n", denes);

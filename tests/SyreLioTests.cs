@@ -155,7 +155,9 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Kulcsok WHERE Nev = @n", "n", nev)));
 
-            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.frmKeyList())) >= 1);
+            var kulcsok = Ablak(new SyreLio.frmKeyList());
+            ModulSegito.Sorok(kulcsok);
+            Assert.Contains(ModulSegito.Mezo<dsKulcs>(kulcsok, "dsKulcs1").KUL_KulcsokLek, r => r.Nev == nev);
         }
 
         // F013-4: a sub-key saved in its editor is stored and listed.
@@ -168,7 +170,8 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM AlKulcs WHERE Nev = @n", "n", nev)));
 
-            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.Forms.Keys.frmSubKeyList())) >= 1);
+            var alkulcsok = Ablak(new SyreLio.Forms.Keys.frmSubKeyList());
+            Assert.Contains(ModulSegito.Mezo<dsKulcs>(alkulcsok, "dsKulcs1").KUL_AlKulcsLek, r => r.Nev == nev);
         }
 
         // F013-5: a key taken and not yet returned shows in the taken-keys report (live mode).
@@ -183,11 +186,34 @@ namespace Tests
             }
         }
 
-        // F013-6: the reservations list shows the stored reservations.
+        // F013-6: a reservation saved in its editor is stored (procedure kulcsFoglal); an overlapping
+        // one for the same key is refused; the list shows the reservations.
         [Fact]
         public void F013_6_Kulcsfoglalasok()
         {
-            Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzemelyKulcsfoglalasok")), ModulSegito.Sorok(Ablak(new SyreLio.frmKeyReservationList())));
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam) VALUES (@n, N'F1')", "n", ModulSegito.Egyedi("Foglaló Flóra"));
+            string kulcsNev = ModulSegito.Egyedi("Teremkulcs");
+            long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev, Aktiv, Torolve, MindenkiFelveheti) VALUES (@n, 1, 0, 1)", "n", kulcsNev);
+            DateTime kezdet = DateTime.Today.AddDays(3).AddHours(8);
+            Func<DateTime, string[]> foglal = tol =>
+            {
+                var f = Ablak(new SyreLio.frmKeyReservationEditor());
+                ModulSegito.Mezo<GridLookUpEdit>(f, "gluePerson").EditValue = szemely;
+                ModulSegito.Mezo<GridLookUpEdit>(f, "glueKey").EditValue = kulcs;
+                ModulSegito.Mezo<DateEdit>(f, "dtEditStart").DateTime = tol;
+                ModulSegito.Mezo<DateEdit>(f, "dtEditStop").DateTime = tol.AddHours(4);
+                string[] uzenetek = ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+                f.Dispose();
+                return uzenetek;
+            };
+
+            foglal(kezdet);
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Kulcsfoglalasok WHERE ID_Kulcs = @k AND ID_Szemely = @s", "k", kulcs, "s", szemely)));
+            Assert.Contains(foglal(kezdet.AddHours(2)), u => u.Contains("már van foglalás"));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Kulcsfoglalasok WHERE ID_Kulcs = @k", "k", kulcs)));
+
+            SyreLio.frmKeyReservationList lista = Ablak(new SyreLio.frmKeyReservationList());
+            Assert.Contains(ModulSegito.Mezo<dsKulcsFoglalasok>(lista, "dsKulcsFoglal1").KF_SzemelyKulcsfoglalasokLek, r => r.KulcsNev == kulcsNev);
         }
 
         // F013-7: the cabinet log shows the events of the last days (live mode).
@@ -213,7 +239,8 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal("Kisbusz", ModulSegito.Ertek("SELECT nev FROM Jarmuvek WHERE rendszam = @r", "r", rendszam));
 
-            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.frmVehicleList())) >= 1);
+            var jarmuvek = Ablak(new SyreLio.frmVehicleList());
+            Assert.Contains(ModulSegito.Mezo<dsJarmu>(jarmuvek, "dsJarmu1").JAR_JarmuvekLek, r => r.rendszam == rendszam);
         }
 
         // F013-9: an SMS saved in its editor is queued (status 1) and listed as waiting.
@@ -228,7 +255,9 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT StatuszKod FROM SMS_Kuldes WHERE Szoveg = @u", "u", uzenet)));
 
-            Assert.True(ModulSegito.Sorok(Ablak(new SyreLio.Forms.SMSNotifications.frmSMSSendingList())) >= 1);
+            var kuldesek = Ablak(new SyreLio.Forms.SMSNotifications.frmSMSSendingList());
+            ModulSegito.Sorok(kuldesek);
+            Assert.Contains(ModulSegito.Mezo<dsKulcs>(kuldesek, "dsKulcs1").SMSKuldesEdit, r => r.Szoveg == uzenet);
         }
 
         // F013-10: the rights buttons hand over to Admin's access-rights and right-group windows;

@@ -2027,6 +2027,7 @@ namespace CalroNex.export
             this.ExportTipus = (ExportTipusok)tipus;
             this.stop = stop;
             this.kulsoFelhasznalo = user;
+            this.Kimenet = kimenet;
             // Loads the person table here as well, because an external run does not go through the
             // form's Load event.
             DoLoadRecords();

@@ -37,6 +37,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -59,6 +60,11 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("rendszam", typeof(string));
+                Col("kartyaszam", typeof(string));
+                Col("nev", typeof(string));
+                Col("OsztalyokNev", typeof(string));
+                Col("CegekNev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -81,6 +87,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("kartyaszam", typeof(long));
+                Col("nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -114,6 +122,29 @@ namespace WorktimeDAL
                 Col("vendeg", typeof(bool));
                 Col("Megjegyzés", typeof(string));
                 Col("mozgaskodid", typeof(long));
+                Col("ID_Jelado", typeof(long));
+                Col("olvasonev", typeof(string));
+                Col("mozgaskodnev", typeof(string));
+                Col("MozgasKod", typeof(long));
+                Col("nev", typeof(string));
+                Col("munkatarsiszam", typeof(string));
+                Col("torzsszam", typeof(string));
+                Col("munkakor", typeof(string));
+                Col("osztaly", typeof(string));
+                Col("divizio", typeof(string));
+                Col("telephelynev", typeof(string));
+                Col("hardver", typeof(string));
+                Col("munkaallomas", typeof(string));
+                Col("Munkaidos", typeof(bool));
+                Col("jarmunev", typeof(string));
+                Col("rendszam", typeof(string));
+                Col("JeladonakCsakVoltTulajdonosa", typeof(int));
+                Col("EsemenyTipus", typeof(string));
+                Col("munkakodid", typeof(long));
+                Col("munkakodnev", typeof(string));
+                Col("munkakodmunkaszam", typeof(long));
+                Col("BelepesKredit", typeof(int));
+                Col("Beosztas", typeof(string));
                 Key("ID");
             }
 
@@ -159,6 +190,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -181,6 +213,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("nev", typeof(string));
+                Col("torzsszam", typeof(string));
+                Col("munkatarsiszam", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -204,7 +239,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_hardvertipusokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_hardvertipusok"; } }
-        private const string SelectSql = @"SELECT ID FROM Hardvertipusok";
+        private const string SelectSql = @"SELECT id AS ID, nev FROM hardvertipusok ORDER BY nev";
 
         public virtual int Fill(dsMozgasesemenyek.M_hardvertipusokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -212,7 +247,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_jarmuTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_jarmu"; } }
-        private const string SelectSql = @"SELECT ID FROM Jarmu";
+        private const string SelectSql = @"SELECT j.ID, j.rendszam, j.kartyaszam, j.nev, o.Nev AS OsztalyokNev, c.Nev AS CegekNev FROM Jarmu j LEFT JOIN Osztalyok o ON o.ID = j.id_osztaly LEFT JOIN Cegek c ON c.ID = j.id_ceg_tulajdonos ORDER BY j.rendszam";
 
         public virtual int Fill(dsMozgasesemenyek.M_jarmuDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -220,7 +255,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_JeladokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_Jeladok"; } }
-        private const string SelectSql = @"SELECT ID FROM Jeladok";
+        private const string SelectSql = @"SELECT j.ID, j.Kartyaszam AS kartyaszam, sz.Nev AS nev FROM Jeladok j LEFT JOIN Szemelyek sz ON sz.ID = j.id_szemely ORDER BY j.Kartyaszam";
 
         public virtual int Fill(dsMozgasesemenyek.M_JeladokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -228,9 +263,37 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_MozgasesemenyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_MozgasesemenyekLek"; } }
-        private const string SelectSql = @"SELECT ID, athaladt, Datum, ID_Szemely, jarmuID, jegyszam, jkartyaszam, kartyaszam, olvasoid, vendeg, Megjegyzés, mozgaskodid FROM Mozgasesemenyek";
+        private const string SelectSql = @"SELECT m.ID, CAST(ISNULL(m.athaladt, 0) AS bit) AS athaladt, m.Datum, sz.ID AS ID_Szemely, m.jarmuID, m.jegyszam, m.jkartyaszam, j.Kartyaszam AS kartyaszam, m.ID_Olvaso AS olvasoid, CAST(ISNULL(sz.Vendeg, 0) AS bit) AS vendeg, m.[Megjegyzés], m.ID_MozgasKod AS mozgaskodid,
+ m.ID_Jelado, o.Nev AS olvasonev, mk.Nev AS mozgaskodnev, mk.Kod AS MozgasKod, sz.Nev AS nev, sz.MunkatarsiSzam AS munkatarsiszam, sz.Torzsszam AS torzsszam, sz.Munkakor AS munkakor, os.Nev AS osztaly, NULL AS divizio, t.Nev AS telephelynev, h.Nev AS hardver, ma.nev AS munkaallomas,
+ CAST(ISNULL(m.Munkaidos, 0) AS bit) AS Munkaidos, ja.nev AS jarmunev, ja.rendszam, CASE WHEN sz.ID IS NULL AND EXISTS (SELECT 1 FROM JeladoNaplo x WHERE x.ID_Jelado = m.ID_Jelado) THEN 1 ELSE 0 END AS JeladonakCsakVoltTulajdonosa,
+ CASE WHEN ISNULL(m.Munkaidos, 0) = 1 THEN N'Munkaidős' ELSE N'Beléptetés' END AS EsemenyTipus, m.ID_Munkakod AS munkakodid, mu.Nev AS munkakodnev, mu.Munkaszam AS munkakodmunkaszam, sz.belepeskreditek AS BelepesKredit, NULL AS Beosztas
+ FROM MozgasEsemenyek m
+ LEFT JOIN Jeladok j ON j.ID = m.ID_Jelado
+ LEFT JOIN JeladoNaplo jn ON m.ID_Szemely IS NULL AND jn.ID_Jelado = m.ID_Jelado AND jn.Kiadva <= m.Datum AND (jn.Visszavonva IS NULL OR jn.Visszavonva > m.Datum)
+ LEFT JOIN Szemelyek sz ON sz.ID = ISNULL(m.ID_Szemely, jn.ID_Szemely)
+ LEFT JOIN Osztalyok os ON os.ID = sz.ID_Osztaly
+ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely
+ LEFT JOIN Olvasok o ON o.ID = m.ID_Olvaso
+ LEFT JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz
+ LEFT JOIN Mozgaskodok mk ON mk.ID = m.ID_MozgasKod
+ LEFT JOIN Munkakodok mu ON mu.ID = m.ID_Munkakod
+ LEFT JOIN Munkaallomasok ma ON ma.id = m.id_munkaallomas
+ LEFT JOIN Jarmu ja ON ja.ID = m.jarmuID";
 
-        public virtual int Fill(dsMozgasesemenyek.M_MozgasesemenyekLekDataTable dataTable, bool MukodesiMod, bool MukodesiMod2, bool p3, DateTime Tol, DateTime Ig, bool NaponBeluliIdo, string Olvasoidk, string Szemelyidk, string Jeladoidk, string Hardvertipusidk, long? Jarmu, long UtolsoID, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE Datum >= @Tol AND Datum <= @Ig AND jarmuID = @Jarmu", "MukodesiMod", MukodesiMod, "MukodesiMod2", MukodesiMod2, "p3", p3, "Tol", Tol, "Ig", Ig, "NaponBeluliIdo", NaponBeluliIdo, "Olvasoidk", Olvasoidk, "Szemelyidk", Szemelyidk, "Jeladoidk", Jeladoidk, "Hardvertipusidk", Hardvertipusidk, "Jarmu", Jarmu, "UtolsoID", UtolsoID, "FelhasznaloID", FelhasznaloID); }
+        /// <summary>
+        /// Events of the period newer than UtolsoID: access-control events (MukodesiMod), working-time events (MukodesiMod2), with NaponBeluliIdo
+        /// only those within the time of day of Tol–Ig on each day; the ID lists are comma-separated, null meaning no filter.
+        /// </summary>
+        public virtual int Fill(dsMozgasesemenyek.M_MozgasesemenyekLekDataTable dataTable, bool MukodesiMod, bool MukodesiMod2, bool p3, DateTime Tol, DateTime Ig, bool NaponBeluliIdo, string Olvasoidk, string Szemelyidk, string Jeladoidk, string Hardvertipusidk, long? Jarmu, long UtolsoID, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @"
+ WHERE m.Datum >= @Tol AND m.Datum <= @Ig AND m.ID > @UtolsoID
+ AND ((@MukodesiMod = 1 AND ISNULL(m.Mozgasesemeny, 1) = 1) OR (@MukodesiMod2 = 1 AND ISNULL(m.Munkaidos, 0) = 1))
+ AND (@NaponBeluliIdo = 0 OR DATEPART(hour, m.Datum) * 3600 + DATEPART(minute, m.Datum) * 60 + DATEPART(second, m.Datum) BETWEEN DATEPART(hour, @Tol) * 3600 + DATEPART(minute, @Tol) * 60 + DATEPART(second, @Tol) AND DATEPART(hour, @Ig) * 3600 + DATEPART(minute, @Ig) * 60 + DATEPART(second, @Ig))
+ AND (@Olvasoidk IS NULL OR CHARINDEX(',' + CAST(m.ID_Olvaso AS nvarchar(20)) + ',', ',' + @Olvasoidk + ',') > 0)
+ AND (@Szemelyidk IS NULL OR CHARINDEX(',' + CAST(sz.ID AS nvarchar(20)) + ',', ',' + @Szemelyidk + ',') > 0)
+ AND (@Jeladoidk IS NULL OR CHARINDEX(',' + CAST(m.ID_Jelado AS nvarchar(20)) + ',', ',' + @Jeladoidk + ',') > 0)
+ AND (@Hardvertipusidk IS NULL OR CHARINDEX(',' + CAST(h.id_hardvertipus AS nvarchar(20)) + ',', ',' + REPLACE(@Hardvertipusidk, ' ', '') + ',') > 0)
+ AND (@Jarmu IS NULL OR m.jarmuID = @Jarmu)
+ ORDER BY m.Datum", "MukodesiMod", MukodesiMod, "MukodesiMod2", MukodesiMod2, "Tol", Tol, "Ig", Ig, "NaponBeluliIdo", NaponBeluliIdo, "Olvasoidk", Olvasoidk, "Szemelyidk", Szemelyidk, "Jeladoidk", Jeladoidk, "Hardvertipusidk", Hardvertipusidk, "Jarmu", Jarmu, "UtolsoID", UtolsoID); }
         public virtual int MozgasEsemenyTorles(long? ID) { return Exec(@"DELETE FROM MozgasesemenyModositasTervezetek WHERE ID_Mozgasesemeny = @ID; DELETE FROM MozgasEsemenyek WHERE ID = @ID", "ID", ID); }
         public virtual int UpdateRow(long ID, DateTime Datum) { return Exec(@"UPDATE MozgasEsemenyek SET Datum = @Datum WHERE ID = @ID", "ID", ID, "Datum", Datum); }
     }
@@ -238,7 +301,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_OlvasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_Olvasok"; } }
-        private const string SelectSql = @"SELECT ID FROM Olvasok";
+        private const string SelectSql = @"SELECT ID, Nev AS nev FROM Olvasok WHERE ISNULL(torolve, 0) = 0 ORDER BY Nev";
 
         public virtual int Fill(dsMozgasesemenyek.M_OlvasokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
     }
@@ -251,7 +314,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_SzemelyekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_Szemelyek"; } }
-        private const string SelectSql = @"SELECT ID FROM Szemelyek";
+        private const string SelectSql = @"SELECT ID, Nev AS nev, Torzsszam AS torzsszam, MunkatarsiSzam AS munkatarsiszam FROM Szemelyek WHERE ISNULL(Torolve, 0) = 0 ORDER BY Nev";
 
         public virtual int Fill(dsMozgasesemenyek.M_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -540,6 +540,7 @@ namespace WorktimeDAL
         public DateTime Vege { get; set; }
         public virtual Szemely Szemely { get; set; }
         public virtual Mozgaskod Mozgaskod { get; set; }
+        public virtual Muszak Muszak { get; set; }
     }
 
     public partial class SzabadsagTervezetek

@@ -112,6 +112,7 @@ namespace WorktimeDAL
             if (!evtaria) mb.Entity<JogElem>().HasOptional(x => x.Olvaso).WithMany().HasForeignKey(x => x.ID_Olvaso);
             if (!evtaria) mb.Entity<MunkabeosztasTerv>().HasRequired(x => x.Szemely).WithMany().HasForeignKey(x => x.ID_Szemely);
             if (!evtaria) mb.Entity<MunkabeosztasTerv>().HasOptional(x => x.Mozgaskod).WithMany().HasForeignKey(x => x.ID_Mozgaskod);
+            if (!evtaria) mb.Entity<MunkabeosztasTerv>().HasOptional(x => x.Muszak).WithMany().HasForeignKey(x => x.ID_Muszak);
             if (!evtaria) mb.Entity<SzobaFoglalas>().HasRequired(x => x.Szoba).WithMany(y => y.SzobaFoglalasok).HasForeignKey(x => x.SzobaID);
             if (!evtaria) mb.Entity<SzobaFoglalas>().HasOptional(x => x.Szemely).WithMany().HasForeignKey(x => x.SzemelyID);
             if (!evtaria) mb.Entity<SzobafoglalasiVendeg>().HasRequired(x => x.SzobaFoglalas).WithMany(y => y.SzobafoglalasiVendeg).HasForeignKey(x => x.SzobafoglalasID);
