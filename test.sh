@@ -6,6 +6,8 @@ export MONO_IOMAP=all
 dotnet build Solution.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
 # The runner sits beside the tests so that Mono finds their dependencies (resource readers) there.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* out/tests/
+# and so do the stand-ins for what Mono lacks (System.Deployment, System.Management), as beside Admin.exe.
+cp out/System.Deployment.dll out/System.Management.dll out/tests/
 # Each test class runs in a process of its own, so that a window or thread one class leaves behind can't
 # disturb another; the classes are those of the test files that tests/Tests.csproj compiles.
 rm -f out/tests/results-*.xml
@@ -18,8 +20,14 @@ for f in files:
         print(c)
 PY
 )
+# One virtual display for the whole run, where there is none.
+if [ -z "${DISPLAY:-}" ]; then
+  n=90; while [ -e /tmp/.X$n-lock ]; do n=$((n+1)); done
+  Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &
+  xvfb=$!; trap 'kill $xvfb' EXIT; export DISPLAY=:$n; sleep 2
+fi
 for c in $classes; do
-  (cd out/tests && timeout 900 xvfb-run -a mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$c" -xml "results-$c.xml" -nologo)
+  (cd out/tests && timeout 900 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$c" -xml "results-$c.xml" -nologo)
 done
 python3 - $classes <<'PY'
 import sys, xml.etree.ElementTree as ET

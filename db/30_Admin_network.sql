@@ -4,3 +4,43 @@
 -- The kinds of customer-call displays the display editor offers (hardware types 24 and 28).
 INSERT INTO KijelzoTipusKodok (nev) VALUES (N'Számkijelző'), (N'Mátrixkijelző')
 GO
+
+-- The device network as a tree (halozat screen): communication channels (K…), their controllers (H…), the
+-- controllers' readers (O…) and sensors (S…); id_szulo is the parent node, egyeb the address shown beside the name.
+-- Map placement comes from the controller or the reader. Deleted items are left out.
+DROP TABLE Halozat
+GO
+CREATE VIEW Halozat AS
+SELECT N'K' + CAST(k.ID AS nvarchar(20)) AS id, ISNULL(k.IPCim, N'') + N':' + ISNULL(CAST(k.Port AS nvarchar(10)), N'') AS egyeb,
+       CAST(NULL AS bigint) AS id_hardvereszkoz, k.ID AS id_kommcsatorna, CAST(NULL AS bigint) AS id_olvaso, CAST(NULL AS bigint) AS id_szenzor,
+       CAST(NULL AS nvarchar(20)) AS id_szulo, CAST(NULL AS bigint) AS ID_Terkep, k.Nev AS nev, CAST(NULL AS int) AS X_Terkep, CAST(NULL AS int) AS Y_Terkep
+FROM KommCsatornak k WHERE ISNULL(k.torolve, 0) = 0
+UNION ALL
+SELECT N'H' + CAST(h.ID AS nvarchar(20)), N'PCS ' + ISNULL(CAST(h.PCSCim AS nvarchar(20)), N''),
+       h.ID, h.ID_KommCsatorna, NULL, NULL,
+       N'K' + CAST(h.ID_KommCsatorna AS nvarchar(20)), h.ID_Terkep, h.Nev, CAST(h.X_Terkep AS int), CAST(h.Y_Terkep AS int)
+FROM Hardvereszkozok h WHERE ISNULL(h.torolve, 0) = 0
+UNION ALL
+SELECT N'O' + CAST(o.ID AS nvarchar(20)), ISNULL(CAST(o.OlvasoSorSzam AS nvarchar(10)), N''),
+       o.ID_Hardvereszkoz, h.ID_KommCsatorna, o.ID, NULL,
+       N'H' + CAST(o.ID_Hardvereszkoz AS nvarchar(20)), o.ID_Terkep, o.Nev, CAST(o.X_Terkep AS int), CAST(o.Y_Terkep AS int)
+FROM Olvasok o JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz WHERE ISNULL(o.torolve, 0) = 0 AND ISNULL(h.torolve, 0) = 0
+UNION ALL
+SELECT N'S' + CAST(s.ID AS nvarchar(20)), ISNULL(CAST(s.szenzorsorszam AS nvarchar(10)), N''),
+       s.ID_Hardvereszkoz, h.ID_KommCsatorna, NULL, s.ID,
+       N'H' + CAST(s.ID_Hardvereszkoz AS nvarchar(20)), NULL, s.Megnevezes, NULL, NULL
+FROM Szenzorok s JOIN Hardvereszkozok h ON h.ID = s.ID_Hardvereszkoz WHERE ISNULL(s.torolve, 0) = 0 AND ISNULL(h.torolve, 0) = 0
+GO
+
+-- Every controller with its channel address, site and type (hardware list).
+DROP TABLE HardverekAll
+GO
+CREATE VIEW HardverekAll AS
+SELECT h.ID, CASE WHEN h.javitasra = 1 THEN N'javítás alatt' ELSE N'' END AS JavitasAlatt, k.IPCim AS KCSIP, CAST(k.Port AS nvarchar(10)) AS KCSPort,
+       h.Megjegyzes, h.Nev, CAST(h.PCSCim AS nvarchar(20)) AS PCSCim, t.Nev AS Telephely, ht.nev AS TipusNev,
+       CONVERT(nvarchar(19), h.UtolsoRekordIdo, 120) AS UtolsoAdatcsomagIdeje, h.aktiv, h.id_hardvertipus, h.torolve
+FROM Hardvereszkozok h
+LEFT JOIN KommCsatornak k ON k.ID = h.ID_KommCsatorna
+LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely
+LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
+GO

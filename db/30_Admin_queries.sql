@@ -160,3 +160,33 @@ IF COL_LENGTH('Szemelyek', 'Adoszam') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD 
 GO
 IF COL_LENGTH('Osztalyok', 'Nexon_Szervezet_ID') IS NULL ALTER TABLE [dbo].[Osztalyok] ADD [Nexon_Szervezet_ID] bigint NULL
 GO
+
+-- B83 exchange rates: the rate is a number valid from a date.
+ALTER TABLE [dbo].[Arfolyam] ALTER COLUMN [ertek] decimal(18, 4) NULL
+GO
+ALTER TABLE [dbo].[Arfolyam] ALTER COLUMN [ervenyes] datetime NULL
+GO
+
+-- B4 entry tickets: each generated ticket with its validity and category (department).
+IF OBJECT_ID('Belepojegyek') IS NULL
+CREATE TABLE [dbo].[Belepojegyek] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Kiadva] datetime NOT NULL,
+    [ErvenyessegKezdete] datetime NOT NULL,
+    [ErvenyessegVege] datetime NOT NULL,
+    [ID_Osztaly] bigint NULL
+)
+GO
+
+-- Registers a new entry ticket valid from now for @ervenyesNap days; gives back its number and validity.
+CREATE PROCEDURE dbo.UjBelepojegy
+    @ervenyesNap int, @id_osztaly bigint, @id_jegy bigint OUTPUT, @ervenyessegKezdete datetime OUTPUT, @ervenyessegVege datetime OUTPUT
+AS
+BEGIN
+    SET @ervenyessegKezdete = GETDATE()
+    SET @ervenyessegVege = DATEADD(day, @ervenyesNap, @ervenyessegKezdete)
+    INSERT INTO Belepojegyek (Kiadva, ErvenyessegKezdete, ErvenyessegVege, ID_Osztaly)
+    VALUES (@ervenyessegKezdete, @ervenyessegKezdete, @ervenyessegVege, @id_osztaly)
+    SET @id_jegy = SCOPE_IDENTITY()
+END
+GO

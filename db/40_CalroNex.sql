@@ -54,6 +54,10 @@ GO
 ALTER TABLE Mozgaskodok ADD CONSTRAINT DF_Mozgaskodok_UtolagosMinosites DEFAULT 0 FOR UtolagosMinosites
 GO
 
+-- Persons: the guest flag the working-time engine reads as a plain value defaults to 0.
+ALTER TABLE Szemelyek ADD CONSTRAINT DF_Szemelyek_Vendeg DEFAULT 0 FOR Vendeg
+GO
+
 -- Exception days: a day off by law (holiday) besides swapped days.
 IF COL_LENGTH('KivNapok', 'MunkaszunetiNap') IS NULL ALTER TABLE KivNapok ADD MunkaszunetiNap bit NULL
 GO

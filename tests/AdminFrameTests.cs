@@ -355,6 +355,49 @@ namespace Tests
             Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
         }
 
+        // D3: the command-line task run from its command line sets the start of the balance calculation.
+        [Fact]
+        public void CommandLineTaskSetsTheBalanceStart()
+        {
+            string exe = Path.Combine(SqlServerFixture.RepoRoot, "out", "Admin.exe");
+            if (!File.Exists(exe)) exe = typeof(Admin.Program).Assembly.Location;
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+                $"\"{exe}\" -task:balansz_szamitas_kezdeti_idopontjanak_beallitasa \"-dbconn:{db.ConnectionString}\" -tol:2024.02.01")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            string kimenet = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            Assert.Contains("Nincs több feladat", kimenet);
+            Assert.Equal("2024.02.01", Scalar("SELECT ertek FROM beallitas WHERE kulcs = @k", "@k", "BalanszSzamitasKezdet"));
+        }
+
+        // A7, E2: switching user closes the main window, stamps the end of its session, and shows the login again.
+        [Fact]
+        public void SwitchingUserEndsTheSessionAndShowsTheLogin()
+        {
+            Admin.Program.loadScreen = new Admin.frmLoad();
+            var main = Foablak();
+            Wait(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FelhasznaloiMunkafolyamatok WHERE ID_Felhasznalo = @f AND Kilepes IS NULL", "@f", AdminId)) > 0);
+            Katt(main, "bbiFelhasznaloValtas");
+            Wait(() => Admin.Program.loadScreen.Visible && Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FelhasznaloiMunkafolyamatok WHERE ID_Felhasznalo = @f AND Kilepes IS NULL", "@f", AdminId)) == 0);
+            Assert.False(main.Visible);
+            Assert.True(Admin.Program.loadScreen.Visible);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FelhasznaloiMunkafolyamatok WHERE ID_Felhasznalo = @f AND Kilepes IS NULL", "@f", AdminId)));
+        }
+
+        // E3: the main window opens by itself the screen of the user's start item (RunTag), when the user holds its right.
+        [Fact]
+        public void MainWindowOpensTheUsersStartItem()
+        {
+            Scalar("UPDATE Felhasznalok SET RunTag = 209 WHERE ID = @f", "@f", AdminId);
+            try
+            {
+                var main = Foablak();
+                Wait(() => main.MdiChildren.Length > 0);
+                Assert.Contains(main.MdiChildren, f => f is Admin.halozat.frmHalozatOnlineMonitor);
+            }
+            finally { Scalar("UPDATE Felhasznalok SET RunTag = NULL WHERE ID = @f", "@f", AdminId); }
+        }
+
         // A6/A5: logged in as the administrator, the main window opens with its ribbon, and every item the licence
         // leaves visible opens its screen.
         [Fact]

@@ -24,6 +24,7 @@ namespace Tests
         public AdminNetworkTests(SqlServerFixture db)
         {
             this.db = db;
+            WelvaVel.Properties.Connection.ConnectionString = db.ConnectionString;
             AppFelhasznalo.FelhasznaloID = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "admin"));
             Orzo();
             Uzenetek.Clear();
@@ -95,7 +96,8 @@ namespace Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    Uzenetek.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text).Where(x => !string.IsNullOrEmpty(x))));
+                    Uzenetek.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+                        .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x))));
                     f.DialogResult = Valasz;
                 }
             };
@@ -232,6 +234,296 @@ namespace Tests
             Assert.Equal("Mozgó Márta", row["nev"]);
             Assert.Equal("Olvasó Mozgó Márta", row["olvasonev"]);
             Assert.Equal(770001L, row["kartyaszam"]);
+            f.Close();
+        }
+
+        // B71, B56, B48, B49, B55, B57, B76: a record made with "New" in the list and saved in its editor is in the
+        // database and shows in the list.
+        [Theory]
+        [InlineData(typeof(Admin.helyek.frmHelyek), typeof(Admin.helyek.frmHelyekSzerkeszto), "SELECT COUNT(*) FROM Helyek WHERE Nev = @v", "Nev", "teNev", "Teszt hely")]
+        [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodok), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "SELECT COUNT(*) FROM Mozgaskodok WHERE Nev = @v", "Nev", "teNev", "Teszt mozgáskód", "seKod", 1234)]
+        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusok), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok WHERE nev = @v", "nev", "nevTextEdit", "Teszt hardvertípus", "teID", 901L, "lathatoCheckEdit", true)]
+        [InlineData(typeof(Admin.halozat.firmwaretipusok.frmFirmwareTipusok), typeof(Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto), "SELECT COUNT(*) FROM Firmware_tipusok WHERE nev = @v", "nev", "teNev", "Teszt firmware")]
+        [InlineData(typeof(Admin.jeladok.frmJeladok), typeof(Admin.jeladok.frmJeladoSzerkeszto), "SELECT COUNT(*) FROM Jeladok WHERE Kartyaszam = @v", "Kartyaszam", "textEdit1", 880001L)]
+        [InlineData(typeof(Admin.portak.frmPortak), typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM Portak WHERE Nev = @v", "Nev", "tePortaNev", "Teszt porta", "teMunkaallomas", "TESZTPC", "seIrany", 1)]
+        [InlineData(typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsik), typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto), "SELECT COUNT(*) FROM Jarmu WHERE rendszam = @v", "rendszam", "teRendszam", "TST-001", "checkEdit1", false, "checkEdit2", false, "checkEdit3", false)]
+        public void RecordMadeWithNewIsSavedAndListed(Type lista, Type szerkeszto, string ellenorzes, string mezo, params object[] beirasok)
+        {
+            var l = Megnyit((frmDbGridOs)Activator.CreateInstance(lista));
+            Kattint(l, "bbiUj");
+            var f = (frmSzerkesztoOs)Application.OpenForms.Cast<Form>().Last(x => x.GetType() == szerkeszto);
+            for (int k = 0; k < beirasok.Length; k += 2) Beir(f, (string)beirasok[k], beirasok[k + 1]);
+            Mentes(f);
+            Assert.True(1 == Convert.ToInt32(Scalar(ellenorzes, "@v", beirasok[1])), string.Join("; ", Uzenetek));
+            Wait(() => Oszlop(l, mezo).Contains(beirasok[1]));
+            Assert.Contains(beirasok[1], Oszlop(l, mezo));
+            l.Close();
+        }
+
+        // B24: a time zone made with "New", with an interval for each day of its week, is saved with its seven intervals
+        // and shows in the list; with a day missing the editor does not save it.
+        [Fact]
+        public void TimeZoneIsSavedOnlyWithAnIntervalForEachDay()
+        {
+            var l = Megnyit(new Admin.idozonak.frmIdozona());
+            Kattint(l, "bbiUj");
+            var f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
+            Beir(f, "teIdozonaNev", "Teszt időzóna");
+            Beir(f, "sePeriodus", 7);
+            for (int nap = 0; nap < 6; nap++)
+            {
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = nap;
+                Kattint(f, "bbiHozzaAd");
+            }
+            Mentes(f);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Idozonak WHERE Nev = @n", "@n", "Teszt időzóna")));
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = 6;
+            Kattint(f, "bbiHozzaAd");
+            Mentes(f);
+            long id = Convert.ToInt64(Scalar("SELECT ID FROM Idozonak WHERE Nev = @n", "@n", "Teszt időzóna"));
+            Assert.Equal(7, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM IdozonaTetelek WHERE ID_Idozona = @i", "@i", id)));
+            Assert.Contains("Teszt időzóna", Oszlop(l, "Nev"));
+            l.Close();
+        }
+
+        // B72: a workstation made with "New" at a call place is saved with its NetBIOS name and place and shows in the list.
+        [Fact]
+        public void WorkstationIsSavedWithItsPlace()
+        {
+            long hely = Insert("INSERT INTO Helyek (Nev, megjegyzes) VALUES (@n, @n)", "@n", "Teszt ügyfélhívó hely");
+            var l = Megnyit(new Admin.munkaallomasok.frmMunkaallomasok());
+            Kattint(l, "bbiUj");
+            var f = Nyitott<Admin.munkaallomasok.frmMunkaallomasSzerkeszto>();
+            Beir(f, "teNev", "Teszt munkaállomás");
+            Beir(f, "teNetbios", "TESZTPC2");
+            Beir(f, "lueHely", hely);
+            Mentes(f);
+            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Munkaallomasok WHERE nev = @n AND netbios_nev = @p AND id_hely = @h", "@n", "Teszt munkaállomás", "@p", "TESZTPC2", "@h", hely)), string.Join("; ", Uzenetek));
+            Assert.Contains("Teszt munkaállomás", Oszlop(l, "nev"));
+            l.Close();
+        }
+
+        // B32: a new root area of a site, saved in the area editor, is stored with its site and shows in the area tree.
+        [Fact]
+        public void AreaIsSavedUnderItsSiteAndShowsInTheTree()
+        {
+            long telephely = Insert("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Teszt telephely terület");
+            var l = Megnyit(new Admin.teruletek.frmTeruletek());
+            Kattint(l, "bbiUjGyoker");
+            var f = Nyitott<Admin.teruletek.frmTeruletSzerkeszto>();
+            Beir(f, "teNev", "Teszt terület");
+            Beir(f, "lueTelephely", telephely);
+            Mentes(f);
+            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Teruletek WHERE Nev = @n AND ID_Telephely = @t", "@n", "Teszt terület", "@t", telephely)), string.Join("; ", Uzenetek));
+            var fa = Mezo<WorktimeDAL.dsEvtaRia>(l, "dsEvtaRia1").TeruletekLek;
+            Wait(() => fa.Select("Nev = 'Teszt terület'").Length == 1);
+            Assert.Single(fa.Select("Nev = 'Teszt terület'"));
+            l.Close();
+        }
+
+        /// <summary>Focuses the list row whose field has the value.</summary>
+        static void Fokusz(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object ertek)
+        {
+            view.FocusedRowHandle = Oszlop(view, field).IndexOf(ertek);
+            Application.DoEvents();
+        }
+
+        // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and
+        // shows with its new name, its channel address and site.
+        [Fact]
+        public void ControllerRenamedInTheDeviceEditorShowsInTheHardwareList()
+        {
+            long telephely = Insert("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Teszt telephely hardver");
+            long kcs = Insert("INSERT INTO KommCsatornak (Nev, IPCim, Port, aktiv, torolve) VALUES (@n, '10.0.0.9', 10009, 1, 0)", "@n", "Teszt csatorna lista");
+            long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, ID_Telephely, PCSCim, aktiv, torolve) VALUES (@n, @k, @t, 9, 1, 0)", "@n", "Régi név", "@k", kcs, "@t", telephely);
+            var l = Megnyit(new Admin.halozat.frmHardvereszkozok());
+            Fokusz(l.view, "ID", hw);
+            Kattint(l, "bbiModosit");
+            var f = Nyitott<Admin.halozat.frmHardvereszkozokSzerkeszto>();
+            Beir(f, "nevTextEdit", "Új kapuvezérlő");
+            Mentes(f);
+            Assert.True("Új kapuvezérlő" == (string)Scalar("SELECT Nev FROM Hardvereszkozok WHERE ID = @i", "@i", hw), string.Join("; ", Uzenetek));
+            Wait(() => Oszlop(l, "Nev").Contains("Új kapuvezérlő"));
+            var r = l.view.GetDataRow(Oszlop(l, "ID").IndexOf(hw));
+            Assert.Equal("Új kapuvezérlő", r["Nev"]);
+            Assert.Equal("10.0.0.9", r["KCSIP"]);
+            Assert.Equal("Teszt telephely hardver", r["Telephely"]);
+            l.Close();
+        }
+
+        // B45: in the network tree a reader added under the focused controller is stored on that controller and shows as
+        // its child node; "base state" on the controller clears its download flags so the server sends everything again.
+        [Fact]
+        public void ReaderAddedUnderAControllerShowsInTheNetworkTree()
+        {
+            long kcs = Insert("INSERT INTO KommCsatornak (Nev, IPCim, Port, aktiv, torolve) VALUES (@n, '10.0.0.7', 10007, 1, 0)", "@n", "Teszt csatorna fa");
+            long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, PCSCim, aktiv, torolve, IdozonakOK, JogelemekOK, KartyajogokOK) VALUES (@n, @k, 7, 1, 0, 1, 1, 1)", "@n", "Teszt vezérlő fa", "@k", kcs);
+            var f = Megnyit(new Admin.halozat.frmHalozat());
+            try
+            {
+            var fa = Mezo<DevExpress.XtraTreeList.TreeList>(f, "treeList1");
+            fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "H" + hw));
+            Application.DoEvents();
+            Kattint(f, "bbiUjOlvaso");
+            var o = Nyitott<Admin.halozat.frmOlvasoSzerkeszto>();
+            Beir(o, "nevTextEdit", "Teszt olvasó fa");
+            Beir(o, "olvasoSorSzamSpinEdit", 2);
+            Mentes(o);
+            long olvaso = Convert.ToInt64(Scalar("SELECT ID FROM Olvasok WHERE Nev = @n AND ID_Hardvereszkoz = @h", "@n", "Teszt olvasó fa", "@h", hw));
+            var halozat = Mezo<WorktimeDAL.dsHalozat>(f, "dsHalozat1").halozat;
+            Wait(() => halozat.Select("id = 'O" + olvaso + "'").Length == 1);
+            Assert.Equal("H" + hw, halozat.Select("id = 'O" + olvaso + "'").Single()["id_szulo"]);
+
+            fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "H" + hw));
+            Application.DoEvents();
+            Kattint(f, "bbiAlapallapot");
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT CAST(IdozonakOK AS int) + CAST(JogelemekOK AS int) + CAST(KartyajogokOK AS int) FROM Hardvereszkozok WHERE ID = @h", "@h", hw)));
+            }
+            finally
+            {
+                // A fresh main window for the next screens.
+                fo.Close();
+                fo = null;
+            }
+        }
+
+        // B50: a CSV of controllers imported in the hardware import makes the missing channel and controller, and a second
+        // run with the same file updates them instead of adding new ones.
+        [Fact]
+        public void HardwareImportCreatesTheChannelAndControllerOnce()
+        {
+            Insert("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Teszt telephely import");
+            string fajl = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "hardverimport-" + Guid.NewGuid() + ".csv");
+            System.IO.File.WriteAllText(fajl, "pcscim;ipcim;portszam;hardverneve;hardvertipus;releido;feladatlista;letiltva_pc;ferfiszekreny;szektor;blokk;sorszam;kifele_motozas_lehetseges;befele_motozas_lehetseges\r\n"
+                + "4711;10.1.1.1;10100;Importált kapu;1;3;;0;0;A;B;1;0;0\r\n");
+            for (int kor = 0; kor < 2; kor++)
+            {
+                var f = Megnyit(new Admin.halozat.frmHardverImport());
+                typeof(Admin.halozat.frmHardverImport).GetField("importFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .SetValue(f, SolraLor.CSVManager.ToTableWithHeaders(fajl, "pcscim", null));
+                int uzenetek = Uzenetek.Count;
+                Kattint(f, "bbiStart");
+                Wait(() => Uzenetek.Count > uzenetek);
+                f.Close();
+            }
+            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KommCsatornak WHERE IPCim = '10.1.1.1' AND Port = 10100")), string.Join("; ", Uzenetek));
+            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Hardvereszkozok h JOIN KommCsatornak k ON k.ID = h.ID_KommCsatorna WHERE h.PCSCim = 4711 AND h.Nev = @n AND k.IPCim = '10.1.1.1'", "@n", "Importált kapu")), string.Join("; ", Uzenetek));
+        }
+
+        static System.Diagnostics.Process hwServer;
+
+        static object Mezoertek(object o, string nev) => o.GetType().GetField(nev, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(o);
+
+        /// <summary>
+        /// The hardware-server stand-in on the ports the program's shared clients use (free ports written into the
+        /// settings before the clients are made); started once for the test run.
+        /// </summary>
+        static void HwServerInditas()
+        {
+            if (hwServer != null) return;
+            int Szabad() { var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0); l.Start(); int p = ((System.Net.IPEndPoint)l.LocalEndpoint).Port; l.Stop(); return p; }
+            LandeLia.ProgramSettings.HWSParameters.HWServerHost.Value = "127.0.0.1";
+            LandeLia.ProgramSettings.HWSParameters.HwServerModulPort.Value = Szabad();
+            LandeLia.ProgramSettings.HWSParameters.PortasModulPort.Value = Szabad();
+            int hw = (int)Mezoertek(Mezoertek(LandeLia.HWSProtocol.HWSTCPClientConnection.HWSTCPClientHardverek, "client"), "port");
+            int portas = (int)Mezoertek(Mezoertek(LandeLia.HWSProtocol.HWSTCPClientConnection.HWSTCPClientPortas, "client"), "port");
+            hwServer = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
+                "\"" + System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "HwServer.exe") + "\" " + hw + " " + portas)
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            hwServer.OutputDataReceived += delegate { };
+            hwServer.BeginOutputReadLine();
+            AppDomain.CurrentDomain.ProcessExit += delegate { try { hwServer.Kill(); } catch (InvalidOperationException) { } };
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new System.Net.Sockets.TcpClient("127.0.0.1", hw)) break; }
+                catch (System.Net.Sockets.SocketException) { Thread.Sleep(100); }
+            }
+        }
+
+        // B53, B54: the hardware-server channel window lists the channels the server reports, and the log window shows the
+        // server's communication log of the request.
+        [Fact]
+        public void HardwareServerChannelsAndLogArriveFromTheServer()
+        {
+            HwServerInditas();
+            var naplo = Megnyit(new Admin.HwServerWin.frmHwServerNaplok());
+            var f = Megnyit(new Admin.HwServerWin.frmHwServerKommcsatornak());
+            Wait(() => Oszlop(f, "ID").Contains(1));
+            Assert.Contains("Stand-in csatorna 1", Oszlop(f, "Nev"));
+            var komm = Mezo<DevExpress.XtraEditors.MemoEdit>(naplo, "memoKommnaplok");
+            Wait(() => komm.Text.Contains("Csomag érkezett"));
+            Assert.Contains("Csomag érkezett", komm.Text);
+            f.Close();
+            naplo.Close();
+        }
+
+        // B52, B68: the server's device and sensor windows and the network online monitor ask the server for their lists.
+        [Fact]
+        public void DeviceSensorAndMonitorWindowsAskTheServerForTheirLists()
+        {
+            HwServerInditas();
+            var naplo = Megnyit(new Admin.HwServerWin.frmHwServerNaplok());
+            var komm = Mezo<DevExpress.XtraEditors.MemoEdit>(naplo, "memoKommnaplok");
+            foreach (var (ablak, tipus) in new (Form, LandeLia.HWSProtocol.HwServerPackageType)[] {
+                (new Admin.HwServerWin.frmHwServerEszkozok(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestTermList),
+                (new Admin.HwServerWin.frmHwServerSzenzorok(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestSensorList),
+                (new Admin.halozat.frmHalozatOnlineMonitor(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestTermList) })
+            {
+                string keres = "PckType=" + (int)tipus;
+                int elotte = komm.Text.Split(new[] { keres }, StringSplitOptions.None).Length;
+                Megnyit(ablak);
+                Wait(() => komm.Text.Split(new[] { keres }, StringSplitOptions.None).Length > elotte);
+                Assert.True(komm.Text.Split(new[] { keres }, StringSplitOptions.None).Length > elotte, ablak.Name + ": " + komm.Text);
+                ablak.Close();
+            }
+            naplo.Close();
+        }
+
+        // B52: a terminal state packet of the server fills or updates the device row with its type and state names.
+        [Fact]
+        public void TerminalStatePacketUpdatesTheDeviceRow()
+        {
+            var f = new Admin.HwServerWin.frmHwServerEszkozok();
+            var p = new LandeLia.HWSProtocol.HwServerPacket("");
+            p.Field["PckType"] = ((int)LandeLia.HWSProtocol.HwServerPackageType.bptTerminalData).ToString();
+            p.Field["ID"] = "5";
+            p.Field["Name"] = "Kapu 5";
+            p.Field["Type"] = "1";
+            p.Field["State"] = "1";
+            p.Field["Active"] = "TRUE";
+            p.Field["Online"] = "FALSE";
+            f.processPacket(p.BuildPacket());
+            p.Field["Online"] = "TRUE";
+            f.processPacket(p.BuildPacket());
+            var sor = Assert.Single(((System.Data.DataTable)f.grid.DataSource).Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("Kapu 5", sor["Nev"]);
+            Assert.Equal("WorkStar 2040-DC fali beléptető terminál", sor["Tipus"]);
+            Assert.Equal("várakozás", sor["Allapot"]);
+            Assert.Equal(true, sor["Online"]);
+            f.Dispose();
+        }
+
+        // B66: a passage reported to the visual gatekeeper on the gate channel, at a reader of this workstation's gate,
+        // shows as a passage card with the card holder, reader and movement code; one at another gate's reader does not.
+        [Fact]
+        public void PassageAtThisGatesReaderShowsAsACardInTheVisualGatekeeper()
+        {
+            HwServerInditas();
+            var a = Alapadatok("Kapus Kata", 770501);
+            long masikOlvaso = Insert("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, OlvasoSorSzam, torolve) VALUES (@n, @h, 2, 0)", "@n", "Másik porta olvasója", "@h", a.hw);
+            Insert("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso) VALUES (@n, @m, @o)", "@n", "Teszt porta VP", "@m", Environment.MachineName.ToLower(), "@o", a.olvaso);
+            long sajat = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
+            long idegen = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", a.jelado, "@o", masikOlvaso, "@m", a.mozgaskod);
+            var f = new Admin.vizualportas.frmVP(fo ?? Megnyit(new Admin.kijelzok.frmKijelzok()).MdiParent as SolraLor.IMain);
+            f.Show();
+            var kartonok = Mezo<Control>(f, "xscMozgasEsemenyKartonok");
+            var feldolgoz = typeof(Admin.vizualportas.frmVP).GetMethod("ProcessPacket", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            foreach (long me in new[] { idegen, sajat })
+                feldolgoz.Invoke(f, new object[] { string.Join(",", Admin.vizualportas.PortasMozgasLetarolva.Csomagtipus, 1, 0, 1, "MOZG", 770501, 100, 1, me) });
+            var karton = Assert.Single(kartonok.Controls.OfType<Admin.vizualportas.MozgEsemenyKartonControlAthaladasok>());
+            Assert.Equal("Kapus Kata", ((TextEdit)Find(karton, "teNev")).EditValue);
+            Assert.Equal("Olvasó Kapus Kata", ((TextEdit)Find(karton, "teOlvaso")).EditValue);
+            Assert.Equal("Belépés Kapus Kata", ((TextEdit)Find(karton, "teStatusz")).EditValue);
             f.Close();
         }
     }

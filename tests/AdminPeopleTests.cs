@@ -107,9 +107,9 @@ namespace Tests
             orzo.Start();
         }
 
-        static void Wait(Func<bool> until)
+        static void Wait(Func<bool> until, int masodperc = 5)
         {
-            for (int i = 0; i < 500 && !until(); i++) { Application.DoEvents(); Thread.Sleep(10); }
+            for (int i = 0; i < masodperc * 100 && !until(); i++) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
         object Scalar(string sql, params object[] nameValues)
@@ -152,7 +152,7 @@ namespace Tests
             return null;
         }
 
-        static DevExpress.XtraGrid.Views.Grid.GridView Nezet(Form f) => Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+        static DevExpress.XtraGrid.Views.Grid.GridView Nezet(Form f) => Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view") ?? Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
 
         static List<object> Oszlop(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
         {
@@ -171,6 +171,13 @@ namespace Tests
             var c = Find(root, nev);
             if (c is BaseEdit be) be.EditValue = ertek; else c.Text = Convert.ToString(ertek);
             foreach (Binding b in c.DataBindings) b.WriteValue();
+        }
+
+        /// <summary>Focuses the row with the value, as a click on it does.</summary>
+        static void Kijelol(DevExpress.XtraGrid.Views.Grid.GridView view, string field, object ertek)
+        {
+            view.FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+            view.FocusedRowHandle = Oszlop(view, field).IndexOf(ertek);
         }
 
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
@@ -256,19 +263,39 @@ namespace Tests
             f.Close();
         }
 
-        // B21: a locker alarm waiting for acknowledgement is listed, and acknowledging it records the type.
+        // B21: a locker alarm waiting for acknowledgement is listed and acknowledged on the screen with a type and a remark.
         [Fact]
         public void LockerAlarmIsListedAndAcknowledged()
         {
             long h = Szekreny("Öltöző C", "C", "1", "9", true);
             long tipus = Uj("INSERT INTO NyugtazasTipusok (Nev) VALUES (N'Ellenőrizve')");
             long r = Uj("INSERT INTO SzekrenyRiasztasok (id_hardvereszkoz, RiasztasKod, Kezdet, Info) VALUES (@h, 4, GETDATE(), N'Feszegetés')", "@h", h);
-            var f = Megnyit(new Admin.szekrenyek.frmSzekrenyRiasztasok());
-            Wait(() => Oszlop(Nezet(f), "ID").Contains(r));
-            Assert.Contains(r, Oszlop(Nezet(f), "ID"));
-            new WorktimeDAL.dsSzekrenyzarTableAdapters.SZEK_SP().RiasztasNyugtaz(null, r, tipus, "rendben");
-            Assert.Equal(tipus, Convert.ToInt64(Scalar("SELECT ID_NyugtazasTipus FROM SzekrenyRiasztasok WHERE ID = @r", "@r", r)));
-            f.Close();
+            var f = new Admin.szekrenyek.frmSzekrenyRiasztasok();
+            // Shown in its own ribbon: merged into the main one, each re-merge rebuilds the ribbon's
+            // editors, and the stand-in's rebuilt mode editor raises its change again (see stubs/DevExpress/NEEDS.md).
+            f.ribbon.MdiMergeStyle = DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle.Never;
+            Megnyit(f);
+            try
+            {
+                // The live list is read by the auto-refresh timer (HWS AutomatikusFrissitesPeriodusa, 5 s).
+                Wait(() => Oszlop(Nezet(f), "ID").Contains(r), 15);
+                Mezo<DevExpress.XtraBars.BarCheckItem>(f, "bciAutoFrissit").Checked = false;
+                Assert.Contains(r, Oszlop(Nezet(f), "ID"));
+                Mezo<DevExpress.XtraBars.BarCheckItem>(f, "bbiRiasztasPanel").Checked = true;
+                Kijelol(Nezet(f), "ID", r);
+                Mezo<LookUpEdit>(f, "lueNyugtazasTipus").EditValue = tipus;
+                Mezo<MemoEdit>(f, "meInfo").EditValue = "rendben";
+                Mezo<SimpleButton>(f, "btnNyugtazas").PerformClick();
+                Assert.Equal(tipus, Convert.ToInt64(Scalar("SELECT ID_NyugtazasTipus FROM SzekrenyRiasztasok WHERE ID = @r", "@r", r)));
+                Assert.Equal("rendben", Scalar("SELECT NyugtazasInfo FROM SzekrenyRiasztasok WHERE ID = @r", "@r", r));
+            }
+            finally
+            {
+                f.Close();
+                // The alarm sound runs on a thread of its own until an acknowledgement stops it.
+                var hang = typeof(Admin.szekrenyek.frmSzekrenyRiasztasok).GetField("tSound", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null) as Thread;
+                if (hang != null && hang.IsAlive) hang.Abort();
+            }
         }
 
         // B21: the kinds ticked in the filter decide which alarms are read.
@@ -308,6 +335,235 @@ namespace Tests
             Wait(() => Oszlop(Nezet(f), "nev").Contains("Riasztott Rita"));
             Assert.Contains("Riasztott Rita", Oszlop(Nezet(f), "nev"));
             f.Close();
+        }
+
+        // B25: an access right with a reader and a time zone shows in the access-right list.
+        [Fact]
+        public void AccessRightIsListed()
+        {
+            long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Főbejárat mindig', 0)");
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Főbejárat', 0)");
+            long zona = Uj("INSERT INTO Idozonak (Nev, torolve) VALUES (N'Mindig', 0)");
+            Scalar("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, ID_Idozona, torolve) VALUES (@j, @o, @z, 0)", "@j", jog, "@o", olvaso, "@z", zona);
+            var f = Megnyit(new Admin.belepjogok.frmBelepjogok());
+            Wait(() => Oszlop(Nezet(f), "JogNev").Contains("Főbejárat mindig"));
+            Assert.Contains("Főbejárat mindig", Oszlop(Nezet(f), "JogNev"));
+            f.Close();
+        }
+
+        // B25: "who holds it" lists the person the right is given to.
+        [Fact]
+        public void RightAssignmentsListTheHolder()
+        {
+            long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Raktár', 0)");
+            long sz = Szemely("Jogos Júlia", "4001");
+            Scalar("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@j, @s, 0)", "@j", jog, "@s", sz);
+            var f = Megnyit(new Admin.belepjogok.frmJogHozzarendelesek(jog, "Raktár"));
+            Wait(() => Oszlop(Nezet(f), "szemelyhez").Contains("Jogos Júlia"));
+            Assert.Contains("Jogos Júlia", Oszlop(Nezet(f), "szemelyhez"));
+            f.Close();
+        }
+
+        // B26: a right group shows in the right-group list.
+        [Fact]
+        public void RightGroupIsListed()
+        {
+            Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Irodisták', 0)");
+            var f = Megnyit(new Admin.jogcsoportok.frmJogCsoportok());
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Irodisták"));
+            Assert.Contains("Irodisták", Oszlop(Nezet(f), "Nev"));
+            f.Close();
+        }
+
+        // B26 / B1: the rights in force for a person come directly and through the person's right groups.
+        [Fact]
+        public void RightsInForceComeDirectlyAndThroughGroups()
+        {
+            long sz = Szemely("Hatályos Hanna", "4002");
+            long kozvetlen = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Labor', 0)");
+            long csoportos = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Étterem', 0)");
+            long torolt = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Régi', 1)");
+            long cs = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Mindenki', 0)");
+            Scalar("INSERT INTO JogCsoportElemek (ID_BelepJog, ID_JogCsoport) VALUES (@j, @c)", "@j", csoportos, "@c", cs);
+            Scalar("INSERT INTO JogcsoportTagsag (ID_JogCsoport, ID_Szemely) VALUES (@c, @s)", "@c", cs, "@s", sz);
+            Scalar("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@j, @s, 0)", "@j", kozvetlen, "@s", sz);
+            Scalar("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@j, @s, 0)", "@j", torolt, "@s", sz);
+            var f = Megnyit(new Admin.szemelyek.frmHatalyosJogok { ID_Szemely = sz });
+            var jogok = f.Jogok.AsEnumerable().ToDictionary(r => (string)r["JogNev"], r => (string)r["Forras"]);
+            Assert.Equal("Közvetlen", jogok["Labor"]);
+            Assert.Equal("Mindenki", jogok["Étterem"]);
+            Assert.False(jogok.ContainsKey("Régi"));
+            f.Close();
+        }
+
+        // B29: an ad-hoc permission request of the period shows in its list.
+        [Fact]
+        public void AdHocPermissionIsListed()
+        {
+            long sz = Szemely("Eseti Ernő", "5001");
+            Uj("INSERT INTO EsetiJogosultsagok (datum_igenyles, ID_Szemely, tol, ig, megjegyzes, engedelyezes_allapot) VALUES (GETDATE(), @s, GETDATE(), DATEADD(day, 1, GETDATE()), N'Szerelés', N'0')", "@s", sz);
+            var f = Megnyit(new Admin.esetijogosultsag.frmEsetiJogosultsagok());
+            Wait(() => Oszlop(Nezet(f), "megjegyzes").Contains("Szerelés"));
+            Assert.Contains("Szerelés", Oszlop(Nezet(f), "megjegyzes"));
+            f.Close();
+        }
+
+        // B74: a key with its tag shows in the key list.
+        [Fact]
+        public void KeyIsListed()
+        {
+            long j = Jelado(7770001);
+            Uj("INSERT INTO Kulcsok (Nev, ID_Jelado, Sorszam, Torolve, Aktiv, MindenkiFelveheti) VALUES (N'Szerverterem', @j, N'12', 0, 1, 0)", "@j", j);
+            var f = Megnyit(new Admin.kulcsok.frmKulcsok());
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Szerverterem"));
+            Assert.Contains("Szerverterem", Oszlop(Nezet(f), "Nev"));
+            f.Close();
+        }
+
+        // B7: a conference-room reader with its owner shows in the list.
+        [Fact]
+        public void ConferenceReaderIsListed()
+        {
+            long sz = Szemely("Tárgyaló Tamás", "6001");
+            long hw = Uj("INSERT INTO Hardvereszkozok (Nev, torolve) VALUES (N'Tárgyaló vezérlő', 0)");
+            Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
+            var f = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Nagy tárgyaló"));
+            Assert.Contains("Nagy tárgyaló", Oszlop(Nezet(f), "Nev"));
+            f.Close();
+        }
+
+        // B6: an event saved in the event editor, with a theme and an invitee, shows in the event list.
+        [Fact]
+        public void EventSavedInTheEditorShowsInTheList()
+        {
+            long tema = Uj("INSERT INTO RendezvenyTemak (nev) VALUES (N'Oktatás')");
+            long sz = Szemely("Meghívott Márta", "6002");
+            var e = Megnyit(new Admin.rendezvenyek.frmRendezvenySzerkeszto());
+            Beir(e, "teNev", "Évnyitó");
+            Beir(e, "lueTema", tema);
+            Beir(e, "teTerem", "Aula");
+            var uj = Mezo<dsRendezvenyek>(e, "dsRendezvenyek1").editMeghivottak.NeweditMeghivottakRow();
+            uj.ID_Szemely = sz;
+            Mezo<dsRendezvenyek>(e, "dsRendezvenyek1").editMeghivottak.AddeditMeghivottakRow(uj);
+            Mentes(e);
+            long id = Convert.ToInt64(Scalar("SELECT ID FROM Rendezvenyek WHERE Nev = @n", "@n", "Évnyitó"));
+            Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM RendezvenyMeghivottak WHERE ID_Rendezveny = @r", "@r", id)));
+            var l = Megnyit(new Admin.rendezvenyek.frmRendezvenyek());
+            Wait(() => Oszlop(Nezet(l), "Nev").Contains("Évnyitó"));
+            var sor = Enumerable.Range(0, Nezet(l).RowCount).Select(i => Nezet(l).GetDataRow(i)).First(r => (string)r["Nev"] == "Évnyitó");
+            Assert.Equal("Oktatás", sor["Tema"]);
+            l.Close();
+        }
+
+        // B6: event themes are listed.
+        [Fact]
+        public void EventThemeIsListed()
+        {
+            Uj("INSERT INTO RendezvenyTemak (nev) VALUES (N'Ünnepség')");
+            var f = Megnyit(new Admin.rendezvenyek.temak.frmRendezvenyTemak());
+            Wait(() => Oszlop(Nezet(f), "nev").Contains("Ünnepség"));
+            Assert.Contains("Ünnepség", Oszlop(Nezet(f), "nev"));
+            f.Close();
+        }
+
+        // B63: a guest on site (checked in at this gate, not yet out) shows in the guest list.
+        [Fact]
+        public void GuestOnSiteIsListed()
+        {
+            long v = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, VendegCegnev) VALUES (N'Látogató László', 1, 0, 3, N'Kft')");
+            Scalar("INSERT INTO VendegLatogatasokNaplo (ID_Szemely, Beleptetve, Cel, LatogatasOk) VALUES (@v, DATEADD(hour, -1, GETDATE()), N'Tárgyalás', N'Üzlet')", "@v", v);
+            var f = Megnyit(new Admin.vendegek.frmVendegek());
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Látogató László"));
+            Assert.Contains("Látogató László", Oszlop(Nezet(f), "Nev"));
+            f.Close();
+        }
+
+        long Kulcs(string nev, long kartyaszam, bool mindenki = false)
+        {
+            long j = Jelado(kartyaszam);
+            return Uj("INSERT INTO Kulcsok (Nev, ID_Jelado, Torolve, Aktiv, MindenkiFelveheti) VALUES (@n, @j, 0, 1, @m)", "@n", nev, "@j", j, "@m", mindenki);
+        }
+
+        // B75: a card owner's card opens the pick-up window with the keys the person may take; the key's tag read next
+        // hands it out (shown in the live log); read again with no window open, it is taken back.
+        [Fact]
+        public void KeyIsHandedOutAndTakenBackByCardReadings()
+        {
+            long sz = Szemely("Kulcsos Kálmán", "8001");
+            long kartya = Jelado(8880001);
+            Kiad(kartya, sz);
+            long kulcs = Kulcs("Irattár", 8880002);
+            Scalar("INSERT INTO KulcsSzemelyOsszerendelesek (id_kulcs, id_szemely) VALUES (@k, @s)", "@k", kulcs, "@s", sz);
+            var f = Megnyit(new Admin.kulcsfelvetel.frmKulcsFelvetelek());
+            var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
+            olvaso.ActiveForm = f;
+            olvaso.SimulateCardReading(8880001);
+            Application.DoEvents();
+            var felvetel = Application.OpenForms.OfType<Admin.kulcsfelvetel.frmFelvetelSzerkeszto>().Single();
+            Assert.Equal("Kulcsos Kálmán", felvetel.Text);
+            Assert.Contains("Irattár", felvetel.DSKulcs.KUL_SzemelyJogosKulcsok.Select(k => k.Nev));
+            felvetel.Megjegyzes = "projekt";
+            olvaso.SimulateCardReading(8880002);
+            Application.DoEvents();
+            Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM KulcsFelvetelek WHERE ID_Kulcs = @k AND Visszaveve IS NULL", "@k", kulcs)));
+            Assert.Equal("projekt", Scalar("SELECT Megjegyzes FROM KulcsFelvetelek WHERE ID_Kulcs = @k", "@k", kulcs));
+            Wait(() => Oszlop(Nezet(f), "KulcsNev").Contains("Irattár"));
+            Assert.Contains("Irattár", Oszlop(Nezet(f), "KulcsNev"));
+            olvaso.SimulateCardReading(8880002);
+            Application.DoEvents();
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KulcsFelvetelek WHERE ID_Kulcs = @k AND Visszaveve IS NULL", "@k", kulcs)));
+            olvaso.ActiveForm = null;
+            f.Close();
+        }
+
+        // B75: a key that has not been brought back cannot be handed out again, and only a person allowed to take it
+        // gets it unless the pick-up is authorised by hand (recorded as unauthorised).
+        [Fact]
+        public void KeyPickUpRulesOfTheProcedure()
+        {
+            long jogos = Szemely("Jogos Jenő", "8002");
+            long idegen = Szemely("Idegen Ida", "8003");
+            long kulcs = Kulcs("Kazánház", 8880003);
+            Scalar("INSERT INTO KulcsSzemelyOsszerendelesek (id_kulcs, id_szemely) VALUES (@k, @s)", "@k", kulcs, "@s", jogos);
+            var eljaras = new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok();
+            var nemJogos = Assert.Throws<SqlException>(() => eljaras.kulcsFelvesz(8880003, null, null, idegen, null, true));
+            Assert.Contains("nem jogosult", nemJogos.Message);
+            eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true);
+            var kint = Assert.Throws<SqlException>(() => eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true));
+            Assert.StartsWith("A kulcs nincs visszavételezve, így nem adható ki.", kint.Message);
+            eljaras.kulcsLead(8880003, null, null, null);
+            eljaras.kulcsFelvesz(8880003, null, null, idegen, "engedéllyel", false);
+            Assert.True(Convert.ToBoolean(Scalar("SELECT JogosulatlanFelvetel FROM KulcsFelvetelek WHERE ID_Kulcs = @k AND ID_Szemely = @s", "@k", kulcs, "@s", idegen)));
+        }
+
+        // B74: every key gets an access right named after it, which the key editor then uses.
+        [Fact]
+        public void EveryKeyGetsItsAccessRight()
+        {
+            long kulcs = Kulcs("Garázs", 8880004);
+            new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok().kulcsJogokGeneral();
+            new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok().kulcsJogokGeneral();
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k AND b.JogNev = N'Kulcs: Garázs'", "@k", kulcs)));
+        }
+
+        // B1: the person editor opens a person with the name, and a card read while it is open is issued to the person on save.
+        [Fact]
+        public void PersonEditorSavesNameAndIssuesTheCardRead()
+        {
+            long sz = Szemely("Szerkesztett Szilvia", "9001");
+            Jelado(9990001);
+            var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            Assert.Equal("Szerkesztett Szilvia", Convert.ToString(Mezo<TextEdit>(f, "teNev").EditValue));
+            Beir(f, "teNev", "Szerkesztett Szilvia Anna");
+            var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
+            olvaso.ActiveForm = f;
+            olvaso.SimulateCardReading(9990001);
+            Application.DoEvents();
+            olvaso.ActiveForm = null;
+            Mentes(f);
+            Assert.Equal("Szerkesztett Szilvia Anna", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
+            Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -525,6 +527,73 @@ namespace Tests
             Assert.Equal("Vezető Viktor", sor["Vezeto"]);
             Assert.DoesNotContain("Kilépett Kálmán", Oszlop(Nezet(f), "Nev"));
             f.Close();
+        }
+        // B83: the exchange-rate list shows the rate with its currency.
+        [Fact]
+        public void ExchangeRatesListTheRate()
+        {
+            long eur = Uj("INSERT INTO Penznemek (nev) VALUES (N'EUR')");
+            Scalar("INSERT INTO Arfolyam (ertek, ervenyes, id_penznem) VALUES (391.5, @d, @p)", "@d", DateTime.Today, "@p", eur);
+            var f = Megnyit(new Admin.arfolyam.frmArfolyam());
+            Wait(() => Oszlop(Nezet(f), "ertek").Contains(391.5m));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (decimal)r["ertek"] == 391.5m);
+            Assert.Equal("EUR", sor["nev"]);
+            f.Close();
+        }
+
+        // B83: the editor's MNB button asks the central bank's service (the stand-in) for the day's rate.
+        [Fact]
+        public void ExchangeRateEditorFetchesTheDaysRate()
+        {
+            Uj("INSERT INTO Penznemek (nev) VALUES (N'USD')");
+            int port = new Random().Next(20000, 30000);
+            var mnb = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(SqlServerFixture.RepoRoot, "out", "ExchangeRates.exe") + "\" " + port + " \""
+                + Path.Combine(SqlServerFixture.RepoRoot, "stubs", "ExchangeRates", "arfolyamok.txt") + "\"") { UseShellExecute = false });
+            try
+            {
+                Admin.MNBArfolyamServiceReference.MNBArfolyamServiceSettings.Default["MNBArfolyamServiceSoap_Address"] = "http://127.0.0.1:" + port + "/arfolyamok.asmx";
+                Thread.Sleep(1500);
+                var f = Megnyit(new Admin.arfolyam.frmArfolyamSzerkeszto());
+                var penznem = Mezo<DevExpress.XtraEditors.LookUpEdit>(f, "luePenznem");
+                penznem.EditValue = Convert.ToInt64(Scalar("SELECT id FROM Penznemek WHERE nev = N'USD'"));
+                Mezo<DevExpress.XtraEditors.DateEdit>(f, "deErvenyesseg").EditValue = new DateTime(2024, 1, 3);
+                Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbGetCurrencyMNB").PerformClick();
+                Wait(() => Mezo<DevExpress.XtraEditors.TextEdit>(f, "teArfolyam").Text != "");
+                Assert.Equal("348,10", Mezo<DevExpress.XtraEditors.TextEdit>(f, "teArfolyam").Text);
+                f.Close();
+            }
+            finally
+            {
+                mnb.Kill();
+            }
+        }
+        // B4: generating a ticket registers it and writes the cash-register file. (The slip goes to a serial ticket
+        // printer; Mono's serial port needs modem-control ioctls that no stand-in terminal offers, so the print
+        // commands end in the program's per-command error message here.)
+        [Fact]
+        public void TicketGenerationRegistersWritesAndPrints()
+        {
+            Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Felnőtt', 0)");
+            string mappa = Path.Combine(Path.GetTempPath(), "penztargep-" + Guid.NewGuid().ToString("N"));
+            // Reading the setting first creates its row, which the write then updates.
+            string regi = LandeLia.ProgramSettings.HWSParameters.PenztargepFigyeltMappa.Value;
+            LandeLia.ProgramSettings.HWSParameters.PenztargepFigyeltMappa.Value = mappa;
+            LandeLia.ProgramSettings.WSParameters.HoNyomtatoComPortName = "/dev/null";
+            LandeLia.ProgramSettings.WSParameters.HoNyomtatoBaudRate = 9600;
+            {
+                var f = new Admin.jegygeneral.frmJegyGeneralas();
+                f.Show();
+                Wait(() => f.Visible);
+                Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seJegyekSzama").Value = 1;
+                Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seErvenyes").Value = 2;
+                Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seAr").Value = 1500;
+                Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbOK").PerformClick();
+                long jegy = Convert.ToInt64(Scalar("SELECT MAX(ID) FROM Belepojegyek"));
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT DATEDIFF(day, ErvenyessegKezdete, ErvenyessegVege) FROM Belepojegyek WHERE ID = @id", "@id", jegy)));
+                string fajl = Directory.GetFiles(mappa, "*.bkk").Single();
+                Assert.Contains("ertek=1500", File.ReadAllLines(fajl));
+                f.Close();
+            }
         }
     }
 }

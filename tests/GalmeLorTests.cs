@@ -32,7 +32,7 @@ namespace Tests
             return Convert.ToInt64(Ertek(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nevErtek));
         }
 
-        /// <summary>A name no earlier run has used (the stand-in's database may outlive a run).</summary>
+        /// <summary>A name no other test uses (all tests of a run share one database).</summary>
         public static string Egyedi(string nev)
         {
             return nev + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -102,6 +102,24 @@ namespace Tests
             foreach (Binding b in c.DataBindings) b.WriteValue();
         }
 
+        /// <summary>
+        /// Closes the form with its MDI children. The list windows' auto-refresh timer (frmDbOs.timer)
+        /// is stopped first: it is not disposed with the window, and a tick after closing would
+        /// Invoke on the disposed window from a worker thread and end the whole test run.
+        /// </summary>
+        public static void Bezar(Form f)
+        {
+            foreach (Form a in f.MdiChildren.Concat(new[] { f }))
+            {
+                for (Type t = a.GetType(); t != null; t = t.BaseType)
+                {
+                    FieldInfo ora = t.GetField("timer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                    if (ora != null && ora.GetValue(a) is Timer timer) timer.Stop();
+                }
+            }
+            f.Dispose();
+        }
+
         public static void Mentes(Form f)
         {
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
@@ -135,6 +153,7 @@ namespace Tests
                 ModulSegito.Valaszol(() => ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Name == "bbiUjVendeg").PerformClick());
                 Assert.Contains(fo.MdiChildren, c => c is frmVendegek);
                 modul.Dispose();
+                ModulSegito.Bezar(fo);
             }
 
             string helga = ModulSegito.Egyedi("Hotel Helga"), denes = ModulSegito.Egyedi("Dolgozó Dénes");
@@ -149,7 +168,7 @@ namespace Tests
 
             Assert.True(new frmVendegSzerkeszto() { Id = vendeg }.Delete());
             Assert.False(Convert.ToBoolean(ModulSegito.Ertek("SELECT HotelVendeg FROM Szemelyek WHERE ID = @id", "id", vendeg)));
-            f.Dispose();
+            ModulSegito.Bezar(f);
         }
 
         // F012-2: a room saved in its editor is stored and listed.
@@ -162,10 +181,11 @@ namespace Tests
             ModulSegito.Mezo<DevExpress.XtraEditors.TextEdit>(sz, "teNev").Text = "Kék szoba";
             ModulSegito.Mentes(sz);
             Assert.Equal("Kék szoba", ModulSegito.Ertek("SELECT Nev FROM Szobak WHERE SzobaSzam = @s", "s", szam));
+            sz.Dispose();
 
             frmSzobak f = ModulSegito.Megnyit(new frmSzobak());
             Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Szobak")), ModulSegito.Sorok(f));
-            f.Dispose();
+            ModulSegito.Bezar(f);
         }
 
         // F012-3: the booking list shows every booking with its room and booker.
@@ -185,7 +205,7 @@ namespace Tests
             SzobaFoglalas sor = Enumerable.Range(0, view.DataRowCount).Select(i => (SzobaFoglalas)view.GetRow(i)).Single(o => o.SzobaID == szoba);
             Assert.Equal(szam, sor.Szoba.SzobaSzam);
             Assert.Equal(ferenc, sor.Szemely.Nev);
-            f.Dispose();
+            ModulSegito.Bezar(f);
         }
 
         // F012-4: a booking that overlaps another one of the same room is refused; the next free
@@ -217,6 +237,7 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(vendeg, Convert.ToInt64(ModulSegito.Ertek("SELECT SzemelyID FROM SzobaFoglalasok WHERE SzobaID = @s AND Tol = @t AND Ig = @i",
                 "s", szoba, "t", new DateTime(2024, 5, 12, 14, 0, 0), "i", new DateTime(2024, 5, 14, 10, 0, 0))));
+            f.Dispose();
         }
 
         // F012-5: a guest saved in the guest editor becomes a hotel guest holding the chosen badge.
@@ -236,6 +257,7 @@ namespace Tests
 
             long szemely = Convert.ToInt64(ModulSegito.Ertek("SELECT ID FROM Szemelyek WHERE Nev = @n AND HotelVendeg = 1 AND VendegOkmany = N'AB123456'", "n", klara));
             Assert.Equal(szemely, Convert.ToInt64(ModulSegito.Ertek("SELECT ID_Szemely FROM JeladoNaplo WHERE ID_Jelado = @j AND Visszavonva IS NULL", "j", jelado)));
+            f.Dispose();
         }
     }
 }

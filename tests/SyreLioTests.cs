@@ -86,7 +86,7 @@ namespace Tests
 
         public void Dispose()
         {
-            fo.Dispose();
+            ModulSegito.Bezar(fo);
         }
 
         /// <summary>Opens a screen the way the module's buttons do: as an MDI child of Admin's window.</summary>

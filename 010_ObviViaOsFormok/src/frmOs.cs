@@ -24,6 +24,18 @@ namespace ObviVia.OsFormok
         private IMain foAblak;
 
         /// <summary>
+        /// Shown is raised once, on the first Show, as Windows Forms does on Windows (Mono raises it on every
+        /// Show, and screens that call Hide(); Show(); from their Shown handler would call themselves again).
+        /// </summary>
+        private bool shownRaised;
+        protected override void OnShown(EventArgs e)
+        {
+            if (shownRaised) return;
+            shownRaised = true;
+            base.OnShown(e);
+        }
+
+        /// <summary>
         /// A szülőablakot példányosítja/visszaadja
         /// </summary>
         public IMain FoAblak

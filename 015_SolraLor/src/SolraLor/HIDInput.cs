@@ -39,7 +39,7 @@ namespace SolraLor
         /// </summary>
         /// <param name="c">Hookolt form.</param>
         /// <param name="dt">Eszköz típusa.</param>
-        public void HookKeyPressEvent(Form c, DeviceType dt)
+        public void HookKeyPressEvent(Form c, DeviceType dt = DeviceType.HID_PCR330)
         {
             deviceType = dt;
             c.KeyPreview = true;

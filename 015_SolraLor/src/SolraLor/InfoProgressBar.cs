@@ -44,6 +44,8 @@ namespace SolraLor
                         ProgressBarRenderer.DrawHorizontalChunks(Canvas, rect);
                     }
                     // Set Display Text
+                    if (DisplayStyle == ProgressBarDisplayText.Off)
+                        return;
                     DisplayText = DisplayStyle == ProgressBarDisplayText.Percentage ? Value.ToString() + '%' : CustomText;
 
                     // Draw Text to Progress bar
@@ -54,6 +56,9 @@ namespace SolraLor
                         // inset area.
                         StringDimension = Canvas.MeasureString(DisplayText, f);
                         DrawPoint = new Point(Convert.ToInt32((Width / 2) - (StringDimension.Width / 2)), Convert.ToInt32((Height / 2) - (StringDimension.Height / 2)));
+                        // afterLine writes the text just after the filled part of the bar.
+                        if (DisplayStyle == ProgressBarDisplayText.afterLine)
+                            DrawPoint.X = ClientRect.X + (int)Math.Round(((float)Value / Maximum) * ClientRect.Width) + 2;
                         Canvas.DrawString(DisplayText, f, Brushes.Black, DrawPoint);
                     }
                 }

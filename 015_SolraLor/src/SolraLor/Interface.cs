@@ -135,7 +135,10 @@ namespace SolraLor
     public enum ProgressBarDisplayText
     {
         Percentage,
-        CustomText
+        CustomText,
+        Percent = Percentage,
+        Off,
+        afterLine
     }
 
     /// <summary>

@@ -19,6 +19,8 @@ namespace Admin.HwServerWin
             // off again in Shown for users without the right.
             view.OptionsBehavior.Editable = true;
 
+            // The connection events are marshalled with Invoke, which needs the window handle.
+            CreateHandle();
             // Registration pairs with UnRegister in FormClosing. The handlers attached below are
             // detached there too, so a closed form never receives packets.
             client = HWSTCPClientConnection.HWSTCPClientHardverek.Register(this);

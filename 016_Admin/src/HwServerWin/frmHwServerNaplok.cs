@@ -20,6 +20,8 @@ namespace Admin.HwServerWin {
         public frmHwServerNaplok() {
             InitializeComponent();
             xtraTabControl1.SelectedTabPage = pageFonaplo;
+            // The connection events are marshalled with Invoke, which needs the window handle.
+            CreateHandle();
             client = LandeLia.HWSProtocol.HWSTCPClientConnection.HWSTCPClientHardverek.Register(
                 this);
             client.PacketReceived += client_PacketReceived;

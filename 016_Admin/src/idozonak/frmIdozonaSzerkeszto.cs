@@ -169,22 +169,22 @@ namespace Admin.idozonak
 
 		private void frmIdozonaSzerkeszto_FillCallbackRecord(object sender, FillRecEventArgs eventArgs)
 		{
-			dsEvtaRia.IdozonakEditRow row = eventArgs.Record as dsEvtaRia.IdozonakEditRow;
+			DataRow row = eventArgs.Record;
 			if (dsEvtaRia1.IdozonakEdit.Count > 0 && row != null)
 			{
 				dsEvtaRia.IdozonakEditRow fr = dsEvtaRia1.IdozonakEdit[0];
 
 				// A negative ID marks a row not yet stored; it takes the ID of the edited row.
-				if (row.ID < 0)
+				if ((long)row["ID"] < 0)
 				{
-					row.ID = fr.ID;
+					row["ID"] = fr.ID;
 				}
 
-				row.Kezdet = fr.Kezdet;
-				row.Nev = fr.Nev;
-				row.torolve = false;
-				row.periodus = fr.periodus;
-                row.JogGeneralhato = fr.JogGeneralhato;
+				row["Kezdet"] = fr.Kezdet;
+				row["Nev"] = fr.Nev;
+				row["torolve"] = false;
+				row["periodus"] = fr.periodus;
+                row["JogGeneralhato"] = fr.JogGeneralhato;
 			}
 		}
 

@@ -69,15 +69,16 @@ namespace Admin.jeladok
 
         private void FrmJeladoSzerkeszto_Fillrecord(object sender, FillRecEventArgs eventArgs)
         {
-            var rec = eventArgs.Record as dsEvtaRia.JeladokEditRow;
+            var rec = eventArgs.Record;
             // Copies the type and number from the first row of the edit table; the type is copied
             // only when it is not null.
             dsEvtaRia.JeladokEditRow innenVettem = dsEvtaRia1.JeladokEdit[0];
             if (!innenVettem.IsID_TipusNull())
             {
-                rec.ID_Tipus = innenVettem.ID_Tipus;
+                rec["ID_Tipus"] = innenVettem.ID_Tipus;
             }
-            rec.Kartyaszam = innenVettem.Kartyaszam;
+            rec["Kartyaszam"] = innenVettem.Kartyaszam;
+            rec["ID"] = innenVettem.ID;
         }
 
         private void FrmJeladoSzerkeszto_Cancel(object sender, EventArgs e)

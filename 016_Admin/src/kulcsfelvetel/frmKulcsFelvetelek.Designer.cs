@@ -106,6 +106,10 @@ namespace Admin.kulcsfelvetel
             this.colVisszaveve,
             this.colmegjegyzes,
             this.colid1});
+            // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
             this.view.OptionsBehavior.Editable = false;
             this.view.OptionsView.ShowGroupPanel = false;
             // 

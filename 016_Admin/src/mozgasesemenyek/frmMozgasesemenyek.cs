@@ -25,7 +25,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using ObviVia.OsFormok;
-using AlreFen.jelado;
 using LandeLia;
 using SolraLor.Controlok;
 using CalroNex.jelenletiiv;

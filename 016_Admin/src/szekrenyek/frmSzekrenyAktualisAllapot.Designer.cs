@@ -80,6 +80,10 @@ namespace Admin.szekrenyek
             // 
             this.grid.DataSource = this.bsSzekrenyAktualisAllapot;
             // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
+            // 
             // view
             // 
             this.view.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {

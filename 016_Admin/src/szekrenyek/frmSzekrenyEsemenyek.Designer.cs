@@ -162,6 +162,10 @@ namespace Admin.szekrenyek
             this.coljeladoid,
             this.colrekordindex,
             this.colmerogzit});
+            // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
             this.view.OptionsBehavior.Editable = false;
             this.view.OptionsView.ShowGroupPanel = false;
             // 

@@ -139,6 +139,10 @@ namespace Admin.szekrenyek
             this.colNyugtazasTipusNev,
             this.colszrid,
             this.colid_hardver});
+            // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
             this.view.OptionsBehavior.Editable = false;
             this.view.OptionsView.ShowGroupPanel = false;
             // 
@@ -468,7 +472,6 @@ namespace Admin.szekrenyek
             this.sccAblak.Panel2.Controls.Add(this.btnNyugtazas);
             this.view.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.View_CustomDrawCell);
             this.view.RowCountChanged += new System.EventHandler(this.View_RowCountChanged);
-            this.bciAutoFrissit.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.BciAutoFrissit_CheckedChanged);
             this.taRiasztasokLek.ClearBeforeFill = true;
             this.taNyugtazasTipusok.ClearBeforeFill = true;
             // 

@@ -103,6 +103,10 @@ namespace Admin.szemelyriasztasok
             this.colinfo,
             this.colID,
             this.colszid});
+            // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
             this.view.OptionsBehavior.Editable = false;
             this.view.OptionsView.ShowGroupPanel = false;
             // 

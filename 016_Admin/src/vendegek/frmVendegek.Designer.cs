@@ -174,6 +174,10 @@ namespace Admin.vendegek
             this.colID_FogadoSzemely,
             this.colid_porta,
             this.colid_telephely});
+            // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "ID";
             this.view.OptionsBehavior.Editable = false;
             this.view.OptionsView.ShowGroupPanel = false;
             this.view.OptionsView.ShowAutoFilterRow = true;

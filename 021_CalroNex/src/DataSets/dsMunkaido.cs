@@ -1,4 +1,4 @@
-// Typed DataSet of the working-time screens in the Visual Studio shape (tables, rows and table adapters), written by hand on WorktimeDAL.Common.
+// Typed DataSet of the working-time screens in the Visual Studio shape (tables, rows and table adapters), written by hand on WorktimeDAL.Common. Movement codes (Kod) are bigint in the database and int where the screens use them.
 using System;
 using System.Data;
 using WorktimeDAL.Common;
@@ -533,9 +533,16 @@ namespace CalroNex
             internal MU_MozgasesemenyModositasaiLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public DateTime ModositasDatum { get { return Get<DateTime>("ModositasDatum"); } set { Set("ModositasDatum", value); } }
             public string Felhasznalo { get { return Get<string>("Felhasznalo"); } set { Set("Felhasznalo", value); } }
+            public DateTime Datum_Eredeti { get { return Get<DateTime>("Datum_Eredeti"); } set { Set("Datum_Eredeti", value); } }
+            public DateTime Datum_Uj { get { return Get<DateTime>("Datum_Uj"); } set { Set("Datum_Uj", value); } }
+            public string MozgasKod_Eredeti { get { return Get<string>("MozgasKod_Eredeti"); } set { Set("MozgasKod_Eredeti", value); } }
+            public string MozgasKod_Uj { get { return Get<string>("MozgasKod_Uj"); } set { Set("MozgasKod_Uj", value); } }
+            public string muvelet { get { return Get<string>("muvelet"); } set { Set("muvelet", value); } }
             public string szemelytorzsszam { get { return Get<string>("szemelytorzsszam"); } set { Set("szemelytorzsszam", value); } }
             public string szemelynev { get { return Get<string>("szemelynev"); } set { Set("szemelynev", value); } }
+            public long me_id { get { return Get<long>("me_id"); } set { Set("me_id", value); } }
         }
 
         public partial class MU_MozgaskodokDataTable : TypedTable<MU_MozgaskodokRow>
@@ -545,7 +552,7 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kod", typeof(int));
+                Col("Kod", typeof(long));
                 Col("Nev", typeof(string));
                 Col("RovidNev", typeof(string));
                 Key("ID");
@@ -563,7 +570,7 @@ namespace CalroNex
             internal MU_MozgaskodokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public int Kod { get { return Get<int>("Kod"); } set { Set("Kod", value); } }
+            public int Kod { get { return (int)Get<long>("Kod"); } set { Set("Kod", (long)value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
         }
@@ -575,7 +582,7 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kod", typeof(int));
+                Col("Kod", typeof(long));
                 Col("Nev", typeof(string));
                 Col("RovidNev", typeof(string));
                 Col("Tobbnapose", typeof(bool));
@@ -595,7 +602,7 @@ namespace CalroNex
             internal MU_MozgaskodokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public int Kod { get { return Get<int>("Kod"); } set { Set("Kod", value); } }
+            public int Kod { get { return (int)Get<long>("Kod"); } set { Set("Kod", (long)value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public string RovidNev { get { return Get<string>("RovidNev"); } set { Set("RovidNev", value); } }
             public bool Tobbnapose { get { return Get<bool>("Tobbnapose"); } set { Set("Tobbnapose", value); } }

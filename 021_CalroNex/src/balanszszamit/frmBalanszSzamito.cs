@@ -81,14 +81,14 @@ namespace CalroNex.balanszszamit
                     break;
                 }
                 i++;
-                Munkarend munkarend = MunkarendKezelo.AdjMunkarendet(sz.ID, ig);
-                if (munkarend == null || !munkarend.BalanszIdoszakokKezelese)
-                {
-                    Log("\t" + sz.Nev + " kihagyása, mert a munkarendje nem kezel balansz időszakokat.");
-                    continue;
-                }
                 try
                 {
+                    Munkarend munkarend = MunkarendKezelo.AdjMunkarendet(sz.ID, ig);
+                    if (munkarend == null || !munkarend.BalanszIdoszakokKezelese)
+                    {
+                        Log("\t" + sz.Nev + " kihagyása, mert a munkarendje nem kezel balansz időszakokat.");
+                        continue;
+                    }
                     JelenletiIvGenerator gen = new JelenletiIvGenerator();
                     gen.Tol = tol;
                     gen.Ig = ig;

@@ -51,7 +51,7 @@ namespace WorktimeDAL.dsBelepojegyTableAdapters
     public partial class JGE_OsztalyokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JGE_OsztalyokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
+        private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok WHERE ISNULL(Torolve, 0) = 0 ORDER BY Nev";
 
         public virtual int Fill(dsBelepojegy.JGE_OsztalyokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -375,10 +375,23 @@ namespace WorktimeDAL.dsEsetiJogosultsagokTableAdapters
     public partial class ESE_EsetiJogosultsagokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ESE_EsetiJogosultsagokLek"; } }
-        private const string SelectSql = @"SELECT id, datum_igenyles, engedelyezes_allapot, felhasznalo_Eredmeny, ID_Felhasznalo_Igenyles, ID_Felhasznalo_Kijelolt_Jovahagyo, id_telephely, ig, igenylo, datum_Eredmeny, megjegyzes, telephelynev, szemelynev, tipuscode, tol, Szemelytipus, kijeloltjovahagyo, olvasok, szid FROM EsetiJogosultsagok";
+        /// <summary>The requests with the names of the person, site, requester, approver and decider, and the readers asked for.</summary>
+        private const string SelectSql = @"SELECT e.id, e.datum_igenyles,
+ CASE WHEN e.datum_Eredmeny IS NULL THEN N'Jóváhagyásra vár' WHEN e.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS engedelyezes_allapot,
+ fe.Nev AS felhasznalo_Eredmeny, e.ID_Felhasznalo_Igenyles, e.ID_Felhasznalo_Kijelolt_Jovahagyo, e.id_telephely, e.ig, fi.Nev AS igenylo, e.datum_Eredmeny, e.megjegyzes,
+ t.Nev AS telephelynev, sz.Nev AS szemelynev, sz.TipusCODE AS tipuscode, e.tol,
+ CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS Szemelytipus, fk.Nev AS kijeloltjovahagyo,
+ (SELECT MIN(o.Nev) FROM EsetijogOlvasok eo JOIN Olvasok o ON o.ID = eo.ID_Olvaso WHERE eo.ID_EsetiJogosultsag = e.id) AS olvasok, CAST(e.ID_Szemely AS nvarchar(20)) AS szid
+FROM EsetiJogosultsagok e
+LEFT JOIN Szemelyek sz ON sz.ID = e.ID_Szemely
+LEFT JOIN Telephelyek t ON t.ID = e.id_telephely
+LEFT JOIN Felhasznalok fi ON fi.ID = e.ID_Felhasznalo_Igenyles
+LEFT JOIN Felhasznalok fk ON fk.ID = e.ID_Felhasznalo_Kijelolt_Jovahagyo
+LEFT JOIN Felhasznalok fe ON fe.ID = e.ID_Felhasznalo_Eredmeny";
 
-        public virtual int Fill(dsEsetiJogosultsagok.ESE_EsetiJogosultsagokLekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE tol = @Tol AND ig = @Ig", "Tol", Tol, "Ig", Ig); }
-        public virtual int FillByID(dsEsetiJogosultsagok.ESE_EsetiJogosultsagokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        /// <summary>The requests whose period overlaps [Tol, Ig].</summary>
+        public virtual int Fill(dsEsetiJogosultsagok.ESE_EsetiJogosultsagokLekDataTable dataTable, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE e.tol <= @Ig AND e.ig >= @Tol ORDER BY e.datum_igenyles", "Tol", Tol, "Ig", Ig); }
+        public virtual int FillByID(dsEsetiJogosultsagok.ESE_EsetiJogosultsagokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE e.id = @ID", "ID", ID); }
     }
 
     public partial class ESE_EsetiJogosultsagokTableAdapter : TableAdapterBase

@@ -110,8 +110,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("ertek", typeof(string));
-                Col("ervenyes", typeof(string));
+                Col("ertek", typeof(decimal));
+                Col("ervenyes", typeof(DateTime));
                 Col("id_penznem", typeof(long));
                 Key("id");
             }
@@ -131,8 +131,8 @@ namespace WorktimeDAL
             internal ArfolyamEditRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public string ervenyes { get { return Get<string>("ervenyes"); } set { Set("ervenyes", value); } }
+            public decimal ertek { get { return Get<decimal>("ertek"); } set { Set("ertek", value); } }
+            public DateTime ervenyes { get { return Get<DateTime>("ervenyes"); } set { Set("ervenyes", value); } }
             public long id_penznem { get { return Get<long>("id_penznem"); } set { Set("id_penznem", value); } }
         }
 
@@ -143,8 +143,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("ertek", typeof(string));
-                Col("ervenyes", typeof(string));
+                Col("ertek", typeof(decimal));
+                Col("ervenyes", typeof(DateTime));
                 Col("id_penznem", typeof(long));
                 Col("nev", typeof(string));
                 Key("id");
@@ -166,8 +166,8 @@ namespace WorktimeDAL
             internal ArfolyamLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public string ertek { get { return Get<string>("ertek"); } set { Set("ertek", value); } }
-            public string ervenyes { get { return Get<string>("ervenyes"); } set { Set("ervenyes", value); } }
+            public decimal ertek { get { return Get<decimal>("ertek"); } set { Set("ertek", value); } }
+            public DateTime ervenyes { get { return Get<DateTime>("ervenyes"); } set { Set("ervenyes", value); } }
             public long id_penznem { get { return Get<long>("id_penznem"); } set { Set("id_penznem", value); } }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
@@ -1211,17 +1211,71 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Identity("ID", typeof(long));
-                Col("HSEAdatlapKitoltveDatum", typeof(DateTime));
-                Col("Kileptetve", typeof(string));
-                Col("PortaNev", typeof(string));
-                Col("RendszeresBelepoDatum", typeof(DateTime));
+                Col("ID", typeof(long));
                 Col("Nev", typeof(string));
+                Col("CegNev", typeof(string));
+                Col("Cel", typeof(string));
+                Col("Ok", typeof(string));
+                Col("Beleptetve", typeof(DateTime));
+                Col("Kileptetve", typeof(DateTime));
+                Col("JogLejarat", typeof(DateTime));
+                Col("Megj", typeof(string));
+                Col("Ksz", typeof(long));
+                Col("LeKellIgazolni", typeof(bool));
+                Col("Status", typeof(string));
+                Col("Osztaly", typeof(string));
+                Col("MEID", typeof(long));
+                Col("JarmuRendszam", typeof(string));
+                Col("FogadoNev", typeof(string));
+                Col("Kiserok", typeof(string));
+                Col("Tel1", typeof(string));
+                Col("VendegOkmany", typeof(string));
+                Col("TelephelyNev", typeof(string));
+                Col("PortaNev", typeof(string));
+                Col("ID_FogadoSzemely", typeof(long));
+                Col("id_porta", typeof(long));
+                Col("id_telephely", typeof(long));
+                Col("HSEAdatlapKitoltveDatum", typeof(DateTime));
+                Col("RendszeresBelepoDatum", typeof(DateTime));
+                Col("Iranyitoszam", typeof(string));
+                Col("Helyseg", typeof(string));
+                Col("Utca", typeof(string));
+                Col("Hazszam", typeof(string));
+                Col("Cim", typeof(string));
                 Key("ID");
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
+            public DataColumn CegNevColumn { get { return Columns["CegNev"]; } }
+            public DataColumn CelColumn { get { return Columns["Cel"]; } }
+            public DataColumn OkColumn { get { return Columns["Ok"]; } }
+            public DataColumn BeleptetveColumn { get { return Columns["Beleptetve"]; } }
+            public DataColumn KileptetveColumn { get { return Columns["Kileptetve"]; } }
+            public DataColumn JogLejaratColumn { get { return Columns["JogLejarat"]; } }
+            public DataColumn MegjColumn { get { return Columns["Megj"]; } }
+            public DataColumn KszColumn { get { return Columns["Ksz"]; } }
+            public DataColumn LeKellIgazolniColumn { get { return Columns["LeKellIgazolni"]; } }
+            public DataColumn StatusColumn { get { return Columns["Status"]; } }
+            public DataColumn OsztalyColumn { get { return Columns["Osztaly"]; } }
+            public DataColumn MEIDColumn { get { return Columns["MEID"]; } }
+            public DataColumn JarmuRendszamColumn { get { return Columns["JarmuRendszam"]; } }
+            public DataColumn FogadoNevColumn { get { return Columns["FogadoNev"]; } }
+            public DataColumn KiserokColumn { get { return Columns["Kiserok"]; } }
+            public DataColumn Tel1Column { get { return Columns["Tel1"]; } }
+            public DataColumn VendegOkmanyColumn { get { return Columns["VendegOkmany"]; } }
+            public DataColumn TelephelyNevColumn { get { return Columns["TelephelyNev"]; } }
+            public DataColumn PortaNevColumn { get { return Columns["PortaNev"]; } }
+            public DataColumn ID_FogadoSzemelyColumn { get { return Columns["ID_FogadoSzemely"]; } }
+            public DataColumn id_portaColumn { get { return Columns["id_porta"]; } }
+            public DataColumn id_telephelyColumn { get { return Columns["id_telephely"]; } }
+            public DataColumn HSEAdatlapKitoltveDatumColumn { get { return Columns["HSEAdatlapKitoltveDatum"]; } }
+            public DataColumn RendszeresBelepoDatumColumn { get { return Columns["RendszeresBelepoDatum"]; } }
+            public DataColumn IranyitoszamColumn { get { return Columns["Iranyitoszam"]; } }
+            public DataColumn HelysegColumn { get { return Columns["Helyseg"]; } }
+            public DataColumn UtcaColumn { get { return Columns["Utca"]; } }
+            public DataColumn HazszamColumn { get { return Columns["Hazszam"]; } }
+            public DataColumn CimColumn { get { return Columns["Cim"]; } }
             public VendegekLekRow NewVendegekLekRow() { return (VendegekLekRow)NewRow(); }
             public void AddVendegekLekRow(VendegekLekRow row) { Rows.Add(row); }
             public VendegekLekRow FindByID(long ID) { return (VendegekLekRow)Rows.Find(new object[] { ID }); }
@@ -1233,17 +1287,66 @@ namespace WorktimeDAL
             internal VendegekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public DateTime HSEAdatlapKitoltveDatum { get { return Get<DateTime>("HSEAdatlapKitoltveDatum"); } set { Set("HSEAdatlapKitoltveDatum", value); } }
-            public bool IsHSEAdatlapKitoltveDatumNull() { return IsNull("HSEAdatlapKitoltveDatum"); }
-            public void SetHSEAdatlapKitoltveDatumNull() { this["HSEAdatlapKitoltveDatum"] = DBNull.Value; }
-            public string Kileptetve { get { return Get<string>("Kileptetve"); } set { Set("Kileptetve", value); } }
-            public bool IsKileptetveNull() { return IsNull("Kileptetve"); }
-            public string PortaNev { get { return Get<string>("PortaNev"); } set { Set("PortaNev", value); } }
-            public bool IsPortaNevNull() { return IsNull("PortaNev"); }
-            public DateTime RendszeresBelepoDatum { get { return Get<DateTime>("RendszeresBelepoDatum"); } set { Set("RendszeresBelepoDatum", value); } }
-            public bool IsRendszeresBelepoDatumNull() { return IsNull("RendszeresBelepoDatum"); }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
+            public string CegNev { get { return Get<string>("CegNev"); } set { Set("CegNev", value); } }
+            public bool IsCegNevNull() { return IsNull("CegNev"); }
+            public string Cel { get { return Get<string>("Cel"); } set { Set("Cel", value); } }
+            public bool IsCelNull() { return IsNull("Cel"); }
+            public string Ok { get { return Get<string>("Ok"); } set { Set("Ok", value); } }
+            public bool IsOkNull() { return IsNull("Ok"); }
+            public DateTime Beleptetve { get { return Get<DateTime>("Beleptetve"); } set { Set("Beleptetve", value); } }
+            public bool IsBeleptetveNull() { return IsNull("Beleptetve"); }
+            public DateTime Kileptetve { get { return Get<DateTime>("Kileptetve"); } set { Set("Kileptetve", value); } }
+            public bool IsKileptetveNull() { return IsNull("Kileptetve"); }
+            public DateTime JogLejarat { get { return Get<DateTime>("JogLejarat"); } set { Set("JogLejarat", value); } }
+            public bool IsJogLejaratNull() { return IsNull("JogLejarat"); }
+            public string Megj { get { return Get<string>("Megj"); } set { Set("Megj", value); } }
+            public bool IsMegjNull() { return IsNull("Megj"); }
+            public long Ksz { get { return Get<long>("Ksz"); } set { Set("Ksz", value); } }
+            public bool IsKszNull() { return IsNull("Ksz"); }
+            public bool LeKellIgazolni { get { return Get<bool>("LeKellIgazolni"); } set { Set("LeKellIgazolni", value); } }
+            public bool IsLeKellIgazolniNull() { return IsNull("LeKellIgazolni"); }
+            public string Status { get { return Get<string>("Status"); } set { Set("Status", value); } }
+            public bool IsStatusNull() { return IsNull("Status"); }
+            public string Osztaly { get { return Get<string>("Osztaly"); } set { Set("Osztaly", value); } }
+            public bool IsOsztalyNull() { return IsNull("Osztaly"); }
+            public long MEID { get { return Get<long>("MEID"); } set { Set("MEID", value); } }
+            public bool IsMEIDNull() { return IsNull("MEID"); }
+            public string JarmuRendszam { get { return Get<string>("JarmuRendszam"); } set { Set("JarmuRendszam", value); } }
+            public bool IsJarmuRendszamNull() { return IsNull("JarmuRendszam"); }
+            public string FogadoNev { get { return Get<string>("FogadoNev"); } set { Set("FogadoNev", value); } }
+            public bool IsFogadoNevNull() { return IsNull("FogadoNev"); }
+            public string Kiserok { get { return Get<string>("Kiserok"); } set { Set("Kiserok", value); } }
+            public bool IsKiserokNull() { return IsNull("Kiserok"); }
+            public string Tel1 { get { return Get<string>("Tel1"); } set { Set("Tel1", value); } }
+            public bool IsTel1Null() { return IsNull("Tel1"); }
+            public string VendegOkmany { get { return Get<string>("VendegOkmany"); } set { Set("VendegOkmany", value); } }
+            public bool IsVendegOkmanyNull() { return IsNull("VendegOkmany"); }
+            public string TelephelyNev { get { return Get<string>("TelephelyNev"); } set { Set("TelephelyNev", value); } }
+            public bool IsTelephelyNevNull() { return IsNull("TelephelyNev"); }
+            public string PortaNev { get { return Get<string>("PortaNev"); } set { Set("PortaNev", value); } }
+            public bool IsPortaNevNull() { return IsNull("PortaNev"); }
+            public long ID_FogadoSzemely { get { return Get<long>("ID_FogadoSzemely"); } set { Set("ID_FogadoSzemely", value); } }
+            public bool IsID_FogadoSzemelyNull() { return IsNull("ID_FogadoSzemely"); }
+            public long id_porta { get { return Get<long>("id_porta"); } set { Set("id_porta", value); } }
+            public bool Isid_portaNull() { return IsNull("id_porta"); }
+            public long id_telephely { get { return Get<long>("id_telephely"); } set { Set("id_telephely", value); } }
+            public bool Isid_telephelyNull() { return IsNull("id_telephely"); }
+            public DateTime HSEAdatlapKitoltveDatum { get { return Get<DateTime>("HSEAdatlapKitoltveDatum"); } set { Set("HSEAdatlapKitoltveDatum", value); } }
+            public bool IsHSEAdatlapKitoltveDatumNull() { return IsNull("HSEAdatlapKitoltveDatum"); }
+            public DateTime RendszeresBelepoDatum { get { return Get<DateTime>("RendszeresBelepoDatum"); } set { Set("RendszeresBelepoDatum", value); } }
+            public bool IsRendszeresBelepoDatumNull() { return IsNull("RendszeresBelepoDatum"); }
+            public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
+            public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
+            public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
+            public bool IsHelysegNull() { return IsNull("Helyseg"); }
+            public string Utca { get { return Get<string>("Utca"); } set { Set("Utca", value); } }
+            public bool IsUtcaNull() { return IsNull("Utca"); }
+            public string Hazszam { get { return Get<string>("Hazszam"); } set { Set("Hazszam", value); } }
+            public bool IsHazszamNull() { return IsNull("Hazszam"); }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
         }
 
         public partial class VendegFogadoSzemelyekDataTable : TypedTable<VendegFogadoSzemelyekRow>
@@ -1394,7 +1497,7 @@ namespace WorktimeDAL.dsEvtaRiaTableAdapters
     public partial class ArfolyamLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ArfolyamLek"; } }
-        private const string SelectSql = @"SELECT id, ertek, ervenyes, id_penznem, nev FROM Arfolyam";
+        private const string SelectSql = @"SELECT a.id, a.ertek, a.ervenyes, a.id_penznem, p.nev FROM Arfolyam a LEFT OUTER JOIN Penznemek p ON p.id = a.id_penznem ORDER BY a.ervenyes DESC";
 
         public virtual int Fill(dsEvtaRia.ArfolyamLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1540,7 +1643,20 @@ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
     public partial class JogHozzarendelesekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JogHozzarendelesekLek"; } }
-        private const string SelectSql = @"SELECT igenyelvedatum, igenylo, jarmuhoz, jogcsoporthoz, osztalyhoz, szemelyhez FROM JogHozzarendelesek";
+        /// <summary>Who holds the right: persons and vehicles it is given to directly, and the members of the right groups holding it.</summary>
+        private const string SelectSql = @"SELECT CAST(NULL AS datetime) AS igenyelvedatum, CAST(NULL AS nvarchar(400)) AS igenylo, CAST(NULL AS nvarchar(400)) AS jarmuhoz,
+ CAST(NULL AS nvarchar(400)) AS jogcsoporthoz, o.Nev AS osztalyhoz, sz.Nev AS szemelyhez
+FROM Joghozzarendel j JOIN Szemelyek sz ON sz.ID = j.id_szemely LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly
+WHERE j.id_belepjog = @ID AND ISNULL(j.Torolve, 0) = 0 AND ISNULL(sz.Torolve, 0) = 0
+UNION ALL
+SELECT NULL, NULL, jm.nev, NULL, NULL, NULL
+FROM Joghozzarendel j JOIN Jarmu jm ON jm.ID = j.id_jarmu
+WHERE j.id_belepjog = @ID AND ISNULL(j.Torolve, 0) = 0
+UNION ALL
+SELECT NULL, NULL, NULL, cs.Nev, o.Nev, sz.Nev
+FROM JogCsoportElemek e JOIN JogCsoportok cs ON cs.ID = e.ID_JogCsoport JOIN JogcsoportTagsag t ON t.ID_JogCsoport = cs.ID
+JOIN Szemelyek sz ON sz.ID = t.ID_Szemely LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly
+WHERE e.ID_BelepJog = @ID AND ISNULL(cs.torolve, 0) = 0 AND ISNULL(sz.Torolve, 0) = 0";
 
         public virtual int FillByID_Belepjog(dsEvtaRia.JogHozzarendelesekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
     }
@@ -1649,10 +1765,31 @@ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
     public partial class VendegekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VendegekLek"; } }
-        private const string SelectSql = @"SELECT ID, HSEAdatlapKitoltveDatum, Kileptetve, PortaNev, RendszeresBelepoDatum, Nev FROM Vendegek";
+        /// <summary>
+        /// Guests with a visit (VendegLatogatasokNaplo): entry, and exit as the next entry or the guest's
+        /// check-out (Szemelyek.KilepDatum) after it; the guest's current card and its expiry.
+        /// </summary>
+        private const string SelectSql = @"SELECT sz.ID, sz.Nev, sz.VendegCegnev AS CegNev, n.Cel, n.LatogatasOk AS Ok, n.Beleptetve,
+ COALESCE((SELECT MIN(n2.Beleptetve) FROM VendegLatogatasokNaplo n2 WHERE n2.ID_Szemely = n.ID_Szemely AND n2.Beleptetve > n.Beleptetve),
+  CASE WHEN sz.KilepDatum >= n.Beleptetve THEN sz.KilepDatum END) AS Kileptetve,
+ (SELECT TOP 1 jn.Visszavonva FROM JeladoNaplo jn WHERE jn.ID_Szemely = sz.ID ORDER BY jn.Kiadva DESC) AS JogLejarat,
+ sz.Megjegyzes AS Megj,
+ (SELECT TOP 1 j.Kartyaszam FROM JeladoNaplo jn JOIN Jeladok j ON j.ID = jn.ID_Jelado WHERE jn.ID_Szemely = sz.ID AND (jn.Visszavonva IS NULL OR jn.Visszavonva > GETDATE()) ORDER BY jn.Kiadva DESC) AS Ksz,
+ n.LeKellIgazolni, o.Nev AS Osztaly, n.ID_MozgasEsemeny_Leigazolo AS MEID, n.JarmuRendszam, f.Nev AS FogadoNev, n.Kiserok, sz.Tel1, sz.VendegOkmany,
+ t.Nev AS TelephelyNev, p.Nev AS PortaNev, n.ID_FogadoSzemely, n.id_porta, n.id_telephely, sz.HSEAdatlapKitoltveDatum, sz.RendszeresBelepo AS RendszeresBelepoDatum,
+ sz.Iranyitoszam, sz.Helyseg, sz.Utca, sz.Hazszam, sz.Cim
+FROM Szemelyek sz
+JOIN VendegLatogatasokNaplo n ON n.ID_Szemely = sz.ID
+LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly
+LEFT JOIN Szemelyek f ON f.ID = n.ID_FogadoSzemely
+LEFT JOIN Telephelyek t ON t.ID = n.id_telephely
+LEFT JOIN Portak p ON p.ID = n.id_porta
+WHERE sz.Vendeg = 1 AND ISNULL(sz.Torolve, 0) = 0";
 
-        public virtual int Fill(dsEvtaRia.VendegekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillBySorismetlos(dsEvtaRia.VendegekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        /// <summary>Each guest once, with the latest visit.</summary>
+        public virtual int Fill(dsEvtaRia.VendegekLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" AND n.ID = (SELECT MAX(n3.ID) FROM VendegLatogatasokNaplo n3 WHERE n3.ID_Szemely = sz.ID) ORDER BY sz.Nev"); }
+        /// <summary>Every visit of every guest.</summary>
+        public virtual int FillBySorismetlos(dsEvtaRia.VendegekLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" ORDER BY n.Beleptetve"); }
     }
 
     public partial class VendegFogadoSzemelyekTableAdapter : TableAdapterBase

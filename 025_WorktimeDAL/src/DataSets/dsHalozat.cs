@@ -771,6 +771,7 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("Nev", typeof(string));
+                Col("PCSCim", typeof(long));
                 Key("ID");
             }
 
@@ -995,6 +996,7 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("IPCim", typeof(string));
                 Col("Nev", typeof(string));
+                Col("Port", typeof(int));
                 Key("ID");
             }
 
@@ -1386,7 +1388,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     public partial class HardvereszkozokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Hardvereszkozok"; } }
-        private const string SelectSql = @"SELECT ID, Nev FROM Hardvereszkozok";
+        private const string SelectSql = @"SELECT ID, Nev, PCSCim FROM Hardvereszkozok WHERE ISNULL(torolve, 0) = 0";
 
         public virtual int Fill(dsHalozat.HardvereszkozokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1460,7 +1462,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     public partial class KommCsatornakLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KommCsatornakLek"; } }
-        private const string SelectSql = @"SELECT ID, IPCim, Nev FROM KommCsatornak";
+        private const string SelectSql = @"SELECT ID, IPCim, Nev, Port FROM KommCsatornak WHERE ISNULL(torolve, 0) = 0";
 
         public virtual int Fill(dsHalozat.KommCsatornakLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -954,6 +954,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -967,6 +968,7 @@ namespace WorktimeDAL
             internal KUL_SzemelyJogosKulcsokRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
         }
 
     }
@@ -1062,7 +1064,11 @@ namespace WorktimeDAL.dsKulcsTableAdapters
     public partial class KUL_KartyaTulajAdataiTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KartyaTulajAdatai"; } }
-        private const string SelectSql = @"SELECT id, nev, Vendeg FROM KartyaTulajAdatai";
+        /// <summary>The person who holds the card with this number now.</summary>
+        private const string SelectSql = @"SELECT sz.ID AS id, sz.Nev AS nev, CAST(ISNULL(sz.Vendeg, 0) AS bit) AS Vendeg
+FROM Jeladok j JOIN JeladoNaplo n ON n.ID_Jelado = j.ID AND n.Kiadva <= GETDATE() AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE())
+JOIN Szemelyek sz ON sz.ID = n.ID_Szemely
+WHERE j.Kartyaszam = @szId AND ISNULL(sz.Torolve, 0) = 0";
 
         public virtual int Fill(dsKulcs.KUL_KartyaTulajAdataiDataTable dataTable, long szId) { return FillTable(dataTable, SelectSql, "szId", szId); }
     }
@@ -1102,15 +1108,19 @@ namespace WorktimeDAL.dsKulcsTableAdapters
     public partial class KUL_KulcsBelepjogokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsBelepjogok"; } }
-        private const string SelectSql = @"SELECT id FROM KulcsBelepjogok";
+        private const string SelectSql = @"SELECT DISTINCT b.ID AS id FROM Belepjogok b INNER JOIN JogElemek je ON je.ID_BelepJog = b.ID";
 
-        public virtual int FillByID_Kulcs(dsKulcs.KUL_KulcsBelepjogokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        /// <summary>The access rights (not deleted) that hold key <paramref name="ID"/>.</summary>
+        public virtual int FillByID_Kulcs(dsKulcs.KUL_KulcsBelepjogokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE je.ID_Kulcs = @ID AND ISNULL(b.torolve, 0) = 0 AND ISNULL(je.torolve, 0) = 0", "ID", ID); }
     }
 
     public partial class KUL_KulcsFelettDiszponalokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsFelettDiszponalokLek"; } }
-        private const string SelectSql = @"SELECT nev FROM KulcsFelettDiszponalok";
+        /// <summary>The users who approve (dispose over) the key whose tag has this card number.</summary>
+        private const string SelectSql = @"SELECT DISTINCT f.Nev AS nev
+FROM Kulcsok k JOIN Jeladok j ON j.ID = k.ID_Jelado JOIN Diszponalok d ON d.ID_Kulcs = k.ID JOIN Felhasznalok f ON f.ID = d.ID_Felhasznalo
+WHERE j.Kartyaszam = @szId";
 
         public virtual int FillByKsz(dsKulcs.KUL_KulcsFelettDiszponalokLekDataTable dataTable, long szId) { return FillTable(dataTable, SelectSql, "szId", szId); }
     }
@@ -1228,9 +1238,15 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
     public partial class KUL_SzemelyJogosKulcsokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_SzemelyJogosKulcsok"; } }
-        private const string SelectSql = @"SELECT ID FROM SzemelyJogosKulcsok";
+        /// <summary>The keys (not deleted) the person may take: free for everybody, assigned to the person, or through one of the person's right groups.</summary>
+        private const string SelectSql = @"SELECT k.ID, k.Nev FROM Kulcsok k
+WHERE ISNULL(k.Torolve, 0) = 0 AND (k.MindenkiFelveheti = 1
+ OR EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek ks WHERE ks.id_kulcs = k.ID AND ks.id_szemely = @ID)
+ OR EXISTS (SELECT 1 FROM KulcsJogcsoportOsszerendelesek kj JOIN JogElemek je ON je.ID_BelepJog = kj.id_belepjog JOIN JogcsoportTagsag t ON t.ID_JogCsoport = kj.id_jogcsoport
+            WHERE je.ID_Kulcs = k.ID AND t.ID_Szemely = @ID))
+ORDER BY k.Nev";
 
-        public virtual int Fill(dsKulcs.KUL_SzemelyJogosKulcsokDataTable dataTable, object ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsKulcs.KUL_SzemelyJogosKulcsokDataTable dataTable, object ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
     }
 
     public partial class KUL_TelephelyekLekTableAdapter : TableAdapterBase

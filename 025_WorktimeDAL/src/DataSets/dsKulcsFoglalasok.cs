@@ -189,8 +189,8 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("KulcsNev", typeof(string));
-                Col("FoglalKezd", typeof(string));
-                Col("FoglalVeg", typeof(string));
+                Col("FoglalKezd", typeof(DateTime));
+                Col("FoglalVeg", typeof(DateTime));
                 Col("KulcsHely", typeof(string));
                 Col("SzemelyNev", typeof(string));
                 Key("ID");
@@ -209,8 +209,8 @@ namespace WorktimeDAL
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string KulcsNev { get { return Get<string>("KulcsNev"); } set { Set("KulcsNev", value); } }
-            public string FoglalKezd { get { return Get<string>("FoglalKezd"); } set { Set("FoglalKezd", value); } }
-            public string FoglalVeg { get { return Get<string>("FoglalVeg"); } set { Set("FoglalVeg", value); } }
+            public DateTime FoglalKezd { get { return Get<DateTime>("FoglalKezd"); } set { Set("FoglalKezd", value); } }
+            public DateTime FoglalVeg { get { return Get<DateTime>("FoglalVeg"); } set { Set("FoglalVeg", value); } }
             public string KulcsHely { get { return Get<string>("KulcsHely"); } set { Set("KulcsHely", value); } }
             public string SzemelyNev { get { return Get<string>("SzemelyNev"); } set { Set("SzemelyNev", value); } }
         }
@@ -352,10 +352,12 @@ ORDER BY k.Nev";
     public partial class KF_SzemelyKulcsfoglalasokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KF_SzemelyKulcsfoglalasokLek"; } }
-        private const string SelectSql = @"SELECT ID, KulcsNev, FoglalKezd, FoglalVeg, KulcsHely, SzemelyNev FROM SzemelyKulcsfoglalasok";
+        // The reservations (stored by procedure kulcsFoglal) with the key's name and home place and the person's name.
+        private const string SelectSql = @"SELECT f.ID, k.Nev AS KulcsNev, f.FoglalasKezdete AS FoglalKezd, f.FoglalasVege AS FoglalVeg, k.HonosKulcsHely AS KulcsHely, s.Nev AS SzemelyNev
+FROM Kulcsfoglalasok f LEFT JOIN Kulcsok k ON k.ID = f.ID_Kulcs LEFT JOIN Szemelyek s ON s.ID = f.ID_Szemely";
 
         public virtual int Fill(dsKulcsFoglalasok.KF_SzemelyKulcsfoglalasokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillBySzemely(dsKulcsFoglalasok.KF_SzemelyKulcsfoglalasokLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int FillBySzemely(dsKulcsFoglalasok.KF_SzemelyKulcsfoglalasokLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql + @" WHERE f.ID_Szemely = @id_szemely", "id_szemely", id_szemely); }
     }
 
     public partial class KF_Eljarasok : TableAdapterBase

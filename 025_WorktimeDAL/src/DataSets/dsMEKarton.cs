@@ -189,9 +189,20 @@ namespace WorktimeDAL.dsMEKartonTableAdapters
     public partial class VP_MozgasAdatokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VP_MozgasAdatok"; } }
-        private const string SelectSql = @"SELECT Fenykep, ID_MozgasKod, MeFenykep, SzemelyABFenykep, Vendeg, Kartyaszam, Nev, OlvasokID, Torzsszam, Datum, IranyOlvasoSorszambol, MozgaskodokNev, OlvasoNev, Osztalynev FROM MozgasAdatok";
+        private const string SelectSql = @"SELECT CAST(NULL AS nvarchar(400)) AS Fenykep, m.ID_MozgasKod, CAST(NULL AS nvarchar(400)) AS MeFenykep,
+ (SELECT TOP 1 sf.Kep FROM SzemelyFotok sf WHERE sf.ID_Szemely = sz.ID ORDER BY sf.ID DESC) AS SzemelyABFenykep, CAST(ISNULL(sz.Vendeg, 0) AS bit) AS Vendeg,
+ CAST(j.Kartyaszam AS nvarchar(20)) AS Kartyaszam, sz.Nev, o.ID AS OlvasokID, sz.Torzsszam, m.Datum, CAST(o.IranyKezelesCODE AS nvarchar(10)) AS IranyOlvasoSorszambol,
+ mk.Nev AS MozgaskodokNev, o.Nev AS OlvasoNev, os.Nev AS Osztalynev
+ FROM MozgasEsemenyek m
+ LEFT JOIN Jeladok j ON j.ID = m.ID_Jelado
+ LEFT JOIN JeladoNaplo jn ON m.ID_Szemely IS NULL AND jn.ID_Jelado = m.ID_Jelado AND jn.Kiadva <= m.Datum AND (jn.Visszavonva IS NULL OR jn.Visszavonva > m.Datum)
+ LEFT JOIN Szemelyek sz ON sz.ID = ISNULL(m.ID_Szemely, jn.ID_Szemely)
+ LEFT JOIN Osztalyok os ON os.ID = sz.ID_Osztaly
+ LEFT JOIN Olvasok o ON o.ID = m.ID_Olvaso
+ LEFT JOIN Mozgaskodok mk ON mk.ID = m.ID_MozgasKod";
 
-        public virtual int Fill(dsMEKarton.VP_MozgasAdatokDataTable dataTable, int AltlanosIntParam) { return FillTable(dataTable, SelectSql, "AltlanosIntParam", AltlanosIntParam); }
+        /// <summary>The passage card's data of one movement event (the packet's AltlanosIntParam is its ID).</summary>
+        public virtual int Fill(dsMEKarton.VP_MozgasAdatokDataTable dataTable, int AltlanosIntParam) { return FillTable(dataTable, SelectSql + @" WHERE m.ID = @AltlanosIntParam", "AltlanosIntParam", AltlanosIntParam); }
     }
 
     public partial class VP_OlvasokTableAdapter : TableAdapterBase
@@ -205,8 +216,11 @@ namespace WorktimeDAL.dsMEKartonTableAdapters
     public partial class VP_PortaOlvasoiTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VP_PortaOlvasoi"; } }
-        private const string SelectSql = @"SELECT ID FROM PortaOlvasoi";
+        private const string SelectSql = @"SELECT o.ID FROM Olvasok o WHERE o.ID IN (SELECT p.ID_Olvaso FROM portak p WHERE LOWER(p.munkaallomasnev) = @MachineName)
+ OR o.ID_Hardvereszkoz IN (SELECT p.ID_Hardvereszkoz FROM portak p WHERE LOWER(p.munkaallomasnev) = @MachineName)
+ OR o.ID_Hardvereszkoz IN (SELECT ph.ID_Hardvereszkozok FROM PortakHardverek ph JOIN portak p ON p.ID = ph.ID_Porta WHERE LOWER(p.munkaallomasnev) = @MachineName)";
 
+        /// <summary>The readers of the gates of this workstation: the gate's reader and every reader of its controllers.</summary>
         public virtual int Fill(dsMEKarton.VP_PortaOlvasoiDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
     }
 

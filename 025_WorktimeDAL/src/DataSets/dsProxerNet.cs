@@ -656,6 +656,9 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("Nev", typeof(string));
                 Col("Kezdet", typeof(DateTime));
+                Col("JogGeneralhato", typeof(bool));
+                Col("periodus", typeof(int));
+                Col("torolve", typeof(bool));
                 Key("ID");
             }
 
@@ -688,6 +691,7 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("Kartyaszam", typeof(long));
                 Col("Kivalaszt", typeof(bool));
+                Col("ID_Tipus", typeof(long));
                 Key("ID");
             }
 
@@ -2113,7 +2117,7 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class IdozonakEditTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "IdozonakEdit"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Kezdet FROM Idozonak";
+        private const string SelectSql = @"SELECT ID, Nev, Kezdet, JogGeneralhato, periodus, torolve FROM Idozonak";
 
         public virtual int Fill(dsProxerNet.IdozonakEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -2125,7 +2129,7 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
         protected override bool DbIdentity { get { return true; } }
         protected override string[] DbColumns { get { return new string[] { "Kartyaszam", "Kivalaszt" }; } }
         protected override string DataTableName { get { return "JeladokEdit"; } }
-        private const string SelectSql = @"SELECT ID, Kartyaszam, Kivalaszt FROM Jeladok";
+        private const string SelectSql = @"SELECT ID, Kartyaszam, Kivalaszt, ID_Tipus FROM Jeladok";
 
         public virtual int Fill(dsProxerNet.JeladokEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int Update(dsProxerNet.JeladokEditDataTable dataTable) { return UpdateTable(dataTable); }

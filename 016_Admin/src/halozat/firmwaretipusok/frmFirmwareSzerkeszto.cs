@@ -68,7 +68,10 @@ namespace Admin.halozat.firmwaretipusok
 
         private void frmFirmwareSzerkeszto_FillCallbackRecord(object sender, FillRecEventArgs eventArgs)
         {
+            // The list passes no row for a new type; it reloads itself through ReloadRecordCallback.
             dsHalozat.firmware_tipusokRow temp = eventArgs.Record as dsHalozat.firmware_tipusokRow;
+            if (temp == null)
+                return;
             dsHalozat.firmware_tipusokRow currentRecord = dsHalozat1.firmware_tipusok[0];
             if (temp.id < 0)
             { temp.id = currentRecord.id; }

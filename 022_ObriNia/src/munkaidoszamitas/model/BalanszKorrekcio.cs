@@ -25,6 +25,6 @@ namespace ObriNia.munkaidoszamitas.model
         /// <summary>
         /// The numeric values are explicit and must stay stable.
         /// </summary>
-        public enum BalanszKorrTipus { Manualis = 0, ElozoKerBolMegKif = 1 };
+        public enum BalanszKorrTipus { Manualis = 0, ElozoKerBolMegKif = 1, Manual = Manualis, Bolt_Megmondott_Kifizetendo_Plusz = ElozoKerBolMegKif };
     }
 }

@@ -61,7 +61,7 @@ namespace DevExpress.XtraEditors.Controls
         public new void Add(object item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public void AddRange(object[] items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
         public new void AddRange(IEnumerable<object> items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
-        public void AddRange(int[] items) { foreach (int item in items) base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public void AddRange(IEnumerable<int> items) { foreach (int item in items) base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
         public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 

@@ -16,7 +16,14 @@ namespace DevExpress.Utils
         public Image ImageChecked { get; set; }
         public Image ImageUnchecked { get; set; }
         public Image ImageGrayed { get; set; }
-        public string ImageUri { get; set; }
+        public DxImageUri ImageUri { get; } = new DxImageUri();
         public DefaultBoolean AllowGlyphSkinning { get; set; }
+    }
+
+    /// <summary>The name of a built-in image (held; the stand-in has no image library).</summary>
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class DxImageUri
+    {
+        public string Uri { get; set; }
     }
 }
