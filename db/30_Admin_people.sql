@@ -216,3 +216,29 @@ CREATE TABLE [dbo].[RendezvenyOlvasok] (
     [ID_Olvaso] bigint NULL
 )
 GO
+
+-- Person editor: the fields of the person form that 10_schema.sql does not hold.
+ALTER TABLE Szemelyek ADD AntiPassbackTilt bit NULL
+GO
+ALTER TABLE Szemelyek ADD Beosztas nvarchar(400) NULL
+GO
+ALTER TABLE Szemelyek ADD DivVezMtnr nvarchar(100) NULL
+GO
+ALTER TABLE Szemelyek ADD DivVezNev nvarchar(400) NULL
+GO
+ALTER TABLE Szemelyek ADD HatPozMtnr nvarchar(100) NULL
+GO
+ALTER TABLE Szemelyek ADD HatPozNev nvarchar(400) NULL
+GO
+ALTER TABLE Szemelyek ADD HetPozMtnr nvarchar(100) NULL
+GO
+ALTER TABLE Szemelyek ADD HetPozNev nvarchar(400) NULL
+GO
+ALTER TABLE Szemelyek ADD ID_Cegcsoport bigint NULL
+GO
+ALTER TABLE Szemelyek ADD JogositvanySzam nvarchar(100) NULL
+GO
+ALTER TABLE Szemelyek ADD Statusz nvarchar(100) NULL
+GO
+ALTER TABLE Szemelyek ADD divizio nvarchar(400) NULL
+GO

@@ -190,3 +190,29 @@ BEGIN
     SET @id_jegy = SCOPE_IDENTITY()
 END
 GO
+
+-- B28/B30 drafts: approving carries the draft out (the drafted person is created, the requested access right
+-- is assigned to the person); rejecting only records the decision. A draft already decided is left as it is.
+CREATE PROCEDURE dbo.TervezetFeldolgoz
+    @id_tervezet bigint, @jovahagy bit, @id_felhasznalo bigint
+AS
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM Tervezetek WHERE ID = @id_tervezet AND Datum_Eredmeny IS NULL)
+        RETURN 0
+    UPDATE Tervezetek SET Datum_Eredmeny = GETDATE(), Eredmeny = @jovahagy, ID_Felhasznalo_Eredmeny = @id_felhasznalo
+    WHERE ID = @id_tervezet
+    IF @jovahagy = 1
+    BEGIN
+        INSERT INTO Szemelyek (Nev, Munkakor, ID_Osztaly, ID_Telephely, BelepDatum, Vendeg, MunkatarsiSzam, Torolve, Modositva)
+        SELECT st.Nev, st.Munkakor, st.ID_Osztaly, st.ID_Telephely, st.BelepDatum, ISNULL(st.Vendeg, 0), st.MunkatarsiSzam, 0, GETDATE()
+        FROM Tervezetek t INNER JOIN SzemelyTervezetek st ON st.ID = t.ID_SzemelyTervezet
+        WHERE t.ID = @id_tervezet
+        INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve)
+        SELECT bt.ID_Belepjog, bt.ID_Szemely, 0
+        FROM Tervezetek t INNER JOIN BelepjogTervezetek bt ON bt.ID = t.ID_BelepjogTervezet
+        WHERE t.ID = @id_tervezet
+          AND NOT EXISTS (SELECT 1 FROM Joghozzarendel j WHERE j.id_belepjog = bt.ID_Belepjog AND j.id_szemely = bt.ID_Szemely AND ISNULL(j.Torolve, 0) = 0)
+    END
+    RETURN 1
+END
+GO

@@ -100,7 +100,8 @@ namespace Tests
                 {
                     string szoveg = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x)));
-                    Uzenetek.Add(f.Text + ": " + szoveg);
+                    string vezerlok = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text).Where(x => !string.IsNullOrEmpty(x)));
+                    Uzenetek.Add(f.GetType().Name + " " + f.Text + ": " + szoveg + " " + vezerlok);
                     f.DialogResult = Valasz;
                 }
             };
@@ -184,7 +185,9 @@ namespace Tests
 
         long Szemely(string nev, string torzsszam = null)
         {
-            return Uj("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Vendeg, Torolve, BelepDatum) VALUES (@n, @t, 1, 0, 0, GETDATE())", "@n", nev, "@t", torzsszam);
+            // The fields the person editor sets on every new person.
+            return Uj("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Vendeg, Torolve, BelepDatum, Modositva, belepeskreditek, belepeskredit_hasznalata, Tel1MintJelado, Tel2MintJelado, Tel3MintJelado, AutoJogValtozasEngedelyez, AdatkezelesiMeghatalmazasKitoltve)"
+                + " VALUES (@n, @t, 1, 0, 0, GETDATE(), GETDATE(), 0, 0, 0, 0, 0, 1, 0)", "@n", nev, "@t", torzsszam);
         }
 
         // B1: the person register lists a person made for the test.
@@ -564,6 +567,28 @@ namespace Tests
             Mentes(f);
             Assert.Equal("Szerkesztett Szilvia Anna", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
+        }
+
+        // B64: in the temporary-card mode a temporary card is issued to the focused person and revoked again.
+        [Fact]
+        public void TemporaryCardIsIssuedAndRevoked()
+        {
+            long sz = Szemely("Ideiglenes Irén", "9101");
+            Jelado(9990101);
+            var f = Megnyit(new Admin.szemelyek.frmSzemelyek { MukodesiMod = (int)Admin.szemelyek.MukMod.IdeiglenesKartya });
+            Wait(() => Oszlop(Nezet(f), "ID").Contains(sz));
+            Kijelol(Nezet(f), "ID", sz);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiIdeiglenesKiad").PerformClick();
+            var kiad = fo.MdiChildren.OfType<Admin.szemelyek.frmSzemelyekIdeiglenes>().Single();
+            Beir(kiad, "teKartyaszam", "9990101");
+            Mentes(kiad);
+            Assert.True(Convert.ToBoolean(Scalar("SELECT Ideiglenes FROM JeladoNaplo WHERE ID_Szemely = @s", "@s", sz)));
+            Wait(() => Convert.ToBoolean(Nezet(f).GetDataRow(Oszlop(Nezet(f), "ID").IndexOf(sz))["ideiglenes"]));
+            Assert.True(Convert.ToBoolean(Nezet(f).GetDataRow(Oszlop(Nezet(f), "ID").IndexOf(sz))["ideiglenes"]));
+            Kijelol(Nezet(f), "ID", sz);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiIdeiglenesVissza").PerformClick();
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JeladoNaplo WHERE ID_Szemely = @s AND (Visszavonva IS NULL OR Visszavonva > GETDATE())", "@s", sz)));
+            f.Close();
         }
     }
 }

@@ -571,29 +571,124 @@ namespace Tests
         // printer; Mono's serial port needs modem-control ioctls that no stand-in terminal offers, so the print
         // commands end in the program's per-command error message here.)
         [Fact]
-        public void TicketGenerationRegistersWritesAndPrints()
+        public void TicketGenerationRegistersTheTicketAndWritesTheSaleFile()
         {
             Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Felnőtt', 0)");
             string mappa = Path.Combine(Path.GetTempPath(), "penztargep-" + Guid.NewGuid().ToString("N"));
             // Reading the setting first creates its row, which the write then updates.
-            string regi = LandeLia.ProgramSettings.HWSParameters.PenztargepFigyeltMappa.Value;
+            Assert.NotNull(LandeLia.ProgramSettings.HWSParameters.PenztargepFigyeltMappa.Value);
             LandeLia.ProgramSettings.HWSParameters.PenztargepFigyeltMappa.Value = mappa;
             LandeLia.ProgramSettings.WSParameters.HoNyomtatoComPortName = "/dev/null";
             LandeLia.ProgramSettings.WSParameters.HoNyomtatoBaudRate = 9600;
-            {
-                var f = new Admin.jegygeneral.frmJegyGeneralas();
-                f.Show();
-                Wait(() => f.Visible);
-                Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seJegyekSzama").Value = 1;
-                Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seErvenyes").Value = 2;
-                Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seAr").Value = 1500;
-                Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbOK").PerformClick();
-                long jegy = Convert.ToInt64(Scalar("SELECT MAX(ID) FROM Belepojegyek"));
-                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT DATEDIFF(day, ErvenyessegKezdete, ErvenyessegVege) FROM Belepojegyek WHERE ID = @id", "@id", jegy)));
-                string fajl = Directory.GetFiles(mappa, "*.bkk").Single();
-                Assert.Contains("ertek=1500", File.ReadAllLines(fajl));
-                f.Close();
-            }
+            var f = new Admin.jegygeneral.frmJegyGeneralas();
+            f.Show();
+            Wait(() => f.Visible);
+            Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seJegyekSzama").Value = 1;
+            Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seErvenyes").Value = 2;
+            Mezo<DevExpress.XtraEditors.SpinEdit>(f, "seAr").Value = 1500;
+            Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbOK").PerformClick();
+            long jegy = Convert.ToInt64(Scalar("SELECT MAX(ID) FROM Belepojegyek"));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT DATEDIFF(day, ErvenyessegKezdete, ErvenyessegVege) FROM Belepojegyek WHERE ID = @id", "@id", jegy)));
+            string fajl = Directory.GetFiles(mappa, "*.bkk").Single();
+            Assert.Contains("ertek=1500", File.ReadAllLines(fajl));
+            f.Close();
+        }
+        static void Fokusz(Form f, string mezo, object ertek)
+        {
+            var v = Nezet(f);
+            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).First(i => Equals(v.GetDataRow(i)[mezo], ertek));
+            Application.DoEvents();
+        }
+
+        // B23: the timetable shows its lessons and the breaks.
+        [Fact]
+        public void TimetableShowsLessonsAndBreaks()
+        {
+            Scalar("INSERT INTO Orarend (OraSorszam, OraNev, IdoKezdes, IdoVegez) VALUES (N'1', N'Matematika', N'08:00', N'08:45')");
+            Scalar("INSERT INTO Szunet (datumTol, datumIg, osztaly, megjegyzes) VALUES (@t, @i, N'9.A', N'Téli szünet')", "@t", DateTime.Today, "@i", DateTime.Today.AddDays(10));
+            var f = Megnyit(new Admin.orarend.frmOrarend());
+            Wait(() => Oszlop(Nezet(f), "OraNev").Contains("Matematika"));
+            Assert.Contains("Matematika", Oszlop(Nezet(f), "OraNev"));
+            Assert.Contains("Téli szünet", Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewSzunet"), "megjegyzes"));
+            f.Close();
+        }
+
+        // B27: the dispatcher list shows who approves which access right.
+        [Fact]
+        public void DispatchersListTheUserAndRight()
+        {
+            long u = Felhasznalo("diszp1");
+            long b = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Raktár ajtó', 0)");
+            Scalar("INSERT INTO Diszponalok (ID_Felhasznalo, ID_Belepjog, Datum) VALUES (@u, @b, GETDATE())", "@u", u, "@b", b);
+            var f = Megnyit(new Admin.diszponalok.frmDiszponalok());
+            Wait(() => Oszlop(Nezet(f), "FelhasznalokNev").Contains("diszp1"));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["FelhasznalokNev"] == "diszp1");
+            Assert.Equal("Raktár ajtó", sor["BelepJogokJogNev"]);
+            f.Close();
+        }
+
+        // B27: bulk creation gives the chosen user every picked right.
+        [Fact]
+        public void BulkDispatcherCreationSavesEveryRight()
+        {
+            long u = Felhasznalo("diszp2");
+            Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Labor 1', 0)");
+            Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Labor 2', 0)");
+            var f = Megnyit(new Admin.diszponalok.frmTombositettDiszponalasLetrehozas());
+            var jogok = new WorktimeDAL.dsDiszponalok.Disz_BelepJogokLekDataTable();
+            new WorktimeDAL.dsDiszponalokTableAdapters.Disz_BelepJogokLekTableAdapter().Fill(jogok);
+            Hiv(f, "JgtAblak_addRecordCallback", null, new AddRecordEventArgs(jogok.Where(r => r.JogNev.StartsWith("Labor")).Cast<DataRow>().ToList()));
+            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueFelhasznalo").EditValue = u;
+            f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Diszponalok WHERE ID_Felhasznalo = @u", "@u", u)));
+            if (!f.IsDisposed) f.Close();
+        }
+
+        long Tervezet(string oszlop, long reszlet) =>
+            Uj("INSERT INTO Tervezetek (Datum, ID_Felhasznalo_Igenylo, ID_Felhasznalo_Kijelolt_Jovahagyo, " + oszlop + ") VALUES (GETDATE(), @f, @f, @r)", "@f", AppFelhasznalo.FelhasznaloID, "@r", reszlet);
+
+        // B28: approving a person draft creates the person and marks the draft approved.
+        [Fact]
+        public void PersonDraftApprovalCreatesThePerson()
+        {
+            long st = Uj("INSERT INTO SzemelyTervezetek (Nev, Munkakor, Vendeg, BelepDatum) VALUES (N'Tervezett Tódor', N'Raktáros', 0, GETDATE())");
+            long t = Tervezet("ID_SzemelyTervezet", st);
+            var f = Megnyit(new Admin.tervezetek.szemely.frmSzemelyTervezetek());
+            Wait(() => Oszlop(Nezet(f), "SzemelyNev").Contains("Tervezett Tódor"));
+            Fokusz(f, "ID", t);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJovahagy").PerformClick();
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Szemelyek WHERE Nev = N'Tervezett Tódor' AND Munkakor = N'Raktáros'")));
+            Wait(() => Oszlop(Nezet(f), "eredmeny_allapot").Contains("Jóváhagyva"));
+            Assert.Contains("Jóváhagyva", Oszlop(Nezet(f), "eredmeny_allapot"));
+            f.Close();
+        }
+
+        // B28 rule: rejecting records the decision only, and a decided draft is not carried out again.
+        [Fact]
+        public void PersonDraftRejectionCreatesNothing()
+        {
+            long st = Uj("INSERT INTO SzemelyTervezetek (Nev, Vendeg) VALUES (N'Elutasított Elek', 0)");
+            long t = Tervezet("ID_SzemelyTervezet", st);
+            new WorktimeDAL.dsTervezetekTableAdapters.SPs().TervezetFeldolgoz(t, false, AppFelhasznalo.FelhasznaloID);
+            new WorktimeDAL.dsTervezetekTableAdapters.SPs().TervezetFeldolgoz(t, true, AppFelhasznalo.FelhasznaloID);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Szemelyek WHERE Nev = N'Elutasított Elek'")));
+            Assert.Equal(false, Scalar("SELECT Eredmeny FROM Tervezetek WHERE ID = @t", "@t", t));
+        }
+
+        // B30: approving an access-right request assigns the right to the person.
+        [Fact]
+        public void AccessRightDraftApprovalAssignsTheRight()
+        {
+            long sz = Szemely("Jogkérő Jolán", "J-1");
+            long b = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Szerverszoba', 0)");
+            long bt = Uj("INSERT INTO BelepjogTervezetek (ID_Belepjog, ID_Szemely, Tol) VALUES (@b, @s, GETDATE())", "@b", b, "@s", sz);
+            long t = Tervezet("ID_BelepjogTervezet", bt);
+            var f = Megnyit(new Admin.tervezetek.jogosultsag.frmBelepjogTervezetek());
+            Wait(() => Oszlop(Nezet(f), "IgenyeltBelepjog").Contains("Szerverszoba"));
+            Fokusz(f, "ID", t);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJovahagy").PerformClick();
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Joghozzarendel WHERE id_belepjog = @b AND id_szemely = @s", "@b", b, "@s", sz)));
+            f.Close();
         }
     }
 }

@@ -208,7 +208,7 @@ namespace WorktimeDAL.dsDiszponalokTableAdapters
     public partial class Disz_BelepJogokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Disz_BelepJogokLek"; } }
-        private const string SelectSql = @"SELECT ID, JogNev, Telephely FROM BelepJogok";
+        private const string SelectSql = @"SELECT ID, JogNev, Telephely FROM Belepjogok WHERE ISNULL(torolve, 0) = 0 ORDER BY JogNev";
 
         public virtual int Fill(dsDiszponalok.Disz_BelepJogokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -216,10 +216,10 @@ namespace WorktimeDAL.dsDiszponalokTableAdapters
     public partial class Disz_DiszponalokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Disz_DiszponalokLek"; } }
-        private const string SelectSql = @"SELECT ID, BelepJogokJogNev, Datum, FelhasznalokNev, ID_Belepjog, ID_Felhasznalo FROM Diszponalok";
+        private const string SelectSql = @"SELECT d.ID, ISNULL(b.JogNev, ISNULL(d.Jognev, k.Nev)) AS BelepJogokJogNev, d.Datum, f.Nev AS FelhasznalokNev, d.ID_Belepjog, d.ID_Felhasznalo FROM Diszponalok d LEFT OUTER JOIN Belepjogok b ON b.ID = d.ID_Belepjog LEFT OUTER JOIN Kulcsok k ON k.ID = d.ID_Kulcs LEFT OUTER JOIN Felhasznalok f ON f.ID = d.ID_Felhasznalo";
 
-        public virtual int Fill(dsDiszponalok.Disz_DiszponalokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsDiszponalok.Disz_DiszponalokLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int Fill(dsDiszponalok.Disz_DiszponalokLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" ORDER BY f.Nev", new object[0]); }
+        public virtual int FillByID(dsDiszponalok.Disz_DiszponalokLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE d.ID = @p1", "p1", p1); }
     }
 
     public partial class Disz_DiszponalokTableAdapter : TableAdapterBase
@@ -241,7 +241,7 @@ namespace WorktimeDAL.dsDiszponalokTableAdapters
     public partial class Disz_FelhasznalokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Disz_FelhasznalokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, szemelynev, szemelytorzsszam FROM Felhasznalok";
+        private const string SelectSql = @"SELECT f.ID, f.Nev, (SELECT TOP 1 sz.Nev FROM Szemelyek sz WHERE sz.ID_Felhasznalo = f.ID) AS szemelynev, (SELECT TOP 1 sz.Torzsszam FROM Szemelyek sz WHERE sz.ID_Felhasznalo = f.ID) AS szemelytorzsszam FROM Felhasznalok f WHERE ISNULL(f.Torolve, 0) = 0 ORDER BY f.Nev";
 
         public virtual int Fill(dsDiszponalok.Disz_FelhasznalokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -249,7 +249,7 @@ namespace WorktimeDAL.dsDiszponalokTableAdapters
     public partial class Disz_KulcsokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Disz_KulcsokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev FROM Kulcsok";
+        private const string SelectSql = @"SELECT ID, Nev FROM Kulcsok WHERE ISNULL(Torolve, 0) = 0 ORDER BY Nev";
 
         public virtual int Fill(dsDiszponalok.Disz_KulcsokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

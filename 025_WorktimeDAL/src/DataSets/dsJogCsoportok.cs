@@ -342,11 +342,13 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
     public partial class JCS_JogcsoportTagsagLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JCS_JogcsoportTagsagLek"; } }
-        private const string SelectSql = @"SELECT ID, id_jarmu, ID_JogCsoport, ID_Szemely, JogCsoportokNev, Munkakor, MunkatarsiSzam, SzemelyekNev, Torzsszam FROM JogcsoportTagsag";
+        private const string SelectSql = @"SELECT t.ID, t.id_jarmu, t.ID_JogCsoport, t.ID_Szemely, cs.Nev AS JogCsoportokNev, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev AS SzemelyekNev, sz.Torzsszam
+FROM JogcsoportTagsag t LEFT JOIN JogCsoportok cs ON cs.ID = t.ID_JogCsoport LEFT JOIN Szemelyek sz ON sz.ID = t.ID_Szemely";
 
-        public virtual int FillByID_Jarmu(dsJogCsoportok.JCS_JogcsoportTagsagLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
-        public virtual int FillByID_JogCsoport_Szemely(dsJogCsoportok.JCS_JogcsoportTagsagLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
-        public virtual int FillByID_szemely(dsJogCsoportok.JCS_JogcsoportTagsagLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @p1", "p1", p1); }
+        public virtual int FillByID_Jarmu(dsJogCsoportok.JCS_JogcsoportTagsagLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE t.id_jarmu = @ID", "ID", ID); }
+        /// <summary>The members (persons) of the right group.</summary>
+        public virtual int FillByID_JogCsoport_Szemely(dsJogCsoportok.JCS_JogcsoportTagsagLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE t.ID_JogCsoport = @ID AND t.ID_Szemely IS NOT NULL", "ID", ID); }
+        public virtual int FillByID_szemely(dsJogCsoportok.JCS_JogcsoportTagsagLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE t.ID_Szemely = @p1", "p1", p1); }
     }
 
     public partial class JCS_JogCsoportTagsagTableAdapter : TableAdapterBase
@@ -358,8 +360,8 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
         protected override string DataTableName { get { return "JCS_JogCsoportTagsag"; } }
         private const string SelectSql = @"SELECT ID, id_jarmu, ID_JogCsoport, ID_Szemely FROM JogCsoportTagsag";
 
-        public virtual int FillByID_Jarmu(dsJogCsoportok.JCS_JogCsoportTagsagDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
-        public virtual int FillByID_JogCsoport_Szemely(dsJogCsoportok.JCS_JogCsoportTagsagDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID_Jarmu(dsJogCsoportok.JCS_JogCsoportTagsagDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_jarmu = @ID", "ID", ID); }
+        public virtual int FillByID_JogCsoport_Szemely(dsJogCsoportok.JCS_JogCsoportTagsagDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_JogCsoport = @ID AND ID_Szemely IS NOT NULL", "ID", ID); }
         public virtual int FillByID_Szemely(dsJogCsoportok.JCS_JogCsoportTagsagDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @p1", "p1", p1); }
         public virtual int Update(dsJogCsoportok.JCS_JogCsoportTagsagDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsJogCsoportok dataSet) { return UpdateDataSet(dataSet); }

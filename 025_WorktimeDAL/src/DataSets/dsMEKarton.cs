@@ -30,7 +30,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Fenykep", typeof(byte[]));
+                Col("Fenykep", typeof(string));
                 Col("ID_MozgasKod", typeof(long));
                 Col("MeFenykep", typeof(string));
                 Col("SzemelyABFenykep", typeof(byte[]));
@@ -60,7 +60,7 @@ namespace WorktimeDAL
         {
             internal VP_MozgasAdatokRow(DataRowBuilder rb) : base(rb) { }
 
-            public byte[] Fenykep { get { return Get<byte[]>("Fenykep"); } set { Set("Fenykep", value); } }
+            public string Fenykep { get { return Get<string>("Fenykep"); } set { Set("Fenykep", value); } }
             public bool IsFenykepNull() { return IsNull("Fenykep"); }
             public void SetFenykepNull() { this["Fenykep"] = DBNull.Value; }
             public long ID_MozgasKod { get { return Get<long>("ID_MozgasKod"); } set { Set("ID_MozgasKod", value); } }

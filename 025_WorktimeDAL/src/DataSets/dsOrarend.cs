@@ -173,6 +173,9 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("OraNev", typeof(string));
+                Col("IdoKezdes", typeof(string));
+                Col("IdoVegez", typeof(string));
+                Col("OraSorszam", typeof(string));
                 Key("ID");
             }
 
@@ -189,6 +192,15 @@ namespace WorktimeDAL
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string OraNev { get { return Get<string>("OraNev"); } set { Set("OraNev", value); } }
+            public string IdoKezdes { get { return Get<string>("IdoKezdes"); } set { Set("IdoKezdes", value); } }
+            public bool IsIdoKezdesNull() { return IsNull("IdoKezdes"); }
+            public void SetIdoKezdesNull() { Set("IdoKezdes", null); }
+            public string IdoVegez { get { return Get<string>("IdoVegez"); } set { Set("IdoVegez", value); } }
+            public bool IsIdoVegezNull() { return IsNull("IdoVegez"); }
+            public void SetIdoVegezNull() { Set("IdoVegez", null); }
+            public string OraSorszam { get { return Get<string>("OraSorszam"); } set { Set("OraSorszam", value); } }
+            public bool IsOraSorszamNull() { return IsNull("OraSorszam"); }
+            public void SetOraSorszamNull() { Set("OraSorszam", null); }
         }
 
         public partial class OsztalyokDiakDataTable : TypedTable<OsztalyokDiakRow>
@@ -344,7 +356,7 @@ namespace WorktimeDAL.dsOrarendTableAdapters
     public partial class OrarendTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Orarend"; } }
-        private const string SelectSql = @"SELECT ID, OraNev FROM Orarend";
+        private const string SelectSql = @"SELECT ID, IdoKezdes, IdoVegez, OraNev, OraSorszam FROM Orarend ORDER BY OraSorszam";
 
         public virtual int Fill(dsOrarend.OrarendDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -137,6 +137,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -150,6 +151,8 @@ namespace WorktimeDAL
             internal SZ_CegCsoportokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
         }
 
         public partial class SZ_CegekLekDataTable : TypedTable<SZ_CegekLekRow>
@@ -159,6 +162,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -172,6 +176,8 @@ namespace WorktimeDAL
             internal SZ_CegekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
         }
 
         public partial class SZ_DolgozokLekerdezesDataTable : TypedTable<SZ_DolgozokLekerdezesRow>
@@ -236,6 +242,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Jelszo", typeof(string));
+                Col("JogSzint", typeof(int));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -249,6 +258,12 @@ namespace WorktimeDAL
             internal SZ_FelhasznalokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public string Jelszo { get { return Get<string>("Jelszo"); } set { Set("Jelszo", value); } }
+            public bool IsJelszoNull() { return IsNull("Jelszo"); }
+            public int JogSzint { get { return Get<int>("JogSzint"); } set { Set("JogSzint", value); } }
+            public bool IsJogSzintNull() { return IsNull("JogSzint"); }
         }
 
         public partial class SZ_JeladoNaploLekDataTable : TypedTable<SZ_JeladoNaploLekRow>
@@ -543,6 +558,31 @@ namespace WorktimeDAL
                 Col("Tel3MintJelado", typeof(bool));
                 Col("TipusCODE", typeof(int));
                 Col("Vendeg", typeof(bool));
+                Col("AntiPassbackTilt", typeof(bool));
+                Col("AtvihetoOraMinusz", typeof(int));
+                Col("AtvihetoOraPlusz", typeof(int));
+                Col("Beosztas", typeof(string));
+                Col("Cim", typeof(string));
+                Col("DivVezMtnr", typeof(string));
+                Col("DivVezNev", typeof(string));
+                Col("Email", typeof(string));
+                Col("FelmentesiDatum", typeof(DateTime));
+                Col("HatPozMtnr", typeof(string));
+                Col("HatPozNev", typeof(string));
+                Col("Helyseg", typeof(string));
+                Col("HetPozMtnr", typeof(string));
+                Col("HetPozNev", typeof(string));
+                Col("ID_Ceg", typeof(long));
+                Col("ID_Cegcsoport", typeof(long));
+                Col("Iranyitoszam", typeof(string));
+                Col("Jogallas", typeof(string));
+                Col("JogositvanySzam", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("Munkakor", typeof(string));
+                Col("NyilvantSzam", typeof(string));
+                Col("RegSzam", typeof(string));
+                Col("Statusz", typeof(string));
+                Col("divizio", typeof(string));
                 Key("ID");
             }
 
@@ -616,6 +656,56 @@ namespace WorktimeDAL
             public int TipusCODE { get { return Get<int>("TipusCODE"); } set { Set("TipusCODE", value); } }
             public bool Vendeg { get { return Get<bool>("Vendeg"); } set { Set("Vendeg", value); } }
             public bool IsVendegNull() { return IsNull("Vendeg"); }
+            public bool AntiPassbackTilt { get { return Get<bool>("AntiPassbackTilt"); } set { Set("AntiPassbackTilt", value); } }
+            public bool IsAntiPassbackTiltNull() { return IsNull("AntiPassbackTilt"); }
+            public int AtvihetoOraMinusz { get { return Get<int>("AtvihetoOraMinusz"); } set { Set("AtvihetoOraMinusz", value); } }
+            public bool IsAtvihetoOraMinuszNull() { return IsNull("AtvihetoOraMinusz"); }
+            public int AtvihetoOraPlusz { get { return Get<int>("AtvihetoOraPlusz"); } set { Set("AtvihetoOraPlusz", value); } }
+            public bool IsAtvihetoOraPluszNull() { return IsNull("AtvihetoOraPlusz"); }
+            public string Beosztas { get { return Get<string>("Beosztas"); } set { Set("Beosztas", value); } }
+            public bool IsBeosztasNull() { return IsNull("Beosztas"); }
+            public string Cim { get { return Get<string>("Cim"); } set { Set("Cim", value); } }
+            public bool IsCimNull() { return IsNull("Cim"); }
+            public string DivVezMtnr { get { return Get<string>("DivVezMtnr"); } set { Set("DivVezMtnr", value); } }
+            public bool IsDivVezMtnrNull() { return IsNull("DivVezMtnr"); }
+            public string DivVezNev { get { return Get<string>("DivVezNev"); } set { Set("DivVezNev", value); } }
+            public bool IsDivVezNevNull() { return IsNull("DivVezNev"); }
+            public string Email { get { return Get<string>("Email"); } set { Set("Email", value); } }
+            public bool IsEmailNull() { return IsNull("Email"); }
+            public DateTime FelmentesiDatum { get { return Get<DateTime>("FelmentesiDatum"); } set { Set("FelmentesiDatum", value); } }
+            public bool IsFelmentesiDatumNull() { return IsNull("FelmentesiDatum"); }
+            public string HatPozMtnr { get { return Get<string>("HatPozMtnr"); } set { Set("HatPozMtnr", value); } }
+            public bool IsHatPozMtnrNull() { return IsNull("HatPozMtnr"); }
+            public string HatPozNev { get { return Get<string>("HatPozNev"); } set { Set("HatPozNev", value); } }
+            public bool IsHatPozNevNull() { return IsNull("HatPozNev"); }
+            public string Helyseg { get { return Get<string>("Helyseg"); } set { Set("Helyseg", value); } }
+            public bool IsHelysegNull() { return IsNull("Helyseg"); }
+            public string HetPozMtnr { get { return Get<string>("HetPozMtnr"); } set { Set("HetPozMtnr", value); } }
+            public bool IsHetPozMtnrNull() { return IsNull("HetPozMtnr"); }
+            public string HetPozNev { get { return Get<string>("HetPozNev"); } set { Set("HetPozNev", value); } }
+            public bool IsHetPozNevNull() { return IsNull("HetPozNev"); }
+            public long ID_Ceg { get { return Get<long>("ID_Ceg"); } set { Set("ID_Ceg", value); } }
+            public bool IsID_CegNull() { return IsNull("ID_Ceg"); }
+            public long ID_Cegcsoport { get { return Get<long>("ID_Cegcsoport"); } set { Set("ID_Cegcsoport", value); } }
+            public bool IsID_CegcsoportNull() { return IsNull("ID_Cegcsoport"); }
+            public string Iranyitoszam { get { return Get<string>("Iranyitoszam"); } set { Set("Iranyitoszam", value); } }
+            public bool IsIranyitoszamNull() { return IsNull("Iranyitoszam"); }
+            public string Jogallas { get { return Get<string>("Jogallas"); } set { Set("Jogallas", value); } }
+            public bool IsJogallasNull() { return IsNull("Jogallas"); }
+            public string JogositvanySzam { get { return Get<string>("JogositvanySzam"); } set { Set("JogositvanySzam", value); } }
+            public bool IsJogositvanySzamNull() { return IsNull("JogositvanySzam"); }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public string Munkakor { get { return Get<string>("Munkakor"); } set { Set("Munkakor", value); } }
+            public bool IsMunkakorNull() { return IsNull("Munkakor"); }
+            public string NyilvantSzam { get { return Get<string>("NyilvantSzam"); } set { Set("NyilvantSzam", value); } }
+            public bool IsNyilvantSzamNull() { return IsNull("NyilvantSzam"); }
+            public string RegSzam { get { return Get<string>("RegSzam"); } set { Set("RegSzam", value); } }
+            public bool IsRegSzamNull() { return IsNull("RegSzam"); }
+            public string Statusz { get { return Get<string>("Statusz"); } set { Set("Statusz", value); } }
+            public bool IsStatuszNull() { return IsNull("Statusz"); }
+            public string divizio { get { return Get<string>("divizio"); } set { Set("divizio", value); } }
+            public bool IsdivizioNull() { return IsNull("divizio"); }
         }
 
         public partial class SZ_SzemelyekLehetsegesVezetokLekDataTable : TypedTable<SZ_SzemelyekLehetsegesVezetokLekRow>
@@ -625,6 +715,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
+                Col("Torzsszam", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -638,6 +730,10 @@ namespace WorktimeDAL
             internal SZ_SzemelyekLehetsegesVezetokLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
+            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
         }
 
         public partial class SZ_SzemelyekLekDataTable : TypedTable<SZ_SzemelyekLekRow>
@@ -711,6 +807,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -724,6 +821,8 @@ namespace WorktimeDAL
             internal SZ_TelephelyekLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsNevNull() { return IsNull("Nev"); }
         }
 
         public partial class SZ_BelepesKreditJovairasokDataTable : TypedTable<SZ_BelepesKreditJovairasokRow>
@@ -1147,7 +1246,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_CegCsoportokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_CegCsoportokLek"; } }
-        private const string SelectSql = @"SELECT ID FROM CegCsoportok";
+        private const string SelectSql = @"SELECT ID, Nev FROM CegCsoportok ORDER BY Nev";
 
         public virtual int Fill(dsSzemelyek.SZ_CegCsoportokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1155,7 +1254,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_CegekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_CegekLek"; } }
-        private const string SelectSql = @"SELECT ID FROM Cegek";
+        private const string SelectSql = @"SELECT ID, Nev FROM Cegek ORDER BY Nev";
 
         public virtual int Fill(dsSzemelyek.SZ_CegekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1171,7 +1270,10 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_FelhasznalokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_FelhasznalokLek"; } }
-        private const string SelectSql = @"SELECT ID FROM Felhasznalok";
+        /// <summary>Program users (not deleted) not linked to any person, and the one given (the person's own).</summary>
+        private const string SelectSql = @"SELECT f.ID, f.Nev, f.Jelszo, f.JogSzint FROM Felhasznalok f
+WHERE ISNULL(f.Torolve, 0) = 0 AND (f.ID = @p1 OR NOT EXISTS (SELECT 1 FROM Szemelyek sz WHERE sz.ID_Felhasznalo = f.ID AND ISNULL(sz.Torolve, 0) = 0))
+ORDER BY f.Nev";
 
         public virtual int Fill(dsSzemelyek.SZ_FelhasznalokLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
@@ -1179,7 +1281,9 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_JeladoNaploLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_JeladoNaploLek"; } }
-        private const string SelectSql = @"SELECT ID, Megjegyzes, Visszavonva, JeladokID, Kartyaszam, Kiadva FROM JeladoNaplo";
+        /// <summary>The person's cards; an open issue shows the "no date" revocation (DbModelRepo.MinDateTime).</summary>
+        private const string SelectSql = @"SELECT n.ID, n.Megjegyzes, ISNULL(n.Visszavonva, CONVERT(datetime, '19000101', 112)) AS Visszavonva, n.ID_Jelado AS JeladokID, j.Kartyaszam, n.Kiadva
+FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @p1 ORDER BY n.Kiadva";
 
         public virtual int Fill(dsSzemelyek.SZ_JeladoNaploLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
@@ -1193,7 +1297,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_JeladoNaplo"; } }
         private const string SelectSql = @"SELECT ID, ID_Jelado, ID_Szemely, Kiadva, Megjegyzes, Visszavonva FROM JeladoNaplo";
 
-        public virtual int Fill(dsSzemelyek.SZ_JeladoNaploDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int Fill(dsSzemelyek.SZ_JeladoNaploDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @p1", "p1", p1); }
         public virtual int Update(dsSzemelyek.SZ_JeladoNaploDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1214,7 +1318,8 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_JoghozzarendelLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_JoghozzarendelLek"; } }
-        private const string SelectSql = @"SELECT id, BelepJogokID, id_szemely, JogNev, torolve FROM Joghozzarendel";
+        private const string SelectSql = @"SELECT j.id, j.id_belepjog AS BelepJogokID, j.id_szemely, b.JogNev, CAST(CASE WHEN ISNULL(j.Torolve, 0) = 1 OR ISNULL(b.torolve, 0) = 1 THEN 1 ELSE 0 END AS bit) AS torolve
+FROM Joghozzarendel j JOIN Belepjogok b ON b.ID = j.id_belepjog WHERE j.id_szemely = @p1 ORDER BY b.JogNev";
 
         public virtual int Fill(dsSzemelyek.SZ_JoghozzarendelLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
@@ -1228,7 +1333,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_joghozzarendel"; } }
         private const string SelectSql = @"SELECT id, id_belepjog, id_szemely FROM Joghozzarendel";
 
-        public virtual int Fill(dsSzemelyek.SZ_joghozzarendelDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int Fill(dsSzemelyek.SZ_joghozzarendelDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE id_szemely = @p1", "p1", p1); }
         public virtual int Update(dsSzemelyek.SZ_joghozzarendelDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1238,7 +1343,12 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_KiadhatoJeladokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_KiadhatoJeladokLek"; } }
-        private const string SelectSql = @"SELECT ID, Kartyaszam FROM KiadhatoJeladok";
+        /// <summary>The transponders (not key tags) that nobody holds at the time p1 (now when null).</summary>
+        private const string SelectSql = @"SELECT j.ID, j.Kartyaszam FROM Jeladok j
+WHERE j.Kartyaszam IS NOT NULL
+ AND NOT EXISTS (SELECT 1 FROM JeladoNaplo n WHERE n.ID_Jelado = j.ID AND n.Kiadva <= ISNULL(@p1, GETDATE()) AND (n.Visszavonva IS NULL OR n.Visszavonva > ISNULL(@p1, GETDATE())))
+ AND NOT EXISTS (SELECT 1 FROM Kulcsok k WHERE k.ID_Jelado = j.ID AND ISNULL(k.Torolve, 0) = 0)
+ORDER BY j.Kartyaszam";
 
         public virtual int FillByKiadva(dsSzemelyek.SZ_KiadhatoJeladokLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
@@ -1254,9 +1364,9 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_MunkarendNaploTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_MunkarendNaplo"; } }
-        private const string SelectSql = @"SELECT ID, DatumTol, ID_Munkarend, Nev FROM MunkarendNaplo";
+        private const string SelectSql = @"SELECT n.ID, n.DatumTol, n.ID_Munkarend, m.Nev FROM MunkarendNaplo n LEFT JOIN Munkarendek m ON m.ID = n.ID_Munkarend";
 
-        public virtual int FillBy1(dsSzemelyek.SZ_MunkarendNaploDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
+        public virtual int FillBy1(dsSzemelyek.SZ_MunkarendNaploDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql + @" WHERE n.ID_Szemely = @id_szemely ORDER BY n.DatumTol", "id_szemely", id_szemely); }
         public virtual int DeleteQuery(long ID) { return Exec(@"DELETE FROM MunkarendNaplo WHERE ID = @ID", "ID", ID); }
     }
 
@@ -1265,7 +1375,8 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_OsztalyokLek"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
 
-        public virtual int Fill(dsSzemelyek.SZ_OsztalyokLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
+        /// <summary>The departments (not deleted); with a user (not -1) only those given to the user.</summary>
+        public virtual int Fill(dsSzemelyek.SZ_OsztalyokLekDataTable dataTable, long id_felhasznalo) { return FillTable(dataTable, SelectSql + @" WHERE ISNULL(Torolve, 0) = 0 AND (@id_felhasznalo = -1 OR ID IN (SELECT id_osztaly FROM FelhasznaloOsztalyai WHERE id_felhasznalo = @id_felhasznalo)) ORDER BY Nev", "id_felhasznalo", id_felhasznalo); }
     }
 
     public partial class SZ_SyncStatTableAdapter : TableAdapterBase
@@ -1298,12 +1409,12 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DbTable { get { return "Szemelyek"; } }
         protected override string[] DbKey { get { return new string[] { "ID" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "Nev", "Torzsszam", "AdatkezelesiMeghatalmazasKitoltve", "AutoJogValtozasEngedelyez", "BelepDatum", "belepeskredit_hasznalata", "belepeskreditek", "ID_Felhasznalo", "ID_Munkarend", "ID_Osztaly", "ID_Szemely_Vezeto", "ID_Telephely", "Jogszint", "KilepDatum", "MunkaidoFelulbiralasOlvasokon", "MunkatarsiSzam", "NemKellJelenletiIv", "Tel1", "Tel2", "Tel3", "Modositva", "PinKod", "PinKodTipus", "PINKodUtolsoModositasa", "Motozasok_gyakorisaga", "Tel1MintJelado", "Tel2MintJelado", "Tel3MintJelado", "TipusCODE", "Vendeg" }; } }
+        protected override string[] DbColumns { get { return new string[] { "Nev", "Torzsszam", "AdatkezelesiMeghatalmazasKitoltve", "AutoJogValtozasEngedelyez", "BelepDatum", "belepeskredit_hasznalata", "belepeskreditek", "ID_Felhasznalo", "ID_Munkarend", "ID_Osztaly", "ID_Szemely_Vezeto", "ID_Telephely", "Jogszint", "KilepDatum", "MunkaidoFelulbiralasOlvasokon", "MunkatarsiSzam", "NemKellJelenletiIv", "Tel1", "Tel2", "Tel3", "Modositva", "PinKod", "PinKodTipus", "PINKodUtolsoModositasa", "Motozasok_gyakorisaga", "Tel1MintJelado", "Tel2MintJelado", "Tel3MintJelado", "TipusCODE", "Vendeg", "AntiPassbackTilt", "AtvihetoOraMinusz", "AtvihetoOraPlusz", "Beosztas", "Cim", "DivVezMtnr", "DivVezNev", "Email", "FelmentesiDatum", "HatPozMtnr", "HatPozNev", "Helyseg", "HetPozMtnr", "HetPozNev", "ID_Ceg", "ID_Cegcsoport", "Iranyitoszam", "Jogallas", "JogositvanySzam", "Megjegyzes", "Munkakor", "NyilvantSzam", "RegSzam", "Statusz", "divizio" }; } }
         protected override string DataTableName { get { return "SZ_SzemelyekEdit"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Torzsszam, AdatkezelesiMeghatalmazasKitoltve, AutoJogValtozasEngedelyez, BelepDatum, belepeskredit_hasznalata, belepeskreditek, ID_Felhasznalo, ID_Munkarend, ID_Osztaly, ID_Szemely_Vezeto, ID_Telephely, Jogszint, KilepDatum, MunkaidoFelulbiralasOlvasokon, MunkatarsiSzam, NemKellJelenletiIv, Tel1, Tel2, Tel3, Modositva, PinKod, PinKodTipus, PINKodUtolsoModositasa, Motozasok_gyakorisaga, Tel1MintJelado, Tel2MintJelado, Tel3MintJelado, TipusCODE, Vendeg FROM Szemelyek";
+        private const string SelectSql = @"SELECT ID, Nev, Torzsszam, AdatkezelesiMeghatalmazasKitoltve, AutoJogValtozasEngedelyez, BelepDatum, belepeskredit_hasznalata, belepeskreditek, ID_Felhasznalo, ID_Munkarend, ID_Osztaly, ID_Szemely_Vezeto, ID_Telephely, Jogszint, KilepDatum, MunkaidoFelulbiralasOlvasokon, MunkatarsiSzam, NemKellJelenletiIv, Tel1, Tel2, Tel3, Modositva, PinKod, PinKodTipus, PINKodUtolsoModositasa, Motozasok_gyakorisaga, Tel1MintJelado, Tel2MintJelado, Tel3MintJelado, TipusCODE, Vendeg, AntiPassbackTilt, AtvihetoOraMinusz, AtvihetoOraPlusz, Beosztas, Cim, DivVezMtnr, DivVezNev, Email, FelmentesiDatum, HatPozMtnr, HatPozNev, Helyseg, HetPozMtnr, HetPozNev, ID_Ceg, ID_Cegcsoport, Iranyitoszam, Jogallas, JogositvanySzam, Megjegyzes, Munkakor, NyilvantSzam, RegSzam, Statusz, divizio FROM Szemelyek";
 
         public virtual int Fill(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable, long ID_Szemely_Vezeto) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely_Vezeto = @ID_Szemely_Vezeto", "ID_Szemely_Vezeto", ID_Szemely_Vezeto); }
+        public virtual int FillByID(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
         public virtual int Update(dsSzemelyek.SZ_SzemelyekEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1324,7 +1435,7 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_SzemelyekLehetsegesVezetokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_SzemelyekLehetsegesVezetokLek"; } }
-        private const string SelectSql = @"SELECT ID FROM SzemelyekLehetsegesVezetok";
+        private const string SelectSql = @"SELECT ID, Nev, Torzsszam FROM Szemelyek WHERE ISNULL(Torolve, 0) = 0 AND ISNULL(Vendeg, 0) = 0 ORDER BY Nev";
 
         public virtual int Fill(dsSzemelyek.SZ_SzemelyekLehetsegesVezetokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1403,7 +1514,7 @@ WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
     public partial class SZ_TelephelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_TelephelyekLek"; } }
-        private const string SelectSql = @"SELECT ID FROM Telephelyek";
+        private const string SelectSql = @"SELECT ID, Nev FROM Telephelyek ORDER BY Nev";
 
         public virtual int Fill(dsSzemelyek.SZ_TelephelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1413,7 +1524,7 @@ WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
         protected override string DataTableName { get { return "SZ_TorzsszamTartomanyokLek"; } }
         private const string SelectSql = @"SELECT Ig, Tol FROM TorzsszamTartomanyok";
 
-        public virtual int FillByTipusCode(dsSzemelyek.SZ_TorzsszamTartomanyokLekDataTable dataTable, int Tipus) { return FillTable(dataTable, SelectSql, "Tipus", Tipus); }
+        public virtual int FillByTipusCode(dsSzemelyek.SZ_TorzsszamTartomanyokLekDataTable dataTable, int Tipus) { return FillTable(dataTable, SelectSql + @" WHERE Tipus = @Tipus", "Tipus", Tipus); }
     }
 
     public partial class v_SzemelyekTableAdapter : TableAdapterBase
@@ -1428,7 +1539,9 @@ WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
     public partial class VaneMarKiadvaAKartyanakRoviditettValtozataTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VaneMarKiadvaAKartyanakRoviditettValtozata"; } }
-        private const string SelectSql = @"SELECT Kartyaszam, Nev FROM VaneMarKiadvaAKartyanakRoviditettValtozata";
+        /// <summary>The cards issued now whose short form (the low 16 bits) is the same as that of the card number.</summary>
+        private const string SelectSql = @"SELECT j.Kartyaszam, sz.Nev FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado JOIN Szemelyek sz ON sz.ID = n.ID_Szemely
+WHERE (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE()) AND j.Kartyaszam % 65536 = @p1 % 65536";
 
         public virtual int Fill(dsSzemelyek.VaneMarKiadvaAKartyanakRoviditettValtozataDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }

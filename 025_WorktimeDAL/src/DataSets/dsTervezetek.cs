@@ -711,10 +711,10 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
     public partial class TER_BelepjogTervezetekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "TER_BelepjogTervezetekLek"; } }
-        private const string SelectSql = @"SELECT ID, Datum, eredmeny_allapot, ID_Felhasznalo_Kijelolt_Jovahagyo, IgenyeltBelepjog, Jovahagyo, megjegyzes, Szemelynek, Datum_Eredmeny, ID_JogcsoportTagsagNaplo_Eredmeny, Ig, Igenylo, KijeloltJovahagyo, SzemelyTipus, Tol FROM BelepjogTervezetek";
+        private const string SelectSql = @"SELECT t.ID, t.Datum, CASE WHEN t.Datum_Eredmeny IS NULL THEN N'Függő' WHEN t.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS eredmeny_allapot, t.ID_Felhasznalo_Kijelolt_Jovahagyo, b.JogNev AS IgenyeltBelepjog, fe.Nev AS Jovahagyo, t.Megjegyzes AS megjegyzes, sz.Nev AS Szemelynek, t.Datum_Eredmeny, CAST(NULL AS bigint) AS ID_JogcsoportTagsagNaplo_Eredmeny, bt.Ig, fi.Nev AS Igenylo, fk.Nev AS KijeloltJovahagyo, sz.Szemelytipus AS SzemelyTipus, bt.Tol FROM Tervezetek t INNER JOIN BelepjogTervezetek bt ON bt.ID = t.ID_BelepjogTervezet LEFT OUTER JOIN Belepjogok b ON b.ID = bt.ID_Belepjog LEFT OUTER JOIN Szemelyek sz ON sz.ID = bt.ID_Szemely LEFT OUTER JOIN Felhasznalok fi ON fi.ID = t.ID_Felhasznalo_Igenylo LEFT OUTER JOIN Felhasznalok fe ON fe.ID = t.ID_Felhasznalo_Eredmeny LEFT OUTER JOIN Felhasznalok fk ON fk.ID = t.ID_Felhasznalo_Kijelolt_Jovahagyo";
 
-        public virtual int Fill(dsTervezetek.TER_BelepjogTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "p1", p1, "p2", p2, "p3", p3, "FelhasznaloID", FelhasznaloID); }
-        public virtual int FillByID(dsTervezetek.TER_BelepjogTervezetekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsTervezetek.TER_BelepjogTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE (@p1 = 0 OR t.Datum_Eredmeny IS NULL) AND t.Datum BETWEEN @p2 AND @p3 AND (t.ID_Felhasznalo_Igenylo = @FelhasznaloID OR t.ID_Felhasznalo_Kijelolt_Jovahagyo = @FelhasznaloID OR EXISTS (SELECT 1 FROM Diszponalok d WHERE d.ID_Felhasznalo = @FelhasznaloID AND d.ID_Belepjog = bt.ID_Belepjog) OR EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND f.JogSzint >= 3)) ORDER BY t.Datum DESC", "p1", p1, "p2", p2, "p3", p3, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillByID(dsTervezetek.TER_BelepjogTervezetekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE t.ID = @ID", "ID", ID); }
     }
 
     public partial class TER_BelepjogTervezetekTableAdapter : TableAdapterBase
@@ -726,7 +726,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
         protected override string DataTableName { get { return "TER_BelepjogTervezetek"; } }
         private const string SelectSql = @"SELECT ID, ID_Belepjog, ID_Szemely, Tol FROM BelepjogTervezetek";
 
-        public virtual int FillByID(dsTervezetek.TER_BelepjogTervezetekDataTable dataTable, long ID_BelepjogTervezet) { return FillTable(dataTable, SelectSql, "ID_BelepjogTervezet", ID_BelepjogTervezet); }
+        public virtual int FillByID(dsTervezetek.TER_BelepjogTervezetekDataTable dataTable, long ID_BelepjogTervezet) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID_BelepjogTervezet", "ID_BelepjogTervezet", ID_BelepjogTervezet); }
         public virtual int Update(dsTervezetek.TER_BelepjogTervezetekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsTervezetek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -802,10 +802,10 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
     public partial class TER_SzemelyTervezetekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "TER_SzemelyTervezetekLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Felhasznalo_Kijelolt_Jovahagyo, Igenylo, Datum_Eredmeny, SzemelyNev, Datum, ID_JogcsoportTagsagNaplo_Eredmeny, Jovahagyo, KijeloltJovahagyo, SzemelyMunkakor, SzemelyOsztaly, SzemelyTelephely, eredmeny_allapot, megjegyzes FROM SzemelyTervezetek";
+        private const string SelectSql = @"SELECT t.ID, t.ID_Felhasznalo_Kijelolt_Jovahagyo, fi.Nev AS Igenylo, t.Datum_Eredmeny, st.Nev AS SzemelyNev, t.Datum, CAST(NULL AS bigint) AS ID_JogcsoportTagsagNaplo_Eredmeny, fe.Nev AS Jovahagyo, fk.Nev AS KijeloltJovahagyo, st.Munkakor AS SzemelyMunkakor, o.Nev AS SzemelyOsztaly, te.Nev AS SzemelyTelephely, CASE WHEN t.Datum_Eredmeny IS NULL THEN N'Függő' WHEN t.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS eredmeny_allapot, t.Megjegyzes AS megjegyzes FROM Tervezetek t INNER JOIN SzemelyTervezetek st ON st.ID = t.ID_SzemelyTervezet LEFT OUTER JOIN Felhasznalok fi ON fi.ID = t.ID_Felhasznalo_Igenylo LEFT OUTER JOIN Felhasznalok fe ON fe.ID = t.ID_Felhasznalo_Eredmeny LEFT OUTER JOIN Felhasznalok fk ON fk.ID = t.ID_Felhasznalo_Kijelolt_Jovahagyo LEFT OUTER JOIN Osztalyok o ON o.ID = st.ID_Osztaly LEFT OUTER JOIN Telephelyek te ON te.ID = st.ID_Telephely";
 
-        public virtual int Fill(dsTervezetek.TER_SzemelyTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3) { return FillTable(dataTable, SelectSql, "p1", p1, "p2", p2, "p3", p3); }
-        public virtual int FillByID(dsTervezetek.TER_SzemelyTervezetekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsTervezetek.TER_SzemelyTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3) { return FillTable(dataTable, SelectSql + @" WHERE (@p1 = 0 OR t.Datum_Eredmeny IS NULL) AND t.Datum BETWEEN @p2 AND @p3 ORDER BY t.Datum DESC", "p1", p1, "p2", p2, "p3", p3); }
+        public virtual int FillByID(dsTervezetek.TER_SzemelyTervezetekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE t.ID = @ID", "ID", ID); }
     }
 
     public partial class TER_SzemelyTervezetekTableAdapter : TableAdapterBase
@@ -817,7 +817,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
         protected override string DataTableName { get { return "TER_SzemelyTervezetek"; } }
         private const string SelectSql = @"SELECT ID, BelepDatum, ID_Osztaly, ID_Telephely, Munkakor, Nev, Vendeg, MunkatarsiSzam FROM SzemelyTervezetek";
 
-        public virtual int Fill(dsTervezetek.TER_SzemelyTervezetekDataTable dataTable, long ID_SzemelyTervezet) { return FillTable(dataTable, SelectSql, "ID_SzemelyTervezet", ID_SzemelyTervezet); }
+        public virtual int Fill(dsTervezetek.TER_SzemelyTervezetekDataTable dataTable, long ID_SzemelyTervezet) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID_SzemelyTervezet", "ID_SzemelyTervezet", ID_SzemelyTervezet); }
         public virtual int Update(dsTervezetek.TER_SzemelyTervezetekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsTervezetek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
