@@ -100,7 +100,8 @@ GO
 
 -- Hands out the key whose tag has card number @kartyaszam to @id_szemely. With @jogEllenorzes the person
 -- must be allowed to take the key (free for everybody, assigned to the person, or through one of the
--- person's right groups); without it the pick-up is recorded as unauthorised.
+-- person's right groups; a person or group is linked to the key's access right, as the key editor saves
+-- it); without it the pick-up is recorded as unauthorised.
 CREATE PROCEDURE dbo.kulcsFelvesz
     @kartyaszam bigint,
     @id_hardvereszkoz bigint,
@@ -124,7 +125,8 @@ BEGIN
     END
     IF @jogEllenorzes = 1
         AND NOT EXISTS (SELECT 1 FROM Kulcsok WHERE ID = @id_kulcs AND MindenkiFelveheti = 1)
-        AND NOT EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek WHERE id_kulcs = @id_kulcs AND id_szemely = @id_szemely)
+        AND NOT EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek ks JOIN JogElemek je ON je.ID_BelepJog = ks.id_belepjog
+                        WHERE je.ID_Kulcs = @id_kulcs AND ks.id_szemely = @id_szemely)
         AND NOT EXISTS (SELECT 1 FROM KulcsJogcsoportOsszerendelesek kj JOIN JogElemek je ON je.ID_BelepJog = kj.id_belepjog
                         JOIN JogcsoportTagsag t ON t.ID_JogCsoport = kj.id_jogcsoport
                         WHERE je.ID_Kulcs = @id_kulcs AND t.ID_Szemely = @id_szemely)
@@ -164,8 +166,8 @@ BEGIN
 END
 GO
 
--- Every key (not deleted) without an access right gets one, named after the key, with the key as its
--- only element.
+-- Every key (not deleted) without an access right gets one, named exactly as the key (the key editor's
+-- rename looks the right up by the old key name), with the key as its only element.
 CREATE PROCEDURE dbo.kulcsJogokGeneral
 AS
 BEGIN
@@ -177,7 +179,7 @@ BEGIN
     WHILE @id_kulcs IS NOT NULL
     BEGIN
         SELECT @nev = Nev FROM Kulcsok WHERE ID = @id_kulcs
-        INSERT INTO Belepjogok (JogNev, torolve, KulcsNev) VALUES (N'Kulcs: ' + ISNULL(@nev, N''), 0, @nev)
+        INSERT INTO Belepjogok (JogNev, torolve, KulcsNev) VALUES (ISNULL(@nev, N''), 0, @nev)
         SET @id_belepjog = SCOPE_IDENTITY()
         INSERT INTO JogElemek (ID_BelepJog, ID_Kulcs, torolve) VALUES (@id_belepjog, @id_kulcs, 0)
         SET @id_kulcs = NULL

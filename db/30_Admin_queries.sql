@@ -216,3 +216,103 @@ BEGIN
     RETURN 1
 END
 GO
+
+-- B69 appointment desk: queue tickets of the bookings and the log of the desk's call events. The booking's
+-- Status follows the events: Érkező (no ticket), Várakozó (ticket issued or sent back), Kiszolgálás alatt
+-- (called to a desk), Hívás visszavonva, Kiszolgálva, Sorszám törölve.
+IF OBJECT_ID('Sorszamok') IS NULL
+CREATE TABLE [dbo].[Sorszamok] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Sorszam] int NOT NULL,
+    [Datum] datetime NOT NULL,
+    [ID_Jarmu] bigint NULL,
+    [ID_Elojegyzes] bigint NULL,
+    [Megjegyzes] nvarchar(400) NULL,
+    [Peldany] int NULL
+)
+GO
+IF OBJECT_ID('UgyfelhivasNaplo') IS NULL
+CREATE TABLE [dbo].[UgyfelhivasNaplo] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Datum] datetime NOT NULL,
+    [ID_Munkaallomas] bigint NULL,
+    [ID_Tipus] bigint NOT NULL,
+    [ID_Sorszam] bigint NULL,
+    [ID_Felhasznalo] bigint NULL,
+    [Megjegyzes] nvarchar(400) NULL
+)
+GO
+
+-- Issues the next ticket number of the day for a booking and puts the booking in the queue.
+CREATE PROCEDURE dbo.ujsorszam
+    @sorszam nvarchar(20) OUTPUT, @id_sorszam bigint OUTPUT, @id_jarmu bigint, @id_elojegyzes bigint, @megjegyzes nvarchar(400), @peldany int
+AS
+BEGIN
+    DECLARE @kovetkezo int
+    SELECT @kovetkezo = ISNULL(MAX(Sorszam), 0) + 1 FROM Sorszamok WHERE Datum >= CAST(GETDATE() AS date)
+    INSERT INTO Sorszamok (Sorszam, Datum, ID_Jarmu, ID_Elojegyzes, Megjegyzes, Peldany)
+    VALUES (@kovetkezo, GETDATE(), @id_jarmu, @id_elojegyzes, @megjegyzes, @peldany)
+    SET @id_sorszam = SCOPE_IDENTITY()
+    SET @sorszam = CAST(@kovetkezo AS nvarchar(20))
+    UPDATE Elojegyzesek SET sorszamid = @id_sorszam, Status = N'Várakozó', munkaallomasokid = NULL WHERE ID = @id_elojegyzes
+END
+GO
+
+-- Records a call event of the desk on a ticket: 2 call, 3 ticket deleted, 6 served, 7 call withdrawn,
+-- 8 call closed at check-out. The calls shown on the desk's display are the rows of Ugyfelhivas.
+CREATE PROCEDURE dbo.ujugyfelhivas
+    @id_munkaallomas bigint, @id_tipus bigint, @id_sorszam bigint OUTPUT, @megjegyzes nvarchar(400), @id_felhasznalo bigint, @id_ugyfelhivas bigint OUTPUT
+AS
+BEGIN
+    INSERT INTO UgyfelhivasNaplo (Datum, ID_Munkaallomas, ID_Tipus, ID_Sorszam, ID_Felhasznalo, Megjegyzes)
+    VALUES (GETDATE(), @id_munkaallomas, @id_tipus, @id_sorszam, @id_felhasznalo, @megjegyzes)
+    SET @id_ugyfelhivas = SCOPE_IDENTITY()
+    IF @id_tipus = 2
+    BEGIN
+        DELETE FROM Ugyfelhivas WHERE id_sorszam = @id_sorszam
+        INSERT INTO Ugyfelhivas (id_munkaallomas, id_sorszam, feldolgozva) VALUES (@id_munkaallomas, @id_sorszam, CONVERT(nvarchar(30), GETDATE(), 120))
+        UPDATE Elojegyzesek SET Status = N'Kiszolgálás alatt', munkaallomasokid = @id_munkaallomas WHERE sorszamid = @id_sorszam
+    END
+    ELSE IF @id_tipus = 3
+    BEGIN
+        DELETE FROM Ugyfelhivas WHERE id_sorszam = @id_sorszam
+        UPDATE Elojegyzesek SET Status = N'Sorszám törölve', sorszamid = NULL, munkaallomasokid = NULL WHERE sorszamid = @id_sorszam
+    END
+    ELSE IF @id_tipus = 6
+    BEGIN
+        DELETE FROM Ugyfelhivas WHERE id_sorszam = @id_sorszam AND id_munkaallomas = @id_munkaallomas
+        UPDATE Elojegyzesek SET Status = N'Kiszolgálva' WHERE sorszamid = @id_sorszam
+    END
+    ELSE IF @id_tipus = 7
+    BEGIN
+        DELETE FROM Ugyfelhivas WHERE id_sorszam = @id_sorszam AND id_munkaallomas = @id_munkaallomas
+        UPDATE Elojegyzesek SET Status = N'Hívás visszavonva', munkaallomasokid = NULL WHERE sorszamid = @id_sorszam
+    END
+    ELSE IF @id_tipus = 8
+        DELETE FROM Ugyfelhivas WHERE id_sorszam = @id_sorszam
+END
+GO
+
+-- Sends a ticket back to the waiting queue.
+CREATE PROCEDURE dbo.visszaVarakozasba
+    @id_sorszam bigint
+AS
+BEGIN
+    DELETE FROM Ugyfelhivas WHERE id_sorszam = @id_sorszam
+    UPDATE Elojegyzesek SET Status = N'Várakozó', munkaallomasokid = NULL WHERE sorszamid = @id_sorszam
+END
+GO
+
+-- B70 truck calling: the language of a truck's notifications is a small number (Kamionhivas.ID_Nyelv).
+ALTER TABLE [dbo].[Kamionhivas] ALTER COLUMN [ID_Nyelv] smallint NULL
+GO
+
+-- B67 gatehouse event log: porter shift handovers, one row per handover of a session's duty.
+IF OBJECT_ID('PortasSzolgalatAtadasok') IS NULL
+CREATE TABLE [dbo].[PortasSzolgalatAtadasok] (
+    [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID_Munkafolyamat] bigint NULL,
+    [Atadva] datetime NOT NULL,
+    [Megjegyzes] nvarchar(max) NULL
+)
+GO

@@ -488,6 +488,13 @@ namespace Tests
             return Uj("INSERT INTO Kulcsok (Nev, ID_Jelado, Torolve, Aktiv, MindenkiFelveheti) VALUES (@n, @j, 0, 1, @m)", "@n", nev, "@j", j, "@m", mindenki);
         }
 
+        /// <summary>Links the person to the key as the key editor does: through the key's own access right.</summary>
+        void KulcsJog(long kulcs, long szemely)
+        {
+            new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok().kulcsJogokGeneral();
+            Scalar("INSERT INTO KulcsSzemelyOsszerendelesek (id_belepjog, id_szemely) SELECT ID_BelepJog, @s FROM JogElemek WHERE ID_Kulcs = @k", "@k", kulcs, "@s", szemely);
+        }
+
         // B75: a card owner's card opens the pick-up window with the keys the person may take; the key's tag read next
         // hands it out (shown in the live log); read again with no window open, it is taken back.
         [Fact]
@@ -497,7 +504,7 @@ namespace Tests
             long kartya = Jelado(8880001);
             Kiad(kartya, sz);
             long kulcs = Kulcs("Irattár", 8880002);
-            Scalar("INSERT INTO KulcsSzemelyOsszerendelesek (id_kulcs, id_szemely) VALUES (@k, @s)", "@k", kulcs, "@s", sz);
+            KulcsJog(kulcs, sz);
             var f = Megnyit(new Admin.kulcsfelvetel.frmKulcsFelvetelek());
             var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
             olvaso.ActiveForm = f;
@@ -528,7 +535,7 @@ namespace Tests
             long jogos = Szemely("Jogos Jenő", "8002");
             long idegen = Szemely("Idegen Ida", "8003");
             long kulcs = Kulcs("Kazánház", 8880003);
-            Scalar("INSERT INTO KulcsSzemelyOsszerendelesek (id_kulcs, id_szemely) VALUES (@k, @s)", "@k", kulcs, "@s", jogos);
+            KulcsJog(kulcs, jogos);
             var eljaras = new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok();
             var nemJogos = Assert.Throws<SqlException>(() => eljaras.kulcsFelvesz(8880003, null, null, idegen, null, true));
             Assert.Contains("nem jogosult", nemJogos.Message);
@@ -547,7 +554,7 @@ namespace Tests
             long kulcs = Kulcs("Garázs", 8880004);
             new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok().kulcsJogokGeneral();
             new WorktimeDAL.dsKulcsTableAdapters.KUL_Eljarasok().kulcsJogokGeneral();
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k AND b.JogNev = N'Kulcs: Garázs'", "@k", kulcs)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k AND b.JogNev = N'Garázs'", "@k", kulcs)));
         }
 
         // B1: the person editor opens a person with the name, and a card read while it is open is issued to the person on save.
@@ -589,6 +596,277 @@ namespace Tests
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiIdeiglenesVissza").PerformClick();
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JeladoNaplo WHERE ID_Szemely = @s AND (Visszavonva IS NULL OR Visszavonva > GETDATE())", "@s", sz)));
             f.Close();
+        }
+
+        // B63: the guest editor opens a guest on site with the data of the visit.
+        [Fact]
+        public void GuestEditorOpensTheGuestWithTheVisit()
+        {
+            long v = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, VendegCegnev, Torzsszam, Motozasok_gyakorisaga) VALUES (N'Vendég Vilma', 1, 0, 3, N'Bt', N'V001', 0)");
+            Scalar("INSERT INTO VendegLatogatasokNaplo (ID_Szemely, Beleptetve, Cel, LatogatasOk) VALUES (@v, DATEADD(hour, -1, GETDATE()), N'Oktatás', N'Képzés')", "@v", v);
+            var f = Megnyit(new Admin.vendegek.frmVendegSzerkeszto { Id = v });
+            Assert.Equal("Vendég Vilma", Mezo<TextEdit>(f, "teNev").Text);
+            Assert.Equal("Bt", Mezo<TextEdit>(f, "teCegnev").Text);
+            Assert.Equal("Oktatás", Mezo<TextEdit>(f, "teCel").Text);
+            Valasz = DialogResult.Yes;
+            f.Close();
+        }
+
+        // D5: the Active Directory import, run against Debian's slapd with a made-up directory (tests/ldap): a user
+        // with a tax number matching a person becomes a program user (level 4, first password 1234) linked to the person,
+        // with the e-mail copied; a user without a tax number is left out.
+        [Fact]
+        public void ActiveDirectoryImportLinksUsersToPersonsByTaxNumber()
+        {
+            int port = 3891;
+            var slapd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash",
+                $"\"{System.IO.Path.Combine(SqlServerFixture.RepoRoot, "tests/ldap/start.sh")}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            int pid = int.Parse(slapd.StandardOutput.ReadToEnd().Trim());
+            slapd.WaitForExit();
+            try
+            {
+                long anna = Szemely("Kovács Anna", "9201");
+                Scalar("UPDATE Szemelyek SET Adoszam = @a WHERE ID = @s", "@a", "8412345678", "@s", anna);
+                Type t = typeof(Admin.szemelyek.frmSzemelyek).Assembly.GetType("Admin.szemelyek.ADImportalas.ADImport");
+                object imp = Activator.CreateInstance(t);
+                t.GetProperty("LDAPServer").SetValue(imp, $"LDAP://127.0.0.1:{port}/dc=proxer,dc=teszt");
+                t.GetProperty("LDAPUsername").SetValue(imp, "cn=admin,dc=proxer,dc=teszt");
+                t.GetProperty("LDAPPassword").SetValue(imp, "titok");
+                string eredmeny = null;
+                t.GetField("EndResult").SetValue(imp, (Action<string>)(r => eredmeny = r));
+                t.GetField("Error").SetValue(imp, (Action<string>)(r => eredmeny = "HIBA " + r));
+                t.GetMethod("start").Invoke(imp, null);
+                Wait(() => eredmeny != null, 60);
+                Assert.StartsWith("Active Direcory-ból vett összes személy: 3", eredmeny);
+                long felhasznalo = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "akovacs"));
+                Assert.Equal(4, Convert.ToInt32(Scalar("SELECT JogSzint FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo)));
+                Assert.Equal("1234", Scalar("SELECT Jelszo FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo));
+                Assert.Equal(felhasznalo, Convert.ToInt64(Scalar("SELECT ID_Felhasznalo FROM Szemelyek WHERE ID = @s", "@s", anna)));
+                Assert.Equal("anna.kovacs@proxer.teszt", Scalar("SELECT Email FROM Szemelyek WHERE ID = @s", "@s", anna));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n", "@n", "svc")));
+            }
+            finally
+            {
+                System.Diagnostics.Process.GetProcessById(pid).Kill();
+            }
+        }
+
+        // B26: a right group saved in its editor with a member right and a member person holds both.
+        [Fact]
+        public void RightGroupSavedWithMembers()
+        {
+            long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Tárgyaló', 0)");
+            long sz = Szemely("Csoporttag Csilla", "9301");
+            var e = Megnyit(new Admin.jogcsoportok.frmJogCsoportSzerkeszto());
+            Beir(e, "teNev", "Vezetők");
+            var ds = Mezo<dsJogCsoportok>(e, "dsJogCsoportok1");
+            var elem = ds.JCS_JogCsoportElemek.NewJCS_JogCsoportElemekRow();
+            elem.ID_BelepJog = jog;
+            ds.JCS_JogCsoportElemek.AddJCS_JogCsoportElemekRow(elem);
+            var tag = ds.JCS_JogCsoportTagsag.NewJCS_JogCsoportTagsagRow();
+            tag.ID_Szemely = sz;
+            ds.JCS_JogCsoportTagsag.AddJCS_JogCsoportTagsagRow(tag);
+            Mentes(e);
+            long cs = Convert.ToInt64(Scalar("SELECT ID FROM JogCsoportok WHERE Nev = @n", "@n", "Vezetők"));
+            Assert.Equal(jog, Convert.ToInt64(Scalar("SELECT ID_BelepJog FROM JogCsoportElemek WHERE ID_JogCsoport = @c", "@c", cs)));
+            Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM JogcsoportTagsag WHERE ID_JogCsoport = @c", "@c", cs)));
+        }
+
+        // B25: an access right saved in its editor shows in the access-right list.
+        [Fact]
+        public void AccessRightSavedShowsInTheList()
+        {
+            var e = Megnyit(new Admin.belepjogok.frmBelepjogSzerkeszto());
+            Beir(e, "teJogNev", "Hátsó kapu");
+            Mentes(e);
+            var l = Megnyit(new Admin.belepjogok.frmBelepjogok());
+            Wait(() => Oszlop(Nezet(l), "JogNev").Contains("Hátsó kapu"));
+            Assert.Contains("Hátsó kapu", Oszlop(Nezet(l), "JogNev"));
+            l.Close();
+        }
+
+        // B74: a key saved in its editor with its tag and a person allowed to take it shows in the key list; the person
+        // may then take it.
+        [Fact]
+        public void KeySavedWithTagAndPerson()
+        {
+            long j = Jelado(7770101);
+            long sz = Szemely("Kulcsjogos Klára", "9401");
+            var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto());
+            Beir(e, "textEdit1", "Titkárság");
+            Beir(e, "gridLookUpEdit1", j);
+            var ds = Mezo<dsKulcs>(e, "dsKulcs1");
+            var rw = ds.KUL_KulcsSzemelyOsszerendelesek.NewKUL_KulcsSzemelyOsszerendelesekRow();
+            rw.id_szemely = sz;
+            rw.id_belepjog = -1;
+            rw.szemelynev = "Kulcsjogos Klára";
+            ds.KUL_KulcsSzemelyOsszerendelesek.AddKUL_KulcsSzemelyOsszerendelesekRow(rw);
+            Mentes(e);
+            long kulcs = Convert.ToInt64(Scalar("SELECT ID FROM Kulcsok WHERE Nev = @n", "@n", "Titkárság"));
+            Assert.Equal(j, Convert.ToInt64(Scalar("SELECT ID_Jelado FROM Kulcsok WHERE ID = @k", "@k", kulcs)));
+            Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ks.id_szemely FROM KulcsSzemelyOsszerendelesek ks JOIN JogElemek je ON je.ID_BelepJog = ks.id_belepjog WHERE je.ID_Kulcs = @k", "@k", kulcs)));
+            var l = Megnyit(new Admin.kulcsok.frmKulcsok());
+            Wait(() => Oszlop(Nezet(l), "Nev").Contains("Titkárság"));
+            Assert.Contains("Titkárság", Oszlop(Nezet(l), "Nev"));
+            l.Close();
+            var jogos = new dsKulcs.KUL_SzemelyJogosKulcsokDataTable();
+            new WorktimeDAL.dsKulcsTableAdapters.KUL_SzemelyJogosKulcsokTableAdapter().Fill(jogos, sz);
+            Assert.Contains("Titkárság", jogos.Select(k => k.Nev));
+        }
+
+        // B74: renaming a key renames its access right (named after the key), and the rename reaches the other
+        // rights of the key as well.
+        [Fact]
+        public void RenamedKeyRenamesItsAccessRight()
+        {
+            long kulcs = Kulcs("Raktár", 7770201);
+            var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto { Id = kulcs });
+            Assert.Equal("Raktár", Mezo<TextEdit>(e, "textEdit1").Text);
+            Beir(e, "textEdit1", "Főraktár");
+            Mentes(e);
+            Assert.Equal("Főraktár", Scalar("SELECT Nev FROM Kulcsok WHERE ID = @k", "@k", kulcs));
+            Assert.Equal("Főraktár", Scalar("SELECT b.JogNev FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k", "@k", kulcs));
+        }
+
+        // B74: a key tag already on another key is refused, and the key is not saved.
+        [Fact]
+        public void KeyTagOfAnotherKeyIsRefused()
+        {
+            Kulcs("Pince", 7770301);
+            long tag = Convert.ToInt64(Scalar("SELECT ID FROM Jeladok WHERE Kartyaszam = 7770301"));
+            var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto());
+            Beir(e, "textEdit1", "Padlás");
+            Beir(e, "gridLookUpEdit1", tag);
+            Mentes(e);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Kulcsok WHERE Nev = N'Padlás'")));
+            Assert.Equal("Már hozzá van rendelve másik kulcshoz!", Mezo<ErrorProvider>(e, "errorProvider").GetError(Find(e, "gridLookUpEdit1")));
+            e.Close();
+        }
+
+        Form VendegSzerkeszto(long vendeg, int hseNap, int rendszeresNap)
+        {
+            var f = new Admin.vendegek.frmVendegSzerkeszto { Id = vendeg };
+            f.GetType().GetProperty("HSEAdatlapErvenyes", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, hseNap);
+            f.GetType().GetProperty("RendszeresBelepoErvenyesNap", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, rendszeresNap);
+            return Megnyit(f);
+        }
+
+        // B63: the safety data sheet and the regular-entry declaration stay valid for their number of days; an
+        // older one is due again (unticked), a negative number of days switches the check off.
+        [Fact]
+        public void GuestDeclarationsExpireAfterTheirDays()
+        {
+            long friss = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, HSEAdatlapKitoltveDatum, RendszeresBelepo) VALUES (N'Friss Flóra', 1, 0, 3, DATEADD(day, -10, GETDATE()), DATEADD(day, -10, GETDATE()))");
+            long regi = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, HSEAdatlapKitoltveDatum, RendszeresBelepo) VALUES (N'Régi Rozália', 1, 0, 3, DATEADD(day, -40, GETDATE()), DATEADD(day, -40, GETDATE()))");
+            Valasz = DialogResult.Yes;
+            var f = VendegSzerkeszto(friss, 30, 30);
+            Assert.True(Mezo<CheckEdit>(f, "ceHSEadatlap").Checked);
+            Assert.True(Mezo<CheckEdit>(f, "ceRendszeresBelepo").Checked);
+            f.Close();
+            f = VendegSzerkeszto(regi, 30, 30);
+            Assert.False(Mezo<CheckEdit>(f, "ceHSEadatlap").Checked);
+            Assert.False(Mezo<CheckEdit>(f, "ceRendszeresBelepo").Checked);
+            f.Close();
+            f = VendegSzerkeszto(regi, -1, -1);
+            Assert.False(Mezo<CheckEdit>(f, "ceHSEadatlap").Visible);
+            Assert.False(Mezo<CheckEdit>(f, "ceRendszeresBelepo").Visible);
+            f.Close();
+        }
+
+        // B63: a post code typed in the guest editor fills in its place; several places are offered in the picker,
+        // and an unknown code clears the place.
+        [Fact]
+        public void GuestPostCodeFillsInThePlace()
+        {
+            string csv = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllLines(csv, new[] { "7400;Kaposvár", "2500;Esztergom", "2500;Pilismarót" }, System.Text.Encoding.UTF8);
+            typeof(Admin.vendegek.frmVendegSzerkeszto).Assembly.GetType("Admin.vendegek.ZipCodeDatabase").GetField("Fajl").SetValue(null, csv);
+            long v = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE) VALUES (N'Postás Pál', 1, 0, 3)");
+            var f = VendegSzerkeszto(v, -1, -1);
+            var kod = Mezo<TextEdit>(f, "teIranyitoszam");
+            var hely = Mezo<TextEdit>(f, "teHelyseg");
+            kod.EditValue = "7400";
+            Assert.Equal("Kaposvár", hely.Text);
+            kod.EditValue = "9999";
+            Assert.Equal("", hely.Text);
+            // The picker is a modal window; it is closed without a choice and the place stays as it was.
+            Valasz = DialogResult.Cancel;
+            Uzenetek.Clear();
+            kod.EditValue = "2500";
+            Assert.Equal("", hely.Text);
+            Assert.Contains(Uzenetek, u => u.StartsWith("frmVarosValaszto"));
+            Valasz = DialogResult.Yes;
+            f.Close();
+            System.IO.File.Delete(csv);
+        }
+
+        /// <summary>A static method of one of the program's internal classes.</summary>
+        static object Hiv(string osztaly, string metodus, params object[] args)
+        {
+            Type t = typeof(Admin.szemelyek.frmSzemelyek).Assembly.GetType(osztaly, true);
+            MethodInfo m = t.GetMethods(BindingFlags.Static | BindingFlags.Public).Single(x => x.Name == metodus && x.GetParameters().Length == args.Length);
+            try { return m.Invoke(null, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        // B1: photos found by staff number: the number is padded to five digits and the file found is stored as the
+        // person's photo; a number matching several files stops the run.
+        [Fact]
+        public void PhotoIsFoundByStaffNumber()
+        {
+            string mappa = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fotok" + Guid.NewGuid().ToString("N")) + System.IO.Path.DirectorySeparatorChar;
+            System.IO.Directory.CreateDirectory(mappa);
+            System.IO.File.WriteAllText(mappa + "dolgozo_00042.jpg", "x");
+            System.IO.File.WriteAllText(mappa + "dolgozo_00077.jpg", "x");
+            System.IO.File.WriteAllText(mappa + "dolgozo_100077.jpg", "x");
+            long sz = Szemely("Fényképes Ferenc", "9501");
+            Scalar("UPDATE Szemelyek SET MunkatarsiSzam = N'42' WHERE ID = @s", "@s", sz);
+            Hiv("Admin.szemelyek.FenykepKereso", "keresEsBeallit", new List<long> { sz }, mappa, Admin.szemelyek.KeresesAlapja.MUNKAT_SZAM);
+            Assert.Equal(mappa + "dolgozo_00042.jpg", Scalar("SELECT Fenykep FROM Szemelyek WHERE ID = @s", "@s", sz));
+            Assert.Null(Hiv("Admin.szemelyek.FenykepKereso", "keres", "00099", mappa));
+            var tobb = Assert.Throws<Exception>(() => Hiv("Admin.szemelyek.FenykepKereso", "keres", "00077", mappa));
+            Assert.StartsWith("Több kép is tartalmazza a munkatársi számot!", tobb.Message);
+            System.IO.Directory.Delete(mappa, true);
+        }
+
+        // B1: photos found by name ignore the accents of the name, and the photo is recompressed to the size limit.
+        [Fact]
+        public void PhotoIsFoundByNameWithoutAccentsAndShrunk()
+        {
+            string mappa = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fotok" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(mappa, "al"));
+            var rnd = new Random(1);
+            using (var bmp = new System.Drawing.Bitmap(600, 600))
+            {
+                for (int x = 0; x < 600; x++) for (int y = 0; y < 600; y++) bmp.SetPixel(x, y, System.Drawing.Color.FromArgb(rnd.Next(256), rnd.Next(256), rnd.Next(256)));
+                bmp.Save(System.IO.Path.Combine(mappa, "al", "Kovacs_Eva.png"), System.Drawing.Imaging.ImageFormat.Png);
+            }
+            object[] args = { mappa, "Kovács", "Éva", 100, null };
+            byte[] kep = (byte[])Hiv("Admin.szemelyek.FotoKereso", "keres", args);
+            string fajl = (string)args[4];
+            Assert.Equal(System.IO.Path.Combine(mappa, "al", "Kovacs_Eva.png"), fajl);
+            Assert.True(kep.Length <= 100 * 1024, kep.Length.ToString());
+            Assert.Equal(0xFF, kep[0]);
+            Assert.Equal(0xD8, kep[1]);
+            Assert.Null(Hiv("Admin.szemelyek.FotoKereso", "keres", mappa, "Nagy", "Ödön", 100, null));
+            System.IO.Directory.Delete(mappa, true);
+        }
+
+        // B22: two locker events count as the same when hardware, kind and info match within the minute limit.
+        [Fact]
+        public void LockerEventsWithinTheMinuteLimitAreTheSame()
+        {
+            var t = new DateTime(2024, 5, 6, 10, 0, 0);
+            var a = new Admin.szekrenyek.SzekrenyzarEsemeny { ID_Hardvereszkoz = 5, Datum = t, Info = "nyitva" };
+            var b = new Admin.szekrenyek.SzekrenyzarEsemeny { ID_Hardvereszkoz = 5, Datum = t.AddMinutes(4.9), Info = "nyitva" };
+            var c = new Admin.szekrenyek.SzekrenyzarEsemeny { ID_Hardvereszkoz = 5, Datum = t.AddMinutes(5.9), Info = "nyitva" };
+            var d = new Admin.szekrenyek.SzekrenyzarEsemeny { ID_Hardvereszkoz = 6, Datum = t, Info = "nyitva" };
+            var ot = new Admin.szekrenyek.SzekrenyzarEsemenyEqualityComparer(5);
+            Assert.True(ot.Equals(a, b));
+            Assert.False(ot.Equals(a, c));
+            Assert.False(ot.Equals(a, d));
+            Assert.True(new Admin.szekrenyek.SzekrenyzarEsemenyEqualityComparer(null).Equals(a, c));
+            Assert.Equal(ot.GetHashCode(a), ot.GetHashCode(c));
         }
     }
 }

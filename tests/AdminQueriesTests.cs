@@ -690,5 +690,215 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Joghozzarendel WHERE id_belepjog = @b AND id_szemely = @s", "@b", b, "@s", sz)));
             f.Close();
         }
+        /// <summary>A booking of a vehicle expected now (within the arrival window); returns the booking.</summary>
+        long Elojegyzes(string rendszam)
+        {
+            long j = Uj("INSERT INTO Jarmu (rendszam, dolgozo, letiltva) VALUES (@r, 0, 0)", "@r", rendszam);
+            return Uj("INSERT INTO Elojegyzesek (ID_Jarmu, TervezettErkezes, ErkezesTol, ErkezesIg, Torolve) VALUES (@j, GETDATE(), DATEADD(hour, -1, GETDATE()), DATEADD(hour, 1, GETDATE()), 0)", "@j", j);
+        }
+
+        static void Szures(Form f, int nezet)
+        {
+            var rg = Mezo<DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup>(f, "rirgSzures");
+            if (rg.OwnerEdit != null) rg.OwnerEdit.EditValue = nezet; else Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiSzures").EditValue = nezet;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiFrissit").PerformClick();
+            Application.DoEvents();
+        }
+
+        string Allapot(long elojegyzes) => (string)Scalar("SELECT Status FROM Elojegyzesek WHERE ID = @id", "@id", elojegyzes);
+
+        // B69: a booking is checked in (queue ticket), called to a desk and served.
+        [Fact]
+        public void AppointmentDeskChecksInCallsAndServes()
+        {
+            long e = Elojegyzes("ABC-123");
+            long pult = Uj("INSERT INTO Munkaallomasok (nev, netbios_nev) VALUES (N'1. pult', N'PC1')");
+            Valasz = DialogResult.No; // no ticket print
+            var f = Megnyit(new Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekUgyintezo());
+            Szures(f, 0);
+            Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
+            Fokusz(f, "ID", e);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "beiBeleptet").PerformClick();
+            Assert.Equal("Várakozó", Allapot(e));
+            Assert.NotNull(Scalar("SELECT Belepes FROM Elojegyzesek WHERE ID = @id", "@id", e));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT s.Sorszam FROM Sorszamok s INNER JOIN Elojegyzesek e ON e.sorszamid = s.ID WHERE e.ID = @id", "@id", e)));
+
+            Szures(f, 1);
+            Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
+            Fokusz(f, "ID", e);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiMunkaall").EditValue = pult;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHivas").PerformClick();
+            Assert.Equal("Kiszolgálás alatt", Allapot(e));
+
+            Szures(f, 2);
+            Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
+            Fokusz(f, "ID", e);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLezar").PerformClick();
+            Assert.Equal("Kiszolgálva", Allapot(e));
+            Assert.Empty(Uzenetek.Where(u => !u.Contains("nyomtat")));
+            f.Close();
+        }
+
+        // B69 rule: the row watcher alerts once for a booking that turned waiting elsewhere, not for one checked in here.
+        [Fact]
+        public void RowWatcherReportsOnlyNewArrivalsFromElsewhere()
+        {
+            var t = new WorktimeDAL.dsUgyfelhivas.ElojegyzesekLekDataTable();
+            var figyelo = new Admin.ugyfelhivas.riasztás.SorValtozasFigyelo(t, null);
+            var itt = t.NewElojegyzesekLekRow(); itt.ID = 1; itt.rendszam = "ITT-1"; itt.Status = "Érkező"; t.AddElojegyzesekLekRow(itt);
+            var mashol = t.NewElojegyzesekLekRow(); mashol.ID = 2; mashol.rendszam = "MAS-2"; mashol.Status = "Érkező"; t.AddElojegyzesekLekRow(mashol);
+            figyelo.Vegignez();
+            Assert.Empty(figyelo.UjErkezok);
+            figyelo.AddIgnoreNewComing(1);
+            itt.Status = "Várakozó";
+            mashol.Status = "Várakozó";
+            figyelo.Vegignez();
+            Assert.Equal(new[] { "MAS-2" }, figyelo.UjErkezok);
+            figyelo.Vegignez();
+            Assert.Empty(figyelo.UjErkezok);
+        }
+
+        // B69 archiving: the cut-off moves old bookings to the archived view, and deleting the archive removes them.
+        [Fact]
+        public void ArchivingMovesOldBookingsAndDeletesThem()
+        {
+            long regi = Uj("INSERT INTO Elojegyzesek (rendszam, TervezettErkezes, Torolve) VALUES (N'OLD-1', @d, 0)", "@d", DateTime.Today.AddMonths(-6));
+            Assert.NotNull(LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value);
+            var archival = new Admin.ugyfelhivas.archivalas.frmArchival { ArchivalasIg = DateTime.Today.AddMonths(-3) };
+            archival.Archival();
+            Assert.Equal(DateTime.Today.AddMonths(-3), DateTime.Parse(LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value));
+            var torles = new Admin.ugyfelhivas.archivalas.frmArchivaltAdatTorles();
+            Assert.True(torles.Torles() >= 1);
+            Assert.Null(Scalar("SELECT ID FROM Elojegyzesek WHERE ID = @id", "@id", regi));
+            LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value = "";
+        }
+        // B70: calling a waiting truck to a place records the call and queues the SMS from the template.
+        [Fact]
+        public void TruckCallRecordsTheCallAndQueuesTheSms()
+        {
+            long nyelv = Convert.ToInt64(Scalar("SELECT ID FROM Nyelvek WHERE Kod = N'hu-HU'"));
+            Scalar("INSERT INTO SMS_Sablonok (ID_Nyelv, SablonNev, SablonSzoveg) VALUES (@n, N'TruckCallMsgTemplate', N'#rendszam: menjen a(z) #hely helyre')", "@n", nyelv);
+            long hely = Uj("INSERT INTO Helyek (Nev) VALUES (N'3. rámpa')");
+            long k = Uj("INSERT INTO Kamionhivas (Rendszam, ErkezesDatum, ErtesitesLista, ID_Nyelv) VALUES (N'KAM-001', GETDATE(), N'+36301234567', @n)", "@n", nyelv);
+            Scalar("INSERT INTO KamionhivasEsemenyek (ID_Kamionhivas, Allapot, BejegyzesDatum) VALUES (@k, 0, GETDATE())", "@k", k);
+            var f = Megnyit(new Admin.ugyfelhivas.kamionhivo.frmKamionHivas());
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiFrissit").PerformClick();
+            Wait(() => Oszlop(Nezet(f), "Rendszam").Contains("KAM-001"));
+            Assert.Equal("Várakozik", Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Rendszam"] == "KAM-001")["AllapotSzovegesen"]);
+            Fokusz(f, "ID", k);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiHelyek").EditValue = hely;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHivas").PerformClick();
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT TOP 1 Allapot FROM KamionhivasEsemenyek WHERE ID_Kamionhivas = @k ORDER BY ID DESC", "@k", k)));
+            Assert.Equal("KAM-001: menjen a(z) 3. rámpa helyre", Scalar("SELECT TOP 1 Szoveg FROM SMS_Kuldes WHERE Telszamok = N'+36301234567' ORDER BY ID DESC"));
+            f.Close();
+        }
+        // B67: the gatehouse event log shows today's passage with the person and reader.
+        [Fact]
+        public void GatehouseEventLogShowsThePassage()
+        {
+            long o = Olvaso("Főkapu");
+            long sz = Szemely("Naplózott Nándor", "N-1");
+            long m = Uj("INSERT INTO MozgasEsemenyek (Datum, ID_Olvaso, ID_Szemely, athaladt) VALUES (GETDATE(), @o, @s, 1)", "@o", o, "@s", sz);
+            var f = Megnyit(new Admin.esemenynaplo.frmEsemenyNaplo());
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiCsakEPorta").EditValue = false;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").PerformClick();
+            Wait(() => Oszlop(Nezet(f), "ID").Contains(m));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (long)r["ID"] == m);
+            Assert.Equal("Főkapu", sor["OlvasokNev"]);
+            Assert.Equal("Naplózott Nándor", sor["Nev"]);
+            Assert.Equal(0, sor["EsemenyTipus"]);
+            f.Close();
+        }
+
+        // B67: the porter's shift handover is recorded for the session.
+        [Fact]
+        public void PorterShiftHandoverIsRecorded()
+        {
+            long mf = Uj("INSERT INTO FelhasznaloiMunkafolyamatok (ID_Felhasznalo, GepAzonosito, Belepes, UtolsoEletjel) VALUES (@f, N'PC1', DATEADD(hour, -8, GETDATE()), GETDATE())", "@f", AppFelhasznalo.FelhasznaloID);
+            var f = new Admin.esemenynaplo.frmPortasSzolgalat(mf) { Megjegyzes = "Minden rendben." };
+            f.Atadas();
+            Assert.Equal("Minden rendben.", Scalar("SELECT Megjegyzes FROM PortasSzolgalatAtadasok WHERE ID_Munkafolyamat = @m", "@m", mf));
+            f.Dispose();
+        }
+        // B39: the card person fields list shows a field.
+        [Fact]
+        public void CardFieldsListTheField()
+        {
+            Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev) VALUES (N'Vezetéknév', N'Nev', N'Szemelyek', N'VNEV')");
+            var f = Megnyit(new Admin.kartyanyomtatas.szemelymezok.frmMezok());
+            Wait(() => Oszlop(Nezet(f), "NyomtatasMezoNev").Contains("VNEV"));
+            Assert.Contains("VNEV", Oszlop(Nezet(f), "NyomtatasMezoNev"));
+            f.Close();
+        }
+
+        // B40: the card template rules list shows a rule.
+        [Fact]
+        public void CardTemplateRulesListTheRule()
+        {
+            Scalar("INSERT INTO KartyaSablonok (Nev, Filenev, Prioritas) VALUES (N'Dolgozói kártya', N'dolgozo.xml', N'1')");
+            var f = Megnyit(new Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalyok());
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Dolgozói kártya"));
+            Assert.Contains("Dolgozói kártya", Oszlop(Nezet(f), "Nev"));
+            f.Close();
+        }
+
+        // B41: a person changed since the chosen day is listed for printing with the most specific matching template.
+        [Fact]
+        public void CardPrintingListsTheChangedPersonWithItsTemplate()
+        {
+            long oszt = Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Gyártás')");
+            Scalar("INSERT INTO KartyaSablonok (Nev, Prioritas) VALUES (N'Általános', N'2')");
+            Scalar("INSERT INTO KartyaSablonok (Nev, ID_Osztaly, Prioritas) VALUES (N'Gyártási kártya', @o, N'1')", "@o", oszt);
+            Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, ID_Osztaly, Torolve, Modositva) VALUES (N'Kártyás Károly', N'C-1', @o, 0, GETDATE())", "@o", oszt);
+            var f = Megnyit(new Admin.kartyanyomtatas.frmKartyaNyomtatas());
+            Lekerdez(f, () => Oszlop(Nezet(f), "Nev").Contains("Kártyás Károly"));
+            var dsk = Mezo<WorktimeDAL.dsKartyaNyomtatas>(f, "dsKartyaNyomtatas1");
+            Assert.True(Oszlop(Nezet(f), "Nev").Contains("Kártyás Károly"), string.Join("|", Uzenetek) + " valt=" + dsk.KNY_Valtozasok.Count + " ny=" + dsk.KNY_NyomtatandoSzemelyekLek.Count + " rows=" + Nezet(f).RowCount + " ds=" + (Nezet(f).GridControl.DataSource));
+            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Nev"] == "Kártyás Károly");
+            Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
+            f.Close();
+        }
+        // B78: the master-data export fills the template's time-zone and rights sheets and saves the workbook.
+        [Fact]
+        public void MasterDataExportFillsTheTemplate()
+        {
+            long iz = Uj("INSERT INTO Idozonak (Nev) VALUES (N'Munkaidő')");
+            long o = Olvaso("Export kapu");
+            long sz = Szemely("Exportált Emma", "X-1");
+            long j = Jelado(7500001);
+            Scalar("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @s, DATEADD(day, -1, GETDATE()))", "@j", j, "@s", sz);
+            long b = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Export jog', 0)");
+            Scalar("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, ID_Idozona, torolve) VALUES (@b, @o, @i, 0)", "@b", b, "@o", o, "@i", iz);
+            Scalar("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@b, @s, 0)", "@b", b, "@s", sz);
+
+            string dir = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string sablon = Path.Combine(dir, "ures_Sablon.xlsx"), ki = Path.Combine(dir, "export.xlsx");
+            using (var p = new OfficeOpenXml.ExcelPackage(new FileInfo(sablon)))
+            {
+                p.Workbook.Worksheets.Add(LandeLia.ExcelOszlopIndexek.idozonaoldalNev);
+                p.Workbook.Worksheets.Add(LandeLia.ExcelOszlopIndexek.adatoldalNev);
+                p.Save();
+            }
+            var f = new Admin.export.frmExport();
+            f.Show();
+            Wait(() => f.Visible);
+            Mezo<DevExpress.XtraEditors.TextEdit>(f, "teSablon").Text = sablon;
+            Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMentes").Text = ki;
+            Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbExport").PerformClick();
+            for (int i = 0; i < 60 && !File.Exists(ki); i++) Wait(() => File.Exists(ki));
+            Assert.True(File.Exists(ki), string.Join(" | ", Uzenetek));
+            using (var p = new OfficeOpenXml.ExcelPackage(new FileInfo(ki)))
+            {
+                var idozonak = p.Workbook.Worksheets[LandeLia.ExcelOszlopIndexek.idozonaoldalNev];
+                Assert.Contains("Munkaidő", Enumerable.Range(2, 20).Select(r => idozonak.Cells[r, LandeLia.ExcelOszlopIndexek.oszlopIdozonak].Text));
+                var adat = p.Workbook.Worksheets[LandeLia.ExcelOszlopIndexek.adatoldalNev];
+                int sor = Enumerable.Range(2, 50).First(r => adat.Cells[r, LandeLia.ExcelOszlopIndexek.nevoszlop].Text == "Exportált Emma");
+                Assert.Equal("7500001", adat.Cells[sor, LandeLia.ExcelOszlopIndexek.jeladooszlop].Text);
+                int oszlop = Enumerable.Range(LandeLia.ExcelOszlopIndexek.elsohardvereszkozoszlop, 50).First(c => adat.Cells[LandeLia.ExcelOszlopIndexek.elsoadatsor - 1, c].Text == "Export kapu");
+                Assert.Equal("Munkaidő", adat.Cells[sor, oszlop].Text);
+            }
+            f.Close();
+        }
     }
 }

@@ -114,6 +114,7 @@ namespace Admin.kartyanyomtatas
 			// grid
 			// 
 			resources.ApplyResources(this.grid, "grid");
+			this.grid.DataMember = "KNY_NyomtatandoSzemelyekLek";
 			this.grid.DataSource = this.dsKartyaNyomtatas1;
 			this.grid.ShowOnlyPredefinedDetails = true;
 			gridLevelNode.LevelTemplate = this.viewDetail;

@@ -1356,6 +1356,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("Nev", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -1369,6 +1370,7 @@ namespace WorktimeDAL
             internal VendegFogadoSzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
         }
 
         public partial class WebesBelepesekLekDataTable : TypedTable<WebesBelepesekLekRow>
@@ -1797,7 +1799,9 @@ WHERE sz.Vendeg = 1 AND ISNULL(sz.Torolve, 0) = 0";
         protected override string DataTableName { get { return "VendegFogadoSzemelyek"; } }
         private const string SelectSql = @"SELECT ID FROM VendegFogadoSzemelyek";
 
-        public virtual int FillByMunkaall(dsEvtaRia.VendegFogadoSzemelyekDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+        /// <summary>The persons who receive guests at the gate of the workstation.</summary>
+        public virtual int FillByMunkaall(dsEvtaRia.VendegFogadoSzemelyekDataTable dataTable, string MachineName) { return FillTable(dataTable, @"SELECT sz.ID, sz.Nev FROM PortakVendegFogadok pf JOIN Portak p ON p.ID = pf.ID_Porta JOIN Szemelyek sz ON sz.ID = pf.ID_Szemely
+WHERE p.MunkaallomasNev = @MachineName AND ISNULL(sz.Torolve, 0) = 0 ORDER BY sz.Nev", "MachineName", MachineName); }
     }
 
     public partial class WebesBelepesekLekTableAdapter : TableAdapterBase

@@ -290,7 +290,7 @@ namespace WorktimeDAL.dsExportTableAdapters
     public partial class alapadatokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "alapadatok"; } }
-        private const string SelectSql = @"SELECT ID, cegnev, divizio, excel_oszlop, ID_Osztaly, ID_Telephely, Munkakor, MunkatarsiSzam, Nev, Torzsszam FROM Alapadatok";
+        private const string SelectSql = @"SELECT sz.ID, c.Nev AS cegnev, sz.Divizio AS divizio, CAST(NULL AS bigint) AS excel_oszlop, sz.ID_Osztaly, sz.ID_Telephely, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, sz.Torzsszam FROM Szemelyek sz LEFT OUTER JOIN Cegek c ON c.ID = sz.ID_Ceg WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0 ORDER BY sz.Nev";
 
         public virtual int Fill(dsExport.alapadatokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -306,7 +306,7 @@ namespace WorktimeDAL.dsExportTableAdapters
     public partial class IdozonakTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Idozonak"; } }
-        private const string SelectSql = @"SELECT Nev FROM Idozonak";
+        private const string SelectSql = @"SELECT ID, Nev FROM Idozonak ORDER BY Nev";
 
         public virtual int Fill(dsExport.IdozonakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -314,7 +314,7 @@ namespace WorktimeDAL.dsExportTableAdapters
     public partial class jeladonaploTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "jeladonaplo"; } }
-        private const string SelectSql = @"SELECT kartyaszam FROM Jeladonaplo";
+        private const string SelectSql = @"SELECT CAST(j.Kartyaszam AS nvarchar(50)) AS kartyaszam FROM JeladoNaplo jn INNER JOIN Jeladok j ON j.ID = jn.ID_Jelado WHERE jn.ID_Szemely = @ID AND (jn.Visszavonva IS NULL OR jn.Visszavonva > GETDATE()) ORDER BY jn.Kiadva";
 
         public virtual int Fill(dsExport.jeladonaploDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
     }
@@ -322,7 +322,7 @@ namespace WorktimeDAL.dsExportTableAdapters
     public partial class jogosultsagTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "jogosultsag"; } }
-        private const string SelectSql = @"SELECT id_olvaso FROM Jogosultsag";
+        private const string SelectSql = @"SELECT je.ID_Olvaso AS id_olvaso, je.ID_Idozona FROM Joghozzarendel jh INNER JOIN JogElemek je ON je.ID_BelepJog = jh.id_belepjog WHERE jh.id_szemely = @ID AND ISNULL(jh.Torolve, 0) = 0 AND ISNULL(je.torolve, 0) = 0 AND je.ID_Olvaso IS NOT NULL";
 
         public virtual int Fill(dsExport.jogosultsagDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
     }
@@ -330,12 +330,14 @@ namespace WorktimeDAL.dsExportTableAdapters
     public partial class olvasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "olvasok"; } }
-        private const string SelectSql = @"SELECT ID, excel_oszlop, Nev FROM Olvasok";
+        private const string SelectSql = @"SELECT o.ID, CAST(NULL AS bigint) AS excel_oszlop, o.Nev FROM Olvasok o WHERE ISNULL(o.torolve, 0) = 0";
+        private const string NulladikSql = @" AND ISNULL(o.OlvasoSorSzam, 0) = 0";
+        private const string TipusokSql = @" AND o.ID_Hardvereszkoz IN (SELECT h.ID FROM Hardvereszkozok h WHERE N',' + @HardverTipusok + N',' LIKE N'%,' + CAST(h.id_hardvertipus AS nvarchar(20)) + N',%')";
 
-        public virtual int FillMindenNulladikOlvaso(dsExport.olvasokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillMindenNulladikOlvaso(dsExport.olvasokDataTable dataTable, string HardverTipusok) { return FillTable(dataTable, SelectSql, "HardverTipusok", HardverTipusok); }
-        public virtual int FillMindenOlvaso(dsExport.olvasokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillMindenOlvaso(dsExport.olvasokDataTable dataTable, string HardverTipusok) { return FillTable(dataTable, SelectSql, "HardverTipusok", HardverTipusok); }
+        public virtual int FillMindenNulladikOlvaso(dsExport.olvasokDataTable dataTable) { return FillTable(dataTable, SelectSql + NulladikSql + " ORDER BY o.Nev", new object[0]); }
+        public virtual int FillMindenNulladikOlvaso(dsExport.olvasokDataTable dataTable, string HardverTipusok) { return FillTable(dataTable, SelectSql + NulladikSql + TipusokSql + " ORDER BY o.Nev", "HardverTipusok", HardverTipusok); }
+        public virtual int FillMindenOlvaso(dsExport.olvasokDataTable dataTable) { return FillTable(dataTable, SelectSql + " ORDER BY o.Nev", new object[0]); }
+        public virtual int FillMindenOlvaso(dsExport.olvasokDataTable dataTable, string HardverTipusok) { return FillTable(dataTable, SelectSql + TipusokSql + " ORDER BY o.Nev", "HardverTipusok", HardverTipusok); }
     }
 
     public partial class OsztalyokLekTableAdapter : TableAdapterBase

@@ -654,19 +654,19 @@ namespace WorktimeDAL.dsKartyaNyomtatasTableAdapters
     public partial class KNY_NyomtatandoSzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KNY_NyomtatandoSzemelyekLek"; } }
-        private const string SelectSql = @"SELECT ID, divizio, ID_KartyaSablon, ID_Template, KartyaSablonokFileNev, UtoljaraNyomtatva, JogcsoportNev, KartyaSablonokNev, Munkakor, MunkatarsiSzam, Name, Nev, OsztalyokNev, Status, Torzsszam FROM NyomtatandoSzemelyek";
+        private const string SelectSql = @"SELECT sz.ID, sz.Divizio AS divizio, CAST(NULL AS bigint) AS ID_KartyaSablon, CAST(NULL AS bigint) AS ID_Template, CAST(NULL AS nvarchar(400)) AS KartyaSablonokFileNev, (SELECT CONVERT(nvarchar(30), MAX(kn.Datum), 120) FROM KartyaNyomtatasok kn WHERE kn.ID_Szemely = sz.ID) AS UtoljaraNyomtatva, CAST(NULL AS nvarchar(400)) AS JogcsoportNev, CAST(NULL AS nvarchar(400)) AS KartyaSablonokNev, sz.Munkakor, sz.MunkatarsiSzam, CAST(NULL AS nvarchar(400)) AS Name, sz.Nev, o.Nev AS OsztalyokNev, sz.Szemelytipus AS Status, sz.Torzsszam FROM Szemelyek sz LEFT OUTER JOIN Osztalyok o ON o.ID = sz.ID_Osztaly WHERE ISNULL(sz.Torolve, 0) = 0";
 
-        public virtual int Fill(dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
-        public virtual int FillByKulsosMegNemNyomtatott(dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekDataTable dataTable, DateTime DatumTol) { return FillTable(dataTable, SelectSql, "DatumTol", DatumTol); }
-        public virtual int FillByTrainee(dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int Fill(dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql + @" AND sz.ID = @id_szemely", "id_szemely", id_szemely); }
+        public virtual int FillByKulsosMegNemNyomtatott(dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekDataTable dataTable, DateTime DatumTol) { return FillTable(dataTable, SelectSql + @" AND sz.Szemelytipus = N'Külsős' AND sz.BelepDatum >= @DatumTol ORDER BY sz.Nev", "DatumTol", DatumTol); }
+        public virtual int FillByTrainee(dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" AND sz.Szemelytipus = N'Gyakornok' ORDER BY sz.Nev", new object[0]); }
     }
 
     public partial class KNY_SablonKeresTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KNY_SablonKeres"; } }
-        private const string SelectSql = @"SELECT ID, Divizio, Filenev, ID_Template, ID_Osztaly, ID_Telephely, Jogallas, JogcsoportNev, Megjegyzes, Munkakor, Name, Nev FROM SablonKeres";
+        private const string SelectSql = @"SELECT ks.ID, ks.Divizio, ks.Filenev, ks.ID_Template, ks.ID_Osztaly, ks.ID_Telephely, ks.Jogallas, jcs.Nev AS JogcsoportNev, ks.Megjegyzes, ks.Munkakor, t.Name, ks.Nev FROM KartyaSablonok ks INNER JOIN Szemelyek sz ON sz.ID = @ID LEFT OUTER JOIN Templates t ON t.ID = ks.ID_Template LEFT OUTER JOIN JogCsoportok jcs ON jcs.ID = ks.ID_jogcsoport WHERE (ks.ID_Osztaly IS NULL OR ks.ID_Osztaly = sz.ID_Osztaly) AND (ks.ID_Telephely IS NULL OR ks.ID_Telephely = sz.ID_Telephely) AND (ISNULL(ks.Divizio, N'') = N'' OR ks.Divizio = sz.Divizio) AND (ISNULL(ks.Munkakor, N'') = N'' OR ks.Munkakor = sz.Munkakor) AND (ks.ID_jogcsoport IS NULL OR EXISTS (SELECT 1 FROM JogcsoportTagsag jt WHERE jt.ID_JogCsoport = ks.ID_jogcsoport AND jt.ID_Szemely = sz.ID)) ORDER BY (CASE WHEN ks.ID_Osztaly IS NULL THEN 0 ELSE 1 END + CASE WHEN ks.ID_Telephely IS NULL THEN 0 ELSE 1 END + CASE WHEN ISNULL(ks.Divizio, N'') = N'' THEN 0 ELSE 1 END + CASE WHEN ISNULL(ks.Munkakor, N'') = N'' THEN 0 ELSE 1 END) DESC, ks.Prioritas";
 
-        public virtual int Fill(dsKartyaNyomtatas.KNY_SablonKeresDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsKartyaNyomtatas.KNY_SablonKeresDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
     }
 
     public partial class KNY_SzemelyekKivalasztTableAdapter : TableAdapterBase
@@ -696,7 +696,7 @@ namespace WorktimeDAL.dsKartyaNyomtatasTableAdapters
     public partial class KNY_ValtozasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KNY_Valtozasok"; } }
-        private const string SelectSql = @"SELECT id_szemely FROM Valtozasok";
+        private const string SelectSql = @"SELECT DISTINCT TargyID AS id_szemely FROM ValtozasNaplo WHERE Targy = N'Szemelyek' AND UpdateDate >= @DatumTol UNION SELECT ID FROM Szemelyek WHERE Modositva >= @DatumTol";
 
         public virtual int Fill(dsKartyaNyomtatas.KNY_ValtozasokDataTable dataTable, DateTime DatumTol) { return FillTable(dataTable, SelectSql, "DatumTol", DatumTol); }
     }

@@ -1146,9 +1146,10 @@ OR (@most IS NULL AND f.Kiadva >= @tol AND f.Kiadva <= @ig)", "most", most, "tol
     public partial class KUL_KulcsJogcsoportOsszerendelesekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsJogcsoportOsszerendelesekLek"; } }
-        private const string SelectSql = @"SELECT id, id_belepjog, id_jogcsoport, Nev FROM KulcsJogcsoportOsszerendelesek";
+        /// <summary>The right groups linked to a key's access right, with the group's name.</summary>
+        private const string SelectSql = @"SELECT o.id, o.id_belepjog, o.id_jogcsoport, ISNULL(jc.Nev, o.Nev) AS Nev FROM KulcsJogcsoportOsszerendelesek o LEFT JOIN JogCsoportok jc ON jc.ID = o.id_jogcsoport";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+        public virtual int Fill(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql + " WHERE o.id_belepjog = @belepjogID", "belepjogID", belepjogID); }
     }
 
     public partial class KUL_KulcsJogcsoportOsszerendelesekTableAdapter : TableAdapterBase
@@ -1160,7 +1161,7 @@ OR (@most IS NULL AND f.Kiadva >= @tol AND f.Kiadva <= @ig)", "most", most, "tol
         protected override string DataTableName { get { return "KUL_KulcsJogcsoportOsszerendelesek"; } }
         private const string SelectSql = @"SELECT id, id_belepjog, id_jogcsoport FROM KulcsJogcsoportOsszerendelesek";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+        public virtual int Fill(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql + " WHERE id_belepjog = @belepjogID", "belepjogID", belepjogID); }
         public virtual int Update(dsKulcs.KUL_KulcsJogcsoportOsszerendelesekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1206,7 +1207,7 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
         protected override string DataTableName { get { return "KUL_KulcsSzemelyOsszerendelesekLek"; } }
         private const string SelectSql = @"SELECT id, id_belepjog, id_szemely, Nev, Osztaly, SzemelyTipus, Telephely, Torzsszam FROM KulcsSzemelyOsszerendelesek";
 
-        public virtual int FillAllByID(dsKulcs.KUL_KulcsSzemelyOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+        public virtual int FillAllByID(dsKulcs.KUL_KulcsSzemelyOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql + " WHERE id_belepjog = @belepjogID", "belepjogID", belepjogID); }
     }
 
     public partial class KUL_KulcsSzemelyOsszerendelesekTableAdapter : TableAdapterBase
@@ -1218,7 +1219,7 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
         protected override string DataTableName { get { return "KUL_KulcsSzemelyOsszerendelesek"; } }
         private const string SelectSql = @"SELECT id, id_belepjog, id_szemely, osztaly, szemelytipus, telephely, torzsszam, szemelynev, id_kulcs FROM KulcsSzemelyOsszerendelesek";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsSzemelyOsszerendelesekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql, "belepjogID", belepjogID); }
+        public virtual int Fill(dsKulcs.KUL_KulcsSzemelyOsszerendelesekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql + " WHERE id_belepjog = @belepjogID", "belepjogID", belepjogID); }
         public virtual int Update(dsKulcs.KUL_KulcsSzemelyOsszerendelesekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1228,11 +1229,13 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
     public partial class KUL_SzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_SzemelyekLek"; } }
-        private const string SelectSql = @"SELECT ID, Osztaly, SzemelyTipus, Telephely, Torzsszam, Nev FROM Szemelyek";
+        /// <summary>Persons with the names of their department and site and their kind as text.</summary>
+        private const string SelectSql = @"SELECT sz.ID, o.Nev AS Osztaly, CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus,
+ t.Nev AS Telephely, sz.Torzsszam, sz.Nev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
 
         public virtual int Fill(dsKulcs.KUL_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillAllByID(dsKulcs.KUL_SzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
-        public virtual int FillById(dsKulcs.KUL_SzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql, "id_szemely", id_szemely); }
+        public virtual int FillAllByID(dsKulcs.KUL_SzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql + " WHERE sz.ID = @id_szemely", "id_szemely", id_szemely); }
+        public virtual int FillById(dsKulcs.KUL_SzemelyekLekDataTable dataTable, long id_szemely) { return FillTable(dataTable, SelectSql + " WHERE sz.ID = @id_szemely", "id_szemely", id_szemely); }
     }
 
     public partial class KUL_SzemelyJogosKulcsokTableAdapter : TableAdapterBase
@@ -1241,7 +1244,7 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
         /// <summary>The keys (not deleted) the person may take: free for everybody, assigned to the person, or through one of the person's right groups.</summary>
         private const string SelectSql = @"SELECT k.ID, k.Nev FROM Kulcsok k
 WHERE ISNULL(k.Torolve, 0) = 0 AND (k.MindenkiFelveheti = 1
- OR EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek ks WHERE ks.id_kulcs = k.ID AND ks.id_szemely = @ID)
+ OR EXISTS (SELECT 1 FROM KulcsSzemelyOsszerendelesek ks JOIN JogElemek je ON je.ID_BelepJog = ks.id_belepjog WHERE je.ID_Kulcs = k.ID AND ks.id_szemely = @ID)
  OR EXISTS (SELECT 1 FROM KulcsJogcsoportOsszerendelesek kj JOIN JogElemek je ON je.ID_BelepJog = kj.id_belepjog JOIN JogcsoportTagsag t ON t.ID_JogCsoport = kj.id_jogcsoport
             WHERE je.ID_Kulcs = k.ID AND t.ID_Szemely = @ID))
 ORDER BY k.Nev";

@@ -261,7 +261,7 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("JogNev", typeof(string));
-                Col("torolve", typeof(bool));
+                { DataColumn c = Col("torolve", typeof(bool)); c.DefaultValue = false; }
                 Key("ID");
             }
 
@@ -886,6 +886,18 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("ID", typeof(long));
+                Col("ID_Felhasznalo", typeof(long));
+                Col("ErkezesDatum", typeof(DateTime));
+                Col("ErkeztetesMegjegyzes", typeof(string));
+                Col("Rendszam", typeof(string));
+                Col("Allapot", typeof(short));
+                Col("ID_Hely", typeof(long));
+                Col("BejegyzesDatum", typeof(DateTime));
+                Col("FelhasznaloNeve", typeof(string));
+                Col("HelyNeve", typeof(string));
+                Col("AllapotSzovegesen", typeof(string));
+                Col("AllapotMegjegyzes", typeof(string));
+                Col("NyelvSzovegesen", typeof(string));
             }
 
             public DataColumn IDColumn { get { return Columns["ID"]; } }
@@ -899,6 +911,42 @@ namespace WorktimeDAL
             internal KamionhivasLekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public long ID_Felhasznalo { get { return Get<long>("ID_Felhasznalo"); } set { Set("ID_Felhasznalo", value); } }
+            public bool IsID_FelhasznaloNull() { return IsNull("ID_Felhasznalo"); }
+            public void SetID_FelhasznaloNull() { Set("ID_Felhasznalo", null); }
+            public DateTime ErkezesDatum { get { return Get<DateTime>("ErkezesDatum"); } set { Set("ErkezesDatum", value); } }
+            public bool IsErkezesDatumNull() { return IsNull("ErkezesDatum"); }
+            public void SetErkezesDatumNull() { Set("ErkezesDatum", null); }
+            public string ErkeztetesMegjegyzes { get { return Get<string>("ErkeztetesMegjegyzes"); } set { Set("ErkeztetesMegjegyzes", value); } }
+            public bool IsErkeztetesMegjegyzesNull() { return IsNull("ErkeztetesMegjegyzes"); }
+            public void SetErkeztetesMegjegyzesNull() { Set("ErkeztetesMegjegyzes", null); }
+            public string Rendszam { get { return Get<string>("Rendszam"); } set { Set("Rendszam", value); } }
+            public bool IsRendszamNull() { return IsNull("Rendszam"); }
+            public void SetRendszamNull() { Set("Rendszam", null); }
+            public short Allapot { get { return Get<short>("Allapot"); } set { Set("Allapot", value); } }
+            public bool IsAllapotNull() { return IsNull("Allapot"); }
+            public void SetAllapotNull() { Set("Allapot", null); }
+            public long ID_Hely { get { return Get<long>("ID_Hely"); } set { Set("ID_Hely", value); } }
+            public bool IsID_HelyNull() { return IsNull("ID_Hely"); }
+            public void SetID_HelyNull() { Set("ID_Hely", null); }
+            public DateTime BejegyzesDatum { get { return Get<DateTime>("BejegyzesDatum"); } set { Set("BejegyzesDatum", value); } }
+            public bool IsBejegyzesDatumNull() { return IsNull("BejegyzesDatum"); }
+            public void SetBejegyzesDatumNull() { Set("BejegyzesDatum", null); }
+            public string FelhasznaloNeve { get { return Get<string>("FelhasznaloNeve"); } set { Set("FelhasznaloNeve", value); } }
+            public bool IsFelhasznaloNeveNull() { return IsNull("FelhasznaloNeve"); }
+            public void SetFelhasznaloNeveNull() { Set("FelhasznaloNeve", null); }
+            public string HelyNeve { get { return Get<string>("HelyNeve"); } set { Set("HelyNeve", value); } }
+            public bool IsHelyNeveNull() { return IsNull("HelyNeve"); }
+            public void SetHelyNeveNull() { Set("HelyNeve", null); }
+            public string AllapotSzovegesen { get { return Get<string>("AllapotSzovegesen"); } set { Set("AllapotSzovegesen", value); } }
+            public bool IsAllapotSzovegesenNull() { return IsNull("AllapotSzovegesen"); }
+            public void SetAllapotSzovegesenNull() { Set("AllapotSzovegesen", null); }
+            public string AllapotMegjegyzes { get { return Get<string>("AllapotMegjegyzes"); } set { Set("AllapotMegjegyzes", value); } }
+            public bool IsAllapotMegjegyzesNull() { return IsNull("AllapotMegjegyzes"); }
+            public void SetAllapotMegjegyzesNull() { Set("AllapotMegjegyzes", null); }
+            public string NyelvSzovegesen { get { return Get<string>("NyelvSzovegesen"); } set { Set("NyelvSzovegesen", value); } }
+            public bool IsNyelvSzovegesenNull() { return IsNull("NyelvSzovegesen"); }
+            public void SetNyelvSzovegesenNull() { Set("NyelvSzovegesen", null); }
         }
 
         public partial class MozgaskodokDataTable : TypedTable<MozgaskodokRow>
@@ -2013,10 +2061,17 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class BelepJogokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "BelepJogokLek"; } }
-        private const string SelectSql = @"SELECT ID, JogNev, IdozonaNev, KulcsNev, OlvasoNev, jovahagyaskell, torolve FROM BelepJogok";
+        /// <summary>The rights with the (first) reader, time zone and key of their elements.</summary>
+        private const string SelectSql = @"SELECT b.ID, b.JogNev,
+ (SELECT MIN(i.Nev) FROM JogElemek je JOIN Idozonak i ON i.ID = je.ID_Idozona WHERE je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0) AS IdozonaNev,
+ (SELECT MIN(k.Nev) FROM JogElemek je JOIN Kulcsok k ON k.ID = je.ID_Kulcs WHERE je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0) AS KulcsNev,
+ (SELECT MIN(o.Nev) FROM JogElemek je JOIN Olvasok o ON o.ID = je.ID_Olvaso WHERE je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0) AS OlvasoNev,
+ CAST(CASE WHEN EXISTS (SELECT 1 FROM JogElemek je WHERE je.ID_BelepJog = b.ID AND je.jovahagyaskell = 1) THEN 1 ELSE 0 END AS bit) AS jovahagyaskell,
+ CAST(ISNULL(b.torolve, 0) AS bit) AS torolve
+FROM BelepJogok b";
 
         public virtual int Fill(dsProxerNet.BelepJogokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsProxerNet.BelepJogokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID(dsProxerNet.BelepJogokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE b.ID = @ID", "ID", ID); }
     }
 
     public partial class CegCsoportokLekTableAdapter : TableAdapterBase
@@ -2143,7 +2198,11 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
         protected override string DataTableName { get { return "JeladokLek"; } }
         private const string SelectSql = @"SELECT ID, Kartyaszam FROM Jeladok";
 
-        public virtual int FillKiadhatoBySzemelyID(dsProxerNet.JeladokLekDataTable dataTable, long p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        /// <summary>The transponders (not key tags) free now, and those held by the person p1 (-1: none).</summary>
+        public virtual int FillKiadhatoBySzemelyID(dsProxerNet.JeladokLekDataTable dataTable, long p1) { return FillTable(dataTable, SelectSql + @" j WHERE j.Kartyaszam IS NOT NULL
+ AND NOT EXISTS (SELECT 1 FROM Kulcsok k WHERE k.ID_Jelado = j.ID AND ISNULL(k.Torolve, 0) = 0)
+ AND NOT EXISTS (SELECT 1 FROM JeladoNaplo n WHERE n.ID_Jelado = j.ID AND n.ID_Szemely <> @p1 AND n.Kiadva <= GETDATE() AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE()))
+ORDER BY j.Kartyaszam", "p1", p1); }
     }
 
     public partial class JeladoNaploLekTableAdapter : TableAdapterBase
@@ -2163,7 +2222,8 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
         protected override string DataTableName { get { return "JeladoNaplo"; } }
         private const string SelectSql = @"SELECT ID, ID_Jelado, ID_Szemely, Kiadva, Modositva, Visszavonva FROM JeladoNaplo";
 
-        public virtual int FillErvenyesBySzemely(dsProxerNet.JeladoNaploDataTable dataTable, long szemID) { return FillTable(dataTable, SelectSql, "szemID", szemID); }
+        /// <summary>The person's card issues valid now.</summary>
+        public virtual int FillErvenyesBySzemely(dsProxerNet.JeladoNaploDataTable dataTable, long szemID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @szemID AND Kiadva <= GETDATE() AND (Visszavonva IS NULL OR Visszavonva > GETDATE())", "szemID", szemID); }
         public virtual int Update(dsProxerNet.JeladoNaploDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -2189,9 +2249,9 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
     public partial class KamionhivasLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KamionhivasLek"; } }
-        private const string SelectSql = @"SELECT ID FROM Kamionhivas";
+        private const string SelectSql = @"SELECT k.ID, e.ID_Felhasznalo, k.ErkezesDatum, k.Megjegyzes AS ErkeztetesMegjegyzes, k.Rendszam, CAST(e.Allapot AS smallint) AS Allapot, e.ID_Hely, e.BejegyzesDatum, f.Nev AS FelhasznaloNeve, h.Nev AS HelyNeve, CASE e.Allapot WHEN 0 THEN N'Várakozik' WHEN 1 THEN N'Hívva' WHEN 2 THEN N'Átirányítva' WHEN 3 THEN N'Kiszolgálás alatt' WHEN 4 THEN N'Kiszolgálva' WHEN 5 THEN N'Kiléptetve' END AS AllapotSzovegesen, e.Megjegyzes AS AllapotMegjegyzes, ny.Nev AS NyelvSzovegesen FROM Kamionhivas k INNER JOIN KamionhivasEsemenyek e ON e.ID = (SELECT MAX(x.ID) FROM KamionhivasEsemenyek x WHERE x.ID_Kamionhivas = k.ID) LEFT OUTER JOIN Felhasznalok f ON f.ID = e.ID_Felhasznalo LEFT OUTER JOIN Helyek h ON h.ID = e.ID_Hely LEFT OUTER JOIN Nyelvek ny ON ny.ID = k.ID_Nyelv WHERE e.Allapot <> 9";
 
-        public virtual int FillByDate(dsProxerNet.KamionhivasLekDataTable dataTable, DateTime DatumTol, DateTime DatumIg) { return FillTable(dataTable, SelectSql, "DatumTol", DatumTol, "DatumIg", DatumIg); }
+        public virtual int FillByDate(dsProxerNet.KamionhivasLekDataTable dataTable, DateTime DatumTol, DateTime DatumIg) { return FillTable(dataTable, SelectSql + @" AND k.ErkezesDatum BETWEEN @DatumTol AND @DatumIg ORDER BY k.ErkezesDatum", "DatumTol", DatumTol, "DatumIg", DatumIg); }
     }
 
     public partial class MozgaskodokTableAdapter : TableAdapterBase
@@ -2433,7 +2493,9 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
         private const string SelectSql = @"SELECT ID, Nev FROM VendegFogadoSzemelyek";
 
         public virtual int Fill(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByMunkaall(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+        /// <summary>The persons who receive guests at the gate of the workstation.</summary>
+        public virtual int FillByMunkaall(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable, string MachineName) { return FillTable(dataTable, @"SELECT sz.ID, sz.Nev FROM PortakVendegFogadok pf JOIN Portak p ON p.ID = pf.ID_Porta JOIN Szemelyek sz ON sz.ID = pf.ID_Szemely
+WHERE p.MunkaallomasNev = @MachineName AND ISNULL(sz.Torolve, 0) = 0 ORDER BY sz.Nev", "MachineName", MachineName); }
     }
 
     public partial class VendegLatogatasNaploLekTableAdapter : TableAdapterBase
@@ -2453,7 +2515,8 @@ namespace WorktimeDAL.dsProxerNetTableAdapters
         protected override string DataTableName { get { return "VendegLatogatasokNaplo"; } }
         private const string SelectSql = @"SELECT ID, Beleptetve, id_porta, ID_Szemely, id_telephely, ID_FogadoSzemely, ID_MozgasEsemeny_Leigazolo, JarmuRendszam, LatogatasOk, LeKellIgazolni, Cel, Kiserok FROM VendegLatogatasokNaplo";
 
-        public virtual int Fill(dsProxerNet.VendegLatogatasokNaploDataTable dataTable, long szemID) { return FillTable(dataTable, SelectSql, "szemID", szemID); }
+        /// <summary>The person's latest visit.</summary>
+        public virtual int Fill(dsProxerNet.VendegLatogatasokNaploDataTable dataTable, long szemID) { return FillTable(dataTable, SelectSql + @" WHERE ID = (SELECT MAX(ID) FROM VendegLatogatasokNaplo WHERE ID_Szemely = @szemID)", "szemID", szemID); }
         public virtual int Update(dsProxerNet.VendegLatogatasokNaploDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -115,6 +115,13 @@ namespace WorktimeDAL
                 Col("rendszam", typeof(string));
                 Col("sorszamid", typeof(long));
                 Col("Status", typeof(string));
+                Col("TervezettErkezes", typeof(DateTime));
+                Col("Belepes", typeof(DateTime));
+                Col("Kilepes", typeof(DateTime));
+                Col("Megjegyzes", typeof(string));
+                Col("felirat", typeof(string));
+                Col("munkaallomasoknev", typeof(string));
+                Col("helyeknev", typeof(string));
                 Key("ID");
             }
 
@@ -144,6 +151,27 @@ namespace WorktimeDAL
             public bool IsrendszamNull() { return IsNull("rendszam"); }
             public long sorszamid { get { return Get<long>("sorszamid"); } set { Set("sorszamid", value); } }
             public string Status { get { return Get<string>("Status"); } set { Set("Status", value); } }
+            public DateTime TervezettErkezes { get { return Get<DateTime>("TervezettErkezes"); } set { Set("TervezettErkezes", value); } }
+            public bool IsTervezettErkezesNull() { return IsNull("TervezettErkezes"); }
+            public void SetTervezettErkezesNull() { Set("TervezettErkezes", null); }
+            public DateTime Belepes { get { return Get<DateTime>("Belepes"); } set { Set("Belepes", value); } }
+            public bool IsBelepesNull() { return IsNull("Belepes"); }
+            public void SetBelepesNull() { Set("Belepes", null); }
+            public DateTime Kilepes { get { return Get<DateTime>("Kilepes"); } set { Set("Kilepes", value); } }
+            public bool IsKilepesNull() { return IsNull("Kilepes"); }
+            public void SetKilepesNull() { Set("Kilepes", null); }
+            public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
+            public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
+            public void SetMegjegyzesNull() { Set("Megjegyzes", null); }
+            public string felirat { get { return Get<string>("felirat"); } set { Set("felirat", value); } }
+            public bool IsfeliratNull() { return IsNull("felirat"); }
+            public void SetfeliratNull() { Set("felirat", null); }
+            public string munkaallomasoknev { get { return Get<string>("munkaallomasoknev"); } set { Set("munkaallomasoknev", value); } }
+            public bool IsmunkaallomasoknevNull() { return IsNull("munkaallomasoknev"); }
+            public void SetmunkaallomasoknevNull() { Set("munkaallomasoknev", null); }
+            public string helyeknev { get { return Get<string>("helyeknev"); } set { Set("helyeknev", value); } }
+            public bool IshelyeknevNull() { return IsNull("helyeknev"); }
+            public void SethelyeknevNull() { Set("helyeknev", null); }
         }
 
         public partial class HelyekDataTable : TypedTable<HelyekRow>
@@ -410,10 +438,10 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
     public partial class ElojegyzesekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ElojegyzesekLek"; } }
-        private const string SelectSql = @"SELECT ID, ErkezesIg, ErkezesTol, ID_Jarmu, munkaallomasokid, rendszam, sorszamid, Status FROM Elojegyzesek";
+        private const string SelectSql = @"SELECT e.ID, e.ErkezesIg, e.ErkezesTol, e.ID_Jarmu, e.munkaallomasokid, ISNULL(j.rendszam, e.rendszam) AS rendszam, e.sorszamid, ISNULL(e.Status, N'Érkező') AS Status, e.TervezettErkezes, e.Belepes, e.Kilepes, e.Megjegyzes, CAST(s.Sorszam AS nvarchar(20)) AS felirat, m.nev AS munkaallomasoknev, h.Nev AS helyeknev FROM Elojegyzesek e LEFT OUTER JOIN Jarmu j ON j.id = e.ID_Jarmu LEFT OUTER JOIN Sorszamok s ON s.ID = e.sorszamid LEFT OUTER JOIN Munkaallomasok m ON m.id = e.munkaallomasokid LEFT OUTER JOIN Helyek h ON h.ID = m.id_hely WHERE ISNULL(e.Torolve, 0) = 0";
 
-        public virtual int FillByNemKilepve(dsUgyfelhivas.ElojegyzesekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByTolIg(dsUgyfelhivas.ElojegyzesekLekDataTable dataTable, DateTime tol, DateTime ig) { return FillTable(dataTable, SelectSql, "tol", tol, "ig", ig); }
+        public virtual int FillByNemKilepve(dsUgyfelhivas.ElojegyzesekLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" AND e.Kilepes IS NULL ORDER BY e.TervezettErkezes", new object[0]); }
+        public virtual int FillByTolIg(dsUgyfelhivas.ElojegyzesekLekDataTable dataTable, DateTime tol, DateTime ig) { return FillTable(dataTable, SelectSql + @" AND e.TervezettErkezes BETWEEN @tol AND @ig ORDER BY e.TervezettErkezes", "tol", tol, "ig", ig); }
     }
 
     public partial class ElojegyzesekTableAdapter : TableAdapterBase
@@ -460,7 +488,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
         private const string SelectSql = @"SELECT id, dolgozo, letiltva, rendszam FROM Jarmu";
 
         public virtual int Fill(dsUgyfelhivas.JarmuDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsUgyfelhivas.JarmuDataTable dataTable, long ID_Jarmu) { return FillTable(dataTable, SelectSql, "ID_Jarmu", ID_Jarmu); }
+        public virtual int FillByID(dsUgyfelhivas.JarmuDataTable dataTable, long ID_Jarmu) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID_Jarmu", "ID_Jarmu", ID_Jarmu); }
         public virtual int Update(dsUgyfelhivas.JarmuDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsUgyfelhivas dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -527,7 +555,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
 
         public virtual int Fill(dsUgyfelhivas.MunkaallomasokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByID(dsUgyfelhivas.MunkaallomasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
-        public virtual int FillBynetbios_nev(dsUgyfelhivas.MunkaallomasokDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+        public virtual int FillBynetbios_nev(dsUgyfelhivas.MunkaallomasokDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql + @" WHERE netbios_nev = @MachineName", "MachineName", MachineName); }
         public virtual int Update(dsUgyfelhivas.MunkaallomasokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsUgyfelhivas dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -576,7 +604,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
         protected override string DataTableName { get { return "Ugyfelhivas"; } }
         private const string SelectSql = @"SELECT id_munkaallomas, id_sorszam, feldolgozva FROM Ugyfelhivas";
 
-        public virtual int FillByMunkaallomashozHivottak_id_munkaall(dsUgyfelhivas.UgyfelhivasDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
+        public virtual int FillByMunkaallomashozHivottak_id_munkaall(dsUgyfelhivas.UgyfelhivasDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql + @" WHERE id_munkaallomas = @p1", "p1", p1); }
     }
 
 }
