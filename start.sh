@@ -3,7 +3,7 @@
 #   builds when out/Admin.exe is missing or older than the sources,
 #   starts the SQL Server stand-in (stubs/SqlServer) with its data under $DATA_DIR (a new database from db/ on first start),
 #   starts the hardware-server stand-in (out/HwServer.exe) and a local SMTP server (Debian's python3-aiosmtpd, 127.0.0.1:2525,
-#   the mail it gets goes to $DATA_DIR/smtp.log),
+#   the mail it gets goes to $DATA_DIR/smtp.log) and the exchange-rate service stand-in (out/ExchangeRates.exe, 127.0.0.1:18733),
 #   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
 #   and runs out/Admin.exe under Mono (under xvfb-run when there is no DISPLAY).
 # Log in as the first administrator: user admin, password admin.
@@ -27,6 +27,8 @@ pids+=("$("$root/stubs/SqlServer/start.sh" "$sql_port" "$data_dir/ProxerNet.sqli
 mono "$out/HwServer.exe" "${HWS_PORT:-1001}" "${PORTAS_PORT:-1236}" >"$data_dir/hwserver.log" 2>&1 &
 pids+=($!)
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 >"$data_dir/smtp.log" 2>&1 &
+pids+=($!)
+mono "$out/ExchangeRates.exe" >"$data_dir/exchangerates.log" 2>&1 &
 pids+=($!)
 # Admin starts ./ProxerNetDBTool.exe itself; Mono runs an .exe only when it is marked executable.
 chmod +x "$out"/*.exe

@@ -5,30 +5,30 @@
 INSERT INTO KijelzoTipusKodok (nev) VALUES (N'Számkijelző'), (N'Mátrixkijelző')
 GO
 
--- The device network as a tree (halozat screen): communication channels (K…), their controllers (H…), the
--- controllers' readers (O…) and sensors (S…); id_szulo is the parent node, egyeb the address shown beside the name.
+-- The device network as a tree (halozat screen): communication channels (k_…), their controllers (h_…), the
+-- controllers' readers (o_…) and sensors (s_…); id_szulo is the parent node, egyeb the address shown beside the name.
 -- Map placement comes from the controller or the reader. Deleted items are left out.
 DROP TABLE Halozat
 GO
 CREATE VIEW Halozat AS
-SELECT N'K' + CAST(k.ID AS nvarchar(20)) AS id, ISNULL(k.IPCim, N'') + N':' + ISNULL(CAST(k.Port AS nvarchar(10)), N'') AS egyeb,
+SELECT N'k_' + CAST(k.ID AS nvarchar(20)) AS id, ISNULL(k.IPCim, N'') + N':' + ISNULL(CAST(k.Port AS nvarchar(10)), N'') AS egyeb,
        CAST(NULL AS bigint) AS id_hardvereszkoz, k.ID AS id_kommcsatorna, CAST(NULL AS bigint) AS id_olvaso, CAST(NULL AS bigint) AS id_szenzor,
        CAST(NULL AS nvarchar(20)) AS id_szulo, CAST(NULL AS bigint) AS ID_Terkep, k.Nev AS nev, CAST(NULL AS int) AS X_Terkep, CAST(NULL AS int) AS Y_Terkep
 FROM KommCsatornak k WHERE ISNULL(k.torolve, 0) = 0
 UNION ALL
-SELECT N'H' + CAST(h.ID AS nvarchar(20)), N'PCS ' + ISNULL(CAST(h.PCSCim AS nvarchar(20)), N''),
+SELECT N'h_' + CAST(h.ID AS nvarchar(20)), N'PCS ' + ISNULL(CAST(h.PCSCim AS nvarchar(20)), N''),
        h.ID, h.ID_KommCsatorna, NULL, NULL,
-       N'K' + CAST(h.ID_KommCsatorna AS nvarchar(20)), h.ID_Terkep, h.Nev, CAST(h.X_Terkep AS int), CAST(h.Y_Terkep AS int)
+       N'k_' + CAST(h.ID_KommCsatorna AS nvarchar(20)), h.ID_Terkep, h.Nev, CAST(h.X_Terkep AS int), CAST(h.Y_Terkep AS int)
 FROM Hardvereszkozok h WHERE ISNULL(h.torolve, 0) = 0
 UNION ALL
-SELECT N'O' + CAST(o.ID AS nvarchar(20)), ISNULL(CAST(o.OlvasoSorSzam AS nvarchar(10)), N''),
+SELECT N'o_' + CAST(o.ID AS nvarchar(20)), ISNULL(CAST(o.OlvasoSorSzam AS nvarchar(10)), N''),
        o.ID_Hardvereszkoz, h.ID_KommCsatorna, o.ID, NULL,
-       N'H' + CAST(o.ID_Hardvereszkoz AS nvarchar(20)), o.ID_Terkep, o.Nev, CAST(o.X_Terkep AS int), CAST(o.Y_Terkep AS int)
+       N'h_' + CAST(o.ID_Hardvereszkoz AS nvarchar(20)), o.ID_Terkep, o.Nev, CAST(o.X_Terkep AS int), CAST(o.Y_Terkep AS int)
 FROM Olvasok o JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz WHERE ISNULL(o.torolve, 0) = 0 AND ISNULL(h.torolve, 0) = 0
 UNION ALL
-SELECT N'S' + CAST(s.ID AS nvarchar(20)), ISNULL(CAST(s.szenzorsorszam AS nvarchar(10)), N''),
+SELECT N's_' + CAST(s.ID AS nvarchar(20)), ISNULL(CAST(s.szenzorsorszam AS nvarchar(10)), N''),
        s.ID_Hardvereszkoz, h.ID_KommCsatorna, NULL, s.ID,
-       N'H' + CAST(s.ID_Hardvereszkoz AS nvarchar(20)), NULL, s.Megnevezes, NULL, NULL
+       N'h_' + CAST(s.ID_Hardvereszkoz AS nvarchar(20)), NULL, s.Megnevezes, NULL, NULL
 FROM Szenzorok s JOIN Hardvereszkozok h ON h.ID = s.ID_Hardvereszkoz WHERE ISNULL(s.torolve, 0) = 0 AND ISNULL(h.torolve, 0) = 0
 GO
 
@@ -43,4 +43,11 @@ FROM Hardvereszkozok h
 LEFT JOIN KommCsatornak k ON k.ID = h.ID_KommCsatorna
 LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely
 LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
+GO
+
+-- The photos of movement events: the camera picture's file name under MozgasFelvetelekUtvonal or the picture
+-- itself (movement events list, visual gatekeeper).
+ALTER TABLE Fenykepek ADD fenykep nvarchar(400) NULL
+GO
+ALTER TABLE Fenykepek ADD TaroltKep varbinary(max) NULL
 GO

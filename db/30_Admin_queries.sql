@@ -316,3 +316,109 @@ CREATE TABLE [dbo].[PortasSzolgalatAtadasok] (
     [Megjegyzes] nvarchar(max) NULL
 )
 GO
+
+-- B77 universal person import (also 013's person import): inserts the person, or updates the one found by the
+-- identification basis (@AzonositasAlapja 'Torzsszam' or 'Munkatarsiszam'; NULL = always a new person), with
+-- the fields that are not NULL. Sites, departments and companies named in the file are created when missing;
+-- work schedules and users are looked up by name. The card numbers (comma-separated) are registered and issued
+-- to the person. The result text is the row's outcome.
+CREATE PROCEDURE dbo.SzemelyFrissit
+    @AzonositasAlapja nvarchar(50), @Torzsszam nvarchar(400), @Munkatarsiszam nvarchar(400), @Nev nvarchar(400),
+    @SzemelyTipus nvarchar(400), @TelephelyNev nvarchar(400), @OsztalyNev nvarchar(400), @Divizio nvarchar(200),
+    @Kartyaszamok nvarchar(400), @Munkakor nvarchar(400), @MunkarendNev nvarchar(400), @Tel1 nvarchar(400),
+    @Tel2 nvarchar(400), @Tel3 nvarchar(400), @BelepDatum datetime, @KilepDatum datetime, @SzuletesiDatum datetime,
+    @Statusz nvarchar(400), @Beosztas nvarchar(200), @CegNev nvarchar(400), @Megjegyzes nvarchar(max),
+    @Email nvarchar(400), @FelhasznaloNev nvarchar(30), @Iranyitoszam int, @Helyseg nvarchar(400), @Cim nvarchar(400),
+    @RegSzam nvarchar(400), @NyilvantSzam nvarchar(400), @JarmuRendszam nvarchar(20), @Adoszam nvarchar(50),
+    @TAJSzam nvarchar(400), @Jogallas nvarchar(400), @HatPozMtnr nvarchar(400), @HatPozNev nvarchar(400),
+    @HetPozMtnr nvarchar(400), @HetPozNev nvarchar(400), @DivVezMtnr nvarchar(400), @DivVezNev nvarchar(400),
+    @CegCsoportNev nvarchar(400), @PinKod int, @PinKodTipus int, @Jogszint int
+AS
+BEGIN
+    DECLARE @id bigint, @telephely bigint, @osztaly bigint, @ceg bigint, @munkarend bigint, @felhasznalo bigint, @eredmeny nvarchar(100)
+    IF @AzonositasAlapja = N'Torzsszam' AND @Torzsszam IS NOT NULL
+        SELECT @id = ID FROM Szemelyek WHERE Torzsszam = @Torzsszam AND ISNULL(Torolve, 0) = 0
+    ELSE IF @AzonositasAlapja = N'Munkatarsiszam' AND @Munkatarsiszam IS NOT NULL
+        SELECT @id = ID FROM Szemelyek WHERE MunkatarsiSzam = @Munkatarsiszam AND ISNULL(Torolve, 0) = 0
+
+    IF @TelephelyNev IS NOT NULL
+    BEGIN
+        SELECT @telephely = ID FROM Telephelyek WHERE Nev = @TelephelyNev
+        IF @telephely IS NULL
+        BEGIN
+            INSERT INTO Telephelyek (Nev) VALUES (@TelephelyNev)
+            SET @telephely = SCOPE_IDENTITY()
+        END
+    END
+    IF @OsztalyNev IS NOT NULL
+    BEGIN
+        SELECT @osztaly = ID FROM Osztalyok WHERE Nev = @OsztalyNev AND ISNULL(Torolve, 0) = 0
+        IF @osztaly IS NULL
+        BEGIN
+            INSERT INTO Osztalyok (Nev, Torolve) VALUES (@OsztalyNev, 0)
+            SET @osztaly = SCOPE_IDENTITY()
+        END
+    END
+    IF @CegNev IS NOT NULL
+    BEGIN
+        SELECT @ceg = ID FROM Cegek WHERE Nev = @CegNev
+        IF @ceg IS NULL
+        BEGIN
+            INSERT INTO Cegek (Nev) VALUES (@CegNev)
+            SET @ceg = SCOPE_IDENTITY()
+        END
+    END
+    IF @MunkarendNev IS NOT NULL SELECT @munkarend = ID FROM Munkarendek WHERE Nev = @MunkarendNev
+    IF @FelhasznaloNev IS NOT NULL SELECT @felhasznalo = ID FROM Felhasznalok WHERE Nev = @FelhasznaloNev AND ISNULL(Torolve, 0) = 0
+
+    IF @id IS NULL
+    BEGIN
+        INSERT INTO Szemelyek (Torzsszam, MunkatarsiSzam, Nev, Torolve, Vendeg, Modositva) VALUES (@Torzsszam, @Munkatarsiszam, @Nev, 0, 0, GETDATE())
+        SET @id = SCOPE_IDENTITY()
+        SET @eredmeny = N'Új személy'
+    END
+    ELSE
+        SET @eredmeny = N'Módosítva'
+
+    UPDATE Szemelyek SET
+        Torzsszam = ISNULL(@Torzsszam, Torzsszam), MunkatarsiSzam = ISNULL(@Munkatarsiszam, MunkatarsiSzam), Nev = ISNULL(@Nev, Nev),
+        Szemelytipus = ISNULL(@SzemelyTipus, Szemelytipus), ID_Telephely = ISNULL(@telephely, ID_Telephely), ID_Osztaly = ISNULL(@osztaly, ID_Osztaly),
+        Divizio = ISNULL(@Divizio, Divizio), Munkakor = ISNULL(@Munkakor, Munkakor), ID_Munkarend = ISNULL(@munkarend, ID_Munkarend),
+        Tel1 = ISNULL(@Tel1, Tel1), Tel2 = ISNULL(@Tel2, Tel2), BelepDatum = ISNULL(@BelepDatum, BelepDatum), KilepDatum = ISNULL(@KilepDatum, KilepDatum),
+        SzuletesiDatum = ISNULL(@SzuletesiDatum, SzuletesiDatum), Beosztas = ISNULL(@Beosztas, Beosztas), ID_Ceg = ISNULL(@ceg, ID_Ceg),
+        Megjegyzes = ISNULL(@Megjegyzes, Megjegyzes), Email = ISNULL(@Email, Email), ID_Felhasznalo = ISNULL(@felhasznalo, ID_Felhasznalo),
+        Iranyitoszam = ISNULL(CAST(@Iranyitoszam AS nvarchar(20)), Iranyitoszam), Cim = ISNULL(@Cim, Cim),
+        JarmuRendszam = ISNULL(@JarmuRendszam, JarmuRendszam), Adoszam = ISNULL(@Adoszam, Adoszam), Modositva = GETDATE()
+    WHERE ID = @id
+
+    DECLARE @lista nvarchar(400), @pos int, @szam nvarchar(50), @jelado bigint
+    SET @lista = @Kartyaszamok
+    WHILE @lista IS NOT NULL AND LEN(@lista) > 0
+    BEGIN
+        SET @pos = CHARINDEX(N',', @lista)
+        IF @pos = 0
+        BEGIN
+            SET @szam = LTRIM(RTRIM(@lista))
+            SET @lista = NULL
+        END
+        ELSE
+        BEGIN
+            SET @szam = LTRIM(RTRIM(SUBSTRING(@lista, 1, @pos - 1)))
+            SET @lista = SUBSTRING(@lista, @pos + 1, LEN(@lista))
+        END
+        IF LEN(@szam) > 0
+        BEGIN
+            SET @jelado = NULL
+            SELECT @jelado = ID FROM Jeladok WHERE Kartyaszam = CAST(@szam AS bigint)
+            IF @jelado IS NULL
+            BEGIN
+                INSERT INTO Jeladok (Kartyaszam, KartyaszamEvnenor, Virtualis) VALUES (CAST(@szam AS bigint), CAST(@szam AS bigint), 0)
+                SET @jelado = SCOPE_IDENTITY()
+            END
+            IF NOT EXISTS (SELECT 1 FROM JeladoNaplo WHERE ID_Jelado = @jelado AND ID_Szemely = @id AND Visszavonva IS NULL)
+                INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Modositva) VALUES (@jelado, @id, GETDATE(), GETDATE())
+        END
+    END
+    SELECT @eredmeny
+END
+GO

@@ -362,7 +362,7 @@ namespace Tests
             try
             {
             var fa = Mezo<DevExpress.XtraTreeList.TreeList>(f, "treeList1");
-            fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "H" + hw));
+            fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "h_" + hw));
             Application.DoEvents();
             Kattint(f, "bbiUjOlvaso");
             var o = Nyitott<Admin.halozat.frmOlvasoSzerkeszto>();
@@ -371,10 +371,10 @@ namespace Tests
             Mentes(o);
             long olvaso = Convert.ToInt64(Scalar("SELECT ID FROM Olvasok WHERE Nev = @n AND ID_Hardvereszkoz = @h", "@n", "Teszt olvasó fa", "@h", hw));
             var halozat = Mezo<WorktimeDAL.dsHalozat>(f, "dsHalozat1").halozat;
-            Wait(() => halozat.Select("id = 'O" + olvaso + "'").Length == 1);
-            Assert.Equal("H" + hw, halozat.Select("id = 'O" + olvaso + "'").Single()["id_szulo"]);
+            Wait(() => halozat.Select("id = 'o_" + olvaso + "'").Length == 1);
+            Assert.Equal("h_" + hw, halozat.Select("id = 'o_" + olvaso + "'").Single()["id_szulo"]);
 
-            fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "H" + hw));
+            fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "h_" + hw));
             Application.DoEvents();
             Kattint(f, "bbiAlapallapot");
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT CAST(IdozonakOK AS int) + CAST(JogelemekOK AS int) + CAST(KartyajogokOK AS int) FROM Hardvereszkozok WHERE ID = @h", "@h", hw)));
@@ -514,6 +514,7 @@ namespace Tests
             Insert("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso) VALUES (@n, @m, @o)", "@n", "Teszt porta VP", "@m", Environment.MachineName.ToLower(), "@o", a.olvaso);
             long sajat = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
             long idegen = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", a.jelado, "@o", masikOlvaso, "@m", a.mozgaskod);
+            Insert("INSERT INTO Fenykepek (id_mozgasesemenyek, fenykep) VALUES (@m, @f)", "@m", sajat, "@f", "kapus-kata.jpg");
             var f = new Admin.vizualportas.frmVP(fo ?? Megnyit(new Admin.kijelzok.frmKijelzok()).MdiParent as SolraLor.IMain);
             f.Show();
             var kartonok = Mezo<Control>(f, "xscMozgasEsemenyKartonok");
@@ -524,7 +525,107 @@ namespace Tests
             Assert.Equal("Kapus Kata", ((TextEdit)Find(karton, "teNev")).EditValue);
             Assert.Equal("Olvasó Kapus Kata", ((TextEdit)Find(karton, "teOlvaso")).EditValue);
             Assert.Equal("Belépés Kapus Kata", ((TextEdit)Find(karton, "teStatusz")).EditValue);
+            // The camera picture of the passage is looked up in the background.
+            var kep = Mezo<PictureBox>(karton, "pbMe");
+            Wait(() => kep.ImageLocation != null);
+            Assert.EndsWith("kapus-kata.jpg", kep.ImageLocation);
             f.Close();
+        }
+
+        // B45: the reader simulator of the network tree, with the rights check on, records a swipe of a card whose holder
+        // has no right on the reader with the refusal code (101), and with a right with the entry code (100).
+        [Fact]
+        public void ReaderSimulatorRecordsTheSwipeByTheHoldersRight()
+        {
+            var a = Alapadatok("Szimulált Szilvia", 770601);
+            Insert("INSERT INTO Mozgaskodok (Kod, Nev) VALUES (101, @n)", "@n", "Jogosulatlan Szimulált Szilvia");
+            Insert("INSERT INTO Munkaallomasok (nev, netbios_nev) VALUES (@n, @n)", "@n", Environment.MachineName);
+            var f = new Admin.halozat.frmOlvasoSimSzerkeszto();
+            f.Show();
+            f.Setup(a.olvaso, null);
+            Beir(f, "glueKartya", a.jelado);
+            Beir(f, "glueMozgaskodok", a.mozgaskod);
+            Beir(f, "ceJogVizsgalat", true);
+            Kattint(f, "sbKartyaz");
+            Assert.True(101 == Convert.ToInt32(Scalar("SELECT TOP 1 mk.Kod FROM MozgasEsemenyek m JOIN Mozgaskodok mk ON mk.ID = m.ID_MozgasKod WHERE m.ID_Jelado = @j ORDER BY m.ID DESC", "@j", a.jelado)), string.Join("; ", Uzenetek));
+
+            long jog = Insert("INSERT INTO Belepjogok (JogNev, torolve) VALUES (@n, 0)", "@n", "Szimulátor jog");
+            Insert("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, torolve) VALUES (@j, @o, 0)", "@j", jog, "@o", a.olvaso);
+            Insert("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@j, @s, 0)", "@j", jog, "@s", a.szemely);
+            Kattint(f, "sbKartyaz");
+            Assert.Equal(100, Convert.ToInt32(Scalar("SELECT TOP 1 mk.Kod FROM MozgasEsemenyek m JOIN Mozgaskodok mk ON mk.ID = m.ID_MozgasKod WHERE m.ID_Jelado = @j ORDER BY m.ID DESC", "@j", a.jelado)));
+            f.Close();
+        }
+
+        // C1 and the event-kind rule of B5: by default the list shows access-control passages only; opened for viewing
+        // (as the working-time menu opens it) it shows working-time clockings too.
+        [Fact]
+        public void WorkingTimeClockingsShowOnlyInTheViewingMode()
+        {
+            var a = Alapadatok("Munkaidős Mária", 770701);
+            long belepes = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny, Munkaidos) VALUES (@d, @j, @o, @m, 1, 0)",
+                "@d", DateTime.Today.AddHours(7), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
+            long munkaido = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny, Munkaidos) VALUES (@d, @j, @o, @m, 0, 1)",
+                "@d", DateTime.Today.AddHours(7).AddMinutes(1), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
+            foreach (int mod in new[] { 0, frmOs.MukodesiModusok.ReadOnly })
+            {
+                var f = new Admin.mozgasesemenyek.frmMozgasesemenyek { MukodesiMod = mod };
+                Megnyit(f);
+                Kattint(f, "bbiLekerdezes");
+                var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+                Wait(() => Oszlop(view, "ID").Contains(belepes));
+                Assert.Contains(belepes, Oszlop(view, "ID"));
+                Assert.Equal(mod != 0, Oszlop(view, "ID").Contains(munkaido));
+                f.Close();
+            }
+        }
+
+        // B45: who may pass a reader: the holders of a live right with an element on the reader, by the days of its time zone.
+        [Fact]
+        public void WhoMayPassAReaderListsTheHoldersOfItsRights()
+        {
+            var a = Alapadatok("Átjáró Ágnes", 770801);
+            long idozona = Insert("INSERT INTO Idozonak (Nev, periodus) VALUES (@n, 7)", "@n", "Átjáró időzóna");
+            Insert("INSERT INTO IdozonaTetelek (ID_Idozona, pozicio, kezdet, veg) VALUES (@i, 0, @k, @v)", "@i", idozona, "@k", new DateTime(2000, 1, 1, 7, 0, 0), "@v", new DateTime(2000, 1, 1, 17, 0, 0));
+            long jog = Insert("INSERT INTO Belepjogok (JogNev, torolve) VALUES (@n, 0)", "@n", "Átjáró jog");
+            Insert("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, ID_Idozona, torolve) VALUES (@j, @o, @i, 0)", "@j", jog, "@o", a.olvaso, "@i", idozona);
+            Insert("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@j, @s, 0)", "@j", jog, "@s", a.szemely);
+            var f = new Admin.halozat.frmOlvasonJogosultak();
+            f.load(a.olvaso, "Olvasó Átjáró Ágnes");
+            f.Show();
+            var sor = Assert.Single(Mezo<WorktimeDAL.dsHalozat>(f, "dsHalozat1").OlvasonJogosultak.Rows.Cast<System.Data.DataRow>());
+            Assert.Equal("Átjáró Ágnes", sor["Szemely"]);
+            Assert.Equal("Átjáró jog", sor["Tipus"]);
+            Assert.Equal("17:00:00", sor["Vég"]);
+            f.Close();
+        }
+
+        // B45, map: a device is on a map once (adding it again only refreshes it), it is found under the pointer and can
+        // be taken off; the map scales to its area.
+        [Fact]
+        public void MapHoldsEachDeviceOnceAndFindsItUnderThePointer()
+        {
+            var halozat = new WorktimeDAL.dsHalozat().halozat;
+            var sor = halozat.NewhalozatRow();
+            sor.id = "o_1";
+            sor.id_hardvereszkoz = 5;
+            sor.id_olvaso = 7;
+            sor.nev = "Bejárat";
+            sor.ID_Terkep = 1;
+            sor.X_Terkep = 100;
+            sor.Y_Terkep = 50;
+            halozat.AddhalozatRow(sor);
+            var terkep = new Admin.halozat.ImageMarkers { Bitmap = new System.Drawing.Bitmap(400, 200), AreaWidth = 200, AreaHeight = 100 };
+            Assert.Equal(2.0, terkep.ResizeFactor);
+            var jelolo = new Admin.halozat.Marker(sor, 0, 0, terkep.ResizeFactor, 100);
+            Assert.True(terkep.Markers.Add(jelolo));
+            Assert.False(terkep.Markers.Add(new Admin.halozat.Marker(sor, 0, 0, terkep.ResizeFactor, 100)));
+            Assert.Single(terkep.Markers);
+            // Screen point (55, 30) is image point (110, 60), inside the marker placed at (100, 50).
+            Assert.Same(jelolo, terkep.GetItem(55, 30));
+            Assert.Null(terkep.GetItem(5, 5));
+            Assert.True(terkep.Markers.Remove(jelolo));
+            Assert.Empty(terkep.Markers);
         }
     }
 }

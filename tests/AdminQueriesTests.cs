@@ -32,6 +32,7 @@ namespace Tests
             Orzo();
             Uzenetek.Clear();
             Valasz = DialogResult.Yes;
+            ValaszSzovegre = null;
         }
 
         /// <summary>The main window as the screens see it: an MDI ribbon window holding every right, no layouts.</summary>
@@ -90,6 +91,8 @@ namespace Tests
         /// <summary>Texts of the message boxes and dialogs the screens showed; each is answered with Valasz.</summary>
         static readonly List<string> Uzenetek = new List<string>();
         static DialogResult Valasz = DialogResult.Yes;
+        /// <summary>When set, answers each dialog by its text instead of Valasz.</summary>
+        static Func<string, DialogResult> ValaszSzovegre;
         static System.Windows.Forms.Timer orzo;
 
         static void Orzo()
@@ -103,7 +106,7 @@ namespace Tests
                     string szoveg = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x)));
                     Uzenetek.Add(f.Text + ": " + szoveg);
-                    f.DialogResult = Valasz;
+                    f.DialogResult = ValaszSzovegre != null ? ValaszSzovegre(szoveg) : Valasz;
                 }
             };
             orzo.Start();
@@ -283,13 +286,14 @@ namespace Tests
             Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny, feldolgozva) VALUES (@e, GETDATE())", "@e", je);
             Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny) VALUES (@e)", "@e", je);
             var f = Megnyit(new Admin.lekerdezesek.jogesemenyek.frmJogesemenyek());
+            Idoszak(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7400001L));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (long)r["kartyaszam"] == 7400001L);
             Assert.Equal(1, sor["feldolgozott"]);
             Assert.Equal(2, sor["osszes"]);
-            Assert.Equal(2, sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length == 0
-                ? Enumerable.Range(0, 1).Select(x => { Nezet(f).FocusedRowHandle = Enumerable.Range(0, Nezet(f).RowCount).First(i => Nezet(f).GetDataRow(i) == sor); Application.DoEvents(); return sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length; }).First()
-                : sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length);
+            // Focusing the event loads its items (one per device) into the detail relation.
+            Fokusz(f, "kartyaszam", 7400001L);
+            Assert.Equal(2, sor.GetChildRows("rep_jogosultsagEsemenyek_rep_jogosultsagEsemenyTetelek").Length);
             f.Close();
         }
 
@@ -395,7 +399,6 @@ namespace Tests
             var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag4());
             Kivalaszt(f, "gsTelephelyValaszt", t);
             Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Telephelyes Tamás"));
-            Assert.True(Oszlop(Nezet(f), "sznev").Contains("Telephelyes Tamás"), string.Join(" | ", Uzenetek));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["sznev"] == "Telephelyes Tamás");
             Assert.Equal("Székhely", sor["tnev"]);
             f.Close();
@@ -852,8 +855,6 @@ namespace Tests
             Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, ID_Osztaly, Torolve, Modositva) VALUES (N'Kártyás Károly', N'C-1', @o, 0, GETDATE())", "@o", oszt);
             var f = Megnyit(new Admin.kartyanyomtatas.frmKartyaNyomtatas());
             Lekerdez(f, () => Oszlop(Nezet(f), "Nev").Contains("Kártyás Károly"));
-            var dsk = Mezo<WorktimeDAL.dsKartyaNyomtatas>(f, "dsKartyaNyomtatas1");
-            Assert.True(Oszlop(Nezet(f), "Nev").Contains("Kártyás Károly"), string.Join("|", Uzenetek) + " valt=" + dsk.KNY_Valtozasok.Count + " ny=" + dsk.KNY_NyomtatandoSzemelyekLek.Count + " rows=" + Nezet(f).RowCount + " ds=" + (Nezet(f).GridControl.DataSource));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Nev"] == "Kártyás Károly");
             Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
             f.Close();
@@ -885,20 +886,58 @@ namespace Tests
             Wait(() => f.Visible);
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teSablon").Text = sablon;
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMentes").Text = ki;
+            Mezo<DevExpress.XtraEditors.CheckEdit>(f, "checkEdit1").Checked = true; // every hardware type
+            Mezo<DevExpress.XtraEditors.CheckEdit>(f, "checkEdit2").Checked = true; // every reader of the devices
             Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbExport").PerformClick();
             for (int i = 0; i < 60 && !File.Exists(ki); i++) Wait(() => File.Exists(ki));
             Assert.True(File.Exists(ki), string.Join(" | ", Uzenetek));
             using (var p = new OfficeOpenXml.ExcelPackage(new FileInfo(ki)))
             {
                 var idozonak = p.Workbook.Worksheets[LandeLia.ExcelOszlopIndexek.idozonaoldalNev];
-                Assert.Contains("Munkaidő", Enumerable.Range(2, 20).Select(r => idozonak.Cells[r, LandeLia.ExcelOszlopIndexek.oszlopIdozonak].Text));
+                Assert.Contains("Munkaidő", Enumerable.Range(2, idozonak.Dimension.End.Row).Select(r => idozonak.Cells[r, LandeLia.ExcelOszlopIndexek.oszlopIdozonak].Text));
                 var adat = p.Workbook.Worksheets[LandeLia.ExcelOszlopIndexek.adatoldalNev];
-                int sor = Enumerable.Range(2, 50).First(r => adat.Cells[r, LandeLia.ExcelOszlopIndexek.nevoszlop].Text == "Exportált Emma");
+                int sor = Enumerable.Range(2, adat.Dimension.End.Row).First(r => adat.Cells[r, LandeLia.ExcelOszlopIndexek.nevoszlop].Text == "Exportált Emma");
                 Assert.Equal("7500001", adat.Cells[sor, LandeLia.ExcelOszlopIndexek.jeladooszlop].Text);
-                int oszlop = Enumerable.Range(LandeLia.ExcelOszlopIndexek.elsohardvereszkozoszlop, 50).First(c => adat.Cells[LandeLia.ExcelOszlopIndexek.elsoadatsor - 1, c].Text == "Export kapu");
+                int oszlop = Enumerable.Range(LandeLia.ExcelOszlopIndexek.elsohardvereszkozoszlop, adat.Dimension.End.Column).First(c => adat.Cells[LandeLia.ExcelOszlopIndexek.elsoadatsor - 1, c].Text == "Export kapu");
                 Assert.Equal("Munkaidő", adat.Cells[sor, oszlop].Text);
             }
             f.Close();
+        }
+        // B77: importing a CSV creates the person in the named department, registers the card and writes the row's result.
+        [Fact]
+        public void PersonImportCreatesThePersonFromTheFile()
+        {
+            Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Beszerzés', 0)");
+            string csv = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(csv, new[] { "Torzsszam;Nev;OsztalyNev;Kartyaszamok", "100100;Importált Ilona;Beszerzés;7600001" }, System.Text.Encoding.Default);
+            var f = Megnyit(new Admin.import.frmUniverzalisSzemelyImport());
+            Mezo<DevExpress.XtraEditors.TextEdit>(f, "teImportFile").Text = csv;
+            Hiv(f, "SbReload_Click", null, EventArgs.Empty);
+            Assert.Equal(1, ((DataTable)Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows.Count);
+            ValaszSzovegre = szoveg => szoveg.Contains("mentést") ? DialogResult.No : DialogResult.Yes; // go on, without a database backup
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiStart").PerformClick();
+            Wait(() => Scalar("SELECT ID FROM Szemelyek WHERE Torzsszam = N'100100'") != null && !Mezo<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy);
+            Assert.True(Scalar("SELECT Nev FROM Szemelyek WHERE Torzsszam = N'100100'") != null, string.Join(" | ", Uzenetek));
+            Assert.Equal("Importált Ilona", Scalar("SELECT Nev FROM Szemelyek WHERE Torzsszam = N'100100'"));
+            Assert.Equal("Beszerzés", Scalar("SELECT o.Nev FROM Szemelyek sz INNER JOIN Osztalyok o ON o.ID = sz.ID_Osztaly WHERE sz.Torzsszam = N'100100'"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Jeladok WHERE Kartyaszam = 7600001")));
+            Assert.Equal("Új személy", ((DataTable)Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows[0]["resultText"]);
+            f.Close();
+        }
+
+        // B77 rule: a second import of the same person by the same identifier updates the person instead of adding one.
+        [Fact]
+        public void PersonImportUpdatesByTheIdentifier()
+        {
+            var ta = new WorktimeDAL.dsImportTableAdapters.ImportQueriesTableAdapter();
+            object elso = ta.SzemelyFrissit("Torzsszam", "I-200", null, "Régi Név", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            object masodik = ta.SzemelyFrissit("Torzsszam", "I-200", null, "Új Név", null, null, null, null, null, "Raktáros", null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            Assert.Equal("Új személy", elso);
+            Assert.Equal("Módosítva", masodik);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Szemelyek WHERE Torzsszam = N'I-200'")));
+            Assert.Equal("Raktáros", Scalar("SELECT Munkakor FROM Szemelyek WHERE Torzsszam = N'I-200' AND Nev = N'Új Név'"));
         }
     }
 }

@@ -229,7 +229,7 @@ namespace Tests
             t.DBDataSource = "Fenykepek";
             FieldNameStringConverter.t = t;
             var ertekek = new FieldNameStringConverter().GetStandardValues(null).Cast<string>().ToList();
-            Assert.Equal(new[] { "ID", "id_mozgasesemenyek", "Kep", "Datum" }, ertekek);
+            Assert.Equal(new[] { "ID", "id_mozgasesemenyek", "Kep", "Datum", "fenykep", "TaroltKep" }, ertekek);
         }
 
         // The rule hit-testing rests on: a point is on an item strictly inside its rectangle.

@@ -249,7 +249,7 @@ namespace Admin.halozat
         /// </summary>
         private void AddHardverTipusParameter(string s)
         {
-            if (dsHalozat1.hardvereszkoz_nemeeprom_parameter.Where(se => se.kulcs == s).AsDataView().Count == 0)
+            if (!dsHalozat1.hardvereszkoz_nemeeprom_parameter.Any(se => se.kulcs == s))
             {
                 dsHalozat.hardvereszkoz_nemeeprom_parameterRow r = dsHalozat1.hardvereszkoz_nemeeprom_parameter.Newhardvereszkoz_nemeeprom_parameterRow();
                 r.kulcs = s;

@@ -50,7 +50,7 @@ namespace Admin.import
             public string BemenetMezo { get { return Get<string>("BemenetMezo"); } set { Set("BemenetMezo", value); } }
             public string FajlMezo { get { return Get<string>("FajlMezo"); } set { Set("FajlMezo", value); } }
             public bool IsFajlMezoNull() { return IsNull("FajlMezo"); }
-            public string Statusz { get { return Get<string>("Statusz"); } set { Set("Statusz", value); } }
+            public string Statusz { get { return IsStatuszNull() ? string.Empty : Get<string>("Statusz"); } set { Set("Statusz", value); } }
             public bool IsStatuszNull() { return IsNull("Statusz"); }
         }
 

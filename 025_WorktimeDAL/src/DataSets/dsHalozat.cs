@@ -588,7 +588,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Identity("id", typeof(string));
+                Col("id", typeof(string));
                 Col("egyeb", typeof(string));
                 Col("id_hardvereszkoz", typeof(long));
                 Col("id_kommcsatorna", typeof(long));
@@ -1226,7 +1226,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
         protected override string DataTableName { get { return "editHardvereszkozok"; } }
         private const string SelectSql = @"SELECT ID, id_hardvertipus, ID_KommCsatorna, ID_Telephely, Nev, Releido, zar_zarva, aktiv, befele_motozas_lehetseges, blokk, feladatlista, feladatlista_egyszer, ferfiszekreny, ID_Terkep, kifele_motozas_lehetseges, letiltva_pc, PCSCim, sorszam, szektor, torolve, X_Terkep, Y_Terkep, CsatlakozasIntervallum, KulsoOlvasoja, KulsoOlvasoja2, Megjegyzes, UtolsoRekordIdo, UtolsoRekordSzam, WT2oraid, id_gyartasimuvelet, id_szekreny_jelado, nemlehethozzajog, tarseszkoz, utolsoasysi FROM Hardvereszkozok";
 
-        public virtual int FillByID(dsHalozat.editHardvereszkozokDataTable dataTable, long id_hardvereszkoz) { return FillTable(dataTable, SelectSql, "id_hardvereszkoz", id_hardvereszkoz); }
+        public virtual int FillByID(dsHalozat.editHardvereszkozokDataTable dataTable, long id_hardvereszkoz) { return FillTable(dataTable, SelectSql + @" WHERE ID = @id_hardvereszkoz", "id_hardvereszkoz", id_hardvereszkoz); }
         public virtual int Update(dsHalozat.editHardvereszkozokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1486,7 +1486,14 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     public partial class OlvasonJogosultakTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "OlvasonJogosultak"; } }
-        private const string SelectSql = @"SELECT Kezdet, Nap, Szemely, Tipus, Vég FROM OlvasonJogosultak";
+        private const string SelectSql = @"SELECT iz.kezdet AS Kezdet, CAST(iz.pozicio AS nvarchar(10)) AS Nap, sz.Nev AS Szemely, b.JogNev AS Tipus, CONVERT(nvarchar(8), iz.veg, 108) AS [Vég]
+ FROM JogElemek je
+ JOIN Belepjogok b ON b.ID = je.ID_BelepJog
+ JOIN Joghozzarendel jh ON jh.id_belepjog = b.ID
+ JOIN Szemelyek sz ON sz.ID = jh.id_szemely
+ LEFT JOIN IdozonaTetelek iz ON iz.ID_Idozona = je.ID_Idozona
+ WHERE je.ID_Olvaso = @id_olvaso AND ISNULL(je.torolve, 0) = 0 AND ISNULL(b.torolve, 0) = 0 AND ISNULL(jh.Torolve, 0) = 0 AND ISNULL(sz.Torolve, 0) = 0
+ ORDER BY sz.Nev, iz.pozicio";
 
         public virtual int FillByID_Olvaso(dsHalozat.OlvasonJogosultakDataTable dataTable, long id_olvaso) { return FillTable(dataTable, SelectSql, "id_olvaso", id_olvaso); }
     }

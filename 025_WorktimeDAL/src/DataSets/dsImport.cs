@@ -112,7 +112,7 @@ namespace WorktimeDAL.dsImportTableAdapters
     public partial class SzemelyAdatKapcsTablakTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SzemelyAdatKapcsTablak"; } }
-        private const string SelectSql = @"SELECT Nev, Tabla FROM SzemelyAdatKapcsTablak";
+        private const string SelectSql = @"SELECT Nev, N'Telephelyek' AS Tabla FROM Telephelyek UNION ALL SELECT Nev, N'Osztalyok' FROM Osztalyok WHERE ISNULL(Torolve, 0) = 0 UNION ALL SELECT Nev, N'Munkarendek' FROM Munkarendek UNION ALL SELECT Nev, N'Cegek' FROM Cegek UNION ALL SELECT Nev, N'Felhasznalok' FROM Felhasznalok WHERE ISNULL(Torolve, 0) = 0 UNION ALL SELECT Nev, N'CegCsoportok' FROM CegCsoportok";
 
         public virtual int Fill(dsImport.SzemelyAdatKapcsTablakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -189,7 +189,7 @@ namespace WorktimeDAL.dsMEKartonTableAdapters
     public partial class VP_MozgasAdatokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VP_MozgasAdatok"; } }
-        private const string SelectSql = @"SELECT CAST(NULL AS nvarchar(400)) AS Fenykep, m.ID_MozgasKod, CAST(NULL AS nvarchar(400)) AS MeFenykep,
+        private const string SelectSql = @"SELECT CAST(NULL AS nvarchar(400)) AS Fenykep, m.ID_MozgasKod, (SELECT TOP 1 fk.fenykep FROM Fenykepek fk WHERE fk.id_mozgasesemenyek = m.ID ORDER BY fk.ID DESC) AS MeFenykep,
  (SELECT TOP 1 sf.Kep FROM SzemelyFotok sf WHERE sf.ID_Szemely = sz.ID ORDER BY sf.ID DESC) AS SzemelyABFenykep, CAST(ISNULL(sz.Vendeg, 0) AS bit) AS Vendeg,
  CAST(j.Kartyaszam AS nvarchar(20)) AS Kartyaszam, sz.Nev, o.ID AS OlvasokID, sz.Torzsszam, m.Datum, CAST(o.IranyKezelesCODE AS nvarchar(10)) AS IranyOlvasoSorszambol,
  mk.Nev AS MozgaskodokNev, o.Nev AS OlvasoNev, os.Nev AS Osztalynev
@@ -208,8 +208,9 @@ namespace WorktimeDAL.dsMEKartonTableAdapters
     public partial class VP_OlvasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VP_Olvasok"; } }
-        private const string SelectSql = @"SELECT ID, idKamera, IranyOlvasoSorszambol, Nev FROM Olvasok";
+        private const string SelectSql = @"SELECT ID, CAST(idkamera AS int) AS idKamera, CAST(IranyKezelesCODE AS nvarchar(10)) AS IranyOlvasoSorszambol, Nev FROM Olvasok WHERE OlvasoSorSzam = @OlvasoSzam AND ID_Hardvereszkoz = @Felado";
 
+        /// <summary>The reader of the packet: its number on the sending controller.</summary>
         public virtual int Fill(dsMEKarton.VP_OlvasokDataTable dataTable, int OlvasoSzam, long Felado) { return FillTable(dataTable, SelectSql, "OlvasoSzam", OlvasoSzam, "Felado", Felado); }
     }
 

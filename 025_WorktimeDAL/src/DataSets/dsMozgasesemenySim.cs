@@ -317,7 +317,7 @@ namespace WorktimeDAL.dsMozgasesemenySimTableAdapters
         protected override string DataTableName { get { return "MSIM_Olvasok"; } }
         private const string SelectSql = @"SELECT BlokkoloOra, ID_Hardvereszkoz, Nev, OlvasoSorSzam FROM Olvasok";
 
-        public virtual int FillByID(dsMozgasesemenySim.MSIM_OlvasokDataTable dataTable, long id_olvaso) { return FillTable(dataTable, SelectSql, "id_olvaso", id_olvaso); }
+        public virtual int FillByID(dsMozgasesemenySim.MSIM_OlvasokDataTable dataTable, long id_olvaso) { return FillTable(dataTable, SelectSql + @" WHERE ID = @id_olvaso", "id_olvaso", id_olvaso); }
     }
 
     public partial class MSIM_QueriesTableAdapter : TableAdapterBase
