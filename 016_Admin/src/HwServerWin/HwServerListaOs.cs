@@ -71,10 +71,11 @@ namespace Admin.HwServerWin
 
         private void client_PacketReceived(string packet)
         {
-            if (InvokeRequired)
-                Invoke(new Action<string>(processPacket), packet);
-            else
-                processPacket(packet);
+            // The client is shared: a packet may come after this window was closed or disposed.
+            if (!IsHandleCreated || IsDisposed)
+                return;
+            try { Invoke(new Action<string>(processPacket), packet); }
+            catch (InvalidOperationException) { }
         }
 
         /// <summary>
