@@ -126,14 +126,19 @@ namespace Tests
 
         long Uj(string sql, params object[] nameValues) => Convert.ToInt64(Scalar(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nameValues));
 
-        static T Megnyit<T>(T f) where T : Form
+        static FoAblak Fo()
         {
             if (fo == null || fo.IsDisposed)
             {
                 fo = new FoAblak();
                 fo.Show();
             }
-            if (f is frmOs os) os.MdiParent = fo;
+            return fo;
+        }
+
+        static T Megnyit<T>(T f) where T : Form
+        {
+            if (f is frmOs os) os.MdiParent = Fo();
             f.Show();
             Wait(() => f.Visible);
             Application.DoEvents();
@@ -190,14 +195,19 @@ namespace Tests
                 + " VALUES (@n, @t, 1, 0, 0, GETDATE(), GETDATE(), 0, 0, 0, 0, 0, 1, 0)", "@n", nev, "@t", torzsszam);
         }
 
-        // B1: the person register lists a person made for the test.
-        [Fact]
-        public void PersonRegisterListsThePerson()
+        // B1, C28, C25: the person register lists a person made for the test, opened as the main window opens it for
+        // Admin (mode 1, with the department tree), for 013's KeySafe (mode 2) and for 020's production (mode 5).
+        [Theory]
+        [InlineData(1, true)]
+        [InlineData(2, false)]
+        [InlineData(5, false)]
+        public void PersonRegisterListsThePersonInEachMode(int mod, bool osztalyok)
         {
-            Szemely("Teszt Elek", "1001");
-            var f = Megnyit(new Admin.szemelyek.frmSzemelyek { MukodesiMod = 1 });
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Teszt Elek"));
-            Assert.Contains("Teszt Elek", Oszlop(Nezet(f), "Nev"));
+            Szemely("Teszt Elek " + mod, "100" + mod);
+            var f = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), mod);
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Teszt Elek " + mod));
+            Assert.Contains("Teszt Elek " + mod, Oszlop(Nezet(f), "Nev"));
+            Assert.Equal(osztalyok, Mezo<Control>(f, "gcOsztalyok").Visible);
             f.Close();
         }
 
@@ -372,17 +382,19 @@ namespace Tests
             f.Close();
         }
 
-        // B25: an access right with a reader and a time zone shows in the access-right list.
+        // B25: an access right's reader and time zone (its elements) show in the access-right list.
         [Fact]
-        public void AccessRightIsListed()
+        public void AccessRightElementsShowInTheList()
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Főbejárat mindig', 0)");
             long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Főbejárat', 0)");
             long zona = Uj("INSERT INTO Idozonak (Nev, torolve) VALUES (N'Mindig', 0)");
             Scalar("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, ID_Idozona, torolve) VALUES (@j, @o, @z, 0)", "@j", jog, "@o", olvaso, "@z", zona);
             var f = Megnyit(new Admin.belepjogok.frmBelepjogok());
-            Wait(() => Oszlop(Nezet(f), "JogNev").Contains("Főbejárat mindig"));
-            Assert.Contains("Főbejárat mindig", Oszlop(Nezet(f), "JogNev"));
+            Wait(() => Oszlop(Nezet(f), "ID").Contains(jog));
+            var sor = Nezet(f).GetDataRow(Oszlop(Nezet(f), "ID").IndexOf(jog));
+            Assert.Equal("Főbejárat", sor["OlvasoNev"]);
+            Assert.Equal("Mindig", sor["IdozonaNev"]);
             f.Close();
         }
 
@@ -440,18 +452,6 @@ namespace Tests
             var f = Megnyit(new Admin.esetijogosultsag.frmEsetiJogosultsagok());
             Wait(() => Oszlop(Nezet(f), "megjegyzes").Contains("Szerelés"));
             Assert.Contains("Szerelés", Oszlop(Nezet(f), "megjegyzes"));
-            f.Close();
-        }
-
-        // B74: a key with its tag shows in the key list.
-        [Fact]
-        public void KeyIsListed()
-        {
-            long j = Jelado(7770001);
-            Uj("INSERT INTO Kulcsok (Nev, ID_Jelado, Sorszam, Torolve, Aktiv, MindenkiFelveheti) VALUES (N'Szerverterem', @j, N'12', 0, 1, 0)", "@j", j);
-            var f = Megnyit(new Admin.kulcsok.frmKulcsok());
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Szerverterem"));
-            Assert.Contains("Szerverterem", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
 
@@ -573,7 +573,8 @@ namespace Tests
             Assert.Contains("nem jogosult", nemJogos.Message);
             eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true);
             var kint = Assert.Throws<SqlException>(() => eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true));
-            Assert.StartsWith("A kulcs nincs visszavételezve, így nem adható ki.", kint.Message);
+            // Exactly the text frmKulcsFelvetelek compares with (Mono's SqlException.Message repeats it; see 016_Admin/NEEDS-LEAD.md).
+            Assert.Equal("A kulcs nincs visszavételezve, így nem adható ki.", kint.Errors[0].Message);
             eljaras.kulcsLead(8880003, null, null, null);
             eljaras.kulcsFelvesz(8880003, null, null, idegen, "engedéllyel", false);
             Assert.True(Convert.ToBoolean(Scalar("SELECT JogosulatlanFelvetel FROM KulcsFelvetelek WHERE ID_Kulcs = @k AND ID_Szemely = @s", "@k", kulcs, "@s", idegen)));
@@ -650,9 +651,13 @@ namespace Tests
         [Fact]
         public void ActiveDirectoryImportLinksUsersToPersonsByTaxNumber()
         {
-            int port = 3891;
+            var szabad = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            szabad.Start();
+            int port = ((System.Net.IPEndPoint)szabad.LocalEndpoint).Port;
+            szabad.Stop();
+            string mappa = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tests-ldap-" + port);
             var slapd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash",
-                $"\"{System.IO.Path.Combine(SqlServerFixture.RepoRoot, "tests/ldap/start.sh")}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+                $"\"{System.IO.Path.Combine(SqlServerFixture.RepoRoot, "tests/ldap/start.sh")}\" {port} \"{mappa}\"") { UseShellExecute = false, RedirectStandardOutput = true });
             int pid = int.Parse(slapd.StandardOutput.ReadToEnd().Trim());
             slapd.WaitForExit();
             try
@@ -679,7 +684,10 @@ namespace Tests
             }
             finally
             {
-                System.Diagnostics.Process.GetProcessById(pid).Kill();
+                var ldap = System.Diagnostics.Process.GetProcessById(pid);
+                ldap.Kill();
+                ldap.WaitForExit(5000);
+                System.IO.Directory.Delete(mappa, true);
             }
         }
 

@@ -3,6 +3,8 @@
 # Usage: tests/ldap/start.sh [port] [work dir]   (defaults 3890 and /tmp/ldap-<port>)
 # Base dc=proxer,dc=teszt; bind as cn=admin,dc=proxer,dc=teszt with password "titok".
 set -e
+# slapadd and slapd are in /usr/sbin, which a user's PATH may lack.
+export PATH=$PATH:/usr/sbin
 here=$(cd "$(dirname "$0")" && pwd)
 port=${1:-3890}
 dir=${2:-/tmp/ldap-$port}

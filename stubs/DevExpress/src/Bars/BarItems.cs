@@ -310,7 +310,8 @@ namespace DevExpress.XtraBars
                 yield return Track(new ToolStripLabel(), false);
             if (edit == null) yield break;
             var editor = edit.CreateEditor();
-            editor.EditValue = editValue;
+            edit.SuppressChanged++;
+            try { editor.EditValue = editValue; } finally { edit.SuppressChanged--; }
             editor.Width = EditWidth > 0 ? EditWidth : 100;
             if (EditHeight > 0) editor.Height = EditHeight;
             EventHandler changed = (s, e) => { if (s == editor) EditValue = editor.EditValue; };

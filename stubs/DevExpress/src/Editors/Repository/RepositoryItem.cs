@@ -90,7 +90,10 @@ namespace DevExpress.XtraEditors.Repository
             return args.Value;
         }
 
-        protected internal virtual void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
+        /// <summary>While above zero, an editor's value is being set by the stand-in itself (a bar editor made anew), not changed.</summary>
+        internal int SuppressChanged;
+
+        protected internal virtual void RaiseEditValueChanged(object sender) { if (SuppressChanged == 0) EditValueChanged?.Invoke(sender, EventArgs.Empty); }
         protected internal virtual bool RaiseEditValueChanging(object sender, object oldValue, object newValue)
         {
             if (EditValueChanging == null) return true;
