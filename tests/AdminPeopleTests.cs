@@ -276,50 +276,14 @@ namespace Tests
             f.Close();
         }
 
-        /// <summary>
-        /// The alarm screen's mode editor sits on the ribbon and its change handler re-arranges the ribbon. Where the
-        /// DevExpress stand-in raises the repository item's EditValueChanged for each editor it (re)makes, that screen
-        /// rebuilds its ribbon for ever and the whole test class would hang; this fails the test at once instead.
-        /// </summary>
-        static void RibbonEditorNemJelezKetszer()
-        {
-            var ri = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
-            int jelzes = 0;
-            ri.EditValueChanged += delegate { jelzes++; };
-            using (var form = new Form())
-            {
-                var rc = new DevExpress.XtraBars.Ribbon.RibbonControl();
-                var page = new DevExpress.XtraBars.Ribbon.RibbonPage { Text = "p" };
-                var grp = new DevExpress.XtraBars.Ribbon.RibbonPageGroup { Text = "g" };
-                page.Groups.Add(grp);
-                rc.Pages.Add(page);
-                rc.RepositoryItems.Add(ri);
-                var bei = new DevExpress.XtraBars.BarEditItem { Edit = ri, EditValue = 0 };
-                rc.Items.Add(bei);
-                grp.ItemLinks.Add(bei);
-                form.Controls.Add(rc);
-                form.Show();
-                Application.DoEvents();
-                rc.Invalidate(true);
-                Application.DoEvents();
-                form.Close();
-            }
-            Assert.True(jelzes == 0, "The DevExpress stand-in raises a ribbon editor's EditValueChanged when it makes the editor (stubs/DevExpress/NEEDS.md, A14).");
-        }
-
         // B21: a locker alarm waiting for acknowledgement is listed and acknowledged on the screen with a type and a remark.
         [Fact]
         public void LockerAlarmIsListedAndAcknowledged()
         {
-            RibbonEditorNemJelezKetszer();
             long h = Szekreny("Öltöző C", "C", "1", "9", true);
             long tipus = Uj("INSERT INTO NyugtazasTipusok (Nev) VALUES (N'Ellenőrizve')");
             long r = Uj("INSERT INTO SzekrenyRiasztasok (id_hardvereszkoz, RiasztasKod, Kezdet, Info) VALUES (@h, 4, GETDATE(), N'Feszegetés')", "@h", h);
-            var f = new Admin.szekrenyek.frmSzekrenyRiasztasok();
-            // Shown in its own ribbon: merged into the main one, each re-merge rebuilds the ribbon's
-            // editors, and the stand-in's rebuilt mode editor raises its change again (see stubs/DevExpress/NEEDS.md).
-            f.ribbon.MdiMergeStyle = DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle.Never;
-            Megnyit(f);
+            var f = Megnyit(new Admin.szekrenyek.frmSzekrenyRiasztasok());
             try
             {
                 // The live list is read by the auto-refresh timer (HWS AutomatikusFrissitesPeriodusa, 5 s).

@@ -703,6 +703,9 @@ namespace Tests
         static void Szures(Form f, int nezet)
         {
             var rg = Mezo<DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup>(f, "rirgSzures");
+            // Picked by the user on the ribbon's radio group; the view shown at the start changes nothing when picked
+            // again, so another is picked before it.
+            if (rg.OwnerEdit != null && Equals(rg.OwnerEdit.EditValue, nezet)) rg.OwnerEdit.EditValue = rg.Items[(nezet + 1) % rg.Items.Count].Value;
             if (rg.OwnerEdit != null) rg.OwnerEdit.EditValue = nezet; else Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiSzures").EditValue = nezet;
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiFrissit").PerformClick();
             Application.DoEvents();
