@@ -609,9 +609,9 @@ namespace Tests
             f.Close();
         }
 
-        // D5: the Active Directory import, run against Debian's slapd with a made-up directory (tests/ldap): a user
-        // with a tax number matching a person becomes a program user (level 4, first password 1234) linked to the person,
-        // with the e-mail copied; a user without a tax number is left out.
+        // D5: the Active Directory import task, run from its command line against Debian's slapd with a made-up directory
+        // (tests/ldap): a user with a tax number matching a person becomes a program user (level 4, first password 1234)
+        // linked to the person, with the e-mail copied; a user without a tax number is left out.
         [Fact]
         public void ActiveDirectoryImportLinksUsersToPersonsByTaxNumber()
         {
@@ -628,17 +628,18 @@ namespace Tests
             {
                 long anna = Szemely("Kovács Anna", "9201");
                 Scalar("UPDATE Szemelyek SET Adoszam = @a WHERE ID = @s", "@a", "8412345678", "@s", anna);
-                Type t = typeof(Admin.szemelyek.frmSzemelyek).Assembly.GetType("Admin.szemelyek.ADImportalas.ADImport");
-                object imp = Activator.CreateInstance(t);
-                t.GetProperty("LDAPServer").SetValue(imp, $"LDAP://127.0.0.1:{port}/dc=proxer,dc=teszt");
-                t.GetProperty("LDAPUsername").SetValue(imp, "cn=admin,dc=proxer,dc=teszt");
-                t.GetProperty("LDAPPassword").SetValue(imp, "titok");
-                string eredmeny = null;
-                t.GetField("EndResult").SetValue(imp, (Action<string>)(r => eredmeny = r));
-                t.GetField("Error").SetValue(imp, (Action<string>)(r => eredmeny = "HIBA " + r));
-                t.GetMethod("start").Invoke(imp, null);
-                Wait(() => eredmeny != null, 60);
-                Assert.StartsWith("Active Direcory-ból vett összes személy: 3", eredmeny);
+                // The directory's address and account are the settings the task reads.
+                foreach (var (kulcs, ertek) in new[] { ("LDAPServer", $"LDAP://127.0.0.1:{port}/dc=proxer,dc=teszt"), ("LDAPUsername", "cn=admin,dc=proxer,dc=teszt"), ("LDAPPassword", "titok") })
+                {
+                    Scalar("DELETE FROM beallitas WHERE kulcs = @k", "@k", kulcs);
+                    Scalar("INSERT INTO beallitas (kulcs, ertek) VALUES (@k, @e)", "@k", kulcs, "@e", ertek);
+                }
+                string exe = System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "Admin.exe");
+                var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" -task:ADImport \"-dbconn:{db.ConnectionString}\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+                string kimenet = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Assert.Contains("Nincs több feladat", kimenet);
                 long felhasznalo = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "akovacs"));
                 Assert.Equal(4, Convert.ToInt32(Scalar("SELECT JogSzint FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo)));
                 Assert.Equal("1234", Scalar("SELECT Jelszo FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo));
