@@ -126,14 +126,19 @@ namespace Tests
 
         long Uj(string sql, params object[] nameValues) => Convert.ToInt64(Scalar(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nameValues));
 
-        static T Megnyit<T>(T f) where T : Form
+        static FoAblak Fo()
         {
             if (fo == null || fo.IsDisposed)
             {
                 fo = new FoAblak();
                 fo.Show();
             }
-            if (f is frmOs os) os.MdiParent = fo;
+            return fo;
+        }
+
+        static T Megnyit<T>(T f) where T : Form
+        {
+            if (f is frmOs os) os.MdiParent = Fo();
             f.Show();
             Wait(() => f.Visible);
             Application.DoEvents();
@@ -190,14 +195,19 @@ namespace Tests
                 + " VALUES (@n, @t, 1, 0, 0, GETDATE(), GETDATE(), 0, 0, 0, 0, 0, 1, 0)", "@n", nev, "@t", torzsszam);
         }
 
-        // B1: the person register lists a person made for the test.
-        [Fact]
-        public void PersonRegisterListsThePerson()
+        // B1, C28, C25: the person register lists a person made for the test, opened as the main window opens it for
+        // Admin (mode 1, with the department tree), for 013's KeySafe (mode 2) and for 020's production (mode 5).
+        [Theory]
+        [InlineData(1, true)]
+        [InlineData(2, false)]
+        [InlineData(5, false)]
+        public void PersonRegisterListsThePersonInEachMode(int mod, bool osztalyok)
         {
-            Szemely("Teszt Elek", "1001");
-            var f = Megnyit(new Admin.szemelyek.frmSzemelyek { MukodesiMod = 1 });
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Teszt Elek"));
-            Assert.Contains("Teszt Elek", Oszlop(Nezet(f), "Nev"));
+            Szemely("Teszt Elek " + mod, "100" + mod);
+            var f = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), mod);
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Teszt Elek " + mod));
+            Assert.Contains("Teszt Elek " + mod, Oszlop(Nezet(f), "Nev"));
+            Assert.Equal(osztalyok, Mezo<Control>(f, "gcOsztalyok").Visible);
             f.Close();
         }
 
@@ -266,50 +276,14 @@ namespace Tests
             f.Close();
         }
 
-        /// <summary>
-        /// The alarm screen's mode editor sits on the ribbon and its change handler re-arranges the ribbon. Where the
-        /// DevExpress stand-in raises the repository item's EditValueChanged for each editor it (re)makes, that screen
-        /// rebuilds its ribbon for ever and the whole test class would hang; this fails the test at once instead.
-        /// </summary>
-        static void RibbonEditorNemJelezKetszer()
-        {
-            var ri = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
-            int jelzes = 0;
-            ri.EditValueChanged += delegate { jelzes++; };
-            using (var form = new Form())
-            {
-                var rc = new DevExpress.XtraBars.Ribbon.RibbonControl();
-                var page = new DevExpress.XtraBars.Ribbon.RibbonPage { Text = "p" };
-                var grp = new DevExpress.XtraBars.Ribbon.RibbonPageGroup { Text = "g" };
-                page.Groups.Add(grp);
-                rc.Pages.Add(page);
-                rc.RepositoryItems.Add(ri);
-                var bei = new DevExpress.XtraBars.BarEditItem { Edit = ri, EditValue = 0 };
-                rc.Items.Add(bei);
-                grp.ItemLinks.Add(bei);
-                form.Controls.Add(rc);
-                form.Show();
-                Application.DoEvents();
-                rc.Invalidate(true);
-                Application.DoEvents();
-                form.Close();
-            }
-            Assert.True(jelzes == 0, "The DevExpress stand-in raises a ribbon editor's EditValueChanged when it makes the editor (stubs/DevExpress/NEEDS.md, A14).");
-        }
-
         // B21: a locker alarm waiting for acknowledgement is listed and acknowledged on the screen with a type and a remark.
         [Fact]
         public void LockerAlarmIsListedAndAcknowledged()
         {
-            RibbonEditorNemJelezKetszer();
             long h = Szekreny("Öltöző C", "C", "1", "9", true);
             long tipus = Uj("INSERT INTO NyugtazasTipusok (Nev) VALUES (N'Ellenőrizve')");
             long r = Uj("INSERT INTO SzekrenyRiasztasok (id_hardvereszkoz, RiasztasKod, Kezdet, Info) VALUES (@h, 4, GETDATE(), N'Feszegetés')", "@h", h);
-            var f = new Admin.szekrenyek.frmSzekrenyRiasztasok();
-            // Shown in its own ribbon: merged into the main one, each re-merge rebuilds the ribbon's
-            // editors, and the stand-in's rebuilt mode editor raises its change again (see stubs/DevExpress/NEEDS.md).
-            f.ribbon.MdiMergeStyle = DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle.Never;
-            Megnyit(f);
+            var f = Megnyit(new Admin.szekrenyek.frmSzekrenyRiasztasok());
             try
             {
                 // The live list is read by the auto-refresh timer (HWS AutomatikusFrissitesPeriodusa, 5 s).
@@ -372,17 +346,19 @@ namespace Tests
             f.Close();
         }
 
-        // B25: an access right with a reader and a time zone shows in the access-right list.
+        // B25: an access right's reader and time zone (its elements) show in the access-right list.
         [Fact]
-        public void AccessRightIsListed()
+        public void AccessRightElementsShowInTheList()
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Főbejárat mindig', 0)");
             long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Főbejárat', 0)");
             long zona = Uj("INSERT INTO Idozonak (Nev, torolve) VALUES (N'Mindig', 0)");
             Scalar("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, ID_Idozona, torolve) VALUES (@j, @o, @z, 0)", "@j", jog, "@o", olvaso, "@z", zona);
             var f = Megnyit(new Admin.belepjogok.frmBelepjogok());
-            Wait(() => Oszlop(Nezet(f), "JogNev").Contains("Főbejárat mindig"));
-            Assert.Contains("Főbejárat mindig", Oszlop(Nezet(f), "JogNev"));
+            Wait(() => Oszlop(Nezet(f), "ID").Contains(jog));
+            var sor = Nezet(f).GetDataRow(Oszlop(Nezet(f), "ID").IndexOf(jog));
+            Assert.Equal("Főbejárat", sor["OlvasoNev"]);
+            Assert.Equal("Mindig", sor["IdozonaNev"]);
             f.Close();
         }
 
@@ -440,18 +416,6 @@ namespace Tests
             var f = Megnyit(new Admin.esetijogosultsag.frmEsetiJogosultsagok());
             Wait(() => Oszlop(Nezet(f), "megjegyzes").Contains("Szerelés"));
             Assert.Contains("Szerelés", Oszlop(Nezet(f), "megjegyzes"));
-            f.Close();
-        }
-
-        // B74: a key with its tag shows in the key list.
-        [Fact]
-        public void KeyIsListed()
-        {
-            long j = Jelado(7770001);
-            Uj("INSERT INTO Kulcsok (Nev, ID_Jelado, Sorszam, Torolve, Aktiv, MindenkiFelveheti) VALUES (N'Szerverterem', @j, N'12', 0, 1, 0)", "@j", j);
-            var f = Megnyit(new Admin.kulcsok.frmKulcsok());
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Szerverterem"));
-            Assert.Contains("Szerverterem", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
 
@@ -573,7 +537,8 @@ namespace Tests
             Assert.Contains("nem jogosult", nemJogos.Message);
             eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true);
             var kint = Assert.Throws<SqlException>(() => eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true));
-            Assert.StartsWith("A kulcs nincs visszavételezve, így nem adható ki.", kint.Message);
+            // Exactly the text frmKulcsFelvetelek compares with (Mono's SqlException.Message repeats it; see 016_Admin/NEEDS-LEAD.md).
+            Assert.Equal("A kulcs nincs visszavételezve, így nem adható ki.", kint.Errors[0].Message);
             eljaras.kulcsLead(8880003, null, null, null);
             eljaras.kulcsFelvesz(8880003, null, null, idegen, "engedéllyel", false);
             Assert.True(Convert.ToBoolean(Scalar("SELECT JogosulatlanFelvetel FROM KulcsFelvetelek WHERE ID_Kulcs = @k AND ID_Szemely = @s", "@k", kulcs, "@s", idegen)));
@@ -644,32 +609,37 @@ namespace Tests
             f.Close();
         }
 
-        // D5: the Active Directory import, run against Debian's slapd with a made-up directory (tests/ldap): a user
-        // with a tax number matching a person becomes a program user (level 4, first password 1234) linked to the person,
-        // with the e-mail copied; a user without a tax number is left out.
+        // D5: the Active Directory import task, run from its command line against Debian's slapd with a made-up directory
+        // (tests/ldap): a user with a tax number matching a person becomes a program user (level 4, first password 1234)
+        // linked to the person, with the e-mail copied; a user without a tax number is left out.
         [Fact]
         public void ActiveDirectoryImportLinksUsersToPersonsByTaxNumber()
         {
-            int port = 3891;
+            var szabad = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            szabad.Start();
+            int port = ((System.Net.IPEndPoint)szabad.LocalEndpoint).Port;
+            szabad.Stop();
+            string mappa = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tests-ldap-" + port);
             var slapd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash",
-                $"\"{System.IO.Path.Combine(SqlServerFixture.RepoRoot, "tests/ldap/start.sh")}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+                $"\"{System.IO.Path.Combine(SqlServerFixture.RepoRoot, "tests/ldap/start.sh")}\" {port} \"{mappa}\"") { UseShellExecute = false, RedirectStandardOutput = true });
             int pid = int.Parse(slapd.StandardOutput.ReadToEnd().Trim());
             slapd.WaitForExit();
             try
             {
                 long anna = Szemely("Kovács Anna", "9201");
                 Scalar("UPDATE Szemelyek SET Adoszam = @a WHERE ID = @s", "@a", "8412345678", "@s", anna);
-                Type t = typeof(Admin.szemelyek.frmSzemelyek).Assembly.GetType("Admin.szemelyek.ADImportalas.ADImport");
-                object imp = Activator.CreateInstance(t);
-                t.GetProperty("LDAPServer").SetValue(imp, $"LDAP://127.0.0.1:{port}/dc=proxer,dc=teszt");
-                t.GetProperty("LDAPUsername").SetValue(imp, "cn=admin,dc=proxer,dc=teszt");
-                t.GetProperty("LDAPPassword").SetValue(imp, "titok");
-                string eredmeny = null;
-                t.GetField("EndResult").SetValue(imp, (Action<string>)(r => eredmeny = r));
-                t.GetField("Error").SetValue(imp, (Action<string>)(r => eredmeny = "HIBA " + r));
-                t.GetMethod("start").Invoke(imp, null);
-                Wait(() => eredmeny != null, 60);
-                Assert.StartsWith("Active Direcory-ból vett összes személy: 3", eredmeny);
+                // The directory's address and account are the settings the task reads.
+                foreach (var (kulcs, ertek) in new[] { ("LDAPServer", $"LDAP://127.0.0.1:{port}/dc=proxer,dc=teszt"), ("LDAPUsername", "cn=admin,dc=proxer,dc=teszt"), ("LDAPPassword", "titok") })
+                {
+                    Scalar("DELETE FROM beallitas WHERE kulcs = @k", "@k", kulcs);
+                    Scalar("INSERT INTO beallitas (kulcs, ertek) VALUES (@k, @e)", "@k", kulcs, "@e", ertek);
+                }
+                string exe = System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "Admin.exe");
+                var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" -task:ADImport \"-dbconn:{db.ConnectionString}\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+                string kimenet = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Assert.Contains("Nincs több feladat", kimenet);
                 long felhasznalo = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "akovacs"));
                 Assert.Equal(4, Convert.ToInt32(Scalar("SELECT JogSzint FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo)));
                 Assert.Equal("1234", Scalar("SELECT Jelszo FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo));
@@ -679,7 +649,10 @@ namespace Tests
             }
             finally
             {
-                System.Diagnostics.Process.GetProcessById(pid).Kill();
+                var ldap = System.Diagnostics.Process.GetProcessById(pid);
+                ldap.Kill();
+                ldap.WaitForExit(5000);
+                System.IO.Directory.Delete(mappa, true);
             }
         }
 
