@@ -33,6 +33,7 @@ namespace Tests
             Uzenetek.Clear();
             Valasz = DialogResult.Yes;
             ValaszSzovegre = null;
+            Kitoltok.Clear();
         }
 
         /// <summary>The main window as the screens see it: an MDI ribbon window holding every right, no layouts.</summary>
@@ -94,6 +95,9 @@ namespace Tests
         /// <summary>When set, answers each dialog by its text instead of Valasz.</summary>
         static Func<string, DialogResult> ValaszSzovegre;
         static System.Windows.Forms.Timer orzo;
+        /// <summary>Dialogs of the program that the test fills in: the action runs once on the dialog and ends it itself.</summary>
+        static readonly Dictionary<Type, Action<Form>> Kitoltok = new Dictionary<Type, Action<Form>>();
+        static readonly HashSet<Form> kitoltve = new HashSet<Form>();
 
         static void Orzo()
         {
@@ -105,6 +109,11 @@ namespace Tests
                 {
                     string szoveg = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x)));
+                    if (Kitoltok.TryGetValue(f.GetType(), out Action<Form> kitolt))
+                    {
+                        if (kitoltve.Add(f)) f.BeginInvoke(new Action(() => kitolt(f)));
+                        continue;
+                    }
                     Uzenetek.Add(f.Text + ": " + szoveg);
                     f.DialogResult = ValaszSzovegre != null ? ValaszSzovegre(szoveg) : Valasz;
                 }
@@ -131,15 +140,16 @@ namespace Tests
 
         long Uj(string sql, params object[] nameValues) => Convert.ToInt64(Scalar(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", nameValues));
 
-        static T Megnyit<T>(T f) where T : Form
+        /// <summary>Opens the screen as the main window's ribbon does (SolraLor.FormActivator), a new one each time.</summary>
+        static T Megnyit<T>() where T : Form
         {
             if (fo == null || fo.IsDisposed)
             {
                 fo = new FoAblak();
                 fo.Show();
             }
-            if (f is frmOs os) os.MdiParent = fo;
-            f.Show();
+            foreach (Form regi in fo.MdiChildren) regi.Close();
+            var f = (T)SolraLor.FormActivator.ActivateMdiChild(typeof(T), fo);
             Wait(() => f.Visible);
             Application.DoEvents();
             return f;
@@ -164,6 +174,13 @@ namespace Tests
                 if (mi != null) return mi.Invoke(f, args);
             }
             throw new MissingMethodException(metodus);
+        }
+
+        /// <summary>Types the value into a bound editor and leaves it, as the user does (the binding writes the row).</summary>
+        static void Beir(DevExpress.XtraEditors.BaseEdit editor, object ertek)
+        {
+            editor.EditValue = ertek;
+            foreach (Binding b in editor.DataBindings) b.WriteValue();
         }
 
         static DevExpress.XtraGrid.Views.Grid.GridView Nezet(Form f) => Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
@@ -194,7 +211,7 @@ namespace Tests
         {
             long f = Felhasznalo("webuser1");
             Scalar("INSERT INTO WebesBelepesek (ID_Felhasznalo, BelepesDatum, KilepesDatum) VALUES (@f, DATEADD(hour, -2, GETDATE()), DATEADD(hour, -1, GETDATE()))", "@f", f);
-            var frm = Megnyit(new Admin.lekerdezesek.WebesBelepesek.frmWebesBelepesek());
+            var frm = Megnyit<Admin.lekerdezesek.WebesBelepesek.frmWebesBelepesek>();
             Lekerdez(frm, () => Oszlop(Nezet(frm), "Nev").Contains("webuser1"));
             Assert.Contains("webuser1", Oszlop(Nezet(frm), "Nev"));
             frm.Close();
@@ -224,7 +241,7 @@ namespace Tests
             long tetlen = Olvaso("Tétlen olvasó");
             long hasznalt = Olvaso("Használt olvasó");
             Mozgas(Jelado(7100001), hasznalt, Mozgaskod("Be", true), DateTime.Now.AddDays(-1), true);
-            var f = Megnyit(new Admin.lekerdezesek.nemhasznaltolvasok.frmNemhasznaltolvasok());
+            var f = Megnyit<Admin.lekerdezesek.nemhasznaltolvasok.frmNemhasznaltolvasok>();
             Lekerdez(f, () => Oszlop(Nezet(f), "nev").Contains("Tétlen olvasó"));
             Assert.Contains("Tétlen olvasó", Oszlop(Nezet(f), "nev"));
             Assert.DoesNotContain("Használt olvasó", Oszlop(Nezet(f), "nev"));
@@ -237,7 +254,7 @@ namespace Tests
         {
             long sz = Szemely("Ujjas Ubul", "U-1");
             Scalar("INSERT INTO UjjlenyomatMuveletek (ID_Szemely, ujjbetanitas_azonositoja, idopont, Tipus, Elvegezve) VALUES (@s, 3, DATEADD(day, -2, GETDATE()), N'Betanítás', 1)", "@s", sz);
-            var f = Megnyit(new Admin.lekerdezesek.ujjlenyomatmuveletek.frmUjjlenyomatMuveletek());
+            var f = Megnyit<Admin.lekerdezesek.ujjlenyomatmuveletek.frmUjjlenyomatMuveletek>();
             Lekerdez(f, () => Oszlop(Nezet(f), "szemely").Contains("Ujjas Ubul"));
             Assert.Contains("Ujjas Ubul", Oszlop(Nezet(f), "szemely"));
             f.Close();
@@ -253,7 +270,7 @@ namespace Tests
             long o = Olvaso("Kapu 9");
             Mozgas(j, o, Mozgaskod("Tiltott", false), DateTime.Now.AddHours(-3), true);
             Mozgas(j, o, Mozgaskod("Rendes", true), DateTime.Now.AddHours(-2), true);
-            var f = Megnyit(new Admin.lekerdezesek.jogtalanathaladas.frmJogtalanAthaladasok());
+            var f = Megnyit<Admin.lekerdezesek.jogtalanathaladas.frmJogtalanAthaladasok>();
             Idoszak(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7200001L));
             Assert.Equal(new object[] { "Tiltott Tivadar" }, Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).Where(r => (long)r["kartyaszam"] == 7200001L).Select(r => r["Tulajdonosnev"]).ToArray());
@@ -269,7 +286,7 @@ namespace Tests
             long je = Uj("INSERT INTO JogosultsagEsemenyek (letrehozva, esemeny, id_jelado, id_olvaso) VALUES (DATEADD(hour, -5, GETDATE()), N'Jog hozzáadva', @j, @o)", "@j", j, "@o", o);
             Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny, feldolgozva) VALUES (@e, DATEADD(hour, -4, GETDATE()))", "@e", je);
             Mozgas(j, o, Mozgaskod("Elutasítva", true), DateTime.Now.AddHours(-1), false);
-            var f = Megnyit(new Admin.lekerdezesek.ellentmondasosmozgasok.frmHibasElutasitasok());
+            var f = Megnyit<Admin.lekerdezesek.ellentmondasosmozgasok.frmHibasElutasitasok>();
             Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7300001L));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (long)r["kartyaszam"] == 7300001L);
             Assert.IsType<DateTime>(sor["Jogervkezdet"]);
@@ -285,7 +302,7 @@ namespace Tests
             long je = Uj("INSERT INTO JogosultsagEsemenyek (letrehozva, esemeny, id_jelado) VALUES (DATEADD(hour, -1, GETDATE()), N'Jog változás', @j)", "@j", j);
             Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny, feldolgozva) VALUES (@e, GETDATE())", "@e", je);
             Scalar("INSERT INTO JogosultsagEsemenyTetelek (id_jogosultsagesemeny) VALUES (@e)", "@e", je);
-            var f = Megnyit(new Admin.lekerdezesek.jogesemenyek.frmJogesemenyek());
+            var f = Megnyit<Admin.lekerdezesek.jogesemenyek.frmJogesemenyek>();
             Idoszak(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "kartyaszam").Contains(7400001L));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (long)r["kartyaszam"] == 7400001L);
@@ -303,7 +320,7 @@ namespace Tests
         {
             long m = Uj("INSERT INTO Meetingek (Nev, Varos, Terem, Kezdodik, Vegzodik) VALUES (N'Tervezés', N'Budapest', N'A1', @k, @v)", "@k", DateTime.Today.AddHours(9), "@v", DateTime.Today.AddHours(10));
             Scalar("INSERT INTO MeetingResztvevok (ID_Meeting, ID_Szemely) VALUES (@m, @s)", "@m", m, "@s", Szemely("Résztvevő Rita"));
-            var f = Megnyit(new Admin.lekerdezesek.meetingresztvevok.frmMeetingResztvevok());
+            var f = Megnyit<Admin.lekerdezesek.meetingresztvevok.frmMeetingResztvevok>();
             Lekerdez(f, () => Oszlop(Nezet(f), "Nev").Contains("Tervezés"));
             Assert.Contains("Tervezés", Oszlop(Nezet(f), "Nev"));
             var resztvevok = new WorktimeDAL.dsMeetingResztvevok.SzemelyekDataTable();
@@ -319,19 +336,24 @@ namespace Tests
             long sz = Szemely("Változó Vera", "V-1");
             Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Nev: Vera')", "@s", sz);
             Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Más')", "@s", sz + 1000);
-            var f = Megnyit(new Admin.lekerdezesek.Valtozasnaplozas.frmValtozasNaplozas());
+            var f = Megnyit<Admin.lekerdezesek.Valtozasnaplozas.frmValtozasNaplozas>();
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiSzemely").EditValue = sz;
             Lekerdez(f, () => Nezet(f).RowCount > 0);
             Assert.Equal(new object[] { "Nev: Vera" }, Oszlop(Nezet(f), "ValtozasAdatai").ToArray());
             f.Close();
         }
 
-        // B13: a prescribed search of the period is listed with the person.
+        // B13: a search prescribed in the frisking screen's editor is listed with the person as prescribed.
         [Fact]
         public void FriskingListsThePrescribedSearch()
         {
-            Scalar("INSERT INTO Motozasok (id_szemely, Felveve, id_felhasznalo, Tervezett_idopont, Tipus) VALUES (@s, DATEADD(day, -1, GETDATE()), @f, GETDATE(), 0)", "@s", Szemely("Motozott Márk"), "@f", AppFelhasznalo.FelhasznaloID);
-            var f = Megnyit(new Admin.lekerdezesek.motozas.frmMotozasok());
+            long sz = Szemely("Motozott Márk");
+            var f = Megnyit<Admin.lekerdezesek.motozas.frmMotozasok>();
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUjMotozasEloiras").PerformClick();
+            var e = fo.MdiChildren.OfType<Admin.lekerdezesek.motozas.frmEloirtMotozasSzerkeszto>().Single();
+            Wait(() => e.Visible);
+            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(e, "glueSzemely").EditValue = sz;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiMentes").PerformClick();
             Lekerdez(f, () => Oszlop(Nezet(f), "Szemely").Contains("Motozott Márk"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Szemely"] == "Motozott Márk");
             Assert.Equal("Előírt", sor["típus"]);
@@ -357,7 +379,7 @@ namespace Tests
         public void OfficeUtilisationListsThePersonOfTheDevice()
         {
             long h = IrodaHardver("Iroda 101", "Irodás Ildikó");
-            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag());
+            var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>();
             Kivalaszt(f, "gsHWValaszt", h);
             Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Irodás Ildikó"));
             Assert.Contains("Irodás Ildikó", Oszlop(Nezet(f), "sznev"));
@@ -369,7 +391,7 @@ namespace Tests
         public void OfficeUtilisationPerDivisionCountsThePersons()
         {
             long h = IrodaHardver("Iroda 102", "Osztályos Olga");
-            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDiv());
+            var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDiv>();
             Kivalaszt(f, "gsHWValaszt", h);
             Lekerdez(f, () => Nezet(f).RowCount > 0);
             Assert.Equal(1, Nezet(f).GetDataRow(0)["divenkent"]);
@@ -382,7 +404,7 @@ namespace Tests
         public void OfficeUtilisationSummaryAddsTheTotal()
         {
             long h = IrodaHardver("Iroda 103", "Összes Ödön");
-            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDivOssz());
+            var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDivOssz>();
             Kivalaszt(f, "gsHWValaszt", h);
             Lekerdez(f, () => Oszlop(Nezet(f), "hwnev").Contains("Összesen"));
             var ossz = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["hwnev"] == "Összesen");
@@ -396,7 +418,7 @@ namespace Tests
         {
             long t = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Székhely')");
             IrodaHardver("Iroda 104", "Telephelyes Tamás", t);
-            var f = Megnyit(new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag4());
+            var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag4>();
             Kivalaszt(f, "gsTelephelyValaszt", t);
             Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Telephelyes Tamás"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["sznev"] == "Telephelyes Tamás");
@@ -419,7 +441,7 @@ namespace Tests
         {
             Athalad("Bent Benedek", true, DateTime.Now.AddHours(-1));
             Athalad("Kint Kornél", false, DateTime.Now.AddMinutes(-30));
-            var f = Megnyit(new Admin.lekerdezesek.jelenlevok.frmJelenlevok());
+            var f = Megnyit<Admin.lekerdezesek.jelenlevok.frmJelenlevok>();
             Wait(() => Oszlop(Nezet(f), "nev").Contains("Bent Benedek"));
             Assert.Contains("Bent Benedek", Oszlop(Nezet(f), "nev"));
             Assert.DoesNotContain("Kint Kornél", Oszlop(Nezet(f), "nev"));
@@ -464,20 +486,32 @@ namespace Tests
             Scalar("UPDATE Tuzriadok SET Nyomtatva = GETDATE() WHERE ID = @id", "@id", riado);
         }
 
-        // B65 print: the detailed print of the people inside is built from the query and previewed.
+        // B65 print: the ribbon's print button previews the detailed list of the people inside, its header naming the
+        // ribbon's site choice once (the grid holds it as an OR group of the site column) and the grid's other filters.
         [Fact]
-        public void PresentPersonsPrintPreviewsTheDetailedList()
+        public void PresentPersonsPrintNamesTheFilters()
         {
             Athalad("Nyomtatott Nóra", true, DateTime.Now.AddHours(-1));
-            var f = Megnyit(new Admin.lekerdezesek.jelenlevok.frmJelenlevok());
-            Wait(() => Oszlop(Nezet(f), "nev").Contains("Nyomtatott Nóra"));
-            // Everyone is shown (no presence filter on the grid); the print still takes only the people inside.
-            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiTartozkodasSzures").EditValue = 2;
-            Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "coltartozkodas").ClearFilter();
+            string telephelyek = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Észak')") + "," + Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Dél')");
+            long beallitas = Uj("INSERT INTO FelhasznaloiBeallitasok (ID_Felhasznalo, Kulcs, Ertek) VALUES (@f, N'PortaiModul.Jelenlevok.TelephelySzures', @e)", "@f", AppFelhasznalo.FelhasznaloID, "@e", telephelyek);
+            Admin.lekerdezesek.jelenlevok.frmJelenlevok f;
+            try { f = Megnyit<Admin.lekerdezesek.jelenlevok.frmJelenlevok>(); }
+            finally { Scalar("DELETE FROM FelhasznaloiBeallitasok WHERE ID = @id", "@id", beallitas); }
+            Wait(() => Mezo<WorktimeDAL.dsEvtaRia>(f, "dsEvtaRia1").Jelenlet.Any(r => r.nev == "Nyomtatott Nóra"));
+            Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colnev1").FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo("[nev] LIKE 'Nyom%'");
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiNyomtatasTipus").EditValue = 1; // detailed, per division
             var elotte = Application.OpenForms.Cast<Form>().ToList();
-            f.Nyomtatas(1, 0, Admin.lekerdezesek.jelenlevok.LekMod.Most, true, false, Admin.lekerdezesek.jelenlevok.frmJelenlevok.Tartozkodas.BENT);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiNyomtatas").PerformClick();
             var elonezet = Application.OpenForms.Cast<Form>().Except(elotte).Single();
-            Assert.Contains("divíziónként", elonezet.Text);
+            FieldInfo tetelek = typeof(DevExpress.XtraPrinting.Page).GetField("Items", BindingFlags.Instance | BindingFlags.NonPublic);
+            var ps = (DevExpress.XtraPrinting.PrintingSystem)elonezet.Controls.OfType<DevExpress.XtraPrinting.Preview.DocumentViewer>().Single().DocumentSource;
+            var szovegek = ps.Pages.SelectMany(p => ((System.Collections.IEnumerable)tetelek.GetValue(p)).Cast<object>())
+                .Select(t => t.GetType().GetField("Text").GetValue(t) as string).Where(t => t != null).ToList();
+            string fejlec = szovegek.Single(t => t.Contains("Bent tartózkodók"));
+            Assert.Contains(" - Név: a következővel kezdődik: 'Nyom*'", fejlec);
+            Assert.Contains(" - Tartózkodás:  'b'", fejlec);
+            Assert.Single(fejlec.Split('\n').Where(sor => sor.Contains("Telephely")));
+            Assert.Contains(szovegek, t => t.Contains("Nyomtatott Nóra"));
             elonezet.Close();
             f.Close();
         }
@@ -486,7 +520,7 @@ namespace Tests
         public void DatabaseDocumentationShowsTheDescription()
         {
             Scalar("INSERT INTO DBDoc (objektumNev, leiras, leirastUtFrissitette, leirasUtFrissitesDatum) VALUES (N'Telephelyek', N'A cég telephelyei', N'admin', GETDATE())");
-            var f = Megnyit(new Admin.doc.frmAdatbazisDokumentacio());
+            var f = Megnyit<Admin.doc.frmAdatbazisDokumentacio>();
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiCsakAmihezVan").EditValue = true;
             Lekerdez(f, () => Oszlop(Nezet(f), "objektumNev").Contains("Telephelyek"));
             var sorok = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).ToList();
@@ -507,7 +541,7 @@ namespace Tests
             long sz = Szemely("Kredites Kata", "K-1");
             Scalar("INSERT INTO BelepesKreditJovairasok (GepAzonosito, datum, egyenleg_elotte, felhasznalo, id_szemely, jovairt_kreditek) VALUES (N'PC1', DATEADD(day, -2, GETDATE()), N'1', N'admin', @s, N'10')", "@s", sz);
             Scalar("INSERT INTO Belepesikredit_Levonas (id_szemely, datum, id_olvaso, levont_kreditek, egyenleg_utana) VALUES (@s, DATEADD(day, -1, GETDATE()), @o, 1, 10)", "@s", sz, "@o", Olvaso("Uszoda"));
-            var f = Megnyit(new Admin.lekerdezesek.belepeskreditnaplo.frmBelepesKredit());
+            var f = Megnyit<Admin.lekerdezesek.belepeskreditnaplo.frmBelepesKredit>();
             Lekerdez(f, () => Oszlop(Nezet(f), "Név").Count(n => (string)n == "Kredites Kata") == 2);
             var sorok = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).Where(r => (string)r["Név"] == "Kredites Kata").ToList();
             Assert.Equal(new object[] { 11, 10 }, sorok.OrderBy(r => (DateTime)r["Dátum"]).Select(r => r["Kreditegyenleg"]).ToArray());
@@ -523,7 +557,7 @@ namespace Tests
             long oszt = Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Pénzügy')");
             Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, ID_Osztaly, ID_Szemely_Vezeto, Torolve, Vendeg) VALUES (N'Dolgozó Dóra', N'E-1', @o, @v, 0, 0)", "@o", oszt, "@v", vezeto);
             Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, KilepDatum, Torolve, Vendeg) VALUES (N'Kilépett Kálmán', N'E-2', DATEADD(day, -3, GETDATE()), 0, 0)");
-            var f = Megnyit(new Admin.lekerdezesek.dolgozok.frmDolgozokLekerdezes());
+            var f = Megnyit<Admin.lekerdezesek.dolgozok.frmDolgozokLekerdezes>();
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Dolgozó Dóra"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Nev"] == "Dolgozó Dóra");
             Assert.Equal("Pénzügy", sor["Osztaly"]);
@@ -531,42 +565,50 @@ namespace Tests
             Assert.DoesNotContain("Kilépett Kálmán", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
-        // B83: the exchange-rate list shows the rate with its currency.
+        // B83: a new rate that the editor's MNB button fetches from the central bank's service (the stand-in, on a free
+        // port) is saved and shows in the exchange-rate list with its currency.
         [Fact]
-        public void ExchangeRatesListTheRate()
+        public void ExchangeRateFromTheBankIsSavedToTheList()
         {
-            long eur = Uj("INSERT INTO Penznemek (nev) VALUES (N'EUR')");
-            Scalar("INSERT INTO Arfolyam (ertek, ervenyes, id_penznem) VALUES (391.5, @d, @p)", "@d", DateTime.Today, "@p", eur);
-            var f = Megnyit(new Admin.arfolyam.frmArfolyam());
-            Wait(() => Oszlop(Nezet(f), "ertek").Contains(391.5m));
-            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (decimal)r["ertek"] == 391.5m);
-            Assert.Equal("EUR", sor["nev"]);
-            f.Close();
-        }
-
-        // B83: the editor's MNB button asks the central bank's service (the stand-in) for the day's rate.
-        [Fact]
-        public void ExchangeRateEditorFetchesTheDaysRate()
-        {
-            Uj("INSERT INTO Penznemek (nev) VALUES (N'USD')");
-            int port = new Random().Next(20000, 30000);
+            long usd = Uj("INSERT INTO Penznemek (nev) VALUES (N'USD')");
+            var figyelo = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            figyelo.Start();
+            int port = ((System.Net.IPEndPoint)figyelo.LocalEndpoint).Port;
+            figyelo.Stop();
             var mnb = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(SqlServerFixture.RepoRoot, "out", "ExchangeRates.exe") + "\" " + port + " \""
                 + Path.Combine(SqlServerFixture.RepoRoot, "stubs", "ExchangeRates", "arfolyamok.txt") + "\"") { UseShellExecute = false });
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hu-HU"); // as Program.Main sets it; the bank writes "348,10"
             try
             {
                 Admin.MNBArfolyamServiceReference.MNBArfolyamServiceSettings.Default["MNBArfolyamServiceSoap_Address"] = "http://127.0.0.1:" + port + "/arfolyamok.asmx";
-                Thread.Sleep(1500);
-                var f = Megnyit(new Admin.arfolyam.frmArfolyamSzerkeszto());
-                var penznem = Mezo<DevExpress.XtraEditors.LookUpEdit>(f, "luePenznem");
-                penznem.EditValue = Convert.ToInt64(Scalar("SELECT id FROM Penznemek WHERE nev = N'USD'"));
-                Mezo<DevExpress.XtraEditors.DateEdit>(f, "deErvenyesseg").EditValue = new DateTime(2024, 1, 3);
+                for (int i = 0; i < 100; i++)
+                {
+                    try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) break; }
+                    catch (System.Net.Sockets.SocketException) { Thread.Sleep(100); }
+                }
+                var lista = Megnyit<Admin.arfolyam.frmArfolyam>();
+                Mezo<DevExpress.XtraBars.BarButtonItem>(lista, "bbiUj").PerformClick();
+                var f = fo.MdiChildren.OfType<Admin.arfolyam.frmArfolyamSzerkeszto>().Single();
+                Wait(() => f.Visible);
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(f, "luePenznem"), usd);
+                Beir(Mezo<DevExpress.XtraEditors.DateEdit>(f, "deErvenyesseg"), new DateTime(2024, 1, 3));
                 Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbGetCurrencyMNB").PerformClick();
-                Wait(() => Mezo<DevExpress.XtraEditors.TextEdit>(f, "teArfolyam").Text != "");
-                Assert.Equal("348,10", Mezo<DevExpress.XtraEditors.TextEdit>(f, "teArfolyam").Text);
-                f.Close();
+                var arfolyam = Mezo<DevExpress.XtraEditors.TextEdit>(f, "teArfolyam");
+                Assert.Equal("348,10", arfolyam.Text);
+                Beir(arfolyam, arfolyam.EditValue); // the user leaves the fetched rate as it is
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+                Wait(() => Oszlop(Nezet(lista), "ertek").Contains(348.10m));
+                Assert.Contains(348.10m, Oszlop(Nezet(lista), "ertek"));
+                lista = Megnyit<Admin.arfolyam.frmArfolyam>(); // read back from the database
+                Wait(() => Oszlop(Nezet(lista), "ertek").Contains(348.10m));
+                var sor = Enumerable.Range(0, Nezet(lista).RowCount).Select(i => Nezet(lista).GetDataRow(i)).First(r => (decimal)r["ertek"] == 348.10m);
+                Assert.Equal("USD", sor["nev"]);
+                lista.Close();
             }
             finally
             {
+                Thread.CurrentThread.CurrentCulture = kultura;
                 mnb.Kill();
             }
         }
@@ -609,42 +651,38 @@ namespace Tests
         {
             Scalar("INSERT INTO Orarend (OraSorszam, OraNev, IdoKezdes, IdoVegez) VALUES (N'1', N'Matematika', N'08:00', N'08:45')");
             Scalar("INSERT INTO Szunet (datumTol, datumIg, osztaly, megjegyzes) VALUES (@t, @i, N'9.A', N'Téli szünet')", "@t", DateTime.Today, "@i", DateTime.Today.AddDays(10));
-            var f = Megnyit(new Admin.orarend.frmOrarend());
+            var f = Megnyit<Admin.orarend.frmOrarend>();
             Wait(() => Oszlop(Nezet(f), "OraNev").Contains("Matematika"));
             Assert.Contains("Matematika", Oszlop(Nezet(f), "OraNev"));
             Assert.Contains("Téli szünet", Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewSzunet"), "megjegyzes"));
             f.Close();
         }
 
-        // B27: the dispatcher list shows who approves which access right.
+        // B27: the list's new button opens the bulk creation, which gives the chosen user every picked right; the list
+        // then shows the saved record with the user.
         [Fact]
-        public void DispatchersListTheUserAndRight()
-        {
-            long u = Felhasznalo("diszp1");
-            long b = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Raktár ajtó', 0)");
-            Scalar("INSERT INTO Diszponalok (ID_Felhasznalo, ID_Belepjog, Datum) VALUES (@u, @b, GETDATE())", "@u", u, "@b", b);
-            var f = Megnyit(new Admin.diszponalok.frmDiszponalok());
-            Wait(() => Oszlop(Nezet(f), "FelhasznalokNev").Contains("diszp1"));
-            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["FelhasznalokNev"] == "diszp1");
-            Assert.Equal("Raktár ajtó", sor["BelepJogokJogNev"]);
-            f.Close();
-        }
-
-        // B27: bulk creation gives the chosen user every picked right.
-        [Fact]
-        public void BulkDispatcherCreationSavesEveryRight()
+        public void BulkDispatcherCreationListsEveryRight()
         {
             long u = Felhasznalo("diszp2");
             Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Labor 1', 0)");
             Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Labor 2', 0)");
-            var f = Megnyit(new Admin.diszponalok.frmTombositettDiszponalasLetrehozas());
+            var lista = Megnyit<Admin.diszponalok.frmDiszponalok>();
+            Mezo<DevExpress.XtraBars.BarButtonItem>(lista, "bbiUj").PerformClick();
+            var f = fo.MdiChildren.OfType<Admin.diszponalok.frmTombositettDiszponalasLetrehozas>().Single();
+            Wait(() => f.Visible);
+            // The rights as the right picker hands them over.
             var jogok = new WorktimeDAL.dsDiszponalok.Disz_BelepJogokLekDataTable();
             new WorktimeDAL.dsDiszponalokTableAdapters.Disz_BelepJogokLekTableAdapter().Fill(jogok);
             Hiv(f, "JgtAblak_addRecordCallback", null, new AddRecordEventArgs(jogok.Where(r => r.JogNev.StartsWith("Labor")).Cast<DataRow>().ToList()));
             Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueFelhasznalo").EditValue = u;
             f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Diszponalok WHERE ID_Felhasznalo = @u", "@u", u)));
+            // The list reloads the record the editor saved first.
+            Wait(() => Oszlop(Nezet(lista), "FelhasznalokNev").Contains("diszp2"));
+            var sor = Enumerable.Range(0, Nezet(lista).RowCount).Select(i => Nezet(lista).GetDataRow(i)).First(r => (string)r["FelhasznalokNev"] == "diszp2");
+            Assert.Equal("Labor 1", sor["BelepJogokJogNev"]);
             if (!f.IsDisposed) f.Close();
+            lista.Close();
         }
 
         long Tervezet(string oszlop, long reszlet) =>
@@ -656,7 +694,7 @@ namespace Tests
         {
             long st = Uj("INSERT INTO SzemelyTervezetek (Nev, Munkakor, Vendeg, BelepDatum) VALUES (N'Tervezett Tódor', N'Raktáros', 0, GETDATE())");
             long t = Tervezet("ID_SzemelyTervezet", st);
-            var f = Megnyit(new Admin.tervezetek.szemely.frmSzemelyTervezetek());
+            var f = Megnyit<Admin.tervezetek.szemely.frmSzemelyTervezetek>();
             Wait(() => Oszlop(Nezet(f), "SzemelyNev").Contains("Tervezett Tódor"));
             Fokusz(f, "ID", t);
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJovahagy").PerformClick();
@@ -686,7 +724,7 @@ namespace Tests
             long b = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Szerverszoba', 0)");
             long bt = Uj("INSERT INTO BelepjogTervezetek (ID_Belepjog, ID_Szemely, Tol) VALUES (@b, @s, GETDATE())", "@b", b, "@s", sz);
             long t = Tervezet("ID_BelepjogTervezet", bt);
-            var f = Megnyit(new Admin.tervezetek.jogosultsag.frmBelepjogTervezetek());
+            var f = Megnyit<Admin.tervezetek.jogosultsag.frmBelepjogTervezetek>();
             Wait(() => Oszlop(Nezet(f), "IgenyeltBelepjog").Contains("Szerverszoba"));
             Fokusz(f, "ID", t);
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJovahagy").PerformClick();
@@ -717,7 +755,7 @@ namespace Tests
             long e = Elojegyzes("ABC-123");
             long pult = Uj("INSERT INTO Munkaallomasok (nev, netbios_nev) VALUES (N'1. pult', N'PC1')");
             Valasz = DialogResult.No; // no ticket print
-            var f = Megnyit(new Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekUgyintezo());
+            var f = Megnyit<Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekUgyintezo>();
             Szures(f, 0);
             Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
             Fokusz(f, "ID", e);
@@ -761,19 +799,31 @@ namespace Tests
             Assert.Empty(figyelo.UjErkezok);
         }
 
-        // B69 archiving: the cut-off moves old bookings to the archived view, and deleting the archive removes them.
+        // B69 archiving: the desk's archive button stores the cut-off chosen in its dialog, and deleting the archive removes
+        // the bookings before it.
         [Fact]
         public void ArchivingMovesOldBookingsAndDeletesThem()
         {
             long regi = Uj("INSERT INTO Elojegyzesek (rendszam, TervezettErkezes, Torolve) VALUES (N'OLD-1', @d, 0)", "@d", DateTime.Today.AddMonths(-6));
-            Assert.NotNull(LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value);
-            var archival = new Admin.ugyfelhivas.archivalas.frmArchival { ArchivalasIg = DateTime.Today.AddMonths(-3) };
-            archival.Archival();
-            Assert.Equal(DateTime.Today.AddMonths(-3), DateTime.Parse(LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value));
-            var torles = new Admin.ugyfelhivas.archivalas.frmArchivaltAdatTorles();
-            Assert.True(torles.Torles() >= 1);
-            Assert.Null(Scalar("SELECT ID FROM Elojegyzesek WHERE ID = @id", "@id", regi));
-            LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value = "";
+            var f = Megnyit<Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekUgyintezo>();
+            Kitoltok[typeof(Admin.ugyfelhivas.archivalas.frmArchival)] = d =>
+            {
+                Mezo<DevExpress.XtraEditors.DateEdit>(d, "deArchivalasIg").EditValue = DateTime.Today.AddMonths(-3);
+                Mezo<DevExpress.XtraEditors.SimpleButton>(d, "sbOk").PerformClick();
+            };
+            Kitoltok[typeof(Admin.ugyfelhivas.archivalas.frmArchivaltAdatTorles)] = d => Mezo<DevExpress.XtraEditors.SimpleButton>(d, "sbTorles").PerformClick();
+            try
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiArchive").PerformClick();
+                Assert.Equal(DateTime.Today.AddMonths(-3), DateTime.Parse(LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiArchivaltAdatokTorlese").PerformClick();
+                Assert.Null(Scalar("SELECT ID FROM Elojegyzesek WHERE ID = @id", "@id", regi));
+            }
+            finally
+            {
+                LandeLia.ProgramSettings.HWSParameters.UgyfelhivasAdatokArchivalva.Value = "";
+            }
+            f.Close();
         }
         // B70: calling a waiting truck to a place records the call and queues the SMS from the template.
         [Fact]
@@ -784,7 +834,7 @@ namespace Tests
             long hely = Uj("INSERT INTO Helyek (Nev) VALUES (N'3. rámpa')");
             long k = Uj("INSERT INTO Kamionhivas (Rendszam, ErkezesDatum, ErtesitesLista, ID_Nyelv) VALUES (N'KAM-001', GETDATE(), N'+36301234567', @n)", "@n", nyelv);
             Scalar("INSERT INTO KamionhivasEsemenyek (ID_Kamionhivas, Allapot, BejegyzesDatum) VALUES (@k, 0, GETDATE())", "@k", k);
-            var f = Megnyit(new Admin.ugyfelhivas.kamionhivo.frmKamionHivas());
+            var f = Megnyit<Admin.ugyfelhivas.kamionhivo.frmKamionHivas>();
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiFrissit").PerformClick();
             Wait(() => Oszlop(Nezet(f), "Rendszam").Contains("KAM-001"));
             Assert.Equal("Várakozik", Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Rendszam"] == "KAM-001")["AllapotSzovegesen"]);
@@ -802,7 +852,7 @@ namespace Tests
             long o = Olvaso("Főkapu");
             long sz = Szemely("Naplózott Nándor", "N-1");
             long m = Uj("INSERT INTO MozgasEsemenyek (Datum, ID_Olvaso, ID_Szemely, athaladt) VALUES (GETDATE(), @o, @s, 1)", "@o", o, "@s", sz);
-            var f = Megnyit(new Admin.esemenynaplo.frmEsemenyNaplo());
+            var f = Megnyit<Admin.esemenynaplo.frmEsemenyNaplo>();
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiCsakEPorta").EditValue = false;
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").PerformClick();
             Wait(() => Oszlop(Nezet(f), "ID").Contains(m));
@@ -813,22 +863,29 @@ namespace Tests
             f.Close();
         }
 
-        // B67: the porter's shift handover is recorded for the session.
+        // B67: the event log's shift-handover button records the handover of the session with the note.
         [Fact]
         public void PorterShiftHandoverIsRecorded()
         {
             long mf = Uj("INSERT INTO FelhasznaloiMunkafolyamatok (ID_Felhasznalo, GepAzonosito, Belepes, UtolsoEletjel) VALUES (@f, N'PC1', DATEADD(hour, -8, GETDATE()), GETDATE())", "@f", AppFelhasznalo.FelhasznaloID);
-            var f = new Admin.esemenynaplo.frmPortasSzolgalat(mf) { Megjegyzes = "Minden rendben." };
-            f.Atadas();
+            var f = Megnyit<Admin.esemenynaplo.frmEsemenyNaplo>();
+            Kitoltok[typeof(Admin.esemenynaplo.frmPortasSzolgalat)] = d =>
+            {
+                Mezo<DevExpress.XtraEditors.MemoEdit>(d, "meMegjegyzes").Text = "Minden rendben.";
+                Mezo<DevExpress.XtraEditors.SimpleButton>(d, "sbAtadas").PerformClick();
+            };
+            fo.Munkafolyamat = mf;
+            try { Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiPortasSzolgalat").PerformClick(); }
+            finally { fo.Munkafolyamat = null; }
             Assert.Equal("Minden rendben.", Scalar("SELECT Megjegyzes FROM PortasSzolgalatAtadasok WHERE ID_Munkafolyamat = @m", "@m", mf));
-            f.Dispose();
+            f.Close();
         }
         // B39: the card person fields list shows a field.
         [Fact]
         public void CardFieldsListTheField()
         {
             Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev) VALUES (N'Vezetéknév', N'Nev', N'Szemelyek', N'VNEV')");
-            var f = Megnyit(new Admin.kartyanyomtatas.szemelymezok.frmMezok());
+            var f = Megnyit<Admin.kartyanyomtatas.szemelymezok.frmMezok>();
             Wait(() => Oszlop(Nezet(f), "NyomtatasMezoNev").Contains("VNEV"));
             Assert.Contains("VNEV", Oszlop(Nezet(f), "NyomtatasMezoNev"));
             f.Close();
@@ -839,7 +896,7 @@ namespace Tests
         public void CardTemplateRulesListTheRule()
         {
             Scalar("INSERT INTO KartyaSablonok (Nev, Filenev, Prioritas) VALUES (N'Dolgozói kártya', N'dolgozo.xml', N'1')");
-            var f = Megnyit(new Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalyok());
+            var f = Megnyit<Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalyok>();
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Dolgozói kártya"));
             Assert.Contains("Dolgozói kártya", Oszlop(Nezet(f), "Nev"));
             f.Close();
@@ -853,7 +910,7 @@ namespace Tests
             Scalar("INSERT INTO KartyaSablonok (Nev, Prioritas) VALUES (N'Általános', N'2')");
             Scalar("INSERT INTO KartyaSablonok (Nev, ID_Osztaly, Prioritas) VALUES (N'Gyártási kártya', @o, N'1')", "@o", oszt);
             Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, ID_Osztaly, Torolve, Modositva) VALUES (N'Kártyás Károly', N'C-1', @o, 0, GETDATE())", "@o", oszt);
-            var f = Megnyit(new Admin.kartyanyomtatas.frmKartyaNyomtatas());
+            var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
             Lekerdez(f, () => Oszlop(Nezet(f), "Nev").Contains("Kártyás Károly"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Nev"] == "Kártyás Károly");
             Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
@@ -881,9 +938,7 @@ namespace Tests
                 p.Workbook.Worksheets.Add(LandeLia.ExcelOszlopIndexek.adatoldalNev);
                 p.Save();
             }
-            var f = new Admin.export.frmExport();
-            f.Show();
-            Wait(() => f.Visible);
+            var f = Megnyit<Admin.export.frmExport>();
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teSablon").Text = sablon;
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMentes").Text = ki;
             Mezo<DevExpress.XtraEditors.CheckEdit>(f, "checkEdit1").Checked = true; // every hardware type
@@ -910,7 +965,7 @@ namespace Tests
             Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Beszerzés', 0)");
             string csv = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".csv");
             File.WriteAllLines(csv, new[] { "Torzsszam;Nev;OsztalyNev;Kartyaszamok", "100100;Importált Ilona;Beszerzés;7600001" }, System.Text.Encoding.Default);
-            var f = Megnyit(new Admin.import.frmUniverzalisSzemelyImport());
+            var f = Megnyit<Admin.import.frmUniverzalisSzemelyImport>();
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teImportFile").Text = csv;
             Hiv(f, "SbReload_Click", null, EventArgs.Empty);
             Assert.Equal(1, ((DataTable)Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows.Count);

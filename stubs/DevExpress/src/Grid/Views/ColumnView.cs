@@ -793,14 +793,53 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    /// <summary>The view's whole filter: the column filters and the active filter string, joined with AND.</summary>
+    /// <summary>The view's whole filter in DevExpress's criteria text: the column filters and the active filter string
+    /// joined with " And ", a lone term bare, an OR group in parentheses, the operator words written And, Or, Not, Like.</summary>
     public class ViewFilter
     {
+        static readonly string[] Words = { "And", "Or", "Not", "Like" };
         readonly ColumnView view;
         internal ViewFilter(ColumnView view) { this.view = view; }
         public string Expression
-            => string.Join(" AND ", view.Columns.Where(c => !c.FilterInfo.IsEmpty).Select(c => "(" + c.FilterInfo.FilterString + ")")
-                .Concat(view.ActiveFilterString.Length > 0 ? new[] { "(" + view.ActiveFilterString + ")" } : new string[0]));
+            => string.Join(" And ", view.Columns.Where(c => !c.FilterInfo.IsEmpty).Select(c => c.FilterInfo.FilterString)
+                .Concat(view.ActiveFilterString.Length > 0 ? new[] { view.ActiveFilterString } : new string[0]).Select(CriteriaText));
         public override string ToString() => Expression;
+
+        /// <summary>One filter with its operator words in DevExpress's spelling; in parentheses when it is an OR group.</summary>
+        static string CriteriaText(string filter)
+        {
+            var text = new System.Text.StringBuilder();
+            int depth = 0;
+            bool orGroup = false;
+            for (int i = 0; i < filter.Length; i++)
+            {
+                char ch = filter[i];
+                if (ch == '\'' || ch == '[')
+                {
+                    char end = ch == '[' ? ']' : '\'';
+                    int j = filter.IndexOf(end, i + 1);
+                    while (end == '\'' && j >= 0 && j + 1 < filter.Length && filter[j + 1] == '\'') j = filter.IndexOf(end, j + 2);
+                    if (j < 0) j = filter.Length - 1;
+                    text.Append(filter, i, j - i + 1);
+                    i = j;
+                    continue;
+                }
+                if (char.IsLetter(ch) && (i == 0 || !(char.IsLetterOrDigit(filter[i - 1]) || filter[i - 1] == '_')))
+                {
+                    int j = i;
+                    while (j < filter.Length && (char.IsLetterOrDigit(filter[j]) || filter[j] == '_')) j++;
+                    string word = filter.Substring(i, j - i);
+                    string criteriaWord = Words.FirstOrDefault(w => string.Equals(w, word, StringComparison.OrdinalIgnoreCase));
+                    if (criteriaWord == "Or" && depth == 0) orGroup = true;
+                    text.Append(criteriaWord ?? word);
+                    i = j - 1;
+                    continue;
+                }
+                if (ch == '(') depth++;
+                else if (ch == ')') depth--;
+                text.Append(ch);
+            }
+            return orGroup ? "(" + text + ")" : text.ToString();
+        }
     }
 }
