@@ -658,7 +658,7 @@ namespace Tests
             f.Close();
         }
 
-        // B27: the list's new button opens the bulk creation, which gives the chosen user every picked right; the list
+        // B27: the list's new button opens the bulk creation; the chosen user gets every right picked in its right picker, and the list
         // then shows the saved record with the user.
         [Fact]
         public void BulkDispatcherCreationListsEveryRight()
@@ -670,10 +670,13 @@ namespace Tests
             Mezo<DevExpress.XtraBars.BarButtonItem>(lista, "bbiUj").PerformClick();
             var f = fo.MdiChildren.OfType<Admin.diszponalok.frmTombositettDiszponalasLetrehozas>().Single();
             Wait(() => f.Visible);
-            // The rights as the right picker hands them over.
-            var jogok = new WorktimeDAL.dsDiszponalok.Disz_BelepJogokLekDataTable();
-            new WorktimeDAL.dsDiszponalokTableAdapters.Disz_BelepJogokLekTableAdapter().Fill(jogok);
-            Hiv(f, "JgtAblak_addRecordCallback", null, new AddRecordEventArgs(jogok.Where(r => r.JogNev.StartsWith("Labor")).Cast<DataRow>().ToList()));
+            Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbJogHozzaad").PerformClick();
+            var tallozo = fo.MdiChildren.OfType<Admin.jogcsoportok.frmJogTallozo>().Single();
+            Wait(() => tallozo.Visible);
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+            gv.ClearSelection();
+            for (int i = 0; i < gv.RowCount; i++) if (((string)gv.GetDataRow(i)["JogNev"]).StartsWith("Labor")) gv.SelectRow(i);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(tallozo, "bbiOk").PerformClick();
             Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueFelhasznalo").EditValue = u;
             f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Diszponalok WHERE ID_Felhasznalo = @u", "@u", u)));

@@ -151,13 +151,13 @@ namespace Admin.diszponalok
         {
             foreach (DataRow drow in e.drows)
             {
-                WorktimeDAL.dsDiszponalok.Disz_BelepJogokLekRow disz_BelepJogokLekRow = drow as WorktimeDAL.dsDiszponalok.Disz_BelepJogokLekRow;
+                // The right picker (jogcsoportok.frmJogTallozo) hands over rows of its own table, so ID and JogNev are read by name.
                 WorktimeDAL.dsDiszponalok.Disz_DiszponalokRow disz_DiszponalokRow = dsDiszponalok1.Disz_Diszponalok.NewDisz_DiszponalokRow();
-                disz_DiszponalokRow.ID_Belepjog = disz_BelepJogokLekRow.ID;
+                disz_DiszponalokRow.ID_Belepjog = (long)drow["ID"];
                 // -1 and the local time are placeholders; the save handler overwrites both with
                 // the chosen user and the server date.
                 disz_DiszponalokRow.ID_Felhasznalo = -1L;
-                disz_DiszponalokRow.Jognev = disz_BelepJogokLekRow.JogNev;
+                disz_DiszponalokRow.Jognev = (string)drow["JogNev"];
                 disz_DiszponalokRow.Datum = DateTime.Now;
                 dsDiszponalok1.Disz_Diszponalok.AddDisz_DiszponalokRow(disz_DiszponalokRow);
             }
