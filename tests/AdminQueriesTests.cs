@@ -166,16 +166,6 @@ namespace Tests
             return null;
         }
 
-        static object Hiv(object f, string metodus, params object[] args)
-        {
-            for (Type t = f.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo mi = t.GetMethod(metodus, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (mi != null) return mi.Invoke(f, args);
-            }
-            throw new MissingMethodException(metodus);
-        }
-
         /// <summary>Types the value into a bound editor and leaves it, as the user does (the binding writes the row).</summary>
         static void Beir(DevExpress.XtraEditors.BaseEdit editor, object ertek)
         {
@@ -528,7 +518,7 @@ namespace Tests
             Assert.Contains("Nev", sorok.Select(r => r["oszlopNev"]));
             Assert.All(sorok, r => Assert.Equal("Telephelyek", r["objektumNev"]));
             var elotte = Application.OpenForms.Cast<Form>().ToList();
-            Hiv(f, "frmDocGen_Print", new object[] { null });
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiNyomtatas").PerformClick();
             var elonezet = Application.OpenForms.Cast<Form>().Except(elotte).Single();
             Assert.Equal("Adatbázis dokumentáció", elonezet.Text);
             elonezet.Close();
@@ -970,7 +960,7 @@ namespace Tests
             File.WriteAllLines(csv, new[] { "Torzsszam;Nev;OsztalyNev;Kartyaszamok", "100100;Importált Ilona;Beszerzés;7600001" }, System.Text.Encoding.Default);
             var f = Megnyit<Admin.import.frmUniverzalisSzemelyImport>();
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teImportFile").Text = csv;
-            Hiv(f, "SbReload_Click", null, EventArgs.Empty);
+            Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbReload").PerformClick();
             Assert.Equal(1, ((DataTable)Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows.Count);
             ValaszSzovegre = szoveg => szoveg.Contains("mentést") ? DialogResult.No : DialogResult.Yes; // go on, without a database backup
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiStart").PerformClick();
