@@ -568,7 +568,7 @@ namespace Tests
             var mnb = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(SqlServerFixture.RepoRoot, "out", "ExchangeRates.exe") + "\" " + port + " \""
                 + Path.Combine(SqlServerFixture.RepoRoot, "stubs", "ExchangeRates", "arfolyamok.txt") + "\"") { UseShellExecute = false });
             var kultura = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hu-HU"); // as Program.Main sets it; the bank writes "348,10"
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hu-HU"); // a Hungarian workstation (Program.Main: ForcedLocalization); the bank writes "348,10"
             try
             {
                 Admin.MNBArfolyamServiceReference.MNBArfolyamServiceSettings.Default["MNBArfolyamServiceSoap_Address"] = "http://127.0.0.1:" + port + "/arfolyamok.asmx";
