@@ -7,29 +7,50 @@ GO
 
 -- The device network as a tree (halozat screen): communication channels (k_…), their controllers (h_…), the
 -- controllers' readers (o_…) and sensors (s_…); id_szulo is the parent node, egyeb the address shown beside the name.
--- Map placement comes from the controller or the reader. Deleted items are left out.
+-- Map placement comes from the controller or the reader. The columns of the tree: active (channels and controllers),
+-- under repair (controllers), the controller's name, PCS address, site, type and comment, the channel's port, and
+-- deleted, which the screen's "deleted too" switch filters on (deleted items are drawn red).
 DROP TABLE Halozat
 GO
 CREATE VIEW Halozat AS
 SELECT N'k_' + CAST(k.ID AS nvarchar(20)) AS id, ISNULL(k.IPCim, N'') + N':' + ISNULL(CAST(k.Port AS nvarchar(10)), N'') AS egyeb,
        CAST(NULL AS bigint) AS id_hardvereszkoz, k.ID AS id_kommcsatorna, CAST(NULL AS bigint) AS id_olvaso, CAST(NULL AS bigint) AS id_szenzor,
-       CAST(NULL AS nvarchar(20)) AS id_szulo, CAST(NULL AS bigint) AS ID_Terkep, k.Nev AS nev, CAST(NULL AS int) AS X_Terkep, CAST(NULL AS int) AS Y_Terkep
-FROM KommCsatornak k WHERE ISNULL(k.torolve, 0) = 0
+       CAST(NULL AS nvarchar(20)) AS id_szulo, CAST(NULL AS bigint) AS ID_Terkep, k.Nev AS nev, CAST(NULL AS int) AS X_Terkep, CAST(NULL AS int) AS Y_Terkep,
+       CAST(ISNULL(k.aktiv, 0) AS bit) AS aktiv, CAST(0 AS bit) AS JavitasAlatt, CAST(NULL AS nvarchar(400)) AS HardverNev,
+       CAST(NULL AS nvarchar(20)) AS PCSCim, CAST(NULL AS nvarchar(400)) AS Telephely, CAST(k.Port AS nvarchar(10)) AS Port,
+       CAST(NULL AS bigint) AS TipusID, CAST(NULL AS nvarchar(400)) AS TipusNev, k.Megjegyzes AS Megjegyzes, CAST(ISNULL(k.torolve, 0) AS bit) AS torolve
+FROM KommCsatornak k
 UNION ALL
 SELECT N'h_' + CAST(h.ID AS nvarchar(20)), N'PCS ' + ISNULL(CAST(h.PCSCim AS nvarchar(20)), N''),
        h.ID, h.ID_KommCsatorna, NULL, NULL,
-       N'k_' + CAST(h.ID_KommCsatorna AS nvarchar(20)), h.ID_Terkep, h.Nev, CAST(h.X_Terkep AS int), CAST(h.Y_Terkep AS int)
-FROM Hardvereszkozok h WHERE ISNULL(h.torolve, 0) = 0
+       N'k_' + CAST(h.ID_KommCsatorna AS nvarchar(20)), h.ID_Terkep, h.Nev, CAST(h.X_Terkep AS int), CAST(h.Y_Terkep AS int),
+       CAST(ISNULL(h.aktiv, 0) AS bit), CAST(ISNULL(h.javitasra, 0) AS bit), h.Nev,
+       CAST(h.PCSCim AS nvarchar(20)), t.Nev, CAST(k.Port AS nvarchar(10)),
+       h.id_hardvertipus, ht.nev, h.Megjegyzes, CAST(ISNULL(h.torolve, 0) AS bit)
+FROM Hardvereszkozok h
+LEFT JOIN KommCsatornak k ON k.ID = h.ID_KommCsatorna
+LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely
+LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
 UNION ALL
 SELECT N'o_' + CAST(o.ID AS nvarchar(20)), ISNULL(CAST(o.OlvasoSorSzam AS nvarchar(10)), N''),
        o.ID_Hardvereszkoz, h.ID_KommCsatorna, o.ID, NULL,
-       N'h_' + CAST(o.ID_Hardvereszkoz AS nvarchar(20)), o.ID_Terkep, o.Nev, CAST(o.X_Terkep AS int), CAST(o.Y_Terkep AS int)
-FROM Olvasok o JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz WHERE ISNULL(o.torolve, 0) = 0 AND ISNULL(h.torolve, 0) = 0
+       N'h_' + CAST(o.ID_Hardvereszkoz AS nvarchar(20)), o.ID_Terkep, o.Nev, CAST(o.X_Terkep AS int), CAST(o.Y_Terkep AS int),
+       CAST(ISNULL(h.aktiv, 0) AS bit), CAST(0 AS bit), h.Nev,
+       CAST(h.PCSCim AS nvarchar(20)), t.Nev, NULL,
+       h.id_hardvertipus, ht.nev, o.Megjegyzes, CAST(CASE WHEN ISNULL(o.torolve, 0) = 1 OR ISNULL(h.torolve, 0) = 1 THEN 1 ELSE 0 END AS bit)
+FROM Olvasok o JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz
+LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely
+LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
 UNION ALL
 SELECT N's_' + CAST(s.ID AS nvarchar(20)), ISNULL(CAST(s.szenzorsorszam AS nvarchar(10)), N''),
        s.ID_Hardvereszkoz, h.ID_KommCsatorna, NULL, s.ID,
-       N'h_' + CAST(s.ID_Hardvereszkoz AS nvarchar(20)), NULL, s.Megnevezes, NULL, NULL
-FROM Szenzorok s JOIN Hardvereszkozok h ON h.ID = s.ID_Hardvereszkoz WHERE ISNULL(s.torolve, 0) = 0 AND ISNULL(h.torolve, 0) = 0
+       N'h_' + CAST(s.ID_Hardvereszkoz AS nvarchar(20)), NULL, s.Megnevezes, NULL, NULL,
+       CAST(ISNULL(h.aktiv, 0) AS bit), CAST(0 AS bit), h.Nev,
+       CAST(h.PCSCim AS nvarchar(20)), t.Nev, NULL,
+       h.id_hardvertipus, ht.nev, CAST(NULL AS nvarchar(400)), CAST(CASE WHEN ISNULL(s.torolve, 0) = 1 OR ISNULL(h.torolve, 0) = 1 THEN 1 ELSE 0 END AS bit)
+FROM Szenzorok s JOIN Hardvereszkozok h ON h.ID = s.ID_Hardvereszkoz
+LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely
+LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
 GO
 
 -- Every controller with its channel address, site and type (hardware list).

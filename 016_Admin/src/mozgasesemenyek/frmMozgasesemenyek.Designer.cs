@@ -157,6 +157,7 @@ namespace Admin.mozgasesemenyek
             riglueJarmu = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit { Name = "riglueJarmu", DataSource = bsJarmuvek, DisplayMember = "rendszam", ValueMember = "ID", View = rigluevJarmu, NullText = "" };
             riglueJarmu.Buttons.Add(new EditorButton(ButtonPredefines.Delete));
             riglueJarmu.ButtonClick += RiglueJarmu_ButtonClick;
+            rigluevJarmu.LostFocus += RigluevJarmu_LostFocus;
             beiJarmu = new BarEditItem { Name = "beiJarmu", Caption = "Jármű:", Edit = riglueJarmu, EditWidth = 150 };
             beiJarmu.EditValueChanged += BeiJarmu_EditValueChanged;
             rpgJarmuSzures = new DevExpress.XtraBars.Ribbon.RibbonPageGroup { Name = "rpgJarmuSzures", Text = "Jármű" };
@@ -178,12 +179,14 @@ namespace Admin.mozgasesemenyek
             beiTolIdo_.EditValueChanged += BeiTolIdo__EditValueChanged;
             beiIgIdo_.EditValueChanged += BeiTolIdo__EditValueChanged;
             view.CustomUnboundColumnData += View_CustomUnboundColumnData;
+            view.ColumnPositionChanged += View_ColumnPositionChanged;
             view.ColumnWidthChanged += View_ColumnWidthChanged;
             view.RowStyle += View_RowStyle;
             view.RowCountChanged += View_RowCountChanged;
             view.CustomColumnSort += View_CustomColumnSort;
             view.CellValueChanged += View_CellValueChanged;
             view.DoubleClick += View_DoubleClick;
+            view.KeyPress += View_KeyPress;
             Name = "frmMozgasesemenyek";
             Text = "Mozgásesemények";
             Load += FrmMozgasesemenyek_Load;

@@ -361,7 +361,7 @@ namespace WorktimeDAL
                 Col("antipassbackTobbszorosBelepesTilt", typeof(bool));
                 Col("belepeskredit_hasznalata", typeof(bool));
                 Col("ID_Terkep", typeof(long));
-                Col("IranyKezelesCODE", typeof(int));
+                { DataColumn c = Col("IranyKezelesCODE", typeof(int)); c.DefaultValue = 0; }
                 Col("feltartoztatas_motozaskor", typeof(bool));
                 Col("ismeretlenjarmufelvetel", typeof(bool));
                 Col("motozas_lehetseges", typeof(string));
@@ -599,6 +599,16 @@ namespace WorktimeDAL
                 Col("nev", typeof(string));
                 Col("X_Terkep", typeof(int));
                 Col("Y_Terkep", typeof(int));
+                Col("aktiv", typeof(bool));
+                Col("JavitasAlatt", typeof(bool));
+                Col("HardverNev", typeof(string));
+                Col("PCSCim", typeof(string));
+                Col("Telephely", typeof(string));
+                Col("Port", typeof(string));
+                Col("TipusID", typeof(long));
+                Col("TipusNev", typeof(string));
+                Col("Megjegyzes", typeof(string));
+                Col("torolve", typeof(bool));
                 Key("id");
             }
 
@@ -1338,7 +1348,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     public partial class halozatTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "halozat"; } }
-        private const string SelectSql = @"SELECT id, egyeb, id_hardvereszkoz, id_kommcsatorna, id_olvaso, id_szenzor, id_szulo, ID_Terkep, nev, X_Terkep, Y_Terkep FROM Halozat";
+        private const string SelectSql = @"SELECT id, egyeb, id_hardvereszkoz, id_kommcsatorna, id_olvaso, id_szenzor, id_szulo, ID_Terkep, nev, X_Terkep, Y_Terkep, aktiv, JavitasAlatt, HardverNev, PCSCim, Telephely, Port, TipusID, TipusNev, Megjegyzes, torolve FROM Halozat";
 
         public virtual int Fill(dsHalozat.halozatDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillBy(dsHalozat.halozatDataTable dataTable, string ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }

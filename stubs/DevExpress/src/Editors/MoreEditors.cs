@@ -1,7 +1,7 @@
 // Stand-in for further DevExpress.XtraEditors editors on Windows Forms: RadioGroup (radio buttons),
 // PictureEdit (PictureBox), ListBoxControl / CheckedListBoxControl (ListBox / CheckedListBox),
 // PopupContainerEdit + PopupContainerControl (a panel shown in a drop-down), CheckedComboBoxEdit,
-// SearchControl (filters a list box), TrackBar, MemoEx, Image and RichText repository items.
+// SearchControl (filters a list box), TrackBarControl (TrackBar), MemoEx, Image and RichText repository items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -432,6 +432,32 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A slider over a WinForms TrackBar; EditValue is its int value.</summary>
+    public class TrackBarControl : BaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTrackBar();
+        protected override Control CreateInnerControl()
+        {
+            var bar = new TrackBar { TickStyle = TickStyle.BottomRight };
+            bar.ValueChanged += (s, e) => InnerValueChanged(bar.Value);
+            return bar;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemTrackBar Properties => (RepositoryItemTrackBar)base.Properties;
+
+        protected override void UpdateInnerCore()
+        {
+            var bar = (TrackBar)InnerControl;
+            bar.Minimum = Properties.Minimum;
+            bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
+            bar.LargeChange = Math.Max(1, Properties.LargeChange);
+            int value;
+            try { value = EditValue == null || EditValue is DBNull ? bar.Minimum : Convert.ToInt32(EditValue); } catch { value = bar.Minimum; }
+            bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, value));
+        }
+    }
+
     public class SearchControl : ButtonEdit
     {
         readonly Timer timer = new Timer();
@@ -546,6 +572,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTrackBar : RepositoryItem
     {
         public override string EditorTypeName => "TrackBarControl";
+        protected override BaseEdit CreateEditorCore() => new TrackBarControl();
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 10;
         public int LargeChange { get; set; } = 5;

@@ -250,9 +250,11 @@ namespace DevExpress.XtraGrid
                 if (!e.Handled && e.KeyCode == Keys.F && e.Control && owner.mainView is ColumnView v && v.OptionsFind.AllowFindPanel) { v.ShowFindPanel(); e.Handled = true; }
                 if (!e.Handled) base.OnKeyDown(e);
             }
+            protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); View?.RaiseLostFocus(e); }
             protected override void OnKeyUp(KeyEventArgs e) { owner.OnKeyUp(e); if (!e.Handled) base.OnKeyUp(e); }
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
+                View?.RaiseKeyPress(e);
                 if (!e.Handled) owner.OnKeyPress(e);
                 if (!e.Handled) View?.OnGridKeyPress(e);
                 if (!e.Handled) base.OnKeyPress(e);

@@ -31,6 +31,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event EventHandler Click, DoubleClick;
         public event KeyEventHandler KeyDown;
+        public event KeyPressEventHandler KeyPress;
+        public event EventHandler LostFocus;
 
         internal bool IsLoading => initCount > 0 || (gridControl != null && gridControl.IsLoading);
         internal bool IsLockUpdate => updateCount > 0;
@@ -42,6 +44,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
+        internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
+        internal void RaiseLostFocus(EventArgs e) => LostFocus?.Invoke(this, e);
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (initCount > 0 && --initCount == 0) OnLoaded(); }

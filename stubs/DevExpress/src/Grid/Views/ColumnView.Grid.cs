@@ -301,6 +301,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncLock > 0) return;
             foreach (DataGridViewColumn dgc in GridControl.Grid.Columns) ((GridColumn)dgc.Tag).SetVisibleIndex(dgc.DisplayIndex);
+            ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal void OnGridCellFormatting(DataGridViewCellFormattingEventArgs e)

@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CustomColumnSortEventHandler CustomColumnSort;
-        public event EventHandler ColumnFilterChanged, ShownEditor;
+        public event EventHandler ColumnFilterChanged, ShownEditor, ColumnPositionChanged;
         public event CancelEventHandler ShowingEditor;
         public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event ValidateRowEventHandler ValidateRow;
