@@ -387,6 +387,41 @@ namespace Tests
             }
         }
 
+        // B45, map: a controller dragged from the map tree onto the chosen map is placed where it was dropped, and the
+        // placement reaches the database only when the map is saved.
+        [Fact]
+        public void ControllerDroppedOnTheMapIsStoredOnSave()
+        {
+            long kcs = Insert("INSERT INTO KommCsatornak (Nev, IPCim, Port, aktiv, torolve) VALUES (@n, '10.0.0.8', 10008, 1, 0)", "@n", "Teszt csatorna térkép");
+            long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, PCSCim, aktiv, torolve) VALUES (@n, @k, 8, 1, 0)", "@n", "Teszt vezérlő térkép", "@k", kcs);
+            var kep = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(400, 200).Save(kep, System.Drawing.Imaging.ImageFormat.Png);
+            long terkep = Insert("INSERT INTO HardverTerkep (Nev, Kep) VALUES (@n, @k)", "@n", "Teszt térkép", "@k", kep.ToArray());
+            var f = Megnyit(new Admin.halozat.frmHalozat());
+            try
+            {
+                Mezo<GridLookUpEdit>(f, "glueHardverTerkep").EditValue = terkep;
+                Application.DoEvents();
+                var img = Mezo<Admin.halozat.ImageMarkers>(f, "_img");
+                var sor = Mezo<WorktimeDAL.dsHalozat>(f, "dsHalozat1").halozat.FindByid("h_" + hw);
+                var pick = new Admin.halozat.PickMarker { Marker = new Admin.halozat.Marker(sor, 0, 0, img.ResizeFactor, ((Admin.halozat.frmHalozat)f).MarkerSize), PickX = -1, PickY = -1 };
+                var kepdoboz = Mezo<PictureBox>(f, "imHardverTerkep");
+                var hova = kepdoboz.PointToScreen(new System.Drawing.Point(40, 20));
+                typeof(Admin.halozat.frmHalozat).GetMethod("ImHardverTerkep_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { kepdoboz, new DragEventArgs(new DataObject(pick), 0, hova.X, hova.Y, DragDropEffects.Move, DragDropEffects.Move) });
+                Assert.Same(pick.Marker, img.GetItem(41, 21));
+                Assert.Equal(DBNull.Value, Scalar("SELECT ID_Terkep FROM Hardvereszkozok WHERE ID = @h", "@h", hw));
+                Kattint(f, "bbiMentes");
+                Assert.Equal(terkep, Convert.ToInt64(Scalar("SELECT ID_Terkep FROM Hardvereszkozok WHERE ID = @h", "@h", hw)));
+                Assert.Equal(sor.X_Terkep, Convert.ToInt32(Scalar("SELECT X_Terkep FROM Hardvereszkozok WHERE ID = @h", "@h", hw)));
+            }
+            finally
+            {
+                fo.Close();
+                fo = null;
+            }
+        }
+
         // B50: a CSV of controllers imported in the hardware import makes the missing channel and controller, and a second
         // run with the same file updates them instead of adding new ones.
         [Fact]
