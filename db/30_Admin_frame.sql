@@ -15,9 +15,9 @@ INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
 GO
 
 -- Mail goes to the local SMTP server that start.sh starts (Debian's python3-aiosmtpd on 127.0.0.1:2525),
--- e.g. the command-line task HianyzokrolEmail.
+-- e.g. the command-line task HianyzokrolEmail; 008's rule checker reads them by their category HWServer\SMTP.
 INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
-    (N'SMTPServer', N'127.0.0.1', N'mail.domain.hu', N'HWServer', N'SMTP szerver'),
-    (N'SMTPPort', N'2525', N'25', N'HWServer', N'SMTP port'),
-    (N'SMTPFromAddress', N'proxernet@localhost', N'', N'HWServer', N'Feladó e-mail cím')
+    (N'SMTPServer', N'127.0.0.1', N'mail.domain.hu', N'HWServer\SMTP', N'SMTP szerver'),
+    (N'SMTPPort', N'2525', N'25', N'HWServer\SMTP', N'SMTP port'),
+    (N'SMTPFromAddress', N'proxernet@localhost', N'', N'HWServer\SMTP', N'Feladó e-mail cím')
 GO

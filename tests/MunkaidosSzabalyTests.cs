@@ -1,46 +1,54 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using ObroTro.Adatstrukturak;
-using ObroTro.Szabalyok;
+using LibMunkaidosSzabalyEllenorzo;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// 008: for each attendance sheet the checker builds the rules from the stored rows (one per
-    /// duration kind) and logs every violation by rule and date. The e-mail and the log table need
-    /// the database; this is the per-sheet check they rest on.
+    /// 008: the rule checker as it is started (Ellenorzo.Inditas with the connection string) against the
+    /// SQL Server stand-in, with the working-time master data of the 021 tests, a department whose manager
+    /// has an e-mail address, a stored rule and the SMTP settings pointing at a local sink.
     /// </summary>
-    public class MunkaidosSzabalyTests
+    [Collection("sql")]
+    public class MunkaidosSzabalyTests : IClassFixture<CalroNexAdatbazis>
     {
-        static MunkaidosSzabaly Szabaly(long id, SzabalyIdotartama idotartam, SzabalyErtekTipus ertekTipus, int ertek) =>
-            new MunkaidosSzabaly(new WorktimeDAL.MunkaidosSzabaly
-            {
-                Id = id, SzabalyTipus = (int)SzabalyTipusa.TULORA, SzabalyIdotartam = (int)idotartam, ErtekTipus = (int)ertekTipus,
-                Ertek = ertek, EmailKuldese = true, FigyelembeveteliSorrend = (int)id
-            });
+        readonly CalroNexAdatbazis db;
+        public MunkaidosSzabalyTests(CalroNexAdatbazis db) { this.db = db; }
 
+        // F008-1: thirteen hours at work on the last weekday (five hours' overtime) breaks the monthly rule of four
+        // hours (March 2024 of the shared data has 3:40): the department's manager gets one mail naming the person,
+        // the log gets the violation of that month, and a second run sends nothing new.
         [Fact]
-        public void SzabalysertesekSzabalyonkentEsDatumszerint()
+        public void Szabalysertes_levelben_es_naploban()
         {
-            // F008-1: 3 h overtime on 1 and 2 March and 2 h on 4 April. The monthly rule (4 h)
-            // is broken in March only; the yearly rule (1 day = 24 h) is not broken.
-            WorktimeDAL.Szemely sz = ObroTroMinta.Dolgozo(ObroTroMinta.KotottMunkarend());
-            JelenletiIv iv = ObroTroMinta.Iv(sz,
-                ObroTroMinta.Nap(sz, new DateTime(2024, 3, 1), 180),
-                ObroTroMinta.Nap(sz, new DateTime(2024, 3, 2), 180),
-                ObroTroMinta.Nap(sz, new DateTime(2024, 4, 4), 120));
-            var szabalyok = new List<MunkaidosSzabaly> { Szabaly(11, SzabalyIdotartama.HAVI, SzabalyErtekTipus.ORA, 4), Szabaly(12, SzabalyIdotartama.EVI, SzabalyErtekTipus.NAP, 1) }
-                .ToDictionary(s => s.szabalyIdotartama);
+            DateTime nap = DateTime.Today.AddDays(-1);
+            while (nap.DayOfWeek == DayOfWeek.Saturday || nap.DayOfWeek == DayOfWeek.Sunday) nap = nap.AddDays(-1);
+            db.Blokkolas(nap.AddHours(8), db.Belepes);
+            db.Blokkolas(nap.AddHours(21), db.Kilepes);
+            long osztaly = db.Beszur("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Raktár', 0)");
+            long vezeto = db.Beszur("INSERT INTO Szemelyek (Torzsszam, Nev, Email, Torolve, Vendeg) VALUES (N'VV1', N'Vezető Vera', N'vera@pelda.hu', 0, 0)");
+            db.Beszur("INSERT INTO OsztalyokFelelosSzemelyei (ID_Osztaly, ID_Szemely) VALUES (@o, @v)", "@o", osztaly, "@v", vezeto);
+            db.Ertek("UPDATE Szemelyek SET ID_Osztaly = @o WHERE ID = @s", "@o", osztaly, "@s", db.Szemely);
+            long szabaly = db.Beszur("INSERT INTO MunkaidosSzabalyok (FigyelembeveteliSorrend, SzabalyTipus, SzabalyIdotartam, ErtekTipus, Ertek, EmailKuldese) " +
+                "VALUES (1, 1, 1, 1, 4, 1)");
+            using (SmtpSink sink = new SmtpSink())
+            {
+                db.Ertek("UPDATE beallitas SET ertek = @p WHERE kulcs = N'SMTPPort'", "@p", sink.Port.ToString());
 
-            MunkaidoEllenorzo ellenorzo = new MunkaidoEllenorzo(iv, szabalyok);
-            ellenorzo.EllenorzesInditasa();
+                Ellenorzo.Inditas(db.Kapcsolat);
 
-            MunkaidosSzabalysertes sertes = Assert.Single(ellenorzo.megsertettSzabalyok);
-            Assert.Equal(11, sertes.MegsertettSzabaly.Id);
-            Assert.Equal(new DateTime(2024, 3, 1), sertes.SzabalysertesIdoszaka.Tol);
-            Assert.Equal(TimeSpan.FromHours(2), sertes.SzabalysertesMerteke);
+                SmtpSink.Mail level = Assert.Single(sink.Mails);
+                Assert.Equal(new[] { "vera@pelda.hu" }, level.To);
+                Assert.Equal("Munkaidős szabály megsértése", level.Subject);
+                Assert.Contains("Munka Imre", level.Body);
+                Assert.Equal(new DateTime(nap.Year, nap.Month, 1), db.Ertek("SELECT MegsertesDatuma FROM MunkaidosSzabalysertesrolErtesitoNaplo " +
+                    "WHERE IdMunkaidosSzabaly = @r AND IdSzemely = @s", "@r", szabaly, "@s", db.Szemely));
+
+                Ellenorzo.Inditas(db.Kapcsolat);
+                Assert.Single(sink.Mails);
+                Assert.Equal(1, Convert.ToInt32(db.Ertek("SELECT COUNT(*) FROM MunkaidosSzabalysertesrolErtesitoNaplo")));
+            }
         }
     }
 }

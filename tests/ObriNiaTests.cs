@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Serialization;
 using ObriNia;
 using ObriNia.munkaidoszamitas;
 using ObriNia.munkaidoszamitas.model;
@@ -11,20 +9,118 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 022 ObriNia, the older work-time engine: one day of punches in memory, without the database.
-    /// The global settings are normally read from table beallitas; here they are fixed (minute
-    /// rounding 0 = to the nearest minute) so the calculation runs without a server.
+    /// The 021 tests' working-time data for 022: the schedule takes its first shift, counted from its start
+    /// (022 has no shift planner), and 15 March 2024 is a holiday.
     /// </summary>
-    public class ObriNiaTests
+    public class ObriNiaAdatbazis : CalroNexAdatbazis
     {
-        static ObriNiaTests()
+        public ObriNiaAdatbazis()
         {
-            GlobalisParameterek beallitasok = (GlobalisParameterek)FormatterServices.GetUninitializedObject(typeof(GlobalisParameterek));
-            typeof(GlobalisParameterek).GetProperty("PercKerekites").SetValue(beallitasok, 0);
-            typeof(GlobalisParameterek).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, beallitasok);
+            Ertek("UPDATE Munkarendek SET MuszakUtemezesTipus = 0, Kezdet = @k WHERE ID = @m", "@k", new DateTime(2024, 1, 1), "@m", Munkarend);
+            Beszur("INSERT INTO KivNapok (Datum, MunkaszunetiNap) VALUES ('2024-03-15', 1)");
+        }
+    }
+
+    /// <summary>022 ObriNia, the older work-time engine: attendance sheets from the SQL Server stand-in, and its rules in memory.</summary>
+    [Collection("sql")]
+    public class ObriNiaTests : IClassFixture<ObriNiaAdatbazis>
+    {
+        readonly ObriNiaAdatbazis db;
+        public ObriNiaTests(ObriNiaAdatbazis db) { this.db = db; }
+
+        static readonly DateTime Marc11 = new DateTime(2024, 3, 11), Nap = new DateTime(2024, 3, 5); // Nap: a Tuesday
+
+        JelenletiIv Het(bool szepites) => new JelenletiIvLekerdezo().getJelenletiIv(Marc11, Marc11.AddDays(8).AddMinutes(-1), db.Szemely, null, szepites);
+
+        // F022-1: the week of 11 March and the Monday after: a punch list for each working day, 9:10 on
+        // Wednesday, the holiday marked and its work counted as rest-day overtime; 41:50 worked against 40 hours
+        // due (the Monday after is empty), 110 minutes of balance.
+        [Fact]
+        public void Jelenleti_iv_heti_mozgasokbol()
+        {
+            JelenletiIv iv = Het(false);
+
+            Assert.Equal(6, iv.Blokkolaslistak.Count);
+            Assert.Equal(550, iv.Blokkolaslistak[2].TotalPerc, 3);
+            Assert.Equal("Ünnepnap", iv.Blokkolaslistak[4].NapInfo);
+            Assert.Equal(2510, iv.Ledolgozott.Perc, 3);
+            Assert.Equal(2400, iv.Ledolgozando.Perc, 3);
+            Assert.Equal(490, iv.PihenonapiTulora.Perc, 3);
+            Assert.Equal(110, iv.IdoszakiBalanszPerc);
         }
 
-        static readonly DateTime Nap = new DateTime(2024, 3, 5); // a Tuesday
+        // F022-2: the balance opens at the hire date until there is a closing, then at the closing; the year's
+        // leave days come from the person's row for that year.
+        [Fact]
+        public void Zaras_es_eves_szabadsag()
+        {
+            JelenletiIvLekerdezo lekerdezo = new JelenletiIvLekerdezo();
+            Assert.Equal(new DateTime(2020, 1, 1), lekerdezo.getUtolsoZaras(db.Szemely, 0, 0, Marc11).NyitasDatum);
+            long zaras = db.Beszur("INSERT INTO BalanszZarasok (ID_Szemely, ZarasForduloNap, BalanszNyit, BalanszZar, Ideiglenes) VALUES (@s, '2024-03-04', 0, 90, 0)", "@s", db.Szemely);
+            db.Beszur("INSERT INTO Szabadsagok (ID_Szemely, Ev, EvesSzabadsagNapok) VALUES (@s, '2024-01-01', 25)", "@s", db.Szemely);
+            try
+            {
+                BalanszZaras utolso = lekerdezo.getUtolsoZaras(db.Szemely, 0, 0, Marc11);
+                Assert.Equal(new DateTime(2024, 3, 4), utolso.NyitasDatum);
+                Assert.Equal(90, utolso.LezartBalanszPercben);
+                Assert.Equal(25, lekerdezo.getSzemelyEvesSzabadsagNapokSzama(db.Szemely, Marc11));
+                Assert.Equal(0, lekerdezo.getSzemelyEvesSzabadsagNapokSzama(db.Szemely, Marc11.AddYears(1)));
+            }
+            finally
+            {
+                db.Ertek("DELETE FROM BalanszZarasok WHERE ID = @id", "@id", zaras);
+            }
+        }
+
+        // F022-3: beautified, the early entry moves to the shift's start and the empty Monday gets the shift's pair.
+        [Fact]
+        public void Szepites()
+        {
+            JelenletiIv iv = Het(true);
+
+            BlokkolasBeKiPar hetfo = Assert.Single(iv.Blokkolaslistak[0].SzurtBlokkolasBeKiParokban);
+            Assert.Equal(Marc11.AddHours(8), hetfo.Be.DatumKerekitett);
+            Assert.Equal(Marc11.AddHours(16).AddMinutes(5), hetfo.Ki.DatumKerekitett);
+            BlokkolasBeKiPar ures = Assert.Single(iv.Blokkolaslistak.Single(b => b.KezdoNap.NaptariNap == Marc11.AddDays(7)).SzurtBlokkolasBeKiParokban);
+            Assert.Equal(Marc11.AddDays(7).AddHours(8), ures.Be.DatumKerekitett);
+            Assert.Equal(Marc11.AddDays(7).AddHours(16), ures.Ki.DatumKerekitett);
+        }
+
+        // F022-4: the global settings are read from table beallitas; a yes/no setting is "true"/"false" in any case
+        // or 1, anything else is no.
+        [Theory]
+        [InlineData("TRUE", true)]
+        [InlineData("1", true)]
+        [InlineData("2", false)]
+        [InlineData("igen", false)]
+        public void Globalis_parameter_beallitasbol(string ertek, bool vart)
+        {
+            db.Ertek("INSERT INTO beallitas (kulcs, ertek) VALUES (N'Fizetett kintlét nem bont', @e)", "@e", ertek);
+            try
+            {
+                GlobalisParameterek.resetInstance();
+                Assert.Equal(vart, GlobalisParameterek.Instance.FizetettKintletNemBont);
+            }
+            finally
+            {
+                db.Ertek("DELETE FROM beallitas WHERE kulcs = N'Fizetett kintlét nem bont'");
+                GlobalisParameterek.resetInstance();
+            }
+        }
+
+        // F022-6: the printed sheet's data: the header of the person (a beautified sheet's number ends in a dot),
+        // a line per day with its pairs, the footer with the time worked.
+        [Fact]
+        public void Nyomtatasi_adatok()
+        {
+            var adatok = new ObriNia.Data.dsJelenletiIvNyomtatas();
+            new ObriNia.megjelenites.nyomtat.NyomtatasiKepGenerator().NyomtatasiDataSetGeneral(adatok, Het(false), false, true);
+
+            Assert.Equal("MI1.", adatok.Fejlec_3o.Single().Torzsszam);
+            Assert.Equal(6, adatok.Reszletek_3o.Count);
+            Assert.Equal("17:05 KI", adatok.Reszletek_3o[2].Tavozas1);
+            Assert.Equal("41:50", adatok.Lablec_3o.Single().Ledolgozott);
+        }
 
         static Mozgaskod Kod(long id, int kod, string nev, bool fizetett) =>
             new Mozgaskod(id, kod, nev.Substring(0, 2), nev, true, fizetett, false, false, false, true, true, true, false, false, true, false,
@@ -51,22 +147,14 @@ namespace Tests
             return new BlokkolasLista(lista, sz, new NaptarNap(Nap, Nap, false), null, new List<NapiPotlek>());
         }
 
-        [Fact]
-        public void NapiMunkaidoKerekitettOsszege()
+        // 07:52-16:10 is 498 minutes: rounded down to a quarter hour per day, 495; with each punch rounded
+        // (entry up to 08:00, exit down to 16:00), 480.
+        [Theory]
+        [InlineData(KerekitesAlkalmazasTipus2.NapiOsszesiteseket, 495)]
+        [InlineData(KerekitesAlkalmazasTipus2.BeKiMozgastEgyenkent, 480)]
+        public void Napi_munkaido_kerekitese(KerekitesAlkalmazasTipus2 alkalmazas, double vart)
         {
-            // F022-1: 07:52-16:10 is 498 minutes, rounded down to a quarter hour per day: 495.
-            BlokkolasLista nap = Lista(Dolgozo(), (7, 52, Be), (16, 10, Ki));
-
-            Assert.Equal(495, nap.TotalPerc, 3);
-        }
-
-        [Fact]
-        public void BeKiMozgasokEgyenkentKerekitve()
-        {
-            // 07:52 in is rounded up to 08:00, 16:10 out down to 16:00: 480 minutes.
-            BlokkolasLista nap = Lista(Dolgozo(KerekitesAlkalmazasTipus2.BeKiMozgastEgyenkent), (7, 52, Be), (16, 10, Ki));
-
-            Assert.Equal(480, nap.TotalPerc, 3);
+            Assert.Equal(vart, Lista(Dolgozo(alkalmazas), (7, 52, Be), (16, 10, Ki)).TotalPerc, 3);
         }
 
         [Theory]

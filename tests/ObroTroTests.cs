@@ -1,96 +1,83 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using LandeLia;
 using ObroTro;
 using ObroTro.Adatstrukturak;
+using ObroTro.Megjelenites;
+using ObroTro.MozgasFeldolgozo;
 using ObroTro.Szabalyok;
 using ObroTro.UtolagosMuszakMegallapitas;
 using Xunit;
 
 namespace Tests
 {
-    /// <summary>
-    /// Builds attendance-sheet days in memory for the 018 (ObroTro) and 008 tests. A day's work
-    /// schedule is normally looked up through MunkarendKezelo in the database; here it is given
-    /// to the day directly.
-    /// </summary>
-    internal static class ObroTroMinta
+    /// <summary>The 021 tests' working-time data (shift 8-16, punches from 2024-03-04) and 15 March 2024 as a holiday.</summary>
+    public class ObroTroAdatbazis : CalroNexAdatbazis
     {
-        public static WorktimeDAL.Munkarend KotottMunkarend(int tuloraKerekites = 0, int tuloraKerekitesMod = 0) =>
-            new WorktimeDAL.Munkarend
-            {
-                ID = 1,
-                Nev = "Kötött",
-                Kotott = true,
-                TuloraKerekitesAlkalmazasTipus = tuloraKerekites > 0 ? 1 : 0,
-                TuloraKerekites = tuloraKerekites,
-                TuloraKerekitesMod = tuloraKerekitesMod
-            };
-
-        public static WorktimeDAL.Szemely Dolgozo(WorktimeDAL.Munkarend munkarend) =>
-            new WorktimeDAL.Szemely { ID = 7, Nev = "Teszt Elek", Torzsszam = "T7", Munkarend = munkarend };
-
-        /// <summary>A day with one paid stay after hours (overtime) of the given minutes.</summary>
-        public static NapiJelenlet Nap(WorktimeDAL.Szemely szemely, DateTime nap, int tuloraPerc)
-        {
-            NapiJelenlet napiJelenlet = new NapiJelenlet { Nap = nap, szemely = szemely, napAllapot = NapAllapot.LEDOLGOZOTT };
-            napiJelenlet.Idoszakok.Add(new MozgasIdoszak
-            {
-                Tol = nap.AddHours(16),
-                Ig = nap.AddHours(16).AddMinutes(tuloraPerc),
-                IdoszakTipus = IdoszakTipus.BENTMARADAS,
-                naphozTartozik = nap,
-                mozgasKod = new MozgasKod { ID = 1, Kod = 100, Nev = "Belépés", Fizetette = true }
-            });
-            object doboz = napiJelenlet;
-            typeof(NapiJelenlet).GetField("napiMunkarend", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(doboz, szemely.Munkarend);
-            return (NapiJelenlet)doboz;
-        }
-
-        public static JelenletiIv Iv(WorktimeDAL.Szemely szemely, params NapiJelenlet[] napok) =>
-            new JelenletiIv(szemely, new SortedDictionary<DateTime, NapiJelenlet>(napok.ToDictionary(n => n.Nap)));
+        public ObroTroAdatbazis() { Beszur("INSERT INTO KivNapok (Datum, MunkaszunetiNap) VALUES ('2024-03-15', 1)"); }
     }
 
-    public class ObroTroTests
+    /// <summary>018 (ObroTro): attendance sheets made by JelenletiIvGenerator from the rows in the SQL Server stand-in.</summary>
+    [Collection("sql")]
+    public class ObroTroTests : IClassFixture<ObroTroAdatbazis>
     {
-        static readonly DateTime Marc4 = new DateTime(2024, 3, 4);
+        readonly ObroTroAdatbazis db;
+        public ObroTroTests(ObroTroAdatbazis db) { this.db = db; }
+
+        static readonly DateTime Marc4 = CalroNexAdatbazis.Het, Marc11 = CalroNexAdatbazis.Het.AddDays(7);
+
+        JelenletiIv Iv(DateTime tol, DateTime ig)
+        {
+            JelenletiIvGenerator gen = new JelenletiIvGenerator { Tol = tol, Ig = ig, SzemelyIDk = new List<long> { db.Szemely }, UresNapokLetrehozasa = true };
+            gen.GeneralasInditasa();
+            return gen.JelenletiIvek[db.Szemely];
+        }
 
         static Mozgas Blokkolas(int ora, int perc, long kod, Mozgas.BlokkolasTipus tipus = ObroTro.Mozgas.BlokkolasTipus.NORMAL) =>
             new Mozgas { datum = Marc4.AddHours(ora).AddMinutes(perc), naphozTartozik = Marc4, blokkolasTipus = tipus, mozgasKod = new MozgasKod { Kod = kod, Fizetette = true } };
 
+        // F018-1: the week of 11 March and the Monday after: each day's punches paired (7:55-16:05), the
+        // shift's 8 hours due on the four working days and the Monday, not on the holiday; the Monday
+        // without punches is 8 hours missing; the time outside the shift is overtime (10 minutes a day,
+        // 70 on Wednesday), the holiday's work holiday work.
         [Fact]
-        public void MunkaidoEllenorzo_HaviTuloraSzabaly()
+        public void Jelenleti_iv_heti_mozgasokbol()
         {
-            // F018-4: two days with 3 hours of overtime each against a monthly limit of 5 hours:
-            // March is reported, 60 minutes over.
-            WorktimeDAL.Szemely sz = ObroTroMinta.Dolgozo(ObroTroMinta.KotottMunkarend());
-            JelenletiIv iv = ObroTroMinta.Iv(sz, ObroTroMinta.Nap(sz, Marc4, 180), ObroTroMinta.Nap(sz, Marc4.AddDays(1), 180));
-            MunkaidosSzabaly havi = new MunkaidosSzabaly(new WorktimeDAL.MunkaidosSzabaly
-            {
-                Id = 1, SzabalyTipus = (int)SzabalyTipusa.TULORA, SzabalyIdotartam = (int)SzabalyIdotartama.HAVI, ErtekTipus = (int)SzabalyErtekTipus.ORA, Ertek = 5
-            });
+            JelenletiIv iv = Iv(Marc11, Marc11.AddDays(8).AddMinutes(-1));
 
-            List<MunkaidosSzabalysertes> sertesek = new MunkaidoEllenorzo(iv, havi).EllenorzesInditasa();
-
-            MunkaidosSzabalysertes sertes = Assert.Single(sertesek);
-            Assert.Equal(new DateTime(2024, 3, 1), sertes.SzabalysertesIdoszaka.Tol);
-            Assert.Equal(TimeSpan.FromMinutes(60), sertes.SzabalysertesMerteke);
+            Mozgaspar par = Assert.Single(iv.NapiJelenletik[Marc11].Mozgasparok);
+            Assert.Equal(Marc11.AddHours(7).AddMinutes(55), par.Be.datum);
+            Assert.Equal(Marc11.AddHours(16).AddMinutes(5), par.Ki.datum);
+            Assert.Equal(Mozgaspar.Tipus.NORMAL, par.blokkolasTipusa);
+            Assert.True(iv.NapiJelenletik[Marc11.AddDays(4)].EzUnnepnap);
+            Assert.Equal(TimeSpan.FromHours(40), iv.LedolgozandoMunkaido);
+            Assert.Equal(TimeSpan.FromHours(8), iv.Hianyzas);
+            Assert.Equal(TimeSpan.FromMinutes(100), iv.Tulora);
+            Assert.Equal(new TimeSpan(8, 10, 0), iv.UnnepnapokonVegzettMunka);
+            Assert.Equal(new TimeSpan(41, 50, 0), iv.LedolgozottMunkaido);
         }
 
+        // F018-2: Wednesday 6 March (7:55-17:05, 550 minutes) under the work schedule's rounding, read from the
+        // schedule's row: the day's total (1) down, up and mathematically (a tie goes down), or each punch (2).
         [Theory]
-        [InlineData(67, 15, 1, 60)]  // down
-        [InlineData(61, 15, 2, 75)]  // up
-        [InlineData(68, 15, 0, 75)]  // mathematical, nearer the upper step
-        [InlineData(65, 10, 0, 60)]  // mathematical tie goes down in this engine
-        [InlineData(67, 0, 0, 67)]   // no overtime rounding
-        public void NapiTuloraKerekitese(int tuloraPerc, int lepes, int mod, int vartPerc)
+        [InlineData(1, 15, 1, 540)]
+        [InlineData(1, 15, 2, 555)]
+        [InlineData(1, 20, 0, 540)]
+        [InlineData(2, 15, 1, 555)]
+        [InlineData(1, 0, 0, 550)]
+        public void Napi_kerekites_munkarend_szerint(int alkalmazas, int lepes, int mod, int vartPerc)
         {
-            // F018-2: a day's overtime is rounded by the schedule's overtime rounding.
-            WorktimeDAL.Szemely sz = ObroTroMinta.Dolgozo(ObroTroMinta.KotottMunkarend(lepes, mod));
-
-            Assert.Equal(TimeSpan.FromMinutes(vartPerc), ObroTroMinta.Nap(sz, Marc4, tuloraPerc).Tulora);
+            DateTime szerda = Marc4.AddDays(2);
+            db.Ertek("UPDATE Munkarendek SET KerekitesAlkalmazas = @a, Kerekites = @l, KerekitesMod = @m WHERE ID = @id", "@a", alkalmazas, "@l", lepes, "@m", mod, "@id", db.Munkarend);
+            try
+            {
+                Assert.Equal(TimeSpan.FromMinutes(vartPerc), Iv(szerda, szerda.AddDays(1).AddMinutes(-1)).NapiJelenletik[szerda].Ledolgozott);
+            }
+            finally
+            {
+                db.Ertek("UPDATE Munkarendek SET KerekitesAlkalmazas = 0, Kerekites = 0, KerekitesMod = 0 WHERE ID = @id", "@id", db.Munkarend);
+            }
         }
 
         [Fact]
@@ -108,6 +95,75 @@ namespace Tests
                 new List<MuszakIdoszak> { Muszak(MuszakTipus.ELSO, 6, 14), Muszak(MuszakTipus.MASODIK, 14, 22) });
 
             Assert.Equal(MuszakTipus.MASODIK, eredmeny[Marc4].muszak.MuszakTipus);
+        }
+
+        // F018-4: the week of 4 March has 110 minutes of overtime (10 a day, 70 on Wednesday); a weekly rule of
+        // one hour is broken by 50 minutes in that week.
+        [Fact]
+        public void Heti_tulora_szabaly()
+        {
+            JelenletiIv iv = Iv(Marc4, Marc4.AddDays(7).AddMinutes(-1));
+            MunkaidosSzabaly heti = new MunkaidosSzabaly(new WorktimeDAL.MunkaidosSzabaly
+            {
+                Id = 1, SzabalyTipus = (int)SzabalyTipusa.TULORA, SzabalyIdotartam = (int)SzabalyIdotartama.HETI, ErtekTipus = (int)SzabalyErtekTipus.ORA, Ertek = 1
+            });
+
+            MunkaidosSzabalysertes sertes = Assert.Single(new MunkaidoEllenorzo(iv, heti).EllenorzesInditasa());
+            Assert.Equal(Marc4, sertes.SzabalysertesIdoszaka.Tol);
+            Assert.Equal(TimeSpan.FromMinutes(50), sertes.SzabalysertesMerteke);
+        }
+
+        // F018-5: a draft that moves a punch, rejected: the punch stays as it was and the draft can't be
+        // rejected again.
+        [Fact]
+        public void Modosito_tervezet_elutasitasa()
+        {
+            DateTime eredeti = new DateTime(2024, 4, 2, 8, 0, 0), uj = eredeti.AddMinutes(-30);
+            long blokkolas = db.Blokkolas(eredeti, db.Belepes);
+            TervezetManager.ModositoMozgasTervezetLetrehozas(db.Szemely, 1, uj, (int)db.Belepes, "Korábban jött", blokkolas);
+            long tervezet = TervezetManager.GetMozgasTervezetek().Single(t => t.EredetiMozgasesemenyID == blokkolas).ID;
+
+            TervezetManager.TervezetElutasitas(tervezet, 1);
+
+            Assert.Equal(false, TervezetManager.GetMozgasTervezet(tervezet).Eredmeny);
+            Assert.Equal(eredeti, db.Ertek("SELECT Datum FROM MozgasEsemenyek WHERE ID = @id", "@id", blokkolas));
+            Assert.Throws<TervezetJovahagyasaNemLehetsegesException>(() => TervezetManager.TervezetElutasitas(tervezet, 1));
+        }
+
+        // F018-6: a schedule logged for the person from a day on holds from that day; deleting the entry gives
+        // the person's own schedule back.
+        [Fact]
+        public void Munkarend_naplo()
+        {
+            const string oszlopok = "Tipus, ID_Muszak1, Kotott, SzigoruPeremido, MuszakKezdesiIdoPerc, MuszakZarasiIdoPerc, TuloraPotolMuszakHiany, Folyamatos, Kerekites, " +
+                "KerekitesMod, TuloraKerekites, TuloraKerekitesMod, AllandoLevonasEngedelyez, TuloraNemKulon, MuszakPeriodus, MuszakUtemezesTipus, JogcimHatarKorlatozas, " +
+                "LedolgozandoElrejt, NapiKetBlokkolas, KerekitesAlkalmazas, TuloraKerekitesAlkalmazasTipus, AtvihetoOraPlusz, AtvihetoOraMinusz, BalanszIdoszakokKezelese, " +
+                "BalanszbolLevonjukAhetvegiTulorakat, CsakBentEsKintLetFigyelese, AutomatikusKorrekcioEngedelyez, AutomatikusKorrekcioErtek";
+            long masik = db.Beszur("INSERT INTO Munkarendek (Nev, " + oszlopok + ") SELECT N'Éjszakás', " + oszlopok + " FROM Munkarendek WHERE ID = @m", "@m", db.Munkarend);
+            DateTime tol = new DateTime(2030, 1, 1);
+            MunkarendKezelo.MunkarendNaploMentes(db.Szemely, masik, tol);
+            MunkarendKezelo.FrissitesSzukseges();
+            Assert.Equal(db.Munkarend, MunkarendKezelo.AdjMunkarendet(db.Szemely, tol.AddDays(-1)).ID);
+            Assert.Equal(masik, MunkarendKezelo.AdjMunkarendet(db.Szemely, tol.AddDays(1)).ID);
+
+            MunkarendKezelo.MunkarendTorles(db.Szemely, masik, tol);
+            MunkarendKezelo.FrissitesSzukseges();
+            Assert.Equal(db.Munkarend, MunkarendKezelo.AdjMunkarendet(db.Szemely, tol.AddDays(1)).ID);
+        }
+
+        // F018-7: the sheet's rows for display: one header-and-footer row for each worked day with its pair and
+        // status text, an empty-marker row for each day of the weekend.
+        [Fact]
+        public void Blokkolas_sorok_megjelenitesre()
+        {
+            JelenletiIv iv = Iv(Marc4, Marc4.AddDays(7).AddMinutes(-1));
+
+            List<BlokkolasSor3o> sorok = BlokkolasSorGenerator.BlokkolasSorok3o(iv.Szemely, iv);
+
+            Assert.Equal(new[] { 5, 2 }, new[] { BlokkolasSor3oTipus.FeljecEsLablec, BlokkolasSor3oTipus.UresJelzeshez }.Select(t => sorok.Count(s => s.BlokkolasSor3oTipus == t)));
+            BlokkolasSor3o szerda = sorok.Single(s => s.NapiJelenlet.Nap == Marc4.AddDays(2));
+            Assert.Equal(Marc4.AddDays(2).AddHours(17).AddMinutes(5), szerda.BKi1.datum);
+            Assert.Equal("OK", szerda.NapiJelenlet.Statusz);
         }
 
         [Fact]

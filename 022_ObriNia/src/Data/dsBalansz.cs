@@ -105,7 +105,7 @@ namespace ObriNia.Data.dsBalanszTableAdapters
         public DateTime? SzemelyElsoMozgasa(long? ID_Szemely)
         {
             return (DateTime?)Skalar(
-                "SELECT MIN(me.Datum) FROM MozgasEsemenyek me INNER JOIN JeladoNaplok jn ON jn.ID_Jelado = me.ID_Jelado WHERE jn.ID_Szemely = @ID_Szemely",
+                "SELECT MIN(me.Datum) FROM MozgasEsemenyek me INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = me.ID_Jelado WHERE jn.ID_Szemely = @ID_Szemely",
                 P("@ID_Szemely", ID_Szemely));
         }
     }

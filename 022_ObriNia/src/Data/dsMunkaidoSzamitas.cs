@@ -547,7 +547,7 @@ namespace ObriNia.Data.dsMunkaidoSzamitasTableAdapters
     {
         public int Fill(dsMunkaidoSzamitas.MUSZ_OlvasokLekDataTable dataTable)
         {
-            return Kitolt(dataTable, "SELECT ID, Nev, ISNULL(IranyKezelesCODE, 0) AS IranyKezelesCODE, ISNULL(ID_Telephely, 0) AS id_telephely FROM Olvasok");
+            return Kitolt(dataTable, "SELECT o.ID, o.Nev, ISNULL(o.IranyKezelesCODE, 0) AS IranyKezelesCODE, ISNULL(h.ID_Telephely, 0) AS id_telephely FROM Olvasok o LEFT JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz");
         }
     }
 
@@ -637,7 +637,7 @@ namespace ObriNia.Data.dsMunkaidoSzamitasTableAdapters
     {
         public int Fill(dsMunkaidoSzamitas.MUSZ_AllandoLevonasKompenzalasIdoszakokLekDataTable dataTable)
         {
-            return Kitolt(dataTable, "SELECT ID, ID_AllandoLevonas, Tol, Ig FROM AllandoLevonasKompenzalasIdoszakok");
+            return Kitolt(dataTable, "SELECT ID, ID_AllandoLevonas, Tol, Ig FROM AllandoLevonasKompenzalasIdoszak");
         }
     }
 
@@ -674,10 +674,10 @@ namespace ObriNia.Data.dsMunkaidoSzamitasTableAdapters
         public int FillByIDSzemely_TolIg(dsMunkaidoSzamitas.MUSZ_MindenMozgasIranyMegallDataTable dataTable, long ID_Szemely, DateTime Tol, DateTime Ig)
         {
             return Kitolt(dataTable,
-                "SELECT me.ID, me.Datum, ISNULL(o.ID_Telephely, 0) AS ID_Telephely, ISNULL(me.Munkaidos, 0) AS Munkaidos " +
-                "FROM MozgasEsemenyek me INNER JOIN JeladoNaplok jn ON jn.ID_Jelado = me.ID_Jelado AND jn.Kiadva <= me.Datum " +
+                "SELECT me.ID, me.Datum, ISNULL(h.ID_Telephely, 0) AS ID_Telephely, ISNULL(me.Munkaidos, 0) AS Munkaidos " +
+                "FROM MozgasEsemenyek me INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = me.ID_Jelado AND jn.Kiadva <= me.Datum " +
                 "AND (jn.Visszavonva IS NULL OR jn.Visszavonva > me.Datum) " +
-                "LEFT OUTER JOIN Olvasok o ON o.ID = me.ID_Olvaso " +
+                "LEFT OUTER JOIN Olvasok o ON o.ID = me.ID_Olvaso LEFT OUTER JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz " +
                 "WHERE jn.ID_Szemely = @ID_Szemely AND me.Datum >= @Tol AND me.Datum < DATEADD(day, 1, @Ig) ORDER BY me.Datum",
                 P("@ID_Szemely", ID_Szemely), P("@Tol", Tol), P("@Ig", Ig));
         }
@@ -724,7 +724,7 @@ namespace ObriNia.Data.dsMunkaidoSzamitasTableAdapters
         public DateTime? UtolsoMunkaidosMozgasDatum(long? ID_Szemely, DateTime? Tol)
         {
             return (DateTime?)Skalar(
-                "SELECT MAX(me.Datum) FROM MozgasEsemenyek me INNER JOIN JeladoNaplok jn ON jn.ID_Jelado = me.ID_Jelado AND jn.Kiadva <= me.Datum " +
+                "SELECT MAX(me.Datum) FROM MozgasEsemenyek me INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = me.ID_Jelado AND jn.Kiadva <= me.Datum " +
                 "AND (jn.Visszavonva IS NULL OR jn.Visszavonva > me.Datum) " +
                 "WHERE jn.ID_Szemely = @ID_Szemely AND me.Datum < @Tol AND me.Munkaidos = 1",
                 P("@ID_Szemely", ID_Szemely), P("@Tol", Tol));
