@@ -27,9 +27,9 @@ namespace Tests
 
         static readonly DateTime Marc4 = CalroNexAdatbazis.Het, Marc11 = CalroNexAdatbazis.Het.AddDays(7);
 
-        JelenletiIv Iv(DateTime tol, DateTime ig)
+        JelenletiIv Iv(DateTime tol, DateTime ig, Szepites szepites = Szepites.NINCS)
         {
-            JelenletiIvGenerator gen = new JelenletiIvGenerator { Tol = tol, Ig = ig, SzemelyIDk = new List<long> { db.Szemely }, UresNapokLetrehozasa = true };
+            JelenletiIvGenerator gen = new JelenletiIvGenerator { Tol = tol, Ig = ig, SzemelyIDk = new List<long> { db.Szemely }, UresNapokLetrehozasa = true, Szepites = szepites };
             gen.GeneralasInditasa();
             return gen.JelenletiIvek[db.Szemely];
         }
@@ -78,6 +78,17 @@ namespace Tests
             {
                 db.Ertek("UPDATE Munkarendek SET KerekitesAlkalmazas = 0, Kerekites = 0, KerekitesMod = 0 WHERE ID = @id", "@id", db.Munkarend);
             }
+        }
+
+        // F018-2: beautified to the expected time, each worked day of the week of 4 March is the shift's 8:00-16:00.
+        [Fact]
+        public void Szepites_elvart_idore()
+        {
+            JelenletiIv iv = Iv(Marc4, Marc4.AddDays(7).AddMinutes(-1), Szepites.SZEPITES_ELVART_IDORE);
+
+            Assert.All(Enumerable.Range(0, 5).Select(n => Assert.Single(iv.NapiJelenletik[Marc4.AddDays(n)].Mozgasparok)),
+                par => Assert.Equal(new[] { TimeSpan.FromHours(8), TimeSpan.FromHours(16) }, new[] { par.Be.datum.TimeOfDay, par.Ki.datum.TimeOfDay }));
+            Assert.Equal(TimeSpan.FromHours(40), iv.LedolgozottMunkaido);
         }
 
         [Fact]
