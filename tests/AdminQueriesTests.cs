@@ -21,13 +21,15 @@ namespace Tests
     /// program's own classes against the SQL Server stand-in; each screen opens with rows made for the test.
     /// </summary>
     [Collection("sql")]
-    public class AdminQueriesTests
+    public class AdminQueriesTests : IClassFixture<PrinterFixture>
     {
         private readonly SqlServerFixture db;
+        private readonly PrinterFixture nyomtato;
 
-        public AdminQueriesTests(SqlServerFixture db)
+        public AdminQueriesTests(SqlServerFixture db, PrinterFixture nyomtato)
         {
             this.db = db;
+            this.nyomtato = nyomtato;
             AppFelhasznalo.FelhasznaloID = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "admin"));
             Orzo();
             Uzenetek.Clear();
@@ -440,12 +442,14 @@ namespace Tests
             f.Close();
         }
 
-        // E1: the fire-alarm watcher marks an unprinted alarm printed and prints the people inside.
+        // E1: the fire-alarm watcher marks an unprinted alarm printed and prints the people inside (to the default
+        // printer, the test's file printer).
         [Fact]
         public void FireAlarmWatcherMarksTheAlarmPrinted()
         {
             Athalad("Riadó Rezső", true, DateTime.Now.AddHours(-2));
             long riado = Uj("INSERT INTO Tuzriadok (Kezdet) VALUES (GETDATE())");
+            File.Delete(nyomtato.OutputFile);
             LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 1;
             try
             {
@@ -460,6 +464,7 @@ namespace Tests
             }
             Assert.NotNull(Scalar("SELECT Nyomtatva FROM Tuzriadok WHERE ID = @id", "@id", riado));
             Assert.Null(WorktimeDAL.DbModelRepo.GetUnprintedFireAlarm());
+            Assert.True(nyomtato.Printed() > 0);
         }
 
         // E1 rule: with the setting off the watcher leaves the alarm unprinted.
