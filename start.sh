@@ -3,12 +3,14 @@
 #   builds when out/Admin.exe is missing or older than the sources,
 #   starts the SQL Server stand-in (stubs/SqlServer) with its data under $DATA_DIR (a new database from db/ on first start),
 #   starts the hardware-server stand-in (out/HwServer.exe) and a local SMTP server (Debian's python3-aiosmtpd, 127.0.0.1:2525,
-#   the mail it gets goes to $DATA_DIR/smtp.log) and the exchange-rate service stand-in (out/ExchangeRates.exe, 127.0.0.1:18733),
+#   the mail it gets goes to $DATA_DIR/smtp.log), the exchange-rate service stand-in (out/ExchangeRates.exe, 127.0.0.1:18733)
+#   and a file printer (tests/printer/start.sh: Debian's cupsd on 127.0.0.1:$PRINTER_PORT, the default printer "file", each
+#   print written to /tmp/printer-$PRINTER_PORT/print.out; the program reaches it through CUPS_SERVER),
 #   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
 #   and runs out/Admin.exe under Mono (under xvfb-run when there is no DISPLAY).
 # Log in as the first administrator: user admin, password admin.
 # Usage: ./start.sh [Admin arguments...]        (arguments other than RD/REM… run a command-line task, see README)
-# Environment: SQL_PORT (1433), DATA_DIR (~/.local/share/ProxerNet), HWS_PORT (1001), PORTAS_PORT (1236)
+# Environment: SQL_PORT (1433), DATA_DIR (~/.local/share/ProxerNet), HWS_PORT (1001), PORTAS_PORT (1236), PRINTER_PORT (6310)
 set -e
 root=$(cd "$(dirname "$0")" && pwd)
 out=$root/out
@@ -30,6 +32,9 @@ pids+=($!)
 pids+=($!)
 mono "$out/ExchangeRates.exe" >"$data_dir/exchangerates.log" 2>&1 &
 pids+=($!)
+printer_port=${PRINTER_PORT:-6310}
+pids+=("$("$root/tests/printer/start.sh" "$printer_port")")
+export CUPS_SERVER=127.0.0.1:$printer_port
 # Admin starts ./ProxerNetDBTool.exe itself; Mono runs an .exe only when it is marked executable.
 chmod +x "$out"/*.exe
 
