@@ -72,3 +72,29 @@ ALTER TABLE Fenykepek ADD fenykep nvarchar(400) NULL
 GO
 ALTER TABLE Fenykepek ADD TaroltKep varbinary(max) NULL
 GO
+
+-- The porter lets a refused passage through at the visual gatekeeper (antipassback overridden): the card's passage at
+-- the reader is recorded as a passed movement event with the movement code of the refusal (so it lists among the
+-- passages with a code not allowed), for the card's holder at the time, working-time as the reader is; the porter's
+-- remark goes to the event's remarks.
+CREATE PROCEDURE dbo.PortasJovahagy_SP
+    @ID_Olvaso bigint,
+    @ID_MozgasKod bigint,
+    @Kartyaszam bigint,
+    @Megjegyzes nvarchar(400)
+AS
+BEGIN
+    DECLARE @id_jelado bigint
+    DECLARE @id_szemely bigint
+    DECLARE @id_mozgasesemeny bigint
+    SELECT @id_jelado = ID FROM Jeladok WHERE Kartyaszam = @Kartyaszam
+    SELECT TOP 1 @id_szemely = ID_Szemely FROM JeladoNaplo
+    WHERE ID_Jelado = @id_jelado AND Kiadva <= GETDATE() AND (Visszavonva IS NULL OR Visszavonva > GETDATE()) ORDER BY Kiadva DESC
+    INSERT INTO MozgasEsemenyek (Datum, rogzitidopont, ID_Jelado, ID_Szemely, ID_Olvaso, ID_MozgasKod, Mozgasesemeny, athaladt, Munkaidos)
+    VALUES (GETDATE(), GETDATE(), @id_jelado, @id_szemely, @ID_Olvaso, @ID_MozgasKod, 1, 1,
+            ISNULL((SELECT BlokkoloOra FROM Olvasok WHERE ID = @ID_Olvaso), 0))
+    SET @id_mozgasesemeny = SCOPE_IDENTITY()
+    IF ISNULL(@Megjegyzes, N'') <> N''
+        INSERT INTO MozgasMegjegyzesek (ID_Mozgasesemeny, Megjegyzes, Megjegyzes_Datuma) VALUES (@id_mozgasesemeny, @Megjegyzes, GETDATE())
+END
+GO

@@ -567,6 +567,62 @@ namespace Tests
             f.Close();
         }
 
+        // B66: the porter lets a passage refused for antipassback (code 155) through from its card: a passage of the
+        // holder at the reader is recorded as passed with the refusal's code and the porter's remark, and the card says so.
+        [Fact]
+        public void PorterLetsARefusedPassageThroughFromItsCard()
+        {
+            HwServerInditas();
+            var a = Alapadatok("Visszatérő Vilma", 770511);
+            long antipassback = Insert("INSERT INTO Mozgaskodok (Kod, Nev, engedelyezett) VALUES (155, @n, 0)", "@n", "Antipassback Visszatérő Vilma");
+            Insert("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso) VALUES (@n, @m, @o)", "@n", "Teszt porta VP 2", "@m", Environment.MachineName.ToLower(), "@o", a.olvaso);
+            long me = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", a.jelado, "@o", a.olvaso, "@m", antipassback);
+            Insert("INSERT INTO Fenykepek (id_mozgasesemenyek, fenykep) VALUES (@m, @f)", "@m", me, "@f", "visszatero-vilma.jpg");
+            var f = new Admin.vizualportas.frmVP(fo ?? Megnyit(new Admin.kijelzok.frmKijelzok()).MdiParent as SolraLor.IMain);
+            f.Show();
+            typeof(Admin.vizualportas.frmVP).GetMethod("ProcessPacket", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(f, new object[] { string.Join(",", Admin.vizualportas.PortasMozgasLetarolva.Csomagtipus, 1, 0, 1, "MOZG", 770511, 155, 1, me) });
+            var karton = Assert.Single(Mezo<Control>(f, "xscMozgasEsemenyKartonok").Controls.OfType<Admin.vizualportas.MozgEsemenyKartonControlAthaladasok>());
+            karton.teMegjegyzes.Text = "Ismert dolgozó";
+            karton.sbProceed.PerformClick();
+            Assert.Equal("Áthaladás engedélyezve, Antipassback felülbírálva", Find(karton, "teStatusz").Text);
+            long uj = Convert.ToInt64(Scalar("SELECT ID FROM MozgasEsemenyek WHERE ID_Olvaso = @o AND ID <> @me AND athaladt = 1 AND ID_Szemely = @s AND ID_MozgasKod = @m",
+                "@o", a.olvaso, "@me", me, "@s", a.szemely, "@m", antipassback));
+            Assert.Equal("Ismert dolgozó", Scalar("SELECT Megjegyzes FROM MozgasMegjegyzesek WHERE ID_Mozgasesemeny = @u", "@u", uj));
+            Wait(() => Mezo<PictureBox>(karton, "pbMe").ImageLocation != null);
+            f.Close();
+        }
+
+        // B55: the transponder list's simulated swipe finds the card's row, and so does a card read at the desk reader
+        // (the serial-proxy reader, pointed at a port as the workstation settings point it).
+        [Fact]
+        public void CardSwipedOrReadAtTheDeskFindsTheTransponder()
+        {
+            var a = Alapadatok("Kártyás Károly", 770901);
+            var b = Alapadatok("Kártyás Klára", 770902);
+            var f = Megnyit(new Admin.jeladok.frmJeladok());
+            Wait(() => Oszlop(f, "ID").Contains(b.jelado));
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "teKartyaszam").EditValue = 770902L;
+            Kattint(f, "bbiSzimulaltKartyazas");
+            Assert.Equal(b.jelado, f.view.GetFocusedDataRow()["ID"]);
+            var olvaso = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            olvaso.Start();
+            var spc = SolraLor.CardReader.CardReaderCommon.CardReaderSource.SPC;
+            spc.Host = "127.0.0.1";
+            spc.Port = ((System.Net.IPEndPoint)olvaso.LocalEndpoint).Port;
+            spc.Enabled = true;
+            spc.ConnectAsync();
+            using (var kapcsolat = olvaso.AcceptTcpClient())
+            {
+                kapcsolat.GetStream().Write(System.Text.Encoding.ASCII.GetBytes("770901\r\n"), 0, 8);
+                Wait(() => a.jelado.Equals(f.view.GetFocusedDataRow()["ID"]));
+                spc.Disconnect();
+            }
+            olvaso.Stop();
+            Assert.Equal(a.jelado, f.view.GetFocusedDataRow()["ID"]);
+            f.Close();
+        }
+
         // B45: the reader simulator of the network tree, with the rights check on, records a swipe of a card whose holder
         // has no right on the reader with the refusal code (101), and with a right with the entry code (100).
         [Fact]
