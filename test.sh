@@ -26,8 +26,10 @@ if [ -z "${DISPLAY:-}" ]; then
   Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &
   xvfb=$!; trap 'kill $xvfb' EXIT; export DISPLAY=:$n; sleep 2
 fi
+run() { (cd out/tests && timeout 900 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$1" -xml "results-$1.xml" -nologo); }
 for c in $classes; do
-  (cd out/tests && timeout 900 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$c" -xml "results-$c.xml" -nologo)
+  # Mono itself now and then dies of a native crash (SIGSEGV) before a class writes its results: that class runs once more.
+  run $c; [ -f "out/tests/results-$c.xml" ] || run $c
 done
 python3 - $classes <<'PY'
 import sys, xml.etree.ElementTree as ET
