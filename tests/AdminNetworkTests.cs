@@ -217,13 +217,14 @@ namespace Tests
             return (szemely, jelado, hw, olvaso, mozgaskod);
         }
 
-        // B5: a passage of today made for the test shows in the movement events with the card holder and the reader.
+        // B5: a passage of today made for the test shows in the movement events with the card holder, the reader and its remark.
         [Fact]
         public void MovementEventOfTodayShowsWithItsHolderAndReader()
         {
             var a = Alapadatok("Mozgó Márta", 770001);
             long me = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny, Munkaidos) VALUES (@d, @j, @o, @m, 1, 0)",
                 "@d", DateTime.Today.AddHours(8), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
+            Insert("INSERT INTO MozgasMegjegyzesek (ID_Mozgasesemeny, Megjegyzes) VALUES (@m, N'Kártyát felejtett')", "@m", me);
             var f = Megnyit(new Admin.mozgasesemenyek.frmMozgasesemenyek());
             Kattint(f, "bbiLekerdezes");
             var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
@@ -234,6 +235,7 @@ namespace Tests
             Assert.Equal("Mozgó Márta", row["nev"]);
             Assert.Equal("Olvasó Mozgó Márta", row["olvasonev"]);
             Assert.Equal(770001L, row["kartyaszam"]);
+            Assert.Equal("Kártyát felejtett", row["Megjegyzés"]);
             f.Close();
         }
 

@@ -263,7 +263,7 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_MozgasesemenyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_MozgasesemenyekLek"; } }
-        private const string SelectSql = @"SELECT m.ID, CAST(ISNULL(m.athaladt, 0) AS bit) AS athaladt, m.Datum, sz.ID AS ID_Szemely, m.jarmuID, m.jegyszam, m.jkartyaszam, j.Kartyaszam AS kartyaszam, m.ID_Olvaso AS olvasoid, CAST(ISNULL(sz.Vendeg, 0) AS bit) AS vendeg, m.[Megjegyzés], m.ID_MozgasKod AS mozgaskodid,
+        private const string SelectSql = @"SELECT m.ID, CAST(ISNULL(m.athaladt, 0) AS bit) AS athaladt, m.Datum, sz.ID AS ID_Szemely, m.jarmuID, m.jegyszam, m.jkartyaszam, j.Kartyaszam AS kartyaszam, m.ID_Olvaso AS olvasoid, CAST(ISNULL(sz.Vendeg, 0) AS bit) AS vendeg, ISNULL((SELECT TOP 1 mm.Megjegyzes FROM MozgasMegjegyzesek mm WHERE mm.ID_Mozgasesemeny = m.ID ORDER BY mm.ID DESC), m.[Megjegyzés]) AS [Megjegyzés], m.ID_MozgasKod AS mozgaskodid,
  m.ID_Jelado, o.Nev AS olvasonev, mk.Nev AS mozgaskodnev, mk.Kod AS MozgasKod, sz.Nev AS nev, sz.MunkatarsiSzam AS munkatarsiszam, sz.Torzsszam AS torzsszam, sz.Munkakor AS munkakor, os.Nev AS osztaly, NULL AS divizio, t.Nev AS telephelynev, h.Nev AS hardver, ma.nev AS munkaallomas,
  CAST(ISNULL(m.Munkaidos, 0) AS bit) AS Munkaidos, ja.nev AS jarmunev, ja.rendszam, CASE WHEN sz.ID IS NULL AND EXISTS (SELECT 1 FROM JeladoNaplo x WHERE x.ID_Jelado = m.ID_Jelado) THEN 1 ELSE 0 END AS JeladonakCsakVoltTulajdonosa,
  CASE WHEN ISNULL(m.Munkaidos, 0) = 1 THEN N'Munkaidős' ELSE N'Beléptetés' END AS EsemenyTipus, m.ID_Munkakod AS munkakodid, mu.Nev AS munkakodnev, mu.Munkaszam AS munkakodmunkaszam, sz.belepeskreditek AS BelepesKredit, NULL AS Beosztas
