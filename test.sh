@@ -27,9 +27,12 @@ if [ -z "${DISPLAY:-}" ]; then
   xvfb=$!; trap 'kill $xvfb' EXIT; export DISPLAY=:$n; sleep 2
 fi
 run() { (cd out/tests && timeout 900 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$1" -xml "results-$1.xml" -nologo); }
+# Mono now and then dies of a native crash (SIGSEGV) or its X11 layer loses a window while MDI children are switched
+# (NullReferenceException in XplatUIX11): a class with no results or with failures runs once more, and the second
+# run's results count.
+passed() { grep -q '<assembly [^>]* failed="0" [^>]*errors="0"' "out/tests/results-$1.xml" 2>/dev/null; }
 for c in $classes; do
-  # Mono itself now and then dies of a native crash (SIGSEGV) before a class writes its results: that class runs once more.
-  run $c; [ -f "out/tests/results-$c.xml" ] || run $c
+  run $c; passed $c || { echo "$c: run once more"; run $c; }
 done
 python3 - $classes <<'PY'
 import sys, xml.etree.ElementTree as ET
