@@ -505,7 +505,9 @@ CREATE TABLE [dbo].[Fenykepek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [id_mozgasesemenyek] bigint NULL,
     [Kep] varbinary(max) NULL,
-    [Datum] datetime NULL
+    [Datum] datetime NULL,
+    [fenykep] nvarchar(400) NULL,
+    [TaroltKep] varbinary(max) NULL
 )
 GO
 

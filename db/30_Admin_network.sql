@@ -66,13 +66,6 @@ LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely
 LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
 GO
 
--- The photos of movement events: the camera picture's file name under MozgasFelvetelekUtvonal or the picture
--- itself (movement events list, visual gatekeeper).
-ALTER TABLE Fenykepek ADD fenykep nvarchar(400) NULL
-GO
-ALTER TABLE Fenykepek ADD TaroltKep varbinary(max) NULL
-GO
-
 -- The porter lets a refused passage through at the visual gatekeeper (antipassback overridden): the card's passage at
 -- the reader is recorded as a passed movement event with the movement code of the refusal (so it lists among the
 -- passages with a code not allowed), for the card's holder at the time, working-time as the reader is; the porter's
