@@ -615,15 +615,7 @@ namespace Tests
         [Fact]
         public void ActiveDirectoryImportLinksUsersToPersonsByTaxNumber()
         {
-            var szabad = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            szabad.Start();
-            int port = ((System.Net.IPEndPoint)szabad.LocalEndpoint).Port;
-            szabad.Stop();
-            string mappa = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tests-ldap-" + port);
-            var slapd = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash",
-                $"\"{System.IO.Path.Combine(SqlServerFixture.RepoRoot, "tests/ldap/start.sh")}\" {port} \"{mappa}\"") { UseShellExecute = false, RedirectStandardOutput = true });
-            int pid = int.Parse(slapd.StandardOutput.ReadToEnd().Trim());
-            slapd.WaitForExit();
+            var (pid, port, mappa) = SqlServerFixture.StartServer("ldap");
             try
             {
                 long anna = Szemely("Kovács Anna", "9201");

@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 
 namespace Tests
@@ -21,15 +19,8 @@ namespace Tests
 
         public PrinterFixture()
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            dir = Path.Combine(Path.GetTempPath(), "tests-printer-" + port);
-            var start = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(SqlServerFixture.RepoRoot, "tests/printer/start.sh")}\" {port} \"{dir}\"")
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            pid = int.Parse(start.StandardOutput.ReadToEnd().Trim());
-            start.WaitForExit();
+            int port;
+            (pid, port, dir) = SqlServerFixture.StartServer("printer");
             Environment.SetEnvironmentVariable("CUPS_SERVER", "127.0.0.1:" + port);
         }
 

@@ -28,6 +28,24 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Runs a test server's script, tests/&lt;name&gt;/start.sh, on a free port with a new folder under the temp folder;
+        /// the script starts the server in the background and prints its pid.
+        /// </summary>
+        public static (int pid, int port, string dir) StartServer(string name)
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            string dir = Path.Combine(Path.GetTempPath(), "tests-" + name + "-" + port);
+            var start = Process.Start(new ProcessStartInfo("bash", $"\"{Path.Combine(RepoRoot, "tests", name, "start.sh")}\" {port} \"{dir}\"")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+            int pid = int.Parse(start.StandardOutput.ReadToEnd().Trim());
+            start.WaitForExit();
+            return (pid, port, dir);
+        }
+
         public SqlServerFixture()
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
