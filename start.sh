@@ -1,13 +1,13 @@
 #!/bin/bash
 # Starts the program with its stand-ins:
-#   builds when out/Admin.exe is missing or older than the sources,
+#   builds when out/ProxerNet.exe is missing or older than the sources,
 #   starts the SQL Server stand-in (stubs/SqlServer) with its data under $DATA_DIR (a new database from db/ on first start),
 #   starts the hardware-server stand-in (out/HwServer.exe) and a local SMTP server (Debian's python3-aiosmtpd, 127.0.0.1:2525,
 #   the mail it gets goes to $DATA_DIR/smtp.log), the exchange-rate service stand-in (out/ExchangeRates.exe, 127.0.0.1:18733)
 #   and a file printer (tests/printer/start.sh: Debian's cupsd on 127.0.0.1:$PRINTER_PORT, the default printer "file", each
 #   print written to /tmp/printer-$PRINTER_PORT/print.out; the program reaches it through CUPS_SERVER),
 #   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
-#   and runs out/Admin.exe under Mono (under xvfb-run when there is no DISPLAY).
+#   and runs out/ProxerNet.exe under Mono (under xvfb-run when there is no DISPLAY).
 # Log in as the first administrator: user admin, password admin.
 # Usage: ./start.sh [Admin arguments...]        (arguments other than RD/REM… run a command-line task, see README)
 # Environment: SQL_PORT (1433), DATA_DIR (~/.local/share/ProxerNet), HWS_PORT (1001), PORTAS_PORT (1236), PRINTER_PORT (6310)
@@ -18,8 +18,8 @@ sql_port=${SQL_PORT:-1433}
 data_dir=${DATA_DIR:-${XDG_DATA_HOME:-$HOME/.local/share}/ProxerNet}
 mkdir -p "$data_dir"
 
-if [ ! -f "$out/Admin.exe" ] || [ -n "$(find "$root" -path "$out" -prune -o -path '*/obj' -prune -o -path '*/bin' -prune -o \
-     \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' \) -newer "$out/Admin.exe" -print -quit)" ]; then
+if [ ! -f "$out/ProxerNet.exe" ] || [ -n "$(find "$root" -path "$out" -prune -o -path '*/obj' -prune -o -path '*/bin' -prune -o \
+     \( -name '*.cs' -o -name '*.resx' -o -name '*.csproj' \) -newer "$out/ProxerNet.exe" -print -quit)" ]; then
   dotnet build "$root/Solution.sln" -nologo -v q
 fi
 
@@ -59,7 +59,7 @@ fi
 cd "$out"
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then
-  mono Admin.exe "$@"
+  mono ProxerNet.exe "$@"
 else
-  xvfb-run -a -s "-screen 0 1280x1024x24" mono Admin.exe "$@"
+  xvfb-run -a -s "-screen 0 1280x1024x24" mono ProxerNet.exe "$@"
 fi

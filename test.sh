@@ -6,7 +6,7 @@ export MONO_IOMAP=all
 dotnet build Solution.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
 # The runner sits beside the tests so that Mono finds their dependencies (resource readers) there.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* out/tests/
-# and so do the stand-ins for what Mono lacks (System.Deployment, System.Management), as beside Admin.exe.
+# and so do the stand-ins for what Mono lacks (System.Deployment, System.Management), as beside ProxerNet.exe.
 cp out/System.Deployment.dll out/System.Management.dll out/tests/
 # Each test class runs in a process of its own, so that a window or thread one class leaves behind can't
 # disturb another; the classes are those of the test files that tests/Tests.csproj compiles.

@@ -359,7 +359,7 @@ namespace Tests
         [Fact]
         public void CommandLineTaskSetsTheBalanceStart()
         {
-            string exe = Path.Combine(SqlServerFixture.RepoRoot, "out", "Admin.exe");
+            string exe = Path.Combine(SqlServerFixture.RepoRoot, "out", "ProxerNet.exe");
             if (!File.Exists(exe)) exe = typeof(Admin.Program).Assembly.Location;
             var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
                 $"\"{exe}\" -task:balansz_szamitas_kezdeti_idopontjanak_beallitasa \"-dbconn:{db.ConnectionString}\" -tol:2024.02.01")

@@ -626,7 +626,7 @@ namespace Tests
                     Scalar("DELETE FROM beallitas WHERE kulcs = @k", "@k", kulcs);
                     Scalar("INSERT INTO beallitas (kulcs, ertek) VALUES (@k, @e)", "@k", kulcs, "@e", ertek);
                 }
-                string exe = System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "Admin.exe");
+                string exe = System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "ProxerNet.exe");
                 var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"\"{exe}\" -task:ADImport \"-dbconn:{db.ConnectionString}\"")
                 { UseShellExecute = false, RedirectStandardOutput = true });
                 string kimenet = p.StandardOutput.ReadToEnd();
