@@ -415,5 +415,51 @@ namespace Tests
                 Assert.True(Application.OpenForms.Count + main.MdiChildren.Length > elotte, item.Name);
             }
         }
+
+        // A10: Home › Language offers English beside Hungarian (the culture folders beside the program); choosing it, with the
+        // online monitor and a hotel screen open, re-labels the ribbon and the DevExpress texts and stores the choice that the
+        // next start reads from the database; choosing Hungarian brings it back.
+        [Fact]
+        public void LanguageMenuSwitchesToEnglishAndBack()
+        {
+            var kultura = Thread.CurrentThread.CurrentUICulture;
+            string elotte = LandeLia.ProgramSettings.WSParameters.ForcedLocalization;
+            BarItem Nyelv(Admin.frmMain ablak, string c) => ((BarSubItem)Mezo(ablak, "bsiSelectLanguage")).ItemLinks.Select(l => l.Item).Single(i => c.Equals(i.Tag));
+            string Felirat(Admin.frmMain ablak) => ((DevExpress.XtraBars.Ribbon.RibbonPage)Mezo(ablak, "rpKezdolap")).Text + "/" + ((BarItem)Mezo(ablak, "bsiSelectLanguage")).Caption;
+            string Rendezes() => DevExpress.XtraGrid.Localization.GridLocalizer.Active.GetLocalizedString(DevExpress.XtraGrid.Localization.GridStringId.MenuColumnSortAscending);
+            try
+            {
+                var main = Foablak();
+                Gyerek<Admin.halozat.frmHalozatOnlineMonitor>(main);
+                Gyerek<GalmeLor.Formok.frmSzobak>(main);
+                var angol = Nyelv(main, "en-GB");
+                Assert.Equal("English", angol.Caption);
+                angol.PerformClick();
+                Application.DoEvents();
+                NincsHiba();
+                Assert.Equal("Home/Language", Felirat(main));
+                Assert.Equal("Hungarian", Nyelv(main, "hu-HU").Caption);
+                Assert.Equal("Sort ascending", Rendezes());
+                // The next start reads the choice back after the login.
+                LandeLia.ProgramSettings.WSParameters.ForcedLocalization = "hu-HU";
+                LandeLia.ProgramSettings.WSParameters.LoadConfigFromDB();
+                Assert.Equal("en-GB", LandeLia.ProgramSettings.WSParameters.ForcedLocalization);
+                main.Dispose();
+                main = Foablak();
+                Assert.Equal("Home/Language", Felirat(main));
+                Nyelv(main, "hu-HU").PerformClick();
+                Application.DoEvents();
+                NincsHiba();
+                Assert.Equal("Kezdőlap/Nyelv", Felirat(main));
+                Assert.Equal("Növekvő rendezés", Rendezes());
+                LandeLia.ProgramSettings.WSParameters.LoadConfigFromDB();
+                Assert.Equal("hu-HU", LandeLia.ProgramSettings.WSParameters.ForcedLocalization);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = kultura;
+                LandeLia.ProgramSettings.WSParameters.ForcedLocalization = elotte;
+            }
+        }
     }
 }

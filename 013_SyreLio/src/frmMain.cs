@@ -115,9 +115,9 @@ namespace SyreLio
                 {
                     if (File.Exists(subDirectory + @"\ProxerNet.resources.dll") || File.Exists(subDirectory + @"\CalroNex.resources.dll"))
                     {
-                        // Strips the ".\" prefix, so ".\sv-SE" becomes "sv-SE". This full culture
-                        // name is stored in Tag and later saved as the forced localization.
-                        string strLanguage = subDirectory.Remove(0, strProgramDir.Length);
+                        // The folder's own name, so ".\sv-SE" (under Mono ".\/sv-SE") becomes "sv-SE". This full
+                        // culture name is stored in Tag and later saved as the forced localization.
+                        string strLanguage = Path.GetFileName(subDirectory);
                         // The glyph and resource key use the two-letter prefix uppercased, so
                         // "sv-SE" looks up "MenuFlagSV_32" and "biLanguageSV". Two cultures
                         // sharing a prefix get the same name.

@@ -449,7 +449,8 @@ namespace Admin
                 {
                     if (File.Exists(d + @"\ProxerNet.resources.dll") || File.Exists(d + @"\CalroNex.resources.dll"))
                     {
-                        String culture = d.Remove(0, @".\".Length);
+                        // The folder's own name: Mono gives the folders of ".\" as ".\/en-GB", where cutting ".\" left "/en-GB".
+                        String culture = Path.GetFileName(d);
                         DevExpress.XtraBars.BarButtonItem biLanguageBtn = new DevExpress.XtraBars.BarButtonItem()
                         {
                             Glyph = (Image)QuataVia.ImageResource.ResourceManager.GetObject(String.Format("MenuFlag{0}_32", culture.Substring(0, 2).ToUpper())),
