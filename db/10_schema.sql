@@ -25,7 +25,7 @@ GO
 CREATE TABLE [dbo].[AlKulcs] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [torolve] bit NULL,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [Ig] datetime NULL,
     [Nev_Kulcs] nvarchar(400) NULL,
     [Tipus_Kulcs] nvarchar(400) NULL,
@@ -84,9 +84,9 @@ GO
 
 CREATE TABLE [dbo].[Arfolyam] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [ertek] nvarchar(400) NULL,
-    [ervenyes] nvarchar(400) NULL,
-    [id_penznem] bigint NULL,
+    [ertek] nvarchar(400) NOT NULL,
+    [ervenyes] nvarchar(400) NOT NULL,
+    [id_penznem] bigint NOT NULL,
     [nev] nvarchar(400) NULL
 )
 GO
@@ -113,7 +113,7 @@ GO
 
 CREATE TABLE [dbo].[beallitas] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [kulcs] nvarchar(50) NULL,
+    [kulcs] nvarchar(50) NOT NULL,
     [ertek] nvarchar(2000) NULL,
     [defertek] nvarchar(2000) NULL,
     [kategoria] nvarchar(50) NULL,
@@ -581,7 +581,7 @@ GO
 
 CREATE TABLE [dbo].[Hardvereszkozok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(200) NULL,
+    [Nev] nvarchar(200) NOT NULL,
     [ID_KommCsatorna] bigint NULL,
     [UtolsoRekordSzam] int NULL,
     [PCSCim] bigint NULL,
@@ -589,21 +589,21 @@ CREATE TABLE [dbo].[Hardvereszkozok] (
     [UtolsoRekordIdo] datetime NULL,
     [id_hardvertipus] bigint NULL,
     [utolsoasysi] nvarchar(2000) NULL,
-    [aktiv] bit NULL,
+    [aktiv] bit NOT NULL DEFAULT 1,
     [feladatlista] nvarchar(20) NULL,
-    [EsLetoltesOK] bit NULL,
-    [FwFrissitesOK] bit NULL,
-    [IdozonakOK] bit NULL,
-    [JogelemekOK] bit NULL,
-    [KartyajogokOK] bit NULL,
-    [UnnepnapokOK] bit NULL,
+    [EsLetoltesOK] bit NOT NULL DEFAULT 0,
+    [FwFrissitesOK] bit NOT NULL DEFAULT 0,
+    [IdozonakOK] bit NOT NULL DEFAULT 0,
+    [JogelemekOK] bit NOT NULL DEFAULT 0,
+    [KartyajogokOK] bit NOT NULL DEFAULT 0,
+    [UnnepnapokOK] bit NOT NULL DEFAULT 0,
     [KulsoOlvasoja] int NULL,
     [KulsoOlvasoja2] int NULL,
     [utolsovaltozaslekeres] datetime NULL,
-    [torolve] bit NULL,
-    [Releido] int NULL,
-    [nemlehethozzajog] bit NULL,
-    [CsatlakozasIntervallum] int NULL,
+    [torolve] bit NOT NULL DEFAULT 0,
+    [Releido] int NOT NULL DEFAULT 20,
+    [nemlehethozzajog] bit NOT NULL DEFAULT 0,
+    [CsatlakozasIntervallum] int NOT NULL DEFAULT 0,
     [id_rhs] bigint NULL,
     [javitasra] bit NULL,
     [javitasra_datum] datetime NULL,
@@ -656,7 +656,7 @@ GO
 
 CREATE TABLE [dbo].[hardvertipusok] (
     [id_eepromszerkezet] bigint NULL,
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [id] bigint NOT NULL PRIMARY KEY,
     [nev] nvarchar(400) NULL,
     [lathato] nvarchar(400) NULL,
     [id_bootloader_tipus] bigint NULL,
@@ -765,7 +765,7 @@ GO
 CREATE TABLE [dbo].[Jeladok] (
     [Virtualis] bit NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Kartyaszam] bigint NULL,
+    [Kartyaszam] bigint NOT NULL,
     [ID_Tipus] bigint NULL,
     [id_jeladotipus] bigint NULL,
     [Nev] nvarchar(400) NULL,
@@ -1134,7 +1134,7 @@ CREATE TABLE [dbo].[Kulcsok] (
     [Torolve] bit NULL,
     [MindenkiFelveheti] bit NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [ID_Jelado] bigint NULL,
     [AlkulcsokSzama] nvarchar(400) NULL,
     [ErtesitesLista] nvarchar(400) NULL,
@@ -1348,7 +1348,7 @@ GO
 CREATE TABLE [dbo].[Mozgaskodok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Kod] bigint NULL,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [RovidNev] nvarchar(400) NULL,
     [BerAdatKod] nvarchar(400) NULL,
     [JogcimNev] nvarchar(400) NULL,
@@ -1451,7 +1451,7 @@ GO
 
 CREATE TABLE [dbo].[Munkakodok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [Munkaszam] bigint NULL,
     [Muveletkod] bigint NULL,
     [Aktiv] bit NULL,
@@ -1507,7 +1507,7 @@ CREATE TABLE [dbo].[Munkarendek] (
     [TuloraKerekitesAlkalmazasTipus] int NULL,
     [TuloraKerekitesAlkalmazasanakHelye] int NULL,
     [TuloraKerekitesMod] int NULL,
-    [TuloraNemKulon] bit NULL,
+    [TuloraNemKulon] bit NOT NULL DEFAULT 0,
     [TuloraPotolMuszakHiany] bit NULL
 )
 GO
@@ -1539,8 +1539,8 @@ GO
 
 CREATE TABLE [dbo].[Muszakok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
-    [ID_IdozonaElmeletiIdo] bigint NULL,
+    [Nev] nvarchar(400) NOT NULL,
+    [ID_IdozonaElmeletiIdo] bigint NOT NULL,
     [ID_IdozonaTorzsIdo] bigint NULL,
     [ID_IdozonaPeremIdo] bigint NULL,
     [Rovidnev] nvarchar(400) NULL
@@ -1712,7 +1712,7 @@ GO
 
 CREATE TABLE [dbo].[Penznemek] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL
+    [nev] nvarchar(400) NOT NULL
 )
 GO
 

@@ -66,7 +66,7 @@ GO
 CREATE TABLE GyartasiSzunetek (
     ID bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Nev nvarchar(100) NOT NULL,
-    ID_MozgasKod bigint NULL,
+    ID_MozgasKod bigint NULL DEFAULT 0,
     AlkalomNapiEngedelyezett int NULL,
     IdoEngedelyezett int NULL,
     IdoFigyelmeztetes int NULL,

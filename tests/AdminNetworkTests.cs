@@ -244,9 +244,10 @@ namespace Tests
         [Theory]
         [InlineData(typeof(Admin.helyek.frmHelyek), typeof(Admin.helyek.frmHelyekSzerkeszto), "SELECT COUNT(*) FROM Helyek WHERE Nev = @v", "Nev", "teNev", "Teszt hely")]
         [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodok), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "SELECT COUNT(*) FROM Mozgaskodok WHERE Nev = @v", "Nev", "teNev", "Teszt mozgáskód", "seKod", 1234)]
-        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusok), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok WHERE nev = @v", "nev", "nevTextEdit", "Teszt hardvertípus", "teID", 901L, "lathatoCheckEdit", true)]
+        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusok), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok WHERE nev = @v AND id = 901", "nev", "nevTextEdit", "Teszt hardvertípus", "teID", 901L, "lathatoCheckEdit", true)]
         [InlineData(typeof(Admin.halozat.firmwaretipusok.frmFirmwareTipusok), typeof(Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto), "SELECT COUNT(*) FROM Firmware_tipusok WHERE nev = @v", "nev", "teNev", "Teszt firmware")]
         [InlineData(typeof(Admin.jeladok.frmJeladok), typeof(Admin.jeladok.frmJeladoSzerkeszto), "SELECT COUNT(*) FROM Jeladok WHERE Kartyaszam = @v", "Kartyaszam", "textEdit1", 880001L)]
+        [InlineData(typeof(Admin.munkakodok.frmMunkakodok), typeof(Admin.munkakodok.frmMunkakodSzerkeszto), "SELECT COUNT(*) FROM Munkakodok WHERE Nev = @v", "Nev", "teNev", "Teszt munkakód")]
         [InlineData(typeof(Admin.portak.frmPortak), typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM Portak WHERE Nev = @v", "Nev", "tePortaNev", "Teszt porta", "teMunkaallomas", "TESZTPC", "seIrany", 1)]
         [InlineData(typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsik), typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto), "SELECT COUNT(*) FROM Jarmu WHERE rendszam = @v", "rendszam", "teRendszam", "TST-001", "checkEdit1", false, "checkEdit2", false, "checkEdit3", false)]
         public void RecordMadeWithNewIsSavedAndListed(Type lista, Type szerkeszto, string ellenorzes, string mezo, params object[] beirasok)
@@ -259,6 +260,40 @@ namespace Tests
             Assert.True(1 == Convert.ToInt32(Scalar(ellenorzes, "@v", beirasok[1])), string.Join("; ", Uzenetek));
             Wait(() => Oszlop(l, mezo).Contains(beirasok[1]));
             Assert.Contains(beirasok[1], Oszlop(l, mezo));
+            l.Close();
+        }
+
+        // B42, B45, B55, B56, B58: an editor opened for a new record refuses it empty with the program's own message at the
+        // required field (and the settings editor's box), and stores nothing.
+        [Theory]
+        [InlineData(typeof(Admin.beallitasok.frmBeallitasSzerkeszto), "teKulcs", "SELECT COUNT(*) FROM beallitas")]
+        [InlineData(typeof(Admin.halozat.frmHardvereszkozokSzerkeszto), "nevTextEdit", "SELECT COUNT(*) FROM Hardvereszkozok")]
+        [InlineData(typeof(Admin.jeladok.frmJeladoSzerkeszto), "textEdit1", "SELECT COUNT(*) FROM Jeladok")]
+        [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "teNev", "SELECT COUNT(*) FROM Mozgaskodok")]
+        [InlineData(typeof(Admin.munkakodok.frmMunkakodSzerkeszto), "teNev", "SELECT COUNT(*) FROM Munkakodok")]
+        public void EmptyRecordIsRefused(Type szerkeszto, string mezo, string szamlalo)
+        {
+            int elotte = Convert.ToInt32(Scalar(szamlalo));
+            var f = Megnyit((frmSzerkesztoOs)Activator.CreateInstance(szerkeszto));
+            Mentes(f);
+            Assert.True(f.Visible);
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, mezo)));
+            Assert.Equal(elotte, Convert.ToInt32(Scalar(szamlalo)));
+            f.Dispose();
+        }
+
+        // B55: a new card saved in its editor comes back to the list with the identity the database gave it.
+        [Fact]
+        public void NewCardComesBackWithItsId()
+        {
+            var l = Megnyit(new Admin.jeladok.frmJeladok());
+            Kattint(l, "bbiUj");
+            var f = Nyitott<Admin.jeladok.frmJeladoSzerkeszto>();
+            Beir(f, "textEdit1", 880002L);
+            Mentes(f);
+            long id = Convert.ToInt64(Scalar("SELECT ID FROM Jeladok WHERE Kartyaszam = 880002"));
+            Wait(() => Oszlop(l, "Kartyaszam").Contains(880002L));
+            Assert.Equal(id, Oszlop(l, "ID")[Oszlop(l, "Kartyaszam").IndexOf(880002L)]);
             l.Close();
         }
 

@@ -560,6 +560,27 @@ namespace Tests
             Assert.DoesNotContain("Kilépett Kálmán", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
+        // B82, B83: the currency and exchange-rate editors refuse an empty record with the program's own message and store nothing.
+        [Fact]
+        public void EmptyCurrencyAndRateAreRefused()
+        {
+            int penznemek = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Penznemek")), arfolyamok = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Arfolyam"));
+            foreach (var (lista, mezo) in new (Type, string)[] { (typeof(Admin.penznem.frmPenznem), "teNev"), (typeof(Admin.arfolyam.frmArfolyam), "teArfolyam") })
+            {
+                var l = (Form)typeof(AdminQueriesTests).GetMethod(nameof(Megnyit), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(lista).Invoke(null, null);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+                var f = fo.MdiChildren.OfType<frmSzerkesztoOs>().Single();
+                Wait(() => f.Visible);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+                Assert.True(f.Visible);
+                Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Mezo<Control>(f, mezo)));
+                f.Dispose();
+                l.Close();
+            }
+            Assert.Equal(penznemek, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Penznemek")));
+            Assert.Equal(arfolyamok, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Arfolyam")));
+        }
+
         // B83: a new rate that the editor's MNB button fetches from the central bank's service (the stand-in, on a free
         // port) is saved and shows in the exchange-rate list with its currency.
         [Fact]

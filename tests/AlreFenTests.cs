@@ -142,13 +142,15 @@ namespace Tests
             Assert.True(Convert.ToBoolean(Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
         }
 
-        // F019-5: a discount type is saved.
+        // F019-5: a discount type is saved, and one with only its name with the defaults.
         [Fact]
         public void F019_5_Kedvezmenytipus()
         {
             Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }),
                 "textEdit1", "Vásárló", "calcEdit1", 50m, "calcEdit2", 1m);
             Assert.Equal(50m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
+            Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }), "textEdit1", "Dolgozó");
+            Assert.Equal(0m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Dolgozó'")));
         }
 
         // F019-6: a discount sticker added in the grid is stored with its discount type.

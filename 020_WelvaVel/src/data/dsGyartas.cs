@@ -325,7 +325,10 @@ namespace WelvaVel.data
 
         public class SzunetekEditDataTable : TypedTable<SzunetekEditRow>
         {
-            public SzunetekEditDataTable() : base("SzunetekEdit", "ID*:long, ID_MozgasKod:long, Nev!:string, " + SzunetOszlopok.Substring(SzunetOszlopok.IndexOf(',') + 2)) { }
+            public SzunetekEditDataTable() : base("SzunetekEdit", "ID*:long, ID_MozgasKod:long, Nev!:string, " + SzunetOszlopok.Substring(SzunetOszlopok.IndexOf(',') + 2))
+            {
+                Columns["ID_MozgasKod"].DefaultValue = 0L;
+            }
             public DataColumn NevColumn => Columns["Nev"];
             public SzunetekEditRow FindByID(long ID) => Find(ID);
         }

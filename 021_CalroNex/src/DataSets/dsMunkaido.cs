@@ -666,7 +666,7 @@ namespace CalroNex
                 Col("TuloraKerekitesMod", typeof(int));
                 Col("AllandoLevonasEngedelyez", typeof(bool));
                 Col("ID_AllandoLevonas", typeof(long));
-                Col("TuloraNemKulon", typeof(bool));
+                Default("TuloraNemKulon", typeof(bool), false);
                 Col("FizetettTavolletNapiElmeletiFixIdoHosszPerc", typeof(int));
                 Col("MuszakPeriodus", typeof(byte));
                 Col("MuszakUtemezesTipus", typeof(int));
@@ -874,9 +874,9 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("RovidNev", typeof(string));
-                Col("ID_Idozona_ElmeletiIdok", typeof(long));
+                Col("ID_Idozona_ElmeletiIdok", typeof(long), false);
                 Col("ID_Idozona_TorzsIdok", typeof(long));
                 Col("ID_Idozona_PeremIdok", typeof(long));
                 Key("ID");

@@ -34,6 +34,26 @@ namespace WorktimeDAL.Common
         }
 
         /// <summary>
+        /// Column with the rules of its database column, which the editors check before saving:
+        /// allowNull false for NOT NULL without a default, and a text column's length (-1: none).
+        /// </summary>
+        protected DataColumn Col(string name, Type type, bool allowNull, int maxLength = -1)
+        {
+            DataColumn c = Columns.Add(name, type);
+            c.AllowDBNull = allowNull;
+            c.MaxLength = maxLength;
+            return c;
+        }
+
+        /// <summary>Column whose database column has a default: a new row starts with it.</summary>
+        protected DataColumn Default(string name, Type type, object value)
+        {
+            DataColumn c = Columns.Add(name, type);
+            c.DefaultValue = value;
+            return c;
+        }
+
+        /// <summary>
         /// Identity column: new rows get temporary negative values until the database gives the
         /// real one on Update.
         /// </summary>

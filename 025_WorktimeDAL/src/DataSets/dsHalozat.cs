@@ -134,10 +134,10 @@ namespace WorktimeDAL
                 Col("id_hardvertipus", typeof(long));
                 Col("ID_KommCsatorna", typeof(long));
                 Col("ID_Telephely", typeof(long));
-                Col("Nev", typeof(string));
-                Col("Releido", typeof(int));
+                Col("Nev", typeof(string), false, 200);
+                Default("Releido", typeof(int), 20);
                 Col("zar_zarva", typeof(bool));
-                Col("aktiv", typeof(bool));
+                Default("aktiv", typeof(bool), true);
                 Col("befele_motozas_lehetseges", typeof(bool));
                 Col("blokk", typeof(string));
                 Col("feladatlista", typeof(string));
@@ -149,10 +149,10 @@ namespace WorktimeDAL
                 Col("PCSCim", typeof(int));
                 Col("sorszam", typeof(string));
                 Col("szektor", typeof(string));
-                Col("torolve", typeof(bool));
+                Default("torolve", typeof(bool), false);
                 Col("X_Terkep", typeof(int));
                 Col("Y_Terkep", typeof(int));
-                Col("CsatlakozasIntervallum", typeof(string));
+                Default("CsatlakozasIntervallum", typeof(int), 0);
                 Col("KulsoOlvasoja", typeof(string));
                 Col("KulsoOlvasoja2", typeof(string));
                 Col("Megjegyzes", typeof(string));
@@ -161,7 +161,7 @@ namespace WorktimeDAL
                 Col("WT2oraid", typeof(string));
                 Col("id_gyartasimuvelet", typeof(long));
                 Col("id_szekreny_jelado", typeof(long));
-                Col("nemlehethozzajog", typeof(string));
+                Default("nemlehethozzajog", typeof(bool), false);
                 Col("tarseszkoz", typeof(string));
                 Col("utolsoasysi", typeof(string));
                 Key("ID");
@@ -215,7 +215,7 @@ namespace WorktimeDAL
             public int Y_Terkep { get { return Get<int>("Y_Terkep"); } set { Set("Y_Terkep", value); } }
             public bool IsY_TerkepNull() { return IsNull("Y_Terkep"); }
             public void SetY_TerkepNull() { this["Y_Terkep"] = DBNull.Value; }
-            public string CsatlakozasIntervallum { get { return Get<string>("CsatlakozasIntervallum"); } set { Set("CsatlakozasIntervallum", value); } }
+            public int CsatlakozasIntervallum { get { return Get<int>("CsatlakozasIntervallum"); } set { Set("CsatlakozasIntervallum", value); } }
             public string KulsoOlvasoja { get { return Get<string>("KulsoOlvasoja"); } set { Set("KulsoOlvasoja", value); } }
             public string KulsoOlvasoja2 { get { return Get<string>("KulsoOlvasoja2"); } set { Set("KulsoOlvasoja2", value); } }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
@@ -225,7 +225,7 @@ namespace WorktimeDAL
             public string WT2oraid { get { return Get<string>("WT2oraid"); } set { Set("WT2oraid", value); } }
             public long id_gyartasimuvelet { get { return Get<long>("id_gyartasimuvelet"); } set { Set("id_gyartasimuvelet", value); } }
             public long id_szekreny_jelado { get { return Get<long>("id_szekreny_jelado"); } set { Set("id_szekreny_jelado", value); } }
-            public string nemlehethozzajog { get { return Get<string>("nemlehethozzajog"); } set { Set("nemlehethozzajog", value); } }
+            public bool nemlehethozzajog { get { return Get<bool>("nemlehethozzajog"); } set { Set("nemlehethozzajog", value); } }
             public string tarseszkoz { get { return Get<string>("tarseszkoz"); } set { Set("tarseszkoz", value); } }
             public string utolsoasysi { get { return Get<string>("utolsoasysi"); } set { Set("utolsoasysi", value); } }
             public hardvertipusokRow hardvertipusokRow { get { return (hardvertipusokRow)GetParentRow(Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]); } set { SetParentRow(value, Table.DataSet.Relations["FK_editHardvereszkozok_hardvertipusok"]); } }
@@ -237,7 +237,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Identity("id", typeof(long));
+                Col("id", typeof(long), false);
                 Col("lathato", typeof(string));
                 Col("nev", typeof(string));
                 Col("id_bootloader_tipus", typeof(long));
@@ -1247,8 +1247,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     {
         protected override string DbTable { get { return "Hardvertipusok"; } }
         protected override string[] DbKey { get { return new string[] { "id" }; } }
-        protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "lathato", "nev", "id_bootloader_tipus", "id_eepromszerkezet", "id_firmware_tipus", "id_infranyakfw_tipus", "id_olvasonyakfw_tipus", "jogesemenyazonnalfeld", "jogoknemkiadhatoak", "kulso_olvaso", "mobileszkoz", "pcs" }; } }
+        protected override string[] DbColumns { get { return new string[] { "id", "lathato", "nev", "id_bootloader_tipus", "id_eepromszerkezet", "id_firmware_tipus", "id_infranyakfw_tipus", "id_olvasonyakfw_tipus", "jogesemenyazonnalfeld", "jogoknemkiadhatoak", "kulso_olvaso", "mobileszkoz", "pcs" }; } }
         protected override string DataTableName { get { return "edithardvertipusok"; } }
         private const string SelectSql = @"SELECT id, lathato, nev, id_bootloader_tipus, id_eepromszerkezet, id_firmware_tipus, id_infranyakfw_tipus, id_olvasonyakfw_tipus, jogesemenyazonnalfeld, jogoknemkiadhatoak, kulso_olvaso, mobileszkoz, pcs FROM Hardvertipusok";
 

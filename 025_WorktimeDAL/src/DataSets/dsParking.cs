@@ -616,8 +616,8 @@ namespace WorktimeDAL
             {
                 Identity("id", typeof(long));
                 { DataColumn c = Col("nev", typeof(string)); c.AllowDBNull = false; c.MaxLength = 100; }
-                Col("kedvezmenyszazalek", typeof(decimal));
-                Col("kedvezmenyegyseg", typeof(int));
+                Default("kedvezmenyszazalek", typeof(decimal), 0m);
+                Default("kedvezmenyegyseg", typeof(int), 0);
                 { DataColumn c = Col("egyseglevonashatulrol", typeof(bool)); c.AllowDBNull = false; c.DefaultValue = false; }
                 Key("id");
             }

@@ -160,7 +160,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("kulcs", typeof(string));
+                Col("kulcs", typeof(string), false, 50);
                 Col("ertek", typeof(string));
                 Col("defertek", typeof(string));
                 Col("kategoria", typeof(string));
@@ -960,7 +960,7 @@ namespace WorktimeDAL
                 Col("FizetettKorlatozasMaxPerc", typeof(int));
                 Col("Kod", typeof(string));
                 Col("Menuben", typeof(string));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("RovidNev", typeof(string));
                 Col("engedelyezett", typeof(bool));
                 Col("FizetettKorlatozas", typeof(bool));
@@ -1046,7 +1046,7 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("ErvenyessegKezdete", typeof(DateTime));
                 Col("ErvenyessegVege", typeof(DateTime));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("Aktiv", typeof(bool));
                 Col("Munkaszam", typeof(string));
                 Col("Muveletkod", typeof(string));
@@ -1271,7 +1271,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("nev", typeof(string));
+                Col("nev", typeof(string), false, 400);
                 Key("id");
             }
 
