@@ -466,15 +466,16 @@ namespace Tests
             f.Close();
         }
 
-        // B63: a guest on site (checked in at this gate, not yet out) shows in the guest list.
+        // B63: a guest on site (checked in at this gate with a card until tomorrow, not yet out) shows in the guest list as present.
         [Fact]
         public void GuestOnSiteIsListed()
         {
-            long v = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, VendegCegnev) VALUES (N'Látogató László', 1, 0, 3, N'Kft')");
+            long v = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, VendegCegnev, KilepDatum) VALUES (N'Látogató László', 1, 0, 3, N'Kft', DATEADD(day, 1, GETDATE()))");
             Scalar("INSERT INTO VendegLatogatasokNaplo (ID_Szemely, Beleptetve, Cel, LatogatasOk) VALUES (@v, DATEADD(hour, -1, GETDATE()), N'Tárgyalás', N'Üzlet')", "@v", v);
             var f = Megnyit(new Admin.vendegek.frmVendegek());
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Látogató László"));
             Assert.Contains("Látogató László", Oszlop(Nezet(f), "Nev"));
+            Assert.Equal(DBNull.Value, Oszlop(Nezet(f), "Kileptetve")[Oszlop(Nezet(f), "Nev").IndexOf("Látogató László")]);
             f.Close();
         }
 

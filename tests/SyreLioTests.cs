@@ -145,33 +145,50 @@ namespace Tests
             File.Delete(fajl);
         }
 
-        // F013-3: a key saved in the key editor is stored and listed.
+        // F013-3: a key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
+        // with the tag and listed.
         [Fact]
         public void F013_3_Kulcsok()
         {
             string nev = ModulSegito.Egyedi("Raktárkulcs");
+            long kartya = 730000 + new Random().Next(9999);
+            long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", kartya);
             SyreLio.frmKeyEditor f = Ablak(new SyreLio.frmKeyEditor());
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal("Kötelezően kitöltendő!", ModulSegito.Mezo<ErrorProvider>(f, "errorProvider").GetError(ModulSegito.Mezo<TextEdit>(f, "teKeyName")));
+            Assert.Empty(ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "cardNumberReceived", kartya.ToString())));
+            GridLookUpEdit cimke = ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado");
+            Assert.Equal(jelado, cimke.EditValue);
+            ModulSegito.Beir(cimke, cimke.EditValue); // the user leaves the tag read in as it is
             ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teKeyName"), nev);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
-            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Kulcsok WHERE Nev = @n", "n", nev)));
+            Assert.Equal(jelado, Convert.ToInt64(ModulSegito.Ertek("SELECT ID_Jelado FROM Kulcsok WHERE Nev = @n", "n", nev)));
 
             var kulcsok = Ablak(new SyreLio.frmKeyList());
             ModulSegito.Sorok(kulcsok);
             Assert.Contains(ModulSegito.Mezo<dsKulcs>(kulcsok, "dsKulcs1").KUL_KulcsokLek, r => r.Nev == nev);
         }
 
-        // F013-4: a sub-key saved in its editor is stored and listed.
+        // F013-4: a sub-key with no name is refused; a sub-key saved in its editor on a key is stored and listed with
+        // the key's name and type.
         [Fact]
         public void F013_4_Alkulcsok()
         {
             string nev = ModulSegito.Egyedi("Alkulcs");
+            string kulcsNev = ModulSegito.Egyedi("Főkulcs");
+            long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev, Aktiv, Torolve, MindenkiFelveheti, tipus) VALUES (@n, 1, 0, 1, 1)", "n", kulcsNev);
             SyreLio.Forms.Keys.frmSubKeyEditor f = Ablak(new SyreLio.Forms.Keys.frmSubKeyEditor());
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            Assert.Equal("Kötelezően kitöltendő!", ModulSegito.Mezo<ErrorProvider>(f, "errorProvider").GetError(ModulSegito.Mezo<TextEdit>(f, "teAlkulcsNev")));
             ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teAlkulcsNev"), nev);
+            ModulSegito.Beir(ModulSegito.Mezo<LookUpEdit>(f, "lueKulcs"), kulcs);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM AlKulcs WHERE Nev = @n", "n", nev)));
 
             var alkulcsok = Ablak(new SyreLio.Forms.Keys.frmSubKeyList());
-            Assert.Contains(ModulSegito.Mezo<dsKulcs>(alkulcsok, "dsKulcs1").KUL_AlKulcsLek, r => r.Nev == nev);
+            dsKulcs.KUL_AlKulcsLekRow sor = ModulSegito.Mezo<dsKulcs>(alkulcsok, "dsKulcs1").KUL_AlKulcsLek.Single(r => r.Nev == nev);
+            Assert.Equal(kulcsNev, sor["Nev_Kulcs"]);
+            Assert.Equal("Kódkulcs", sor["Tipus_Kulcs"]);
         }
 
         // F013-5: a key taken and not yet returned shows in the taken-keys report (live mode).

@@ -110,9 +110,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("ertek", typeof(decimal));
-                Col("ervenyes", typeof(DateTime));
-                Col("id_penznem", typeof(long));
+                Col("ertek", typeof(decimal), false);
+                Col("ervenyes", typeof(DateTime), false);
+                Col("id_penznem", typeof(long), false);
                 Key("id");
             }
 
@@ -417,7 +417,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Kartyaszam", typeof(long));
+                Col("Kartyaszam", typeof(long), false);
                 Col("ID_Tipus", typeof(long));
                 Col("id_jeladotipus", typeof(long));
                 Key("ID");
@@ -1769,11 +1769,12 @@ WHERE e.ID_BelepJog = @ID AND ISNULL(cs.torolve, 0) = 0 AND ISNULL(sz.Torolve, 0
         protected override string DataTableName { get { return "VendegekLek"; } }
         /// <summary>
         /// Guests with a visit (VendegLatogatasokNaplo): entry, and exit as the next entry or the guest's
-        /// check-out (Szemelyek.KilepDatum) after it; the guest's current card and its expiry.
+        /// check-out (Szemelyek.KilepDatum) after it, not yet to come (check-in sets it to the card's end);
+        /// the guest's current card and its expiry.
         /// </summary>
         private const string SelectSql = @"SELECT sz.ID, sz.Nev, sz.VendegCegnev AS CegNev, n.Cel, n.LatogatasOk AS Ok, n.Beleptetve,
  COALESCE((SELECT MIN(n2.Beleptetve) FROM VendegLatogatasokNaplo n2 WHERE n2.ID_Szemely = n.ID_Szemely AND n2.Beleptetve > n.Beleptetve),
-  CASE WHEN sz.KilepDatum >= n.Beleptetve THEN sz.KilepDatum END) AS Kileptetve,
+  CASE WHEN sz.KilepDatum >= n.Beleptetve AND sz.KilepDatum <= GETDATE() THEN sz.KilepDatum END) AS Kileptetve,
  (SELECT TOP 1 jn.Visszavonva FROM JeladoNaplo jn WHERE jn.ID_Szemely = sz.ID ORDER BY jn.Kiadva DESC) AS JogLejarat,
  sz.Megjegyzes AS Megj,
  (SELECT TOP 1 j.Kartyaszam FROM JeladoNaplo jn JOIN Jeladok j ON j.ID = jn.ID_Jelado WHERE jn.ID_Szemely = sz.ID AND (jn.Visszavonva IS NULL OR jn.Visszavonva > GETDATE()) ORDER BY jn.Kiadva DESC) AS Ksz,

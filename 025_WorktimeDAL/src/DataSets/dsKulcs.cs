@@ -91,7 +91,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("Torolve", typeof(bool));
                 Key("ID");
             }
@@ -399,7 +399,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("Aktiv", typeof(bool));
                 Col("BiztonsagiSzint", typeof(int));
                 Col("ElviteliIdoKorlatPerc", typeof(int));
@@ -996,7 +996,11 @@ namespace WorktimeDAL.dsKulcsTableAdapters
     public partial class KUL_AlKulcsLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_AlKulcsLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Ig, Nev_Kulcs, Tipus_Kulcs, Tol FROM AlKulcs";
+        /// <summary>The sub-keys with the key they are on now (AlKulcsNaplo) and its type as the key editor names it.</summary>
+        private const string SelectSql = @"SELECT a.ID, a.Nev, n.Ig, k.Nev AS Nev_Kulcs, CASE k.tipus WHEN 0 THEN N'Kulcs' WHEN 1 THEN N'Kódkulcs' END AS Tipus_Kulcs, n.Tol
+FROM AlKulcs a
+LEFT JOIN AlKulcsNaplo n ON n.ID = (SELECT MAX(n2.ID) FROM AlKulcsNaplo n2 WHERE n2.ID_AlKulcs = a.ID AND (n2.Ig IS NULL OR n2.Ig > GETDATE()))
+LEFT JOIN Kulcsok k ON k.ID = n.ID_Kulcs";
 
         public virtual int Fill(dsKulcs.KUL_AlKulcsLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int Torles(long ID) { return Exec(@"UPDATE AlKulcs SET torolve = 1 WHERE ID = @ID", "ID", ID); }
@@ -1058,7 +1062,8 @@ namespace WorktimeDAL.dsKulcsTableAdapters
         protected override string DataTableName { get { return "KUL_JeladokLek"; } }
         private const string SelectSql = @"SELECT ID, Kartyaszam, ID_Tipus, id_jeladotipus FROM Jeladok";
 
-        public virtual int Fill(dsKulcs.KUL_JeladokLekDataTable dataTable, long? ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>The tags the key with this ID (null: a new key) may take: those on no other key.</summary>
+        public virtual int Fill(dsKulcs.KUL_JeladokLekDataTable dataTable, long? ID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Kulcsok k WHERE k.ID_Jelado = Jeladok.ID AND ISNULL(k.Torolve, 0) = 0 AND (@ID IS NULL OR k.ID <> @ID))", "ID", ID); }
     }
 
     public partial class KUL_KartyaTulajAdataiTableAdapter : TableAdapterBase
