@@ -188,23 +188,24 @@ namespace Tests
             ModulSegito.Bezar(f);
         }
 
-        // F012-3: the booking list shows every booking with its room and booker.
+        // F012-3: the booking list shows every booking with its room and the booker's name, document, address and phone.
         [Fact]
         public void F012_3_Foglalasok()
         {
             string szam = ModulSegito.Egyedi("301");
             long szoba = ModulSegito.Uj("INSERT INTO Szobak (Nev, SzobaSzam) VALUES (N'Zöld', @s)", "s", szam);
             string ferenc = ModulSegito.Egyedi("Foglaló Ferenc");
-            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (@n, 1, 1)", "n", ferenc);
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg, VendegOkmany, Iranyitoszam, Cim, Tel1) VALUES (@n, 1, 1, N'AB123', N'1111', N'Fő utca 1', N'+3611')", "n", ferenc);
             ModulSegito.Uj("INSERT INTO SzobaFoglalasok (SzobaID, SzemelyID, Tol, Ig) VALUES (@s, @p, @t, @i)",
                 "s", szoba, "p", szemely, "t", new DateTime(2024, 6, 1, 14, 0, 0), "i", new DateTime(2024, 6, 3, 10, 0, 0));
 
             frmFoglalasok f = ModulSegito.Megnyit(new frmFoglalasok());
             var view = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
             Assert.Equal(Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzobaFoglalasok")), view.DataRowCount);
-            SzobaFoglalas sor = Enumerable.Range(0, view.DataRowCount).Select(i => (SzobaFoglalas)view.GetRow(i)).Single(o => o.SzobaID == szoba);
-            Assert.Equal(szam, sor.Szoba.SzobaSzam);
-            Assert.Equal(ferenc, sor.Szemely.Nev);
+            int sor = Enumerable.Range(0, view.DataRowCount).Single(i => ((SzobaFoglalas)view.GetRow(i)).SzobaID == szoba);
+            Func<string, object> cella = oszlop => view.GetRowCellValue(sor, ModulSegito.Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, oszlop));
+            Assert.Equal(new object[] { szam, ferenc, "AB123", "1111", "Fő utca 1", "+3611" },
+                new[] { "colSzobak", "colSzemelyek", "colSzemelyOkmany", "colSzemelyIrszam", "colSzemelyCim", "colSzemelyTel1" }.Select(cella).ToArray());
             ModulSegito.Bezar(f);
         }
 

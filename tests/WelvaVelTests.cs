@@ -383,6 +383,17 @@ namespace Tests
             Sor<dsGyartas.SzunetNaploRow>(modosito, "bsSzunetNaplo").Befejezes_Idopont = befejezes.AddMinutes(5);
             Hiv(modosito, "frmSzunetSzerkeszto_Save", null, new SaveEventArgs());
             Assert.Equal(befejezes, db.Ertek("SELECT Regi_Befejezes_Idopont FROM SzunetNaploModositasok WHERE ID_SzunetNaplo = @id AND Regi_Befejezes_Idopont IS NOT NULL", "@id", id));
+
+            // A kind saved without a movement code gives the default one.
+            var kave = new WelvaVel.Szunet.frmSzunetSzerkeszto();
+            Hiv(kave, "frmSzunetSzerkeszto_Load", null, EventArgs.Empty);
+            Sor<dsGyartas.SzunetekEditRow>(kave, "bsSzunetekEdit")["Nev"] = "Kávé " + db.Jel;
+            Hiv(kave, "frmSzunetSzerkeszto_Save", null, new SaveEventArgs());
+            var masik = new WelvaVel.gyartas.frmSzunetSzerkeszto();
+            Hiv(masik, "frmSzunetSzerkeszto_Load", null, EventArgs.Empty);
+            Mezo<GridLookUpEdit>(masik, "glueSzunet").EditValue = kave.Id;
+            Hiv(masik, "glueSzunet_EditValueChanged", null, EventArgs.Empty);
+            Assert.Equal(0L, Sor<dsGyartas.SzunetNaploRow>(masik, "bsSzunetNaplo").ID_MozgasKod);
         }
 
         // F020-9: the statistics of a period sum the production log by worker, product and product
@@ -400,6 +411,14 @@ namespace Tests
             DataRow szemely = ds.StatGyartasSzemelyekLek.Rows.Find(db.Szemely2);
             Assert.Equal(15m, szemely["MunkaMennyiseg"]);
             Assert.Equal(120m, szemely["MunkaIdo"]);
+            frm.Show();
+            var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "view");
+            int sor = Enumerable.Range(0, view.DataRowCount).Single(i => view.GetDataRow(i) == szemely);
+            string[] cellak = new[] { "colMunkaMennyiseg1", "colUMunkaido1", "colUNormaiIdo1" }
+                .Select(c => view.GetRowCellDisplayText(sor, Mezo<DevExpress.XtraGrid.Columns.GridColumn>(frm, c)).Trim()).ToArray();
+            Assert.Equal(new[] { "15", "02:00" }, cellak.Take(2));
+            Assert.NotEqual("", cellak[2]);
+            frm.Dispose();
             Assert.Equal(15m, ds.StatGyartasTermekekLek.Rows.Find(termek)["MunkaMennyiseg"]);
             Assert.Equal(20m, ds.StatGyartasMuveletekLek.Rows.Find(termekMuvelet)["NormaMennyiseg"]);
         }

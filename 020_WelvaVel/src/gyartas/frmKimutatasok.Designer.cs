@@ -1342,7 +1342,6 @@ namespace WelvaVel.gyartas
             this.colMunkaMennyiseg1.Name = "colMunkaMennyiseg1";
             this.colMunkaMennyiseg1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MunkaMennyiseg", "{0:### ###}")});
-            this.colMunkaMennyiseg1.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.colMunkaMennyiseg1.Visible = true;
             this.colMunkaMennyiseg1.VisibleIndex = 2;
             this.colMunkaMennyiseg1.Width = 68;
@@ -1358,10 +1357,11 @@ namespace WelvaVel.gyartas
             this.colUMunkaido1.Caption = "Munkaidő";
             this.colUMunkaido1.DisplayFormat.FormatString = "### ##0";
             this.colUMunkaido1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colUMunkaido1.FieldName = "UMunkaido1";
+            this.colUMunkaido1.FieldName = "UMunkaIdo1";
             this.colUMunkaido1.Name = "colUMunkaido1";
             this.colUMunkaido1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "UMunkaido1", "", "1")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "UMunkaIdo1", "", "1")});
+            this.colUMunkaido1.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.colUMunkaido1.Visible = true;
             this.colUMunkaido1.VisibleIndex = 4;
             this.colUMunkaido1.Width = 68;
@@ -1415,10 +1415,10 @@ namespace WelvaVel.gyartas
             this.colUNormaiIdo1.Caption = "Norma szerinti idő a legyártott darabhoz";
             this.colUNormaiIdo1.DisplayFormat.FormatString = "t";
             this.colUNormaiIdo1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.colUNormaiIdo1.FieldName = "UNormaiIdo1";
+            this.colUNormaiIdo1.FieldName = "UNormaIdo1";
             this.colUNormaiIdo1.Name = "colUNormaiIdo1";
             this.colUNormaiIdo1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "UNormaiIdo1", "", "2")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Custom, "UNormaIdo1", "", "2")});
             this.colUNormaiIdo1.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.colUNormaiIdo1.Visible = true;
             this.colUNormaiIdo1.VisibleIndex = 7;

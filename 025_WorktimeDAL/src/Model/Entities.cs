@@ -654,6 +654,11 @@ namespace WorktimeDAL
         public bool? Kijelentkezve { get; set; }
         public virtual Szoba Szoba { get; set; }
         public virtual Szemely Szemely { get; set; }
+        /// <summary>The room and the booker under the names the booking list's columns bind (Szobak.*, Szemelyek.*).</summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public Szoba Szobak { get { return Szoba; } }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public Szemely Szemelyek { get { return Szemely; } }
         public virtual ICollection<SzobafoglalasiVendeg> SzobafoglalasiVendeg { get; set; }
     }
 
