@@ -565,11 +565,12 @@ namespace Tests
         public void EmptyCurrencyAndRateAreRefused()
         {
             int penznemek = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Penznemek")), arfolyamok = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Arfolyam"));
-            foreach (var (lista, mezo) in new (Type, string)[] { (typeof(Admin.penznem.frmPenznem), "teNev"), (typeof(Admin.arfolyam.frmArfolyam), "teArfolyam") })
+            foreach (var (lista, szerkeszto, mezo) in new (Type, Type, string)[] { (typeof(Admin.penznem.frmPenznem), typeof(Admin.penznem.frmPenznemSzerkeszto), "teNev"),
+                (typeof(Admin.arfolyam.frmArfolyam), typeof(Admin.arfolyam.frmArfolyamSzerkeszto), "teArfolyam") })
             {
                 var l = (Form)typeof(AdminQueriesTests).GetMethod(nameof(Megnyit), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(lista).Invoke(null, null);
                 Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
-                var f = fo.MdiChildren.OfType<frmSzerkesztoOs>().Single();
+                var f = (frmSzerkesztoOs)fo.MdiChildren.Last(x => x.GetType() == szerkeszto);
                 Wait(() => f.Visible);
                 Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
                 Assert.True(f.Visible);
