@@ -447,7 +447,7 @@ namespace Tests
         [Fact]
         public void FireAlarmWatcherMarksTheAlarmPrinted()
         {
-            Athalad("Riadó Rezső", true, DateTime.Now.AddHours(-2));
+            Athalad("Riadó Róbert", true, DateTime.Now.AddHours(-2));
             long riado = Uj("INSERT INTO Tuzriadok (Kezdet) VALUES (GETDATE())");
             File.Delete(nyomtato.OutputFile);
             LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 1;
@@ -464,7 +464,7 @@ namespace Tests
             }
             Assert.NotNull(Scalar("SELECT Nyomtatva FROM Tuzriadok WHERE ID = @id", "@id", riado));
             Assert.Null(WorktimeDAL.DbModelRepo.GetUnprintedFireAlarm());
-            Assert.True(nyomtato.Printed() > 0);
+            Assert.Contains("Riadó Róbert", nyomtato.PrintedText());
         }
 
         // E1 rule: with the setting off the watcher leaves the alarm unprinted.
@@ -482,7 +482,8 @@ namespace Tests
         }
 
         // B65 print: the ribbon's print button previews the detailed list of the people inside, its header naming the
-        // ribbon's site choice once (the grid holds it as an OR group of the site column) and the grid's other filters.
+        // ribbon's site choice once (the grid holds it as an OR group of the site column) and the grid's other filters;
+        // the preview prints the list.
         [Fact]
         public void PresentPersonsPrintNamesTheFilters()
         {
@@ -507,6 +508,10 @@ namespace Tests
             Assert.Contains(" - Tartózkodás:  'b'", fejlec);
             Assert.Single(fejlec.Split('\n').Where(sor => sor.Contains("Telephely")));
             Assert.Contains(szovegek, t => t.Contains("Nyomtatott Nóra"));
+            File.Delete(nyomtato.OutputFile);
+            Valasz = DialogResult.OK; // the print dialog, on the default printer (the test's file printer)
+            elonezet.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+            Assert.Contains("Nyomtatott Nóra", nyomtato.PrintedText());
             elonezet.Close();
             f.Close();
         }

@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace Tests
@@ -29,6 +32,17 @@ namespace Tests
         {
             for (int i = 0; i < 100 && !(File.Exists(OutputFile) && new FileInfo(OutputFile).Length > 0); i++) Thread.Sleep(100);
             return File.Exists(OutputFile) ? new FileInfo(OutputFile).Length : 0;
+        }
+
+        /// <summary>The texts printed (Mono prints PostScript: each text shown as a TJ array of strings), one a line; only
+        /// characters of Latin-1 are read, others stand in a font of their own and are left out.</summary>
+        public string PrintedText()
+        {
+            Printed();
+            string ps = File.ReadAllText(OutputFile, Encoding.GetEncoding("ISO-8859-1"));
+            return string.Join("\n", Regex.Matches(ps, @"\[([^\]]*)\]\s*TJ").Cast<Match>().Select(tj => string.Concat(
+                Regex.Matches(tj.Groups[1].Value, @"\(((?:\\.|[^\\)])*)\)").Cast<Match>().Select(s => Regex.Replace(s.Groups[1].Value, @"\\([0-7]{1,3}|.)",
+                    e => char.IsDigit(e.Groups[1].Value[0]) ? ((char)Convert.ToInt32(e.Groups[1].Value, 8)).ToString() : e.Groups[1].Value)))));
         }
 
         public void Dispose()

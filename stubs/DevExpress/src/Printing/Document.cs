@@ -85,10 +85,13 @@ namespace DevExpress.XtraPrinting
             return landscape ? new SizeF(s.Height, s.Width) : s;
         }
 
-        public static void Draw(Graphics g, PrintingSystem ps, Page page, PointF origin)
+        /// <summary>Draws a page in 1/100 inch; a printer's page is drawn in points (Mono's printer graphics, PostScript
+        /// in points, places text without converting the page unit, so only there do text and lines meet).</summary>
+        public static void Draw(Graphics g, PrintingSystem ps, Page page, PointF origin, bool printer = false)
         {
-            g.PageUnit = GraphicsUnit.Pixel;
-            g.ScaleTransform(g.DpiX / 100f, g.DpiY / 100f);
+            g.PageUnit = printer ? GraphicsUnit.Point : GraphicsUnit.Pixel;
+            if (printer) g.ScaleTransform(0.72f, 0.72f);
+            else g.ScaleTransform(g.DpiX / 100f, g.DpiY / 100f);
             g.TranslateTransform(origin.X, origin.Y);
             int number = ps.NumberOf(page), total = ps.TotalOf(page);
             foreach (PageItem it in page.Items)
@@ -149,17 +152,21 @@ namespace DevExpress.XtraPrinting
         {
             var doc = new PrintDocument { DocumentName = name ?? "Document" };
             int i = 0;
+            void PageOf(PageSettings p, SizeF sz)
+            {
+                p.Landscape = sz.Width > sz.Height;
+                p.PaperSize = new System.Drawing.Printing.PaperSize("Custom", (int)Math.Min(sz.Width, sz.Height), (int)Math.Max(sz.Width, sz.Height));
+            }
+            // Mono makes the printer's page (its PostScript surface) from the default page settings, not the queried ones.
+            if (ps.Pages.Count > 0) PageOf(doc.DefaultPageSettings, ps.Pages[0].Size);
             doc.BeginPrint += (s, e) => i = 0;
             doc.QueryPageSettings += (s, e) =>
             {
-                if (i >= ps.Pages.Count) return;
-                SizeF sz = ps.Pages[i].Size;
-                e.PageSettings.Landscape = sz.Width > sz.Height;
-                e.PageSettings.PaperSize = new System.Drawing.Printing.PaperSize("Custom", (int)Math.Min(sz.Width, sz.Height), (int)Math.Max(sz.Width, sz.Height));
+                if (i < ps.Pages.Count) PageOf(e.PageSettings, ps.Pages[i].Size);
             };
             doc.PrintPage += (s, e) =>
             {
-                if (i < ps.Pages.Count) Draw(e.Graphics, ps, ps.Pages[i], PointF.Empty);
+                if (i < ps.Pages.Count) Draw(e.Graphics, ps, ps.Pages[i], PointF.Empty, true);
                 i++;
                 e.HasMorePages = i < ps.Pages.Count;
             };
