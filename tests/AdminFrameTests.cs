@@ -344,15 +344,43 @@ namespace Tests
             Assert.NotEqual("", Find(f, "meDatabaseInformation").Text.Trim());
         }
 
-        // B43: a workstation setting changed and saved in the workstation settings is the one the program reads.
+        // B43, A10: a workstation setting and the language saved in the workstation settings are the ones the program
+        // reads; user.config beside the program keeps its connection list, so that after a restart the login offers the
+        // database, and the login's save and settings refresh bring the setting back.
         [Fact]
         public void WorkstationSettingIsSaved()
         {
-            bool elotte = LandeLia.ProgramSettings.WSParameters.StartMaximized;
-            var f = Megnyit(new Admin.beallitasok.WorkstationParametersForm());
-            ((CheckEdit)Find(f, "ceStartMaximized")).Checked = !elotte;
-            Mentes(f);
-            Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
+            string cfg = Path.Combine(Application.StartupPath, "user.config");
+            File.WriteAllText(cfg, "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><connectionStrings><clear />"
+                + $"<add name=\"ProxerNet\" connectionString=\"{db.ConnectionString}\" /></connectionStrings><appSettings><add key=\"LastConnStrName\" value=\"ProxerNet\" /></appSettings></configuration>");
+            var config = typeof(LandeLia.ProgramSettings).GetField("config", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            void Indul() { config.SetValue(null, null); LandeLia.ProgramSettings.WSParameters = null; Admin.Program.LoadUserConfig(); } // a start of the program
+            string Felkinalt() => LandeLia.ProgramSettings.Config.ConnectionStrings.ConnectionStrings[LandeLia.ProgramSettings.WSParameters.LastConnStrName]?.Name; // the login's choice
+            try
+            {
+                Indul();
+                Assert.Equal("ProxerNet", Felkinalt());
+                LandeLia.ProgramSettings.UserName = "admin";
+                bool elotte = LandeLia.ProgramSettings.WSParameters.StartMaximized;
+                var f = Megnyit(new Admin.beallitasok.WorkstationParametersForm());
+                ((CheckEdit)Find(f, "ceStartMaximized")).Checked = !elotte;
+                Find(f, "cbeLokalizacio").Text = "hu-HU";
+                Mentes(f);
+                Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
+                Indul();
+                Assert.Equal("ProxerNet", Felkinalt());
+                LandeLia.ProgramSettings.WSParameters.Save(LandeLia.UAppSettings.SaveType.User); // the login (frmLoad.ProgramStart)
+                Admin.Program.KonfiguracioFrissitese();
+                Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
+                Assert.Equal("hu-HU", LandeLia.ProgramSettings.WSParameters.ForcedLocalization);
+            }
+            finally
+            {
+                File.Delete(cfg);
+                LandeLia.ProgramSettings.ForceConfigPath = null;
+                config.SetValue(null, null);
+                LandeLia.ProgramSettings.WSParameters = null;
+            }
         }
 
         // D3: the command-line task run from its command line sets the start of the balance calculation.

@@ -128,9 +128,10 @@ namespace LandeLia
                             configuration.AppSettings.Settings.Add(property.Name, v.ToString());
                         continue;
                     }
-                    // DoNotSaveIntoDatabase skips all database writes but still saves the file.
+                    // DoNotSaveIntoDatabase skips all database writes but still saves the file; so does User, which saves
+                    // the user's own file-kept keys above (the login's save, before the values are read from the database).
                     if (WorktimeDAL.AdatbazisKapcsolat.ConnectionString != null && WorktimeDAL.AdatbazisKapcsolat.ConnectionString != String.Empty
-                        && saveType != SaveType.DoNotSaveIntoDatabase)
+                        && saveType == SaveType.All)
                     {
 
                         WorktimeDAL.dsProxerNetTableAdapters.BeallitasokEditTableAdapter Adap = new WorktimeDAL.dsProxerNetTableAdapters.BeallitasokEditTableAdapter();
@@ -208,8 +209,9 @@ namespace LandeLia
             }
             try
             {
-                // Modified mode writes only changed entries; failures are shown but not rethrown.
-                configuration.Save(ConfigurationSaveMode.Modified);
+                // Full, as ProgramSettings.SaveConfig: Mono's Modified mode writes the file without its connection
+                // strings. Failures are shown but not rethrown.
+                configuration.Save(ConfigurationSaveMode.Full);
             }
             catch(Exception exc)
             {
