@@ -58,6 +58,9 @@ fi
 
 cd "$out"
 export MONO_IOMAP=all
+# The program knows the cultures hu-HU, en-GB, sv-SE, de-DE, ro-RO and ar-AE and is at home in hu-HU; on another locale
+# (C.UTF-8: Mono's invariant culture) it runs as a Hungarian workstation does (Mono has its own culture data).
+case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *) unset LC_ALL; export LANG=hu_HU.UTF-8 ;; esac
 if [ -n "$DISPLAY" ]; then
   mono Admin.exe "$@"
 else

@@ -3,6 +3,8 @@
 # ends by printing "N passed, N failed" alone on a line.
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# As start.sh: the program's culture, hu-HU, where the machine's locale is none of its cultures.
+case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *) unset LC_ALL; export LANG=hu_HU.UTF-8 ;; esac
 dotnet build Solution.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
 # The runner sits beside the tests so that Mono finds their dependencies (resource readers) there.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* out/tests/
