@@ -335,6 +335,24 @@ namespace Tests
             Assert.StartsWith("Verzió", Find(f, "labelVersion").Text);
         }
 
+        // A8: a background picture chosen in About is saved in the program's folder and shows in the main window at the next start.
+        [Fact]
+        public void AboutBackgroundShowsInTheMainWindow()
+        {
+            string kep = Path.Combine(Application.StartupPath, "background.png");
+            var f = Megnyit((Form)Activator.CreateInstance(typeof(Admin.frmMain).Assembly.GetType("Admin.keret.frmAbout")));
+            ((DevExpress.XtraTab.XtraTabControl)Mezo(f, "xtraTabControl1")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Mezo(f, "xtraTabPageBackground");
+            ((PictureBox)Find(f, "pbBackground")).Image = new System.Drawing.Bitmap(8, 8); // the picture the open button's file dialog gives
+            Find(f, "btnSave").Enabled = true;
+            try
+            {
+                ((SimpleButton)Find(f, "btnSave")).PerformClick();
+                f.Close();
+                Assert.NotNull(((PictureEdit)Mezo(Foablak(), "pictureEdit1")).EditValue);
+            }
+            finally { File.Delete(kep); }
+        }
+
         // B44: the system information lists the database details of the session's database.
         [Fact]
         public void SystemInformationListsTheDatabase()

@@ -19,7 +19,7 @@ namespace Admin
 {
     public partial class frmLoad : Form
     {
-        private static string loginFile = Application.StartupPath + @"\login.png";
+        private static string loginFile = Path.Combine(Application.StartupPath, "login.png");
         private BejelentkezesiMod bejelentkezesiMod;
         public System.Configuration.ConnectionStringSettings kivalsztottAdatbazis;
         connectionStringSettingsCollectionEditor frm;

@@ -161,9 +161,9 @@ namespace Admin
             }
         }
 
-        private static string helpFile = Application.StartupPath + "\\ProxerNet_kezeloi_kezikonyv.pdf";       
-        private static string logoFile = Application.StartupPath + "\\logo.png";       
-        private static string backgroundFile = Application.StartupPath + "\\background.png";
+        private static string helpFile = Path.Combine(Application.StartupPath, "ProxerNet_kezeloi_kezikonyv.pdf");       
+        private static string logoFile = Path.Combine(Application.StartupPath, "logo.png");       
+        private static string backgroundFile = Path.Combine(Application.StartupPath, "background.png");
         private delegate void DelSS(string str);
         public delegate long GetMunkafolyamatIDDelegate();
         public delegate long GetMunkafolyamatElrendezesIDDelegate();

@@ -584,9 +584,9 @@ namespace Admin.keret
         /// Fixed names in the program folder; the three image pages read, write and delete only
         /// these files.
         /// </summary>
-        static string logoFile = System.Windows.Forms.Application.StartupPath + "\\logo.png";
-        static string backgroundFile = System.Windows.Forms.Application.StartupPath + "\\background.png";
-        static string loginFile = System.Windows.Forms.Application.StartupPath + "\\login.png";
+        static string logoFile = Path.Combine(System.Windows.Forms.Application.StartupPath, "logo.png");
+        static string backgroundFile = Path.Combine(System.Windows.Forms.Application.StartupPath, "background.png");
+        static string loginFile = Path.Combine(System.Windows.Forms.Application.StartupPath, "login.png");
 
         private void btnDeleteLogo_Click(object sender, EventArgs e)
         {
