@@ -59,8 +59,13 @@ fi
 cd "$out"
 export MONO_IOMAP=all
 # The program knows the cultures hu-HU, en-GB, sv-SE, de-DE, ro-RO and ar-AE and is at home in hu-HU; on another locale
-# (C.UTF-8: Mono's invariant culture) it runs as a Hungarian workstation does (Mono has its own culture data).
-case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *) unset LC_ALL; export LANG=hu_HU.UTF-8 ;; esac
+# (C.UTF-8: Mono's invariant culture) it runs as a Hungarian workstation does. Mono takes its culture from LANG (it has
+# its own culture data); each LC_ category names C.UTF-8 for the C library, which has no hu_HU locale here, so that the
+# character set stays UTF-8.
+case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *)
+  unset LC_ALL; export LANG=hu_HU.UTF-8
+  for c in CTYPE NUMERIC TIME COLLATE MONETARY MESSAGES PAPER NAME ADDRESS TELEPHONE MEASUREMENT IDENTIFICATION; do export LC_$c=C.UTF-8; done ;;
+esac
 if [ -n "$DISPLAY" ]; then
   mono Admin.exe "$@"
 else

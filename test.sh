@@ -3,8 +3,11 @@
 # ends by printing "N passed, N failed" alone on a line.
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-# As start.sh: the program's culture, hu-HU, where the machine's locale is none of its cultures.
-case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *) unset LC_ALL; export LANG=hu_HU.UTF-8 ;; esac
+# As start.sh: the program's culture, hu-HU, where the machine's locale is none of its cultures (UTF-8 for the C library).
+case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *)
+  unset LC_ALL; export LANG=hu_HU.UTF-8
+  for c in CTYPE NUMERIC TIME COLLATE MONETARY MESSAGES PAPER NAME ADDRESS TELEPHONE MEASUREMENT IDENTIFICATION; do export LC_$c=C.UTF-8; done ;;
+esac
 dotnet build Solution.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
 # The runner sits beside the tests so that Mono finds their dependencies (resource readers) there.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* out/tests/
