@@ -464,7 +464,7 @@ namespace Tests
             }
             Assert.NotNull(Scalar("SELECT Nyomtatva FROM Tuzriadok WHERE ID = @id", "@id", riado));
             Assert.Null(WorktimeDAL.DbModelRepo.GetUnprintedFireAlarm());
-            Assert.Contains("Riadó Róbert", nyomtato.PrintedText());
+            Assert.Contains("Riadó Róbert", nyomtato.PrintedText(), StringComparison.Ordinal);
         }
 
         // E1 rule: with the setting off the watcher leaves the alarm unprinted.
@@ -511,7 +511,7 @@ namespace Tests
             File.Delete(nyomtato.OutputFile);
             Valasz = DialogResult.OK; // the print dialog, on the default printer (the test's file printer)
             elonezet.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
-            Assert.Contains("Nyomtatott Nóra", nyomtato.PrintedText());
+            Assert.Contains("Nyomtatott Nóra", nyomtato.PrintedText(), StringComparison.Ordinal);
             elonezet.Close();
             f.Close();
         }

@@ -72,7 +72,7 @@ namespace Tests
                 Assert.StartsWith("\r\nThreadException: ", naplo);
                 Assert.Contains("Kivétel: Elfogyott a papír", naplo);
                 Assert.Contains("Cég: Teszt Kft.", naplo);
-                Assert.Contains("Szemely: 42", naplo);
+                Assert.Contains("Szemely: 42", naplo, StringComparison.Ordinal); // Mono's hu-HU culture compare misses it after "\nData"
                 Assert.Contains("Kivétel: Elfogyott a papír", File.ReadAllText(Path.Combine(mappa, "megosztott.log")));
                 SmtpSink.Mail mail = Assert.Single(sink.Mails);
                 Assert.Equal(new[] { "rendszergazda@teszt.example" }, mail.To);
