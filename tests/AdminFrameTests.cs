@@ -362,9 +362,9 @@ namespace Tests
             Assert.NotEqual("", Find(f, "meDatabaseInformation").Text.Trim());
         }
 
-        // B43, A10: a workstation setting and the language saved in the workstation settings are the ones the program
-        // reads; user.config beside the program keeps its connection list, so that after a restart the login offers the
-        // database, and the login's save and settings refresh bring the setting back.
+        // B43 (and A10, whose language choice saves the same way): a workstation setting and the language saved in the
+        // workstation settings are the ones the program reads; user.config beside the program keeps its connection list,
+        // so that after a restart the login offers the database, and the login's save and settings refresh bring them back.
         [Fact]
         public void WorkstationSettingIsSaved()
         {

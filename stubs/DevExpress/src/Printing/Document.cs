@@ -85,8 +85,8 @@ namespace DevExpress.XtraPrinting
             return landscape ? new SizeF(s.Height, s.Width) : s;
         }
 
-        /// <summary>Draws a page in 1/100 inch; a printer's page is drawn in points (Mono's printer graphics, PostScript
-        /// in points, places text without converting the page unit, so only there do text and lines meet).</summary>
+        /// <summary>Draws a page in 1/100 inch; a printer's page in the unit point: Mono's printer graphics (PostScript, in
+        /// points) places text without converting the page unit, so text and lines meet only in points.</summary>
         public static void Draw(Graphics g, PrintingSystem ps, Page page, PointF origin, bool printer = false)
         {
             g.PageUnit = printer ? GraphicsUnit.Point : GraphicsUnit.Pixel;
