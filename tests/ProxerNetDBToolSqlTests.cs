@@ -33,5 +33,24 @@ namespace Tests
             }
             Assert.Equal(2, new Database(sql.ConnectionString).GetDbVer());
         }
+
+        // F001-1: the versioned updater runs the next version's script in its named transaction, cut at its GO lines
+        // (CRLF line ends, as the shipped dbUpdate.xml has them), and records the version.
+        [Fact]
+        public void VersionedUpdateRunsTheNextScriptSplitAtGo()
+        {
+            using (SqlConnection c = new SqlConnection(sql.ConnectionString))
+            {
+                c.Open();
+                SqlCommand verzio = new SqlCommand("SELECT ertek FROM beallitas WHERE kulcs = 'adatbazisVerzio'", c);
+                long v = long.Parse((string)verzio.ExecuteScalar()) + 1;
+                string script = Path.Combine(Path.GetTempPath(), "dbUpdate-001.xml");
+                File.WriteAllText(script, "<dsUpdate xmlns=\"http://tempuri.org/dsUpdate.xsd\"><update><verzio>" + v + "</verzio><sqlUtasitas>" +
+                    "CREATE TABLE FrissitesGo (ID int)\r\nGO\r\nINSERT INTO FrissitesGo VALUES (1)</sqlUtasitas></update></dsUpdate>");
+                Assert.Equal(1, new dbUpdate.dbUpdate(script, sql.ConnectionString).update().Count);
+                Assert.Equal(v.ToString(), verzio.ExecuteScalar());
+                Assert.Equal(1, new SqlCommand("SELECT COUNT(*) FROM FrissitesGo", c).ExecuteScalar());
+            }
+        }
     }
 }

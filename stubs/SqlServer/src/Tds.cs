@@ -722,14 +722,16 @@ namespace SqlServerStub
         {
             rd.SkipAllHeaders();
             int kind = rd.UShort();
+            // A transaction's name is sent with its length in bytes, not in characters as elsewhere.
+            string Name() => rd.More ? rd.Unicode(rd.Byte() / 2) : "";
             try
             {
                 switch (kind)
                 {
-                    case 5: rd.Byte(); session.BeginTransaction(rd.More ? rd.BVarChar() : "", resp); break;
+                    case 5: rd.Byte(); session.BeginTransaction(Name(), resp); break;
                     case 7: session.CommitTransaction(resp); break;
-                    case 8: session.RollbackTransaction(rd.More ? rd.BVarChar() : "", resp); break;
-                    case 9: session.SaveTransaction(rd.BVarChar()); break;
+                    case 8: session.RollbackTransaction(Name(), resp); break;
+                    case 9: session.SaveTransaction(Name()); break;
                     default: throw new TsqlException(8501, "Distributed transactions are not supported by this server.");
                 }
                 resp.Done(0xFD, 0, 0, 0);
