@@ -26,7 +26,8 @@ fi
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 pids+=("$("$root/stubs/SqlServer/start.sh" "$sql_port" "$data_dir/ProxerNet.sqlite")")
-mono "$out/HwServer.exe" "${HWS_PORT:-1001}" "${PORTAS_PORT:-1236}" >"$data_dir/hwserver.log" 2>&1 &
+conn="Data Source=127.0.0.1,$sql_port;Initial Catalog=ProxerNet;User ID=sa;Password=x"
+mono "$out/HwServer.exe" "${HWS_PORT:-1001}" "${PORTAS_PORT:-1236}" "$conn" >"$data_dir/hwserver.log" 2>&1 &
 pids+=($!)
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 >"$data_dir/smtp.log" 2>&1 &
 pids+=($!)
@@ -38,7 +39,6 @@ export CUPS_SERVER=127.0.0.1:$printer_port
 # Admin starts ./ProxerNetDBTool.exe itself; Mono runs an .exe only when it is marked executable.
 chmod +x "$out"/*.exe
 
-conn="Data Source=127.0.0.1,$sql_port;Initial Catalog=ProxerNet;User ID=sa;Password=x"
 if [ -f "$out/user.config" ]; then
   sed -i "s#Data Source=127\.0\.0\.1,[0-9]*;#Data Source=127.0.0.1,$sql_port;#" "$out/user.config"
 else

@@ -455,7 +455,7 @@ namespace Tests
         /// The hardware-server stand-in on the ports the program's shared clients use (free ports written into the
         /// settings before the clients are made); started once for the test run.
         /// </summary>
-        static void HwServerInditas()
+        void HwServerInditas()
         {
             if (hwServer != null) return;
             int Szabad() { var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0); l.Start(); int p = ((System.Net.IPEndPoint)l.LocalEndpoint).Port; l.Stop(); return p; }
@@ -465,7 +465,7 @@ namespace Tests
             int hw = (int)Mezoertek(Mezoertek(LandeLia.HWSProtocol.HWSTCPClientConnection.HWSTCPClientHardverek, "client"), "port");
             int portas = (int)Mezoertek(Mezoertek(LandeLia.HWSProtocol.HWSTCPClientConnection.HWSTCPClientPortas, "client"), "port");
             hwServer = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono",
-                "\"" + System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "HwServer.exe") + "\" " + hw + " " + portas)
+                "\"" + System.IO.Path.Combine(SqlServerFixture.RepoRoot, "out", "HwServer.exe") + "\" " + hw + " " + portas + " \"" + db.ConnectionString + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true });
             hwServer.OutputDataReceived += delegate { };
             hwServer.BeginOutputReadLine();
@@ -494,23 +494,31 @@ namespace Tests
             naplo.Close();
         }
 
-        // B52, B68: the server's device and sensor windows and the network online monitor ask the server for their lists.
+        // B52, B68: the server's device and sensor windows and the network online monitor ask the server for their lists;
+        // the device and sensor windows list the controllers and sensors of the database that the server answers with.
         [Fact]
         public void DeviceSensorAndMonitorWindowsAskTheServerForTheirLists()
         {
             HwServerInditas();
+            long hw = Insert("INSERT INTO Hardvereszkozok (Nev, id_hardvertipus, aktiv, torolve) VALUES (@n, 1, 1, 0)", "@n", "Teszt vezérlő HWS");
+            Insert("INSERT INTO Szenzorok (Megnevezes, ID_Hardvereszkoz, torolve) VALUES (@n, @h, 0)", "@n", "Teszt szenzor HWS", "@h", hw);
             var naplo = Megnyit(new Admin.HwServerWin.frmHwServerNaplok());
             var komm = Mezo<DevExpress.XtraEditors.MemoEdit>(naplo, "memoKommnaplok");
-            foreach (var (ablak, tipus) in new (Form, LandeLia.HWSProtocol.HwServerPackageType)[] {
-                (new Admin.HwServerWin.frmHwServerEszkozok(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestTermList),
-                (new Admin.HwServerWin.frmHwServerSzenzorok(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestSensorList),
-                (new Admin.halozat.frmHalozatOnlineMonitor(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestTermList) })
+            foreach (var (ablak, tipus, nev) in new (Form, LandeLia.HWSProtocol.HwServerPackageType, string)[] {
+                (new Admin.HwServerWin.frmHwServerEszkozok(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestTermList, "Teszt vezérlő HWS"),
+                (new Admin.HwServerWin.frmHwServerSzenzorok(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestSensorList, "Teszt szenzor HWS"),
+                (new Admin.halozat.frmHalozatOnlineMonitor(), LandeLia.HWSProtocol.HwServerPackageType.bptRequestTermList, null) })
             {
                 string keres = "PckType=" + (int)tipus;
                 int elotte = komm.Text.Split(new[] { keres }, StringSplitOptions.None).Length;
                 Megnyit(ablak);
                 Wait(() => komm.Text.Split(new[] { keres }, StringSplitOptions.None).Length > elotte);
                 Assert.True(komm.Text.Split(new[] { keres }, StringSplitOptions.None).Length > elotte, ablak.Name + ": " + komm.Text);
+                if (nev != null)
+                {
+                    Wait(() => Oszlop((frmDbGridOs)ablak, "Nev").Contains(nev));
+                    Assert.Contains(nev, Oszlop((frmDbGridOs)ablak, "Nev"));
+                }
                 ablak.Close();
             }
             naplo.Close();

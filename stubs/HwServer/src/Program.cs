@@ -1,9 +1,11 @@
 // Stand-in for the hardware server (the host program the client talks to over TCP, LandeLia.HWSProtocol).
 // It listens on 127.0.0.1 on the hardware-module port and the porter (Portas) port, logs every packet, and answers
-// the packets whose replies the program waits for: the channel list, channel on/off, and fingerprint enrolment.
+// the packets whose replies the program waits for: the channel list, channel on/off, fingerprint enrolment, and the
+// device and sensor lists (read from the program's database, as the server keeps them).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Data.SqlClient;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -20,11 +22,13 @@ namespace HwServer
         // One stand-in communication channel the channel list shows: ID, name, active.
         private static readonly Dictionary<int, bool> Csatornak = new Dictionary<int, bool> { { 1, true } };
         private static readonly Dictionary<string, int> Mintak = new Dictionary<string, int>();
+        private static string Kapcsolat;
 
         public static void Main(string[] args)
         {
             int hwPort = Beallitas(args, 0, "HwServerModulPort", 1001);
             int portasPort = Beallitas(args, 1, "PortasModulPort", 1236);
+            Kapcsolat = args.Length > 2 ? args[2] : ConfigurationManager.ConnectionStrings["ProxerNet"].ConnectionString;
             new Thread(() => Figyel(portasPort, PortasCsomag)) { IsBackground = true }.Start();
             Console.WriteLine("HwServer stand-in: hardver port {0}, portás port {1} (127.0.0.1)", hwPort, portasPort);
             Figyel(hwPort, HardverCsomag);
@@ -110,6 +114,14 @@ namespace HwServer
                             kuld(Csatorna(id, Csatornak[id]));
                         }
                     break;
+                case (int)HwServerPackageType.bptRequestTermList:
+                    foreach (var sor in Sorok("SELECT ID, Nev, aktiv, id_hardvertipus FROM Hardvereszkozok WHERE ISNULL(torolve, 0) = 0"))
+                        kuld(Elem(HwServerPackageType.bptTerminalData, sor, "Type", Convert.ToString(sor[3]), "State", "1"));
+                    break;
+                case (int)HwServerPackageType.bptRequestSensorList:
+                    foreach (var sor in Sorok("SELECT ID, Megnevezes, 1 FROM Szenzorok WHERE ISNULL(torolve, 0) = 0"))
+                        kuld(Elem(HwServerPackageType.bptSensorData, sor, "Value", ""));
+                    break;
                 case (int)HwServerPackageType.AddUjjlenyomat:
                     var torzsszam = be.Field["Torzsszam"].AsString();
                     var ack = Valasz(HwServerPackageType.OnFingerprintAdd_ACK, be);
@@ -148,6 +160,37 @@ namespace HwServer
             p.Field["Online"] = "TRUE";
             p.Field["IP"] = "127.0.0.1";
             p.Field["Port"] = (10000 + id).ToString();
+            return p.BuildPacket();
+        }
+
+        /// <summary>The rows of a query on the program's database.</summary>
+        private static List<object[]> Sorok(string sql)
+        {
+            var sorok = new List<object[]>();
+            using (var cn = new SqlConnection(Kapcsolat))
+            {
+                cn.Open();
+                using (var rd = new SqlCommand(sql, cn).ExecuteReader())
+                    while (rd.Read())
+                    {
+                        var sor = new object[rd.FieldCount];
+                        rd.GetValues(sor);
+                        sorok.Add(sor);
+                    }
+            }
+            return sorok;
+        }
+
+        /// <summary>A device or sensor of the list from its row (ID, name, active); no device answers the stand-in, so none is online.</summary>
+        private static string Elem(HwServerPackageType tipus, object[] sor, params string[] mezok)
+        {
+            var p = new HwServerPacket("");
+            p.Field["PckType"] = ((int)tipus).ToString();
+            p.Field["ID"] = sor[0].ToString();
+            p.Field["Name"] = Convert.ToString(sor[1]);
+            p.Field["Active"] = !(sor[2] is DBNull) && Convert.ToBoolean(sor[2]) ? "TRUE" : "FALSE";
+            p.Field["Online"] = "FALSE";
+            for (int i = 0; i < mezok.Length; i += 2) p.Field[mezok[i]] = mezok[i + 1];
             return p.BuildPacket();
         }
 
