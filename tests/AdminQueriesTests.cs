@@ -917,7 +917,7 @@ namespace Tests
             Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
             f.Close();
         }
-        // B78: the master-data export fills the template's time-zone and rights sheets and saves the workbook.
+        // B78: the master-data export fills the time-zone and rights sheets of the template shipped beside the program and saves the workbook.
         [Fact]
         public void MasterDataExportFillsTheTemplate()
         {
@@ -932,15 +932,8 @@ namespace Tests
 
             string dir = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            string sablon = Path.Combine(dir, "ures_Sablon.xlsx"), ki = Path.Combine(dir, "export.xlsx");
-            using (var p = new OfficeOpenXml.ExcelPackage(new FileInfo(sablon)))
-            {
-                p.Workbook.Worksheets.Add(LandeLia.ExcelOszlopIndexek.idozonaoldalNev);
-                p.Workbook.Worksheets.Add(LandeLia.ExcelOszlopIndexek.adatoldalNev);
-                p.Save();
-            }
+            string ki = Path.Combine(dir, "export.xlsx");
             var f = Megnyit<Admin.export.frmExport>();
-            Mezo<DevExpress.XtraEditors.TextEdit>(f, "teSablon").Text = sablon;
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMentes").Text = ki;
             Mezo<DevExpress.XtraEditors.CheckEdit>(f, "checkEdit1").Checked = true; // every hardware type
             Mezo<DevExpress.XtraEditors.CheckEdit>(f, "checkEdit2").Checked = true; // every reader of the devices
