@@ -4,6 +4,7 @@
 #   starts the SQL Server stand-in (stubs/SqlServer) with its data under $DATA_DIR (a new database from db/ on first start),
 #   starts the hardware-server stand-in (out/HwServer.exe) and a local SMTP server (Debian's python3-aiosmtpd, 127.0.0.1:2525,
 #   the mail it gets goes to $DATA_DIR/smtp.log), the exchange-rate service stand-in (out/ExchangeRates.exe, 127.0.0.1:18733)
+#   the error-log receiver (stubs/LogReceiver, 127.0.0.1:80, the uploads in $DATA_DIR/logs)
 #   and a file printer (tests/printer/start.sh: Debian's cupsd on 127.0.0.1:$PRINTER_PORT, the default printer "file", each
 #   print written to /tmp/printer-$PRINTER_PORT/print.out; the program reaches it through CUPS_SERVER),
 #   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
@@ -32,6 +33,8 @@ pids+=($!)
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 >"$data_dir/smtp.log" 2>&1 &
 pids+=($!)
 mono "$out/ExchangeRates.exe" >"$data_dir/exchangerates.log" 2>&1 &
+pids+=($!)
+/usr/bin/python3 "$root/stubs/LogReceiver/log_receiver.py" 80 "$data_dir/logs" >"$data_dir/logreceiver.log" 2>&1 &
 pids+=($!)
 printer_port=${PRINTER_PORT:-6310}
 pids+=("$("$root/tests/printer/start.sh" "$printer_port")")

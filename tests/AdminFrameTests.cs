@@ -344,6 +344,35 @@ namespace Tests
             Assert.NotEqual("", Find(f, "meDatabaseInformation").Text.Trim());
         }
 
+        // B62: "Send error log" uploads the program's log to the error-log receiver (stubs/LogReceiver, on port 80 where
+        // the program sends it), which stores it; the message box of the result is answered as it comes.
+        [Fact]
+        public void ErrorLogIsUploadedAndStored()
+        {
+            var main = Foablak();
+            string log = ((pelravex.exception.ExHandler)Mezo(main, "exHandler")).Filename;
+            File.WriteAllText(log, "Teszt hibanapló");
+            string dir = Path.Combine(Path.GetTempPath(), "log_receiver-" + Guid.NewGuid().ToString("N"));
+            var fogado = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3",
+                $"\"{Path.Combine(SqlServerFixture.RepoRoot, "stubs", "LogReceiver", "log_receiver.py")}\" 80 \"{dir}\"") { UseShellExecute = false });
+            var valaszol = new System.Windows.Forms.Timer { Interval = 50 };
+            valaszol.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK; };
+            try
+            {
+                Wait(() => Directory.Exists(dir));
+                Thread.Sleep(500);
+                valaszol.Start();
+                // The item's right (176) belongs to the licensed base module, so it is hidden here: its handler runs directly.
+                typeof(Admin.frmMain).GetMethod("bbiSendLog_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+                Assert.Equal("Teszt hibanapló", File.ReadAllText(Assert.Single(Directory.GetFiles(dir))));
+            }
+            finally
+            {
+                valaszol.Dispose();
+                fogado.Kill();
+            }
+        }
+
         // B43: a workstation setting changed and saved in the workstation settings is the one the program reads.
         [Fact]
         public void WorkstationSettingIsSaved()
