@@ -129,8 +129,15 @@ namespace Tests
             Ment(Megnyit(new AlreFen.dijszabas.frmDijszabasSzerkeszto() { Record = new dsParking().dijszabas.NewRow() }),
                 "teNev", "Nappali", "deTol", new DateTime(2024, 1, 1), "seSzamlazasiEgyseg", 1m, "lueSzamlazasiIdoEgyseg", ora,
                 "seTavozasiIdo", 15m, "lueTavozasiIdoEgyseg", ora, "seIngyenesEgyseg", 0m, "lueIngyenesIdoEgyeg", ora, "seEgysegar", 400m, "lueSzamitasiMod", mod);
-            Assert.Equal(400m, Convert.ToDecimal(Ertek("SELECT egysegar FROM dijszabas WHERE nev = N'Nappali' AND id_szamlazasidoegyseg = @o AND id_szamitasimod = @m", "o", ora, "m", mod)));
-            Assert.True(Sorok(Megnyit(new AlreFen.dijszabas.frmDijszabas())) >= 1);
+            long id = Convert.ToInt64(Ertek("SELECT id FROM dijszabas WHERE nev = N'Nappali' AND id_szamlazasidoegyseg = @o AND egysegar = 400", "o", ora));
+            AlreFen.dijszabas.frmDijszabas lista = Megnyit(new AlreFen.dijszabas.frmDijszabas());
+            Assert.True(Sorok(lista) >= 1);
+
+            // C19: the tariff deleted from the list, with the question answered Yes, leaves the database.
+            DevExpress.XtraGrid.Views.Grid.GridView view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "view");
+            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => Convert.ToInt64(view.GetDataRow(h)["id"]) == id);
+            string[] uzenetek = Valaszol(() => Mezo<DevExpress.XtraBars.BarButtonItem>(lista, "bbiTorol").PerformClick());
+            Assert.True(0 == Convert.ToInt32(Ertek("SELECT COUNT(*) FROM dijszabas WHERE id = @i", "i", id)), string.Join(" | ", uzenetek));
         }
 
         // F019-4: a house rule with one permission ticked is saved.

@@ -83,7 +83,10 @@ namespace Tests
                     // Mono's message box keeps its text in a field rather than in a control.
                     FieldInfo uzenet = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     szovegek.Add(f.Text + ": " + (uzenet != null ? uzenet.GetValue(f) : string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))));
-                    f.DialogResult = f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
+                    // Its buttons answer in their click handlers, so a Yes/No question is told by its kind of buttons.
+                    FieldInfo gombok = f.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic);
+                    bool igen = f.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) || (gombok != null && gombok.GetValue(f).ToString().StartsWith("Yes"));
+                    f.DialogResult = igen ? DialogResult.Yes : DialogResult.OK;
                     f.Close();
                 }
             };

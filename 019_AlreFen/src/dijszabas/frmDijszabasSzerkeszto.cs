@@ -27,7 +27,18 @@ namespace AlreFen.dijszabas
 
         private void frmDijszabasSzerkeszto_DeleteRow(object sender, DeleteEventArgs e)
         {
-          
+            dijszabasTableAdapter1.FillById(dsParking1.dijszabas, Id);
+            try
+            {
+                dsParking1.dijszabas.Rows[0].Delete();
+                dijszabasTableAdapter1.Update(dsParking1.dijszabas);
+                e.Success = true;
+            }
+            catch (Exception ex)
+            {
+                e.Success = false;
+                e.Hiba = ex;
+            }
         }
 
         private void frmDijszabasSzerkeszto_FillCallbackRecord(object sender, FillRecEventArgs eventArgs)
