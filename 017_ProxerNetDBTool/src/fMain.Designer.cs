@@ -86,6 +86,7 @@ namespace ProxerNetDBTool
             this.ucStatus1.Name = "ucStatus1";
             this.ucStatus1.Size = new System.Drawing.Size(601, 62);
             this.ucStatus1.TabIndex = 2;
+            this.ucStatus1.Visible = false;
             // 
             // fMain
             // 
