@@ -4,6 +4,7 @@
 #   starts the SQL Server stand-in (stubs/SqlServer) with its data under $DATA_DIR (a new database from db/ on first start),
 #   starts the hardware-server stand-in (out/HwServer.exe) and a local SMTP server (Debian's python3-aiosmtpd, 127.0.0.1:2525,
 #   the mail it gets goes to $DATA_DIR/smtp.log), the exchange-rate service stand-in (out/ExchangeRates.exe, 127.0.0.1:18733)
+#   the error-log receiver (stubs/LogReceiver, 127.0.0.1:80, the uploads in $DATA_DIR/logs)
 #   and a file printer (tests/printer/start.sh: Debian's cupsd on 127.0.0.1:$PRINTER_PORT, the default printer "file", each
 #   print written to /tmp/printer-$PRINTER_PORT/print.out; the program reaches it through CUPS_SERVER),
 #   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
@@ -26,11 +27,14 @@ fi
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 pids+=("$("$root/stubs/SqlServer/start.sh" "$sql_port" "$data_dir/ProxerNet.sqlite")")
-mono "$out/HwServer.exe" "${HWS_PORT:-1001}" "${PORTAS_PORT:-1236}" >"$data_dir/hwserver.log" 2>&1 &
+conn="Data Source=127.0.0.1,$sql_port;Initial Catalog=ProxerNet;User ID=sa;Password=x"
+mono "$out/HwServer.exe" "${HWS_PORT:-1001}" "${PORTAS_PORT:-1236}" "$conn" >"$data_dir/hwserver.log" 2>&1 &
 pids+=($!)
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 >"$data_dir/smtp.log" 2>&1 &
 pids+=($!)
 mono "$out/ExchangeRates.exe" >"$data_dir/exchangerates.log" 2>&1 &
+pids+=($!)
+/usr/bin/python3 "$root/stubs/LogReceiver/log_receiver.py" 80 "$data_dir/logs" >"$data_dir/logreceiver.log" 2>&1 &
 pids+=($!)
 printer_port=${PRINTER_PORT:-6310}
 pids+=("$("$root/tests/printer/start.sh" "$printer_port")")
@@ -38,7 +42,6 @@ export CUPS_SERVER=127.0.0.1:$printer_port
 # Admin starts ./ProxerNetDBTool.exe itself; Mono runs an .exe only when it is marked executable.
 chmod +x "$out"/*.exe
 
-conn="Data Source=127.0.0.1,$sql_port;Initial Catalog=ProxerNet;User ID=sa;Password=x"
 if [ -f "$out/user.config" ]; then
   sed -i "s#Data Source=127\.0\.0\.1,[0-9]*;#Data Source=127.0.0.1,$sql_port;#" "$out/user.config"
 else
