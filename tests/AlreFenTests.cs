@@ -151,18 +151,20 @@ namespace Tests
             Assert.Equal(50m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
         }
 
-        // F019-6: a discount sticker added in the grid is stored with its discount type.
+        // F019-6: a discount sticker added with Új and filled in the grid is stored with its discount type once its row is left.
         [Fact]
         public void F019_6_Kedvezmenymatrica()
         {
             long tipus = Uj("INSERT INTO kedvezmenytipus (nev, kedvezmenyszazalek) VALUES (N'Mozi', 100)");
             AlreFen.kedvezmenymatrica.frmKedvezmenymatrica f = Megnyit(new AlreFen.kedvezmenymatrica.frmKedvezmenymatrica());
-            dsParking ds = Mezo<dsParking>(f, "dsParking1");
-            dsParking.kedvezmenymatricaRow r = ds.kedvezmenymatrica.NewkedvezmenymatricaRow();
-            r.nev = "M-01";
-            r.id_kedvezmenytipus = tipus;
-            ds.kedvezmenymatrica.AddkedvezmenymatricaRow(r);
-            f.Mentes();
+            DevExpress.XtraGrid.Views.Grid.GridView view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            Assert.Empty(Valaszol(() =>
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+                view.SetFocusedRowCellValue("nev", "M-01");
+                view.SetFocusedRowCellValue("id_kedvezmenytipus", tipus);
+                view.FocusedRowHandle = DevExpress.XtraGrid.GridControl.AutoFilterRowHandle;
+            }));
             Assert.Equal(tipus, Convert.ToInt64(Ertek("SELECT id_kedvezmenytipus FROM kedvezmenymatrica WHERE nev = N'M-01'")));
         }
         // F019-7: a waiting vehicle at this workstation's gate is listed, gets the camera's snapshot

@@ -39,6 +39,8 @@ namespace DevExpress.XtraGrid.Views.Base
         string activeFilterString = "", findFilterText = "";
         int sortLock, syncLock;
         bool dataDirty;
+        object newRow;
+        bool rowModified;
         object boundSource;
         readonly Dictionary<string, Func<Func<string, object>, object>> expressions = new Dictionary<string, Func<Func<string, object>, object>>();
         readonly HashSet<int> selection = new HashSet<int>();
@@ -316,6 +318,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             CloseEditor();
+            PostFocusedRow();
             int prev = focusedRowHandle;
             focusedRowHandle = handle;
             SyncGridCurrentCell();
@@ -472,6 +475,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (listIndex < 0) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             var item = list[listIndex];
+            if (rowHandle == focusedRowHandle) rowModified = true;
             syncLock++;
             try
             {
@@ -531,13 +535,27 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { syncLock--; }
             RebuildRows(true);
         }
-        /// <summary>Adds a new row to the data source and focuses it.</summary>
+        /// <summary>Adds a new row to the data source and focuses it; the row stays open (uncommitted) until it is left.</summary>
         public void AddNewRow()
         {
             if (bindingList == null || !bindingList.AllowNew) return;
+            PostFocusedRow();
             var item = bindingList.AddNew();
-            if (item is IEditableObject eo) eo.EndEdit();
             FocusedRowHandle = GetRowHandle(list.IndexOf(item));
+            newRow = item;
+        }
+
+        /// <summary>Leaving the focused row: a row added with AddNewRow is committed (or dropped with the data source's
+        /// message when it can't be), and RowUpdated is raised for it or for a row whose values were changed.</summary>
+        void PostFocusedRow()
+        {
+            var item = newRow ?? (rowModified ? GetFocusedRow() : null);
+            newRow = null;
+            rowModified = false;
+            if (item == null) return;
+            try { (item as IEditableObject)?.EndEdit(); }
+            catch (DataException ex) { ((IEditableObject)item).CancelEdit(); MessageBox.Show(ex.Message); return; }
+            RowUpdated?.Invoke(this, new RowObjectEventArgs());
         }
 
         // ---------------- selection ----------------
