@@ -191,6 +191,8 @@ namespace DevExpress.XtraGrid
                 view.RunSynced(action);
                 view.SyncGridCurrentCell();
             }
+            // A view's focused row the grid could not take while it showed no rows (SyncGridCurrentCell) is set once it can.
+            protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); View?.SyncGridCurrentCell(); }
             protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e) { base.OnCellValuePushed(e); View?.OnGridCellValuePushed(e); }
             protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
             {

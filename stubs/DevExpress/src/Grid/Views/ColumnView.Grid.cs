@@ -117,7 +117,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var grid = GridControl.Grid;
             if (grid.Columns.Count == 0) return;
             int r = focusedRowHandle == GridControl.AutoFilterRowHandle ? 0 : IsValidRowHandle(focusedRowHandle) ? focusedRowHandle + FilterRowOffset : -1;
-            if (r < 0 || r >= grid.RowCount) return;
+            // Mono's DataGridView scrolls to a new current cell and fails past the first row while it shows no rows:
+            // the grid takes the cell when it is resized.
+            if (r < 0 || r >= grid.RowCount || (r > 0 && grid.DisplayedRowCount(false) == 0)) return;
             var dgc = GridColumnOf(FocusedColumn) ?? grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
             if (dgc == null) return;
             syncLock++;
