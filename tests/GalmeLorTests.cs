@@ -240,23 +240,28 @@ namespace Tests
             f.Dispose();
         }
 
-        // F012-5: a guest saved in the guest editor becomes a hotel guest holding the chosen badge.
+        // F012-5: a new guest saved in the guest editor with a new card read at the reader becomes a hotel
+        // guest holding that card.
         [Fact]
         public void F012_5_VendegSzerkeszto()
         {
             string klara = ModulSegito.Egyedi("Kártyás Klára");
-            long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", (long)new Random().Next(100000000, 999999999));
+            long kartyaszam = new Random().Next(100000000, 999999999);
 
             frmVendegSzerkeszto f = ModulSegito.Megnyit(new frmVendegSzerkeszto());
             ucVendegSzerkeszto uc = ModulSegito.Mezo<ucVendegSzerkeszto>(f, "vendegszerkeszto");
             ModulSegito.Beir(ModulSegito.Mezo<TextBox>(uc, "nevTextBox1"), klara);
             ModulSegito.Beir(ModulSegito.Mezo<TextBox>(uc, "vendegOkmanyTextBox1"), "AB123456");
-            ComboBox kartya = ModulSegito.Mezo<ComboBox>(uc, "kiadottKartyaszamComboBox");
-            kartya.SelectedItem = kartya.Items.Cast<Jelado>().Single(j => j.ID == jelado);
+            var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
+            olvaso.ActiveForm = f;
+            ModulSegito.Valaszol(() => olvaso.SimulateCardReading(kartyaszam));
+            olvaso.ActiveForm = null;
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
 
-            long szemely = Convert.ToInt64(ModulSegito.Ertek("SELECT ID FROM Szemelyek WHERE Nev = @n AND HotelVendeg = 1 AND VendegOkmany = N'AB123456'", "n", klara));
-            Assert.Equal(szemely, Convert.ToInt64(ModulSegito.Ertek("SELECT ID_Szemely FROM JeladoNaplo WHERE ID_Jelado = @j AND Visszavonva IS NULL", "j", jelado)));
+            object szemely = ModulSegito.Ertek("SELECT ID FROM Szemelyek WHERE Nev = @n AND HotelVendeg = 1 AND VendegOkmany = N'AB123456'", "n", klara);
+            Assert.NotNull(szemely);
+            Assert.Equal(szemely, ModulSegito.Ertek("SELECT n.ID_Szemely FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado " +
+                "WHERE j.Kartyaszam = @k AND n.Visszavonva IS NULL", "k", kartyaszam));
             f.Dispose();
         }
     }

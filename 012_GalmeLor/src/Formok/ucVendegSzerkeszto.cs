@@ -129,6 +129,8 @@ namespace GalmeLor.Formok
                     return false;
                 }
 
+                // The guest is saved first, so a new guest's badge is issued to its own ID.
+                dbContext.SaveChanges();
                 jeladoKezelo.JeladoKiadas(jelado, szemely.ID, DateTime.Now);
 
                 return true;
@@ -196,8 +198,7 @@ namespace GalmeLor.Formok
                         pe.SaveChanges();
 
                         // The new card was saved through a separate context, so the list is
-                        // rebuilt from a fresh context that can see it.
-                        this.dbContext = new ProxernetEntities(ProxernetEntities.GetConnectionString(), false);
+                        // read again from the database; dbContext keeps the guest being edited.
                         kiadottKartyaszamComboBox.DataSource = dbContext.Jeladok.ToList();
                     }
 
