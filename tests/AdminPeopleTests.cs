@@ -537,7 +537,7 @@ namespace Tests
             Assert.Contains("nem jogosult", nemJogos.Message);
             eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true);
             var kint = Assert.Throws<SqlException>(() => eljaras.kulcsFelvesz(8880003, null, null, jogos, null, true));
-            // Exactly the text frmKulcsFelvetelek compares with (Mono's SqlException.Message repeats it; see 016_Admin/NEEDS-LEAD.md).
+            // Exactly the text frmKulcsFelvetelek compares with (Mono's SqlException.Message repeats it; see README).
             Assert.Equal("A kulcs nincs visszavételezve, így nem adható ki.", kint.Errors[0].Message);
             eljaras.kulcsLead(8880003, null, null, null);
             eljaras.kulcsFelvesz(8880003, null, null, idegen, "engedéllyel", false);
