@@ -170,7 +170,8 @@ namespace DevExpress.XtraPrintingLinks
             if (grid != null)
                 foreach (DataGridViewRow row in grid.Rows)
                 {
-                    if (row.IsNewRow || !row.Visible) continue;
+                    // A grid showing its auto filter row has it as row 0: not data.
+                    if (row.IsNewRow || !row.Visible || (row.Index == 0 && "AutoFilterRow".Equals(grid.Tag))) continue;
                     if (y + rowH > bottom) newPage();
                     float x = Margins.Left;
                     foreach (var c in cols)
