@@ -508,7 +508,7 @@ namespace Tests
                 Gyerek<Admin.halozat.frmHalozatOnlineMonitor>(main);
                 Gyerek<GalmeLor.Formok.frmSzobak>(main);
                 var angol = Nyelv(main, "en-GB");
-                Assert.Equal("English", angol.Caption);
+                Assert.Equal("Angol", angol.Caption);
                 angol.PerformClick();
                 Application.DoEvents();
                 NincsHiba();
