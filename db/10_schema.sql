@@ -867,12 +867,6 @@ CREATE TABLE [dbo].[JogcsoportTagsag] (
 )
 GO
 
-CREATE TABLE [dbo].[JogcsoportTagsagLekExporthoz] (
-    [ID_Szemely] bigint NULL,
-    [Nev] nvarchar(400) NULL
-)
-GO
-
 CREATE TABLE [dbo].[JogcsoportTagsagTervezetek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ID_Jogcsoport] bigint NULL,

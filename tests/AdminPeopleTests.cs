@@ -88,6 +88,8 @@ namespace Tests
         /// <summary>Texts of the message boxes and dialogs the screens showed; each is answered with Valasz.</summary>
         static readonly List<string> Uzenetek = new List<string>();
         static DialogResult Valasz = DialogResult.Yes;
+        /// <summary>The file name typed into a file dialog (Mono's: a form with a file-name box) before it is accepted.</summary>
+        static string Fajl;
         static System.Windows.Forms.Timer orzo;
 
         static void Orzo()
@@ -102,7 +104,14 @@ namespace Tests
                         .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x)));
                     string vezerlok = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text).Where(x => !string.IsNullOrEmpty(x)));
                     Uzenetek.Add(f.GetType().Name + " " + f.Text + ": " + szoveg + " " + vezerlok);
-                    f.DialogResult = Valasz;
+                    var fajlnev = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (Fajl != null && fajlnev != null && f.AcceptButton != null)
+                    {
+                        fajlnev.Text = Fajl;
+                        f.AcceptButton.PerformClick();
+                    }
+                    else
+                        f.DialogResult = Valasz;
                 }
             };
             orzo.Start();
@@ -571,6 +580,83 @@ namespace Tests
             Mentes(f);
             Assert.Equal("Szerkesztett Szilvia Anna", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
+        }
+
+        // B1: two persons added through the list's Új, each with a card read, a right group, a right and a photo,
+        // are saved with all four and read back in the list and in the register's CSV export with their group.
+        [Fact]
+        public void NewPersonsAreAddedThroughUj()
+        {
+            long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Irattár ajtó', 0)");
+            long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Irodisták', 0)");
+            long munkarend = Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Nappalos')");
+            Jelado(9990201);
+            Jelado(9990202);
+            // The settings of new persons: the staff numbers of the first type, and the work schedule (the editor's
+            // schedule field is read-only; the setting is made on its first read, then set).
+            Scalar("INSERT INTO TorzsszamTartomanyok (Tipus, Tol, Ig) VALUES (1, 70000, 79999)");
+            var alapMunkarend = LandeLia.ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID;
+            _ = alapMunkarend.Value;
+            alapMunkarend.Value = munkarend;
+            SolraLor.LicenceManager.FillLicensz();
+            var l = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), 1);
+            foreach (var (nev, kartya, torzsszam) in new[] { ("Új Ubul", 9990201L, "70000"), ("Új Ulrika", 9990202L, "70001") })
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.szemelyek.frmSzemelySzerkeszto>().Single();
+                Wait(() => e.Visible);
+                // The data pane fills its side, so the name field is in view.
+                Assert.True(Mezo<Control>(e, "xscBal").Height > Mezo<Control>(e, "teNev").Bottom);
+                Beir(e, "teNev", nev);
+                // The staff number generated for the new person's type is kept as it is (Mono writes an editor's
+                // binding only when the editor is left, so the user passes through the field).
+                Assert.Equal(torzsszam, Mezo<TextEdit>(e, "teTorzsszam").Text);
+                Beir(e, "teTorzsszam", torzsszam);
+                var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
+                olvaso.ActiveForm = e;
+                olvaso.SimulateCardReading(kartya);
+                Application.DoEvents();
+                olvaso.ActiveForm = null;
+                foreach (var (gomb, mezo, ertek) in new[] { ("sbJogHozzaad", "JogNev", "Irattár ajtó"), ("sbJogCsoportHozzaad", "Nev", "Irodisták") })
+                {
+                    Mezo<SimpleButton>(e, gomb).PerformClick();
+                    var tallozo = fo.MdiChildren.OfType<ObviVia.OsFormok.frmTallozoOs>().Single();
+                    Wait(() => tallozo.Visible);
+                    var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+                    gv.ClearSelection();
+                    gv.SelectRow(Oszlop(gv, mezo).IndexOf(ertek));
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(tallozo, "bbiOk").PerformClick();
+                }
+                // The photo as the browse button stores it (the file dialog itself is left out).
+                using (var kep = new System.Drawing.Bitmap(20, 20))
+                using (var ms = new System.IO.MemoryStream())
+                {
+                    kep.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    e.GetType().GetMethod("ABFotoBeallit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(e, new object[] { ms.ToArray() });
+                }
+                Mentes(e);
+                long sz = Convert.ToInt64(Scalar("SELECT ID FROM Szemelyek WHERE Nev = @n", "@n", nev));
+                Assert.Equal(kartya, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
+                Assert.Equal(jog, Convert.ToInt64(Scalar("SELECT id_belepjog FROM joghozzarendel WHERE id_szemely = @s", "@s", sz)));
+                Assert.Equal(csoport, Convert.ToInt64(Scalar("SELECT ID_JogCsoport FROM JogcsoportTagsag WHERE ID_Szemely = @s", "@s", sz)));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyFotok WHERE ID_Szemely = @s", "@s", sz)));
+            }
+            Wait(() => Oszlop(Nezet(l), "Nev").Contains("Új Ulrika"));
+            Assert.Contains("Új Ubul", Oszlop(Nezet(l), "Nev"));
+            Assert.Contains("Új Ulrika", Oszlop(Nezet(l), "Nev"));
+            // The register export, with a column for each right group.
+            Fajl = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torzs" + Guid.NewGuid().ToString("N") + ".csv");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiSzemelyTorzsExport").PerformClick();
+            var csv = System.IO.File.ReadAllLines(Fajl).Select(sor => sor.Split(';')).ToList();
+            System.IO.File.Delete(Fajl);
+            Fajl = null;
+            foreach (var (nev, kartya) in new[] { ("Új Ubul", "9990201"), ("Új Ulrika", "9990202") })
+            {
+                var sor = csv.Single(x => x[Array.IndexOf(csv[0], "Nev")] == nev);
+                Assert.Equal(kartya, sor[Array.IndexOf(csv[0], "Kartyaszam")]);
+                Assert.Equal("True", sor[Array.IndexOf(csv[0], "Irodisták")]);
+            }
+            l.Close();
         }
 
         // B64: in the temporary-card mode a temporary card is issued to the focused person and revoked again.

@@ -280,6 +280,28 @@ namespace Tests
             emberek.Dispose();
         }
 
+        // F013-12 (C28): Új on the KeySafe people list (Admin's list in mode 2) opens a new person of the first type with
+        // a generated staff number, and the person typed in is saved.
+        [Fact]
+        public void F013_12_Uj_szemely()
+        {
+            string nev = ModulSegito.Egyedi("Kulcsos Kornél");
+            // The work schedule new persons get (a setting, made on its first read, then set: the editor's schedule field
+            // is read-only).
+            _ = ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value;
+            ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value = ModulSegito.Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Kulcsosok')");
+            Form lista = FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), fo, 2);
+            string[] uzenetek = ModulSegito.Valaszol(() => ModulSegito.Mezo<BarButtonItem>(lista, "bbiUj").PerformClick());
+            Assert.Empty(uzenetek);
+            var f = fo.MdiChildren.OfType<Admin.szemelyek.frmSzemelySzerkeszto>().Single();
+            TextEdit torzsszam = ModulSegito.Mezo<TextEdit>(f, "teTorzsszam");
+            Assert.NotEqual("", torzsszam.Text);
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teNev"), nev);
+            ModulSegito.Beir(torzsszam, torzsszam.Text);
+            Assert.Empty(ModulSegito.Valaszol(() => ModulSegito.Mentes(f)));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT TipusCODE FROM Szemelyek WHERE Nev = @n AND Torzsszam = @t", "n", nev, "t", torzsszam.Text)));
+        }
+
         // F013-11: the English flag saves the forced language and asks Admin to apply it.
         [Fact]
         public void F013_11_Nyelvvaltas()

@@ -16,7 +16,6 @@ using System.Resources;
 using System.Windows.Forms;
 using WorktimeDAL;
 using WorktimeDAL.dsSzemelyekTableAdapters;
-using Admin.jogcsoportok;
 
 namespace Admin.szemelyek
 {

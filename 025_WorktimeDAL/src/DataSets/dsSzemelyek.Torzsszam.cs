@@ -8,8 +8,8 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     {
         /// <summary>
         /// The next free numeric staff number in the range of the person type: one above the
-        /// largest number already used in the range, or the start of the range; null when the type
-        /// has no range.
+        /// largest number already used in the range, or the start of the range; null when the range
+        /// is full. A type with no range takes one above the largest number in use (1 for the first).
         /// </summary>
         public virtual object UjTorzsszamTipusCodebol(int tipusCode)
         {
@@ -18,12 +18,9 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
             {
                 da.Fill(tartomany);
             }
-            if (tartomany.Rows.Count == 0 || tartomany.Rows[0]["Tol"] == DBNull.Value)
-            {
-                return null;
-            }
-            long tol = Convert.ToInt64(tartomany.Rows[0]["Tol"]);
-            long ig = tartomany.Rows[0]["Ig"] == DBNull.Value ? long.MaxValue : Convert.ToInt64(tartomany.Rows[0]["Ig"]);
+            bool vanTartomany = tartomany.Rows.Count > 0 && tartomany.Rows[0]["Tol"] != DBNull.Value;
+            long tol = vanTartomany ? Convert.ToInt64(tartomany.Rows[0]["Tol"]) : 1;
+            long ig = !vanTartomany || tartomany.Rows[0]["Ig"] == DBNull.Value ? long.MaxValue : Convert.ToInt64(tartomany.Rows[0]["Ig"]);
             DataTable szamok = new DataTable();
             using (var da = new System.Data.SqlClient.SqlDataAdapter(Cmd("SELECT Torzsszam FROM Szemelyek WHERE Torzsszam IS NOT NULL", new object[0])))
             {

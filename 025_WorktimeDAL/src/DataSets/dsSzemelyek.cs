@@ -556,7 +556,7 @@ namespace WorktimeDAL
                 Col("Tel1MintJelado", typeof(bool));
                 Col("Tel2MintJelado", typeof(bool));
                 Col("Tel3MintJelado", typeof(bool));
-                Col("TipusCODE", typeof(int));
+                Col("TipusCODE", typeof(int)).DefaultValue = 1; // new persons start as the first type (SzemelyTipus.Belso)
                 Col("Vendeg", typeof(bool));
                 Col("AntiPassbackTilt", typeof(bool));
                 Col("AtvihetoOraMinusz", typeof(int));
@@ -1143,6 +1143,20 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("Torzsszam", typeof(string));
+                Col("Nev", typeof(string));
+                Col("MunkatarsiSzam", typeof(string));
+                Col("Munkakor", typeof(string));
+                Col("OsztalyokNev", typeof(string));
+                Col("TelephelyekNev", typeof(string));
+                Col("CegNev", typeof(string));
+                Col("Kartyaszam", typeof(long));
+                Col("SzemelyTipus", typeof(string));
+                Col("BelepDatum", typeof(DateTime));
+                Col("KilepDatum", typeof(DateTime));
+                Col("Email", typeof(string));
+                Col("Tel1", typeof(string));
+                Col("Tel2", typeof(string));
+                Col("Tel3", typeof(string));
                 Key("ID");
             }
 
@@ -1159,7 +1173,8 @@ namespace WorktimeDAL
             internal v_SzemelyekRow(DataRowBuilder rb) : base(rb) { }
 
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
-            public string Torzsszam { get { return Get<string>("Torzsszam"); } set { Set("Torzsszam", value); } }
+            /// <summary>Null when the person has no staff number (the register export compares it with null).</summary>
+            public string Torzsszam { get { return IsNull("Torzsszam") ? null : (string)this["Torzsszam"]; } set { Set("Torzsszam", value); } }
             public bool IsTorzsszamNull() { return IsNull("Torzsszam"); }
         }
 
@@ -1310,7 +1325,8 @@ FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @p1
     public partial class SZ_JogcsoportTagsagLekExporthozTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_JogcsoportTagsagLekExporthoz"; } }
-        private const string SelectSql = @"SELECT ID_Szemely, Nev FROM JogcsoportTagsagLekExporthoz";
+        /// <summary>Each person's right-group memberships with the group's name (groups not deleted).</summary>
+        private const string SelectSql = @"SELECT t.ID_Szemely, c.Nev FROM JogcsoportTagsag t JOIN JogCsoportok c ON c.ID = t.ID_JogCsoport WHERE ISNULL(c.torolve, 0) = 0";
 
         public virtual int Fill(dsSzemelyek.SZ_JogcsoportTagsagLekExporthozDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -1530,7 +1546,15 @@ WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
     public partial class v_SzemelyekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "v_Szemelyek"; } }
-        private const string SelectSql = @"SELECT ID, Torzsszam FROM Szemelyek";
+        /// <summary>The person register as exported: every person with the list's columns and the latest card in force.</summary>
+        private const string SelectSql = @"SELECT sz.ID, sz.Torzsszam, sz.Nev, sz.MunkatarsiSzam, sz.Munkakor, o.Nev AS OsztalyokNev, t.Nev AS TelephelyekNev, c.Nev AS CegNev,
+ (SELECT TOP 1 j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = sz.ID AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE()) ORDER BY n.Kiadva DESC) AS Kartyaszam,
+ CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus,
+ sz.BelepDatum, sz.KilepDatum, sz.Email, sz.Tel1, sz.Tel2, sz.Tel3
+FROM Szemelyek sz
+LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly
+LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely
+LEFT JOIN Cegek c ON c.ID = sz.ID_Ceg";
 
         public virtual int Fill(dsSzemelyek.v_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual DateTime? BelepDatumFillByID_Szemely(long ID) { return Scalar<DateTime>(@"SELECT BelepDatum FROM Szemelyek WHERE ID = @ID", "ID", ID); }
