@@ -270,14 +270,12 @@ namespace Tests
             Assert.Contains("Főbejárat", Oszlop(l, "nev"));
         }
 
-        // B18: the text reader shows the file it is given (What's new).
+        // B18: What's new shows the Changes.txt shipped beside the program.
         [Fact]
         public void TextReaderShowsTheFile()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "Újdonságok: 1.0");
-            var f = Megnyit(new Admin.keret.frmSzovegOlvaso(file));
-            Assert.Contains("Újdonságok: 1.0", Find(f, "meSzoveg").Text);
+            var f = Megnyit(new Admin.keret.frmSzovegOlvaso(Path.Combine(SqlServerFixture.RepoRoot, "out", "Changes.txt")));
+            Assert.StartsWith("Újdonságok", Find(f, "meSzoveg").Text);
         }
 
         // B61: the stand-in's login is db_owner, so the start does not warn of restricted access.

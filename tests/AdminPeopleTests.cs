@@ -235,7 +235,8 @@ namespace Tests
             Scalar("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Ideiglenes, Modositva) VALUES (@j, @sz, DATEADD(day, -1, GETDATE()), @i, GETDATE())", "@j", idJelado, "@sz", idSzemely, "@i", ideiglenes);
         }
 
-        // B22: the current state of the lockers shows an occupied locker with its card and holder.
+        // B22: the current state of the lockers, opened as the ribbon opens it, shows an occupied locker with its card and
+        // holder, and its title is restored when the query ends.
         [Fact]
         public void LockerStateShowsTheOccupiedLocker()
         {
@@ -244,8 +245,9 @@ namespace Tests
             Kiad(j, sz);
             long h = Szekreny("Öltöző A", "A", "1", "17", true);
             Scalar("UPDATE Hardvereszkozok SET lefoglalva = 1, id_szekreny_jelado = @j, utolso_foglalas = DATEADD(hour, -2, GETDATE()) WHERE ID = @h", "@j", j, "@h", h);
-            var f = Megnyit(new Admin.szekrenyek.frmSzekrenyAktualisAllapot());
+            var f = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szekrenyek.frmSzekrenyAktualisAllapot), Fo());
             Wait(() => Oszlop(Nezet(f), "sorszam").Contains("17"));
+            Assert.Equal("Szekrények aktuális állapota", f.Text);
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["sorszam"] == "17");
             Assert.Equal("Szekrényes Sára", sor["JeladoTulajdonos"]);
             Assert.Equal(5550001L, sor["Kartyaszam"]);
@@ -428,16 +430,35 @@ namespace Tests
             f.Close();
         }
 
-        // B7: a conference-room reader with its owner shows in the list.
+        // B7: a conference-room reader shows in the list with its device, the device's type and its owner.
         [Fact]
         public void ConferenceReaderIsListed()
         {
             long sz = Szemely("Tárgyaló Tamás", "6001");
-            long hw = Uj("INSERT INTO Hardvereszkozok (Nev, torolve) VALUES (N'Tárgyaló vezérlő', 0)");
-            Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
+            long tipus = 977;
+            Scalar("INSERT INTO hardvertipusok (id, nev) VALUES (@t, N'Ajtóvezérlő')", "@t", tipus);
+            long hw = Uj("INSERT INTO Hardvereszkozok (Nev, id_hardvertipus, torolve) VALUES (N'Tárgyaló vezérlő', @t, 0)", "@t", tipus);
+            long o = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
+            Scalar("INSERT INTO OlvasoTulajdonosNaplo (ID_Olvaso, ID_Szemely, Kiadva) VALUES (@o, @s, DATEADD(day, -1, GETDATE()))", "@o", o, "@s", sz);
             var f = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Nagy tárgyaló"));
-            Assert.Contains("Nagy tárgyaló", Oszlop(Nezet(f), "Nev"));
+            var sor = Nezet(f).GetDataRow(Oszlop(Nezet(f), "Nev").IndexOf("Nagy tárgyaló"));
+            Assert.Equal("Tárgyaló vezérlő", sor["HardvereszkozokNev"]);
+            Assert.Equal("Ajtóvezérlő", sor["hardvertipusoknev"]);
+            Assert.Equal("Tárgyaló Tamás", sor["SzemelyekNev"]);
+            f.Close();
+        }
+
+        // B5: the history of a card issued twice lists both issues with the holders' names.
+        [Fact]
+        public void CardHistoryListsEachHolder()
+        {
+            long j = Jelado(6660001);
+            Kiad(j, Szemely("Első Elemér", "6101"));
+            Scalar("UPDATE JeladoNaplo SET Visszavonva = DATEADD(hour, -1, GETDATE()) WHERE ID_Jelado = @j", "@j", j);
+            Kiad(j, Szemely("Második Mária", "6102"));
+            var f = Megnyit(new Admin.mozgasesemenyek.frmJeladoTortenet(j));
+            Assert.Equal(new object[] { "Első Elemér", "Második Mária" }, Oszlop(Nezet(f), "Nev").OrderBy(n => n));
             f.Close();
         }
 
@@ -588,7 +609,7 @@ namespace Tests
         public void NewPersonsAreAddedThroughUj()
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Irattár ajtó', 0)");
-            long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Irodisták', 0)");
+            long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Ügyfélszolgálat', 0)");
             long munkarend = Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Nappalos')");
             Jelado(9990201);
             Jelado(9990202);
@@ -617,14 +638,14 @@ namespace Tests
                 olvaso.SimulateCardReading(kartya);
                 Application.DoEvents();
                 olvaso.ActiveForm = null;
-                foreach (var (gomb, mezo, ertek) in new[] { ("sbJogHozzaad", "JogNev", "Irattár ajtó"), ("sbJogCsoportHozzaad", "Nev", "Irodisták") })
+                foreach (var (gomb, mezo, ertek) in new[] { ("sbJogHozzaad", "JogNev", "Irattár ajtó"), ("sbJogCsoportHozzaad", "Nev", "Ügyfélszolgálat") })
                 {
                     Mezo<SimpleButton>(e, gomb).PerformClick();
                     var tallozo = fo.MdiChildren.OfType<ObviVia.OsFormok.frmTallozoOs>().Single();
                     Wait(() => tallozo.Visible);
                     var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
                     gv.ClearSelection();
-                    gv.SelectRow(Oszlop(gv, mezo).IndexOf(ertek));
+                    gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetDataRow(i)?[mezo], ertek)));
                     Mezo<DevExpress.XtraBars.BarButtonItem>(tallozo, "bbiOk").PerformClick();
                 }
                 // The photo as the browse button stores it (the file dialog itself is left out).
@@ -654,7 +675,7 @@ namespace Tests
             {
                 var sor = csv.Single(x => x[Array.IndexOf(csv[0], "Nev")] == nev);
                 Assert.Equal(kartya, sor[Array.IndexOf(csv[0], "Kartyaszam")]);
-                Assert.Equal("True", sor[Array.IndexOf(csv[0], "Irodisták")]);
+                Assert.Equal("True", sor[Array.IndexOf(csv[0], "Ügyfélszolgálat")]);
             }
             l.Close();
         }

@@ -22,7 +22,9 @@ namespace Admin.szekrenyek
 
         private void SetAutoRefresh()
         {
-            this.EnableAutoRefresh = true;
+            // autoRefresh is set here, not only in Shown: the first query starts in Load, and its completed handler
+            // restores the title and ribbon only when the flag is the same as at its start.
+            this.EnableAutoRefresh = autoRefresh = true;
             tmrAutoFrissit.Interval = LandeLia.ProgramSettings.HWSParameters.AutomatikusEsemenyFrissitesPeriodusa.Value;
         }
 

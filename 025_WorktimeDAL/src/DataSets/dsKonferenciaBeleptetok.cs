@@ -445,7 +445,14 @@ namespace WorktimeDAL.dsKonferenciaBeleptetokTableAdapters
     public partial class KB_OlvasokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KB_OlvasokLek"; } }
-        private const string SelectSql = @"SELECT ID, MunkatarsiSzam, Nev, SzemelyekNev, Torzsszam, HardvereszkozokNev, hardvertipusoknev FROM Olvasok";
+        /// <summary>The readers with their device, its type and the owner in force (the latest issue not revoked).</summary>
+        private const string SelectSql = @"SELECT o.ID, sz.MunkatarsiSzam, o.Nev, sz.Nev AS SzemelyekNev, sz.Torzsszam, h.Nev AS HardvereszkozokNev, ht.nev AS hardvertipusoknev
+FROM Olvasok o
+LEFT JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz
+LEFT JOIN hardvertipusok ht ON ht.id = h.id_hardvertipus
+LEFT JOIN OlvasoTulajdonosNaplo t ON t.ID = (SELECT TOP 1 t2.ID FROM OlvasoTulajdonosNaplo t2 WHERE t2.ID_Olvaso = o.ID AND (t2.Kiadva IS NULL OR t2.Kiadva <= GETDATE())
+ AND (t2.Visszavonva IS NULL OR t2.Visszavonva > GETDATE()) ORDER BY t2.Kiadva DESC)
+LEFT JOIN Szemelyek sz ON sz.ID = t.ID_Szemely";
 
         public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

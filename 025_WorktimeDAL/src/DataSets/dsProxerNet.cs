@@ -2208,9 +2208,12 @@ ORDER BY j.Kartyaszam", "p1", p1); }
     public partial class JeladoNaploLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JeladoNaploLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Jelado, ID_Szemely, Kiadva, Megjegyzes, MunkatarsiSzam, Nev, SzemelyekID, Torzsszam, Visszavonva FROM JeladoNaplo";
+        /// <summary>Every issue of the card with the person it went to.</summary>
+        private const string SelectSql = @"SELECT n.ID, n.ID_Jelado, n.ID_Szemely, n.Kiadva, n.Megjegyzes, sz.MunkatarsiSzam, sz.Nev, sz.ID AS SzemelyekID, sz.Torzsszam, n.Visszavonva
+FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
 
-        public virtual int Fill(dsProxerNet.JeladoNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>ID: the card's (Jeladok) ID.</summary>
+        public virtual int Fill(dsProxerNet.JeladoNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE n.ID_Jelado = @ID", "ID", ID); }
     }
 
     public partial class JeladoNaploTableAdapter : TableAdapterBase
