@@ -88,6 +88,8 @@ namespace Tests
         /// <summary>Texts of the message boxes and dialogs the screens showed; each is answered with Valasz.</summary>
         static readonly List<string> Uzenetek = new List<string>();
         static DialogResult Valasz = DialogResult.Yes;
+        /// <summary>The file name typed into a file dialog (Mono's: a form with a file-name box) before it is accepted.</summary>
+        static string Fajl;
         static System.Windows.Forms.Timer orzo;
 
         static void Orzo()
@@ -102,7 +104,14 @@ namespace Tests
                         .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x)));
                     string vezerlok = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text).Where(x => !string.IsNullOrEmpty(x)));
                     Uzenetek.Add(f.GetType().Name + " " + f.Text + ": " + szoveg + " " + vezerlok);
-                    f.DialogResult = Valasz;
+                    var fajlnev = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (Fajl != null && fajlnev != null && f.AcceptButton != null)
+                    {
+                        fajlnev.Text = Fajl;
+                        f.AcceptButton.PerformClick();
+                    }
+                    else
+                        f.DialogResult = Valasz;
                 }
             };
             orzo.Start();
@@ -226,7 +235,8 @@ namespace Tests
             Scalar("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Ideiglenes, Modositva) VALUES (@j, @sz, DATEADD(day, -1, GETDATE()), @i, GETDATE())", "@j", idJelado, "@sz", idSzemely, "@i", ideiglenes);
         }
 
-        // B22: the current state of the lockers shows an occupied locker with its card and holder.
+        // B22: the current state of the lockers, opened as the ribbon opens it, shows an occupied locker with its card and
+        // holder, and its title is restored when the query ends.
         [Fact]
         public void LockerStateShowsTheOccupiedLocker()
         {
@@ -235,8 +245,9 @@ namespace Tests
             Kiad(j, sz);
             long h = Szekreny("Öltöző A", "A", "1", "17", true);
             Scalar("UPDATE Hardvereszkozok SET lefoglalva = 1, id_szekreny_jelado = @j, utolso_foglalas = DATEADD(hour, -2, GETDATE()) WHERE ID = @h", "@j", j, "@h", h);
-            var f = Megnyit(new Admin.szekrenyek.frmSzekrenyAktualisAllapot());
+            var f = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szekrenyek.frmSzekrenyAktualisAllapot), Fo());
             Wait(() => Oszlop(Nezet(f), "sorszam").Contains("17"));
+            Assert.Equal("Szekrények aktuális állapota", f.Text);
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["sorszam"] == "17");
             Assert.Equal("Szekrényes Sára", sor["JeladoTulajdonos"]);
             Assert.Equal(5550001L, sor["Kartyaszam"]);
@@ -419,16 +430,35 @@ namespace Tests
             f.Close();
         }
 
-        // B7: a conference-room reader with its owner shows in the list.
+        // B7: a conference-room reader shows in the list with its device, the device's type and its owner.
         [Fact]
         public void ConferenceReaderIsListed()
         {
             long sz = Szemely("Tárgyaló Tamás", "6001");
-            long hw = Uj("INSERT INTO Hardvereszkozok (Nev, torolve) VALUES (N'Tárgyaló vezérlő', 0)");
-            Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
+            long tipus = 977;
+            Scalar("INSERT INTO hardvertipusok (id, nev) VALUES (@t, N'Ajtóvezérlő')", "@t", tipus);
+            long hw = Uj("INSERT INTO Hardvereszkozok (Nev, id_hardvertipus, torolve) VALUES (N'Tárgyaló vezérlő', @t, 0)", "@t", tipus);
+            long o = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
+            Scalar("INSERT INTO OlvasoTulajdonosNaplo (ID_Olvaso, ID_Szemely, Kiadva) VALUES (@o, @s, DATEADD(day, -1, GETDATE()))", "@o", o, "@s", sz);
             var f = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Nagy tárgyaló"));
-            Assert.Contains("Nagy tárgyaló", Oszlop(Nezet(f), "Nev"));
+            var sor = Nezet(f).GetDataRow(Oszlop(Nezet(f), "Nev").IndexOf("Nagy tárgyaló"));
+            Assert.Equal("Tárgyaló vezérlő", sor["HardvereszkozokNev"]);
+            Assert.Equal("Ajtóvezérlő", sor["hardvertipusoknev"]);
+            Assert.Equal("Tárgyaló Tamás", sor["SzemelyekNev"]);
+            f.Close();
+        }
+
+        // B5: the history of a card issued twice lists both issues with the holders' names.
+        [Fact]
+        public void CardHistoryListsEachHolder()
+        {
+            long j = Jelado(6660001);
+            Kiad(j, Szemely("Első Elemér", "6101"));
+            Scalar("UPDATE JeladoNaplo SET Visszavonva = DATEADD(hour, -1, GETDATE()) WHERE ID_Jelado = @j", "@j", j);
+            Kiad(j, Szemely("Második Mária", "6102"));
+            var f = Megnyit(new Admin.mozgasesemenyek.frmJeladoTortenet(j));
+            Assert.Equal(new object[] { "Első Elemér", "Második Mária" }, Oszlop(Nezet(f), "Nev").OrderBy(n => n));
             f.Close();
         }
 
@@ -572,6 +602,83 @@ namespace Tests
             Mentes(f);
             Assert.Equal("Szerkesztett Szilvia Anna", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
+        }
+
+        // B1: two persons added through the list's Új, each with a card read, a right group, a right and a photo,
+        // are saved with all four and read back in the list and in the register's CSV export with their group.
+        [Fact]
+        public void NewPersonsAreAddedThroughUj()
+        {
+            long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Irattár ajtó', 0)");
+            long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Ügyfélszolgálat', 0)");
+            long munkarend = Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Nappalos')");
+            Jelado(9990201);
+            Jelado(9990202);
+            // The settings of new persons: the staff numbers of the first type, and the work schedule (the editor's
+            // schedule field is read-only; the setting is made on its first read, then set).
+            Scalar("INSERT INTO TorzsszamTartomanyok (Tipus, Tol, Ig) VALUES (1, 70000, 79999)");
+            var alapMunkarend = LandeLia.ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID;
+            _ = alapMunkarend.Value;
+            alapMunkarend.Value = munkarend;
+            SolraLor.LicenceManager.FillLicensz();
+            var l = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), 1);
+            foreach (var (nev, kartya, torzsszam) in new[] { ("Új Ubul", 9990201L, "70000"), ("Új Ulrika", 9990202L, "70001") })
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.szemelyek.frmSzemelySzerkeszto>().Single();
+                Wait(() => e.Visible);
+                // The data pane fills its side, so the name field is in view.
+                Assert.True(Mezo<Control>(e, "xscBal").Height > Mezo<Control>(e, "teNev").Bottom);
+                Beir(e, "teNev", nev);
+                // The staff number generated for the new person's type is kept as it is (Mono writes an editor's
+                // binding only when the editor is left, so the user passes through the field).
+                Assert.Equal(torzsszam, Mezo<TextEdit>(e, "teTorzsszam").Text);
+                Beir(e, "teTorzsszam", torzsszam);
+                var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
+                olvaso.ActiveForm = e;
+                olvaso.SimulateCardReading(kartya);
+                Application.DoEvents();
+                olvaso.ActiveForm = null;
+                foreach (var (gomb, mezo, ertek) in new[] { ("sbJogHozzaad", "JogNev", "Irattár ajtó"), ("sbJogCsoportHozzaad", "Nev", "Ügyfélszolgálat") })
+                {
+                    Mezo<SimpleButton>(e, gomb).PerformClick();
+                    var tallozo = fo.MdiChildren.OfType<ObviVia.OsFormok.frmTallozoOs>().Single();
+                    Wait(() => tallozo.Visible);
+                    var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+                    gv.ClearSelection();
+                    gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetDataRow(i)?[mezo], ertek)));
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(tallozo, "bbiOk").PerformClick();
+                }
+                // The photo as the browse button stores it (the file dialog itself is left out).
+                using (var kep = new System.Drawing.Bitmap(20, 20))
+                using (var ms = new System.IO.MemoryStream())
+                {
+                    kep.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    e.GetType().GetMethod("ABFotoBeallit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(e, new object[] { ms.ToArray() });
+                }
+                Mentes(e);
+                long sz = Convert.ToInt64(Scalar("SELECT ID FROM Szemelyek WHERE Nev = @n", "@n", nev));
+                Assert.Equal(kartya, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
+                Assert.Equal(jog, Convert.ToInt64(Scalar("SELECT id_belepjog FROM joghozzarendel WHERE id_szemely = @s", "@s", sz)));
+                Assert.Equal(csoport, Convert.ToInt64(Scalar("SELECT ID_JogCsoport FROM JogcsoportTagsag WHERE ID_Szemely = @s", "@s", sz)));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyFotok WHERE ID_Szemely = @s", "@s", sz)));
+            }
+            Wait(() => Oszlop(Nezet(l), "Nev").Contains("Új Ulrika"));
+            Assert.Contains("Új Ubul", Oszlop(Nezet(l), "Nev"));
+            Assert.Contains("Új Ulrika", Oszlop(Nezet(l), "Nev"));
+            // The register export, with a column for each right group.
+            Fajl = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torzs" + Guid.NewGuid().ToString("N") + ".csv");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiSzemelyTorzsExport").PerformClick();
+            var csv = System.IO.File.ReadAllLines(Fajl).Select(sor => sor.Split(';')).ToList();
+            System.IO.File.Delete(Fajl);
+            Fajl = null;
+            foreach (var (nev, kartya) in new[] { ("Új Ubul", "9990201"), ("Új Ulrika", "9990202") })
+            {
+                var sor = csv.Single(x => x[Array.IndexOf(csv[0], "Nev")] == nev);
+                Assert.Equal(kartya, sor[Array.IndexOf(csv[0], "Kartyaszam")]);
+                Assert.Equal("True", sor[Array.IndexOf(csv[0], "Ügyfélszolgálat")]);
+            }
+            l.Close();
         }
 
         // B64: in the temporary-card mode a temporary card is issued to the focused person and revoked again.
