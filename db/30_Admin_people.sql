@@ -244,3 +244,19 @@ ALTER TABLE Szemelyek ADD Statusz nvarchar(100) NULL
 GO
 ALTER TABLE Szemelyek ADD divizio nvarchar(400) NULL
 GO
+
+-- A movement event stored without its person (a manual passage is stored by the card only) gets the person who
+-- held the card at the event's time, else the card's own holder.
+CREATE TRIGGER dbo.MozgasEsemenyek_Szemely ON dbo.MozgasEsemenyek AFTER INSERT
+AS
+BEGIN
+    SET NOCOUNT ON
+    UPDATE me SET ID_Szemely = ISNULL((SELECT TOP 1 jn.ID_Szemely FROM JeladoNaplo jn
+            WHERE jn.ID_Jelado = me.ID_Jelado AND (jn.Kiadva IS NULL OR jn.Kiadva <= me.Datum) AND (jn.Visszavonva IS NULL OR jn.Visszavonva > me.Datum)
+            ORDER BY jn.Kiadva DESC), j.id_szemely)
+    FROM MozgasEsemenyek me
+        INNER JOIN inserted i ON i.ID = me.ID
+        LEFT JOIN Jeladok j ON j.ID = me.ID_Jelado
+    WHERE me.ID_Szemely IS NULL
+END
+GO

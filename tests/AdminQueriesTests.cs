@@ -417,6 +417,32 @@ namespace Tests
             Assert.Equal("Székhely", sor["tnev"]);
             f.Close();
         }
+
+        // B11: a passage recorded by hand (the events list's Új stores the card only) is the card holder's and counts.
+        [Fact]
+        public void OfficeUtilisationCountsAManualPassage()
+        {
+            long h = Uj("INSERT INTO Hardvereszkozok (Nev, torolve) VALUES (N'Iroda 105', 0)");
+            long o = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Iroda 105 olvasó', @h, 0)", "@h", h);
+            long sz = Szemely("Kézi Kálmán", "Kéz");
+            Scalar("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @s, DATEADD(day, -1, GETDATE()))", "@j", Jelado(7100105), "@s", sz);
+            var u = new Admin.mozgasesemenyek.frmUjMozgasesemeny();
+            u.Show();
+            Wait(() => u.Visible);
+            Application.DoEvents();
+            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(u, "glueSzemely").EditValue = sz;
+            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(u, "glueOlvaso").EditValue = o;
+            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(u, "glueMozgaskod").EditValue = Mozgaskod("Kézi be", true);
+            Mezo<DevExpress.XtraEditors.DateEdit>(u, "deMozgasDatuma").EditValue = DateTime.Now.AddHours(-1);
+            Mezo<DevExpress.XtraEditors.SimpleButton>(u, "sbMentes").PerformClick();
+            Wait(() => u.IsDisposed);
+            Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM MozgasEsemenyek WHERE ID_Olvaso = @o", "@o", o)));
+            var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>();
+            Kivalaszt(f, "gsHWValaszt", h);
+            Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Kézi Kálmán"));
+            Assert.Contains("Kézi Kálmán", Oszlop(Nezet(f), "sznev"));
+            f.Close();
+        }
         /// <summary>A person whose last passage was through a reader of an area (inside) or of no area (outside).</summary>
         long Athalad(string nev, bool befele, DateTime mikor)
         {

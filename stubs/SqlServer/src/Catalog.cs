@@ -1,7 +1,7 @@
 // Stands in for SQL Server's system catalog: the declared T-SQL types of every table and view column,
-// identity columns, defaults, and the stored procedures and functions kept as T-SQL text.
+// identity columns, defaults, and the stored procedures, functions and AFTER INSERT triggers kept as T-SQL text.
 // Tables and views live in SQLite; what SQLite cannot hold (declared types of identity columns and computed
-// view columns, defaults added later, procedure/function texts) is kept in the table __tsql_meta.
+// view columns, defaults added later, procedure/function/trigger texts) is kept in the table __tsql_meta.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,8 +34,10 @@ namespace SqlServerStub
 
     class Routine
     {
-        public string Name, Kind, Text;   // Kind: P, FN (scalar), IF (inline table), TF (multi-statement table)
+        public string Name, Kind, Text;   // Kind: P, FN (scalar), IF (inline table), TF (multi-statement table), TR (trigger)
         ProcedureStatementBodyBase parsed;
+        TriggerStatementBody trigger;
+        public TriggerStatementBody Trigger => trigger ??= (TriggerStatementBody)((TSqlScript)Session.Parse(Text)).Batches[0].Statements[0];
         public ProcedureStatementBodyBase Body
         {
             get
@@ -56,11 +58,28 @@ namespace SqlServerStub
         public readonly string Name, File;
         readonly Dictionary<string, TableInfo> tables = new Dictionary<string, TableInfo>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, Routine> routines = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, List<Routine>> triggers = new Dictionary<string, List<Routine>>(StringComparer.OrdinalIgnoreCase);
         public Database(string name, string file) { Name = name; File = file; }
 
         public void Invalidate(string name)
         {
-            lock (this) { tables.Remove(name); routines.Remove(name); }
+            lock (this) { tables.Remove(name); routines.Remove(name); triggers.Remove(name); }
+        }
+
+        /// <summary>The AFTER INSERT triggers of a table (kept in __tsql_meta as kind TR, name the table, col the trigger).</summary>
+        public List<Routine> Triggers(string table, SqliteConnection c)
+        {
+            lock (this)
+            {
+                if (triggers.TryGetValue(table, out var l)) return l;
+                l = new List<Routine>();
+                using var cmd = c.CreateCommand();
+                cmd.CommandText = "SELECT col, value FROM __tsql_meta WHERE kind = 'TR' AND name = $n COLLATE NOCASE";
+                cmd.Parameters.AddWithValue("$n", table);
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) l.Add(new Routine { Name = r.GetString(0), Kind = "TR", Text = r.GetString(1) });
+                return triggers[table] = l;
+            }
         }
 
         public TableInfo Table(string name, SqliteConnection c)
@@ -227,7 +246,7 @@ namespace SqlServerStub
         }
     }
 
-    /// <summary>DDL: CREATE/ALTER/DROP of tables, views, indexes, procedures and functions.</summary>
+    /// <summary>DDL: CREATE/ALTER/DROP of tables, views, indexes, procedures and functions; CREATE of AFTER INSERT triggers.</summary>
     sealed partial class Session
     {
         bool Ddl(TSqlStatement s, Frame f)
@@ -356,6 +375,15 @@ namespace SqlServerStub
                 case FunctionStatementBody fn:
                     SaveRoutine(fn.Name.BaseIdentifier.Value, fn.ReturnType is ScalarFunctionReturnType ? "FN" : fn.ReturnType is SelectFunctionReturnType ? "IF" : "TF", TextOf(fn));
                     return true;
+                case TriggerStatementBody tr:
+                    {
+                        if (tr.TriggerType == TriggerType.InsteadOf || tr.TriggerActions.Any(a => a.TriggerActionType != TriggerActionType.Insert))
+                            throw new TsqlException(50000, "Only AFTER INSERT triggers are supported.");
+                        var info = t.ResolveTable(tr.TriggerObject.Name);
+                        Database.SetMeta(Conn, "TR", info.Name, tr.Name.BaseIdentifier.Value, TextOf(tr));
+                        Db.Invalidate(info.Name);
+                        return true;
+                    }
                 case DropTableStatement _: case DropViewStatement _:
                     {
                         var d = (DropObjectsStatement)s;
@@ -371,7 +399,7 @@ namespace SqlServerStub
                             var info = Db.Table(name, Conn);
                             if (info == null) { if (d.IsIfExists) continue; throw new TsqlException(3701, $"Cannot drop the {(s is DropViewStatement ? "view" : "table")} '{name}', because it does not exist or you do not have permission."); }
                             Run($"DROP {(info.IsView ? "VIEW" : "TABLE")} {Translator.Q(info.SqlName)}");
-                            Database.DropMeta(Conn, info.Name, "'type','identity','default','defname'");
+                            Database.DropMeta(Conn, info.Name, "'type','identity','default','defname','TR'");
                             Db.Invalidate(name);
                         }
                         return true;

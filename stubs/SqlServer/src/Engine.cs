@@ -1,6 +1,6 @@
 // Stands in for SQL Server's query processor: a session that runs T-SQL batches, RPC calls, stored
 // procedures and functions statement by statement on SQLite (variables, control flow, transactions,
-// cursors, DDL into the catalog), translating each statement with Translator.
+// cursors, DDL into the catalog, AFTER INSERT triggers), translating each statement with Translator.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -766,7 +766,10 @@ namespace SqlServerStub
             }
             var t = new Translator(this, f);
             string sql = t.Modification(s, out var target, out var returning);
-            long count;
+            var triggers = s is InsertStatement && target != null ? Db.Triggers(target.Name, Conn) : null;
+            long after = 0, count;
+            if (triggers?.Count > 0)
+                using (var c = Conn.CreateCommand()) { c.CommandText = $"SELECT IFNULL(MAX(rowid), 0) FROM main.{Translator.Q(target.SqlName)}"; after = (long)c.ExecuteScalar(); }
             if (returning != null)
             {
                 var rows = Query(sql, t, f, returning, out var outCols);
@@ -787,7 +790,31 @@ namespace SqlServerStub
                 c.CommandText = "SELECT last_insert_rowid()";
                 f.ScopeIdentity = LastIdentity = (long)c.ExecuteScalar();
             }
+            if (triggers?.Count > 0 && count > 0) FireTriggers(target, triggers, after, count);
             sink.StatementDone(count, !NoCount, false);
+        }
+
+        /// <summary>Runs AFTER INSERT triggers, each in its own scope with inserted holding the rows above rowid
+        /// <paramref name="after"/>; they send the client nothing.</summary>
+        void FireTriggers(TableInfo target, List<Routine> triggers, long after, long count)
+        {
+            var saveSink = sink; bool saveNoCount = NoCount; sink = NullSink.Instance;
+            if (++depth > 32) { depth--; throw new TsqlException(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
+            try
+            {
+                foreach (var r in triggers)
+                {
+                    var f = new Frame { IsProcedure = true, RowCount = count };
+                    var info = new TableInfo("inserted", "__tv_" + (++tableVarCounter));
+                    info.Columns.AddRange(target.Columns);
+                    Run($"CREATE TEMP TABLE {Translator.Q(info.SqlName)} AS SELECT * FROM main.{Translator.Q(target.SqlName)} WHERE rowid > {after}");
+                    f.TableVars["inserted"] = info;
+                    texts.Push(r.Text);
+                    try { ExecList(r.Trigger.StatementList?.Statements, f); }
+                    finally { texts.Pop(); DropFrameTables(f); }
+                }
+            }
+            finally { depth--; sink = saveSink; NoCount = saveNoCount; }
         }
 
         void InsertExec(InsertStatement ins, ExecuteInsertSource eis, Frame f)

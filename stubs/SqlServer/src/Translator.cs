@@ -308,6 +308,7 @@ namespace SqlServerStub
             else if (db != null && db.Equals("msdb", StringComparison.OrdinalIgnoreCase)) sys = Database.SystemView("msdb." + name);
             if (sys != null) return sys;
             if (schema == null && ctes.TryGetValue(name, out var cte)) return cte;
+            if (schema == null && F != null && F.TableVars.TryGetValue(name, out var ins)) return ins;   // a trigger's inserted
             if (name.StartsWith("#"))
                 return S.TempTables.TryGetValue(name, out var tt) ? tt : throw new TsqlException(208, $"Invalid object name '{name}'.");
             return S.Db.Table(name, S.Conn) ?? throw new TsqlException(208, $"Invalid object name '{name}'.");
