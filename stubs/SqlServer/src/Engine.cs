@@ -798,8 +798,8 @@ namespace SqlServerStub
         /// <paramref name="after"/>; they send the client nothing.</summary>
         void FireTriggers(TableInfo target, List<Routine> triggers, long after, long count)
         {
-            var saveSink = sink; bool saveNoCount = NoCount; sink = NullSink.Instance;
             if (++depth > 32) { depth--; throw new TsqlException(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
+            var saveSink = sink; bool saveNoCount = NoCount; sink = NullSink.Instance;
             try
             {
                 foreach (var r in triggers)
