@@ -556,7 +556,7 @@ namespace WorktimeDAL
                 Col("Tel1MintJelado", typeof(bool));
                 Col("Tel2MintJelado", typeof(bool));
                 Col("Tel3MintJelado", typeof(bool));
-                Col("TipusCODE", typeof(int)).DefaultValue = 1; // new persons start as the first type (SzemelyTipus.Belso)
+                Default("TipusCODE", typeof(int), 1); // new persons start as the first type (SzemelyTipus.Belso)
                 Col("Vendeg", typeof(bool));
                 Col("AntiPassbackTilt", typeof(bool));
                 Col("AtvihetoOraMinusz", typeof(int));
