@@ -630,10 +630,8 @@ namespace Tests
                 // The data pane fills its side, so the name field is in view.
                 Assert.True(Mezo<Control>(e, "xscBal").Height > Mezo<Control>(e, "teNev").Bottom);
                 Beir(e, "teNev", nev);
-                // The staff number generated for the new person's type is kept as it is (Mono writes an editor's
-                // binding only when the editor is left, so the user passes through the field).
+                // The staff number generated for the new person's type is saved as it is, the field left untouched.
                 Assert.Equal(torzsszam, Mezo<TextEdit>(e, "teTorzsszam").Text);
-                Beir(e, "teTorzsszam", torzsszam);
                 var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
                 olvaso.ActiveForm = e;
                 olvaso.SimulateCardReading(kartya);
@@ -657,7 +655,7 @@ namespace Tests
                     e.GetType().GetMethod("ABFotoBeallit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(e, new object[] { ms.ToArray() });
                 }
                 Mentes(e);
-                long sz = Convert.ToInt64(Scalar("SELECT ID FROM Szemelyek WHERE Nev = @n", "@n", nev));
+                long sz = Convert.ToInt64(Scalar("SELECT ID FROM Szemelyek WHERE Nev = @n AND Torzsszam = @t", "@n", nev, "@t", torzsszam));
                 Assert.Equal(kartya, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
                 Assert.Equal(jog, Convert.ToInt64(Scalar("SELECT id_belepjog FROM joghozzarendel WHERE id_szemely = @s", "@s", sz)));
                 Assert.Equal(csoport, Convert.ToInt64(Scalar("SELECT ID_JogCsoport FROM JogcsoportTagsag WHERE ID_Szemely = @s", "@s", sz)));

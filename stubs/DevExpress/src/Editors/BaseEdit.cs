@@ -21,6 +21,7 @@ namespace DevExpress.XtraEditors
         Control inner;
         int syncing;
         int initCount;
+        bool fromSource;
 
         public BaseEdit()
         {
@@ -41,6 +42,8 @@ namespace DevExpress.XtraEditors
                 Controls.Add(inner);
             }
             Size = new Size(100, 20);
+            // A binding formats the source's value just before it sets it here (Mono's Binding.PushData).
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add) ((Binding)e.Element).Format += (s2, e2) => fromSource = true; };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
@@ -85,6 +88,8 @@ namespace DevExpress.XtraEditors
 
         protected void SetEditValue(object value, bool updateInner)
         {
+            bool pull = updateInner && !fromSource;
+            fromSource = false;
             if (Equals(value, editValue)) return;
             if (!properties.RaiseEditValueChanging(this, editValue, value))
             {
@@ -95,6 +100,15 @@ namespace DevExpress.XtraEditors
             IsModified = true;
             if (updateInner) UpdateInner();
             OnEditValueChanged();
+            if (pull) WriteBindings();
+        }
+
+        /// <summary>A value set in code reaches the data source as on .NET, where ending the edit pulls every changed
+        /// binding; Mono's CurrencyManager.EndCurrentEdit pulls none, and a binding writes only when the editor is left.</summary>
+        void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.IsBinding && b.BindingManagerBase.Position >= 0) b.WriteValue();
         }
 
         protected virtual void OnEditValueChanged() => properties.RaiseEditValueChanged(this);
