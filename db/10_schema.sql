@@ -686,7 +686,7 @@ CREATE TABLE [dbo].[Idozonak] (
     [Nev] nvarchar(400) NULL,
     [Kezdet] datetime NULL,
     [periodus] int NULL,
-    [JogGeneralhato] nvarchar(400) NULL,
+    [JogGeneralhato] bit NULL,
     [torolve] bit NULL
 )
 GO
@@ -1264,7 +1264,7 @@ CREATE TABLE [dbo].[Mezok] (
     [MezoNev] nvarchar(400) NULL,
     [Nev] nvarchar(400) NULL,
     [TablaNev] nvarchar(400) NULL,
-    [ValtozasLenyeges] nvarchar(400) NULL
+    [ValtozasLenyeges] bit NULL
 )
 GO
 

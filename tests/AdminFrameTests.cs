@@ -308,12 +308,62 @@ namespace Tests
             Assert.Contains(naplo, r => r.ID_Felhasznalo == AdminId && r.IsKilepesNull());
         }
 
-        // B37: the layout templates screen opens in the main window.
+        // B37: a system layout template made with "New" on the layout screen (no pattern chosen) is offered to the next
+        // screen the main window opens.
         [Fact]
-        public void LayoutScreenOpens()
+        public void LayoutTemplateMadeWithNewIsOfferedToTheNextScreen()
         {
-            var l = Gyerek<Admin.layout.frmLayout>(Foablak());
-            Assert.True(l.Visible);
+            var main = Foablak();
+            var l = Gyerek<Admin.layout.frmLayout>(main);
+            ((Control)Mezo(l, "grid")).Focus(); // the templates grid enables "New"
+            Application.DoEvents();
+            Katt(l, "bbiUj");
+            var f = main.MdiChildren.OfType<Admin.layout.frmLayoutSzerkeszto>().Single();
+            SetBound(f, "Nev", "Irodai elrendezés");
+            SetBound(f, "Tipus", 0L);
+            Mentes(f);
+            var k = Gyerek<Admin.felhasznalok.frmFelhasznalok>(main);
+            Assert.Contains("Irodai elrendezés", ((List<SolraLor.LayoutListak>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Mezo(k, "rilueRendszerSablon")).DataSource).Select(x => x.Nev));
+        }
+
+        // B34: a user made with "New" in the user list is saved and listed, and "Modify" opens it again and saves its new name
+        // and level.
+        [Fact]
+        public void UserMadeWithNewIsChangedWithModify()
+        {
+            var main = Foablak();
+            var l = Gyerek<Admin.felhasznalok.frmFelhasznalok>(main);
+            Katt(l, "bbiUj");
+            var f = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single();
+            SetBound(f, "Nev", "ujfelhasznalo");
+            SetBound(f, "JogSzint", "4");
+            Mentes(f);
+            Wait(() => Oszlop(l, "Nev").Contains("ujfelhasznalo"));
+            l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("ujfelhasznalo");
+            Katt(l, "bbiModosit");
+            var m = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
+            SetBound(m, "Nev", "atnevezett");
+            SetBound(m, "JogSzint", "3");
+            Mentes(m);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n AND JogSzint = 3", "@n", "atnevezett")));
+        }
+
+        // B31: a site made with "New" in the site list takes its ID there, so "Modify" right after opens it and saves it.
+        [Fact]
+        public void SiteMadeWithNewIsChangedWithModify()
+        {
+            var l = Megnyit(new Admin.telephelyek.frmTelephelyek());
+            Katt(l, "bbiUj");
+            var f = Application.OpenForms.OfType<Admin.telephelyek.frmTelephelySzerkeszto>().Single();
+            SetBound(f, "Nev", "Keleti telep");
+            SetBound(f, "Cim", "Fő utca 1.");
+            Mentes(f);
+            l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("Keleti telep");
+            Katt(l, "bbiModosit");
+            var m = Application.OpenForms.OfType<Admin.telephelyek.frmTelephelySzerkeszto>().Single(x => !x.IsDisposed);
+            SetBound(m, "Cim", "Fő utca 2.");
+            Mentes(m);
+            Assert.Equal("Fő utca 2.", Scalar("SELECT Cim FROM Telephelyek WHERE Nev = @n", "@n", "Keleti telep"));
         }
 
         // B59: the direct SQL editor runs a query on the session's database and counts its rows.

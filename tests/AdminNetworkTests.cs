@@ -305,7 +305,8 @@ namespace Tests
             l.Close();
         }
 
-        // B32: a new root area of a site, saved in the area editor, is stored with its site and shows in the area tree.
+        // B32: a new root area of a site, saved in the area editor, is stored with its site and shows in the area tree; a
+        // sub-area made with "New" while the root is focused is stored under it, at its site.
         [Fact]
         public void AreaIsSavedUnderItsSiteAndShowsInTheTree()
         {
@@ -320,6 +321,14 @@ namespace Tests
             var fa = Mezo<WorktimeDAL.dsEvtaRia>(l, "dsEvtaRia1").TeruletekLek;
             Wait(() => fa.Select("Nev = 'Teszt terület'").Length == 1);
             Assert.Single(fa.Select("Nev = 'Teszt terület'"));
+            long gyoker = Convert.ToInt64(fa.Select("Nev = 'Teszt terület'")[0]["ID"]);
+            var fak = Mezo<DevExpress.XtraTreeList.TreeList>(l, "treeList1");
+            fak.SetFocusedNode(fak.FindNodeByFieldValue("Nev", "Teszt terület"));
+            Kattint(l, "bbiUj");
+            var al = Nyitott<Admin.teruletek.frmTeruletSzerkeszto>();
+            Beir(al, "teNev", "Teszt alterület");
+            Mentes(al);
+            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Teruletek WHERE Nev = @n AND id_terulet = @g AND ID_Telephely = @t", "@n", "Teszt alterület", "@g", gyoker, "@t", telephely)), string.Join("; ", Uzenetek));
             l.Close();
         }
 

@@ -654,19 +654,25 @@ namespace Tests
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Tárgyaló', 0)");
             long sz = Szemely("Csoporttag Csilla", "9301");
+            long sz2 = Szemely("Csoporttag Csaba", "9302");
             var e = Megnyit(new Admin.jogcsoportok.frmJogCsoportSzerkeszto());
             Beir(e, "teNev", "Vezetők");
             var ds = Mezo<dsJogCsoportok>(e, "dsJogCsoportok1");
             var elem = ds.JCS_JogCsoportElemek.NewJCS_JogCsoportElemekRow();
             elem.ID_BelepJog = jog;
             ds.JCS_JogCsoportElemek.AddJCS_JogCsoportElemekRow(elem);
-            var tag = ds.JCS_JogCsoportTagsag.NewJCS_JogCsoportTagsagRow();
-            tag.ID_Szemely = sz;
-            ds.JCS_JogCsoportTagsag.AddJCS_JogCsoportTagsagRow(tag);
+            // The members are picked in the person picker the "add member" button opens.
+            ((SimpleButton)Find(e, "sbSzemelyHozzaad")).PerformClick();
+            var p = Application.OpenForms.OfType<Admin.jogcsoportok.frmSzemelyTallozo>().Single();
+            Wait(() => p.Visible);
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gview");
+            gv.ClearSelection();
+            for (int i = 0; i < gv.RowCount; i++) if (((string)gv.GetDataRow(i)["Nev"]).StartsWith("Csoporttag")) gv.SelectRow(i);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(p, "bbiOk").PerformClick();
             Mentes(e);
             long cs = Convert.ToInt64(Scalar("SELECT ID FROM JogCsoportok WHERE Nev = @n", "@n", "Vezetők"));
             Assert.Equal(jog, Convert.ToInt64(Scalar("SELECT ID_BelepJog FROM JogCsoportElemek WHERE ID_JogCsoport = @c", "@c", cs)));
-            Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM JogcsoportTagsag WHERE ID_JogCsoport = @c", "@c", cs)));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c AND ID_Szemely IN (@s, @s2)", "@c", cs, "@s", sz, "@s2", sz2)));
         }
 
         // B25: an access right saved in its editor shows in the access-right list.
@@ -680,6 +686,59 @@ namespace Tests
             Wait(() => Oszlop(Nezet(l), "JogNev").Contains("Hátsó kapu"));
             Assert.Contains("Hátsó kapu", Oszlop(Nezet(l), "JogNev"));
             l.Close();
+        }
+
+        // B24, B25: with a time zone stored as its editor stores it (rights may be generated from it) the time-zone list
+        // reloads, and two readers added with it in the access-right editor are drawn as the right's elements and saved.
+        [Fact]
+        public void ReadersAddedWithASavedTimeZoneAreSavedAsTheRightsElements()
+        {
+            long zona = Uj("INSERT INTO Idozonak (Nev, JogGeneralhato, torolve) VALUES (N'Nappal', 1, 0)");
+            Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Északi kapu', 0)");
+            Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Déli kapu', 0)");
+            var l = Megnyit(new Admin.idozonak.frmIdozona());
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiFrissit").PerformClick();
+            Assert.Contains("Nappal", Oszlop(Nezet(l), "Nev"));
+            l.Close();
+            var e = Megnyit(new Admin.belepjogok.frmBelepjogSzerkeszto());
+            Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiHozzaad").PerformClick();
+            var t = Application.OpenForms.OfType<Admin.belepjogok.frmOlvasoTallozo>().Single();
+            Wait(() => t.Visible);
+            Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiPortasEng").EditValue = false;
+            Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiIdozona").EditValue = zona;
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+            gv.ClearSelection();
+            for (int i = 0; i < gv.RowCount; i++) if (((string)gv.GetDataRow(i)["nev"]).EndsWith(" kapu")) gv.SelectRow(i);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            e.Refresh();
+            Wait(() => Nezet(e).RowCount == 2, 1);
+            Beir(e, "teJogNev", "Kapuk nappal");
+            Mentes(e);
+            long jog = Convert.ToInt64(Scalar("SELECT ID FROM Belepjogok WHERE JogNev = @n", "@n", "Kapuk nappal"));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek WHERE ID_BelepJog = @j AND ID_Idozona = @z AND torolve = 0", "@j", jog, "@z", zona)));
+            Assert.True(Uzenetek.Count == 0, string.Join("; ", Uzenetek));
+        }
+
+        // B29: of two pending ad-hoc permissions, the designated approver approves one and rejects the other on the list;
+        // each decision is stored with its decider and the list shows it.
+        [Fact]
+        public void AdHocPermissionsAreApprovedAndRejectedOnTheList()
+        {
+            long sz = Szemely("Eseti Emma", "5002");
+            long t = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Eseti telephely')");
+            string sql = "INSERT INTO EsetiJogosultsagok (datum_igenyles, ID_Szemely, ID_Telephely, tol, ig, megjegyzes, ID_Felhasznalo_Igenyles, ID_Felhasznalo_Kijelolt_Jovahagyo) VALUES (GETDATE(), @s, @t, GETDATE(), DATEADD(day, 1, GETDATE()), @m, @f, @f)";
+            long jo = Uj(sql, "@s", sz, "@t", t, "@m", "Festés", "@f", AppFelhasznalo.FelhasznaloID);
+            long el = Uj(sql, "@s", sz, "@t", t, "@m", "Takarítás", "@f", AppFelhasznalo.FelhasznaloID);
+            var f = Megnyit(new Admin.esetijogosultsag.frmEsetiJogosultsagok());
+            Wait(() => Oszlop(Nezet(f), "megjegyzes").Contains("Takarítás"));
+            Kijelol(Nezet(f), "id", jo);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJovahagy").PerformClick();
+            Kijelol(Nezet(f), "id", el);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiElutasit").PerformClick();
+            Assert.Equal(true, Scalar("SELECT Eredmeny FROM EsetiJogosultsagok WHERE ID = @i AND ID_Felhasznalo_Eredmeny = @f", "@i", jo, "@f", AppFelhasznalo.FelhasznaloID));
+            Assert.Equal(false, Scalar("SELECT Eredmeny FROM EsetiJogosultsagok WHERE ID = @i AND ID_Felhasznalo_Eredmeny = @f", "@i", el, "@f", AppFelhasznalo.FelhasznaloID));
+            Assert.Equal(new object[] { "Jóváhagyva", "Elutasítva" }, new[] { jo, el }.Select(i => Nezet(f).GetDataRow(Oszlop(Nezet(f), "id").IndexOf(i))["engedelyezes_allapot"]));
+            f.Close();
         }
 
         // B74: a key saved in its editor with its tag and a person allowed to take it shows in the key list; the person

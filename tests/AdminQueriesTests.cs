@@ -881,25 +881,52 @@ namespace Tests
             Assert.Equal("Minden rendben.", Scalar("SELECT Megjegyzes FROM PortasSzolgalatAtadasok WHERE ID_Munkafolyamat = @m", "@m", mf));
             f.Close();
         }
-        // B39: the card person fields list shows a field.
+        // B39: two card person fields made with "New", "Változás lényeges" ticked on one and left unticked on the other, are
+        // saved and listed.
         [Fact]
-        public void CardFieldsListTheField()
+        public void CardFieldsMadeWithNewAreListed()
         {
-            Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev) VALUES (N'Vezetéknév', N'Nev', N'Szemelyek', N'VNEV')");
             var f = Megnyit<Admin.kartyanyomtatas.szemelymezok.frmMezok>();
-            Wait(() => Oszlop(Nezet(f), "NyomtatasMezoNev").Contains("VNEV"));
-            Assert.Contains("VNEV", Oszlop(Nezet(f), "NyomtatasMezoNev"));
+            foreach (var (nev, mezo, lenyeges) in new[] { ("Vezetéknév", "Nev", true), ("Törzsszám", "Torzsszam", false) })
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.kartyanyomtatas.szemelymezok.frmMezoSzerkeszto>().Single(x => !x.IsDisposed);
+                Wait(() => e.Visible);
+                Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teNev"), nev);
+                Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "taTablaNev"), "Szemelyek");
+                Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teMezoNev"), mezo);
+                if (lenyeges) Beir(Mezo<DevExpress.XtraEditors.CheckEdit>(e, "ceValtozasLenyeges"), true);
+                e.frmSzerkesztoOs_KeyDown(e, new KeyEventArgs(Keys.Control | Keys.Return));
+                Wait(() => e.IsDisposed);
+                Assert.True(e.IsDisposed, string.Join("; ", Uzenetek));
+            }
+            Assert.Equal(new object[] { true, false }, new[] { "Vezetéknév", "Törzsszám" }.Select(n => Scalar("SELECT ValtozasLenyeges FROM Mezok WHERE Nev = @n", "@n", n)));
+            Assert.Contains("Törzsszám", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
 
-        // B40: the card template rules list shows a rule.
+        // B40: two card template rules made with "New", each with its card template and right group, store both.
         [Fact]
-        public void CardTemplateRulesListTheRule()
+        public void CardTemplateRulesStoreTheTemplateAndRightGroup()
         {
-            Scalar("INSERT INTO KartyaSablonok (Nev, Filenev, Prioritas) VALUES (N'Dolgozói kártya', N'dolgozo.xml', N'1')");
+            long oszt = Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Karbantartás')");
             var f = Megnyit<Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalyok>();
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Dolgozói kártya"));
-            Assert.Contains("Dolgozói kártya", Oszlop(Nezet(f), "Nev"));
+            foreach (string nev in new[] { "Karbantartói kártya", "Karbantartói vendégkártya" })
+            {
+                long sablon = Uj("INSERT INTO Templates (Name) VALUES (@n)", "@n", nev);
+                long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (@n, 0)", "@n", nev);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalySzerkeszto>().Single(x => !x.IsDisposed);
+                Wait(() => e.Visible);
+                Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teSablonNev"), nev);
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueOsztaly"), oszt);
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueSablon"), sablon);
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueJogCsoport"), csoport);
+                e.frmSzerkesztoOs_KeyDown(e, new KeyEventArgs(Keys.Control | Keys.Return));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KartyaSablonok WHERE Nev = @n AND ID_Template = @t AND ID_jogcsoport = @c AND ID_Osztaly = @o", "@n", nev, "@t", sablon, "@c", csoport, "@o", oszt)));
+            }
+            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Karbantartói vendégkártya"));
+            Assert.Contains("Karbantartói kártya", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
 
@@ -917,6 +944,86 @@ namespace Tests
             Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
             f.Close();
         }
+        // B41: two persons added by hand in the person picker are printed with the chosen card template: the card data are
+        // prepared for the template (its data source) and each print is logged. Printing itself ends in the preview, whose
+        // print button does nothing under Mono.
+        [Fact]
+        public void CardsOfPersonsAddedByHandArePreparedAndLogged()
+        {
+            Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev, ValtozasLenyeges) VALUES (N'Név', N'Nev', N'Szemelyek', N'KNEV', 1)");
+            long sablon = Uj("INSERT INTO Templates (Name, DBDataSource, CardWidth, CardHeight, Margin, PrinterName, Rotate) VALUES (N'Belépőkártya', N'AdatokNyomtatashoz', 3.37, 2.125, 0.1, N'file', 0)");
+            Scalar("INSERT INTO TemplateItems (ID_Templates, ItemType, ItemName, X, Y, W, H, Text, Alignment, BackSide, DSKey, IndexOnCard) VALUES (@t, 0, N'nev', 10, 10, 200, 30, N'', 0, 0, N'KNEV', 0)", "@t", sablon);
+            long[] sz = { Szemely("Nyomtatott Nóra", "NY-1"), Szemely("Nyomtatott Nándor", "NY-2") };
+            var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHozzaad").PerformClick();
+            var t = fo.MdiChildren.OfType<Admin.kartyanyomtatas.frmDolgozoTallozo>().Single();
+            Wait(() => t.Visible);
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+            gv.ClearSelection();
+            for (int i = 0; i < gv.RowCount; i++) if (((string)gv.GetDataRow(i)["Nev"]).StartsWith("Nyomtatott")) gv.SelectRow(i);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            Assert.Equal(2, Nezet(f).RowCount);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = sablon;
+            Valasz = DialogResult.OK; // page setup and preview
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "beiKartyaNyom").PerformClick();
+            Wait(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KartyaNyomtatasok")) == 2);
+            Assert.True(sz.All(i => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KartyaNyomtatasok WHERE ID_Szemely = @s", "@s", i)) == 1), string.Join("; ", Uzenetek));
+            Assert.Equal("Nyomtatott Nóra", Scalar("SELECT KNEV FROM AdatokNyomtatashoz WHERE ID = @s", "@s", sz[0]));
+            f.Close();
+        }
+
+        // B30: "Jog másolás" of the bulk access-right request adds a row for each right of the picked person, for the person
+        // chosen in the picker.
+        [Fact]
+        public void RightCopyAddsThePickedPersonsRights()
+        {
+            long forras = Szemely("Forrás Ferenc", "JM-1");
+            long cel = Szemely("Cél Cecília", "JM-2");
+            foreach (string nev in new[] { "Műhely", "Iroda" })
+                Scalar("INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve) VALUES (@b, @s, 0)", "@b", Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (@n, 0)", "@n", nev), "@s", forras);
+            var f = Megnyit<Admin.tervezetek.jogosultsag.frmBelepjogTervezetTombositettSzerkeszto>();
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJogMasolasTallozo").PerformClick();
+            var t = fo.MdiChildren.OfType<Admin.tervezetek.belepjog.frmKlonozandoSzemelyTallozo>().Single();
+            Wait(() => t.Visible);
+            Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiSzemelynek").EditValue = cel;
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+            gv.ClearSelection();
+            gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => (string)gv.GetDataRow(i)["Nev"] == "Forrás Ferenc"));
+            Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            Assert.Equal(2, Mezo<dsTervezetek>(f, "dsTervezetek1").TER_BelepjogTervezet_Temp.Count(r => r.ID_Szemely == cel));
+            f.Close();
+        }
+
+        // B27: the same right given to the same user again in the dispatcher editor is refused.
+        [Fact]
+        public void DispatcherGivenTheSameRightTwiceIsRefused()
+        {
+            long u = Felhasznalo("diszp3");
+            long b = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Raktár 1', 0)");
+            Uj("INSERT INTO Diszponalok (ID_Felhasznalo, ID_Belepjog, Datum) VALUES (@u, @b, GETDATE())", "@u", u, "@b", b);
+            var f = Megnyit<Admin.diszponalok.frmDiszponalokSzerkeszto>();
+            Beir(Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueFelhasznalo"), u);
+            Beir(Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueJog"), b);
+            f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
+            Assert.Contains(Uzenetek, x => x.Contains("Már van ilyen összerendelés"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Diszponalok WHERE ID_Felhasznalo = @u", "@u", u)));
+            f.Close();
+        }
+
+        // B28, B29: the approver lookups of the person-draft editor list the users (with their person).
+        [Fact]
+        public void ApproverLookupListsTheUsers()
+        {
+            long u = Felhasznalo("jovahagyo1");
+            Felhasznalo("jovahagyo2");
+            Scalar("UPDATE Szemelyek SET ID_Felhasznalo = @u WHERE ID = @s", "@u", u, "@s", Szemely("Jóváhagyó János", "JJ-1"));
+            var f = Megnyit<Admin.tervezetek.szemely.frmSzemelyTervezetSzerkeszto>();
+            var jovahagyok = Mezo<dsTervezetek>(f, "dsTervezetek1").TER_FelhasznalokLehetsegesJovahagyok;
+            Assert.Contains(jovahagyok, r => r.Nev == "jovahagyo2");
+            Assert.Equal("Jóváhagyó János", jovahagyok.First(r => r.Nev == "jovahagyo1").SzemelyekNev);
+            f.Close();
+        }
+
         // B78: the master-data export fills the template's time-zone and rights sheets and saves the workbook.
         [Fact]
         public void MasterDataExportFillsTheTemplate()

@@ -432,7 +432,6 @@ namespace Admin.felhasznalok
             this.bsKiadhatoJogok.DataMember = "lookupfelhasznalojogok";
             this.bsKiadhatoJogok.DataSource = this.dsJogosultsag1;
             this.bsKiadhatoJogok.Filter = "kiadva = 0";
-            this.bsKiadhatoJogok.Sort = "Nev ASC";
             // 
             // dsJogosultsag1
             // 
@@ -1539,6 +1538,8 @@ namespace Admin.felhasznalok
             ((System.ComponentModel.ISupportInitialize)(this.listkiadhatoJogok)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsKiadhatoJogok)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsJogosultsag1)).EndInit();
+            // Sorted once its data source is initialized: Mono's BindingSource has no list to sort before EndInit.
+            this.bsKiadhatoJogok.Sort = "Nev ASC";
             ((System.ComponentModel.ISupportInitialize)(this.searchControl1.Properties)).EndInit();
             this.panel5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl6)).EndInit();

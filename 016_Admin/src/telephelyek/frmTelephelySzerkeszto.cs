@@ -100,7 +100,7 @@ namespace Admin.telephelyek
                 var row_lek = eventArgs.Record as dsProxerNet.TelephelyekLekRow;
                 var row_edit = dsProxerNet1.TelephelyekEdit.Rows[0] as dsProxerNet.TelephelyekEditRow;
 
-                if (row_lek.RowState == DataRowState.Added)
+                if (row_lek.RowState == DataRowState.Detached)
                 {
                     try { row_lek.ID = row_edit.ID; }
                     catch { }

@@ -377,7 +377,7 @@ namespace WorktimeDAL.dsEsetiJogosultsagokTableAdapters
         protected override string DataTableName { get { return "ESE_EsetiJogosultsagokLek"; } }
         /// <summary>The requests with the names of the person, site, requester, approver and decider, and the readers asked for.</summary>
         private const string SelectSql = @"SELECT e.id, e.datum_igenyles,
- CASE WHEN e.datum_Eredmeny IS NULL THEN N'Jóváhagyásra vár' WHEN e.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS engedelyezes_allapot,
+ CASE WHEN e.datum_Eredmeny IS NULL THEN N'Függő' WHEN e.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS engedelyezes_allapot,
  fe.Nev AS felhasznalo_Eredmeny, e.ID_Felhasznalo_Igenyles, e.ID_Felhasznalo_Kijelolt_Jovahagyo, e.id_telephely, e.ig, fi.Nev AS igenylo, e.datum_Eredmeny, e.megjegyzes,
  t.Nev AS telephelynev, sz.Nev AS szemelynev, sz.TipusCODE AS tipuscode, e.tol,
  CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS Szemelytipus, fk.Nev AS kijeloltjovahagyo,

@@ -293,7 +293,7 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
         protected override string DataTableName { get { return "JCS_DolgozokLek"; } }
         private const string SelectSql = @"SELECT ID, Munkakor, MunkatarsiSzam, Nev, Torzsszam, OsztalyokNev, SzemelyTipus, TelephelyekNev FROM Dolgozok";
 
-        public virtual int Fill(dsJogCsoportok.JCS_DolgozokLekDataTable dataTable, string FelhasznaloID, string p2) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID, "p2", p2); }
+        public virtual int Fill(dsJogCsoportok.JCS_DolgozokLekDataTable dataTable, string FelhasznaloID, string p2) { return FillTable(dataTable, SelectSql + @" WHERE @FelhasznaloID = N'-1' OR ID_Osztaly IN (SELECT id_osztaly FROM FelhasznaloOsztalyai WHERE CAST(id_felhasznalo AS nvarchar(20)) = @FelhasznaloID) ORDER BY Nev", "FelhasznaloID", FelhasznaloID, "p2", p2); }
     }
 
     public partial class JCS_JogCsoportElemekLekTableAdapter : TableAdapterBase

@@ -183,13 +183,13 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Col("id", typeof(long));
-                Col("nev", typeof(string));
+                Col("Nev", typeof(string));
                 Col("kiadva", typeof(int));
                 Key("id");
             }
 
             public DataColumn idColumn { get { return Columns["id"]; } }
-            public DataColumn nevColumn { get { return Columns["nev"]; } }
+            public DataColumn nevColumn { get { return Columns["Nev"]; } }
             public lookupfelhasznalojogokRow NewlookupfelhasznalojogokRow() { return (lookupfelhasznalojogokRow)NewRow(); }
             public void AddlookupfelhasznalojogokRow(lookupfelhasznalojogokRow row) { Rows.Add(row); }
             public void RemovelookupfelhasznalojogokRow(lookupfelhasznalojogokRow row) { Rows.Remove(row); }
@@ -202,8 +202,8 @@ namespace WorktimeDAL
             internal lookupfelhasznalojogokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
-            public bool IsnevNull() { return IsNull("nev"); }
+            public string nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
+            public bool IsnevNull() { return IsNull("Nev"); }
             public int kiadva { get { return Get<int>("kiadva"); } set { Set("kiadva", value); } }
         }
 

@@ -214,7 +214,7 @@ namespace WorktimeDAL
                 Col("MezoNev", typeof(string));
                 Col("Nev", typeof(string));
                 Col("TablaNev", typeof(string));
-                Col("ValtozasLenyeges", typeof(string));
+                { DataColumn c = Col("ValtozasLenyeges", typeof(bool)); c.DefaultValue = false; }
                 Key("ID");
             }
 
@@ -241,7 +241,7 @@ namespace WorktimeDAL
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
             public string TablaNev { get { return Get<string>("TablaNev"); } set { Set("TablaNev", value); } }
-            public string ValtozasLenyeges { get { return Get<string>("ValtozasLenyeges"); } set { Set("ValtozasLenyeges", value); } }
+            public bool ValtozasLenyeges { get { return Get<bool>("ValtozasLenyeges"); } set { Set("ValtozasLenyeges", value); } }
         }
 
         public partial class KNY_MezokErtekekDataTable : TypedTable<KNY_MezokErtekekRow>

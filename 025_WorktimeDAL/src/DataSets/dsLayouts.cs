@@ -231,10 +231,10 @@ namespace WorktimeDAL.dsLayoutsTableAdapters
         protected override bool DbIdentity { get { return true; } }
         protected override string[] DbColumns { get { return new string[] { "Nev", "Nev_en", "Tipus", "ID_LayoutRendszer" }; } }
         protected override string DataTableName { get { return "LayoutSablon"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Nev_en, Tipus, ID_LayoutRendszer, CASE WHEN @culture LIKE 'en%' AND Nev_en IS NOT NULL AND Nev_en <> '' THEN Nev_en ELSE Nev END AS Nev_loc FROM LayoutSablon";
+        private const string SelectSql = @"SELECT ID, Nev, Nev_en, Tipus, ISNULL(ID_LayoutRendszer, 0) AS ID_LayoutRendszer, CASE WHEN @culture LIKE 'en%' AND Nev_en IS NOT NULL AND Nev_en <> '' THEN Nev_en ELSE Nev END AS Nev_loc FROM LayoutSablon";
 
         public virtual int Fill(dsLayouts.LayoutSablonDataTable dataTable, string culture) { return FillTable(dataTable, SelectSql + @" ORDER BY Tipus, Nev", "culture", culture); }
-        public virtual int FillByID(dsLayouts.LayoutSablonDataTable dataTable, long ID) { return FillTable(dataTable, @"SELECT ID, Nev, Nev_en, Tipus, ID_LayoutRendszer, Nev AS Nev_loc FROM LayoutSablon WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID(dsLayouts.LayoutSablonDataTable dataTable, long ID) { return FillTable(dataTable, @"SELECT ID, Nev, Nev_en, Tipus, ISNULL(ID_LayoutRendszer, 0) AS ID_LayoutRendszer, Nev AS Nev_loc FROM LayoutSablon WHERE ID = @ID", "ID", ID); }
         public virtual int FillByTipus(dsLayouts.LayoutSablonDataTable dataTable, int Tipus, string culture) { return FillTable(dataTable, SelectSql + @" WHERE Tipus = @Tipus ORDER BY Nev", "Tipus", Tipus, "culture", culture); }
         public virtual int Update(dsLayouts.LayoutSablonDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsLayouts dataSet) { return UpdateDataSet(dataSet); }

@@ -851,7 +851,7 @@ namespace WorktimeDAL
                 Col("ID_Idozona", typeof(long));
                 Col("ID_Olvaso", typeof(long));
                 Col("jovahagyaskell", typeof(bool));
-                Col("torolve", typeof(bool));
+                { DataColumn c = Col("torolve", typeof(bool)); c.DefaultValue = false; }
                 Col("id_kulcs", typeof(long));
                 Key("ID");
             }
@@ -2380,7 +2380,7 @@ ORDER BY j.Kartyaszam", "p1", p1); }
         protected override string DataTableName { get { return "SzemelyekEsFelhasznalok"; } }
         private const string SelectSql = @"SELECT email, email_helyettes, felhasznalonev, id_felhasznalo_helyettes FROM SzemelyekEsFelhasznalok";
 
-        public virtual int FillByID_Felhasznalo(dsProxerNet.SzemelyekEsFelhasznalokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillByID_Felhasznalo(dsProxerNet.SzemelyekEsFelhasznalokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE id_felhasznalo = @FelhasznaloID", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class SzemelyekTableAdapter : TableAdapterBase

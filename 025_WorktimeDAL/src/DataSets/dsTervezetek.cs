@@ -739,7 +739,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
         private const string SelectSql = @"SELECT ID, Nev, Portas, SzemelyekNev, Torzsszam FROM FelhasznalokLehetsegesJovahagyok";
 
         public virtual int Fill(dsTervezetek.TER_FelhasznalokLehetsegesJovahagyokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID_Belepjog(dsTervezetek.TER_FelhasznalokLehetsegesJovahagyokDataTable dataTable, long id_belepjog) { return FillTable(dataTable, SelectSql, "id_belepjog", id_belepjog); }
+        public virtual int FillByID_Belepjog(dsTervezetek.TER_FelhasznalokLehetsegesJovahagyokDataTable dataTable, long id_belepjog) { return FillTable(dataTable, SelectSql + @" WHERE ID IN (SELECT ID_Felhasznalo FROM Diszponalok WHERE ID_Belepjog = @id_belepjog)", "id_belepjog", id_belepjog); }
     }
 
     public partial class TER_JogCsoportokLekTableAdapter : TableAdapterBase
@@ -796,7 +796,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
         protected override string DataTableName { get { return "TER_SzemelyJogaiLek"; } }
         private const string SelectSql = @"SELECT id_belepjog FROM SzemelyJogai";
 
-        public virtual int FillByID_Szemely(dsTervezetek.TER_SzemelyJogaiLekDataTable dataTable, long? ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int FillByID_Szemely(dsTervezetek.TER_SzemelyJogaiLekDataTable dataTable, long? ID) { return FillTable(dataTable, SelectSql + @" WHERE id_szemely = @ID", "ID", ID); }
     }
 
     public partial class TER_SzemelyTervezetekLekTableAdapter : TableAdapterBase

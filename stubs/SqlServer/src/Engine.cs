@@ -521,6 +521,9 @@ namespace SqlServerStub
             string m = e.Message;
             int i = m.IndexOf("': ", StringComparison.Ordinal);
             string detail = m.StartsWith("SQLite Error") && i > 0 ? m.Substring(i + 3).TrimEnd('.', '\'') : m;
+            // A unique index (SQLite's SQLITE_CONSTRAINT_UNIQUE, 2067) is SQL Server's error 2601; a primary key stays 2627.
+            if (detail.Contains("UNIQUE constraint failed") && e.SqliteExtendedErrorCode == 2067)
+                return new TsqlException(2601, $"Cannot insert duplicate key row with unique index ({detail.Substring(detail.IndexOf(':') + 1).Trim()}).", 14);
             if (detail.Contains("UNIQUE constraint failed"))
                 return new TsqlException(2627, $"Violation of UNIQUE KEY constraint. Cannot insert duplicate key ({detail.Substring(detail.IndexOf(':') + 1).Trim()}).", 14);
             if (detail.Contains("NOT NULL constraint failed"))
