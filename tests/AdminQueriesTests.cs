@@ -951,17 +951,27 @@ namespace Tests
         public void CardsOfPersonsAddedByHandArePreparedAndLogged()
         {
             Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev, ValtozasLenyeges) VALUES (N'Név', N'Nev', N'Szemelyek', N'KNEV', 1)");
-            long sablon = Uj("INSERT INTO Templates (Name, DBDataSource, CardWidth, CardHeight, Margin, PrinterName, Rotate) VALUES (N'Belépőkártya', N'AdatokNyomtatashoz', 3.37, 2.125, 0.1, N'file', 0)");
-            Scalar("INSERT INTO TemplateItems (ID_Templates, ItemType, ItemName, X, Y, W, H, Text, Alignment, BackSide, DSKey, IndexOnCard) VALUES (@t, 0, N'nev', 10, 10, 200, 30, N'', 0, 0, N'KNEV', 0)", "@t", sablon);
+            // The card template as the card designer (B38) saves it: the name from the prepared data, for the file printer.
+            IDesign.IDesign.setConnectionString(db.ConnectionString);
+            var t = new IDesign.Data.Template();
+            t.beginNew();
+            t.Name = "Belépőkártya";
+            t.DBDataSource = "AdatokNyomtatashoz";
+            t.PrinterName = "file";
+            t.Items.Add(new IDesign.Data.Items.TextItem { Name = "nev", Text = "", Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 12f),
+                                                         Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(200, 30), DSKey = "KNEV" });
+            t.save();
+            long sablon = Convert.ToInt64(Scalar("SELECT ID FROM Templates WHERE Name = @n", "@n", t.Name));
+            Scalar("INSERT INTO KartyaSablonok (Nev, ID_Template, Prioritas) VALUES (N'Belépő', @t, N'1')", "@t", sablon);
             long[] sz = { Szemely("Nyomtatott Nóra", "NY-1"), Szemely("Nyomtatott Nándor", "NY-2") };
             var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHozzaad").PerformClick();
-            var t = fo.MdiChildren.OfType<Admin.kartyanyomtatas.frmDolgozoTallozo>().Single();
-            Wait(() => t.Visible);
-            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+            var p = fo.MdiChildren.OfType<Admin.kartyanyomtatas.frmDolgozoTallozo>().Single();
+            Wait(() => p.Visible);
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gview");
             gv.ClearSelection();
             for (int i = 0; i < gv.RowCount; i++) if (((string)gv.GetDataRow(i)["Nev"]).StartsWith("Nyomtatott")) gv.SelectRow(i);
-            Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            Mezo<DevExpress.XtraBars.BarButtonItem>(p, "bbiOk").PerformClick();
             Assert.Equal(2, Nezet(f).RowCount);
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = sablon;
             Valasz = DialogResult.OK; // page setup and preview

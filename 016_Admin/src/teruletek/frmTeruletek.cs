@@ -188,8 +188,8 @@ namespace Admin.teruletek
                 this.Id = Convert.ToInt64(e.Node.GetValue(treeList1.Columns.ColumnByFieldName(
                                         dsEvtaRia1.TeruletekLek.IDColumn.ColumnName)));
 
-                idtelephely = Convert.ToInt64(e.Node.GetValue(treeList1.Columns.ColumnByFieldName(
-                             dsEvtaRia1.TeruletekLek.ID_TelephelyColumn.ColumnName)));
+                // The tree has no column for the site, so it is read from the node's data by its field name.
+                idtelephely = Convert.ToInt64(e.Node.GetValue(dsEvtaRia1.TeruletekLek.ID_TelephelyColumn.ColumnName));
             }
         }
 

@@ -151,6 +151,17 @@ namespace DevExpress.XtraEditors
 
         public virtual void SelectAll() { (inner as TextBoxBase)?.SelectAll(); }
 
+        /// <summary>
+        /// An editor bound before it was put on its panel (the designer adds a group's editors to it after their bindings)
+        /// gets its bindings' data when it is put there: Mono's bindings look for their data only when the binding context
+        /// changes, which they don't see happen on the parent.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (DataBindings.Count > 0) OnBindingContextChanged(EventArgs.Empty);
+        }
+
         public new bool Focus() => inner != null ? inner.Focus() : base.Focus();
 
         protected override void OnGotFocus(EventArgs e)
