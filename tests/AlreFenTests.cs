@@ -149,7 +149,7 @@ namespace Tests
             Assert.True(Convert.ToBoolean(Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
         }
 
-        // F019-5: a discount type is saved, and one with only its name with the defaults.
+        // F019-5: a discount type is saved, and one with only its name with the defaults; one with no name is refused.
         [Fact]
         public void F019_5_Kedvezmenytipus()
         {
@@ -158,6 +158,10 @@ namespace Tests
             Assert.Equal(50m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
             Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }), "textEdit1", "Dolgozó");
             Assert.Equal(0m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Dolgozó'")));
+            Form ures = Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() });
+            Ment(ures, "textEdit1", "");
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(ures, "errorProvider").GetError(Mezo<Control>(ures, "textEdit1")));
+            Assert.Equal(0, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM kedvezmenytipus WHERE nev = N''")));
         }
 
         // F019-6: a discount sticker added with Új and filled in the grid is stored with its discount type once its row is left.

@@ -295,8 +295,8 @@ namespace Tests
             frm.Dispose();
         }
 
-        // F020-6: the online monitor shows who is at an operation and who is on a break, filters by
-        // status, and shows a signed-out worker as out of shift.
+        // F020-6: the online monitor shows who is at an operation and who is on a break, opens the running
+        // operation and break, filters by status, and shows a signed-out worker as out of shift.
         [Fact]
         public void Online_monitor()
         {
@@ -304,14 +304,25 @@ namespace Tests
             long szunet = db.Beszur("INSERT INTO GyartasiSzunetek (Nev, IdoNapiEngedelyezett, Aktiv, Torolve) VALUES (N'Ebéd', 30, 1, 0)");
             foreach (long sz in new[] { db.Szemely1, db.Szemely2 })
                 db.Beszur("INSERT INTO TelefonosMunkafolyamatok (ID_Szemely, Belepes) VALUES (@s, @b)", "@s", sz, "@b", DateTime.Now.AddHours(-2));
-            db.Naplo(db.Szemely1, termekMuvelet, DateTime.Now.AddMinutes(-30), null, 0);
-            db.Beszur("INSERT INTO SzunetNaplo (ID_Szemely, ID_GyartasiSzunet, Kezdes_Idopont) VALUES (@s, @g, @k)", "@s", db.Szemely2, "@g", szunet, "@k", DateTime.Now.AddMinutes(-5));
+            long muvelet = db.Naplo(db.Szemely1, termekMuvelet, DateTime.Now.AddMinutes(-30), null, 0);
+            long szunetNaplo = db.Beszur("INSERT INTO SzunetNaplo (ID_Szemely, ID_GyartasiSzunet, Kezdes_Idopont) VALUES (@s, @g, @k)", "@s", db.Szemely2, "@g", szunet, "@k", DateTime.Now.AddMinutes(-5));
 
             var frm = new WelvaVel.gyartas.frmGyartasOnlineMonitor();
             Hiv(frm, "DoLoadRecords");
             var online = Mezo<dsGyartas>(frm, "dsGyartas1").FelhasznaloOnline;
             Assert.Equal(3, ((dsGyartas.FelhasznaloOnlineRow)online.Rows.Find(db.Szemely1)).ID_Statusz);
             Assert.Equal(4, ((dsGyartas.FelhasznaloOnlineRow)online.Rows.Find(db.Szemely2)).ID_Statusz);
+            frm.Show();
+            var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "view");
+            foreach (var (szemely, gomb, szerkeszto, naplo) in new[] { (db.Szemely1, "bbiModosit", typeof(WelvaVel.gyartas.frmGyartasSzerkeszto), muvelet),
+                (db.Szemely2, "bbiUj", typeof(WelvaVel.gyartas.frmSzunetSzerkeszto), szunetNaplo) })
+            {
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => (long)view.GetRowCellValue(i, "ID") == szemely);
+                Hiv(frm, gomb + "_ItemClick", null, null);
+                frmSzerkesztoOs f = (frmSzerkesztoOs)Application.OpenForms.Cast<Form>().Single(o => o.GetType() == szerkeszto);
+                Assert.Equal(naplo, f.Id);
+                f.Dispose();
+            }
 
             foreach (string szuro in new[] { "bciMuszakbanNemlevok", "bciMuszakbanLevok", "bciGyartasonLevok" })
                 Mezo<BarCheckItem>(frm, szuro).Checked = false;

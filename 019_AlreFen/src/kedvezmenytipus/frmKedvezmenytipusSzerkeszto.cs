@@ -62,6 +62,11 @@ namespace AlreFen.kedvezmenytipus
             bindingSource1.CancelEdit();
         }
 
+        private void frmKedvezmenytipusSzerkeszto_Validate(object sender, ValidateEventArgs eventArgs)
+        {
+            eventArgs.Success = DoValidation(textEdit1, dsParking1.kedvezmenytipus.nevColumn);
+        }
+
         //Mentés
 
         private void frmKedvezmenytipusSzerkeszto_Save(object sender, SaveEventArgs eventArgs)
@@ -240,6 +245,7 @@ namespace AlreFen.kedvezmenytipus
             this.WindowState = FormWindowState.Maximized;
             this.Save += new Savedelegate(this.frmKedvezmenytipusSzerkeszto_Save);
             this.Cancel += new EventHandler(this.frmKedvezmenytipusSzerkeszto_Cancel);
+            this.Validate += new Validatedelegate(this.frmKedvezmenytipusSzerkeszto_Validate);
             this.FillCallbackRecord += new Fillrecdelegate(this.frmKedvezmenytipusSzerkeszto_FillCallbackRecord);
             this.Load += new EventHandler(this.frmKedvezmenytipusSzerkeszto_Load);
             ((ISupportInitialize)this.errorProvider).EndInit();

@@ -380,8 +380,8 @@ namespace WelvaVel.data
 
         /// <summary>
         /// One row per worker who has signed in on the phone: the last sign-in, the operation and the
-        /// break in progress and the totals of the shift. ID is the person's ID; ID_Statusz is 1 out
-        /// of shift, 2 in shift, 3 at an operation, 4 on a break.
+        /// break in progress (with their log IDs) and the totals of the shift. ID is the person's ID;
+        /// ID_Statusz is 1 out of shift, 2 in shift, 3 at an operation, 4 on a break.
         /// </summary>
         public class FelhasznaloOnlineDataTable : TypedTable<FelhasznaloOnlineRow>
         {
@@ -390,13 +390,15 @@ namespace WelvaVel.data
                 "Nev_GyartasiMuvelet:string, MuveletKezdes:DateTime, Nev_Megrendeles:string, Azonosito_Megrendeles:string, SzunetNev:string, " +
                 "SzunetKezdes:DateTime, MuszakMunkaMennyiseg:decimal, MuszakNormaMennyiseg:decimal, MuszakSelejt:decimal, MuszakMunkaIdo:int, " +
                 "MuszakSzunetAlkalom:int, MuszakSzunetIdo:int, MuszakNapiEngedelyezettSzunetIdo:int, MuszakSzunetIdoOK:int, SzunetHatra:int, " +
-                "Hatekonysag:decimal, Hatekonysag2:decimal") { }
+                "Hatekonysag:decimal, Hatekonysag2:decimal, ID_ElvegzettMuvelet:long, ID_SzunetNaplo:long") { }
         }
         public class FelhasznaloOnlineRow : TypedRow
         {
             public FelhasznaloOnlineRow(DataRowBuilder rb) : base(rb) { }
             public long ID { get => Get<long>("ID"); set => Set("ID", value); }
             public int ID_Statusz { get => Get<int>("ID_Statusz"); set => Set("ID_Statusz", value); }
+            public long ID_ElvegzettMuvelet { get => Get<long>("ID_ElvegzettMuvelet"); set => Set("ID_ElvegzettMuvelet", value); }
+            public long ID_SzunetNaplo { get => Get<long>("ID_SzunetNaplo"); set => Set("ID_SzunetNaplo", value); }
             public bool IsBelepesNull() => IsNull("Belepes");
             public bool IsKilepesNull() => IsNull("Kilepes");
             public bool IsMuveletKezdesNull() => IsNull("MuveletKezdes");

@@ -331,7 +331,7 @@ namespace WelvaVel.data.dsGyartasTableAdapters
             "(SELECT sz.ID, sz.Nev AS Nev_Szemely, sz.Torzsszam AS Torzsszam_Szemely, t.Belepes, t.Utolsoeletjel, t.Kilepes, " +
             "CASE WHEN t.Kilepes IS NOT NULL THEN 1 WHEN sn.ID IS NOT NULL THEN 4 WHEN e.ID IS NOT NULL THEN 3 ELSE 2 END AS ID_Statusz, " +
             "CASE WHEN t.Kilepes IS NOT NULL THEN N'Műszakban nem lévő' WHEN sn.ID IS NOT NULL THEN N'Szünetben lévő' WHEN e.ID IS NOT NULL THEN N'Gyártáson lévő' " +
-            "ELSE N'Műszakban lévő' END AS Statusz, e.Rajzszam_Termek, e.Nev_Termek, e.Nev_GyartasiMuvelet, e.Kezdes_Idopont AS MuveletKezdes, " +
+            "ELSE N'Műszakban lévő' END AS Statusz, e.ID AS ID_ElvegzettMuvelet, sn.ID AS ID_SzunetNaplo, e.Rajzszam_Termek, e.Nev_Termek, e.Nev_GyartasiMuvelet, e.Kezdes_Idopont AS MuveletKezdes, " +
             "m.megjegyzes AS Nev_Megrendeles, m.azonosito AS Azonosito_Megrendeles, sn.Nev_Szunet AS SzunetNev, sn.Kezdes_Idopont AS SzunetKezdes, " +
             "(SELECT ISNULL(SUM(n.MunkaMennyiseg), 0) FROM GyartasNaploNezet n WHERE " + Muszak + ") AS MuszakMunkaMennyiseg, " +
             "(SELECT ISNULL(SUM(n.NormaMennyiseg), 0) FROM GyartasNaploNezet n WHERE " + Muszak + ") AS MuszakNormaMennyiseg, " +

@@ -285,7 +285,7 @@ namespace WelvaVel.gyartas
                 frmSzunetSzerkeszto frmErtek = new frmSzunetSzerkeszto();
 
                 frmErtek.MdiParent = MdiParent;
-                frmErtek.Id = base.Id;
+                frmErtek.Id = ((data.dsGyartas.FelhasznaloOnlineRow)view.GetFocusedDataRow()).ID_SzunetNaplo;
 
                 frmErtek.Text = Text + " / Szünet módosítás";
                 frmErtek.Show();
@@ -298,7 +298,7 @@ namespace WelvaVel.gyartas
                 frmGyartasSzerkeszto frmErtek = new frmGyartasSzerkeszto();
 
                 frmErtek.MdiParent = MdiParent;
-                frmErtek.Id = base.Id;
+                frmErtek.Id = ((data.dsGyartas.FelhasznaloOnlineRow)view.GetFocusedDataRow()).ID_ElvegzettMuvelet;
 
                 frmErtek.Text = Text + " / Gyártási művelet módosítás";
                 frmErtek.Show();
