@@ -401,13 +401,16 @@ namespace Tests
             finally { File.Delete(kep); }
         }
 
-        // B44: the system information lists the database details of the session's database.
+        // B44: the system information lists the database details of the session's database, captioned, in a memo that
+        // fills its page.
         [Fact]
         public void SystemInformationListsTheDatabase()
         {
             var f = Megnyit(new Admin.keret.frmRendszerinfo((int)pelravex.rendszerinfoIndulas.Kliens));
             Katt(f, "bbiSystemInformatin");
-            Assert.NotEqual("", Find(f, "meDatabaseInformation").Text.Trim());
+            var me = Find(f, "meDatabaseInformation");
+            Assert.Equal(DockStyle.Fill, me.Dock);
+            Assert.Contains("Adatbázis verzió: 1", me.Text);
         }
 
         // B62: "Send error log" uploads the program's log to the error-log receiver (stubs/LogReceiver, on port 80 where
