@@ -307,7 +307,7 @@ namespace Tests
         }
 
         // B37: a system layout template made with "New" on the layout screen (no pattern chosen) is offered to the next
-        // screen the main window opens.
+        // screen the main window opens; assigned to a user, the message names the user.
         [Fact]
         public void LayoutTemplateMadeWithNewIsOfferedToTheNextScreen()
         {
@@ -322,6 +322,9 @@ namespace Tests
             Mentes(f);
             var k = Gyerek<Admin.felhasznalok.frmFelhasznalok>(main);
             Assert.Contains("Irodai elrendezés", ((List<SolraLor.LayoutListak>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Mezo(k, "rilueRendszerSablon")).DataSource).Select(x => x.Nev));
+            l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("Irodai elrendezés");
+            ((BarEditItem)Mezo(l, "lueFelhasznalo")).EditValue = AdminId;
+            Assert.EndsWith("Felhasználó a admin elrendezést használja!", ModulSegito.Valaszol(() => Katt(l, "bbiFelhasznalo")).Last());
         }
 
         // B34: a user made with "New" in the user list is saved and listed, and "Modify" opens it again and saves its new name

@@ -383,7 +383,7 @@ namespace Admin.layout
                         long lid = (long)view.GetFocusedRowCellValue("ID");
                         taLayoutFelhasznalok.layoutSablonMod(lid, tip, null, fid);
                         taLayoutFelhasznalok.Fill(dsLayouts1.Felhasznalok);
-                        MessageBox.Show("Felhasználó a " + rilueFelhasznalok.GetDisplayText(lueFelhasznalo) + " elrendezést használja!");
+                        MessageBox.Show("Felhasználó a " + rilueFelhasznalok.GetDisplayText(lueFelhasznalo.EditValue) + " elrendezést használja!");
                     }
                     catch (Exception ex)
                     {
