@@ -8,6 +8,7 @@
 #   and a file printer (tests/printer/start.sh: Debian's cupsd on 127.0.0.1:$PRINTER_PORT, the default printer "file", each
 #   print written to /tmp/printer-$PRINTER_PORT/print.out; the program reaches it through CUPS_SERVER),
 #   writes out/user.config (the file the program reads beside its exe) with a connection pointing at the SQL stand-in,
+#   and out/KeySafeGui.exe.Config with the same connection (the update tool's manual Update reads it beside the tool),
 #   and runs out/ProxerNet.exe under Mono (under xvfb-run when there is no DISPLAY).
 # Log in as the first administrator: user admin, password admin.
 # Usage: ./start.sh [Admin arguments...]        (arguments other than RD/REM… run a command-line task, see README)
@@ -58,6 +59,14 @@ else
 </configuration>
 XML
 fi
+cat >"$out/KeySafeGui.exe.Config" <<XML
+<?xml version="1.0" encoding="utf-8"?>
+<configuration>
+  <connectionStrings>
+    <add name="KeySafeGui.Properties.Settings.KeySafeConnectionString" connectionString="$conn" providerName="System.Data.SqlClient" />
+  </connectionStrings>
+</configuration>
+XML
 
 cd "$out"
 export MONO_IOMAP=all

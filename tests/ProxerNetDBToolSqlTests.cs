@@ -34,6 +34,18 @@ namespace Tests
             Assert.Equal(2, new Database(sql.ConnectionString).GetDbVer());
         }
 
+        // F017-2: the manual Update (the tool started with no arguments) takes its connection from KeySafeGui.exe.Config
+        // beside the tool, as start.sh writes it, and its steps from .\dbUpdate.xml of the current folder.
+        [Fact]
+        public void ManualUpdateTakesTheConnectionBesideTheTool()
+        {
+            string config = Path.Combine(System.Windows.Forms.Application.StartupPath, "KeySafeGui.exe.Config");
+            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"KeySafeGui.Properties.Settings.KeySafeConnectionString\" connectionString=\"" +
+                sql.ConnectionString + "\" providerName=\"System.Data.SqlClient\" /></connectionStrings></configuration>");
+            try { Assert.Equal(0, new DbUpdate().UpdateDatabase("", @".\dbUpdate.xml")); }
+            finally { File.Delete(config); }
+        }
+
         // F001-1: the versioned updater runs the next version's script in its named transaction, cut at its GO lines
         // (CRLF line ends, as the shipped dbUpdate.xml has them), and records the version.
         [Fact]
