@@ -328,7 +328,7 @@ namespace Tests
         }
 
         // B34: a user made with "New" in the user list is saved and listed, and "Modify" opens it again and saves its new name
-        // and level.
+        // and level, once the two new passwords agree.
         [Fact]
         public void UserMadeWithNewIsChangedWithModify()
         {
@@ -345,6 +345,11 @@ namespace Tests
             var m = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
             SetBound(m, "Nev", "atnevezett");
             SetBound(m, "JogSzint", "3");
+            ((TextEdit)Find(m, "teUjJsz1")).EditValue = "egy";
+            ((TextEdit)Find(m, "teUjJsz2")).EditValue = "ketto";
+            Mentes(m);
+            Assert.Equal("A két új jelszó nem egyezik!", ((ErrorProvider)Mezo(m, "errorProvider")).GetError(Find(m, "teUjJsz2")));
+            ((TextEdit)Find(m, "teUjJsz2")).EditValue = "egy";
             Mentes(m);
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n AND JogSzint = 3", "@n", "atnevezett")));
         }

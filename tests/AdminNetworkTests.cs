@@ -282,6 +282,16 @@ namespace Tests
             f.Dispose();
         }
 
+        // B45: a sensor saved without the device it belongs to is refused with the message at the device box.
+        [Fact]
+        public void SensorWithoutADeviceIsRefused()
+        {
+            var f = Megnyit(new Admin.halozat.frmSzenzorSzerkeszto());
+            Mentes(f);
+            Assert.Equal("Válassza ki a hardvereszközt, amelyhez a szenzor tartozik!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "iD_HardvereszkozLookUpEdit")));
+            f.Dispose();
+        }
+
         // B55: a new card saved in its editor comes back to the list with the identity the database gave it.
         [Fact]
         public void NewCardComesBackWithItsId()
@@ -298,7 +308,8 @@ namespace Tests
         }
 
         // B24: a time zone made with "New", with an interval for each day of its week, is saved with its seven intervals
-        // and shows in the list; with a day missing the editor does not save it.
+        // and shows in the list; an interval past the period is not added, and with a day missing the editor does not save
+        // it, each saying why.
         [Fact]
         public void TimeZoneIsSavedOnlyWithAnIntervalForEachDay()
         {
@@ -312,8 +323,12 @@ namespace Tests
                 Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = nap;
                 Kattint(f, "bbiHozzaAd");
             }
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = 7;
+            Kattint(f, "bbiHozzaAd");
             Mentes(f);
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Idozonak WHERE Nev = @n", "@n", "Teszt időzóna")));
+            Assert.Contains(Uzenetek, u => u.Contains("A tétel nem vehető fel: A pozíció kisebb legyen a periódusnál!"));
+            Assert.Contains(Uzenetek, u => u.Contains("A periódus minden napjához pontosan egy tétel tartozzon!"));
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = 6;
             Kattint(f, "bbiHozzaAd");
             Mentes(f);
@@ -375,7 +390,7 @@ namespace Tests
         }
 
         // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and
-        // shows with its new name, its channel address and site.
+        // shows with its new name, its channel address and site; "Delete" asks before it deletes.
         [Fact]
         public void ControllerRenamedInTheDeviceEditorShowsInTheHardwareList()
         {
@@ -394,6 +409,9 @@ namespace Tests
             Assert.Equal("Új kapuvezérlő", r["Nev"]);
             Assert.Equal("10.0.0.9", r["KCSIP"]);
             Assert.Equal("Teszt telephely hardver", r["Telephely"]);
+            Valasz = DialogResult.No;
+            Kattint(l, "bbiTorol");
+            Assert.Contains(Uzenetek, u => u.Contains("Biztosan törli a kijelölt hardvereszközt?"));
             l.Close();
         }
 

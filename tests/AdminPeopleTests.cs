@@ -204,8 +204,8 @@ namespace Tests
                 + " VALUES (@n, @t, 1, 0, 0, GETDATE(), GETDATE(), 0, 0, 0, 0, 0, 1, 0)", "@n", nev, "@t", torzsszam);
         }
 
-        // B1, C28, C25: the person register lists a person made for the test, opened as the main window opens it for
-        // Admin (mode 1, with the department tree), for 013's KeySafe (mode 2) and for 020's production (mode 5).
+        // B1, C28, C25: the person register, titled Személyek, lists a person made for the test, opened as the main window
+        // opens it for Admin (mode 1, with the department tree), for 013's KeySafe (mode 2) and for 020's production (mode 5).
         [Theory]
         [InlineData(1, true)]
         [InlineData(2, false)]
@@ -217,6 +217,7 @@ namespace Tests
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Teszt Elek " + mod));
             Assert.Contains("Teszt Elek " + mod, Oszlop(Nezet(f), "Nev"));
             Assert.Equal(osztalyok, Mezo<Control>(f, "gcOsztalyok").Visible);
+            Assert.Equal("Személyek", f.Text);
             f.Close();
         }
 
