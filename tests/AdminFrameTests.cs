@@ -307,7 +307,7 @@ namespace Tests
         }
 
         // B37: a system layout template made with "New" on the layout screen (no pattern chosen) is offered to the next
-        // screen the main window opens.
+        // screen the main window opens; assigned to a user, the message names the user.
         [Fact]
         public void LayoutTemplateMadeWithNewIsOfferedToTheNextScreen()
         {
@@ -322,10 +322,13 @@ namespace Tests
             Mentes(f);
             var k = Gyerek<Admin.felhasznalok.frmFelhasznalok>(main);
             Assert.Contains("Irodai elrendezés", ((List<SolraLor.LayoutListak>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Mezo(k, "rilueRendszerSablon")).DataSource).Select(x => x.Nev));
+            l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("Irodai elrendezés");
+            ((BarEditItem)Mezo(l, "lueFelhasznalo")).EditValue = AdminId;
+            Assert.EndsWith("Felhasználó a admin elrendezést használja!", ModulSegito.Valaszol(() => Katt(l, "bbiFelhasznalo")).Last());
         }
 
         // B34: a user made with "New" in the user list is saved and listed, and "Modify" opens it again and saves its new name
-        // and level.
+        // and level, once the two new passwords agree.
         [Fact]
         public void UserMadeWithNewIsChangedWithModify()
         {
@@ -342,6 +345,11 @@ namespace Tests
             var m = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
             SetBound(m, "Nev", "atnevezett");
             SetBound(m, "JogSzint", "3");
+            ((TextEdit)Find(m, "teUjJsz1")).EditValue = "egy";
+            ((TextEdit)Find(m, "teUjJsz2")).EditValue = "ketto";
+            Mentes(m);
+            Assert.Equal("A két új jelszó nem egyezik!", ((ErrorProvider)Mezo(m, "errorProvider")).GetError(Find(m, "teUjJsz2")));
+            ((TextEdit)Find(m, "teUjJsz2")).EditValue = "egy";
             Mentes(m);
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n AND JogSzint = 3", "@n", "atnevezett")));
         }
@@ -401,13 +409,16 @@ namespace Tests
             finally { File.Delete(kep); }
         }
 
-        // B44: the system information lists the database details of the session's database.
+        // B44: the system information lists the database details of the session's database, captioned, in a memo that
+        // fills its page.
         [Fact]
         public void SystemInformationListsTheDatabase()
         {
             var f = Megnyit(new Admin.keret.frmRendszerinfo((int)pelravex.rendszerinfoIndulas.Kliens));
             Katt(f, "bbiSystemInformatin");
-            Assert.NotEqual("", Find(f, "meDatabaseInformation").Text.Trim());
+            var me = Find(f, "meDatabaseInformation");
+            Assert.Equal(DockStyle.Fill, me.Dock);
+            Assert.Contains("Adatbázis verzió: 1", me.Text);
         }
 
         // B62: "Send error log" uploads the program's log to the error-log receiver (stubs/LogReceiver, on port 80 where
