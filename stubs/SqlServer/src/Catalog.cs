@@ -1,5 +1,5 @@
 // Stands in for SQL Server's system catalog: the declared T-SQL types of every table and view column,
-// identity columns, defaults, and the stored procedures, functions and AFTER INSERT triggers kept as T-SQL text.
+// identity columns, defaults, and the stored procedures, functions and AFTER INSERT/UPDATE triggers kept as T-SQL text.
 // Tables and views live in SQLite; what SQLite cannot hold (declared types of identity columns and computed
 // view columns, defaults added later, procedure/function/trigger texts) is kept in the table __tsql_meta.
 using System;
@@ -66,7 +66,7 @@ namespace SqlServerStub
             lock (this) { tables.Remove(name); routines.Remove(name); triggers.Remove(name); }
         }
 
-        /// <summary>The AFTER INSERT triggers of a table (kept in __tsql_meta as kind TR, name the table, col the trigger).</summary>
+        /// <summary>The AFTER INSERT and UPDATE triggers of a table (kept in __tsql_meta as kind TR, name the table, col the trigger).</summary>
         public List<Routine> Triggers(string table, SqliteConnection c)
         {
             lock (this)
@@ -246,7 +246,7 @@ namespace SqlServerStub
         }
     }
 
-    /// <summary>DDL: CREATE/ALTER/DROP of tables, views, indexes, procedures and functions; CREATE of AFTER INSERT triggers.</summary>
+    /// <summary>DDL: CREATE/ALTER/DROP of tables, views, indexes, procedures and functions; CREATE of AFTER INSERT/UPDATE triggers.</summary>
     sealed partial class Session
     {
         bool Ddl(TSqlStatement s, Frame f)
@@ -377,8 +377,8 @@ namespace SqlServerStub
                     return true;
                 case TriggerStatementBody tr:
                     {
-                        if (tr.TriggerType == TriggerType.InsteadOf || tr.TriggerActions.Any(a => a.TriggerActionType != TriggerActionType.Insert))
-                            throw new TsqlException(50000, "Only AFTER INSERT triggers are supported.");
+                        if (tr.TriggerType == TriggerType.InsteadOf || tr.TriggerActions.Any(a => a.TriggerActionType != TriggerActionType.Insert && a.TriggerActionType != TriggerActionType.Update))
+                            throw new TsqlException(50000, "Only AFTER INSERT and AFTER UPDATE triggers are supported.");
                         var info = t.ResolveTable(tr.TriggerObject.Name);
                         Database.SetMeta(Conn, "TR", info.Name, tr.Name.BaseIdentifier.Value, TextOf(tr));
                         Db.Invalidate(info.Name);

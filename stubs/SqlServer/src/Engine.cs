@@ -1,6 +1,6 @@
 // Stands in for SQL Server's query processor: a session that runs T-SQL batches, RPC calls, stored
 // procedures and functions statement by statement on SQLite (variables, control flow, transactions,
-// cursors, DDL into the catalog, AFTER INSERT triggers), translating each statement with Translator.
+// cursors, DDL into the catalog, AFTER INSERT and UPDATE triggers), translating each statement with Translator.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -769,23 +769,40 @@ namespace SqlServerStub
             }
             var t = new Translator(this, f);
             string sql = t.Modification(s, out var target, out var returning);
-            var triggers = s is InsertStatement && target != null ? Db.Triggers(target.Name, Conn) : null;
+            var action = s is InsertStatement ? TriggerActionType.Insert : s is UpdateStatement ? TriggerActionType.Update : TriggerActionType.Delete;
+            var triggers = action != TriggerActionType.Delete && target != null
+                ? Db.Triggers(target.Name, Conn).Where(r => r.Trigger.TriggerActions.Any(a => a.TriggerActionType == action)).ToList() : null;
             long after = 0, count;
-            if (triggers?.Count > 0)
+            string captured = null;   // an UPDATE's rows before and after: temp tables <captured>_d and <captured>_i
+            if (triggers?.Count > 0 && action == TriggerActionType.Insert)
                 using (var c = Conn.CreateCommand()) { c.CommandText = $"SELECT IFNULL(MAX(rowid), 0) FROM main.{Translator.Q(target.SqlName)}"; after = (long)c.ExecuteScalar(); }
-            if (returning != null)
+            else if (triggers?.Count > 0)
             {
-                var rows = Query(sql, t, f, returning, out var outCols);
-                count = rows.Count;
-                if (t.OutputInto.table == null) sink.Results(outCols, rows);
-                else InsertRows(t.OutputInto.table, t.OutputInto.cols, rows);
+                captured = "__tv_" + (++tableVarCounter);
+                string cols = string.Join(", ", target.Columns.Select(c => Translator.Q(c.Name)));
+                Run($"CREATE TEMP TABLE {Translator.Q(captured + "_d")} AS SELECT {cols} FROM main.{Translator.Q(target.SqlName)} WHERE 0");
+                Run($"CREATE TEMP TABLE {Translator.Q(captured + "_i")} AS SELECT {cols} FROM main.{Translator.Q(target.SqlName)} WHERE 0");
+                Run($"CREATE TEMP TRIGGER {Translator.Q(captured)} AFTER UPDATE ON main.{Translator.Q(target.SqlName)} BEGIN " +
+                    $"INSERT INTO {Translator.Q(captured + "_d")} VALUES ({string.Join(", ", target.Columns.Select(c => "OLD." + Translator.Q(c.Name)))}); " +
+                    $"INSERT INTO {Translator.Q(captured + "_i")} VALUES ({string.Join(", ", target.Columns.Select(c => "NEW." + Translator.Q(c.Name)))}); END");
             }
-            else
+            try
             {
-                using var c = Command(sql, t, f);
-                count = c.ExecuteNonQuery();
-                Cleanup(t);
+                if (returning != null)
+                {
+                    var rows = Query(sql, t, f, returning, out var outCols);
+                    count = rows.Count;
+                    if (t.OutputInto.table == null) sink.Results(outCols, rows);
+                    else InsertRows(t.OutputInto.table, t.OutputInto.cols, rows);
+                }
+                else
+                {
+                    using var c = Command(sql, t, f);
+                    count = c.ExecuteNonQuery();
+                    Cleanup(t);
+                }
             }
+            finally { if (captured != null) Run($"DROP TRIGGER IF EXISTS temp.{Translator.Q(captured)}"); }
             f.RowCount = count;
             if (s is InsertStatement && count > 0 && target?.IdentityColumn != null)
             {
@@ -793,13 +810,15 @@ namespace SqlServerStub
                 c.CommandText = "SELECT last_insert_rowid()";
                 f.ScopeIdentity = LastIdentity = (long)c.ExecuteScalar();
             }
-            if (triggers?.Count > 0 && count > 0) FireTriggers(target, triggers, after, count);
+            try { if (triggers?.Count > 0 && count > 0) FireTriggers(target, triggers, after, captured, count); }
+            finally { if (captured != null) Run($"DROP TABLE IF EXISTS temp.{Translator.Q(captured + "_d")}; DROP TABLE IF EXISTS temp.{Translator.Q(captured + "_i")}"); }
             sink.StatementDone(count, !NoCount, false);
         }
 
         /// <summary>Runs AFTER INSERT triggers, each in its own scope with inserted holding the rows above rowid
-        /// <paramref name="after"/>; they send the client nothing.</summary>
-        void FireTriggers(TableInfo target, List<Routine> triggers, long after, long count)
+        /// <paramref name="after"/>, and AFTER UPDATE triggers with deleted and inserted holding the rows before and after
+        /// (the temp tables <paramref name="captured"/>_d and _i); they send the client nothing.</summary>
+        void FireTriggers(TableInfo target, List<Routine> triggers, long after, string captured, long count)
         {
             if (++depth > 32) { depth--; throw new TsqlException(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32)."); }
             var saveSink = sink; bool saveNoCount = NoCount; sink = NullSink.Instance;
@@ -810,8 +829,16 @@ namespace SqlServerStub
                     var f = new Frame { IsProcedure = true, RowCount = count };
                     var info = new TableInfo("inserted", "__tv_" + (++tableVarCounter));
                     info.Columns.AddRange(target.Columns);
-                    Run($"CREATE TEMP TABLE {Translator.Q(info.SqlName)} AS SELECT * FROM main.{Translator.Q(target.SqlName)} WHERE rowid > {after}");
+                    Run($"CREATE TEMP TABLE {Translator.Q(info.SqlName)} AS SELECT * FROM " +
+                        (captured == null ? $"main.{Translator.Q(target.SqlName)} WHERE rowid > {after}" : $"temp.{Translator.Q(captured + "_i")}"));
                     f.TableVars["inserted"] = info;
+                    if (captured != null)
+                    {
+                        var deleted = new TableInfo("deleted", "__tv_" + (++tableVarCounter));
+                        deleted.Columns.AddRange(target.Columns);
+                        Run($"CREATE TEMP TABLE {Translator.Q(deleted.SqlName)} AS SELECT * FROM temp.{Translator.Q(captured + "_d")}");
+                        f.TableVars["deleted"] = deleted;
+                    }
                     texts.Push(r.Text);
                     try { ExecList(r.Trigger.StatementList?.Statements, f); }
                     finally { texts.Pop(); DropFrameTables(f); }
