@@ -1309,8 +1309,8 @@ CREATE TABLE [dbo].[MozgasEsemenyek] (
     [ID_MozgasKod] bigint NULL,
     [Mozgasesemeny] bit NULL,
     [Munkaidos] bit NULL,
-    [Importalt] bit NULL,
-    [athaladt] bit NULL,
+    [Importalt] bit NOT NULL DEFAULT 0,
+    [athaladt] bit NOT NULL DEFAULT 0,
     [rogzitidopont] datetime NULL,
     [id_munkaallomas] bigint NULL,
     [ID_Szemely] bigint NULL,
@@ -1335,7 +1335,7 @@ CREATE TABLE [dbo].[MozgasesemenyModositasTervezetek] (
     [Eredeti_ID_Mozgaskod] bigint NULL,
     [Uj_Datum] datetime NULL,
     [Uj_ID_Mozgaskod] bigint NULL,
-    [Torolve] bit NULL
+    [Torolve] bit NULL DEFAULT 0
 )
 GO
 
@@ -2363,18 +2363,19 @@ BEGIN
 END
 GO
 
--- A new virtual transponder, issued to the person from now on; its id comes back in @id_jelado.
+-- The person's virtual transponder, numbered the person's ID plus the setting VirtualisJeladoTol (as the draft manager
+-- looks it up), issued to the person for all time so that the drafts of past movements are theirs; its id comes back
+-- in @id_jelado.
 CREATE PROCEDURE dbo.UjVirtualisJeladoSzemelynek
     @id_szemely bigint,
     @id_jelado bigint OUTPUT
 AS
 BEGIN
     DECLARE @kartyaszam bigint
-    SELECT @kartyaszam = ISNULL(MAX(Kartyaszam), 0) + 1 FROM Jeladok WHERE Kartyaszam >= 900000000000
-    IF @kartyaszam < 900000000000 SET @kartyaszam = 900000000001
+    SELECT @kartyaszam = @id_szemely + CAST(ertek AS bigint) FROM beallitas WHERE kulcs = N'VirtualisJeladoTol'
     INSERT INTO Jeladok (Kartyaszam, Virtualis) VALUES (@kartyaszam, 1)
     SET @id_jelado = SCOPE_IDENTITY()
-    INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Modositva) VALUES (@id_jelado, @id_szemely, GETDATE(), GETDATE())
+    INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Modositva) VALUES (@id_jelado, @id_szemely, '19000101', GETDATE())
     RETURN 0
 END
 GO

@@ -153,6 +153,26 @@ CREATE TABLE [dbo].[MozgasesemenyModositasai] (
 )
 GO
 
+-- The program's code writes no row into the log: a movement-change draft approved (Tervezetek.Eredmeny set to 1 by
+-- ObroTro TervezetManager.TervezetJovagyas) is the change of a movement event, logged here with its approver, the person
+-- who held the draft's card at the movement's time, the event and the draft's original and new time and code.
+CREATE TRIGGER dbo.Tervezetek_MozgasesemenyModositasai ON dbo.Tervezetek AFTER UPDATE
+AS
+BEGIN
+    SET NOCOUNT ON
+    INSERT INTO MozgasesemenyModositasai (ModositasDatum, ID_Felhasznalo, ID_Szemely, ID_Mozgasesemeny, muvelet, Datum_Eredeti, Datum_Uj, ID_MozgasKod_Eredeti, ID_MozgasKod_Uj)
+    SELECT GETDATE(), i.ID_Felhasznalo_Eredmeny,
+        (SELECT TOP 1 jn.ID_Szemely FROM JeladoNaplo jn WHERE jn.ID_Jelado = mmt.ID_Jelado AND jn.Kiadva <= ISNULL(mmt.Uj_Datum, mmt.Eredeti_Datum)
+            AND (jn.Visszavonva IS NULL OR jn.Visszavonva > ISNULL(mmt.Uj_Datum, mmt.Eredeti_Datum)) ORDER BY jn.Kiadva DESC),
+        mmt.ID_Mozgasesemeny, CASE mmt.Muvelet WHEN 0 THEN N'Új' WHEN 1 THEN N'Módosítás' ELSE N'Törlés' END,
+        mmt.Eredeti_Datum, mmt.Uj_Datum, mmt.Eredeti_ID_Mozgaskod, mmt.Uj_ID_Mozgaskod
+    FROM inserted i
+        INNER JOIN deleted d ON d.ID = i.ID
+        INNER JOIN MozgasesemenyModositasTervezetek mmt ON mmt.ID = i.ID_MozgasesemenyModositasTervezet
+    WHERE i.Eredmeny = 1 AND d.Eredmeny IS NULL
+END
+GO
+
 -- One row per calendar day from @Tol to @Ig: munkanap is the day it is worked as when swapped,
 -- info is 'mszn' on a day off by law.
 CREATE FUNCTION dbo.MunkaidoNaptar (@Tol datetime, @Ig datetime)
@@ -182,4 +202,24 @@ GO
 -- Virtual cards of movement drafts: a person's virtual card number is the person's ID plus this.
 IF NOT EXISTS (SELECT 1 FROM beallitas WHERE kulcs = N'VirtualisJeladoTol')
     INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES (N'VirtualisJeladoTol', N'900000000000', N'900000000000', N'Munkaido', N'A virtuális jeladók kártyaszámának kezdete')
+GO
+
+-- The lists of the work-time rule editor: rule kinds, periods and value kinds, their Id the value the 008 checker reads
+-- them as (ObroTro.Szabalyok SzabalyTipusa, SzabalyIdotartama, SzabalyErtekTipus: TULORA = 1, HETKOZNAPI = 3, ORA = 1),
+-- their name a Hungarian text (Szovegek 1-10).
+SET IDENTITY_INSERT Szovegek ON
+INSERT INTO Szovegek (ID) VALUES (1), (2), (3), (4), (5), (6), (7), (8), (9), (10)
+SET IDENTITY_INSERT Szovegek OFF
+INSERT INTO SzovegekNyelvenkent (ID_Szoveg, ID_Nyelv, Szoveg)
+SELECT sz.ID, n.ID, sz.Szoveg FROM (VALUES (1, N'Túlóra'), (2, N'Hiányzás'), (3, N'Havi'), (4, N'Heti'), (5, N'Hétköznapi'),
+    (6, N'Hétvégi/pihenőnapi'), (7, N'Éves'), (8, N'Óra'), (9, N'Nap'), (10, N'Óra/nap')) sz (ID, Szoveg), Nyelvek n WHERE n.Kod = N'hu-HU'
+SET IDENTITY_INSERT MunkaidosSzabalyTipusok ON
+INSERT INTO MunkaidosSzabalyTipusok (Id, Megnevezes) VALUES (1, 1), (2, 2)
+SET IDENTITY_INSERT MunkaidosSzabalyTipusok OFF
+SET IDENTITY_INSERT MunkaidosSzabalyIdotartamok ON
+INSERT INTO MunkaidosSzabalyIdotartamok (Id, Megnevezes) VALUES (1, 3), (2, 4), (3, 5), (4, 6), (5, 7)
+SET IDENTITY_INSERT MunkaidosSzabalyIdotartamok OFF
+SET IDENTITY_INSERT MunkaidosErtekTipusok ON
+INSERT INTO MunkaidosErtekTipusok (Id, Megnevezes) VALUES (1, 8), (2, 9), (3, 10)
+SET IDENTITY_INSERT MunkaidosErtekTipusok OFF
 GO

@@ -219,10 +219,8 @@ namespace ObroTro.MozgasFeldolgozo
         {
             using (ProxernetEntities context = new ProxernetEntities(ProxernetEntities.GetConnectionString(), false))
             {
-                // This duplicate check only makes sense for Modositas and Torles. For Uj,
-                // idMozgasEsemeny is null, so the query counts every undeleted draft whose
-                // ID_Mozgasesemeny is null.
-                if (context.MozgasesemenyModositasTervezetek.Count(m => m.ID_Mozgasesemeny == idMozgasEsemeny && m.Torolve == false) > 0)
+                // The duplicate check is for Modositas and Torles: an Uj draft has no event yet.
+                if (idMozgasEsemeny != null && context.MozgasesemenyModositasTervezetek.Count(m => m.ID_Mozgasesemeny == idMozgasEsemeny && m.Torolve == false) > 0)
                 {
                     throw new Exception("A mozgáseseményhez már tartozik egy tervezet.");
                 }

@@ -132,7 +132,8 @@ namespace CalroNex.hibasblokkolasok
             get
             {
                 List<long> id_szemelyek = new List<long>();
-                gsDolgozoValaszt.EditValueAsStringList.ForEach(t => id_szemelyek.Add(long.Parse(t.Trim())));
+                if (gsDolgozoValaszt.EditValueAsStringList != null)
+                    gsDolgozoValaszt.EditValueAsStringList.ForEach(t => id_szemelyek.Add(long.Parse(t.Trim())));
                 return id_szemelyek;
             }
         }

@@ -125,7 +125,7 @@ namespace CalroNex.munkabesztastervezo
                         {
                             // Kiválasztott osztály(ok) minden dolgozójára:
                             bsMunkaBeosztasTerv.DataSource =
-                                db.MunkabeosztasTerv.Include("Mozgaskod").Include("Muszak")
+                                db.MunkabeosztasTerv.Include("Mozgaskod").Include("Muszak").Include("Szemely")
                                     .Where(mbt => gdOsztaly.EditValue.Contains((long)mbt.Szemely.ID_Osztaly))
                                     .ToList();
                         }
@@ -137,7 +137,7 @@ namespace CalroNex.munkabesztastervezo
                         {
                             // Kiválasztott dolgozó(k) alapján:
                             bsMunkaBeosztasTerv.DataSource =
-                                db.MunkabeosztasTerv.Include("Mozgaskod").Include("Muszak")
+                                db.MunkabeosztasTerv.Include("Mozgaskod").Include("Muszak").Include("Szemely")
                                     .Where(mbt => gdDolgozoValaszto.EditValue.Contains((long)mbt.ID_Szemely))
                                     .ToList();
                         }

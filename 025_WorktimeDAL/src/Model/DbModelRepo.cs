@@ -80,14 +80,24 @@ namespace WorktimeDAL
 
         /// <summary>
         /// The person's last balance closing before <paramref name="ig"/> as opening date and
-        /// balances; with no closing yet the opening date is MinDateTime and the balances 0.
+        /// balances; with no closing yet the opening date is where the person's work-time records
+        /// begin (the first movement event of a card issued to the person at its time; MinDateTime
+        /// with none) and the balances 0.
         /// </summary>
         public static BalanszZarasLek GetUtolsoBalanszZaras(long idSzemely, int nyitoBalansz, int lezartBalansz, DateTime ig)
         {
             BalanszZaras zaras = BalanszZaras(idSzemely, ig);
             if (zaras == null)
             {
-                return new BalanszZarasLek { ID_Szemely = idSzemely, NyitasDatum = MinDateTime, NyitoBalanszPercben = nyitoBalansz, LezartBalanszPercben = lezartBalansz };
+                DateTime? elso;
+                using (var db = Kontextus())
+                {
+                    elso = (from me in db.MozgasEsemenyek
+                            join jn in db.JeladoNaplok on me.ID_Jelado equals (long?)jn.ID_Jelado
+                            where jn.ID_Szemely == idSzemely && (jn.Kiadva == null || jn.Kiadva <= me.Datum) && (jn.Visszavonva == null || jn.Visszavonva > me.Datum)
+                            select (DateTime?)me.Datum).Min();
+                }
+                return new BalanszZarasLek { ID_Szemely = idSzemely, NyitasDatum = elso ?? MinDateTime, NyitoBalanszPercben = nyitoBalansz, LezartBalanszPercben = lezartBalansz };
             }
             return new BalanszZarasLek
             {

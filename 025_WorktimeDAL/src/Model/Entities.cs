@@ -262,6 +262,7 @@ namespace WorktimeDAL
         public MozgasesemenyModositasTervezet()
         {
             Tervezetek = new HashSet<Tervezet>();
+            Torolve = false;
         }
 
         public long ID { get; set; }
