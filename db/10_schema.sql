@@ -338,13 +338,6 @@ CREATE TABLE [dbo].[EmailKuldes] (
 )
 GO
 
-CREATE TABLE [dbo].[Enhardvertipus] (
-    [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [lathato] nvarchar(400) NULL,
-    [nev] nvarchar(400) NULL
-)
-GO
-
 CREATE TABLE [dbo].[Ertesitesek] (
     [Riasztaskod] nvarchar(400) NULL
 )

@@ -1487,7 +1487,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
     public partial class mindenhardvertipusTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "mindenhardvertipus"; } }
-        private const string SelectSql = @"SELECT id, lathato, nev, nev AS nev_loc FROM Enhardvertipus";
+        private const string SelectSql = @"SELECT id, lathato, nev, nev AS nev_loc FROM hardvertipusok";
 
         public virtual int Fill(dsHalozat.mindenhardvertipusDataTable dataTable, string p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
