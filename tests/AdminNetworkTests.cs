@@ -179,6 +179,9 @@ namespace Tests
 
         static List<object> Oszlop(frmDbGridOs lista, string field) => Oszlop(lista.view, field);
 
+        /// <summary>Reloads a list as its refresh button does (on the UI thread).</summary>
+        static void Ujratolt(frmDbOs lista) => typeof(frmDbOs).GetMethod("DoLoadRecordsDelegate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lista, null);
+
         static List<object> Oszlop(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
         {
             var ertekek = new List<object>();
@@ -240,7 +243,7 @@ namespace Tests
         }
 
         // B71, B56, B48, B49, B55, B57, B76: a record made with "New" in the list and saved in its editor is in the
-        // database and shows in the list.
+        // database and shows in the list, also after the list is reloaded.
         [Theory]
         [InlineData(typeof(Admin.helyek.frmHelyek), typeof(Admin.helyek.frmHelyekSzerkeszto), "SELECT COUNT(*) FROM Helyek WHERE Nev = @v", "Nev", "teNev", "Teszt hely")]
         [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodok), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "SELECT COUNT(*) FROM Mozgaskodok WHERE Nev = @v", "Nev", "teNev", "Teszt mozgáskód", "seKod", 1234)]
@@ -260,6 +263,54 @@ namespace Tests
             Assert.True(1 == Convert.ToInt32(Scalar(ellenorzes, "@v", beirasok[1])), string.Join("; ", Uzenetek));
             Wait(() => Oszlop(l, mezo).Contains(beirasok[1]));
             Assert.Contains(beirasok[1], Oszlop(l, mezo));
+            Ujratolt(l);
+            Assert.Contains(beirasok[1], Oszlop(l, mezo));
+            l.Close();
+        }
+
+        /// <summary>Picks the row of a picker whose field has the value and confirms it.</summary>
+        static void Valaszt(ObviVia.OsFormok.frmTallozoOs tallozo, string field, object ertek)
+        {
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+            gv.ClearSelection();
+            gv.SelectRow(Oszlop(gv, field).IndexOf(ertek));
+            Kattint(tallozo, "bbiOk");
+        }
+
+        // B57: two gates, each given a device and a guest host with the editor's add buttons, keep their own device and
+        // host by name when reopened from the reloaded list.
+        [Fact]
+        public void GatesKeepTheirOwnDevicesAndHosts()
+        {
+            var l = Megnyit(new Admin.portak.frmPortak());
+            for (int k = 1; k <= 2; k++)
+            {
+                long hw = Insert("INSERT INTO Hardvereszkozok (Nev, PCSCim, aktiv, torolve) VALUES (@n, 1, 1, 0)", "@n", "Kapueszköz " + k);
+                long sz = Insert("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Torolve, Vendeg) VALUES (@n, @n, 1, 0, 0)", "@n", "Fogadó " + k);
+                Kattint(l, "bbiUj");
+                var f = Nyitott<Admin.portak.frmPortaSzerkeszto>();
+                Beir(f, "tePortaNev", "Kapu " + k);
+                Beir(f, "seIrany", 1);
+                var uj = Mezo<SimpleButton>(f, "sbNew");
+                Assert.False(uj.Bounds.IntersectsWith(Mezo<Control>(f, "gcontrolHardverek").Bounds));
+                Assert.True(Mezo<Control>(f, "gcHardverek").Height > 100 && Mezo<Control>(f, "gcLehetsegesFogadok").Height > 100);
+                uj.PerformClick();
+                Valaszt(Nyitott<Admin.portak.frmPortaHardverTallozo>(), "ID", hw);
+                Mezo<SimpleButton>(f, "sbUjSzemely").PerformClick();
+                Valaszt(Nyitott<Admin.portak.frmPortaVendegFogadoTallozo>(), "ID", sz);
+                Mentes(f);
+                Assert.True(f.IsDisposed, string.Join("; ", Uzenetek));
+            }
+            Ujratolt(l);
+            for (int k = 1; k <= 2; k++)
+            {
+                Fokusz(l.view, "Nev", "Kapu " + k);
+                Kattint(l, "bbiModosit");
+                var f = Nyitott<Admin.portak.frmPortaSzerkeszto>();
+                Assert.Equal(new object[] { "Kapueszköz " + k }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewHardverek"), "Nev"));
+                Assert.Equal(new object[] { "Fogadó " + k }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewSzemelyek"), "Nev"));
+                f.Close();
+            }
             l.Close();
         }
 

@@ -313,7 +313,7 @@ namespace WorktimeDAL.dsPortakTableAdapters
         protected override string DataTableName { get { return "editPortakHardverek"; } }
         private const string SelectSql = @"SELECT ID, ID_Hardvereszkozok, ID_Porta FROM PortakHardverek";
 
-        public virtual int Fill(dsPortak.editPortakHardverekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsPortak.editPortakHardverekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Porta = @ID", "ID", ID); }
         public virtual int Update(dsPortak.editPortakHardverekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsPortak dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -345,7 +345,7 @@ namespace WorktimeDAL.dsPortakTableAdapters
         protected override string DataTableName { get { return "editPortakVendegFogadok"; } }
         private const string SelectSql = @"SELECT ID, ID_Porta, ID_Szemely FROM PortakVendegFogadok";
 
-        public virtual int Fill(dsPortak.editPortakVendegFogadokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsPortak.editPortakVendegFogadokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Porta = @ID", "ID", ID); }
         public virtual int Update(dsPortak.editPortakVendegFogadokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsPortak dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -363,9 +363,10 @@ namespace WorktimeDAL.dsPortakTableAdapters
     public partial class PortakHardverekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "PortakHardverek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Hardvereszkozok, ID_Porta, Nev FROM PortakHardverek";
+        /// <summary>The devices of a gate with their names.</summary>
+        private const string SelectSql = @"SELECT ph.ID, ph.ID_Hardvereszkozok, ph.ID_Porta, h.Nev FROM PortakHardverek ph LEFT JOIN Hardvereszkozok h ON h.ID = ph.ID_Hardvereszkozok";
 
-        public virtual int Fill(dsPortak.PortakHardverekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsPortak.PortakHardverekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ph.ID_Porta = @ID", "ID", ID); }
     }
 
     public partial class PortakTableAdapter : TableAdapterBase
@@ -380,9 +381,10 @@ namespace WorktimeDAL.dsPortakTableAdapters
     public partial class PortakVendegFogadokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "PortakVendegFogadok"; } }
-        private const string SelectSql = @"SELECT ID, ID_Porta, ID_Szemely, Nev FROM PortakVendegFogadok";
+        /// <summary>The guest hosts of a gate with their names.</summary>
+        private const string SelectSql = @"SELECT pv.ID, pv.ID_Porta, pv.ID_Szemely, sz.Nev FROM PortakVendegFogadok pv LEFT JOIN Szemelyek sz ON sz.ID = pv.ID_Szemely";
 
-        public virtual int Fill(dsPortak.PortakVendegFogadokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsPortak.PortakVendegFogadokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE pv.ID_Porta = @ID", "ID", ID); }
     }
 
     public partial class videoserversTableAdapter : TableAdapterBase
