@@ -222,6 +222,30 @@ namespace Tests
             l.Close();
         }
 
+        // B79: two countries saved with their language and currency show each the name and code of its own language and
+        // the name of its currency in the country list.
+        [Fact]
+        public void CountriesShowTheirLanguageAndCurrency()
+        {
+            var orszagok = new[] { ("Hungária", "hu-HU", "Magyar", "HUF"), ("Anglia", "en-US", "English", "GBP") };
+            foreach (var (nev, kod, _, penznem) in orszagok)
+            {
+                Scalar("INSERT INTO Penznemek (nev) VALUES (@n)", "@n", penznem);
+                var f = Megnyit(new Admin.orszagok.frmOrszagokSzerkeszto());
+                SetBound(f, "Nev", nev);
+                SetBound(f, "ID_Nyelv", Convert.ToInt64(Scalar("SELECT ID FROM Nyelvek WHERE Kod = @k", "@k", kod)));
+                SetBound(f, "ID_Penznem", Convert.ToInt64(Scalar("SELECT id FROM Penznemek WHERE nev = @n", "@n", penznem)));
+                Mentes(f);
+            }
+            var l = Megnyit(new Admin.orszagok.frmOrszagok());
+            foreach (var (nev, kod, nyelv, penznem) in orszagok)
+            {
+                var r = l.view.GetDataRow(Oszlop(l, "Nev").IndexOf(nev));
+                Assert.Equal(new object[] { nyelv, kod, penznem }, new[] { r["nyelv"], r["nyelvkod"], r["penznem"] });
+            }
+            l.Close();
+        }
+
         // B33: a department saved in the department editor shows in the department list.
         [Fact]
         public void DepartmentSavedInTheEditorShowsInTheList()

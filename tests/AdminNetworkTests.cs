@@ -268,6 +268,32 @@ namespace Tests
             l.Close();
         }
 
+        // B76: two cars saved with their owner company and person show each its own company and person in the reloaded
+        // car list.
+        [Fact]
+        public void CarsShowTheirCompanyAndPersonAfterAReload()
+        {
+            var l = Megnyit(new Admin.Jarmuvek.Gepkocsik.frmGepkocsik());
+            for (int k = 1; k <= 2; k++)
+            {
+                long ceg = Insert("INSERT INTO Cegek (Nev) VALUES (@n)", "@n", "Fuvaros Kft. " + k);
+                long sz = Insert("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Torolve, Vendeg) VALUES (@n, @n, 1, 0, 0)", "@n", "Sofőr " + k);
+                Kattint(l, "bbiUj");
+                var f = Nyitott<Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto>();
+                foreach (var (mezo, ertek) in new (string, object)[] { ("teRendszam", "CAR-00" + k), ("lueCeg", ceg), ("lueSzemely", sz), ("checkEdit1", false), ("checkEdit2", false), ("checkEdit3", false) })
+                    Beir(f, mezo, ertek);
+                Mentes(f);
+            }
+            Ujratolt(l);
+            for (int k = 1; k <= 2; k++)
+            {
+                var r = l.view.GetDataRow(Oszlop(l, "rendszam").IndexOf("CAR-00" + k));
+                Assert.Equal("Fuvaros Kft. " + k, r["CegekNev"]);
+                Assert.Equal("Sofőr " + k, r["SzemelyNev"]);
+            }
+            l.Close();
+        }
+
         /// <summary>Picks the row of a picker whose field has the value and confirms it.</summary>
         static void Valaszt(ObviVia.OsFormok.frmTallozoOs tallozo, string field, object ertek)
         {

@@ -177,6 +177,9 @@ namespace Tests
 
         static DevExpress.XtraGrid.Views.Grid.GridView Nezet(Form f) => Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
 
+        /// <summary>Reloads a list as its refresh button does (on the UI thread).</summary>
+        static void Ujratolt(Form lista) => typeof(ObviVia.OsFormok.frmDbOs).GetMethod("DoLoadRecordsDelegate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(lista, null);
+
         static List<object> Oszlop(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
         {
             var ertekek = new List<object>();
@@ -958,11 +961,13 @@ namespace Tests
             f.Close();
         }
 
-        // B40: two card template rules made with "New", each with its card template and right group, store both.
+        // B40: two card template rules made with "New", each with its card template and right group, store both, and the
+        // reloaded rule list shows their department, site and right group by name.
         [Fact]
         public void CardTemplateRulesStoreTheTemplateAndRightGroup()
         {
             long oszt = Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Karbantartás')");
+            long telep = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Déli telep')");
             var f = Megnyit<Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalyok>();
             foreach (string nev in new[] { "Karbantartói kártya", "Karbantartói vendégkártya" })
             {
@@ -973,6 +978,7 @@ namespace Tests
                 Wait(() => e.Visible);
                 Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teSablonNev"), nev);
                 Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueOsztaly"), oszt);
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueTelephely"), telep);
                 Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueSablon"), sablon);
                 Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueJogCsoport"), csoport);
                 e.frmSzerkesztoOs_KeyDown(e, new KeyEventArgs(Keys.Control | Keys.Return));
@@ -980,6 +986,12 @@ namespace Tests
             }
             Wait(() => Oszlop(Nezet(f), "Nev").Contains("Karbantartói vendégkártya"));
             Assert.Contains("Karbantartói kártya", Oszlop(Nezet(f), "Nev"));
+            Ujratolt(f);
+            foreach (string nev in new[] { "Karbantartói kártya", "Karbantartói vendégkártya" })
+            {
+                var r = Nezet(f).GetDataRow(Oszlop(Nezet(f), "Nev").IndexOf(nev));
+                Assert.Equal(new object[] { "Karbantartás", "Déli telep", nev }, new[] { r["Osztály"], r["Telephely"], r["JogcsoportokNev"] });
+            }
             f.Close();
         }
 

@@ -169,6 +169,38 @@ namespace Tests
             Assert.Contains(ModulSegito.Mezo<dsKulcs>(kulcsok, "dsKulcs1").KUL_KulcsokLek, r => r.Nev == nev);
         }
 
+        // C30: a person picked in the key editor for each of two keys is shown by name under its own key when the key is
+        // opened again.
+        [Fact]
+        public void F013_3_Kulcsok_szemelyei()
+        {
+            for (int k = 1; k <= 2; k++)
+            {
+                string szemely = ModulSegito.Egyedi("Kulcsos Kató " + k);
+                long sz = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Torolve, Vendeg) VALUES (@n, @n, 1, 0, 0)", "n", szemely);
+                long kartya = 740000 + new Random().Next(9999);
+                ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", kartya);
+                string nev = ModulSegito.Egyedi("Irodakulcs " + k);
+                SyreLio.frmKeyEditor f = Ablak(new SyreLio.frmKeyEditor());
+                ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "cardNumberReceived", kartya.ToString()));
+                ModulSegito.Beir(ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado"), ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado").EditValue);
+                ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teKeyName"), nev);
+                ModulSegito.Mezo<SimpleButton>(f, "sbSzemelyHozzaad").PerformClick();
+                var tallozo = fo.MdiChildren.OfType<SyreLio.frmPickPeople>().Last();
+                var gv = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+                gv.ClearSelection();
+                gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetDataRow(i)["ID"], sz)));
+                ModulSegito.Mezo<BarButtonItem>(tallozo, "bbiOk").PerformClick();
+                ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+                long kulcs = Convert.ToInt64(ModulSegito.Ertek("SELECT ID FROM Kulcsok WHERE Nev = @n", "n", nev));
+
+                var ujra = Ablak(new SyreLio.frmKeyEditor { Id = kulcs });
+                var szemelyek = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(ujra, "viewSzemelyek");
+                Assert.Equal(new object[] { szemely }, Enumerable.Range(0, szemelyek.RowCount).Select(i => szemelyek.GetDataRow(i)["Nev"]).ToArray());
+                ujra.Dispose();
+            }
+        }
+
         // F013-4: a sub-key with no name is refused; a sub-key saved in its editor on a key is stored and listed with
         // the key's name and type.
         [Fact]

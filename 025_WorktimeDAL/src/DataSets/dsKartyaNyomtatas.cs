@@ -596,10 +596,12 @@ namespace WorktimeDAL.dsKartyaNyomtatasTableAdapters
     public partial class KNY_KartyaSablonokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KNY_KartyaSablonokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Divizio, Filenev, ID_jogcsoport, Jogallas, JogcsoportokNev, Megjegyzes, Munkakor, Osztály, Prioritas, Statusz, Telephely FROM KartyaSablonok";
+        /// <summary>The card rules with the names of their department, site and right group.</summary>
+        private const string SelectSql = @"SELECT k.ID, k.Nev, k.Divizio, k.Filenev, k.ID_jogcsoport, k.Jogallas, jcs.Nev AS JogcsoportokNev, k.Megjegyzes, k.Munkakor, o.Nev AS Osztály, k.Prioritas, k.Statusz, t.Nev AS Telephely
+ FROM KartyaSablonok k LEFT JOIN Osztalyok o ON o.ID = k.ID_Osztaly LEFT JOIN Telephelyek t ON t.ID = k.ID_Telephely LEFT JOIN JogCsoportok jcs ON jcs.ID = k.ID_jogcsoport";
 
         public virtual int Fill(dsKartyaNyomtatas.KNY_KartyaSablonokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsKartyaNyomtatas.KNY_KartyaSablonokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID(dsKartyaNyomtatas.KNY_KartyaSablonokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE k.ID = @ID", "ID", ID); }
     }
 
     public partial class KNY_KartyaSablonokTableAdapter : TableAdapterBase

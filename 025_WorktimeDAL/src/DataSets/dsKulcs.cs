@@ -1210,9 +1210,10 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
     public partial class KUL_KulcsSzemelyOsszerendelesekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsSzemelyOsszerendelesekLek"; } }
-        private const string SelectSql = @"SELECT id, id_belepjog, id_szemely, Nev, Osztaly, SzemelyTipus, Telephely, Torzsszam FROM KulcsSzemelyOsszerendelesek";
+        /// <summary>The persons of a key's access right, with their names from Szemelyek.</summary>
+        private const string SelectSql = @"SELECT k.id, k.id_belepjog, k.id_szemely, sz.Nev, k.Osztaly, k.SzemelyTipus, k.Telephely, k.Torzsszam FROM KulcsSzemelyOsszerendelesek k LEFT JOIN Szemelyek sz ON sz.ID = k.id_szemely";
 
-        public virtual int FillAllByID(dsKulcs.KUL_KulcsSzemelyOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql + " WHERE id_belepjog = @belepjogID", "belepjogID", belepjogID); }
+        public virtual int FillAllByID(dsKulcs.KUL_KulcsSzemelyOsszerendelesekLekDataTable dataTable, long belepjogID) { return FillTable(dataTable, SelectSql + " WHERE k.id_belepjog = @belepjogID", "belepjogID", belepjogID); }
     }
 
     public partial class KUL_KulcsSzemelyOsszerendelesekTableAdapter : TableAdapterBase

@@ -1191,7 +1191,9 @@ FROM varakozok v LEFT JOIN fenykepek_tarolt f ON f.id = v.id_fenykep LEFT JOIN P
     public partial class P_jarmuLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "P_jarmuLek"; } }
-        private const string SelectSql = @"SELECT id, CegekNev, dolgozo, kartyaszam, letiltva, nev, potkocsi, rendszam, SzemelyNev FROM Jarmu";
+        /// <summary>The cars with the names of their owner company and person.</summary>
+        private const string SelectSql = @"SELECT j.id, c.Nev AS CegekNev, j.dolgozo, j.kartyaszam, j.letiltva, j.nev, j.potkocsi, j.rendszam, sz.Nev AS SzemelyNev
+ FROM Jarmu j LEFT JOIN Cegek c ON c.ID = j.id_ceg_tulajdonos LEFT JOIN Szemelyek sz ON sz.ID = j.id_szemely";
 
         public virtual int Fill(dsParking.P_jarmuLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -2324,10 +2324,12 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
     public partial class OrszagokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "OrszagokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, ID_Nyelv, ID_Penznem, nyelv, nyelvkod, penznem FROM Orszagok";
+        /// <summary>The countries with the name and code of their language and the name of their currency.</summary>
+        private const string SelectSql = @"SELECT o.ID, o.Nev, o.ID_Nyelv, o.ID_Penznem, ny.Nev AS nyelv, ny.Kod AS nyelvkod, p.nev AS penznem
+ FROM Orszagok o LEFT JOIN Nyelvek ny ON ny.ID = o.ID_Nyelv LEFT JOIN Penznemek p ON p.id = o.ID_Penznem";
 
         public virtual int Fill(dsProxerNet.OrszagokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsProxerNet.OrszagokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID(dsProxerNet.OrszagokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE o.ID = @ID", "ID", ID); }
     }
 
     public partial class OsztalyokLekTableAdapter : TableAdapterBase
