@@ -191,8 +191,9 @@ BEGIN
 END
 GO
 
--- B28/B30 drafts: approving carries the draft out (the drafted person is created, the requested access right
--- is assigned to the person); rejecting only records the decision. A draft already decided is left as it is.
+-- B28/B30 drafts: approving carries the draft out (the drafted person is created, as the first person type like
+-- a new person of the person editor; the requested access right is assigned to the person); rejecting only
+-- records the decision. A draft already decided is left as it is.
 CREATE PROCEDURE dbo.TervezetFeldolgoz
     @id_tervezet bigint, @jovahagy bit, @id_felhasznalo bigint
 AS
@@ -203,8 +204,8 @@ BEGIN
     WHERE ID = @id_tervezet
     IF @jovahagy = 1
     BEGIN
-        INSERT INTO Szemelyek (Nev, Munkakor, ID_Osztaly, ID_Telephely, BelepDatum, Vendeg, MunkatarsiSzam, Torolve, Modositva)
-        SELECT st.Nev, st.Munkakor, st.ID_Osztaly, st.ID_Telephely, st.BelepDatum, ISNULL(st.Vendeg, 0), st.MunkatarsiSzam, 0, GETDATE()
+        INSERT INTO Szemelyek (Nev, Munkakor, ID_Osztaly, ID_Telephely, BelepDatum, Vendeg, MunkatarsiSzam, Torolve, Modositva, TipusCODE)
+        SELECT st.Nev, st.Munkakor, st.ID_Osztaly, st.ID_Telephely, st.BelepDatum, ISNULL(st.Vendeg, 0), st.MunkatarsiSzam, 0, GETDATE(), 1
         FROM Tervezetek t INNER JOIN SzemelyTervezetek st ON st.ID = t.ID_SzemelyTervezet
         WHERE t.ID = @id_tervezet
         INSERT INTO Joghozzarendel (id_belepjog, id_szemely, Torolve)
