@@ -709,6 +709,44 @@ namespace Tests
             f.Close();
         }
 
+        // B23: two breaks saved in the break editor, each with its teacher and student, and saved again from "Modify" (which
+        // records the user), show their teacher, student and recording user by name in the reloaded break list.
+        [Fact]
+        public void BreaksShowTheirTeacherStudentAndRecorder()
+        {
+            var f = Megnyit<Admin.orarend.frmOrarend>();
+            var szunetek = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewSzunet");
+            Mezo<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl").SelectedTabPageIndex = 1;
+            Func<Admin.orarend.frmSzunetSzerkeszto> szerkeszto = () =>
+            {
+                var e = fo.MdiChildren.OfType<Admin.orarend.frmSzunetSzerkeszto>().Single(x => !x.IsDisposed);
+                Wait(() => e.Visible);
+                return e;
+            };
+            for (int k = 1; k <= 2; k++)
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+                var e = szerkeszto();
+                Beir(Mezo<DevExpress.XtraEditors.DateEdit>(e, "dtKezdet"), DateTime.Today);
+                Beir(Mezo<DevExpress.XtraEditors.DateEdit>(e, "dtVege"), DateTime.Today.AddDays(k));
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueTanar"), Uj("INSERT INTO Tanarok (Nev) VALUES (@n)", "@n", "Tanár " + k));
+                Beir(Mezo<DevExpress.XtraEditors.LookUpEdit>(e, "lueDiak"), Uj("INSERT INTO Diakok (Nev) VALUES (@n)", "@n", "Diák " + k));
+                Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teMegjegyzes"), "Szünet " + k);
+                e.frmSzerkesztoOs_KeyDown(e, new KeyEventArgs(Keys.Control | Keys.Return));
+                szunetek.FocusedRowHandle = Oszlop(szunetek, "megjegyzes").IndexOf("Szünet " + k);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiModosit").PerformClick();
+                e = szerkeszto();
+                e.frmSzerkesztoOs_KeyDown(e, new KeyEventArgs(Keys.Control | Keys.Return));
+            }
+            Ujratolt(f);
+            for (int k = 1; k <= 2; k++)
+            {
+                var r = szunetek.GetDataRow(Oszlop(szunetek, "megjegyzes").IndexOf("Szünet " + k));
+                Assert.Equal(new object[] { "Tanár " + k, "Diák " + k, "admin" }, new[] { r["tanarNev"], r["diakNev"], r["felhasznaloNev"] });
+            }
+            f.Close();
+        }
+
         // B27: the list's new button opens the bulk creation; the chosen user gets every right picked in its right picker, and the list
         // then shows the saved record with the user.
         [Fact]
@@ -742,7 +780,8 @@ namespace Tests
         long Tervezet(string oszlop, long reszlet) =>
             Uj("INSERT INTO Tervezetek (Datum, ID_Felhasznalo_Igenylo, ID_Felhasznalo_Kijelolt_Jovahagyo, " + oszlop + ") VALUES (GETDATE(), @f, @f, @r)", "@f", AppFelhasznalo.FelhasznaloID, "@r", reszlet);
 
-        // B28: approving a person draft creates the person and marks the draft approved.
+        // B28: approving a person draft creates the person (of the first type, as the person editor makes one) and marks
+        // the draft approved.
         [Fact]
         public void PersonDraftApprovalCreatesThePerson()
         {
@@ -752,7 +791,7 @@ namespace Tests
             Wait(() => Oszlop(Nezet(f), "SzemelyNev").Contains("Tervezett Tódor"));
             Fokusz(f, "ID", t);
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiJovahagy").PerformClick();
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Szemelyek WHERE Nev = N'Tervezett Tódor' AND Munkakor = N'Raktáros'")));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Szemelyek WHERE Nev = N'Tervezett Tódor' AND Munkakor = N'Raktáros' AND TipusCODE = 1")));
             Wait(() => Oszlop(Nezet(f), "eredmeny_allapot").Contains("Jóváhagyva"));
             Assert.Contains("Jóváhagyva", Oszlop(Nezet(f), "eredmeny_allapot"));
             f.Close();

@@ -374,9 +374,11 @@ namespace WorktimeDAL.dsOrarendTableAdapters
         protected override string DbTable { get { return "Szunet"; } }
         protected override string[] DbKey { get { return new string[] { "ID" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "datumIg", "datumTol", "diakNev", "felhasznaloNev", "id_diak", "id_felhasznalok", "id_tanar", "megjegyzes", "osztaly", "tanarNev" }; } }
+        protected override string[] DbColumns { get { return new string[] { "datumIg", "datumTol", "id_diak", "id_felhasznalok", "id_tanar", "megjegyzes", "osztaly" }; } }
         protected override string DataTableName { get { return "Szunet"; } }
-        private const string SelectSql = @"SELECT ID, datumIg, datumTol, diakNev, felhasznaloNev, id_diak, id_felhasznalok, id_tanar, megjegyzes, osztaly, tanarNev FROM Szunet";
+        /// <summary>The breaks with the names of their student, recording user and teacher.</summary>
+        private const string SelectSql = @"SELECT s.ID, s.datumIg, s.datumTol, d.Nev AS diakNev, f.Nev AS felhasznaloNev, s.id_diak, s.id_felhasznalok, s.id_tanar, s.megjegyzes, s.osztaly, t.Nev AS tanarNev
+ FROM Szunet s LEFT JOIN Diakok d ON d.ID = s.id_diak LEFT JOIN Felhasznalok f ON f.ID = s.id_felhasznalok LEFT JOIN Tanarok t ON t.ID = s.id_tanar";
 
         public virtual int Fill(dsOrarend.SzunetDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int Update(dsOrarend.SzunetDataTable dataTable) { return UpdateTable(dataTable); }
