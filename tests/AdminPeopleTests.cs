@@ -255,17 +255,35 @@ namespace Tests
             f.Close();
         }
 
-        // B22: the locker event log lists an event of the chosen period.
+        // B22: the locker event log lists the events of the chosen period, and each filter (locker, card, movement code),
+        // set to an item of its list, keeps only the matching event.
         [Fact]
         public void LockerEventLogListsTheEvent()
         {
-            long h = Szekreny("Öltöző B", "B", "2", "5", false);
-            long j = Jelado(5550002);
-            Scalar("INSERT INTO SzekrenyzarEsemenyek (datum, id_hardvereszkoz, id_jelado, Esemeny, lefoglalva) VALUES (DATEADD(hour, -1, GETDATE()), @h, @j, N'Foglalás', 1)", "@h", h, "@j", j);
+            for (int k = 1; k <= 2; k++)
+            {
+                long h = Szekreny("Öltöző B" + k, "B", "2", "5" + k, false);
+                long j = Jelado(5550010 + k);
+                long m = Uj("INSERT INTO Mozgaskodok (Kod, Nev) VALUES (@k, @n)", "@k", 600 + k, "@n", "Szekrénymozgás " + k);
+                Scalar("INSERT INTO SzekrenyzarEsemenyek (datum, id_hardvereszkoz, id_jelado, id_mozgaskod, Esemeny, lefoglalva) VALUES (DATEADD(hour, -1, GETDATE()), @h, @j, @m, @e, 1)",
+                    "@h", h, "@j", j, "@m", m, "@e", "Foglalás " + k);
+            }
             var f = Megnyit(new Admin.szekrenyek.frmSzekrenyEsemenyek());
-            Wait(() => Oszlop(Nezet(f), "Esemeny").Contains("Foglalás"));
-            Assert.Contains("Foglalás", Oszlop(Nezet(f), "Esemeny"));
-            Assert.Contains(5550002L, Oszlop(Nezet(f), "karytaszam"));
+            Wait(() => Oszlop(Nezet(f), "Esemeny").Contains("Foglalás 2"));
+            Assert.Contains("Foglalás 1", Oszlop(Nezet(f), "Esemeny"));
+            Assert.Contains(5550012L, Oszlop(Nezet(f), "karytaszam"));
+            var ds = Mezo<dsSzekrenyzar>(f, "dsSzekrenyzar1");
+            var szurok = new[] { ("beiHardverSzures", ds.SZEK_HardvereszkozokLek.First(r => r.Nev == "Öltöző B1")["ID"]),
+                ("beilJeladoSzures", ds.SZEK_JeladokLek.First(r => r.Kartyaszam == 5550011)["ID"]), ("beiMozgaskodSzures", ds.SZEK_MozgaskodokLek.First(r => r.Kod == 601)["ID"]) };
+            var lekerdezo = Mezo<System.ComponentModel.BackgroundWorker>(f, "backgroundWorkerLekerdezo");
+            foreach (var (szuro, ertek) in szurok)
+            {
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, szuro).EditValue = ertek;
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").PerformClick();
+                Wait(() => !lekerdezo.IsBusy);
+                Assert.True(new object[] { "Foglalás 1" }.SequenceEqual(Oszlop(Nezet(f), "Esemeny")), szuro + ": " + string.Join("; ", Uzenetek));
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, szuro).EditValue = null;
+            }
             f.Close();
         }
 
@@ -330,6 +348,31 @@ namespace Tests
             var idk = t.Select(x => x.ID).ToList();
             Assert.Contains(tamper, idk);
             Assert.DoesNotContain(nyitva, idk);
+        }
+
+        // B21: with two kinds ticked in the screen's type filter ("0, 3": door open and forcing) the live list reads the
+        // alarms of both kinds.
+        [Fact]
+        public void LockerAlarmsOfTwoTickedKindsAreListed()
+        {
+            long h = Szekreny("Öltöző E", "E", "1", "2", false);
+            long nyitva = Uj("INSERT INTO SzekrenyRiasztasok (id_hardvereszkoz, RiasztasKod, Kezdet) VALUES (@h, 0, GETDATE())", "@h", h);
+            long feszit = Uj("INSERT INTO SzekrenyRiasztasok (id_hardvereszkoz, RiasztasKod, Kezdet) VALUES (@h, 4, GETDATE())", "@h", h);
+            var f = Megnyit(new Admin.szekrenyek.frmSzekrenyRiasztasok());
+            try
+            {
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiRiasztasTipusSzures").EditValue = "0, 3";
+                // The list is read again by the next tick of the auto-refresh timer (5 s).
+                Wait(() => Oszlop(Nezet(f), "ID").Contains(nyitva) && Oszlop(Nezet(f), "ID").Contains(feszit), 15);
+                Assert.Contains(nyitva, Oszlop(Nezet(f), "ID"));
+                Assert.Contains(feszit, Oszlop(Nezet(f), "ID"));
+            }
+            finally
+            {
+                f.Close();
+                var hang = typeof(Admin.szekrenyek.frmSzekrenyRiasztasok).GetField("tSound", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null) as Thread;
+                if (hang != null && hang.IsAlive) hang.Abort();
+            }
         }
 
         // B51: an acknowledgement type saved in its editor shows in the list.

@@ -72,7 +72,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("ID", typeof(long));
+                Col("ID", typeof(int)); // the locker event log's filters unbox their value as int
                 Col("Nev", typeof(string));
                 Key("ID");
             }
@@ -81,7 +81,7 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZEK_HardvereszkozokLekRow NewSZEK_HardvereszkozokLekRow() { return (SZEK_HardvereszkozokLekRow)NewRow(); }
             public void AddSZEK_HardvereszkozokLekRow(SZEK_HardvereszkozokLekRow row) { Rows.Add(row); }
-            public SZEK_HardvereszkozokLekRow FindByID(long ID) { return (SZEK_HardvereszkozokLekRow)Rows.Find(new object[] { ID }); }
+            public SZEK_HardvereszkozokLekRow FindByID(int ID) { return (SZEK_HardvereszkozokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_HardvereszkozokLekRow(builder); }
         }
 
@@ -89,7 +89,7 @@ namespace WorktimeDAL
         {
             internal SZEK_HardvereszkozokLekRow(DataRowBuilder rb) : base(rb) { }
 
-            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public int ID { get { return Get<int>("ID"); } set { Set("ID", value); } }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
             public bool IsNevNull() { return IsNull("Nev"); }
         }
@@ -100,7 +100,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("ID", typeof(long));
+                Col("ID", typeof(int)); // the locker event log's filters unbox their value as int
                 Col("Kartyaszam", typeof(long));
                 Col("KartyaszamEvnenor", typeof(long));
                 Key("ID");
@@ -111,7 +111,7 @@ namespace WorktimeDAL
             public DataColumn KartyaszamEvnenorColumn { get { return Columns["KartyaszamEvnenor"]; } }
             public SZEK_JeladokLekRow NewSZEK_JeladokLekRow() { return (SZEK_JeladokLekRow)NewRow(); }
             public void AddSZEK_JeladokLekRow(SZEK_JeladokLekRow row) { Rows.Add(row); }
-            public SZEK_JeladokLekRow FindByID(long ID) { return (SZEK_JeladokLekRow)Rows.Find(new object[] { ID }); }
+            public SZEK_JeladokLekRow FindByID(int ID) { return (SZEK_JeladokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_JeladokLekRow(builder); }
         }
 
@@ -119,7 +119,7 @@ namespace WorktimeDAL
         {
             internal SZEK_JeladokLekRow(DataRowBuilder rb) : base(rb) { }
 
-            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public int ID { get { return Get<int>("ID"); } set { Set("ID", value); } }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
             public bool IsKartyaszamNull() { return IsNull("Kartyaszam"); }
             public void SetKartyaszamNull() { this["Kartyaszam"] = DBNull.Value; }
@@ -134,7 +134,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("ID", typeof(long));
+                Col("ID", typeof(int)); // the locker event log's filters unbox their value as int
                 Col("Kod", typeof(long));
                 Col("Nev", typeof(string));
                 Key("ID");
@@ -145,7 +145,7 @@ namespace WorktimeDAL
             public DataColumn NevColumn { get { return Columns["Nev"]; } }
             public SZEK_MozgaskodokLekRow NewSZEK_MozgaskodokLekRow() { return (SZEK_MozgaskodokLekRow)NewRow(); }
             public void AddSZEK_MozgaskodokLekRow(SZEK_MozgaskodokLekRow row) { Rows.Add(row); }
-            public SZEK_MozgaskodokLekRow FindByID(long ID) { return (SZEK_MozgaskodokLekRow)Rows.Find(new object[] { ID }); }
+            public SZEK_MozgaskodokLekRow FindByID(int ID) { return (SZEK_MozgaskodokLekRow)Rows.Find(new object[] { ID }); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SZEK_MozgaskodokLekRow(builder); }
         }
 
@@ -153,7 +153,7 @@ namespace WorktimeDAL
         {
             internal SZEK_MozgaskodokLekRow(DataRowBuilder rb) : base(rb) { }
 
-            public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
+            public int ID { get { return Get<int>("ID"); } set { Set("ID", value); } }
             public long Kod { get { return Get<long>("Kod"); } set { Set("Kod", value); } }
             public bool IsKodNull() { return IsNull("Kod"); }
             public string Nev { get { return Get<string>("Nev"); } set { Set("Nev", value); } }
