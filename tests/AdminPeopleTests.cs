@@ -781,16 +781,46 @@ namespace Tests
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c AND ID_Szemely IN (@s, @s2)", "@c", cs, "@s", sz, "@s2", sz2)));
         }
 
-        // B25: an access right saved in its editor shows in the access-right list.
+        // B25: two access rights made through the list's Új, each named before its reader is added, are saved with their
+        // names, show in the list, and reopened each shows its own reader (in a visible column) and no other.
         [Fact]
         public void AccessRightSavedShowsInTheList()
         {
-            var e = Megnyit(new Admin.belepjogok.frmBelepjogSzerkeszto());
-            Beir(e, "teJogNev", "Hátsó kapu");
-            Mentes(e);
+            long zona = Uj("INSERT INTO Idozonak (Nev, JogGeneralhato, torolve) VALUES (N'Hétköznap', 1, 0)");
             var l = Megnyit(new Admin.belepjogok.frmBelepjogok());
-            Wait(() => Oszlop(Nezet(l), "JogNev").Contains("Hátsó kapu"));
-            Assert.Contains("Hátsó kapu", Oszlop(Nezet(l), "JogNev"));
+            var olvasok = new Dictionary<string, long>();
+            foreach (var (nev, olvaso) in new[] { ("Hátsó kapu", "Hátsó olvasó"), ("Első kapu", "Első olvasó") })
+            {
+                olvasok[nev] = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (@n, 0)", "@n", olvaso);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.belepjogok.frmBelepjogSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                var nevMezo = Find(e, "teJogNev");
+                e.ActiveControl = nevMezo;
+                nevMezo.Text = nev;
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiHozzaad").PerformClick();
+                var t = Application.OpenForms.OfType<Admin.belepjogok.frmOlvasoTallozo>().Single();
+                Wait(() => t.Visible);
+                Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiPortasEng").EditValue = false;
+                Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiIdozona").EditValue = zona;
+                var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                gv.ClearSelection();
+                gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => (string)gv.GetDataRow(i)["nev"] == olvaso));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+                Mentes(e);
+            }
+            foreach (var nev in olvasok.Keys)
+            {
+                long jog = Convert.ToInt64(Scalar("SELECT ID FROM Belepjogok WHERE JogNev = @n", "@n", nev));
+                Wait(() => Oszlop(Nezet(l), "JogNev").Contains(nev));
+                Kijelol(Nezet(l), "ID", jog);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.belepjogok.frmBelepjogSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                Assert.Equal(new object[] { olvasok[nev] }, Oszlop(Nezet(e), "ID_Olvaso"));
+                Assert.True(Nezet(e).Columns["ID_Olvaso"].Visible && Nezet(e).Columns["ID_Idozona"].Visible);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+            }
             l.Close();
         }
 

@@ -418,7 +418,7 @@ namespace Admin.belepjogok
             // 
             this.defaultToolTipController1.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
             resources.ApplyResources(this, "$this");
-            this.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsBelepJogokEdit, "JogNev", true));
+            this.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsBelepJogokEdit, "JogNev", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.Name = "frmBelepjogSzerkeszto";
             this.Cancel += new System.EventHandler(this.frmBelepjogSzerkeszto_Cancel);
             this.Validate += new ObviVia.OsFormok.Validatedelegate(this.frmBelepjogSzerkeszto_Validate);

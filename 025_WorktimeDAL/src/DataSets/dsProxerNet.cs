@@ -2242,7 +2242,7 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "JogElemekEdit"; } }
         private const string SelectSql = @"SELECT ID, EngedelyBe, EngedelyKi, ID_BelepJog, ID_Idozona, ID_Olvaso, jovahagyaskell, torolve, id_kulcs FROM JogElemek";
 
-        public virtual int Fill(dsProxerNet.JogElemekEditDataTable dataTable, long selectedID) { return FillTable(dataTable, SelectSql, "selectedID", selectedID); }
+        public virtual int Fill(dsProxerNet.JogElemekEditDataTable dataTable, long selectedID) { return FillTable(dataTable, SelectSql + @" WHERE ID_BelepJog = @selectedID", "selectedID", selectedID); }
         public virtual int Update(dsProxerNet.JogElemekEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
