@@ -664,6 +664,17 @@ namespace Tests
             Wait(() => Oszlop(Nezet(l), "Nev").Contains("Új Ulrika"));
             Assert.Contains("Új Ubul", Oszlop(Nezet(l), "Nev"));
             Assert.Contains("Új Ulrika", Oszlop(Nezet(l), "Nev"));
+            // Reopened through Módosít, each shows its right and its right group.
+            foreach (var nev in new[] { "Új Ubul", "Új Ulrika" })
+            {
+                Kijelol(Nezet(l), "Nev", nev);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.szemelyek.frmSzemelySzerkeszto>().Single();
+                Wait(() => e.Visible);
+                Assert.Equal(new object[] { "Irattár ajtó" }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogok"), "JogNev"));
+                Assert.Equal(new object[] { csoport }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogCsoport"), "ID_JogCsoport"));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+            }
             // The register export, with a column for each right group.
             Fajl = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torzs" + Guid.NewGuid().ToString("N") + ".csv");
             Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiSzemelyTorzsExport").PerformClick();

@@ -10,11 +10,12 @@ namespace WorktimeDAL
         public dsJogCsoportok()
         {
             DataSetName = "dsJogCsoportok";
+            // First: the person editor's right-group grid is given the DataSet itself, with no DataMember, and shows its first table.
+            Tables.Add(new JCS_JogcsoportTagsagLekDataTable());
             Tables.Add(new JCS_BelepJogokLekDataTable());
             Tables.Add(new JCS_DolgozokLekDataTable());
             Tables.Add(new JCS_JogCsoportElemekLekDataTable());
             Tables.Add(new JCS_JogCsoportokDataTable());
-            Tables.Add(new JCS_JogcsoportTagsagLekDataTable());
             Tables.Add(new JCS_JogCsoportElemekDataTable());
             Tables.Add(new JCS_JogCsoportTagsagDataTable());
         }

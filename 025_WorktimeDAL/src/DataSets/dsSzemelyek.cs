@@ -10,13 +10,14 @@ namespace WorktimeDAL
         public dsSzemelyek()
         {
             DataSetName = "dsSzemelyek";
+            // First: the person editor's rights grid is given the DataSet itself, with no DataMember, and shows its first table.
+            Tables.Add(new SZ_JoghozzarendelLekDataTable());
             Tables.Add(new SZ_BelepesKreditJovairasokLekDataTable());
             Tables.Add(new SZ_CegCsoportokLekDataTable());
             Tables.Add(new SZ_CegekLekDataTable());
             Tables.Add(new SZ_DolgozokLekerdezesDataTable());
             Tables.Add(new SZ_FelhasznalokLekDataTable());
             Tables.Add(new SZ_JeladoNaploLekDataTable());
-            Tables.Add(new SZ_JoghozzarendelLekDataTable());
             Tables.Add(new SZ_MunkarendekLekDataTable());
             Tables.Add(new SZ_MunkarendNaploDataTable());
             Tables.Add(new SZ_OsztalyokLekDataTable());
