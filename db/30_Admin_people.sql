@@ -219,6 +219,26 @@ CREATE TABLE [dbo].[RendezvenyOlvasok] (
 )
 GO
 
+-- The event editor's invitee picker: the persons (neither deleted nor guests) with their department; ID_Osztaly lets
+-- the picker keep to the departments of a user filtered to them.
+DROP TABLE LathatoSzemelyek
+GO
+CREATE VIEW LathatoSzemelyek AS
+SELECT sz.ID AS id, sz.MunkatarsiSzam AS munkatarsiszam, sz.Nev AS nev, o.Nev AS osztaly, sz.Torzsszam AS torzsszam, sz.ID_Osztaly
+FROM Szemelyek sz
+LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly
+WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0
+GO
+
+-- The event editor's reader picker: the readers (not deleted).
+DROP TABLE Szabadolvasok
+GO
+CREATE VIEW Szabadolvasok AS
+SELECT o.ID, o.Nev
+FROM Olvasok o
+WHERE ISNULL(o.torolve, 0) = 0
+GO
+
 -- Person editor: the fields of the person form that 10_schema.sql does not hold.
 ALTER TABLE Szemelyek ADD AntiPassbackTilt bit NULL
 GO

@@ -462,26 +462,48 @@ namespace Tests
             f.Close();
         }
 
-        // B6: an event saved in the event editor, with a theme and an invitee, shows in the event list.
+        // B6: an event made through the list's Új, with a theme, an invitee and a reader picked from the editor's pickers
+        // (each offering both of two), shows in the event list and reopened holds the invitee and the reader.
         [Fact]
         public void EventSavedInTheEditorShowsInTheList()
         {
             long tema = Uj("INSERT INTO RendezvenyTemak (nev) VALUES (N'Oktatás')");
             long sz = Szemely("Meghívott Márta", "6002");
-            var e = Megnyit(new Admin.rendezvenyek.frmRendezvenySzerkeszto());
+            Szemely("Meghívott Mihály", "6003");
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Aula bejárat', 0)");
+            Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Aula kijárat', 0)");
+            var l = Megnyit(new Admin.rendezvenyek.frmRendezvenyek());
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+            var e = fo.MdiChildren.OfType<Admin.rendezvenyek.frmRendezvenySzerkeszto>().Single();
+            Wait(() => e.Visible);
             Beir(e, "teNev", "Évnyitó");
             Beir(e, "lueTema", tema);
             Beir(e, "teTerem", "Aula");
-            var uj = Mezo<dsRendezvenyek>(e, "dsRendezvenyek1").editMeghivottak.NeweditMeghivottakRow();
-            uj.ID_Szemely = sz;
-            Mezo<dsRendezvenyek>(e, "dsRendezvenyek1").editMeghivottak.AddeditMeghivottakRow(uj);
+            foreach (var (lap, gomb, mezo, ertek, masik) in new[] { ("xtpMeghivottak", "sbMeghivottHozzaad", "nev", "Meghívott Márta", "Meghívott Mihály"), ("xtpOlvasok", "sbOlvasoHozzaad", "Nev", "Aula bejárat", "Aula kijárat") })
+            {
+                Mezo<DevExpress.XtraTab.XtraTabControl>(e, "xtcListak").SelectedTabPage = Mezo<DevExpress.XtraTab.XtraTabPage>(e, lap);
+                Mezo<SimpleButton>(e, gomb).PerformClick();
+                var t = fo.MdiChildren.OfType<frmTallozoOs>().Single();
+                Wait(() => t.Visible);
+                var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                Assert.Contains(masik, Oszlop(gv, mezo));
+                gv.ClearSelection();
+                gv.SelectRow(Oszlop(gv, mezo).IndexOf(ertek));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            }
             Mentes(e);
             long id = Convert.ToInt64(Scalar("SELECT ID FROM Rendezvenyek WHERE Nev = @n", "@n", "Évnyitó"));
             Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM RendezvenyMeghivottak WHERE ID_Rendezveny = @r", "@r", id)));
-            var l = Megnyit(new Admin.rendezvenyek.frmRendezvenyek());
             Wait(() => Oszlop(Nezet(l), "Nev").Contains("Évnyitó"));
             var sor = Enumerable.Range(0, Nezet(l).RowCount).Select(i => Nezet(l).GetDataRow(i)).First(r => (string)r["Nev"] == "Évnyitó");
             Assert.Equal("Oktatás", sor["Tema"]);
+            Kijelol(Nezet(l), "ID", id);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+            e = fo.MdiChildren.OfType<Admin.rendezvenyek.frmRendezvenySzerkeszto>().Single();
+            Wait(() => e.Visible);
+            Assert.Equal(new object[] { sz }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewMeghivottak"), "ID_Szemely"));
+            Assert.Equal(new object[] { olvaso }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewOlvasok"), "ID_Olvaso"));
+            Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
             l.Close();
         }
 

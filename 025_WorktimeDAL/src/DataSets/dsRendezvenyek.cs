@@ -360,7 +360,9 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
         protected override string DataTableName { get { return "lathatoSzemelyek"; } }
         private const string SelectSql = @"SELECT id, munkatarsiszam, nev, osztaly, torzsszam FROM LathatoSzemelyek";
 
-        public virtual int Fill(dsRendezvenyek.lathatoSzemelyekDataTable dataTable, int FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        /// <summary>Only the user's departments when the user is filtered by department.</summary>
+        public virtual int Fill(dsRendezvenyek.lathatoSzemelyekDataTable dataTable, int FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
+ OR ID_Osztaly IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID) ORDER BY nev", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class RendezvenyekTableAdapter : TableAdapterBase
@@ -384,7 +386,8 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
         protected override string DataTableName { get { return "szabadolvasok"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Szabadolvasok";
 
-        public virtual int Fill(dsRendezvenyek.szabadolvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>ID: the event's; the picker itself hides the readers the editor already holds.</summary>
+        public virtual int Fill(dsRendezvenyek.szabadolvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" ORDER BY Nev", "ID", ID); }
     }
 
     public partial class editRendezvenyTableAdapter
