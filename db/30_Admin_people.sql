@@ -239,6 +239,38 @@ FROM Olvasok o
 WHERE ISNULL(o.torolve, 0) = 0
 GO
 
+-- Conference-room readers: the owner picker offers the persons (neither deleted nor guests).
+DROP TABLE OlvasoTulajdonosKivalaszt
+GO
+CREATE VIEW OlvasoTulajdonosKivalaszt AS
+SELECT sz.ID, sz.MunkatarsiSzam, sz.Nev, sz.Torzsszam
+FROM Szemelyek sz
+WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0
+GO
+
+-- The viewer picker offers the same persons, each with its user (not deleted) when it has one.
+DROP TABLE MegtekintesreJogosultakKivalaszt
+GO
+CREATE VIEW MegtekintesreJogosultakKivalaszt AS
+SELECT sz.ID, f.ID AS FelhasznalokID, f.Nev AS FelhasznalokNev, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, sz.Torzsszam,
+       CAST(NULL AS bigint) AS ID_Olvaso, sz.ID AS SzemelyekID
+FROM Szemelyek sz
+LEFT JOIN Felhasznalok f ON f.ID = sz.ID_Felhasznalo AND ISNULL(f.Torolve, 0) = 0
+WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0
+GO
+
+-- A reader's viewers: its user rights (FelhasznaloiJogok, whose ID the editor pairs the rows by), each with the user
+-- and the person linked to that user.
+DROP TABLE MegtekintesreJogosultak
+GO
+CREATE VIEW MegtekintesreJogosultak AS
+SELECT fj.ID, f.ID AS FelhasznalokID, f.Nev AS FelhasznalokNev, sz.MunkatarsiSzam, sz.KilepDatum, sz.Munkakor, sz.Nev, sz.ID AS SzemelyekID,
+       sz.Torzsszam, fj.ID_Olvaso
+FROM FelhasznaloiJogok fj
+LEFT JOIN Felhasznalok f ON f.ID = fj.ID_Felhasznalo
+LEFT JOIN Szemelyek sz ON sz.ID = (SELECT MIN(s2.ID) FROM Szemelyek s2 WHERE s2.ID_Felhasznalo = fj.ID_Felhasznalo)
+GO
+
 -- Person editor: the fields of the person form that 10_schema.sql does not hold.
 ALTER TABLE Szemelyek ADD AntiPassbackTilt bit NULL
 GO

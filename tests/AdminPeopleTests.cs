@@ -430,23 +430,62 @@ namespace Tests
             f.Close();
         }
 
-        // B7: a conference-room reader shows in the list with its device, the device's type and its owner.
+        // B7: two conference-room readers, each given an owner and a viewer (a person with a user) through its editor's
+        // pickers, show in the list with their device, the device's type and their owner, and reopened each holds its own.
         [Fact]
         public void ConferenceReaderIsListed()
         {
-            long sz = Szemely("Tárgyaló Tamás", "6001");
             long tipus = 977;
             Scalar("INSERT INTO hardvertipusok (id, nev) VALUES (@t, N'Ajtóvezérlő')", "@t", tipus);
             long hw = Uj("INSERT INTO Hardvereszkozok (Nev, id_hardvertipus, torolve) VALUES (N'Tárgyaló vezérlő', @t, 0)", "@t", tipus);
-            long o = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
-            Scalar("INSERT INTO OlvasoTulajdonosNaplo (ID_Olvaso, ID_Szemely, Kiadva) VALUES (@o, @s, DATEADD(day, -1, GETDATE()))", "@o", o, "@s", sz);
-            var f = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Nagy tárgyaló"));
-            var sor = Nezet(f).GetDataRow(Oszlop(Nezet(f), "Nev").IndexOf("Nagy tárgyaló"));
+            var olvasok = new[] { ("Nagy tárgyaló", "Tárgyaló Tamás", "Néző Nóra"), ("Kis tárgyaló", "Tárgyaló Teréz", "Néző Nándor") };
+            int szam = 6001;
+            foreach (var (olvaso, tulajdonos, nezo) in olvasok)
+            {
+                Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (@n, @h, 0)", "@n", olvaso, "@h", hw);
+                Szemely(tulajdonos, (szam++).ToString());
+                long f = Uj("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, Torolve) VALUES (@n, N'x', 1, 0)", "@n", nezo + " web");
+                Scalar("UPDATE Szemelyek SET ID_Felhasznalo = @f WHERE ID = @s", "@f", f, "@s", Szemely(nezo, (szam++).ToString()));
+            }
+            var l = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
+            foreach (var (olvaso, tulajdonos, nezo) in olvasok.Concat(olvasok))
+            {
+                Wait(() => Oszlop(Nezet(l), "Nev").Contains(olvaso));
+                Kijelol(Nezet(l), "Nev", olvaso);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.konferenciabeleptetok.frmKonferenciaBeleptetoSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                var tulajdonosok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewTulajdonosok");
+                var nezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogosultak");
+                if (tulajdonosok.RowCount > 0)
+                {
+                    // Reopened: its own owner and viewer only.
+                    Assert.Equal(new object[] { tulajdonos }, Oszlop(tulajdonosok, "Nev"));
+                    Assert.Equal(new object[] { nezo }, Oszlop(nezok, "Nev"));
+                    Assert.Equal(nezo + " web", Oszlop(nezok, "FelhasznalokNev").Single());
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+                    continue;
+                }
+                foreach (var (gomb, nev) in new[] { ("sbUjTulajdonos", tulajdonos), ("sbDolgozoHozzaad", nezo) })
+                {
+                    Mezo<SimpleButton>(e, gomb).PerformClick();
+                    var t = fo.MdiChildren.OfType<frmTallozoOs>().Single();
+                    Wait(() => t.Visible);
+                    var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                    gv.ClearSelection();
+                    gv.SelectRow(Oszlop(gv, "Nev").IndexOf(nev));
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+                }
+                Mentes(e);
+                Assert.True(Uzenetek.Count == 0, string.Join("; ", Uzenetek));
+            }
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiFrissit").PerformClick();
+            Wait(() => Oszlop(Nezet(l), "SzemelyekNev").Contains("Tárgyaló Teréz"));
+            var sor = Nezet(l).GetDataRow(Oszlop(Nezet(l), "Nev").IndexOf("Nagy tárgyaló"));
             Assert.Equal("Tárgyaló vezérlő", sor["HardvereszkozokNev"]);
             Assert.Equal("Ajtóvezérlő", sor["hardvertipusoknev"]);
             Assert.Equal("Tárgyaló Tamás", sor["SzemelyekNev"]);
-            f.Close();
+            l.Close();
         }
 
         // B5: the history of a card issued twice lists both issues with the holders' names.

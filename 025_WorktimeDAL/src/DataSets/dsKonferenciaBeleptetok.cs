@@ -411,7 +411,8 @@ namespace WorktimeDAL.dsKonferenciaBeleptetokTableAdapters
         protected override string DataTableName { get { return "KB_FelhasznaloiJogok"; } }
         private const string SelectSql = @"SELECT ID, ID_Felhasznalo, ID_Olvaso FROM FelhasznaloiJogok";
 
-        public virtual int Fill(dsKonferenciaBeleptetok.KB_FelhasznaloiJogokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>ID: the reader's.</summary>
+        public virtual int Fill(dsKonferenciaBeleptetok.KB_FelhasznaloiJogokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Olvaso = @ID", "ID", ID); }
         public virtual int Update(dsKonferenciaBeleptetok.KB_FelhasznaloiJogokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKonferenciaBeleptetok dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -439,7 +440,8 @@ namespace WorktimeDAL.dsKonferenciaBeleptetokTableAdapters
         protected override string DataTableName { get { return "KB_MegtekintesreJogosultakLek"; } }
         private const string SelectSql = @"SELECT ID, FelhasznalokID, FelhasznalokNev, MunkatarsiSzam, KilepDatum, Munkakor, Nev, SzemelyekID, Torzsszam, ID_Olvaso FROM MegtekintesreJogosultak";
 
-        public virtual int Fill(dsKonferenciaBeleptetok.KB_MegtekintesreJogosultakLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>ID: the reader's.</summary>
+        public virtual int Fill(dsKonferenciaBeleptetok.KB_MegtekintesreJogosultakLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Olvaso = @ID", "ID", ID); }
     }
 
     public partial class KB_OlvasokLekTableAdapter : TableAdapterBase
@@ -462,7 +464,7 @@ LEFT JOIN Szemelyek sz ON sz.ID = t.ID_Szemely";
         protected override string DataTableName { get { return "KB_Olvaso"; } }
         private const string SelectSql = @"SELECT ID_Hardvereszkoz, Nev FROM Olvasok";
 
-        public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class KB_OlvasoTulajdonosKivalasztTableAdapter : TableAdapterBase
@@ -476,9 +478,12 @@ LEFT JOIN Szemelyek sz ON sz.ID = t.ID_Szemely";
     public partial class KB_OlvasoTulajdonosNaploLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KB_OlvasoTulajdonosNaploLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Olvaso, ID_Szemely, MunkatarsiSzam, Torzsszam, Visszavonva, Kiadva, Nev, Megjegyzes, SzemelyekID FROM OlvasoTulajdonosNaplo";
+        /// <summary>The reader's owners with their names, in the order of issue (the editor pairs them with the log's rows).</summary>
+        private const string SelectSql = @"SELECT t.ID, t.ID_Olvaso, t.ID_Szemely, sz.MunkatarsiSzam, sz.Torzsszam, t.Visszavonva, t.Kiadva, sz.Nev, t.Megjegyzes, sz.ID AS SzemelyekID
+FROM OlvasoTulajdonosNaplo t LEFT JOIN Szemelyek sz ON sz.ID = t.ID_Szemely";
 
-        public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoTulajdonosNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>ID: the reader's.</summary>
+        public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoTulajdonosNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE t.ID_Olvaso = @ID ORDER BY t.Kiadva, t.ID", "ID", ID); }
     }
 
     public partial class KB_OlvasoTulajdonosNaploTableAdapter : TableAdapterBase
@@ -490,7 +495,8 @@ LEFT JOIN Szemelyek sz ON sz.ID = t.ID_Szemely";
         protected override string DataTableName { get { return "KB_OlvasoTulajdonosNaplo"; } }
         private const string SelectSql = @"SELECT ID, ID_Olvaso, ID_Szemely, Visszavonva, Kiadva FROM OlvasoTulajdonosNaplo";
 
-        public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoTulajdonosNaploDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>ID: the reader's; in the order of the owner list.</summary>
+        public virtual int Fill(dsKonferenciaBeleptetok.KB_OlvasoTulajdonosNaploDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Olvaso = @ID ORDER BY Kiadva, ID", "ID", ID); }
         public virtual int Update(dsKonferenciaBeleptetok.KB_OlvasoTulajdonosNaploDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKonferenciaBeleptetok dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
