@@ -335,22 +335,33 @@ namespace Tests
             f.Close();
         }
 
-        // B13: a search prescribed in the frisking screen's editor is listed with the person as prescribed.
+        // B13: two searches prescribed in the frisking screen's editor are listed with the persons as prescribed; Törlés
+        // deletes the focused one and after a new query only the other is listed.
         [Fact]
         public void FriskingListsThePrescribedSearch()
         {
-            long sz = Szemely("Motozott Márk");
             var f = Megnyit<Admin.lekerdezesek.motozas.frmMotozasok>();
-            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUjMotozasEloiras").PerformClick();
-            var e = fo.MdiChildren.OfType<Admin.lekerdezesek.motozas.frmEloirtMotozasSzerkeszto>().Single();
-            Wait(() => e.Visible);
-            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(e, "glueSzemely").EditValue = sz;
-            Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiMentes").PerformClick();
-            Lekerdez(f, () => Oszlop(Nezet(f), "Szemely").Contains("Motozott Márk"));
+            foreach (var nev in new[] { "Motozott Márk", "Motozott Mária" })
+            {
+                long sz = Szemely(nev);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUjMotozasEloiras").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.lekerdezesek.motozas.frmEloirtMotozasSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                Mezo<DevExpress.XtraEditors.GridLookUpEdit>(e, "glueSzemely").EditValue = sz;
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiMentes").PerformClick();
+            }
+            Lekerdez(f, () => Oszlop(Nezet(f), "Szemely").Contains("Motozott Mária"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Szemely"] == "Motozott Márk");
             Assert.Equal("Előírt", sor["típus"]);
+            Nezet(f).FocusedRowHandle = DevExpress.XtraGrid.GridControl.InvalidRowHandle;
+            Nezet(f).FocusedRowHandle = Oszlop(Nezet(f), "Szemely").IndexOf("Motozott Márk");
+            Valasz = DialogResult.Yes;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMotozasEloirasTorles").PerformClick();
+            Lekerdez(f, () => !Oszlop(Nezet(f), "Szemely").Contains("Motozott Márk"));
+            Assert.Equal(new object[] { "Motozott Mária" }, Oszlop(Nezet(f), "Szemely").Where(n => ((string)n).StartsWith("Motozott")));
             f.Close();
         }
+
         /// <summary>A device with one reader and an employee passing it now; returns the device.</summary>
         long IrodaHardver(string hwnev, string szemely, long? telephely = null)
         {

@@ -51,6 +51,10 @@ namespace Admin.lekerdezesek.motozas
             this.colid.FieldName = "id";
             this.colid.Name = "colid";
             // 
+            // dbcId
+            // 
+            this.dbcId.FieldName = "id";
+            // 
             // colfelveve
             // 
             this.colfelveve.Caption = "Felvéve";
