@@ -474,23 +474,62 @@ namespace Tests
             f.Close();
         }
 
-        // B7: a conference-room reader shows in the list with its device, the device's type and its owner.
+        // B7: two conference-room readers, each given an owner and a viewer (a person with a user) through its editor's
+        // pickers, show in the list with their device, the device's type and their owner, and reopened each holds its own.
         [Fact]
         public void ConferenceReaderIsListed()
         {
-            long sz = Szemely("Tárgyaló Tamás", "6001");
             long tipus = 977;
             Scalar("INSERT INTO hardvertipusok (id, nev) VALUES (@t, N'Ajtóvezérlő')", "@t", tipus);
             long hw = Uj("INSERT INTO Hardvereszkozok (Nev, id_hardvertipus, torolve) VALUES (N'Tárgyaló vezérlő', @t, 0)", "@t", tipus);
-            long o = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (N'Nagy tárgyaló', @h, 0)", "@h", hw);
-            Scalar("INSERT INTO OlvasoTulajdonosNaplo (ID_Olvaso, ID_Szemely, Kiadva) VALUES (@o, @s, DATEADD(day, -1, GETDATE()))", "@o", o, "@s", sz);
-            var f = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
-            Wait(() => Oszlop(Nezet(f), "Nev").Contains("Nagy tárgyaló"));
-            var sor = Nezet(f).GetDataRow(Oszlop(Nezet(f), "Nev").IndexOf("Nagy tárgyaló"));
+            var olvasok = new[] { ("Nagy tárgyaló", "Tárgyaló Tamás", "Néző Nóra"), ("Kis tárgyaló", "Tárgyaló Teréz", "Néző Nándor") };
+            int szam = 6001;
+            foreach (var (olvaso, tulajdonos, nezo) in olvasok)
+            {
+                Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (@n, @h, 0)", "@n", olvaso, "@h", hw);
+                Szemely(tulajdonos, (szam++).ToString());
+                long f = Uj("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, Torolve) VALUES (@n, N'x', 1, 0)", "@n", nezo + " web");
+                Scalar("UPDATE Szemelyek SET ID_Felhasznalo = @f WHERE ID = @s", "@f", f, "@s", Szemely(nezo, (szam++).ToString()));
+            }
+            var l = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
+            foreach (var (olvaso, tulajdonos, nezo) in olvasok.Concat(olvasok))
+            {
+                Wait(() => Oszlop(Nezet(l), "Nev").Contains(olvaso));
+                Kijelol(Nezet(l), "Nev", olvaso);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.konferenciabeleptetok.frmKonferenciaBeleptetoSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                var tulajdonosok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewTulajdonosok");
+                var nezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogosultak");
+                if (tulajdonosok.RowCount > 0)
+                {
+                    // Reopened: its own owner and viewer only.
+                    Assert.Equal(new object[] { tulajdonos }, Oszlop(tulajdonosok, "Nev"));
+                    Assert.Equal(new object[] { nezo }, Oszlop(nezok, "Nev"));
+                    Assert.Equal(nezo + " web", Oszlop(nezok, "FelhasznalokNev").Single());
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+                    continue;
+                }
+                foreach (var (gomb, nev) in new[] { ("sbUjTulajdonos", tulajdonos), ("sbDolgozoHozzaad", nezo) })
+                {
+                    Mezo<SimpleButton>(e, gomb).PerformClick();
+                    var t = fo.MdiChildren.OfType<frmTallozoOs>().Single();
+                    Wait(() => t.Visible);
+                    var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                    gv.ClearSelection();
+                    gv.SelectRow(Oszlop(gv, "Nev").IndexOf(nev));
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+                }
+                Mentes(e);
+                Assert.True(Uzenetek.Count == 0, string.Join("; ", Uzenetek));
+            }
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiFrissit").PerformClick();
+            Wait(() => Oszlop(Nezet(l), "SzemelyekNev").Contains("Tárgyaló Teréz"));
+            var sor = Nezet(l).GetDataRow(Oszlop(Nezet(l), "Nev").IndexOf("Nagy tárgyaló"));
             Assert.Equal("Tárgyaló vezérlő", sor["HardvereszkozokNev"]);
             Assert.Equal("Ajtóvezérlő", sor["hardvertipusoknev"]);
             Assert.Equal("Tárgyaló Tamás", sor["SzemelyekNev"]);
-            f.Close();
+            l.Close();
         }
 
         // B5: the history of a card issued twice lists both issues with the holders' names.
@@ -506,26 +545,48 @@ namespace Tests
             f.Close();
         }
 
-        // B6: an event saved in the event editor, with a theme and an invitee, shows in the event list.
+        // B6: an event made through the list's Új, with a theme, an invitee and a reader picked from the editor's pickers
+        // (each offering both of two), shows in the event list and reopened holds the invitee and the reader.
         [Fact]
         public void EventSavedInTheEditorShowsInTheList()
         {
             long tema = Uj("INSERT INTO RendezvenyTemak (nev) VALUES (N'Oktatás')");
             long sz = Szemely("Meghívott Márta", "6002");
-            var e = Megnyit(new Admin.rendezvenyek.frmRendezvenySzerkeszto());
+            Szemely("Meghívott Mihály", "6003");
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Aula bejárat', 0)");
+            Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Aula kijárat', 0)");
+            var l = Megnyit(new Admin.rendezvenyek.frmRendezvenyek());
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+            var e = fo.MdiChildren.OfType<Admin.rendezvenyek.frmRendezvenySzerkeszto>().Single();
+            Wait(() => e.Visible);
             Beir(e, "teNev", "Évnyitó");
             Beir(e, "lueTema", tema);
             Beir(e, "teTerem", "Aula");
-            var uj = Mezo<dsRendezvenyek>(e, "dsRendezvenyek1").editMeghivottak.NeweditMeghivottakRow();
-            uj.ID_Szemely = sz;
-            Mezo<dsRendezvenyek>(e, "dsRendezvenyek1").editMeghivottak.AddeditMeghivottakRow(uj);
+            foreach (var (lap, gomb, mezo, ertek, masik) in new[] { ("xtpMeghivottak", "sbMeghivottHozzaad", "nev", "Meghívott Márta", "Meghívott Mihály"), ("xtpOlvasok", "sbOlvasoHozzaad", "Nev", "Aula bejárat", "Aula kijárat") })
+            {
+                Mezo<DevExpress.XtraTab.XtraTabControl>(e, "xtcListak").SelectedTabPage = Mezo<DevExpress.XtraTab.XtraTabPage>(e, lap);
+                Mezo<SimpleButton>(e, gomb).PerformClick();
+                var t = fo.MdiChildren.OfType<frmTallozoOs>().Single();
+                Wait(() => t.Visible);
+                var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                Assert.Contains(masik, Oszlop(gv, mezo));
+                gv.ClearSelection();
+                gv.SelectRow(Oszlop(gv, mezo).IndexOf(ertek));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            }
             Mentes(e);
             long id = Convert.ToInt64(Scalar("SELECT ID FROM Rendezvenyek WHERE Nev = @n", "@n", "Évnyitó"));
             Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM RendezvenyMeghivottak WHERE ID_Rendezveny = @r", "@r", id)));
-            var l = Megnyit(new Admin.rendezvenyek.frmRendezvenyek());
             Wait(() => Oszlop(Nezet(l), "Nev").Contains("Évnyitó"));
             var sor = Enumerable.Range(0, Nezet(l).RowCount).Select(i => Nezet(l).GetDataRow(i)).First(r => (string)r["Nev"] == "Évnyitó");
             Assert.Equal("Oktatás", sor["Tema"]);
+            Kijelol(Nezet(l), "ID", id);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+            e = fo.MdiChildren.OfType<Admin.rendezvenyek.frmRendezvenySzerkeszto>().Single();
+            Wait(() => e.Visible);
+            Assert.Equal(new object[] { sz }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewMeghivottak"), "ID_Szemely"));
+            Assert.Equal(new object[] { olvaso }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewOlvasok"), "ID_Olvaso"));
+            Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
             l.Close();
         }
 
@@ -708,6 +769,17 @@ namespace Tests
             Wait(() => Oszlop(Nezet(l), "Nev").Contains("Új Ulrika"));
             Assert.Contains("Új Ubul", Oszlop(Nezet(l), "Nev"));
             Assert.Contains("Új Ulrika", Oszlop(Nezet(l), "Nev"));
+            // Reopened through Módosít, each shows its right and its right group.
+            foreach (var nev in new[] { "Új Ubul", "Új Ulrika" })
+            {
+                Kijelol(Nezet(l), "Nev", nev);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.szemelyek.frmSzemelySzerkeszto>().Single();
+                Wait(() => e.Visible);
+                Assert.Equal(new object[] { "Irattár ajtó" }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogok"), "JogNev"));
+                Assert.Equal(new object[] { csoport }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogCsoport"), "ID_JogCsoport"));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+            }
             // The register export, with a column for each right group.
             Fajl = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torzs" + Guid.NewGuid().ToString("N") + ".csv");
             Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiSzemelyTorzsExport").PerformClick();
@@ -825,16 +897,46 @@ namespace Tests
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c AND ID_Szemely IN (@s, @s2)", "@c", cs, "@s", sz, "@s2", sz2)));
         }
 
-        // B25: an access right saved in its editor shows in the access-right list.
+        // B25: two access rights made through the list's Új, each named before its reader is added, are saved with their
+        // names, show in the list, and reopened each shows its own reader (in a visible column) and no other.
         [Fact]
         public void AccessRightSavedShowsInTheList()
         {
-            var e = Megnyit(new Admin.belepjogok.frmBelepjogSzerkeszto());
-            Beir(e, "teJogNev", "Hátsó kapu");
-            Mentes(e);
+            long zona = Uj("INSERT INTO Idozonak (Nev, JogGeneralhato, torolve) VALUES (N'Hétköznap', 1, 0)");
             var l = Megnyit(new Admin.belepjogok.frmBelepjogok());
-            Wait(() => Oszlop(Nezet(l), "JogNev").Contains("Hátsó kapu"));
-            Assert.Contains("Hátsó kapu", Oszlop(Nezet(l), "JogNev"));
+            var olvasok = new Dictionary<string, long>();
+            foreach (var (nev, olvaso) in new[] { ("Hátsó kapu", "Hátsó olvasó"), ("Első kapu", "Első olvasó") })
+            {
+                olvasok[nev] = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (@n, 0)", "@n", olvaso);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.belepjogok.frmBelepjogSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                var nevMezo = Find(e, "teJogNev");
+                e.ActiveControl = nevMezo;
+                nevMezo.Text = nev;
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiHozzaad").PerformClick();
+                var t = Application.OpenForms.OfType<Admin.belepjogok.frmOlvasoTallozo>().Single();
+                Wait(() => t.Visible);
+                Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiPortasEng").EditValue = false;
+                Mezo<DevExpress.XtraBars.BarEditItem>(t, "beiIdozona").EditValue = zona;
+                var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                gv.ClearSelection();
+                gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => (string)gv.GetDataRow(i)["nev"] == olvaso));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+                Mentes(e);
+            }
+            foreach (var nev in olvasok.Keys)
+            {
+                long jog = Convert.ToInt64(Scalar("SELECT ID FROM Belepjogok WHERE JogNev = @n", "@n", nev));
+                Wait(() => Oszlop(Nezet(l), "JogNev").Contains(nev));
+                Kijelol(Nezet(l), "ID", jog);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.belepjogok.frmBelepjogSzerkeszto>().Single();
+                Wait(() => e.Visible);
+                Assert.Equal(new object[] { olvasok[nev] }, Oszlop(Nezet(e), "ID_Olvaso"));
+                Assert.True(Nezet(e).Columns["ID_Olvaso"].Visible && Nezet(e).Columns["ID_Idozona"].Visible);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+            }
             l.Close();
         }
 
