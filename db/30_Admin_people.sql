@@ -243,7 +243,7 @@ GO
 DROP TABLE OlvasoTulajdonosKivalaszt
 GO
 CREATE VIEW OlvasoTulajdonosKivalaszt AS
-SELECT sz.ID, sz.MunkatarsiSzam, sz.Nev, sz.Torzsszam
+SELECT sz.ID, sz.MunkatarsiSzam, sz.Nev, ISNULL(sz.Torzsszam, N'') AS Torzsszam
 FROM Szemelyek sz
 WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0
 GO
@@ -252,7 +252,7 @@ GO
 DROP TABLE MegtekintesreJogosultakKivalaszt
 GO
 CREATE VIEW MegtekintesreJogosultakKivalaszt AS
-SELECT sz.ID, f.ID AS FelhasznalokID, f.Nev AS FelhasznalokNev, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, sz.Torzsszam,
+SELECT sz.ID, f.ID AS FelhasznalokID, f.Nev AS FelhasznalokNev, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, ISNULL(sz.Torzsszam, N'') AS Torzsszam,
        CAST(NULL AS bigint) AS ID_Olvaso, sz.ID AS SzemelyekID
 FROM Szemelyek sz
 LEFT JOIN Felhasznalok f ON f.ID = sz.ID_Felhasznalo AND ISNULL(f.Torolve, 0) = 0

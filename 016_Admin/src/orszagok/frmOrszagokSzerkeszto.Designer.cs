@@ -131,7 +131,7 @@ namespace Admin.orszagok
             // 
             // bsPenznem
             // 
-            this.bsPenznem.DataMember = "PenznemEdit";
+            this.bsPenznem.DataMember = "PenznemekEdit";
             this.bsPenznem.DataSource = this.dsProxerNet1;
             // 
             // labelControl1
