@@ -72,7 +72,7 @@ GO
 
 CREATE TABLE [dbo].[AllandoLevonasok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [TobbLevonasiIdoszakFigyelembevetele] bit NULL,
     [PihenonaponIs] bit NULL,
     [LevonasOraUtan] int NULL,
@@ -183,14 +183,14 @@ GO
 
 CREATE TABLE [dbo].[CegCsoportok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [HosszuNev] nvarchar(400) NULL
 )
 GO
 
 CREATE TABLE [dbo].[Cegek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [Adoszam] nvarchar(400) NULL,
     [Cegforma] nvarchar(400) NULL,
     [Cim] nvarchar(400) NULL,
@@ -514,7 +514,7 @@ GO
 
 CREATE TABLE [dbo].[Firmware_tipusok] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL
+    [nev] nvarchar(400) NOT NULL
 )
 GO
 
@@ -657,7 +657,7 @@ GO
 CREATE TABLE [dbo].[hardvertipusok] (
     [id_eepromszerkezet] bigint NULL,
     [id] bigint NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL,
+    [nev] nvarchar(400) NOT NULL,
     [lathato] nvarchar(400) NULL,
     [id_bootloader_tipus] bigint NULL,
     [id_firmware_tipus] bigint NULL,
@@ -675,7 +675,7 @@ GO
 CREATE TABLE [dbo].[Helyek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [megjegyzes] nvarchar(400) NULL,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [ID_Felhasznalo] bigint NULL
 )
 GO
@@ -724,12 +724,12 @@ GO
 CREATE TABLE [dbo].[Jarmu] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [CegekNev] nvarchar(400) NULL,
-    [dolgozo] nvarchar(400) NULL,
+    [dolgozo] bit NOT NULL DEFAULT 0,
     [kartyaszam] nvarchar(400) NULL,
-    [letiltva] nvarchar(400) NULL,
+    [letiltva] bit NOT NULL DEFAULT 0,
     [nev] nvarchar(400) NULL,
-    [potkocsi] nvarchar(400) NULL,
-    [rendszam] nvarchar(400) NULL,
+    [potkocsi] bit NOT NULL DEFAULT 0,
+    [rendszam] nvarchar(400) NOT NULL,
     [SzemelyNev] nvarchar(400) NULL,
     [id_ceg_tulajdonos] bigint NULL,
     [id_osztaly] bigint NULL,
@@ -1024,7 +1024,7 @@ GO
 CREATE TABLE [dbo].[Kijelzok] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [id_tipuskod] bigint NULL,
-    [nev] nvarchar(400) NULL,
+    [nev] nvarchar(400) NOT NULL,
     [utolsomodositas] datetime NULL,
     [felirat] nvarchar(400) NULL
 )
@@ -1038,7 +1038,7 @@ GO
 
 CREATE TABLE [dbo].[KivNapok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Datum] datetime NULL,
+    [Datum] datetime NOT NULL,
     [HelyetteNap] datetime NULL
 )
 GO
@@ -1176,7 +1176,7 @@ GO
 
 CREATE TABLE [dbo].[LayoutSablon] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(200) NULL,
+    [Nev] nvarchar(200) NOT NULL,
     [Nev_en] nvarchar(200) NULL,
     [Tipus] bigint NULL,
     [ID_LayoutRendszer] bigint NULL
@@ -1273,7 +1273,7 @@ GO
 
 CREATE TABLE [dbo].[Motozasok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [id_szemely] bigint NULL,
+    [id_szemely] bigint NOT NULL,
     [Felveve] datetime NULL,
     [id_felhasznalo] bigint NULL,
     [id_olvaso] bigint NULL,
@@ -1386,9 +1386,9 @@ GO
 
 CREATE TABLE [dbo].[Munkaallomasok] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [id_hely] bigint NULL,
+    [id_hely] bigint NOT NULL,
     [netbios_nev] nvarchar(400) NULL,
-    [nev] nvarchar(400) NULL,
+    [nev] nvarchar(400) NOT NULL,
     [megjegyzes] nvarchar(400) NULL
 )
 GO
@@ -1456,8 +1456,8 @@ GO
 
 CREATE TABLE [dbo].[Munkarendek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
-    [ID_Muszak1] bigint NULL,
+    [Nev] nvarchar(400) NOT NULL,
+    [ID_Muszak1] bigint NOT NULL,
     [ID_Muszak2] bigint NULL,
     [ID_Muszak3] bigint NULL,
     [BemozgasEltolasa] int NULL,
@@ -1574,7 +1574,7 @@ GO
 
 CREATE TABLE [dbo].[NyugtazasTipusok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL
+    [Nev] nvarchar(400) NOT NULL
 )
 GO
 
@@ -1665,9 +1665,9 @@ GO
 
 CREATE TABLE [dbo].[Orszagok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [ID_Nyelv] bigint NULL,
-    [ID_Penznem] bigint NULL,
-    [Nev] nvarchar(400) NULL,
+    [ID_Nyelv] bigint NOT NULL,
+    [ID_Penznem] bigint NOT NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [nyelv] nvarchar(400) NULL,
     [nyelvkod] nvarchar(400) NULL,
     [penznem] nvarchar(400) NULL
@@ -1729,7 +1729,7 @@ CREATE TABLE [dbo].[portak] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Irany] nvarchar(400) NULL,
     [Megjegyzes] nvarchar(400) NULL,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [ID_Olvaso] bigint NULL,
     [ID_Hardvereszkoz] bigint NULL
 )
@@ -1778,7 +1778,7 @@ GO
 
 CREATE TABLE [dbo].[RendezvenyTemak] (
     [id] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [nev] nvarchar(400) NULL
+    [nev] nvarchar(400) NOT NULL
 )
 GO
 
@@ -2050,12 +2050,12 @@ CREATE TABLE [dbo].[SzemelyTervezetek] (
     [SzemelyTelephely] nvarchar(400) NULL,
     [eredmeny_allapot] nvarchar(400) NULL,
     [megjegyzes] nvarchar(400) NULL,
-    [BelepDatum] datetime NULL,
-    [ID_Osztaly] bigint NULL,
-    [ID_Telephely] bigint NULL,
-    [Munkakor] nvarchar(400) NULL,
-    [Nev] nvarchar(400) NULL,
-    [Vendeg] bit NULL,
+    [BelepDatum] datetime NOT NULL,
+    [ID_Osztaly] bigint NOT NULL,
+    [ID_Telephely] bigint NOT NULL,
+    [Munkakor] nvarchar(400) NOT NULL,
+    [Nev] nvarchar(400) NOT NULL,
+    [Vendeg] bit NOT NULL DEFAULT 0,
     [MunkatarsiSzam] nvarchar(400) NULL
 )
 GO
@@ -2063,7 +2063,7 @@ GO
 CREATE TABLE [dbo].[Szenzorok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [torolve] bit NULL,
-    [Megnevezes] nvarchar(400) NULL,
+    [Megnevezes] nvarchar(400) NOT NULL,
     [ID_Hardvereszkoz] bigint NULL,
     [intervallumtarolas_kuszoberteke] int NULL,
     [lekerdezes_surusege_sec] int NULL,
@@ -2153,7 +2153,7 @@ GO
 
 CREATE TABLE [dbo].[Telephelyek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [ID_Felhasznalo_IgRenEl] bigint NULL,
     [PortasEmailCimek] nvarchar(400) NULL,
     [IgRenEl] nvarchar(400) NULL,
@@ -2171,8 +2171,8 @@ GO
 
 CREATE TABLE [dbo].[Teruletek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [ID_Telephely] bigint NULL,
-    [Nev] nvarchar(400) NULL,
+    [ID_Telephely] bigint NOT NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [id_terulet] bigint NULL,
     [feltartoztatas_motozaskor] bit NULL,
     [motozasok_gyakorisaga] int NULL

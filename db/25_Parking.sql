@@ -9,7 +9,7 @@ CREATE TABLE hazirend (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(100) NO
   kilephet_ismeretlen_vontato bit NOT NULL DEFAULT 0, kilephet_ismeretlen_potkocsi bit NOT NULL DEFAULT 0, kilephet_masikpotkocsi bit NOT NULL DEFAULT 0,
   kilephet_tartozassal_vontato bit NOT NULL DEFAULT 0, kilephet_tartozassal_potkocsi bit NOT NULL DEFAULT 0, kilepes_nincsantipassback bit NOT NULL DEFAULT 0,
   kilephet_potkocsi_nincs_rendszam bit NOT NULL DEFAULT 0);
-CREATE TABLE kedvezmenytipus (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(100) NOT NULL, kedvezmenyszazalek decimal(5,2) NULL DEFAULT 0, kedvezmenyegyseg int NULL DEFAULT 0,
+CREATE TABLE kedvezmenytipus (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(100) NOT NULL, kedvezmenyszazalek decimal(5,2) NOT NULL DEFAULT 0, kedvezmenyegyseg int NOT NULL DEFAULT 0,
   egyseglevonashatulrol bit NOT NULL DEFAULT 0);
 CREATE TABLE kedvezmenymatrica (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(50) NOT NULL, id_kedvezmenytipus bigint NOT NULL);
 CREATE TABLE prk_mozgaskodok (kod int PRIMARY KEY, nev nvarchar(100) NOT NULL);

@@ -190,18 +190,21 @@ namespace Tests
             return ertekek;
         }
 
-        // B73: a display saved in the display editor shows in the display list.
+        // B73: two displays saved in the display editor show in the display list.
         [Fact]
         public void DisplaySavedInTheEditorShowsInTheList()
         {
             var l = Megnyit(new Admin.kijelzok.frmKijelzok());
-            Kattint(l, "bbiUj");
-            var f = Nyitott<Admin.kijelzok.frmKijelzoSzerkeszto>();
-            Beir(f, "teNev", "Teszt kijelző");
-            Beir(f, "lueTipus", Convert.ToInt64(Scalar("SELECT id FROM KijelzoTipusKodok WHERE nev = @n", "@n", "Mátrixkijelző")));
-            Mentes(f);
-            Assert.Contains("Teszt kijelző", Oszlop(l, "nev"));
-            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Kijelzok WHERE nev = @n", "@n", "Teszt kijelző")));
+            foreach (string nev in new[] { "Teszt kijelző", "Teszt kijelző 2" })
+            {
+                Kattint(l, "bbiUj");
+                var f = Nyitott<Admin.kijelzok.frmKijelzoSzerkeszto>();
+                Beir(f, "teNev", nev);
+                Beir(f, "lueTipus", Convert.ToInt64(Scalar("SELECT id FROM KijelzoTipusKodok WHERE nev = @n", "@n", "Mátrixkijelző")));
+                Mentes(f);
+                Assert.Contains(nev, Oszlop(l, "nev"));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Kijelzok WHERE nev = @n", "@n", nev)));
+            }
             l.Close();
         }
 
@@ -239,38 +242,48 @@ namespace Tests
             f.Close();
         }
 
-        // B71, B56, B48, B49, B55, B57, B76: a record made with "New" in the list and saved in its editor is in the
-        // database and shows in the list.
+        // B71, B56, B48, B49, B55, B57, B76: two records made with "New" in the list and saved in their editor are in the
+        // database and show in the list (a car with its tick boxes untouched).
         [Theory]
         [InlineData(typeof(Admin.helyek.frmHelyek), typeof(Admin.helyek.frmHelyekSzerkeszto), "SELECT COUNT(*) FROM Helyek WHERE Nev = @v", "Nev", "teNev", "Teszt hely")]
         [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodok), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "SELECT COUNT(*) FROM Mozgaskodok WHERE Nev = @v", "Nev", "teNev", "Teszt mozgáskód", "seKod", 1234)]
-        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusok), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok WHERE nev = @v AND id = 901", "nev", "nevTextEdit", "Teszt hardvertípus", "teID", 901L, "lathatoCheckEdit", true)]
+        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusok), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok WHERE nev = @v AND id IN (901, 1001)", "nev", "nevTextEdit", "Teszt hardvertípus", "teID", 901L, "lathatoCheckEdit", true)]
         [InlineData(typeof(Admin.halozat.firmwaretipusok.frmFirmwareTipusok), typeof(Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto), "SELECT COUNT(*) FROM Firmware_tipusok WHERE nev = @v", "nev", "teNev", "Teszt firmware")]
         [InlineData(typeof(Admin.jeladok.frmJeladok), typeof(Admin.jeladok.frmJeladoSzerkeszto), "SELECT COUNT(*) FROM Jeladok WHERE Kartyaszam = @v", "Kartyaszam", "textEdit1", 880001L)]
         [InlineData(typeof(Admin.munkakodok.frmMunkakodok), typeof(Admin.munkakodok.frmMunkakodSzerkeszto), "SELECT COUNT(*) FROM Munkakodok WHERE Nev = @v", "Nev", "teNev", "Teszt munkakód")]
         [InlineData(typeof(Admin.portak.frmPortak), typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM Portak WHERE Nev = @v", "Nev", "tePortaNev", "Teszt porta", "teMunkaallomas", "TESZTPC", "seIrany", 1)]
-        [InlineData(typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsik), typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto), "SELECT COUNT(*) FROM Jarmu WHERE rendszam = @v", "rendszam", "teRendszam", "TST-001", "checkEdit1", false, "checkEdit2", false, "checkEdit3", false)]
+        [InlineData(typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsik), typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto), "SELECT COUNT(*) FROM Jarmu WHERE rendszam = @v", "rendszam", "teRendszam", "TST-001")]
         public void RecordMadeWithNewIsSavedAndListed(Type lista, Type szerkeszto, string ellenorzes, string mezo, params object[] beirasok)
         {
             var l = Megnyit((frmDbGridOs)Activator.CreateInstance(lista));
-            Kattint(l, "bbiUj");
-            var f = (frmSzerkesztoOs)Application.OpenForms.Cast<Form>().Last(x => x.GetType() == szerkeszto);
-            for (int k = 0; k < beirasok.Length; k += 2) Beir(f, (string)beirasok[k], beirasok[k + 1]);
-            Mentes(f);
-            Assert.True(1 == Convert.ToInt32(Scalar(ellenorzes, "@v", beirasok[1])), string.Join("; ", Uzenetek));
-            Wait(() => Oszlop(l, mezo).Contains(beirasok[1]));
-            Assert.Contains(beirasok[1], Oszlop(l, mezo));
+            for (int kor = 0; kor < 2; kor++)
+            {
+                // The second record's texts and numbers differ from the first's.
+                object[] ertekek = beirasok.Select((v, k) => kor == 0 || k % 2 == 0 ? v : v is string s ? s + " 2" : v is long n ? n + 100 : v).ToArray();
+                Kattint(l, "bbiUj");
+                var f = (frmSzerkesztoOs)Application.OpenForms.Cast<Form>().Last(x => x.GetType() == szerkeszto);
+                for (int k = 0; k < ertekek.Length; k += 2) Beir(f, (string)ertekek[k], ertekek[k + 1]);
+                Mentes(f);
+                Assert.True(1 == Convert.ToInt32(Scalar(ellenorzes, "@v", ertekek[1])), string.Join("; ", Uzenetek));
+                Wait(() => Oszlop(l, mezo).Contains(ertekek[1]));
+                Assert.Contains(ertekek[1], Oszlop(l, mezo));
+            }
             l.Close();
         }
 
-        // B42, B45, B55, B56, B58: an editor opened for a new record refuses it empty with the program's own message at the
-        // required field (and the settings editor's box), and stores nothing.
+        // B42, B45, B48, B49, B55, B56, B58, B71, B72, B76: an editor opened for a new record refuses it empty with the
+        // program's own message at the required field (and the settings editor's box), and stores nothing.
         [Theory]
         [InlineData(typeof(Admin.beallitasok.frmBeallitasSzerkeszto), "teKulcs", "SELECT COUNT(*) FROM beallitas")]
         [InlineData(typeof(Admin.halozat.frmHardvereszkozokSzerkeszto), "nevTextEdit", "SELECT COUNT(*) FROM Hardvereszkozok")]
         [InlineData(typeof(Admin.jeladok.frmJeladoSzerkeszto), "textEdit1", "SELECT COUNT(*) FROM Jeladok")]
         [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "teNev", "SELECT COUNT(*) FROM Mozgaskodok")]
         [InlineData(typeof(Admin.munkakodok.frmMunkakodSzerkeszto), "teNev", "SELECT COUNT(*) FROM Munkakodok")]
+        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "teID", "SELECT COUNT(*) FROM hardvertipusok")]
+        [InlineData(typeof(Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto), "teNev", "SELECT COUNT(*) FROM Firmware_tipusok")]
+        [InlineData(typeof(Admin.helyek.frmHelyekSzerkeszto), "teNev", "SELECT COUNT(*) FROM Helyek")]
+        [InlineData(typeof(Admin.munkaallomasok.frmMunkaallomasSzerkeszto), "teNev", "SELECT COUNT(*) FROM Munkaallomasok")]
+        [InlineData(typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto), "teRendszam", "SELECT COUNT(*) FROM Jarmu")]
         public void EmptyRecordIsRefused(Type szerkeszto, string mezo, string szamlalo)
         {
             int elotte = Convert.ToInt32(Scalar(szamlalo));
@@ -278,6 +291,25 @@ namespace Tests
             Mentes(f);
             Assert.True(f.Visible);
             Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, mezo)));
+            Assert.Equal(elotte, Convert.ToInt32(Scalar(szamlalo)));
+            f.Dispose();
+        }
+
+        // B48, B57, B73: an editor with no check of its own on the name (a hardware type with its ID, a gate, a display) is
+        // refused a new record without a name by its data table, and stores nothing.
+        [Theory]
+        [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok", "teID", 950L)]
+        [InlineData(typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM portak")]
+        [InlineData(typeof(Admin.kijelzok.frmKijelzoSzerkeszto), "SELECT COUNT(*) FROM Kijelzok")]
+        public void NamelessRecordIsRefusedByItsTable(Type szerkeszto, string szamlalo, params object[] beirasok)
+        {
+            int elotte = Convert.ToInt32(Scalar(szamlalo));
+            var f = Megnyit((frmSzerkesztoOs)Activator.CreateInstance(szerkeszto));
+            for (int k = 0; k < beirasok.Length; k += 2) Beir(f, (string)beirasok[k], beirasok[k + 1]);
+            // The refusal comes as the exception, or in the message box of an editor that shows what its save threw.
+            Exception hiba = Record.Exception(() => Mentes(f));
+            Assert.True(hiba is System.Data.NoNullAllowedException || Uzenetek.Any(), string.Join("; ", Uzenetek) + hiba);
+            Assert.True(f.Visible);
             Assert.Equal(elotte, Convert.ToInt32(Scalar(szamlalo)));
             f.Dispose();
         }
@@ -323,32 +355,40 @@ namespace Tests
             l.Close();
         }
 
-        // B72: a workstation made with "New" at a call place is saved with its NetBIOS name and place and shows in the list.
+        // B72: two workstations made with "New" at a call place are saved with their NetBIOS name and place and show in the list.
         [Fact]
         public void WorkstationIsSavedWithItsPlace()
         {
             long hely = Insert("INSERT INTO Helyek (Nev, megjegyzes) VALUES (@n, @n)", "@n", "Teszt ügyfélhívó hely");
             var l = Megnyit(new Admin.munkaallomasok.frmMunkaallomasok());
-            Kattint(l, "bbiUj");
-            var f = Nyitott<Admin.munkaallomasok.frmMunkaallomasSzerkeszto>();
-            Beir(f, "teNev", "Teszt munkaállomás");
-            Beir(f, "teNetbios", "TESZTPC2");
-            Beir(f, "lueHely", hely);
-            Mentes(f);
-            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Munkaallomasok WHERE nev = @n AND netbios_nev = @p AND id_hely = @h", "@n", "Teszt munkaállomás", "@p", "TESZTPC2", "@h", hely)), string.Join("; ", Uzenetek));
-            Assert.Contains("Teszt munkaállomás", Oszlop(l, "nev"));
+            foreach (string nev in new[] { "Teszt munkaállomás", "Teszt munkaállomás 2" })
+            {
+                Kattint(l, "bbiUj");
+                var f = Nyitott<Admin.munkaallomasok.frmMunkaallomasSzerkeszto>();
+                Beir(f, "teNev", nev);
+                Beir(f, "teNetbios", "TESZTPC2");
+                Beir(f, "lueHely", hely);
+                Mentes(f);
+                Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Munkaallomasok WHERE nev = @n AND netbios_nev = @p AND id_hely = @h", "@n", nev, "@p", "TESZTPC2", "@h", hely)), string.Join("; ", Uzenetek));
+                Assert.Contains(nev, Oszlop(l, "nev"));
+            }
             l.Close();
         }
 
-        // B32: a new root area of a site, saved in the area editor, is stored with its site and shows in the area tree; a
-        // sub-area made with "New" while the root is focused is stored under it, at its site.
+        // B32: a new root area with no name is refused with the editor's message; a new root area of a site, saved
+        // in the area editor, is stored with its site and shows in the area tree; a sub-area made with "New" while the root is
+        // focused is stored under it, at its site.
         [Fact]
         public void AreaIsSavedUnderItsSiteAndShowsInTheTree()
         {
             long telephely = Insert("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Teszt telephely terület");
+            int teruletek = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Teruletek"));
             var l = Megnyit(new Admin.teruletek.frmTeruletek());
             Kattint(l, "bbiUjGyoker");
             var f = Nyitott<Admin.teruletek.frmTeruletSzerkeszto>();
+            Mentes(f);
+            Assert.Equal(QuataVia.SzovegKonstansok.ProxerNet.invalidName, Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "teNev")));
+            Assert.Equal(teruletek, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Teruletek")));
             Beir(f, "teNev", "Teszt terület");
             Beir(f, "lueTelephely", telephely);
             Mentes(f);
@@ -398,7 +438,8 @@ namespace Tests
         }
 
         // B45: in the network tree a reader added under the focused controller is stored on that controller and shows as
-        // its child node; "base state" on the controller clears its download flags so the server sends everything again.
+        // its child node; a sensor there with its name cleared is refused, two named ones are stored and show as its child
+        // nodes; "base state" on the controller clears its download flags so the server sends everything again.
         [Fact]
         public void ReaderAddedUnderAControllerShowsInTheNetworkTree()
         {
@@ -420,6 +461,30 @@ namespace Tests
             Wait(() => halozat.Select("id = 'o_" + olvaso + "'").Length == 1);
             Assert.Equal("h_" + hw, halozat.Select("id = 'o_" + olvaso + "'").Single()["id_szulo"]);
 
+            long tipus = Insert("INSERT INTO Szenzortipusok (Megnevezes) VALUES (@n)", "@n", "Hőmérséklet");
+            foreach (string nev in new[] { "", "Teszt szenzor fa", "Teszt szenzor fa 2" })
+            {
+                fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "h_" + hw));
+                Application.DoEvents();
+                Kattint(f, "bbiUjSzenzor");
+                var sz = Nyitott<Admin.halozat.frmSzenzorSzerkeszto>();
+                Beir(sz, "nevTextEdit", nev);
+                Beir(sz, "szenzortipuslookUpEdit1", tipus);
+                Beir(sz, "iD_HardvereszkozLookUpEdit", hw);
+                Mentes(sz);
+                if (nev == "")
+                {
+                    Assert.True(sz.Visible);
+                    Assert.NotEqual("", Mezo<ErrorProvider>(sz, "errorProvider").GetError(Find(sz, "nevTextEdit")));
+                    Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Szenzorok WHERE ID_Hardvereszkoz = @h", "@h", hw)));
+                    sz.Dispose();
+                    continue;
+                }
+                long szenzor = Convert.ToInt64(Scalar("SELECT ID FROM Szenzorok WHERE Megnevezes = @n AND ID_Hardvereszkoz = @h", "@n", nev, "@h", hw));
+                Wait(() => halozat.Select("id = 's_" + szenzor + "'").Length == 1);
+                Assert.Equal("h_" + hw, halozat.Select("id = 's_" + szenzor + "'").Single()["id_szulo"]);
+            }
+
             fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "h_" + hw));
             Application.DoEvents();
             Kattint(f, "bbiAlapallapot");
@@ -427,7 +492,9 @@ namespace Tests
             }
             finally
             {
-                // A fresh main window for the next screens.
+                // A fresh main window for the next screens; the tree's auto-refresh stops first (a tick after the test would
+                // wait for the window forever).
+                Mezo<System.Windows.Forms.Timer>(f, "timer").Stop();
                 fo.Close();
                 fo = null;
             }
@@ -684,7 +751,7 @@ namespace Tests
         {
             var a = Alapadatok("Szimulált Szilvia", 770601);
             Insert("INSERT INTO Mozgaskodok (Kod, Nev) VALUES (101, @n)", "@n", "Jogosulatlan Szimulált Szilvia");
-            Insert("INSERT INTO Munkaallomasok (nev, netbios_nev) VALUES (@n, @n)", "@n", Environment.MachineName);
+            Insert("INSERT INTO Munkaallomasok (nev, netbios_nev, id_hely) VALUES (@n, @n, @h)", "@n", Environment.MachineName, "@h", Insert("INSERT INTO Helyek (Nev) VALUES (@n)", "@n", "Szimulátor hely"));
             var f = new Admin.halozat.frmOlvasoSimSzerkeszto();
             f.Show();
             f.Setup(a.olvaso, null);

@@ -67,8 +67,9 @@ namespace Admin.teruletek
                 // cannot open without both defaults.
                 currentRow.feltartoztatas_motozaskor = daQueries.FeltartoztatasMotozaskorAlaperteke().Value;
                 currentRow.motozasok_gyakorisaga = (int)daQueries.MotozasokGyakorisagaAlaperteke().Value;
-                // The site and parent area the list passed in were set before the row existed, so the new row takes them.
-                if (id_telephely > 0) currentRow.ID_Telephely = id_telephely;
+                // The site and parent area the list passed in were set before the row existed, so the new row takes them
+                // (the site on both the row and its editor, which the check reads).
+                if (id_telephely > 0) lueTelephely.EditValue = currentRow.ID_Telephely = id_telephely;
                 if (id_terulet > 0) currentRow.id_terulet = id_terulet;
             }
             else

@@ -168,7 +168,7 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("LevonasPerc", typeof(int));
                 Col("ID_Mozgaskod_Megfelelo", typeof(long));
                 Col("ID_Mozgaskod_Megfelelo2", typeof(long));
@@ -455,7 +455,7 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Datum", typeof(DateTime));
+                Col("Datum", typeof(DateTime), false);
                 Col("HelyetteNap", typeof(DateTime));
                 Col("MunkaszunetiNap", typeof(bool));
                 Key("ID");
@@ -647,9 +647,9 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("Tipus", typeof(int));
-                Col("ID_Muszak1", typeof(long));
+                Col("ID_Muszak1", typeof(long), false);
                 Col("ID_Muszak2", typeof(long));
                 Col("ID_Muszak3", typeof(long));
                 Col("Kotott", typeof(bool));
@@ -950,9 +950,9 @@ namespace CalroNex
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("ID_Szemely", typeof(long));
+                Col("ID_Szemely", typeof(long), false);
                 Col("Datum", typeof(DateTime));
-                Col("ID_NapiPotlekTipus", typeof(long));
+                Col("ID_NapiPotlekTipus", typeof(long), false);
                 Col("Perc", typeof(int));
                 Col("ID_FelhasznaloiMunkafolyamat", typeof(long));
                 Key("ID");

@@ -230,7 +230,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("HosszuNev", typeof(string));
                 Key("ID");
             }

@@ -239,7 +239,7 @@ namespace WorktimeDAL
             {
                 Col("id", typeof(long), false);
                 Col("lathato", typeof(string));
-                Col("nev", typeof(string));
+                Col("nev", typeof(string), false, 400);
                 Col("id_bootloader_tipus", typeof(long));
                 Col("id_eepromszerkezet", typeof(long));
                 Col("id_firmware_tipus", typeof(long));
@@ -458,7 +458,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("Megnevezes", typeof(string));
+                Col("Megnevezes", typeof(string), false, 400);
                 Col("ID_Hardvereszkoz", typeof(long));
                 Col("intervallumtarolas_kuszoberteke", typeof(int));
                 Col("lekerdezes_surusege_sec", typeof(int));
@@ -559,7 +559,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("nev", typeof(string));
+                Col("nev", typeof(string), false, 400);
                 Col("nev_loc", typeof(string));
                 Key("id");
             }

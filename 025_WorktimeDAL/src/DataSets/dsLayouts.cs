@@ -31,7 +31,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 200);
                 Col("Nev_en", typeof(string));
                 Col("Tipus", typeof(long));
                 Col("ID_LayoutRendszer", typeof(long));

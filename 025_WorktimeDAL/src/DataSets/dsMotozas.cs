@@ -28,7 +28,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("id_szemely", typeof(long));
+                Col("id_szemely", typeof(long), false);
                 Col("Felveve", typeof(DateTime));
                 Col("id_felhasznalo", typeof(long));
                 Col("id_olvaso", typeof(long));

@@ -112,12 +112,12 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("rendszam", typeof(string));
-                Col("dolgozo", typeof(string));
+                Col("rendszam", typeof(string), false, 400);
+                Default("dolgozo", typeof(bool), false);
                 Col("kartyaszam", typeof(string));
                 Col("nev", typeof(string));
-                Col("potkocsi", typeof(string));
-                Col("letiltva", typeof(string));
+                Default("potkocsi", typeof(bool), false);
+                Default("letiltva", typeof(bool), false);
                 Col("id_ceg_tulajdonos", typeof(long));
                 Col("id_osztaly", typeof(long));
                 Col("id_szemely", typeof(long));
@@ -141,14 +141,14 @@ namespace WorktimeDAL
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
-            public string dolgozo { get { return Get<string>("dolgozo"); } set { Set("dolgozo", value); } }
+            public bool dolgozo { get { return Get<bool>("dolgozo"); } set { Set("dolgozo", value); } }
             public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public string potkocsi { get { return Get<string>("potkocsi"); } set { Set("potkocsi", value); } }
+            public bool potkocsi { get { return Get<bool>("potkocsi"); } set { Set("potkocsi", value); } }
             public bool IspotkocsiNull() { return IsNull("potkocsi"); }
-            public string letiltva { get { return Get<string>("letiltva"); } set { Set("letiltva", value); } }
+            public bool letiltva { get { return Get<bool>("letiltva"); } set { Set("letiltva", value); } }
             public long id_ceg_tulajdonos { get { return Get<long>("id_ceg_tulajdonos"); } set { Set("id_ceg_tulajdonos", value); } }
             public long id_osztaly { get { return Get<long>("id_osztaly"); } set { Set("id_osztaly", value); } }
             public long id_szemely { get { return Get<long>("id_szemely"); } set { Set("id_szemely", value); } }
@@ -162,11 +162,11 @@ namespace WorktimeDAL
             {
                 Identity("id", typeof(long));
                 Col("CegekNev", typeof(string));
-                Col("dolgozo", typeof(string));
+                Default("dolgozo", typeof(bool), false);
                 Col("kartyaszam", typeof(string));
-                Col("letiltva", typeof(string));
+                Default("letiltva", typeof(bool), false);
                 Col("nev", typeof(string));
-                Col("potkocsi", typeof(string));
+                Default("potkocsi", typeof(bool), false);
                 Col("rendszam", typeof(string));
                 Col("SzemelyNev", typeof(string));
                 Key("id");
@@ -187,13 +187,13 @@ namespace WorktimeDAL
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
             public string CegekNev { get { return Get<string>("CegekNev"); } set { Set("CegekNev", value); } }
-            public string dolgozo { get { return Get<string>("dolgozo"); } set { Set("dolgozo", value); } }
+            public bool dolgozo { get { return Get<bool>("dolgozo"); } set { Set("dolgozo", value); } }
             public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
-            public string letiltva { get { return Get<string>("letiltva"); } set { Set("letiltva", value); } }
+            public bool letiltva { get { return Get<bool>("letiltva"); } set { Set("letiltva", value); } }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
-            public string potkocsi { get { return Get<string>("potkocsi"); } set { Set("potkocsi", value); } }
+            public bool potkocsi { get { return Get<bool>("potkocsi"); } set { Set("potkocsi", value); } }
             public bool IspotkocsiNull() { return IsNull("potkocsi"); }
             public string rendszam { get { return Get<string>("rendszam"); } set { Set("rendszam", value); } }
             public bool IsrendszamNull() { return IsNull("rendszam"); }
@@ -616,8 +616,8 @@ namespace WorktimeDAL
             {
                 Identity("id", typeof(long));
                 { DataColumn c = Col("nev", typeof(string)); c.AllowDBNull = false; c.MaxLength = 100; }
-                Default("kedvezmenyszazalek", typeof(decimal), 0m);
-                Default("kedvezmenyegyseg", typeof(int), 0);
+                { DataColumn c = Default("kedvezmenyszazalek", typeof(decimal), 0m); c.AllowDBNull = false; }
+                { DataColumn c = Default("kedvezmenyegyseg", typeof(int), 0); c.AllowDBNull = false; }
                 { DataColumn c = Col("egyseglevonashatulrol", typeof(bool)); c.AllowDBNull = false; c.DefaultValue = false; }
                 Key("id");
             }

@@ -46,7 +46,7 @@ namespace WorktimeDAL
                 Col("Irany", typeof(int));
                 Col("Megjegyzes", typeof(string));
                 Col("MunkaallomasNev", typeof(string));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("ID_Olvaso", typeof(long));
                 Col("ID_Videoserver", typeof(long));
                 Key("ID");

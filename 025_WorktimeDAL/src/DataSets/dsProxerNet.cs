@@ -354,7 +354,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("Adoszam", typeof(string));
                 Col("Cegforma", typeof(string));
                 Col("Cim", typeof(string));
@@ -1141,9 +1141,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("ID_Nyelv", typeof(long));
-                Col("ID_Penznem", typeof(long));
-                Col("Nev", typeof(string));
+                Col("ID_Nyelv", typeof(long), false);
+                Col("ID_Penznem", typeof(long), false);
+                Col("Nev", typeof(string), false, 400);
                 Key("ID");
             }
 
@@ -1420,7 +1420,7 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("Cim", typeof(string));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("ID_Felhasznalo_IgRenEl", typeof(long));
                 Col("ID_Nyelv", typeof(long));
                 Col("ID_Orszag", typeof(long));
@@ -1522,8 +1522,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("ID_Telephely", typeof(long));
-                Col("Nev", typeof(string));
+                Col("ID_Telephely", typeof(long), false);
+                Col("Nev", typeof(string), false, 400);
                 Col("feltartoztatas_motozaskor", typeof(bool));
                 Col("id_terulet", typeof(long));
                 Col("motozasok_gyakorisaga", typeof(int));

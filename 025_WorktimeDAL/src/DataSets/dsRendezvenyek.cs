@@ -285,7 +285,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("nev", typeof(string));
+                Col("nev", typeof(string), false, 400);
                 Key("id");
             }
 

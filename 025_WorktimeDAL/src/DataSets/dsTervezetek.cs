@@ -455,12 +455,12 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("BelepDatum", typeof(DateTime));
-                Col("ID_Osztaly", typeof(long));
-                Col("ID_Telephely", typeof(long));
-                Col("Munkakor", typeof(string));
-                Col("Nev", typeof(string));
-                Col("Vendeg", typeof(bool));
+                Col("BelepDatum", typeof(DateTime), false);
+                Col("ID_Osztaly", typeof(long), false);
+                Col("ID_Telephely", typeof(long), false);
+                Col("Munkakor", typeof(string), false, 400);
+                Col("Nev", typeof(string), false, 400);
+                Default("Vendeg", typeof(bool), false);
                 Col("MunkatarsiSzam", typeof(string));
                 Key("ID");
             }

@@ -182,7 +182,7 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("megjegyzes", typeof(string));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("ID_Felhasznalo", typeof(long));
                 Key("ID");
             }
@@ -218,8 +218,8 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("dolgozo", typeof(bool));
-                Col("letiltva", typeof(bool));
+                Default("dolgozo", typeof(bool), false);
+                Default("letiltva", typeof(bool), false);
                 Col("rendszam", typeof(string));
                 Key("id");
             }
@@ -251,7 +251,7 @@ namespace WorktimeDAL
             {
                 Identity("id", typeof(long));
                 Col("id_tipuskod", typeof(long));
-                Col("nev", typeof(string));
+                Col("nev", typeof(string), false, 400);
                 Col("utolsomodositas", typeof(DateTime));
                 Col("felirat", typeof(string));
                 Key("id");
@@ -344,9 +344,9 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("id", typeof(long));
-                Col("id_hely", typeof(long));
+                Col("id_hely", typeof(long), false);
                 Col("netbios_nev", typeof(string));
-                Col("nev", typeof(string));
+                Col("nev", typeof(string), false, 400);
                 Col("megjegyzes", typeof(string));
                 Key("id");
             }
