@@ -203,7 +203,7 @@ namespace Tests
             lista.Close();
         }
 
-        // B79–B82, B58, B31: a record saved in the editor shows in its list.
+        // B79–B82, B58, B31: two records saved in the editor show in its list (a country with its language and currency).
         [Theory]
         [InlineData(typeof(Admin.cegek.frmCegSzerkeszto), typeof(Admin.cegek.frmCegek), "Nev")]
         [InlineData(typeof(Admin.cegcsoportok.frmCegCsoportokSzerkeszto), typeof(Admin.cegcsoportok.frmCegcsoportok), "Nev")]
@@ -213,13 +213,39 @@ namespace Tests
         [InlineData(typeof(Admin.orszagok.frmOrszagokSzerkeszto), typeof(Admin.orszagok.frmOrszagok), "Nev")]
         public void RecordSavedInTheEditorShowsInTheList(Type szerkeszto, Type lista, string mezo)
         {
-            string nev = "Teszt " + szerkeszto.Name;
+            foreach (string nev in new[] { "Teszt " + szerkeszto.Name, "Teszt " + szerkeszto.Name + " 2" })
+            {
+                var f = Megnyit((frmSzerkesztoOs)Activator.CreateInstance(szerkeszto));
+                SetBound(f, mezo, nev);
+                if (f is Admin.orszagok.frmOrszagokSzerkeszto)
+                {
+                    SetBound(f, "ID_Nyelv", Convert.ToInt64(Scalar("SELECT MIN(ID) FROM Nyelvek")));
+                    SetBound(f, "ID_Penznem", Convert.ToInt64(Scalar("INSERT INTO Penznemek (nev) VALUES (@n); SELECT CAST(SCOPE_IDENTITY() AS bigint)", "@n", nev)));
+                }
+                Mentes(f);
+                var l = Megnyit((frmDbGridOs)Activator.CreateInstance(lista));
+                Assert.Contains(nev, Oszlop(l, mezo));
+                l.Close();
+            }
+        }
+
+        // B79–B81, B31: an editor opened for a new record refuses it empty with the program's own message at each required
+        // field ("Kötelezően kitöltendő!", the company group editor its own), and stores nothing.
+        [Theory]
+        [InlineData(typeof(Admin.cegek.frmCegSzerkeszto), "SELECT COUNT(*) FROM Cegek", "teNev")]
+        [InlineData(typeof(Admin.cegcsoportok.frmCegCsoportokSzerkeszto), "SELECT COUNT(*) FROM CegCsoportok", "teNev")]
+        [InlineData(typeof(Admin.telephelyek.frmTelephelySzerkeszto), "SELECT COUNT(*) FROM Telephelyek", "nevTextEdit")]
+        [InlineData(typeof(Admin.orszagok.frmOrszagokSzerkeszto), "SELECT COUNT(*) FROM Orszagok", "teNev", "lueNyelv", "luePenznem")]
+        public void EmptyRecordIsRefused(Type szerkeszto, string szamlalo, params string[] mezok)
+        {
+            int elotte = Convert.ToInt32(Scalar(szamlalo));
             var f = Megnyit((frmSzerkesztoOs)Activator.CreateInstance(szerkeszto));
-            SetBound(f, mezo, nev);
             Mentes(f);
-            var l = Megnyit((frmDbGridOs)Activator.CreateInstance(lista));
-            Assert.Contains(nev, Oszlop(l, mezo));
-            l.Close();
+            Assert.True(f.Visible);
+            foreach (string mezo in mezok)
+                Assert.NotEqual("", ((ErrorProvider)Mezo(f, "errorProvider")).GetError((Control)Mezo(f, mezo)));
+            Assert.Equal(elotte, Convert.ToInt32(Scalar(szamlalo)));
+            f.Dispose();
         }
 
         // B33: a department saved in the department editor shows in the department list.
@@ -306,22 +332,35 @@ namespace Tests
             Assert.Contains(naplo, r => r.ID_Felhasznalo == AdminId && r.IsKilepesNull());
         }
 
-        // B37: a system layout template made with "New" on the layout screen (no pattern chosen) is offered to the next
-        // screen the main window opens.
+        // B37: a layout template with no name is refused by its data table, nothing stored; two system layout templates made
+        // with "New" on the layout screen (no pattern chosen) are offered to the next screen the main window opens.
         [Fact]
         public void LayoutTemplateMadeWithNewIsOfferedToTheNextScreen()
         {
             var main = Foablak();
             var l = Gyerek<Admin.layout.frmLayout>(main);
-            ((Control)Mezo(l, "grid")).Focus(); // the templates grid enables "New"
-            Application.DoEvents();
-            Katt(l, "bbiUj");
-            var f = main.MdiChildren.OfType<Admin.layout.frmLayoutSzerkeszto>().Single();
-            SetBound(f, "Nev", "Irodai elrendezés");
-            SetBound(f, "Tipus", 0L);
-            Mentes(f);
+            int sablonok = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM LayoutSablon"));
+            foreach (string nev in new[] { null, "Irodai elrendezés", "Raktári elrendezés" })
+            {
+                ((Control)Mezo(l, "grid")).Focus(); // the templates grid enables "New"
+                Application.DoEvents();
+                Katt(l, "bbiUj");
+                var f = main.MdiChildren.OfType<Admin.layout.frmLayoutSzerkeszto>().Single(x => !x.IsDisposed);
+                SetBound(f, "Tipus", 0L);
+                if (nev == null)
+                {
+                    Assert.Throws<NoNullAllowedException>(() => Mentes(f));
+                    Assert.Equal(sablonok, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM LayoutSablon")));
+                    f.Dispose();
+                    continue;
+                }
+                SetBound(f, "Nev", nev);
+                Mentes(f);
+            }
             var k = Gyerek<Admin.felhasznalok.frmFelhasznalok>(main);
-            Assert.Contains("Irodai elrendezés", ((List<SolraLor.LayoutListak>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Mezo(k, "rilueRendszerSablon")).DataSource).Select(x => x.Nev));
+            var sablon = ((List<SolraLor.LayoutListak>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Mezo(k, "rilueRendszerSablon")).DataSource).Select(x => x.Nev);
+            Assert.Contains("Irodai elrendezés", sablon);
+            Assert.Contains("Raktári elrendezés", sablon);
         }
 
         // B34: a user made with "New" in the user list is saved and listed, and "Modify" opens it again and saves its new name

@@ -332,15 +332,25 @@ namespace Tests
             Assert.DoesNotContain(nyitva, idk);
         }
 
-        // B51: an acknowledgement type saved in its editor shows in the list.
+        // B51: an acknowledgement type with no name is refused, nothing stored; two saved in its editor show in the list.
         [Fact]
         public void AcknowledgementTypeSavedShowsInTheList()
         {
-            var e = Megnyit(new Admin.szekrenyek.frmNyugtazasTipusokSzerkeszto());
-            Beir(e, "teNyugtazasNev", "Karbantartás");
-            Mentes(e);
+            int tipusok = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NyugtazasTipusok"));
+            var ures = Megnyit(new Admin.szekrenyek.frmNyugtazasTipusokSzerkeszto());
+            Mentes(ures);
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(ures, "errorProvider").GetError(Find(ures, "teNyugtazasNev")));
+            Assert.Equal(tipusok, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NyugtazasTipusok")));
+            ures.Dispose();
+            foreach (string nev in new[] { "Karbantartás", "Téves riasztás" })
+            {
+                var e = Megnyit(new Admin.szekrenyek.frmNyugtazasTipusokSzerkeszto());
+                Beir(e, "teNyugtazasNev", nev);
+                Mentes(e);
+            }
             var l = Megnyit(new Admin.szekrenyek.frmNyugtazasTipusok());
             Assert.Contains("Karbantartás", Oszlop(Nezet(l), "Nev"));
+            Assert.Contains("Téves riasztás", Oszlop(Nezet(l), "Nev"));
             l.Close();
         }
 
@@ -485,7 +495,8 @@ namespace Tests
             l.Close();
         }
 
-        // B6: event themes are listed.
+        // B6: event themes are listed; a theme made with "New" with no name is refused, nothing stored, and two named ones
+        // are saved and listed.
         [Fact]
         public void EventThemeIsListed()
         {
@@ -493,6 +504,23 @@ namespace Tests
             var f = Megnyit(new Admin.rendezvenyek.temak.frmRendezvenyTemak());
             Wait(() => Oszlop(Nezet(f), "nev").Contains("Ünnepség"));
             Assert.Contains("Ünnepség", Oszlop(Nezet(f), "nev"));
+            int temak = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RendezvenyTemak"));
+            foreach (string nev in new[] { "", "Évzáró", "Családi nap" })
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+                var e = Application.OpenForms.OfType<Admin.rendezvenyek.temak.frmRendezvenyTemaSzerkeszto>().Last();
+                Beir(e, "nevTextEdit", nev);
+                Mentes(e);
+                if (nev == "")
+                {
+                    Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(e, "errorProvider").GetError(Find(e, "nevTextEdit")));
+                    Assert.Equal(temak, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RendezvenyTemak")));
+                    e.Dispose();
+                    continue;
+                }
+                Wait(() => Oszlop(Nezet(f), "nev").Contains(nev));
+                Assert.Contains(nev, Oszlop(Nezet(f), "nev"));
+            }
             f.Close();
         }
 
@@ -611,7 +639,8 @@ namespace Tests
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Irattár ajtó', 0)");
             long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Ügyfélszolgálat', 0)");
-            long munkarend = Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Nappalos')");
+            long muszak = Uj("INSERT INTO Muszakok (Nev, ID_Idozona_ElmeletiIdok) VALUES (N'Nappal', @i)", "@i", Uj("INSERT INTO Idozonak (Nev, torolve) VALUES (N'Nappal', 0)"));
+            long munkarend = Uj("INSERT INTO Munkarendek (Nev, ID_Muszak1) VALUES (N'Nappalos', @m)", "@m", muszak);
             Jelado(9990201);
             Jelado(9990202);
             // The settings of new persons: the staff numbers of the first type, and the work schedule (the editor's

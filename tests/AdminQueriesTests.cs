@@ -335,20 +335,31 @@ namespace Tests
             f.Close();
         }
 
-        // B13: a search prescribed in the frisking screen's editor is listed with the person as prescribed.
+        // B13: a search prescribed with no person is refused, nothing stored; two searches prescribed in the frisking screen's
+        // editor are listed with their person as prescribed.
         [Fact]
         public void FriskingListsThePrescribedSearch()
         {
-            long sz = Szemely("Motozott Márk");
+            int motozasok = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Motozasok"));
             var f = Megnyit<Admin.lekerdezesek.motozas.frmMotozasok>();
-            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUjMotozasEloiras").PerformClick();
-            var e = fo.MdiChildren.OfType<Admin.lekerdezesek.motozas.frmEloirtMotozasSzerkeszto>().Single();
-            Wait(() => e.Visible);
-            Mezo<DevExpress.XtraEditors.GridLookUpEdit>(e, "glueSzemely").EditValue = sz;
-            Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiMentes").PerformClick();
-            Lekerdez(f, () => Oszlop(Nezet(f), "Szemely").Contains("Motozott Márk"));
-            var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Szemely"] == "Motozott Márk");
-            Assert.Equal("Előírt", sor["típus"]);
+            foreach (string nev in new[] { null, "Motozott Márk", "Motozott Mária" })
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUjMotozasEloiras").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.lekerdezesek.motozas.frmEloirtMotozasSzerkeszto>().Single(x => !x.IsDisposed);
+                Wait(() => e.Visible);
+                if (nev != null) Mezo<DevExpress.XtraEditors.GridLookUpEdit>(e, "glueSzemely").EditValue = Szemely(nev);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiMentes").PerformClick();
+                if (nev == null)
+                {
+                    Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(e, "errorProvider").GetError(Mezo<Control>(e, "glueSzemely")));
+                    Assert.Equal(motozasok, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Motozasok")));
+                    e.Dispose();
+                    continue;
+                }
+                Lekerdez(f, () => Oszlop(Nezet(f), "Szemely").Contains(nev));
+                var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Szemely"] == nev);
+                Assert.Equal("Előírt", sor["típus"]);
+            }
             f.Close();
         }
         /// <summary>A device with one reader and an employee passing it now; returns the device.</summary>
@@ -446,7 +457,7 @@ namespace Tests
         /// <summary>A person whose last passage was through a reader of an area (inside) or of no area (outside).</summary>
         long Athalad(string nev, bool befele, DateTime mikor)
         {
-            long? terulet = befele ? (long?)Uj("INSERT INTO Teruletek (Nev) VALUES (N'Üzem')") : null;
+            long? terulet = befele ? (long?)Uj("INSERT INTO Teruletek (Nev, ID_Telephely) VALUES (N'Üzem', @t)", "@t", Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Üzem telephely')")) : null;
             long o = Uj("INSERT INTO Olvasok (Nev, id_Terulet, torolve) VALUES (@n, @t, 0)", "@n", befele ? "Be kapu" : "Ki kapu", "@t", terulet);
             long sz = Szemely(nev, nev.Substring(0, 4));
             Scalar("INSERT INTO MozgasEsemenyek (Datum, ID_Olvaso, ID_Szemely, athaladt) VALUES (@d, @o, @s, 1)", "@d", mikor, "@o", o, "@s", sz);
@@ -739,11 +750,16 @@ namespace Tests
         long Tervezet(string oszlop, long reszlet) =>
             Uj("INSERT INTO Tervezetek (Datum, ID_Felhasznalo_Igenylo, ID_Felhasznalo_Kijelolt_Jovahagyo, " + oszlop + ") VALUES (GETDATE(), @f, @f, @r)", "@f", AppFelhasznalo.FelhasznaloID, "@r", reszlet);
 
+        /// <summary>A person draft as the draft editor stores it (name, job, department, site, entry date); returns the draft.</summary>
+        long SzemelyTervezet(string nev, string munkakor) =>
+            Uj("INSERT INTO SzemelyTervezetek (Nev, Munkakor, Vendeg, BelepDatum, ID_Osztaly, ID_Telephely) VALUES (@n, @m, 0, GETDATE(), @o, @t)", "@n", nev, "@m", munkakor,
+                "@o", Uj("INSERT INTO Osztalyok (Nev) VALUES (@n)", "@n", "Tervezett osztály"), "@t", Uj("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Tervezett telephely"));
+
         // B28: approving a person draft creates the person and marks the draft approved.
         [Fact]
         public void PersonDraftApprovalCreatesThePerson()
         {
-            long st = Uj("INSERT INTO SzemelyTervezetek (Nev, Munkakor, Vendeg, BelepDatum) VALUES (N'Tervezett Tódor', N'Raktáros', 0, GETDATE())");
+            long st = SzemelyTervezet("Tervezett Tódor", "Raktáros");
             long t = Tervezet("ID_SzemelyTervezet", st);
             var f = Megnyit<Admin.tervezetek.szemely.frmSzemelyTervezetek>();
             Wait(() => Oszlop(Nezet(f), "SzemelyNev").Contains("Tervezett Tódor"));
@@ -759,7 +775,7 @@ namespace Tests
         [Fact]
         public void PersonDraftRejectionCreatesNothing()
         {
-            long st = Uj("INSERT INTO SzemelyTervezetek (Nev, Vendeg) VALUES (N'Elutasított Elek', 0)");
+            long st = SzemelyTervezet("Elutasított Elek", "Raktáros");
             long t = Tervezet("ID_SzemelyTervezet", st);
             new WorktimeDAL.dsTervezetekTableAdapters.SPs().TervezetFeldolgoz(t, false, AppFelhasznalo.FelhasznaloID);
             new WorktimeDAL.dsTervezetekTableAdapters.SPs().TervezetFeldolgoz(t, true, AppFelhasznalo.FelhasznaloID);
@@ -807,7 +823,7 @@ namespace Tests
         public void AppointmentDeskChecksInCallsAndServes()
         {
             long e = Elojegyzes("ABC-123");
-            long pult = Uj("INSERT INTO Munkaallomasok (nev, netbios_nev) VALUES (N'1. pult', N'PC1')");
+            long pult = Uj("INSERT INTO Munkaallomasok (nev, netbios_nev, id_hely) VALUES (N'1. pult', N'PC1', @h)", "@h", Uj("INSERT INTO Helyek (Nev) VALUES (N'Ügyfélszolgálat')"));
             Valasz = DialogResult.No; // no ticket print
             var f = Megnyit<Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekUgyintezo>();
             Szures(f, 0);
@@ -1071,6 +1087,45 @@ namespace Tests
             Assert.Contains(Uzenetek, x => x.Contains("Már van ilyen összerendelés"));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Diszponalok WHERE ID_Felhasznalo = @u", "@u", u)));
             f.Close();
+        }
+
+        // B28: a person draft with nothing filled in is refused at each required field, nothing stored; two drafts made with
+        // "New" are saved and listed (the entry date picked: the one the editor sets on its new row is not shown under the
+        // stand-in, issue #33).
+        [Fact]
+        public void PersonDraftEditorRefusesAnEmptyDraftAndSavesTwo()
+        {
+            long oszt = Uj("INSERT INTO Osztalyok (Nev, Vendeg) VALUES (N'Tervező osztály', 0)");
+            long tel = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Tervező telephely')");
+            int tervezetek = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyTervezetek"));
+            var l = Megnyit<Admin.tervezetek.szemely.frmSzemelyTervezetek>();
+            foreach (string nev in new[] { null, "Új Ubul", "Új Ubulné" })
+            {
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiUj").PerformClick();
+                var f = fo.MdiChildren.OfType<Admin.tervezetek.szemely.frmSzemelyTervezetSzerkeszto>().Single(x => !x.IsDisposed);
+                Wait(() => f.Visible);
+                if (nev == null)
+                {
+                    Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+                    foreach (string mezo in new[] { "glueOsztaly", "glueTelephely", "teNev", "teMunkakor" })
+                        Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Mezo<Control>(f, mezo)));
+                    Assert.Equal(tervezetek, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyTervezetek")));
+                    f.Dispose();
+                    continue;
+                }
+                Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueOsztaly").EditValue = oszt;
+                Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueTelephely").EditValue = tel;
+                Mezo<DevExpress.XtraEditors.TextEdit>(f, "teNev").EditValue = nev;
+                Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMunkakor").EditValue = "Raktáros";
+                Mezo<DevExpress.XtraEditors.DateEdit>(f, "deBelepdatum").EditValue = DateTime.Today;
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+                Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyTervezetek WHERE Nev = @n AND ID_Osztaly = @o AND ID_Telephely = @t", "@n", nev, "@o", oszt, "@t", tel)), string.Join("; ", Uzenetek));
+            }
+            l = Megnyit<Admin.tervezetek.szemely.frmSzemelyTervezetek>();
+            Wait(() => Oszlop(Nezet(l), "SzemelyNev").Contains("Új Ubulné"));
+            Assert.Contains("Új Ubul", Oszlop(Nezet(l), "SzemelyNev"));
+            Assert.Contains("Új Ubulné", Oszlop(Nezet(l), "SzemelyNev"));
+            l.Close();
         }
 
         // B28, B29: the approver lookups of the person-draft editor list the users (with their person).

@@ -149,7 +149,8 @@ namespace Tests
             Assert.True(Convert.ToBoolean(Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
         }
 
-        // F019-5: a discount type is saved, and one with only its name with the defaults; one with no name is refused.
+        // F019-5: a discount type is saved, and one with only its name with the defaults, both listed; one with no name is
+        // refused, and one with its percentage cleared is refused by its data table.
         [Fact]
         public void F019_5_Kedvezmenytipus()
         {
@@ -158,10 +159,18 @@ namespace Tests
             Assert.Equal(50m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Vásárló'")));
             Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }), "textEdit1", "Dolgozó");
             Assert.Equal(0m, Convert.ToDecimal(Ertek("SELECT kedvezmenyszazalek FROM kedvezmenytipus WHERE nev = N'Dolgozó'")));
+            var lista = Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipus());
+            Sorok(lista);
+            var nevek = Enumerable.Range(0, Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "view").DataRowCount).Select(h => Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "view").GetDataRow(h)["nev"]).ToList();
+            Assert.Contains("Vásárló", nevek);
+            Assert.Contains("Dolgozó", nevek);
             Form ures = Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() });
             Ment(ures, "textEdit1", "");
             Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(ures, "errorProvider").GetError(Mezo<Control>(ures, "textEdit1")));
             Assert.Equal(0, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM kedvezmenytipus WHERE nev = N''")));
+            Form torolt = Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() });
+            Assert.Throws<System.Data.NoNullAllowedException>(() => Ment(torolt, "textEdit1", "Nyugdíjas", "calcEdit1", null));
+            Assert.Equal(0, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM kedvezmenytipus WHERE nev = N'Nyugdíjas'")));
         }
 
         // F019-6: a discount sticker added with Új and filled in the grid is stored with its discount type once its row is left.

@@ -306,7 +306,8 @@ namespace Tests
             // The work schedule new persons get (a setting, made on its first read, then set: the editor's schedule field
             // is read-only).
             _ = ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value;
-            ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value = ModulSegito.Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Kulcsosok')");
+            long muszak = ModulSegito.Uj("INSERT INTO Muszakok (Nev, ID_Idozona_ElmeletiIdok) VALUES (N'Kulcsos', @i)", "i", ModulSegito.Uj("INSERT INTO Idozonak (Nev, torolve) VALUES (N'Kulcsos', 0)"));
+            ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value = ModulSegito.Uj("INSERT INTO Munkarendek (Nev, ID_Muszak1) VALUES (N'Kulcsosok', @m)", "m", muszak);
             Form lista = FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), fo, 2);
             string[] uzenetek = ModulSegito.Valaszol(() => ModulSegito.Mezo<BarButtonItem>(lista, "bbiUj").PerformClick());
             Assert.Empty(uzenetek);
