@@ -744,7 +744,7 @@ namespace Tests
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Irattár ajtó', 0)");
             long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Ügyfélszolgálat', 0)");
-            long muszak = Uj("INSERT INTO Muszakok (Nev, ID_Idozona_ElmeletiIdok) VALUES (N'Nappal', @i)", "@i", Uj("INSERT INTO Idozonak (Nev, torolve) VALUES (N'Nappal', 0)"));
+            long muszak = Uj("INSERT INTO Muszakok (Nev, ID_Idozona_ElmeletiIdok) VALUES (N'Nappal', @i)", "@i", Uj("INSERT INTO Idozonak (Nev, periodus, torolve) VALUES (N'Nappal', 7, 0)"));
             long munkarend = Uj("INSERT INTO Munkarendek (Nev, ID_Muszak1) VALUES (N'Nappalos', @m)", "@m", muszak);
             Jelado(9990201);
             Jelado(9990202);
