@@ -213,7 +213,8 @@ namespace Tests
         }
 
         // F012-4: a booking that overlaps another one of the same room is refused; the next free
-        // days are booked from 14:00 to 10:00 with the guest as booker.
+        // days are booked from 14:00 to 10:00 with the guest as booker; an opened booking keeps its
+        // times on saving, and a guest taken off it stays on the other bookings.
         [Fact]
         public void F012_4_FoglalasSzerkeszto()
         {
@@ -241,6 +242,25 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(vendeg, Convert.ToInt64(ModulSegito.Ertek("SELECT SzemelyID FROM SzobaFoglalasok WHERE SzobaID = @s AND Tol = @t AND Ig = @i",
                 "s", szoba, "t", new DateTime(2024, 5, 12, 14, 0, 0), "i", new DateTime(2024, 5, 14, 10, 0, 0))));
+            f.Dispose();
+
+            // An opened booking saved with a guest taken off keeps its times, and the guest stays on the other booking.
+            long masodik = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (N'Kísérő Kata', 1, 1)");
+            long foglalas = ModulSegito.Uj("INSERT INTO SzobaFoglalasok (SzobaID, SzemelyID, Tol, Ig) VALUES (@s, @p, @t, @i)",
+                "s", szoba, "p", vendeg, "t", new DateTime(2024, 5, 20, 14, 0, 0), "i", new DateTime(2024, 5, 22, 10, 0, 0));
+            long masik = ModulSegito.Uj("INSERT INTO SzobaFoglalasok (SzobaID, SzemelyID, Tol, Ig) VALUES (@s, @p, @t, @i)",
+                "s", szoba, "p", masodik, "t", new DateTime(2024, 5, 25, 14, 0, 0), "i", new DateTime(2024, 5, 26, 10, 0, 0));
+            foreach (var (fog, sz) in new[] { (foglalas, vendeg), (foglalas, masodik), (masik, masodik) })
+                ModulSegito.Uj("INSERT INTO SzobafoglalasiVendegek (SzobafoglalasID, SzemelyID) VALUES (@f, @p)", "f", fog, "p", sz);
+            f = ModulSegito.Megnyit(new frmFoglalasSzerkeszto { Id = foglalas });
+            var vendegek = ModulSegito.Mezo<DevExpress.XtraEditors.ListBoxControl>(f, "lbcVendegek");
+            vendegek.SelectedItem = ((System.Collections.IEnumerable)vendegek.DataSource).Cast<SzobafoglalasiVendeg>().Single(v => v.SzemelyID == masodik);
+            ModulSegito.Hiv(f, "btVendegElvetele_Click", null, EventArgs.Empty);
+            Assert.Empty(ModulSegito.Valaszol(() => ModulSegito.Mentes(f)));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM SzobaFoglalasok WHERE ID = @id AND Tol = @t AND Ig = @i",
+                "id", foglalas, "t", new DateTime(2024, 5, 20, 14, 0, 0), "i", new DateTime(2024, 5, 22, 10, 0, 0))));
+            Assert.Equal(vendeg, Convert.ToInt64(ModulSegito.Ertek("SELECT SzemelyID FROM SzobafoglalasiVendegek WHERE SzobafoglalasID = @f", "f", foglalas)));
+            Assert.Equal(masodik, Convert.ToInt64(ModulSegito.Ertek("SELECT SzemelyID FROM SzobafoglalasiVendegek WHERE SzobafoglalasID = @f", "f", masik)));
             f.Dispose();
         }
 

@@ -95,11 +95,10 @@ namespace GalmeLor.Formok
 		private void frmFoglalasSzerkeszto_Save(object sender, SaveEventArgs eventArgs)
 		{
 			bool success = true;
-			// The date picked is shifted by fixed hours: a Tol of 3 May 00:00 becomes 3 May 14:00
-			// and an Ig of 5 May 00:00 becomes 5 May 10:00. A picker value that already carries a
-			// time gets the hours added on top of it.
-			szobafoglalas.Tol = dtTol.DateTime.AddHours(14);
-			szobafoglalas.Ig = dtIg.DateTime.AddHours(10);
+			// The day picked gets fixed hours: a Tol of 3 May becomes 3 May 14:00 and an Ig of
+			// 5 May becomes 5 May 10:00, whatever time the picker value carries.
+			szobafoglalas.Tol = dtTol.DateTime.Date.AddHours(14);
+			szobafoglalas.Ig = dtIg.DateTime.Date.AddHours(10);
 			if (szobaIDComboBox.SelectedValue == null)
 			{
 				XtraMessageBox.Show("Szoba választása kötelező");
@@ -345,10 +344,10 @@ namespace GalmeLor.Formok
 		{
 			if (lbcVendegek.SelectedItem == null) return;
 			long szemelyID = (lbcVendegek.SelectedItem as SzobafoglalasiVendeg).SzemelyID;
-			// The guest is taken off the booking's collection, and then every guest row for that
-			// person is removed from the context.
+			// The guest is taken off the booking's collection, and then that person's guest row of
+			// this booking is removed from the context.
 			szobafoglalas.SzobafoglalasiVendeg.Remove(szobafoglalas.SzobafoglalasiVendeg.First(sz => sz.SzemelyID == szemelyID));
-			dbContext.SzobafoglalasiVendegek.RemoveRange(dbContext.SzobafoglalasiVendegek.Where(x => x.SzemelyID == szemelyID));
+			dbContext.SzobafoglalasiVendegek.RemoveRange(dbContext.SzobafoglalasiVendegek.Where(x => x.SzemelyID == szemelyID && x.SzobafoglalasID == szobafoglalas.ID));
 			OsszesRegisztraltSzemelyListaFeltoltese();
 			lbcVendegek.DataSource = szobafoglalas.SzobafoglalasiVendeg.ToList();
 		}
