@@ -140,13 +140,18 @@ namespace Tests
             Assert.True(0 == Convert.ToInt32(Ertek("SELECT COUNT(*) FROM dijszabas WHERE id = @i", "i", id)), string.Join(" | ", uzenetek));
         }
 
-        // F019-4: a house rule with one permission ticked is saved.
+        // F019-4: a house rule with one permission ticked is saved; the unknown-trailer boxes of entry and of exit are
+        // stored each in its own column.
         [Fact]
         public void F019_4_Hazirend()
         {
             Ment(Megnyit(new AlreFen.hazirend.frmHazirendSzerkeszto() { Record = new dsParking().P_hazirend.NewRow() }),
-                "teNev", "Hétvége", "deTol", new DateTime(2024, 1, 1), "checkEdit8", true);
+                "teNev", "Hétvége", "deTol", new DateTime(2024, 1, 1), "checkEdit8", true, "checkEdit1", true);
             Assert.True(Convert.ToBoolean(Ertek("SELECT belepes_nincsantipassback FROM hazirend WHERE nev = N'Hétvége'")));
+            Ment(Megnyit(new AlreFen.hazirend.frmHazirendSzerkeszto() { Record = new dsParking().P_hazirend.NewRow() }),
+                "teNev", "Éjszaka", "deTol", new DateTime(2024, 1, 1), "checkEdit10", true);
+            Assert.Equal("10", Ertek("SELECT CAST(belephet_ismeretlen_potkocsi AS nvarchar) + CAST(kilephet_ismeretlen_potkocsi AS nvarchar) FROM hazirend WHERE nev = N'Hétvége'"));
+            Assert.Equal("01", Ertek("SELECT CAST(belephet_ismeretlen_potkocsi AS nvarchar) + CAST(kilephet_ismeretlen_potkocsi AS nvarchar) FROM hazirend WHERE nev = N'Éjszaka'"));
         }
 
         // F019-5: a discount type is saved, and one with only its name with the defaults; one with no name is refused.

@@ -223,7 +223,7 @@ namespace AlreFen.hazirend
             // 
             // checkEdit10
             // 
-            this.checkEdit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource1, "belephet_ismeretlen_potkocsi", true));
+            this.checkEdit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource1, "kilephet_ismeretlen_potkocsi", true));
             resources.ApplyResources(this.checkEdit10, "checkEdit10");
             this.checkEdit10.Name = "checkEdit10";
             this.checkEdit10.Properties.Caption = resources.GetString("checkEdit10.Properties.Caption");
