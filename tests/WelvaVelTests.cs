@@ -296,7 +296,8 @@ namespace Tests
         }
 
         // F020-6: the online monitor shows who is at an operation and who is on a break, opens the running
-        // operation and break, filters by status, and shows a signed-out worker as out of shift.
+        // operation and break from the buttons captioned for them, filters by status, and shows a signed-out
+        // worker as out of shift.
         [Fact]
         public void Online_monitor()
         {
@@ -314,9 +315,10 @@ namespace Tests
             Assert.Equal(4, ((dsGyartas.FelhasznaloOnlineRow)online.Rows.Find(db.Szemely2)).ID_Statusz);
             frm.Show();
             var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "view");
-            foreach (var (szemely, gomb, szerkeszto, naplo) in new[] { (db.Szemely1, "bbiModosit", typeof(WelvaVel.gyartas.frmGyartasSzerkeszto), muvelet),
-                (db.Szemely2, "bbiUj", typeof(WelvaVel.gyartas.frmSzunetSzerkeszto), szunetNaplo) })
+            foreach (var (szemely, gomb, szerkeszto, naplo, felirat) in new[] { (db.Szemely1, "bbiModosit", typeof(WelvaVel.gyartas.frmGyartasSzerkeszto), muvelet, "Gyártás befejezés"),
+                (db.Szemely2, "bbiUj", typeof(WelvaVel.gyartas.frmSzunetSzerkeszto), szunetNaplo, "Szünet befejezés") })
             {
+                Assert.Equal(felirat, Mezo<BarButtonItem>(frm, gomb).Caption);
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => (long)view.GetRowCellValue(i, "ID") == szemely);
                 Hiv(frm, gomb + "_ItemClick", null, null);
                 frmSzerkesztoOs f = (frmSzerkesztoOs)Application.OpenForms.Cast<Form>().Single(o => o.GetType() == szerkeszto);
@@ -434,7 +436,8 @@ namespace Tests
             Assert.Equal(20m, ds.StatGyartasMuveletekLek.Rows.Find(termekMuvelet)["NormaMennyiseg"]);
         }
 
-        // F020-10: the state of the orders counts what was made for each operation of an order line.
+        // F020-10: the state of the orders, opened from the module's page in Admin's ribbon, counts what was made for
+        // each operation of an order line.
         [Fact]
         public void Megrendelesek_allapota()
         {
@@ -442,11 +445,18 @@ namespace Tests
             long rendeles = db.Beszur("INSERT INTO Megrendelesek (azonosito, Aktiv) VALUES ('R-ALL', 1)");
             long tetel = db.Beszur("INSERT INTO MegrendeltTermekek (id_megrendeles, id_GyartottTermek, pozicio, darabszam) VALUES (@m, @t, 1, 50)", "@m", rendeles, "@t", termek);
             db.Naplo(db.Szemely1, termekMuvelet, DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-3).AddHours(1), 12, tetel);
-            var frm = new WelvaVel.kimutatasok.megrendelesekallapota.frmMegrendelesekAllapota();
-            Hiv(frm, "DoLoadRecords");
-            DataRow sor = Mezo<dsGyartas>(frm, "dsGyartas1").MegrendelesekAllapotaLek.Rows.Cast<DataRow>().Single(r => (long)r["id_megrendeles"] == rendeles);
-            Assert.Equal(12, sor["kesz_db"]);
-            Assert.Equal(38, sor["hatra_db"]);
+            using (FoAblakMinta fo = new FoAblakMinta(143) { Ribbon = new RibbonControl() })
+            {
+                fo.Show();
+                ButtonManager.AddButtons(fo, "WelvaVel", "WelvaVel.frmMain", db.Kapcsolat);
+                fo.Ribbon.Pages.Cast<RibbonPage>().SelectMany(p => p.Groups.Cast<RibbonPageGroup>()).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
+                    .Single(l => l.Item.Name == "bbiMegrendelesekAllapota").Item.PerformClick();
+                var frm = fo.MdiChildren.OfType<WelvaVel.kimutatasok.megrendelesekallapota.frmMegrendelesekAllapota>().Single();
+                Hiv(frm, "DoLoadRecords");
+                DataRow sor = Mezo<dsGyartas>(frm, "dsGyartas1").MegrendelesekAllapotaLek.Rows.Cast<DataRow>().Single(r => (long)r["id_megrendeles"] == rendeles);
+                Assert.Equal(12, sor["kesz_db"]);
+                Assert.Equal(38, sor["hatra_db"]);
+            }
         }
     }
 }

@@ -234,6 +234,7 @@ namespace WelvaVel
             this.rpgGyartas.ItemLinks.Add(this.bbiGyartasNaplo, true);
             this.rpgGyartas.ItemLinks.Add(this.bbiSzunetNaplo);
             this.rpgGyartas.ItemLinks.Add(this.bbiGyartasNezet);
+            this.rpgGyartas.ItemLinks.Add(this.bbiMegrendelesekAllapota);
             this.rpgGyartas.Name = "rpgGyartas";
             resources.ApplyResources(this.rpgGyartas, "rpgGyartas");
             // 

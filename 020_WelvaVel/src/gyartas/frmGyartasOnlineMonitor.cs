@@ -14,8 +14,8 @@ namespace WelvaVel.gyartas
         {
             InitializeComponent();
 
-            bbiUj.Caption = "Gyártás befejezés";
-            bbiModosit.Caption = "Szünet befejezés";
+            bbiUj.Caption = "Szünet befejezés";
+            bbiModosit.Caption = "Gyártás befejezés";
             bbiTorol.Caption = "Kiléptetés";
         }
 
