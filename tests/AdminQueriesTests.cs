@@ -693,16 +693,21 @@ namespace Tests
             Application.DoEvents();
         }
 
-        // B23: the timetable shows its lessons and the breaks.
+        // B23: the timetable shows its lessons and the breaks; a lesson deleted leaves the database.
         [Fact]
         public void TimetableShowsLessonsAndBreaks()
         {
             Scalar("INSERT INTO Orarend (OraSorszam, OraNev, IdoKezdes, IdoVegez) VALUES (N'1', N'Matematika', N'08:00', N'08:45')");
+            Scalar("INSERT INTO Orarend (OraSorszam, OraNev, IdoKezdes, IdoVegez) VALUES (N'2', N'Fizika', N'08:55', N'09:40')");
             Scalar("INSERT INTO Szunet (datumTol, datumIg, osztaly, megjegyzes) VALUES (@t, @i, N'9.A', N'Téli szünet')", "@t", DateTime.Today, "@i", DateTime.Today.AddDays(10));
             var f = Megnyit<Admin.orarend.frmOrarend>();
             Wait(() => Oszlop(Nezet(f), "OraNev").Contains("Matematika"));
             Assert.Contains("Matematika", Oszlop(Nezet(f), "OraNev"));
             Assert.Contains("Téli szünet", Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewSzunet"), "megjegyzes"));
+            Fokusz(f, "OraNev", "Fizika");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiTorol").PerformClick();
+            Assert.Equal(new[] { "Matematika" }, Oszlop(Nezet(f), "OraNev"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Orarend WHERE OraNev = N'Fizika'")));
             f.Close();
         }
 

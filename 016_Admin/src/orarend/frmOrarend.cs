@@ -134,6 +134,7 @@ namespace Admin.orarend
                         if (view.IsFocusedView && view.FocusedRowHandle >= 0)
                         {
                             view.DeleteRow(view.FocusedRowHandle);
+                            taOrarend.Update(dsOrarend1.Orarend);
                         }
                         break;
                     case 1:

@@ -355,10 +355,15 @@ namespace WorktimeDAL.dsOrarendTableAdapters
 
     public partial class OrarendTableAdapter : TableAdapterBase
     {
+        protected override string DbTable { get { return "Orarend"; } }
+        protected override string[] DbKey { get { return new string[] { "ID" }; } }
+        protected override bool DbIdentity { get { return true; } }
+        protected override string[] DbColumns { get { return new string[] { "IdoKezdes", "IdoVegez", "OraNev", "OraSorszam" }; } }
         protected override string DataTableName { get { return "Orarend"; } }
         private const string SelectSql = @"SELECT ID, IdoKezdes, IdoVegez, OraNev, OraSorszam FROM Orarend ORDER BY OraSorszam";
 
         public virtual int Fill(dsOrarend.OrarendDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int Update(dsOrarend.OrarendDataTable dataTable) { return UpdateTable(dataTable); }
     }
 
     public partial class OsztalyokDiakTableAdapter : TableAdapterBase
