@@ -439,9 +439,10 @@ namespace Tests
             }
         }
 
-        // B43 (and A10, whose language choice saves the same way): a workstation setting and the language saved in the
-        // workstation settings are the ones the program reads; user.config beside the program keeps its connection list,
-        // so that after a restart the login offers the database, and the login's save and settings refresh bring them back.
+        // B43 (and A10, whose language choice saves the same way): workstation settings (the number of ticket copies with
+        // them) and the language saved in the workstation settings are the ones the program reads; user.config beside the
+        // program keeps its connection list, so that after a restart the login offers the database, and the login's save and
+        // settings refresh bring them back.
         [Fact]
         public void WorkstationSettingIsSaved()
         {
@@ -460,6 +461,7 @@ namespace Tests
                 var f = Megnyit(new Admin.beallitasok.WorkstationParametersForm());
                 ((CheckEdit)Find(f, "ceStartMaximized")).Checked = !elotte;
                 Find(f, "cbeLokalizacio").Text = "hu-HU";
+                Find(f, "cbbSorszamPeldany").Text = "3";
                 Mentes(f);
                 Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
                 Indul();
@@ -468,6 +470,7 @@ namespace Tests
                 Admin.Program.KonfiguracioFrissitese();
                 Assert.Equal(!elotte, LandeLia.ProgramSettings.WSParameters.StartMaximized);
                 Assert.Equal("hu-HU", LandeLia.ProgramSettings.WSParameters.ForcedLocalization);
+                Assert.Equal(3, LandeLia.ProgramSettings.WSParameters.SorszamPeldanySzam);
             }
             finally
             {

@@ -177,6 +177,7 @@ namespace LandeLia
                             case "UIHangupWDDebuguzenetekSec":
                             case "HardverTerkepUtolso":
                             case "TuzriadoEsetenBentlevokNyomtatasa":
+                            case "SorszamPeldanySzam":
                                 // Workstation-scoped keys: an existing row is updated by machine
                                 // name. A null value throws here.
                                 if (row == null)
