@@ -183,3 +183,37 @@ GO
 IF NOT EXISTS (SELECT 1 FROM beallitas WHERE kulcs = N'VirtualisJeladoTol')
     INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES (N'VirtualisJeladoTol', N'900000000000', N'900000000000', N'Munkaido', N'A virtuális jeladók kártyaszámának kezdete')
 GO
+
+-- The work schedule of new persons (the setting "Új személy alapértelmezett munkarend": the person editor's schedule
+-- field is read-only and filled from it, and the working-time engine takes it for persons without one): the plainest
+-- schedule, one day shift repeated weekly from a Monday, whose time zone is 8:00-16:00 on weekdays.
+IF NOT EXISTS (SELECT 1 FROM beallitas WHERE kulcs = N'Új személy alapértelmezett munkarend')
+BEGIN
+    DECLARE @idozona bigint, @muszak bigint, @munkarend bigint
+    INSERT INTO Idozonak (Nev, Kezdet, periodus, JogGeneralhato, torolve) VALUES (N'Alapidőzóna', '2024-01-01', 7, 0, 0)
+    SET @idozona = SCOPE_IDENTITY()
+    INSERT INTO IdozonaTetelek (ID_Idozona, pozicio, kezdet, veg) VALUES
+        (@idozona, 0, '2024-01-01 08:00:00', '2024-01-01 16:00:00'),
+        (@idozona, 1, '2024-01-01 08:00:00', '2024-01-01 16:00:00'),
+        (@idozona, 2, '2024-01-01 08:00:00', '2024-01-01 16:00:00'),
+        (@idozona, 3, '2024-01-01 08:00:00', '2024-01-01 16:00:00'),
+        (@idozona, 4, '2024-01-01 08:00:00', '2024-01-01 16:00:00'),
+        (@idozona, 5, '2024-01-01 00:00:00', '2024-01-01 00:00:00'),
+        (@idozona, 6, '2024-01-01 00:00:00', '2024-01-01 00:00:00')
+    INSERT INTO Muszakok (Nev, Rovidnev, ID_Idozona_ElmeletiIdok, ID_Idozona_TorzsIdok, ID_Idozona_PeremIdok) VALUES (N'Alapműszak', N'A', @idozona, @idozona, @idozona)
+    SET @muszak = SCOPE_IDENTITY()
+    INSERT INTO Munkarendek (Nev, Tipus, Kezdet, ID_Muszak1, MuszakPeriodus, MuszakUtemezesTipus, Kotott, SzigoruPeremido, Folyamatos,
+        MuszakKezdesiIdoPerc, MuszakZarasiIdoPerc, TuloraPotolMuszakHiany, TuloraNemKulon, Kerekites, KerekitesMod, KerekitesAlkalmazas,
+        TuloraKerekites, TuloraKerekitesMod, TuloraKerekitesAlkalmazasTipus, AllandoLevonasEngedelyez, JogcimHatarKorlatozas, LedolgozandoElrejt,
+        NapiKetBlokkolas, AtvihetoOraPlusz, AtvihetoOraMinusz, BalanszIdoszakokKezelese, BalanszbolLevonjukAhetvegiTulorakat,
+        CsakBentEsKintLetFigyelese, AutomatikusKorrekcioEngedelyez, AutomatikusKorrekcioErtek)
+    VALUES (N'Alapmunkarend', 0, '2024-01-01', @muszak, 7, 0, 1, 0, 0,
+        0, 0, 0, 0, 0, 0, 0,
+        0, 0, 0, 0, 0, 0,
+        0, 0, 0, 0, 0,
+        0, 0, 0)
+    SET @munkarend = SCOPE_IDENTITY()
+    INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
+        (N'Új személy alapértelmezett munkarend', CAST(@munkarend AS nvarchar(20)), N'0', N'HWServer', N'Az új személyek munkarendje')
+END
+GO

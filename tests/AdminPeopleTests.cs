@@ -611,15 +611,10 @@ namespace Tests
         {
             long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Irattár ajtó', 0)");
             long csoport = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Ügyfélszolgálat', 0)");
-            long munkarend = Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Nappalos')");
             Jelado(9990201);
             Jelado(9990202);
-            // The settings of new persons: the staff numbers of the first type, and the work schedule (the editor's
-            // schedule field is read-only; the setting is made on its first read, then set).
+            // The setting of new persons: the staff numbers of the first type (their work schedule is the new database's).
             Scalar("INSERT INTO TorzsszamTartomanyok (Tipus, Tol, Ig) VALUES (1, 70000, 79999)");
-            var alapMunkarend = LandeLia.ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID;
-            _ = alapMunkarend.Value;
-            alapMunkarend.Value = munkarend;
             SolraLor.LicenceManager.FillLicensz();
             var l = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), 1);
             foreach (var (nev, kartya, torzsszam) in new[] { ("Új Ubul", 9990201L, "70000"), ("Új Ulrika", 9990202L, "70001") })
@@ -660,6 +655,7 @@ namespace Tests
                 Assert.Equal(jog, Convert.ToInt64(Scalar("SELECT id_belepjog FROM joghozzarendel WHERE id_szemely = @s", "@s", sz)));
                 Assert.Equal(csoport, Convert.ToInt64(Scalar("SELECT ID_JogCsoport FROM JogcsoportTagsag WHERE ID_Szemely = @s", "@s", sz)));
                 Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyFotok WHERE ID_Szemely = @s", "@s", sz)));
+                Assert.Equal("Alapmunkarend", Scalar("SELECT m.Nev FROM Szemelyek s JOIN Munkarendek m ON m.ID = s.ID_Munkarend WHERE s.ID = @s", "@s", sz));
             }
             Wait(() => Oszlop(Nezet(l), "Nev").Contains("Új Ulrika"));
             Assert.Contains("Új Ubul", Oszlop(Nezet(l), "Nev"));

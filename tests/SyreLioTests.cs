@@ -303,10 +303,6 @@ namespace Tests
         public void F013_12_Uj_szemely()
         {
             string nev = ModulSegito.Egyedi("Kulcsos Kornél");
-            // The work schedule new persons get (a setting, made on its first read, then set: the editor's schedule field
-            // is read-only).
-            _ = ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value;
-            ProgramSettings.HWSParameters.DefaultSzemelyMunkarendID.Value = ModulSegito.Uj("INSERT INTO Munkarendek (Nev) VALUES (N'Kulcsosok')");
             Form lista = FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), fo, 2);
             string[] uzenetek = ModulSegito.Valaszol(() => ModulSegito.Mezo<BarButtonItem>(lista, "bbiUj").PerformClick());
             Assert.Empty(uzenetek);
