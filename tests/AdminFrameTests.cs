@@ -324,8 +324,8 @@ namespace Tests
             Assert.Contains("Irodai elrendezés", ((List<SolraLor.LayoutListak>)((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Mezo(k, "rilueRendszerSablon")).DataSource).Select(x => x.Nev));
         }
 
-        // B34: a user made with "New" in the user list is saved and listed, and "Modify" opens it again and saves its new name
-        // and level.
+        // B34: a user made with "New" in the user list is saved and listed; "Modify" opens it again with its level and its
+        // given and givable rights apart, "Discard" closes it, and "Modify" saves its new name and level.
         [Fact]
         public void UserMadeWithNewIsChangedWithModify()
         {
@@ -338,6 +338,13 @@ namespace Tests
             Mentes(f);
             Wait(() => Oszlop(l, "Nev").Contains("ujfelhasznalo"));
             l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("ujfelhasznalo");
+            Katt(l, "bbiModosit");
+            var e = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
+            Assert.Equal("4", ((Control)Mezo(e, "cbeJogszint")).Text);
+            Assert.Equal(0, ((ListBox)((Control)Mezo(e, "listKiadottJogok")).Controls[0]).Items.Count);
+            Assert.NotEqual(0, ((ListBox)((Control)Mezo(e, "listkiadhatoJogok")).Controls[0]).Items.Count);
+            Katt(e, "bbiEldobas");
+            Assert.True(e.IsDisposed);
             Katt(l, "bbiModosit");
             var m = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
             SetBound(m, "Nev", "atnevezett");

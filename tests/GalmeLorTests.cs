@@ -228,6 +228,8 @@ namespace Tests
             var osszes = ModulSegito.Mezo<DevExpress.XtraEditors.ListBoxControl>(f, "lbcOsszesRegisztraltSzemely");
             osszes.SelectedItem = ((System.Collections.IEnumerable)osszes.DataSource).Cast<Szemely>().Single(s => s.ID == vendeg);
             ModulSegito.Hiv(f, "btVendegFelvetele_Click", null, EventArgs.Empty);
+            var vendegek = (ListBox)ModulSegito.Mezo<DevExpress.XtraEditors.ListBoxControl>(f, "lbcVendegek").Controls[0];
+            Assert.Equal(new[] { "Utazó Ubul" }, vendegek.Items.Cast<object>().Select(vendegek.GetItemText));
             ModulSegito.Mezo<ComboBox>(f, "SzemelyIdComboBox").SelectedValue = vendeg;
 
             ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtTol").DateTime = new DateTime(2024, 5, 11);

@@ -146,7 +146,7 @@ namespace Tests
         }
 
         // F013-3: a key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
-        // with the tag and listed.
+        // with the tag and its default take-out limit (720 minutes, set on the new row) and listed.
         [Fact]
         public void F013_3_Kulcsok()
         {
@@ -160,9 +160,12 @@ namespace Tests
             GridLookUpEdit cimke = ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado");
             Assert.Equal(jelado, cimke.EditValue);
             ModulSegito.Beir(cimke, cimke.EditValue); // the user leaves the tag read in as it is
+            SpinEdit korlat = ModulSegito.Mezo<SpinEdit>(f, "seKeyUptakeLimit");
+            ModulSegito.Beir(korlat, korlat.EditValue); // and the take-out limit as it is shown
             ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teKeyName"), nev);
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(jelado, Convert.ToInt64(ModulSegito.Ertek("SELECT ID_Jelado FROM Kulcsok WHERE Nev = @n", "n", nev)));
+            Assert.Equal(720, Convert.ToInt32(ModulSegito.Ertek("SELECT ElviteliIdoKorlatPerc FROM Kulcsok WHERE Nev = @n", "n", nev)));
 
             var kulcsok = Ablak(new SyreLio.frmKeyList());
             ModulSegito.Sorok(kulcsok);

@@ -156,7 +156,7 @@ namespace DevExpress.XtraEditors
         readonly ListBox list;
         object dataSource;
         string displayMember = "", valueMember = "";
-        readonly BindingSource binding = new BindingSource();
+        IBindingList searchedList;
         string filter;
 
         protected BaseListBoxControl(ListBox inner)
@@ -170,6 +170,9 @@ namespace DevExpress.XtraEditors
             list.MouseDown += (s, e) => OnMouseDown(e);
             list.MouseUp += (s, e) => OnMouseUp(e);
             list.KeyDown += (s, e) => OnKeyDown(e);
+            // An item shows the value at DisplayMember, which may be a path ("Szemelyek.Nev": the person's name) as DevExpress reads it.
+            list.FormattingEnabled = true;
+            list.Format += (s, e) => { if (dataSource != null && displayMember.Length > 0) e.Value = Convert.ToString(MemberValue(e.ListItem, displayMember)); };
             Controls.Add(list);
             Size = new Size(120, 95);
         }
@@ -186,8 +189,8 @@ namespace DevExpress.XtraEditors
         public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
         public object SelectedValue
         {
-            get { return dataSource != null && valueMember.Length > 0 ? list.SelectedValue : list.SelectedItem; }
-            set { if (dataSource != null && valueMember.Length > 0) list.SelectedValue = value; else list.SelectedItem = value; }
+            get { return dataSource != null && valueMember.Length > 0 ? MemberValue(list.SelectedItem, valueMember) : list.SelectedItem; }
+            set { list.SelectedItem = dataSource != null && valueMember.Length > 0 ? list.Items.Cast<object>().FirstOrDefault(i => Equals(MemberValue(i, valueMember), value)) : value; }
         }
         public ListBox.SelectedObjectCollection SelectedItems => list.SelectedItems;
 
@@ -198,29 +201,46 @@ namespace DevExpress.XtraEditors
         internal void ApplySearch(string text)
         {
             filter = string.IsNullOrEmpty(text) ? null : text;
-            if (dataSource != null)
-            {
-                if (binding.SupportsFiltering && displayMember.Length > 0)
-                    binding.Filter = filter == null ? null : "Convert([" + displayMember + "], 'System.String') LIKE '%" + filter.Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]") + "%'";
-            }
-            else OnItemsChanged();
+            if (dataSource != null) Rebind(); else OnItemsChanged();
         }
 
         protected internal bool MatchesSearch(object item) => filter == null || list.GetItemText(item).IndexOf(filter, StringComparison.CurrentCultureIgnoreCase) >= 0;
 
+        /// <summary>The value at a member path of a row: each name is a property of the value before it.</summary>
+        static object MemberValue(object row, string path)
+        {
+            foreach (var name in path.Split('.'))
+                row = row == null ? null : TypeDescriptor.GetProperties(row).Find(name, true)?.GetValue(row);
+            return row;
+        }
+
+        /// <summary>
+        /// The list box shows the data source itself, so that a BindingSource keeps its own Filter and Sort (a BindingSource
+        /// over it would put its own filter on it); while a search is on, it shows the source's rows whose text matches,
+        /// taken again when the source changes.
+        /// </summary>
         void Rebind()
         {
-            if (dataSource == null)
-            {
-                list.DataSource = null;
-                OnItemsChanged();
-                return;
-            }
-            binding.DataSource = dataSource;
+            if (searchedList != null) searchedList.ListChanged -= SearchedListChanged;
+            searchedList = null;
             list.DataSource = null;
-            list.DisplayMember = displayMember;
-            list.ValueMember = valueMember;
-            list.DataSource = binding;
+            if (dataSource == null) OnItemsChanged();
+            else if (filter == null) list.DataSource = dataSource;
+            else
+            {
+                var rows = ListBindingHelper.GetList(dataSource) as IList;
+                searchedList = rows as IBindingList;
+                if (searchedList != null) searchedList.ListChanged += SearchedListChanged;
+                list.DataSource = rows?.Cast<object>().Where(MatchesSearch).ToList();
+            }
+        }
+
+        void SearchedListChanged(object sender, ListChangedEventArgs e) => Rebind();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && searchedList != null) searchedList.ListChanged -= SearchedListChanged;
+            base.Dispose(disposing);
         }
 
         protected virtual void OnItemsChanged() { }

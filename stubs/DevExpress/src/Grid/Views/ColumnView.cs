@@ -535,7 +535,9 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { syncLock--; }
             RebuildRows(true);
         }
-        /// <summary>Adds a new row to the data source and focuses it; the row stays open (uncommitted) until it is left.</summary>
+        /// <summary>Adds a new row to the data source and focuses it; the row stays open (uncommitted) until it is left.
+        /// A BindingSource's current row follows, as it follows the focused row of a DevExpress grid (so its EndEdit
+        /// commits the row; Mono's BindingSource.AddNew leaves its position where it was).</summary>
         public void AddNewRow()
         {
             if (bindingList == null || !bindingList.AllowNew) return;
@@ -543,6 +545,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var item = bindingList.AddNew();
             FocusedRowHandle = GetRowHandle(list.IndexOf(item));
             newRow = item;
+            if (bindingList is BindingSource bs) bs.Position = bs.IndexOf(item);
         }
 
         /// <summary>Leaving the focused row: a row added with AddNewRow is committed (or dropped with the data source's
