@@ -565,7 +565,6 @@ namespace Tests
                 var sz = Nyitott<Admin.halozat.frmSzenzorSzerkeszto>();
                 Beir(sz, "nevTextEdit", nev);
                 Beir(sz, "szenzortipuslookUpEdit1", tipus);
-                Beir(sz, "iD_HardvereszkozLookUpEdit", hw);
                 Mentes(sz);
                 if (nev == "")
                 {

@@ -1154,8 +1154,7 @@ namespace Tests
         }
 
         // B28: a person draft with nothing filled in is refused at each required field, nothing stored; two drafts made with
-        // "New" are saved and listed (the entry date picked: the one the editor sets on its new row is not shown under the
-        // stand-in, issue #33).
+        // "New" are saved and listed (the entry date is the one the editor sets on its new row).
         [Fact]
         public void PersonDraftEditorRefusesAnEmptyDraftAndSavesTwo()
         {
@@ -1181,7 +1180,6 @@ namespace Tests
                 Mezo<DevExpress.XtraEditors.GridLookUpEdit>(f, "glueTelephely").EditValue = tel;
                 Mezo<DevExpress.XtraEditors.TextEdit>(f, "teNev").EditValue = nev;
                 Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMunkakor").EditValue = "Raktáros";
-                Mezo<DevExpress.XtraEditors.DateEdit>(f, "deBelepdatum").EditValue = DateTime.Today;
                 Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
                 Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM SzemelyTervezetek WHERE Nev = @n AND ID_Osztaly = @o AND ID_Telephely = @t", "@n", nev, "@o", oszt, "@t", tel)), string.Join("; ", Uzenetek));
             }
