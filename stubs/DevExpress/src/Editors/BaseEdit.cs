@@ -90,6 +90,9 @@ namespace DevExpress.XtraEditors
         {
             bool pull = updateInner && !fromSource;
             fromSource = false;
+            // A bound editor left empty holds its source's null value (DBNull), as .NET's binding sets it while there is no
+            // row (Mono's leaves null); DevExpress takes null and DBNull as the same empty value.
+            if (editValue == null && value != null && DataBindings.Count > 0) editValue = DBNull.Value;
             if (Equals(value, editValue)) return;
             if (!properties.RaiseEditValueChanging(this, editValue, value))
             {

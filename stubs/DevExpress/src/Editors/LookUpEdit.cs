@@ -195,6 +195,29 @@ namespace DevExpress.XtraEditors
 
         protected override object ValueOfSelection() => (Combo.SelectedItem as Entry)?.Key;
 
+        /// <summary>A typed text is the key of the row it names; one naming no row changes nothing while typing.</summary>
+        protected override object TextToValue(string text)
+        {
+            int i = Combo.FindStringExact(text);
+            return i >= 0 ? ((Entry)Combo.Items[i]).Key : EditValue;
+        }
+
+        protected override Control CreateInnerControl()
+        {
+            var box = (ComboBox)base.CreateInnerControl();
+            // Leaving the editor takes a typed text naming a row as that row's value; one naming no row is offered to the
+            // program as a new value. Taken or not, the editor then shows its value.
+            box.Validating += (s, e) =>
+            {
+                if (box.DropDownStyle != ComboBoxStyle.DropDown) return;
+                int i = box.FindStringExact(box.Text);
+                if (i >= 0) EditValue = ((Entry)box.Items[i]).Key;
+                else if (box.Text != "") Properties.RaiseProcessNewValue(this, new ProcessNewValueEventArgs { DisplayValue = box.Text });
+                UpdateInner();
+            };
+            return box;
+        }
+
         protected internal override void OnPropertiesChanged()
         {
             listDirty = true;
@@ -241,6 +264,8 @@ namespace DevExpress.XtraEditors
         protected override void UpdateInnerCore()
         {
             if (listDirty) FillList();
+            // A look-up that takes new values lets the user type one.
+            Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard && Properties.TakesNewValues ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             Combo.SelectedIndex = Properties.IndexOfValue(EditValue);
         }
 
@@ -330,6 +355,7 @@ namespace DevExpress.XtraEditors.Repository
         public event CustomDisplayTextEventHandler CustomDisplayText;
 
         internal void RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e) => ProcessNewValue?.Invoke(sender, e);
+        internal bool TakesNewValues => ProcessNewValue != null;
 
         /// <summary>The rows of the data source as a list.</summary>
         protected internal IList GetList()
