@@ -782,13 +782,6 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Joghozzarendel WHERE id_belepjog = @b AND id_szemely = @s", "@b", b, "@s", sz)));
             f.Close();
         }
-        /// <summary>A booking of a vehicle expected now (within the arrival window); returns the booking.</summary>
-        long Elojegyzes(string rendszam)
-        {
-            long j = Uj("INSERT INTO Jarmu (rendszam, dolgozo, letiltva) VALUES (@r, 0, 0)", "@r", rendszam);
-            return Uj("INSERT INTO Elojegyzesek (ID_Jarmu, TervezettErkezes, ErkezesTol, ErkezesIg, Torolve) VALUES (@j, GETDATE(), DATEADD(hour, -1, GETDATE()), DATEADD(hour, 1, GETDATE()), 0)", "@j", j);
-        }
-
         static void Szures(Form f, int nezet)
         {
             var rg = Mezo<DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup>(f, "rirgSzures");
@@ -802,14 +795,39 @@ namespace Tests
 
         string Allapot(long elojegyzes) => (string)Scalar("SELECT Status FROM Elojegyzesek WHERE ID = @id", "@id", elojegyzes);
 
-        // B69: a booking is checked in (queue ticket), called to a desk and served.
+        // B69: a booking is made in the editor for a typed plate (stored in upper case) and changed there, checked in (queue
+        // ticket), called to a desk with a remark, served and let out with a remark; the list shows who booked it and the remarks.
         [Fact]
         public void AppointmentDeskChecksInCallsAndServes()
         {
-            long e = Elojegyzes("ABC-123");
+            long kocsi = Uj("INSERT INTO Jarmu (rendszam) VALUES (N'abc-123')");
             long pult = Uj("INSERT INTO Munkaallomasok (nev, netbios_nev) VALUES (N'1. pult', N'PC1')");
             Valasz = DialogResult.No; // no ticket print
             var f = Megnyit<Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekUgyintezo>();
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+            var sz = fo.MdiChildren.OfType<Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekSzerkeszto>().Single(x => !x.IsDisposed);
+            Wait(() => sz.Visible);
+            // The arrival window is set 90 minutes either side of now; the planned time is given as the user sees it.
+            var terv = ((DateTime)Mezo<DevExpress.XtraEditors.DateEdit>(sz, "deErkezesIg").EditValue).AddMinutes(-90);
+            Assert.Equal(terv.AddMinutes(-90), Mezo<DevExpress.XtraEditors.DateEdit>(sz, "deErkezesTol").EditValue);
+            Beir(Mezo<DevExpress.XtraEditors.DateEdit>(sz, "deTervezettErkezes"), terv);
+            var jarmu = Mezo<DevExpress.XtraEditors.LookUpEdit>(sz, "lueJarmu");
+            jarmu.Focus();
+            jarmu.Controls.OfType<ComboBox>().Single().Text = "ABC-123";
+            Mezo<DevExpress.XtraBars.BarButtonItem>(sz, "bbiMentes").PerformClick();
+            Assert.True(sz.IsDisposed, string.Join("; ", Uzenetek));
+            Assert.Equal("ABC-123", Scalar("SELECT rendszam FROM Jarmu WHERE id = @j", "@j", kocsi));
+            long e = Convert.ToInt64(Scalar("SELECT ID FROM Elojegyzesek WHERE ID_Jarmu = @j", "@j", kocsi));
+            Szures(f, 0);
+            Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
+            Fokusz(f, "ID", e);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiModosit").PerformClick();
+            sz = fo.MdiChildren.OfType<Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekSzerkeszto>().Single(x => !x.IsDisposed);
+            Wait(() => sz.Visible);
+            Assert.Equal(terv, (DateTime)Mezo<DevExpress.XtraEditors.DateEdit>(sz, "deTervezettErkezes").EditValue, TimeSpan.FromSeconds(1));
+            Beir(Mezo<DevExpress.XtraEditors.TextEdit>(sz, "teMegjegyzes"), "Áru lerakás");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(sz, "bbiMentes").PerformClick();
+            Assert.Equal("Áru lerakás", Scalar("SELECT Megjegyzes FROM Elojegyzesek WHERE ID = @id", "@id", e));
             Szures(f, 0);
             Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
             Fokusz(f, "ID", e);
@@ -822,14 +840,25 @@ namespace Tests
             Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
             Fokusz(f, "ID", e);
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiMunkaall").EditValue = pult;
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiMegjegyzes").EditValue = "Papírok a pultnál";
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHivas").PerformClick();
             Assert.Equal("Kiszolgálás alatt", Allapot(e));
 
             Szures(f, 2);
             Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
             Fokusz(f, "ID", e);
+            var sor = Nezet(f).GetFocusedDataRow();
+            Assert.Equal(new object[] { "admin", "admin", "Papírok a pultnál" }, new[] { sor["elojFelhNev"], sor["uhFelhNev"], sor["ugyfelhivasmegjegyzes"] });
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLezar").PerformClick();
             Assert.Equal("Kiszolgálva", Allapot(e));
+            Szures(f, 3);
+            Wait(() => Oszlop(Nezet(f), "rendszam").Contains("ABC-123"));
+            Fokusz(f, "ID", e);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiMegjegyzes").EditValue = "Rakomány átvéve";
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiKileptet").PerformClick();
+            Szures(f, 5);
+            Wait(() => Oszlop(Nezet(f), "kilepmegjegyzes").Contains("Rakomány átvéve"));
+            Assert.Contains("Rakomány átvéve", Oszlop(Nezet(f), "kilepmegjegyzes"));
             Assert.Empty(Uzenetek.Where(u => !u.Contains("nyomtat")));
             f.Close();
         }

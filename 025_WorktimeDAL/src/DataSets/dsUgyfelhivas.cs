@@ -122,6 +122,14 @@ namespace WorktimeDAL
                 Col("felirat", typeof(string));
                 Col("munkaallomasoknev", typeof(string));
                 Col("helyeknev", typeof(string));
+                Col("elojFelhNev", typeof(string));
+                Col("IranySzovegesen", typeof(string));
+                Col("sorszammegjegyzes", typeof(string));
+                Col("varakozas", typeof(DateTime));
+                Col("ugyfelhivasidopont", typeof(DateTime));
+                Col("uhFelhNev", typeof(string));
+                Col("ugyfelhivasmegjegyzes", typeof(string));
+                Col("kilepmegjegyzes", typeof(string));
                 Key("ID");
             }
 
@@ -438,7 +446,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
     public partial class ElojegyzesekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ElojegyzesekLek"; } }
-        private const string SelectSql = @"SELECT e.ID, e.ErkezesIg, e.ErkezesTol, e.ID_Jarmu, e.munkaallomasokid, ISNULL(j.rendszam, e.rendszam) AS rendszam, e.sorszamid, ISNULL(e.Status, N'Érkező') AS Status, e.TervezettErkezes, e.Belepes, e.Kilepes, e.Megjegyzes, CAST(s.Sorszam AS nvarchar(20)) AS felirat, m.nev AS munkaallomasoknev, h.Nev AS helyeknev FROM Elojegyzesek e LEFT OUTER JOIN Jarmu j ON j.id = e.ID_Jarmu LEFT OUTER JOIN Sorszamok s ON s.ID = e.sorszamid LEFT OUTER JOIN Munkaallomasok m ON m.id = e.munkaallomasokid LEFT OUTER JOIN Helyek h ON h.ID = m.id_hely WHERE ISNULL(e.Torolve, 0) = 0";
+        private const string SelectSql = @"SELECT e.ID, e.ErkezesIg, e.ErkezesTol, e.ID_Jarmu, e.munkaallomasokid, ISNULL(j.rendszam, e.rendszam) AS rendszam, e.sorszamid, ISNULL(e.Status, N'Érkező') AS Status, e.TervezettErkezes, e.Belepes, e.Kilepes, e.Megjegyzes, CAST(s.Sorszam AS nvarchar(20)) AS felirat, m.nev AS munkaallomasoknev, h.Nev AS helyeknev, f.Nev AS elojFelhNev, e.Irany AS IranySzovegesen, s.Megjegyzes AS sorszammegjegyzes, ISNULL(u.Datum, GETDATE()) - e.Belepes AS varakozas, u.Datum AS ugyfelhivasidopont, uf.Nev AS uhFelhNev, u.Megjegyzes AS ugyfelhivasmegjegyzes, e.KilepMegjegyzes AS kilepmegjegyzes FROM Elojegyzesek e LEFT OUTER JOIN Jarmu j ON j.id = e.ID_Jarmu LEFT OUTER JOIN Sorszamok s ON s.ID = e.sorszamid LEFT OUTER JOIN Munkaallomasok m ON m.id = e.munkaallomasokid LEFT OUTER JOIN Helyek h ON h.ID = m.id_hely LEFT OUTER JOIN Felhasznalok f ON f.ID = e.ID_Felhasznalo LEFT OUTER JOIN UgyfelhivasNaplo u ON u.ID = (SELECT MAX(n.ID) FROM UgyfelhivasNaplo n WHERE n.ID_Sorszam = e.sorszamid AND n.ID_Tipus = 2) LEFT OUTER JOIN Felhasznalok uf ON uf.ID = u.ID_Felhasznalo WHERE ISNULL(e.Torolve, 0) = 0";
 
         public virtual int FillByNemKilepve(dsUgyfelhivas.ElojegyzesekLekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" AND e.Kilepes IS NULL ORDER BY e.TervezettErkezes", new object[0]); }
         public virtual int FillByTolIg(dsUgyfelhivas.ElojegyzesekLekDataTable dataTable, DateTime tol, DateTime ig) { return FillTable(dataTable, SelectSql + @" AND e.TervezettErkezes BETWEEN @tol AND @ig ORDER BY e.TervezettErkezes", "tol", tol, "ig", ig); }
