@@ -611,6 +611,8 @@ namespace Tests
             foreach (long me in new[] { idegen, sajat })
                 feldolgoz.Invoke(f, new object[] { string.Join(",", Admin.vizualportas.PortasMozgasLetarolva.Csomagtipus, 1, 0, 1, "MOZG", 770501, 100, 1, me) });
             var karton = Assert.Single(kartonok.Controls.OfType<Admin.vizualportas.MozgEsemenyKartonControlAthaladasok>());
+            // The card fits its strip; the packet box of debug mode is hidden.
+            Assert.True(karton.Bottom <= kartonok.ClientSize.Height && !Mezo<Control>(f, "textBox1").Visible, karton.Bounds + " / " + kartonok.ClientSize);
             Assert.Equal("Kapus Kata", ((TextEdit)Find(karton, "teNev")).EditValue);
             Assert.Equal("Olvasó Kapus Kata", ((TextEdit)Find(karton, "teOlvaso")).EditValue);
             Assert.Equal("Belépés Kapus Kata", ((TextEdit)Find(karton, "teStatusz")).EditValue);
@@ -621,22 +623,34 @@ namespace Tests
             f.Close();
         }
 
-        // B66: the porter lets a passage refused for antipassback (code 155) through from its card: a passage of the
-        // holder at the reader is recorded as passed with the refusal's code and the porter's remark, and the card says so.
+        // B66: the porter lets a passage refused for antipassback (code 155) through from its card: after two passages of
+        // another holder, the jump to the next approval brings the card into the strip; a passage of the holder at the
+        // reader is recorded as passed with the refusal's code and the porter's remark, and the card says so.
         [Fact]
         public void PorterLetsARefusedPassageThroughFromItsCard()
         {
             HwServerInditas();
             var a = Alapadatok("Visszatérő Vilma", 770511);
+            var b = Alapadatok("Átmenő Áron", 770512);
             long antipassback = Insert("INSERT INTO Mozgaskodok (Kod, Nev, engedelyezett) VALUES (155, @n, 0)", "@n", "Antipassback Visszatérő Vilma");
             Insert("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso) VALUES (@n, @m, @o)", "@n", "Teszt porta VP 2", "@m", Environment.MachineName.ToLower(), "@o", a.olvaso);
+            Insert("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso) VALUES (@n, @m, @o)", "@n", "Teszt porta VP 3", "@m", Environment.MachineName.ToLower(), "@o", b.olvaso);
             long me = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", a.jelado, "@o", a.olvaso, "@m", antipassback);
             Insert("INSERT INTO Fenykepek (id_mozgasesemenyek, fenykep) VALUES (@m, @f)", "@m", me, "@f", "visszatero-vilma.jpg");
             var f = new Admin.vizualportas.frmVP(fo ?? Megnyit(new Admin.kijelzok.frmKijelzok()).MdiParent as SolraLor.IMain);
             f.Show();
-            typeof(Admin.vizualportas.frmVP).GetMethod("ProcessPacket", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(f, new object[] { string.Join(",", Admin.vizualportas.PortasMozgasLetarolva.Csomagtipus, 1, 0, 1, "MOZG", 770511, 155, 1, me) });
-            var karton = Assert.Single(Mezo<Control>(f, "xscMozgasEsemenyKartonok").Controls.OfType<Admin.vizualportas.MozgEsemenyKartonControlAthaladasok>());
+            var feldolgoz = typeof(Admin.vizualportas.frmVP).GetMethod("ProcessPacket", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            feldolgoz.Invoke(f, new object[] { string.Join(",", Admin.vizualportas.PortasMozgasLetarolva.Csomagtipus, 1, 0, 1, "MOZG", 770511, 155, 1, me) });
+            var sav = Mezo<Control>(f, "xscMozgasEsemenyKartonok");
+            var karton = Assert.Single(sav.Controls.OfType<Admin.vizualportas.MozgEsemenyKartonControlAthaladasok>());
+            for (int i = 0; i < 2; i++)
+                feldolgoz.Invoke(f, new object[] { string.Join(",", Admin.vizualportas.PortasMozgasLetarolva.Csomagtipus, 1, 0, 1, "MOZG", 770512, 100, 1,
+                    Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny) VALUES (@d, @j, @o, @m, 1)", "@d", DateTime.Now, "@j", b.jelado, "@o", b.olvaso, "@m", b.mozgaskod)) });
+            Application.DoEvents();
+            Assert.True(karton.Right > sav.ClientSize.Width, karton.Bounds + " / " + sav.ClientSize);
+            Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbKovEngUgras").PerformClick();
+            Application.DoEvents();
+            Assert.True(karton.Left >= 0 && karton.Right <= sav.ClientSize.Width, karton.Bounds + " / " + sav.ClientSize);
             karton.teMegjegyzes.Text = "Ismert dolgozó";
             karton.sbProceed.PerformClick();
             Assert.Equal("Áthaladás engedélyezve, Antipassback felülbírálva", Find(karton, "teStatusz").Text);

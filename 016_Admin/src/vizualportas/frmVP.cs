@@ -205,6 +205,7 @@ namespace Admin.vizualportas
                         mEK.labelMegj.ForeColor = Color.Black;
                         mEK.labelMegj.Text = "Megj.:";
                         mEK.labelMegj.Visible = true;
+                        mEK.dontes = -1;
                     }
 
                     if (mEK.KapottCsomagRankTartozik)
