@@ -819,6 +819,9 @@ namespace Tests
                 "@o", a.olvaso, "@me", me, "@s", a.szemely, "@m", antipassback));
             Assert.Equal("Ismert dolgozó", Scalar("SELECT Megjegyzes FROM MozgasMegjegyzesek WHERE ID_Mozgasesemeny = @u", "@u", uj));
             Wait(() => Mezo<PictureBox>(karton, "pbMe").ImageLocation != null);
+            // The other cards look for their camera picture for up to 9 s; the test ends once they have done so.
+            for (int i = 0; i < 3; i++)
+                Wait(() => sav.Controls.OfType<Admin.vizualportas.MozgEsemenyKartonControlAthaladasok>().All(k => !Mezo<System.ComponentModel.BackgroundWorker>(k, "bgWorker").IsBusy));
             f.Close();
         }
 

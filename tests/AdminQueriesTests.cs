@@ -866,8 +866,9 @@ namespace Tests
 
         string Allapot(long elojegyzes) => (string)Scalar("SELECT Status FROM Elojegyzesek WHERE ID = @id", "@id", elojegyzes);
 
-        // B69: a booking is made in the editor for a newly typed plate (a new vehicle, stored in upper case) and changed there, checked in (queue
-        // ticket), called to a desk with a remark, served and let out with a remark; the list shows who booked it and the remarks.
+        // B69: a booking is made in the editor for a newly typed plate (a new vehicle, stored in upper case) and changed there,
+        // checked in (queue ticket), called to a desk with a remark, served and let out with a remark; the list shows who booked
+        // it and the remarks.
         [Fact]
         public void AppointmentDeskChecksInCallsAndServes()
         {
