@@ -31,7 +31,12 @@ if [ -z "${DISPLAY:-}" ]; then
   Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &
   xvfb=$!; trap 'kill $xvfb' EXIT; export DISPLAY=:$n; sleep 2
 fi
-run() { (cd out/tests && timeout 900 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$1" -xml "results-$1.xml" -nologo); }
+# timeout runs the class in a process group of its own; what the class started and left running (a stand-in server
+# still holding its port after Mono died) ends with it, before the class runs once more.
+run() {
+  (cd out/tests && exec timeout 900 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$1" -xml "results-$1.xml" -nologo) &
+  local t=$!; wait $t; kill -- -$t 2>/dev/null
+}
 # Mono now and then dies of a native crash (SIGSEGV) or its X11 layer loses a window while MDI children are switched
 # (NullReferenceException in XplatUIX11): a class with no results or with failures runs once more, and the second
 # run's results count.
