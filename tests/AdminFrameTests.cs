@@ -357,7 +357,7 @@ namespace Tests
         }
 
         // B37: a layout template with no name is refused by its data table, nothing stored; two system layout templates made
-        // with "New" on the layout screen (no pattern chosen) are offered to the next screen the main window opens; assigned
+        // with "New" on the layout screen (no pattern chosen) are listed with their type and offered to the next screen the main window opens; assigned
         // to a user, the message names the user.
         [Fact]
         public void LayoutTemplateMadeWithNewIsOfferedToTheNextScreen()
@@ -387,6 +387,7 @@ namespace Tests
             Assert.Contains("Irodai elrendezés", sablon);
             Assert.Contains("Raktári elrendezés", sablon);
             l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("Irodai elrendezés");
+            Assert.Equal("0", l.view.GetRowCellDisplayText(l.view.FocusedRowHandle, (DevExpress.XtraGrid.Columns.GridColumn)Mezo(l, "colTipus")));
             ((BarEditItem)Mezo(l, "lueFelhasznalo")).EditValue = AdminId;
             Assert.EndsWith("Felhasználó a admin elrendezést használja!", ModulSegito.Valaszol(() => Katt(l, "bbiFelhasznalo")).Last());
         }
@@ -426,15 +427,24 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n AND JogSzint = 3", "@n", "atnevezett")));
         }
 
-        // B31: a site made with "New" in the site list takes its ID there, so "Modify" right after opens it and saves it.
+        // B31: a site made with "New" in the site list, its name typed before a person is added with "Új személy", keeps
+        // the name and takes its ID there, so "Modify" right after opens it and saves it.
         [Fact]
         public void SiteMadeWithNewIsChangedWithModify()
         {
-            var l = Megnyit(new Admin.telephelyek.frmTelephelyek());
+            Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, Torolve, Vendeg) VALUES (N'Telepes Tivadar', N'T31', 0, 0)");
+            var main = Foablak();
+            var l = Gyerek<Admin.telephelyek.frmTelephelyek>(main);
             Katt(l, "bbiUj");
             var f = Application.OpenForms.OfType<Admin.telephelyek.frmTelephelySzerkeszto>().Single();
             SetBound(f, "Nev", "Keleti telep");
             SetBound(f, "Cim", "Fő utca 1.");
+            ((SimpleButton)Mezo(f, "sbUjSzemely")).PerformClick();
+            var t = Megnyit(main.MdiChildren.OfType<Admin.telephelyek.frmSzemelyTallozo>().Single());
+            var gv = (DevExpress.XtraGrid.Views.Grid.GridView)Mezo(t, "gview");
+            gv.ClearSelection();
+            gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => (string)gv.GetDataRow(i)["Nev"] == "Telepes Tivadar"));
+            Katt(t, "bbiOk");
             Mentes(f);
             l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("Keleti telep");
             Katt(l, "bbiModosit");

@@ -372,14 +372,33 @@ namespace Tests
             f.Dispose();
         }
 
-        // B45: a sensor saved without the device it belongs to is refused with the message at the device box.
+        // B45: a sensor saved without the device it belongs to, or with no name (the editor's empty value), is refused with the
+        // message at that box.
         [Fact]
-        public void SensorWithoutADeviceIsRefused()
+        public void SensorWithoutADeviceOrANameIsRefused()
         {
             var f = Megnyit(new Admin.halozat.frmSzenzorSzerkeszto());
             Mentes(f);
             Assert.Equal("Válassza ki a hardvereszközt, amelyhez a szenzor tartozik!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "iD_HardvereszkozLookUpEdit")));
+            Beir(f, "nevTextEdit", null);
+            Mentes(f);
+            Assert.Equal("Adja meg a szenzor nevét!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "nevTextEdit")));
             f.Dispose();
+        }
+
+        // B49: a new firmware type discarded in its editor leaves no blank row in the list: "New" again opens an editor that saves.
+        [Fact]
+        public void FirmwareTypeDiscardedLeavesNoBlankRow()
+        {
+            var l = Megnyit(new Admin.halozat.firmwaretipusok.frmFirmwareTipusok());
+            Kattint(l, "bbiUj");
+            Kattint(Nyitott<Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto>(), "bbiEldobas");
+            Kattint(l, "bbiUj");
+            var f = Nyitott<Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto>();
+            Beir(f, "teNev", "Elvetés utáni firmware");
+            Mentes(f);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Firmware_tipusok WHERE nev = @v", "@v", "Elvetés utáni firmware")));
+            l.Close();
         }
 
         // B48, B57, B73: an editor with no check of its own on the name (a hardware type with its ID, a gate, a display) is

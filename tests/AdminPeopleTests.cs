@@ -484,25 +484,27 @@ namespace Tests
             f.Close();
         }
 
-        // B7: two conference-room readers, each given an owner and a viewer (a person with a user) through its editor's
-        // pickers, show in the list with their device, the device's type and their owner, and reopened each holds its own.
+        // B7: two conference-room readers, each given an owner and a viewer (a person with a user, or one with a staff-work
+        // number, for whom a web user of that name is made and shown) through its editor's pickers, show in the list with
+        // their device, the device's type and their owner, and reopened each holds its own.
         [Fact]
         public void ConferenceReaderIsListed()
         {
             long tipus = 977;
             Scalar("INSERT INTO hardvertipusok (id, nev) VALUES (@t, N'Ajtóvezérlő')", "@t", tipus);
             long hw = Uj("INSERT INTO Hardvereszkozok (Nev, id_hardvertipus, torolve) VALUES (N'Tárgyaló vezérlő', @t, 0)", "@t", tipus);
-            var olvasok = new[] { ("Nagy tárgyaló", "Tárgyaló Tamás", "Néző Nóra"), ("Kis tárgyaló", "Tárgyaló Teréz", "Néző Nándor") };
+            var olvasok = new[] { ("Nagy tárgyaló", "Tárgyaló Tamás", "Néző Nóra", "Néző Nóra web"), ("Kis tárgyaló", "Tárgyaló Teréz", "Néző Nándor", "M6004") };
             int szam = 6001;
-            foreach (var (olvaso, tulajdonos, nezo) in olvasok)
+            foreach (var (olvaso, tulajdonos, nezo, felhasznalo) in olvasok)
             {
                 Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz, torolve) VALUES (@n, @h, 0)", "@n", olvaso, "@h", hw);
                 Szemely(tulajdonos, (szam++).ToString());
-                long f = Uj("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, Torolve) VALUES (@n, N'x', 1, 0)", "@n", nezo + " web");
-                Scalar("UPDATE Szemelyek SET ID_Felhasznalo = @f WHERE ID = @s", "@f", f, "@s", Szemely(nezo, (szam++).ToString()));
+                long sz = Szemely(nezo, (szam++).ToString());
+                if (felhasznalo == "M6004") Scalar("UPDATE Szemelyek SET MunkatarsiSzam = @m WHERE ID = @s", "@m", felhasznalo, "@s", sz);
+                else Scalar("UPDATE Szemelyek SET ID_Felhasznalo = @f WHERE ID = @s", "@f", Uj("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, Torolve) VALUES (@n, N'x', 1, 0)", "@n", felhasznalo), "@s", sz);
             }
             var l = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
-            foreach (var (olvaso, tulajdonos, nezo) in olvasok.Concat(olvasok))
+            foreach (var (olvaso, tulajdonos, nezo, felhasznalo) in olvasok.Concat(olvasok))
             {
                 Wait(() => Oszlop(Nezet(l), "Nev").Contains(olvaso));
                 Kijelol(Nezet(l), "Nev", olvaso);
@@ -516,7 +518,7 @@ namespace Tests
                     // Reopened: its own owner and viewer only.
                     Assert.Equal(new object[] { tulajdonos }, Oszlop(tulajdonosok, "Nev"));
                     Assert.Equal(new object[] { nezo }, Oszlop(nezok, "Nev"));
-                    Assert.Equal(nezo + " web", Oszlop(nezok, "FelhasznalokNev").Single());
+                    Assert.Equal(felhasznalo, Oszlop(nezok, "FelhasznalokNev").Single());
                     Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
                     continue;
                 }
@@ -531,6 +533,12 @@ namespace Tests
                     Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
                 }
                 Mentes(e);
+                if (felhasznalo == "M6004")
+                {
+                    Assert.Contains("M6004 - M6004", Uzenetek.Single());
+                    Assert.EndsWith(";M6004;M6004", System.IO.File.ReadAllLines(Application.StartupPath + "/GeneraltFelhasznalok.csv").Last());
+                    Uzenetek.Clear();
+                }
                 Assert.True(Uzenetek.Count == 0, string.Join("; ", Uzenetek));
             }
             Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiFrissit").PerformClick();

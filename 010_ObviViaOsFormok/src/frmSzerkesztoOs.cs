@@ -329,14 +329,18 @@ namespace ObviVia.OsFormok
 
         protected void frmSzerkesztoOs_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing by the save or discard button skips the confirmation once and then resets
-            // the flag, so any later close (title bar, Alt+F4) asks again. Answering No cancels
+            // Closing by the save or discard button skips the confirmation once, and a field that
+            // fails its validation (the close starts cancelled then) does not hold it back; the flag
+            // is reset, so any later close (title bar, Alt+F4) asks again. Answering No cancels
             // the close.
             if (!bezarasGombbal)
                 e.Cancel = SolraLor.Dialogusok.ConfirmationDialog.Show((string)null, this.resources.GetString("CloseQuestion"))
                     == DialogResult.No;
             else
+            {
+                e.Cancel = false;
                 bezarasGombbal = false;
+            }
         }
         #region Események
         /// <summary>

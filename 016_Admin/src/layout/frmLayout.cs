@@ -1076,7 +1076,8 @@ namespace Admin.layout
             // 
             // colTipus
             // 
-            this.colTipus.FieldName = "Típus";
+            this.colTipus.Caption = "Típus";
+            this.colTipus.FieldName = "Tipus";
             this.colTipus.Name = "colTipus";
             this.colTipus.Visible = true;
             this.colTipus.VisibleIndex = 2;

@@ -412,7 +412,7 @@ namespace Admin.telephelyek
             // 
             this.defaultToolTipController1.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
             resources.ApplyResources(this, "$this");
-            this.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsEditTelephelyek, "Nev", true));
+            this.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsEditTelephelyek, "Nev", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.Name = "frmTelephelySzerkeszto";
             this.Cancel += new System.EventHandler(this.frmTelephelySzerkeszto_Cancel);
             this.Validate += new ObviVia.OsFormok.Validatedelegate(this.frmTelephelySzerkeszto_Validate);

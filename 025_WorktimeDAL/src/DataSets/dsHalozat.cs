@@ -486,7 +486,8 @@ namespace WorktimeDAL
             internal editSzenzorokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public string Megnevezes { get { return Get<string>("Megnevezes"); } set { Set("Megnevezes", value); } }
+            /// <summary>Null when empty (the editor's name check compares it with null).</summary>
+            public string Megnevezes { get { return IsNull("Megnevezes") ? null : (string)this["Megnevezes"]; } set { Set("Megnevezes", value); } }
             public long ID_Hardvereszkoz { get { return Get<long>("ID_Hardvereszkoz"); } set { Set("ID_Hardvereszkoz", value); } }
             public int intervallumtarolas_kuszoberteke { get { return Get<int>("intervallumtarolas_kuszoberteke"); } set { Set("intervallumtarolas_kuszoberteke", value); } }
             public int lekerdezes_surusege_sec { get { return Get<int>("lekerdezes_surusege_sec"); } set { Set("lekerdezes_surusege_sec", value); } }

@@ -424,7 +424,7 @@ namespace WorktimeDAL.dsKonferenciaBeleptetokTableAdapters
         protected override string DataTableName { get { return "KB_FelhasznalokLek"; } }
         private const string SelectSql = @"SELECT Jelszo, Nev FROM Felhasznalok";
 
-        public virtual int Fill(dsKonferenciaBeleptetok.KB_FelhasznalokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int Fill(dsKonferenciaBeleptetok.KB_FelhasznalokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
     }
 
     public partial class KB_MegtekintesreJogosultakKivalasztTableAdapter : TableAdapterBase

@@ -31,7 +31,8 @@ namespace Admin.halozat.firmwaretipusok
             Validate += frmFirmwareSzerkeszto_Validate;
             Save += frmFirmwareSzerkeszto_Save;
             FillCallbackRecord += frmFirmwareSzerkeszto_FillCallbackRecord;
-            Cancel += (s, e) => bsFirmwareTipusok.CancelEdit();
+            // The list's own blank row (its AddNew) goes with the list's reload, as after a save.
+            Cancel += (s, e) => { bsFirmwareTipusok.CancelEdit(); Reloadrecord(); };
         }
 
         private void frmFirmwareSzerkeszto_Load(object sender, EventArgs e)

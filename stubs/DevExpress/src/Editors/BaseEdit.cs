@@ -42,8 +42,14 @@ namespace DevExpress.XtraEditors
                 Controls.Add(inner);
             }
             Size = new Size(100, 20);
-            // A binding formats the source's value just before it sets it here (Mono's Binding.PushData).
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add) ((Binding)e.Element).Format += (s2, e2) => fromSource = true; };
+            // A binding formats the source's value just before it sets it here (Mono's Binding.PushData). The empty value
+            // (DBNull) reaches a nullable property as null, which Mono's Binding takes where it refuses DBNull.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add) return;
+                ((Binding)e.Element).Format += (s2, e2) => fromSource = true;
+                ((Binding)e.Element).Parse += (s2, e2) => { if (e2.Value == DBNull.Value && Nullable.GetUnderlyingType(e2.DesiredType) != null) e2.Value = null; };
+            };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
