@@ -79,6 +79,11 @@ namespace CalroNex
                 Col("III_BenSzerzKifPlusz", typeof(string));
                 Col("III_OsszesKifTulora", typeof(string));
                 Col("III_IReAtvitt", typeof(string));
+                // MKEExcelExport writes every column but the last three from the data and leaves those three
+                // to the template, so three of the template's own follow the figures.
+                Col("Sablon1", typeof(string));
+                Col("Sablon2", typeof(string));
+                Col("Sablon3", typeof(string));
                 Key("ID");
             }
 

@@ -1557,12 +1557,15 @@ namespace CalroNex.export
                 }
                 else
                 {
-                    // Types without a case here, such as MunkaidokeretElszamolas, fall through to
-                    // default and return null on screen.
                     switch (this.ExportTipus)
                     {
                         case ExportTipusok.NexonBer:
                             return (DateTime?)this.teNexonBerIg.EditValue;
+                        // The settlement's year ends on 31 December; the export sets each month's bounds itself.
+                        case ExportTipusok.MunkaidokeretElszamolas:
+                            return (!this.Tol.HasValue
+                                      ? (DateTime?)null
+                                      : this.Tol.Value.AddYears(1).AddSeconds(-1));
                         case ExportTipusok.MunkaidoOsszesito:
                         case ExportTipusok.MunkaidoJelentes:
                             return (!this.Tol.HasValue
