@@ -37,10 +37,11 @@ namespace ObroTro
             NINCS_BLOKKOLAS = 4,
             /// <summary>
             /// Names used by the faulty-punch report and the printout: an entry-only and an
-            /// exit-only pair, a pair under a title, and an edge-time pair.
+            /// exit-only pair (both the faulty pair the constructor makes; the missing side tells
+            /// them apart), a pair under a title, and an edge-time pair.
             /// </summary>
-            Belepes = 5,
-            Kilepes = 6,
+            Belepes = HIBAS,
+            Kilepes = HIBAS,
             Jogcim = MINOSITETT,
             Peresz = 7,
         };

@@ -78,9 +78,10 @@ namespace CalroNex.hibasblokkolasok
                                 });
                             }
                         }
-                        // A last pair that is only an exit means the day ended without the
-                        // matching record.
-                        if (napikeyValue.Value.Mozgasparok.Last().blokkolasTipusa == Mozgaspar.Tipus.Kilepes)
+                        // A last pair that lacks its exit (no code 200 exit, unlike the check above)
+                        // means the day ended without the matching record.
+                        if (napikeyValue.Value.Mozgasparok.Last().blokkolasTipusa == Mozgaspar.Tipus.Belepes
+                            && napikeyValue.Value.Mozgasparok.Last().Ki.mozgasKod.Kod != 200)
                         {
                             result.Add(new HibasBlokkolasElem()
                             {
@@ -103,6 +104,7 @@ namespace CalroNex.hibasblokkolasok
                                 //előző beléptetés és mostani besétálás
                                 if (mozgasparElozo.blokkolasTipusa==Mozgaspar.Tipus.Belepes
                                     && mozgaspar.blokkolasTipusa==Mozgaspar.Tipus.Belepes
+                                    && mozgasparElozo.Ki.mozgasKod.Kod != 200
                                     && voltMarKetKilepes==false)
                                 {
                                     result.Add(new HibasBlokkolasElem()
@@ -115,8 +117,9 @@ namespace CalroNex.hibasblokkolasok
                                     voltMarKetKilepes = true;
                                 }
                                 //ki érvényes beléptetés, de aztán mégegyszer kimegy valahova
-                                if (mozgasparElozo.blokkolasTipusa == Mozgaspar.Tipus.Belepes
-                                    && mozgaspar.blokkolasTipusa == Mozgaspar.Tipus.Belepes
+                                if (mozgasparElozo.blokkolasTipusa == Mozgaspar.Tipus.Kilepes
+                                    && mozgaspar.blokkolasTipusa == Mozgaspar.Tipus.Kilepes
+                                    && mozgaspar.Ki.mozgasKod.Kod == 200
                                     && voltMarKetbelepes==false)
                                 {
                                     result.Add(new HibasBlokkolasElem()
