@@ -32,8 +32,8 @@ if [ -z "${DISPLAY:-}" ]; then
   xvfb=$!; trap 'kill $xvfb' EXIT; export DISPLAY=:$n; sleep 2
 fi
 # timeout runs the class in a process group of its own; what the class started and left running (a stand-in server
-# still holding its port after Mono died) ends with it, before the class runs once more. After a native crash Mono's
-# crash reporter takes SIGTERM for its own thread dump and may hang in it, so SIGKILL follows 30 s later.
+# still holding its port after Mono died) ends with it, before the class runs once more. After a native crash Mono may
+# hang in its own crash reporter, where SIGTERM did not end it (seen in CI), so SIGKILL follows 30 s later.
 run() {
   (cd out/tests && exec timeout -k 30 600 mono xunit.console.exe Tests.dll -noappdomain -parallel none -class "Tests.$1" -xml "results-$1.xml" -nologo) &
   local t=$!; wait $t; kill -- -$t 2>/dev/null
