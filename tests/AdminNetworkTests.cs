@@ -98,6 +98,7 @@ namespace Tests
                 {
                     Uzenetek.Add(f.Text + ": " + string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
                         .Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f) as string).Where(x => !string.IsNullOrEmpty(x))));
+                    if (f is SolraLor.Dialogusok.ConfirmationDialog k) k.drResult = Valasz;
                     f.DialogResult = Valasz;
                 }
             };
@@ -386,13 +387,16 @@ namespace Tests
             f.Dispose();
         }
 
-        // B49: a new firmware type discarded in its editor leaves no blank row in the list: "New" again opens an editor that saves.
+        // B49: a new firmware type discarded in its editor, by Elvetés or by its × (the question answered Yes), leaves no blank
+        // row in the list: "New" again opens an editor that saves.
         [Fact]
         public void FirmwareTypeDiscardedLeavesNoBlankRow()
         {
             var l = Megnyit(new Admin.halozat.firmwaretipusok.frmFirmwareTipusok());
             Kattint(l, "bbiUj");
             Kattint(Nyitott<Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto>(), "bbiEldobas");
+            Kattint(l, "bbiUj");
+            Nyitott<Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto>().Close();
             Kattint(l, "bbiUj");
             var f = Nyitott<Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto>();
             Beir(f, "teNev", "Elvetés utáni firmware");

@@ -31,8 +31,8 @@ namespace Admin.halozat.firmwaretipusok
             Validate += frmFirmwareSzerkeszto_Validate;
             Save += frmFirmwareSzerkeszto_Save;
             FillCallbackRecord += frmFirmwareSzerkeszto_FillCallbackRecord;
-            // The list's own blank row (its AddNew) goes with the list's reload, as after a save.
-            Cancel += (s, e) => { bsFirmwareTipusok.CancelEdit(); Reloadrecord(); };
+            // The list's own blank row (its AddNew) goes with the list's reload, however the editor is closed.
+            FormClosed += (s, e) => Reloadrecord();
         }
 
         private void frmFirmwareSzerkeszto_Load(object sender, EventArgs e)
