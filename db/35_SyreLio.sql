@@ -41,3 +41,16 @@ BEGIN
     RETURN 0
 END
 GO
+
+-- The sub-key editor's history: the keys the sub-key (ID_AlKulcs) was on (AlKulcsNaplo), with the key's name, type,
+-- tag's card number and site.
+DROP TABLE AlKulcsNaplo_Alkulcsok
+GO
+CREATE VIEW AlKulcsNaplo_Alkulcsok AS
+SELECT n.ID_AlKulcs, n.Ig, CAST(j.Kartyaszam AS nvarchar(20)) AS Kartyaszam, k.Nev, t.Nev AS Nev_Telephely, n.Tol, n.ID_Kulcs AS id_kulcs,
+       CASE k.tipus WHEN 0 THEN N'Kulcs' WHEN 1 THEN N'Kódkulcs' END AS tipus
+FROM AlKulcsNaplo n
+LEFT JOIN Kulcsok k ON k.ID = n.ID_Kulcs
+LEFT JOIN Jeladok j ON j.ID = k.ID_Jelado
+LEFT JOIN Telephelyek t ON t.ID = k.ID_Telephely
+GO

@@ -986,7 +986,8 @@ namespace WorktimeDAL.dsKulcsTableAdapters
         private const string SelectSql = @"SELECT ID, Nev, Torolve FROM AlKulcs";
 
         public virtual int FillById(dsKulcs.KUL_AlKulcsEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
-        public virtual int FillKiadatlan(dsKulcs.KUL_AlKulcsEditDataTable dataTable, long id_kulcs) { return FillTable(dataTable, SelectSql, "id_kulcs", id_kulcs); }
+        /// <summary>The sub-keys on no key other than <paramref name="id_kulcs"/> (the key editor hides those already on its key).</summary>
+        public virtual int FillKiadatlan(dsKulcs.KUL_AlKulcsEditDataTable dataTable, long id_kulcs) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM KulcsAlKulcsOsszerendeles o WHERE o.ID_AlKulcs = AlKulcs.ID AND o.ID_Kulcs <> @id_kulcs)", "id_kulcs", id_kulcs); }
         public virtual int Update(dsKulcs.KUL_AlKulcsEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1011,7 +1012,7 @@ LEFT JOIN Kulcsok k ON k.ID = n.ID_Kulcs";
         protected override string DataTableName { get { return "KUL_AlKulcsNaplo_AlkulcsokLek"; } }
         private const string SelectSql = @"SELECT Ig, Kartyaszam, Nev, Nev_Telephely, Tol, id_kulcs, tipus FROM AlKulcsNaplo_Alkulcsok";
 
-        public virtual int FillByAlkulcsID(dsKulcs.KUL_AlKulcsNaplo_AlkulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int FillByAlkulcsID(dsKulcs.KUL_AlKulcsNaplo_AlkulcsokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_AlKulcs = @ID", "ID", ID); }
     }
 
     public partial class KUL_AlKulcsNaploEditTableAdapter : TableAdapterBase
@@ -1199,7 +1200,7 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
         private const string SelectSql = @"SELECT ID, Nev, Aktiv, BiztonsagiSzint, ElviteliIdoKorlatPerc, id_hardvereszkoz, ID_Telephely, kmoraallas, MindenkiFelveheti, ID_Jelado, Sorszam, tipus, Torolve, ErtesitesLista FROM Kulcsok";
 
         public virtual int Fill(dsKulcs.KUL_KulcsokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
-        public virtual int FillByHonosHely(dsKulcs.KUL_KulcsokDataTable dataTable, long id_honos_hely, int sorszam) { return FillTable(dataTable, SelectSql + @" WHERE Sorszam = @sorszam", "id_honos_hely", id_honos_hely, "sorszam", sorszam); }
+        public virtual int FillByHonosHely(dsKulcs.KUL_KulcsokDataTable dataTable, long id_honos_hely, int sorszam) { return FillTable(dataTable, SelectSql + @" WHERE id_hardvereszkoz = @id_honos_hely AND Sorszam = @sorszam", "id_honos_hely", id_honos_hely, "sorszam", sorszam); }
         public virtual int Update(dsKulcs.KUL_KulcsokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -334,7 +334,8 @@ namespace WorktimeDAL.dsKulcsFoglalasokTableAdapters
         private const string SelectSql = @"SELECT ID, Nev FROM Szemelyek";
 
         public virtual int Fill(dsKulcsFoglalasok.KF_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByUser(dsKulcsFoglalasok.KF_SzemelyekLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        /// <summary>The person linked to the user (the reservation list and editor of a user without right 172 keep to it).</summary>
+        public virtual int FillByUser(dsKulcsFoglalasok.KF_SzemelyekLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Felhasznalo = @FelhasznaloID", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class KF_SzemelyJogosultKulcsokLekTableAdapter : TableAdapterBase
