@@ -1024,7 +1024,8 @@ LEFT JOIN Kulcsok k ON k.ID = n.ID_Kulcs";
         protected override string DataTableName { get { return "KUL_AlKulcsNaploEdit"; } }
         private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs, Ig, Tol FROM AlKulcsNaplo";
 
-        public virtual int Fill(dsKulcs.KUL_AlKulcsNaploEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        /// <summary>The sub-key's current assignment: its log row not yet closed (the editor takes the first row as current).</summary>
+        public virtual int Fill(dsKulcs.KUL_AlKulcsNaploEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_AlKulcs = @ID AND (Ig IS NULL OR Ig > GETDATE())", "ID", ID); }
         public virtual int Update(dsKulcs.KUL_AlKulcsNaploEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1092,7 +1093,7 @@ WHERE j.Kartyaszam = @szId AND ISNULL(sz.Torolve, 0) = 0";
         protected override string DataTableName { get { return "KUL_KulcsAlKulcsOsszerendelesLek"; } }
         private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs, Nev FROM KulcsAlKulcsOsszerendeles";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Kulcs = @ID", "ID", ID); }
     }
 
     public partial class KUL_KulcsAlKulcsOsszerendelesTableAdapter : TableAdapterBase
@@ -1104,7 +1105,7 @@ WHERE j.Kartyaszam = @szId AND ISNULL(sz.Torolve, 0) = 0";
         protected override string DataTableName { get { return "KUL_KulcsAlKulcsOsszerendeles"; } }
         private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs FROM KulcsAlKulcsOsszerendeles";
 
-        public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Kulcs = @ID", "ID", ID); }
         public virtual int Update(dsKulcs.KUL_KulcsAlKulcsOsszerendelesDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKulcs dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
