@@ -1221,7 +1221,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
         protected override string DataTableName { get { return "AjtokNyitvaTartasiIdoszakai"; } }
         private const string SelectSql = @"SELECT ID, id_hardvereszkoz, id_idozona FROM AjtokNyitvaTartasiIdoszakai";
 
-        public virtual int FillByid_hardvereszkoz(dsHalozat.AjtokNyitvaTartasiIdoszakaiDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByid_hardvereszkoz(dsHalozat.AjtokNyitvaTartasiIdoszakaiDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_hardvereszkoz = @ID", "ID", ID); }
         public virtual int Update(dsHalozat.AjtokNyitvaTartasiIdoszakaiDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -1388,7 +1388,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
         protected override string DataTableName { get { return "hardvereszkoz_parameter"; } }
         private const string SelectSql = @"SELECT id, id_hardvereszkoz, eepromparam, ertek, hossz, kulcs, leiras, min_irasi_jogszint, min_olvasasi_jogszint, tipuskod, utolso_iras, utolso_olvasas FROM Hardvereszkoz_parameter";
 
-        public virtual int FillById_hwesz_nemeeprom(dsHalozat.hardvereszkoz_parameterDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int FillById_hwesz_nemeeprom(dsHalozat.hardvereszkoz_parameterDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_hardvereszkoz = @ID", "ID", ID); }
         public virtual int Update(dsHalozat.hardvereszkoz_parameterDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -302,7 +302,7 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
         protected override string DataTableName { get { return "JCS_JogCsoportElemekLek"; } }
         private const string SelectSql = @"SELECT ID, ID_BelepJog, ID_JogCsoport, JogNev FROM JogCsoportElemek";
 
-        public virtual int FillByID_jcs(dsJogCsoportok.JCS_JogCsoportElemekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID_jcs(dsJogCsoportok.JCS_JogCsoportElemekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_JogCsoport = @ID", "ID", ID); }
     }
 
     public partial class JCS_JogCsoportElemekTableAdapter : TableAdapterBase
@@ -314,7 +314,7 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
         protected override string DataTableName { get { return "JCS_JogCsoportElemek"; } }
         private const string SelectSql = @"SELECT ID, ID_BelepJog, ID_JogCsoport FROM JogCsoportElemek";
 
-        public virtual int FillByID_jcs(dsJogCsoportok.JCS_JogCsoportElemekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID_jcs(dsJogCsoportok.JCS_JogCsoportElemekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_JogCsoport = @ID", "ID", ID); }
         public virtual int Update(dsJogCsoportok.JCS_JogCsoportElemekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsJogCsoportok dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -199,7 +199,7 @@ namespace WorktimeDAL.dsOsztalyokTableAdapters
 
         public virtual int Fill(dsOsztalyok.OsztalyokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillById(dsOsztalyok.OsztalyokDataTable dataTable, long DefaultSzemelyOsztalyID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @DefaultSzemelyOsztalyID", "DefaultSzemelyOsztalyID", DefaultSzemelyOsztalyID); }
-        public virtual int FillByName(dsOsztalyok.OsztalyokDataTable dataTable, string Alaposztály) { return FillTable(dataTable, SelectSql, "Alaposztály", Alaposztály); }
+        public virtual int FillByName(dsOsztalyok.OsztalyokDataTable dataTable, string Alaposztály) { return FillTable(dataTable, SelectSql + @" WHERE Nev = @Alaposztály", "Alaposztály", Alaposztály); }
     }
 
 }

@@ -1221,7 +1221,7 @@ FROM varakozok v LEFT JOIN fenykepek_tarolt f ON f.id = v.id_fenykep LEFT JOIN P
         protected override string DataTableName { get { return "P_joghozzarendelLek"; } }
         private const string SelectSql = @"SELECT id, id_belepjog, id_jarmu, JogNev, Torolve, id_szemely FROM Joghozzarendel";
 
-        public virtual int FillID_Jarmu(dsParking.P_joghozzarendelLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int FillID_Jarmu(dsParking.P_joghozzarendelLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_jarmu = @ID", "ID", ID); }
     }
 
     public partial class P_joghozzarendelTableAdapter : TableAdapterBase
@@ -1233,7 +1233,7 @@ FROM varakozok v LEFT JOIN fenykepek_tarolt f ON f.id = v.id_fenykep LEFT JOIN P
         protected override string DataTableName { get { return "P_joghozzarendel"; } }
         private const string SelectSql = @"SELECT id, id_belepjog, id_jarmu FROM Joghozzarendel";
 
-        public virtual int FillByID_Jarmu(dsParking.P_joghozzarendelDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int FillByID_Jarmu(dsParking.P_joghozzarendelDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_jarmu = @ID", "ID", ID); }
         public virtual int Update(dsParking.P_joghozzarendelDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsParking dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

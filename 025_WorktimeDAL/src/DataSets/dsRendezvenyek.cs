@@ -386,8 +386,8 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
         protected override string DataTableName { get { return "szabadolvasok"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Szabadolvasok";
 
-        /// <summary>ID: the event's; the picker itself hides the readers the editor already holds.</summary>
-        public virtual int Fill(dsRendezvenyek.szabadolvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" ORDER BY Nev", "ID", ID); }
+        /// <summary>ID: the event's; its saved readers are left out (the picker also hides the readers the editor holds).</summary>
+        public virtual int Fill(dsRendezvenyek.szabadolvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM RendezvenyOlvasok ro WHERE ro.ID_Rendezveny = @ID AND ro.ID_Olvaso = Szabadolvasok.ID) ORDER BY Nev", "ID", ID); }
     }
 
     public partial class editRendezvenyTableAdapter

@@ -533,7 +533,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
         protected override string DataTableName { get { return "MunkaallomasKijelzokLek"; } }
         private const string SelectSql = @"SELECT id, id_kijelzo, id_munkaallomas, kijelzoknev, munkaallomasoknev FROM MunkaallomasKijelzok";
 
-        public virtual int FillByID_Munkaallomas(dsUgyfelhivas.MunkaallomasKijelzokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int FillByID_Munkaallomas(dsUgyfelhivas.MunkaallomasKijelzokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_munkaallomas = @ID", "ID", ID); }
     }
 
     public partial class MunkaallomasKijelzokTableAdapter : TableAdapterBase
@@ -545,7 +545,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
         protected override string DataTableName { get { return "MunkaallomasKijelzok"; } }
         private const string SelectSql = @"SELECT id, id_kijelzo, id_munkaallomas FROM MunkaallomasKijelzok";
 
-        public virtual int FillByID_Munkaallomas(dsUgyfelhivas.MunkaallomasKijelzokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int FillByID_Munkaallomas(dsUgyfelhivas.MunkaallomasKijelzokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_munkaallomas = @ID", "ID", ID); }
         public virtual int Update(dsUgyfelhivas.MunkaallomasKijelzokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsUgyfelhivas dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
