@@ -1565,7 +1565,9 @@ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
         protected override string DataTableName { get { return "FelhasznalokLek"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Felhasznalok";
 
-        public virtual int Fill(dsEvtaRia.FelhasznalokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        /// <summary>Only the users of persons in the user's departments when the user is filtered by department.</summary>
+        public virtual int Fill(dsEvtaRia.FelhasznalokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
+ OR ID IN (SELECT sz.ID_Felhasznalo FROM Szemelyek sz WHERE sz.ID_Osztaly IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID))", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class IdozonakEditTableAdapter : TableAdapterBase
@@ -1676,7 +1678,7 @@ WHERE e.ID_BelepJog = @ID AND ISNULL(cs.torolve, 0) = 0 AND ISNULL(sz.Torolve, 0
         protected override string DataTableName { get { return "JogosultsagEsemenyTetelek"; } }
         private const string SelectSql = @"SELECT t.ID, t.id_jogosultsagesemeny, h.Nev AS hardvernev, t.feldolgozva FROM JogosultsagEsemenyTetelek t LEFT OUTER JOIN Hardvereszkozok h ON h.ID = t.id_hardvereszkoz";
 
-        public virtual int Fill(dsEvtaRia.JogosultsagEsemenyTetelekDataTable dataTable, long ID, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE t.id_jogosultsagesemeny = @ID", "ID", ID); }
+        public virtual int Fill(dsEvtaRia.JogosultsagEsemenyTetelekDataTable dataTable, long ID, DateTime Tol, DateTime Ig) { return FillTable(dataTable, SelectSql + @" WHERE t.id_jogosultsagesemeny = @ID AND EXISTS (SELECT 1 FROM JogosultsagEsemenyek je WHERE je.id = t.id_jogosultsagesemeny AND je.letrehozva BETWEEN @Tol AND @Ig)", "ID", ID, "Tol", Tol, "Ig", Ig); }
     }
 
     public partial class JogtalanAthaladasTableAdapter : TableAdapterBase

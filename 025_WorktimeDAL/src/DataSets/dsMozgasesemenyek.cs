@@ -301,9 +301,11 @@ namespace WorktimeDAL.dsMozgasesemenyekTableAdapters
     public partial class M_OlvasokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "M_Olvasok"; } }
-        private const string SelectSql = @"SELECT ID, Nev AS nev FROM Olvasok WHERE ISNULL(torolve, 0) = 0 ORDER BY Nev";
+        private const string SelectSql = @"SELECT ID, Nev AS nev FROM Olvasok WHERE ISNULL(torolve, 0) = 0";
 
-        public virtual int Fill(dsMozgasesemenyek.M_OlvasokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        /// <summary>Only the user's readers when the user is filtered by reader.</summary>
+        public virtual int Fill(dsMozgasesemenyek.M_OlvasokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" AND (NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOlvasora, 1) = 0)
+ OR ID IN (SELECT fo.id_olvaso FROM FelhasznaloOlvasoi fo WHERE fo.id_felhasznalo = @FelhasznaloID)) ORDER BY Nev", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class M_QueriesTableAdapter : TableAdapterBase

@@ -1256,7 +1256,9 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
         protected override string DataTableName { get { return "SZ_BelepJogok"; } }
         private const string SelectSql = @"SELECT ID, JogNev, torolve FROM BelepJogok";
 
-        public virtual int Fill(dsSzemelyek.SZ_BelepJogokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        /// <summary>Only the rights with an element on one of the user's readers when the user is filtered by reader.</summary>
+        public virtual int Fill(dsSzemelyek.SZ_BelepJogokDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOlvasora, 1) = 0)
+ OR ID IN (SELECT je.ID_BelepJog FROM JogElemek je WHERE je.ID_Olvaso IN (SELECT fo.id_olvaso FROM FelhasznaloOlvasoi fo WHERE fo.id_felhasznalo = @FelhasznaloID))", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class SZ_CegCsoportokLekTableAdapter : TableAdapterBase
@@ -1505,7 +1507,7 @@ WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
 
         public virtual int Fill(dsSzemelyek.SZ_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByCsakDolgozok(dsSzemelyek.SZ_SzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
-        public virtual int FillByID(dsSzemelyek.SZ_SzemelyekDataTable dataTable, long id_dolgozo) { return FillTable(dataTable, SelectSql, "id_dolgozo", id_dolgozo); }
+        public virtual int FillByID(dsSzemelyek.SZ_SzemelyekDataTable dataTable, long id_dolgozo) { return FillTable(dataTable, SelectSql + @" WHERE ID = @id_dolgozo", "id_dolgozo", id_dolgozo); }
         public virtual int Update(dsSzemelyek.SZ_SzemelyekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsSzemelyek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -759,7 +759,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
         protected override string DataTableName { get { return "TER_JogcsoportTagsagTervezetek"; } }
         private const string SelectSql = @"SELECT ID, ID_Jogcsoport, ID_Szemely, Tol, Ig FROM JogcsoportTagsagTervezetek";
 
-        public virtual int FillByID(dsTervezetek.TER_JogcsoportTagsagTervezetekDataTable dataTable, long ID_JogcsoportTagsagTervezet) { return FillTable(dataTable, SelectSql, "ID_JogcsoportTagsagTervezet", ID_JogcsoportTagsagTervezet); }
+        public virtual int FillByID(dsTervezetek.TER_JogcsoportTagsagTervezetekDataTable dataTable, long ID_JogcsoportTagsagTervezet) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID_JogcsoportTagsagTervezet", "ID_JogcsoportTagsagTervezet", ID_JogcsoportTagsagTervezet); }
         public virtual int Update(dsTervezetek.TER_JogcsoportTagsagTervezetekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsTervezetek dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -771,7 +771,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
         protected override string DataTableName { get { return "TER_JogosultsagTervezetekLek"; } }
         private const string SelectSql = @"SELECT ID, ID_Felhasznalo_Kijelolt_Jovahagyo, IgenyeltJcs, Igenylo, Datum_Eredmeny, Datum, ID_JogcsoportTagsagNaplo_Eredmeny, Ig, Jovahagyo, KijeloltJovahagyo, Szemelynek, Tol, eredmeny_allapot, megjegyzes FROM JogosultsagTervezetek";
 
-        public virtual int Fill(dsTervezetek.TER_JogosultsagTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3) { return FillTable(dataTable, SelectSql, "p1", p1, "p2", p2, "p3", p3); }
+        public virtual int Fill(dsTervezetek.TER_JogosultsagTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3) { return FillTable(dataTable, SelectSql + @" WHERE Datum BETWEEN @p2 AND @p3", "p1", p1, "p2", p2, "p3", p3); }
         public virtual int FillByID(dsTervezetek.TER_JogosultsagTervezetekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
     }
 
