@@ -5,6 +5,16 @@
 ALTER TABLE JarmuKulcsok ADD JarmuID bigint NULL
 GO
 
+-- A vehicle's tag: the vehicle, its key and the card number of the key's tag (the vehicle screens find them by a card read).
+DROP TABLE JarmuJelado
+GO
+CREATE VIEW JarmuJelado AS
+SELECT jk.JarmuID AS id_jarmu, jk.KulcsID AS id_kulcs, j.Kartyaszam
+FROM JarmuKulcsok jk
+INNER JOIN Kulcsok k ON k.ID = jk.KulcsID
+INNER JOIN Jeladok j ON j.ID = k.ID_Jelado
+GO
+
 -- Cabinet events: device, event code, person, key and the details the cabinet reports.
 ALTER TABLE Szekrenyesemenyek ADD id_hardvereszkoz bigint NULL
 GO

@@ -1565,9 +1565,8 @@ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
         protected override string DataTableName { get { return "FelhasznalokLek"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Felhasznalok";
 
-        /// <summary>Only the users of persons in the user's departments when the user is filtered by department.</summary>
-        public virtual int Fill(dsEvtaRia.FelhasznalokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
- OR ID IN (SELECT sz.ID_Felhasznalo FROM Szemelyek sz WHERE sz.ID_Osztaly IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID))", "FelhasznaloID", FelhasznaloID); }
+        /// <summary>The users of no higher level than the user (as FelhasznalokLek of dsProxerNet), not deleted.</summary>
+        public virtual int Fill(dsEvtaRia.FelhasznalokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE (Torolve = 0 OR Torolve IS NULL) AND JogSzint <= (SELECT f.JogSzint FROM Felhasznalok f WHERE f.ID = @FelhasznaloID) ORDER BY Nev", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class IdozonakEditTableAdapter : TableAdapterBase

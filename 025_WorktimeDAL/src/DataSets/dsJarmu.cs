@@ -154,7 +154,7 @@ namespace WorktimeDAL.dsJarmuTableAdapters
         protected override string DataTableName { get { return "JAR_JarmuJeladoLek"; } }
         private const string SelectSql = @"SELECT id_jarmu, id_kulcs FROM JarmuJelado";
 
-        public virtual int FillByRFID(dsJarmu.JAR_JarmuJeladoLekDataTable dataTable, long parsed_input) { return FillTable(dataTable, SelectSql + @" WHERE id_kulcs IN (SELECT k.ID FROM Kulcsok k JOIN Jeladok j ON j.ID = k.ID_Jelado WHERE j.Kartyaszam = @parsed_input)", "parsed_input", parsed_input); }
+        public virtual int FillByRFID(dsJarmu.JAR_JarmuJeladoLekDataTable dataTable, long parsed_input) { return FillTable(dataTable, SelectSql + @" WHERE Kartyaszam = @parsed_input", "parsed_input", parsed_input); }
     }
 
     public partial class JAR_JarmuKulcsokLekTableAdapter : TableAdapterBase
