@@ -1751,7 +1751,8 @@ GO
 
 CREATE TABLE [dbo].[PortaOlvasok] (
     [id_osztaly_default] bigint NULL,
-    [ID_Telephely] bigint NULL
+    [ID_Telephely] bigint NULL,
+    [MunkaallomasNev] nvarchar(100) NULL
 )
 GO
 
@@ -2278,7 +2279,8 @@ CREATE TABLE [dbo].[VendegLatogatasNaplo] (
     [PortakNev] nvarchar(400) NULL,
     [Status] nvarchar(400) NULL,
     [TelephelyNev] nvarchar(400) NULL,
-    [fogado] nvarchar(400) NULL
+    [fogado] nvarchar(400) NULL,
+    [ID_Szemely] bigint NULL
 )
 GO
 

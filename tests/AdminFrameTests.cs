@@ -454,6 +454,33 @@ namespace Tests
             Assert.Equal("Fő utca 2.", Scalar("SELECT Cim FROM Telephelyek WHERE Nev = @n", "@n", "Keleti telep"));
         }
 
+        // B31: of two sites, each with a person assigned, "Modify" shows each site's own person only, and its save with no
+        // change leaves the other site's assignment as it was.
+        [Fact]
+        public void SiteEditorShowsAndSavesOnlyItsOwnPersons()
+        {
+            string[] nevek = { "Budapest központ", "Szeged iroda" };
+            long[] telep = nevek.Select(n => Convert.ToInt64(Scalar("INSERT INTO Telephelyek (Nev) VALUES (@n); SELECT CAST(SCOPE_IDENTITY() AS bigint)", "@n", n))).ToArray();
+            long[] szem = { Convert.ToInt64(Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, Torolve, Vendeg) VALUES (N'Kovács Anna', N'T43A', 0, 0); SELECT CAST(SCOPE_IDENTITY() AS bigint)")),
+                            Convert.ToInt64(Scalar("INSERT INTO Szemelyek (Nev, Torzsszam, Torolve, Vendeg) VALUES (N'Nagy Béla', N'T43B', 0, 0); SELECT CAST(SCOPE_IDENTITY() AS bigint)")) };
+            for (int i = 1; i >= 0; i--)
+                Scalar("INSERT INTO Telephely_szemely (id_szemely, id_telephely, Tipus) VALUES (@s, @t, 0)", "@s", szem[i], "@t", telep[i]);
+            var main = Foablak();
+            var l = Gyerek<Admin.telephelyek.frmTelephelyek>(main);
+            string[] sajat = { "T43A - Kovács Anna", "T43B - Nagy Béla" };
+            for (int i = 0; i < 2; i++)
+            {
+                l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf(nevek[i]);
+                Katt(l, "bbiModosit");
+                var m = Application.OpenForms.OfType<Admin.telephelyek.frmTelephelySzerkeszto>().Single(x => !x.IsDisposed);
+                var gv = (DevExpress.XtraGrid.Views.Grid.GridView)Mezo(m, "gviewSzemelyek");
+                Assert.Equal(new object[] { sajat[i] }, Enumerable.Range(0, gv.RowCount).Select(r => gv.GetDataRow(r)["SzemelyNev"]).ToArray());
+                Mentes(m);
+                for (int j = 0; j < 2; j++)
+                    Assert.Equal(telep[j], Convert.ToInt64(Scalar("SELECT id_telephely FROM Telephely_szemely WHERE id_szemely = @s", "@s", szem[j])));
+            }
+        }
+
         // B59: the direct SQL editor runs a query on the session's database and counts its rows.
         [Fact]
         public void DirectSqlEditorRunsAQuery()

@@ -1144,6 +1144,35 @@ namespace Tests
             f.Close();
         }
 
+        // Card printing's person check and photo file (the steps of its IDFlow print, NyomtatIDFlowval, which no button
+        // calls): two persons, each with a photo and a company of its own, each get their own photo and their own company
+        // (the company with an address passes, the one without is "Hiányos céges cím").
+        [Fact]
+        public void CardDataTakeEachPersonsOwnPhotoAndCompany()
+        {
+            long[] ceg = { Uj("INSERT INTO Cegek (Nev, Cim, Helyseg, Iranyitoszam) VALUES (N'Címes Kft.', N'Fő utca 1.', N'Pécs', N'7600')"),
+                           Uj("INSERT INTO Cegek (Nev) VALUES (N'Cím nélküli Kft.')") };
+            var sz = new long[2];
+            string dir = Path.Combine(Path.GetTempPath(), "kartyaadat" + Guid.NewGuid().ToString("N"));
+            for (int i = 0; i < 2; i++)
+            {
+                sz[i] = Uj("INSERT INTO Szemelyek (Nev, MunkatarsiSzam, NyilvantSzam, RegSzam, Iranyitoszam, Helyseg, Cim, Jogallas, ID_Ceg, Torolve) VALUES (@n, N'M1', N'N1', N'R1', N'1111', N'Budapest', N'Kő utca 2.', N'B', @c, 0)",
+                           "@n", "Kártyás " + i, "@c", ceg[i]);
+                Scalar("INSERT INTO SzemelyFotok (ID_Szemely, Kep) VALUES (@s, @k)", "@s", sz[i], "@k", new byte[] { 1, 2, (byte)i });
+            }
+            var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
+            MethodInfo elokeszit = f.GetType().GetMethod("Elokeszit", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo foto = f.GetType().GetMethod("DumpPhotoWithID", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.Equal(new[] { null, "Hiányos céges cím" }, sz.Select(id => elokeszit.Invoke(f, new object[] { id })).ToArray());
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Null(foto.Invoke(f, new object[] { sz[i], dir }));
+                Assert.Equal(new byte[] { 1, 2, (byte)i }, File.ReadAllBytes(Path.Combine(dir, sz[i] + ".jpg")));
+            }
+            Directory.Delete(dir, true);
+            f.Close();
+        }
+
         // B30: "Jog másolás" of the bulk access-right request adds a row for each right of the picked person, for the person
         // chosen in the picker.
         [Fact]

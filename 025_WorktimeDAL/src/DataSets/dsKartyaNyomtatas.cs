@@ -684,7 +684,7 @@ namespace WorktimeDAL.dsKartyaNyomtatasTableAdapters
         protected override string DataTableName { get { return "KNY_SzemelyFotokLek"; } }
         private const string SelectSql = @"SELECT Kep FROM SzemelyFotok";
 
-        public virtual int FillByID_Szemely(dsKartyaNyomtatas.KNY_SzemelyFotokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int FillByID_Szemely(dsKartyaNyomtatas.KNY_SzemelyFotokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @ID", "ID", ID); }
     }
 
     public partial class KNY_TemplatesTableAdapter : TableAdapterBase

@@ -2104,7 +2104,7 @@ FROM BelepJogok b";
         protected override string DataTableName { get { return "CegekLek"; } }
         private const string SelectSql = @"SELECT Cim, Cim2, Helyseg, Helyseg2, Iranyitoszam2, Iranyitoszam, Nev2 FROM Cegek";
 
-        public virtual int FillByID(dsProxerNet.CegekLekDataTable dataTable, long ID_Ceg) { return FillTable(dataTable, SelectSql, "ID_Ceg", ID_Ceg); }
+        public virtual int FillByID(dsProxerNet.CegekLekDataTable dataTable, long ID_Ceg) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID_Ceg", "ID_Ceg", ID_Ceg); }
     }
 
     public partial class DBDocGenTableAdapter : TableAdapterBase
@@ -2156,7 +2156,7 @@ FROM BelepJogok b";
         protected override string DataTableName { get { return "FizetettKorlatozasIdoszakok"; } }
         private const string SelectSql = @"SELECT ID, ID_Mozgaskod, Ig, Tol FROM FizetettKorlatozasIdoszakok";
 
-        public virtual int FillByID_mozgaskod(dsProxerNet.FizetettKorlatozasIdoszakokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID_mozgaskod(dsProxerNet.FizetettKorlatozasIdoszakokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Mozgaskod = @ID", "ID", ID); }
         public virtual int Update(dsProxerNet.FizetettKorlatozasIdoszakokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -2337,7 +2337,8 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "OsztalyokLek"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
 
-        public virtual int FillVendegByFelhasznalo(dsProxerNet.OsztalyokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql, "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillVendegByFelhasznalo(dsProxerNet.OsztalyokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
+ OR ID IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID)", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class PenznemekEditTableAdapter : TableAdapterBase
@@ -2362,7 +2363,7 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "PortaOlvasok"; } }
         private const string SelectSql = @"SELECT id_osztaly_default, ID_Telephely FROM PortaOlvasok";
 
-        public virtual int FillByMunkaallomas(dsProxerNet.PortaOlvasokDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql, "MachineName", MachineName); }
+        public virtual int FillByMunkaallomas(dsProxerNet.PortaOlvasokDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql + @" WHERE MunkaallomasNev = @MachineName", "MachineName", MachineName); }
     }
 
     public partial class QueriesTableAdapter : TableAdapterBase
@@ -2413,7 +2414,7 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "SzemelyFotok"; } }
         private const string SelectSql = @"SELECT ID, ID_Szemely, Kep FROM SzemelyFotok";
 
-        public virtual int FillBySzemelyID(dsProxerNet.SzemelyFotokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillBySzemelyID(dsProxerNet.SzemelyFotokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @ID", "ID", ID); }
         public virtual int Update(dsProxerNet.SzemelyFotokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -2429,7 +2430,7 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "telephely_szemely"; } }
         private const string SelectSql = @"SELECT ID, id_szemely, id_telephely, SzemelyNev, Tipus FROM Telephely_szemely";
 
-        public virtual int FillByID_Telephely(dsProxerNet.telephely_szemelyDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int FillByID_Telephely(dsProxerNet.telephely_szemelyDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_telephely = @ID", "ID", ID); }
         public virtual int Update(dsProxerNet.telephely_szemelyDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsProxerNet dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }
@@ -2508,7 +2509,7 @@ WHERE p.MunkaallomasNev = @MachineName AND ISNULL(sz.Torolve, 0) = 0 ORDER BY sz
         protected override string DataTableName { get { return "VendegLatogatasNaploLek"; } }
         private const string SelectSql = @"SELECT Beleptetve, Cel, ID_FogadoSzemely, JarmuRendszam, Kileptetve, Kiserok, LatogatasOk, LeKellIgazolni, PortakNev, Status, TelephelyNev, fogado FROM VendegLatogatasNaplo";
 
-        public virtual int Fill(dsProxerNet.VendegLatogatasNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql, "ID", ID); }
+        public virtual int Fill(dsProxerNet.VendegLatogatasNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Szemely = @ID", "ID", ID); }
     }
 
     public partial class VendegLatogatasokNaploTableAdapter : TableAdapterBase
