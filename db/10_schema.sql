@@ -1751,8 +1751,7 @@ GO
 
 CREATE TABLE [dbo].[PortaOlvasok] (
     [id_osztaly_default] bigint NULL,
-    [ID_Telephely] bigint NULL,
-    [MunkaallomasNev] nvarchar(100) NULL
+    [ID_Telephely] bigint NULL
 )
 GO
 

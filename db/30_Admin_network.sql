@@ -91,3 +91,14 @@ BEGIN
         INSERT INTO MozgasMegjegyzesek (ID_Mozgasesemeny, Megjegyzes, Megjegyzes_Datuma) VALUES (@id_mozgasesemeny, @Megjegyzes, GETDATE())
 END
 GO
+
+-- The guest editor's gate readers: the readers of the gates at a workstation, with the reader's default department
+-- and its device's site.
+DROP TABLE PortaOlvasok
+GO
+CREATE VIEW PortaOlvasok AS
+SELECT o.id_osztaly_default, h.ID_Telephely, p.munkaallomasnev AS MunkaallomasNev
+FROM portak p
+INNER JOIN Olvasok o ON o.ID = p.ID_Olvaso
+LEFT JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz
+GO
