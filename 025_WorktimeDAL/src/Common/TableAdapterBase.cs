@@ -74,6 +74,16 @@ namespace WorktimeDAL.Common
         /// <summary>Name of the table this adapter fills inside its DataSet.</summary>
         protected virtual string DataTableName { get { return null; } }
 
+        /// <summary>
+        /// The logged-in user's (@FelhasznaloID) limit on a department column: only the user's departments when the user
+        /// is filtered by department (NincsSzuresOsztalyra), else every row.
+        /// </summary>
+        protected static string FelhasznaloOsztalyai(string column)
+        {
+            return @"(NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
+ OR " + column + @" IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID))";
+        }
+
         protected SqlCommand Cmd(string sql, object[] nameValues)
         {
             SqlCommand cmd = new SqlCommand(sql, Connection);

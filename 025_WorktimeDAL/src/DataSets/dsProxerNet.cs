@@ -2337,8 +2337,7 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "OsztalyokLek"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM Osztalyok";
 
-        public virtual int FillVendegByFelhasznalo(dsProxerNet.OsztalyokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
- OR ID IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID)", "FelhasznaloID", FelhasznaloID); }
+        public virtual int FillVendegByFelhasznalo(dsProxerNet.OsztalyokLekDataTable dataTable, long FelhasznaloID) { return FillTable(dataTable, SelectSql + " WHERE " + FelhasznaloOsztalyai("ID"), "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class PenznemekEditTableAdapter : TableAdapterBase

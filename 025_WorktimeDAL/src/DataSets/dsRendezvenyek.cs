@@ -361,8 +361,7 @@ namespace WorktimeDAL.dsRendezvenyekTableAdapters
         private const string SelectSql = @"SELECT id, munkatarsiszam, nev, osztaly, torzsszam FROM LathatoSzemelyek";
 
         /// <summary>Only the user's departments when the user is filtered by department.</summary>
-        public virtual int Fill(dsRendezvenyek.lathatoSzemelyekDataTable dataTable, int FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
- OR ID_Osztaly IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID) ORDER BY nev", "FelhasznaloID", FelhasznaloID); }
+        public virtual int Fill(dsRendezvenyek.lathatoSzemelyekDataTable dataTable, int FelhasznaloID) { return FillTable(dataTable, SelectSql + " WHERE " + FelhasznaloOsztalyai("ID_Osztaly") + " ORDER BY nev", "FelhasznaloID", FelhasznaloID); }
     }
 
     public partial class RendezvenyekTableAdapter : TableAdapterBase

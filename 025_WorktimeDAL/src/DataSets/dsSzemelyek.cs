@@ -1484,9 +1484,8 @@ LEFT JOIN Munkarendek m ON m.ID = sz.ID_Munkarend
 WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
 
         /// <summary>The department (and its direct sub-departments) when given; only the user's departments when the user is filtered by department.</summary>
-        private const string OsztalySzures = @" AND (@ID_Osztaly IS NULL OR sz.ID_Osztaly = @ID_Osztaly OR sz.ID_Osztaly IN (SELECT ID FROM Osztalyok WHERE SzuloID = @ID_Osztaly))
- AND (NOT EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND ISNULL(f.NincsSzuresOsztalyra, 1) = 0)
- OR sz.ID_Osztaly IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID))";
+        private static readonly string OsztalySzures = @" AND (@ID_Osztaly IS NULL OR sz.ID_Osztaly = @ID_Osztaly OR sz.ID_Osztaly IN (SELECT ID FROM Osztalyok WHERE SzuloID = @ID_Osztaly))
+ AND " + FelhasznaloOsztalyai("sz.ID_Osztaly");
 
         public virtual int Fill(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long? ID_Osztaly, object p4, long FelhasznaloID) { return FillTable(dataTable, SelectSql + OsztalySzures + @" ORDER BY sz.Nev", "Fenykep", Fenykep, "Sorismetlos", false, "ID_Osztaly", ID_Osztaly, "FelhasznaloID", FelhasznaloID); }
         public virtual int FillByID(dsSzemelyek.SZ_SzemelyekLekDataTable dataTable, bool Fenykep, string cul, long ID) { return FillTable(dataTable, SelectSql + @" AND sz.ID = @ID", "Fenykep", Fenykep, "Sorismetlos", false, "ID", ID); }
