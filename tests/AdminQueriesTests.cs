@@ -1161,12 +1161,10 @@ namespace Tests
                 Scalar("INSERT INTO SzemelyFotok (ID_Szemely, Kep) VALUES (@s, @k)", "@s", sz[i], "@k", new byte[] { 1, 2, (byte)i });
             }
             var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
-            MethodInfo elokeszit = f.GetType().GetMethod("Elokeszit", BindingFlags.Instance | BindingFlags.NonPublic);
-            MethodInfo foto = f.GetType().GetMethod("DumpPhotoWithID", BindingFlags.Instance | BindingFlags.NonPublic);
-            Assert.Equal(new[] { null, "Hiányos céges cím" }, sz.Select(id => elokeszit.Invoke(f, new object[] { id })).ToArray());
+            Assert.Equal(new[] { null, "Hiányos céges cím" }, sz.Select(id => ModulSegito.Hiv(f, "Elokeszit", id)).ToArray());
             for (int i = 0; i < 2; i++)
             {
-                Assert.Null(foto.Invoke(f, new object[] { sz[i], dir }));
+                Assert.Null(ModulSegito.Hiv(f, "DumpPhotoWithID", sz[i], dir));
                 Assert.Equal(new byte[] { 1, 2, (byte)i }, File.ReadAllBytes(Path.Combine(dir, sz[i] + ".jpg")));
             }
             Directory.Delete(dir, true);
