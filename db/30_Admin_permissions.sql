@@ -66,9 +66,10 @@ CREATE UNIQUE INDEX IX_Diszponalok_Felhasznalo_Belepjog ON Diszponalok (ID_Felha
 GO
 
 -- Card printing (B41) prepares what the card templates read before it prints: AdatokNyomtatashoz holds a row per
--- person (not deleted) with its ID, the path of its photo (<@root>/<ID>.jpg, where the print writes the photo) and a
--- column for each card person field (Mezok) under its print name (the field's name when it has none): the person's own
--- column, or, when the field points to another table (IdegenTablaNev), that row's IdegenMezoNev.
+-- person (not deleted) with its ID, its photo's image data (its first SzemelyFotok row, which the IDFlow print writes
+-- to <@root>/<ID>.jpg) and a column for each card person field (Mezok) under its print name (the field's name when it
+-- has none): the person's own column, or, when the field points to another table (IdegenTablaNev), that row's
+-- IdegenMezoNev.
 CREATE PROCEDURE dbo.AdatokNyomtatashozKeszit
     @root varchar(1000)
 AS
@@ -92,7 +93,7 @@ BEGIN
     CLOSE mezok
     DEALLOCATE mezok
     IF OBJECT_ID(N'AdatokNyomtatashoz') IS NOT NULL DROP TABLE AdatokNyomtatashoz
-    SET @oszlopok = N'SELECT sz.ID, CAST(N''' + REPLACE(@root, N'''', N'''''') + N'/'' + CAST(sz.ID AS nvarchar(20)) + N''.jpg'' AS nvarchar(1000)) AS Fenykep'
+    SET @oszlopok = N'SELECT sz.ID, (SELECT TOP 1 f.Kep FROM SzemelyFotok f WHERE f.ID_Szemely = sz.ID ORDER BY f.ID) AS Fenykep'
         + @oszlopok + N' INTO AdatokNyomtatashoz FROM Szemelyek sz WHERE ISNULL(sz.Torolve, 0) = 0'
     EXEC (@oszlopok)
 END

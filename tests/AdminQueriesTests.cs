@@ -1107,10 +1107,11 @@ namespace Tests
             f.Close();
         }
         // B41: two persons added by hand in the person picker are printed with the chosen card template: the card data are
-        // prepared for the template (its data source) and each print is logged. Printing itself ends in the preview, whose
-        // print button does nothing under Mono.
+        // prepared for the template (its data source), each card carries the person's own photo, and each print is logged.
+        // Printing itself ends in the preview, whose print button does nothing under Mono: the test renders the preview's
+        // document.
         [Fact]
-        public void CardsOfPersonsAddedByHandArePreparedAndLogged()
+        public void CardsOfPersonsAddedByHandCarryTheirOwnPhotosAndAreLogged()
         {
             Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev, ValtozasLenyeges) VALUES (N'Név', N'Nev', N'Szemelyek', N'KNEV', 1)");
             // The card template as the card designer (B38) saves it: the name from the prepared data, for the file printer.
@@ -1122,17 +1123,36 @@ namespace Tests
             t.PrinterName = "file";
             t.Items.Add(new IDesign.Data.Items.TextItem { Name = "nev", Text = "", Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 12f),
                                                          Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(200, 30), DSKey = "KNEV" });
+            t.Items.Add(new IDesign.Data.Items.PictureItem { Name = "foto", Picture = new System.Drawing.Bitmap(60, 60), Location = new System.Drawing.Point(220, 10), Size = new System.Drawing.Size(60, 60), DSKey = "Fenykep" });
             t.save();
             long sablon = Convert.ToInt64(Scalar("SELECT ID FROM Templates WHERE Name = @n", "@n", t.Name));
             Scalar("INSERT INTO KartyaSablonok (Nev, ID_Template, Prioritas) VALUES (N'Belépő', @t, N'1')", "@t", sablon);
             long[] sz = { Szemely("Nyomtatott Nóra", "NY-1"), Szemely("Nyomtatott Nándor", "NY-2") };
+            System.Drawing.Color[] szin = { System.Drawing.Color.Red, System.Drawing.Color.Blue };
+            for (int i = 0; i < 2; i++)
+                using (var kep = new System.Drawing.Bitmap(4, 4))
+                using (var ms = new MemoryStream())
+                {
+                    using (var g = System.Drawing.Graphics.FromImage(kep)) g.Clear(szin[i]);
+                    kep.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    Scalar("INSERT INTO SzemelyFotok (ID_Szemely, Kep) VALUES (@s, @k)", "@s", sz[i], "@k", ms.ToArray());
+                }
+            var kartyak = new List<int>(); // the colour in the middle of each card's photo
+            Kitoltok[typeof(PrintPreviewDialog)] = d =>
+            {
+                var elonezet = new System.Drawing.Printing.PreviewPrintController();
+                ((PrintPreviewDialog)d).Document.PrintController = elonezet;
+                ((PrintPreviewDialog)d).Document.Print();
+                kartyak.Add(((System.Drawing.Bitmap)elonezet.GetPreviewPageInfo()[0].Image).GetPixel(250, 40).ToArgb());
+                d.DialogResult = DialogResult.OK;
+            };
             var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHozzaad").PerformClick();
             var p = fo.MdiChildren.OfType<Admin.kartyanyomtatas.frmDolgozoTallozo>().Single();
             Wait(() => p.Visible);
             var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gview");
             gv.ClearSelection();
-            for (int i = 0; i < gv.RowCount; i++) if (((string)gv.GetDataRow(i)["Nev"]).StartsWith("Nyomtatott")) gv.SelectRow(i);
+            for (int i = 0; i < gv.RowCount; i++) if (sz.Contains((long)gv.GetDataRow(i)["ID"])) gv.SelectRow(i);
             Mezo<DevExpress.XtraBars.BarButtonItem>(p, "bbiOk").PerformClick();
             Assert.Equal(2, Nezet(f).RowCount);
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = sablon;
@@ -1141,6 +1161,7 @@ namespace Tests
             Wait(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KartyaNyomtatasok")) == 2);
             Assert.True(sz.All(i => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KartyaNyomtatasok WHERE ID_Szemely = @s", "@s", i)) == 1), string.Join("; ", Uzenetek));
             Assert.Equal("Nyomtatott Nóra", Scalar("SELECT KNEV FROM AdatokNyomtatashoz WHERE ID = @s", "@s", sz[0]));
+            Assert.Equal(Mezo<dsKartyaNyomtatas>(f, "dsKartyaNyomtatas1").KNY_NyomtatandoSzemelyekLek.Select(r => szin[Array.IndexOf(sz, r.ID)].ToArgb()), kartyak);
             f.Close();
         }
 
