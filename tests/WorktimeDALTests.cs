@@ -1,7 +1,9 @@
+using System.Data.SqlClient;
 using System.Linq;
 using WorktimeDAL;
 using WorktimeDAL.dsFelhasznalokTableAdapters;
 using WorktimeDAL.dsJogosultsagTableAdapters;
+using WorktimeDAL.dsEsetiJogosultsagokTableAdapters;
 using Xunit;
 
 namespace Tests
@@ -46,6 +48,59 @@ namespace Tests
             jogok.nemElerhetoJogokatElrejt(SolraLor.LicenceManager.LicenszManager);
             Assert.DoesNotContain(jogok, r => r.id_jog == 136);
             Assert.True(jogok.Count < mind);
+        }
+
+        static long Uj(string sql, params object[] nevErtek)
+        {
+            using (var cn = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
+            {
+                cn.Open();
+                var cmd = new SqlCommand(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", cn);
+                for (int i = 0; i < nevErtek.Length; i += 2) cmd.Parameters.AddWithValue((string)nevErtek[i], nevErtek[i + 1]);
+                return (long)cmd.ExecuteScalar();
+            }
+        }
+
+        // Issue 46/1: the editors' look-ups show the names of the rows they point at: a right group's and a car's rights
+        // (B26, B76), a key's sub-key (C30), a workstation's display (B72), a right's and a reader's site (B27, B29), a
+        // person's department and kind (B29) and a site's officer (B29).
+        [Fact]
+        public void LookupsShowTheNamesOfTheRowsTheyPointAt()
+        {
+            long telep = Uj("INSERT INTO Telephelyek (Nev, ID_Felhasznalo_IgRenEl) SELECT N'Déli telep', ID FROM Felhasznalok WHERE Nev = N'admin'");
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz) VALUES (N'Kapu', @h)", "@h", Uj("INSERT INTO Hardvereszkozok (Nev, ID_Telephely) VALUES (N'Vezérlő', @t)", "@t", telep));
+            long jog = Uj("INSERT INTO Belepjogok (JogNev) VALUES (N'Raktár')");
+            Uj("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso) VALUES (@j, @o)", "@j", jog, "@o", olvaso);
+            long jcs = Uj("INSERT INTO JogCsoportok (Nev) VALUES (N'Raktárosok')"), auto = Uj("INSERT INTO Jarmu (rendszam) VALUES (N'ABC-123')");
+            Uj("INSERT INTO JogCsoportElemek (ID_BelepJog, ID_JogCsoport) VALUES (@j, @c)", "@j", jog, "@c", jcs);
+            Uj("INSERT INTO Joghozzarendel (id_belepjog, id_jarmu) VALUES (@j, @a)", "@j", jog, "@a", auto);
+            long kulcs = Uj("INSERT INTO Kulcsok (Nev) VALUES (N'Főkulcs')"), mall = Uj("INSERT INTO Munkaallomasok (id_hely, nev) VALUES (1, N'Porta gép')");
+            Uj("INSERT INTO KulcsAlKulcsOsszerendeles (ID_AlKulcs, ID_Kulcs) VALUES (@a, @k)", "@a", Uj("INSERT INTO AlKulcs (Nev) VALUES (N'Pótkulcs')"), "@k", kulcs);
+            Uj("INSERT INTO MunkaallomasKijelzok (id_kijelzo, id_munkaallomas) VALUES (@k, @m)", "@k", Uj("INSERT INTO Kijelzok (nev) VALUES (N'Hívókijelző')"), "@m", mall);
+            long szemely = Uj("INSERT INTO Szemelyek (Nev, TipusCODE, ID_Osztaly) VALUES (N'Kis Ede', 2, @o)", "@o", Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Logisztika')"));
+
+            var jcsElemek = new dsJogCsoportok().JCS_JogCsoportElemekLek;
+            new WorktimeDAL.dsJogCsoportokTableAdapters.JCS_JogCsoportElemekLekTableAdapter().FillByID_jcs(jcsElemek, jcs);
+            Assert.Equal("Raktár", jcsElemek.Single().JogNev);
+            var autoJogai = new dsParking().P_joghozzarendelLek;
+            new WorktimeDAL.dsParkingTableAdapters.P_joghozzarendelLekTableAdapter().FillID_Jarmu(autoJogai, auto);
+            Assert.Equal(("Raktár", false), (autoJogai.Single().JogNev, autoJogai.Single().Torolve));
+            var alkulcsok = new dsKulcs().KUL_KulcsAlKulcsOsszerendelesLek;
+            new WorktimeDAL.dsKulcsTableAdapters.KUL_KulcsAlKulcsOsszerendelesLekTableAdapter().Fill(alkulcsok, kulcs);
+            Assert.Equal("Pótkulcs", alkulcsok.Single().Nev);
+            var kijelzok = new dsUgyfelhivas().MunkaallomasKijelzokLek;
+            new WorktimeDAL.dsUgyfelhivasTableAdapters.MunkaallomasKijelzokLekTableAdapter().FillByID_Munkaallomas(kijelzok, mall);
+            Assert.Equal(("Hívókijelző", "Porta gép"), (kijelzok.Single().kijelzoknev, kijelzok.Single().munkaallomasoknev));
+            var jogok = new dsDiszponalok().Disz_BelepJogokLek;
+            new WorktimeDAL.dsDiszponalokTableAdapters.Disz_BelepJogokLekTableAdapter().Fill(jogok);
+            Assert.Equal("Déli telep", jogok.Single(r => r.ID == jog).Telephely);
+            var ds = new dsEsetiJogosultsagok();
+            new ESE_OlvasokLekTableAdapter().Fill(ds.ESE_OlvasokLek);
+            new ESE_SzemelyekLekTableAdapter().Fill(ds.ESE_SzemelyekLek);
+            new ESE_TelephelyekLekTableAdapter().Fill(ds.ESE_TelephelyekLek);
+            Assert.Equal("Déli telep", ds.ESE_OlvasokLek.FindByID(olvaso).TelephelyNev);
+            Assert.Equal(("Logisztika", "Külső"), (ds.ESE_SzemelyekLek.FindByID(szemely).osztalynev, ds.ESE_SzemelyekLek.FindByID(szemely).Szemelytipus));
+            Assert.Equal("admin", ds.ESE_TelephelyekLek.FindByID(telep).IgRenEl);
         }
     }
 }

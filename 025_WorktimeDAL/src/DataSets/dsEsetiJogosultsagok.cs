@@ -421,7 +421,7 @@ LEFT JOIN Felhasznalok fe ON fe.ID = e.ID_Felhasznalo_Eredmeny";
     public partial class ESE_OlvasokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ESE_OlvasokLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, TelephelyNev FROM Olvasok";
+        private const string SelectSql = @"SELECT o.ID, o.Nev, t.Nev AS TelephelyNev FROM Olvasok o LEFT JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz LEFT JOIN Telephelyek t ON t.ID = h.ID_Telephely";
 
         public virtual int Fill(dsEsetiJogosultsagok.ESE_OlvasokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -429,7 +429,7 @@ LEFT JOIN Felhasznalok fe ON fe.ID = e.ID_Felhasznalo_Eredmeny";
     public partial class ESE_SzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ESE_SzemelyekLek"; } }
-        private const string SelectSql = @"SELECT ID, Tipuscode, BelepDatum, ID_Osztaly, KilepDatum, Munkakor, MunkatarsiSzam, Nev, Szemelytipus, Torzsszam, osztalynev FROM Szemelyek";
+        private const string SelectSql = @"SELECT sz.ID, sz.Tipuscode, sz.BelepDatum, sz.ID_Osztaly, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS Szemelytipus, sz.Torzsszam, o.Nev AS osztalynev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly";
 
         public virtual int Fill(dsEsetiJogosultsagok.ESE_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -437,7 +437,7 @@ LEFT JOIN Felhasznalok fe ON fe.ID = e.ID_Felhasznalo_Eredmeny";
     public partial class ESE_TelephelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ESE_TelephelyekLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_Felhasznalo_IgRenEl, PortasEmailCimek, IgRenEl, Nev FROM Telephelyek";
+        private const string SelectSql = @"SELECT t.ID, t.ID_Felhasznalo_IgRenEl, t.PortasEmailCimek, f.Nev AS IgRenEl, t.Nev FROM Telephelyek t LEFT JOIN Felhasznalok f ON f.ID = t.ID_Felhasznalo_IgRenEl";
 
         public virtual int Fill(dsEsetiJogosultsagok.ESE_TelephelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

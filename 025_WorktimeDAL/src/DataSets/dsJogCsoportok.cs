@@ -300,7 +300,7 @@ namespace WorktimeDAL.dsJogCsoportokTableAdapters
     public partial class JCS_JogCsoportElemekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "JCS_JogCsoportElemekLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_BelepJog, ID_JogCsoport, JogNev FROM JogCsoportElemek";
+        private const string SelectSql = @"SELECT e.ID, e.ID_BelepJog, e.ID_JogCsoport, b.JogNev FROM JogCsoportElemek e LEFT JOIN Belepjogok b ON b.ID = e.ID_BelepJog";
 
         public virtual int FillByID_jcs(dsJogCsoportok.JCS_JogCsoportElemekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_JogCsoport = @ID", "ID", ID); }
     }

@@ -1091,7 +1091,7 @@ WHERE j.Kartyaszam = @szId AND ISNULL(sz.Torolve, 0) = 0";
     public partial class KUL_KulcsAlKulcsOsszerendelesLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "KUL_KulcsAlKulcsOsszerendelesLek"; } }
-        private const string SelectSql = @"SELECT ID, ID_AlKulcs, ID_Kulcs, Nev FROM KulcsAlKulcsOsszerendeles";
+        private const string SelectSql = @"SELECT ko.ID, ko.ID_AlKulcs, ko.ID_Kulcs, a.Nev FROM KulcsAlKulcsOsszerendeles ko LEFT JOIN AlKulcs a ON a.ID = ko.ID_AlKulcs";
 
         public virtual int Fill(dsKulcs.KUL_KulcsAlKulcsOsszerendelesLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Kulcs = @ID", "ID", ID); }
     }

@@ -1219,7 +1219,7 @@ FROM varakozok v LEFT JOIN fenykepek_tarolt f ON f.id = v.id_fenykep LEFT JOIN P
     public partial class P_joghozzarendelLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "P_joghozzarendelLek"; } }
-        private const string SelectSql = @"SELECT id, id_belepjog, id_jarmu, JogNev, Torolve, id_szemely FROM Joghozzarendel";
+        private const string SelectSql = @"SELECT j.id, j.id_belepjog, j.id_jarmu, b.JogNev, CAST(ISNULL(b.torolve, 0) AS bit) AS Torolve, j.id_szemely FROM Joghozzarendel j LEFT JOIN Belepjogok b ON b.ID = j.id_belepjog";
 
         public virtual int FillID_Jarmu(dsParking.P_joghozzarendelLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_jarmu = @ID", "ID", ID); }
     }

@@ -531,7 +531,7 @@ namespace WorktimeDAL.dsUgyfelhivasTableAdapters
     public partial class MunkaallomasKijelzokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "MunkaallomasKijelzokLek"; } }
-        private const string SelectSql = @"SELECT id, id_kijelzo, id_munkaallomas, kijelzoknev, munkaallomasoknev FROM MunkaallomasKijelzok";
+        private const string SelectSql = @"SELECT mk.id, mk.id_kijelzo, mk.id_munkaallomas, k.nev AS kijelzoknev, m.nev AS munkaallomasoknev FROM MunkaallomasKijelzok mk LEFT JOIN Kijelzok k ON k.id = mk.id_kijelzo LEFT JOIN Munkaallomasok m ON m.id = mk.id_munkaallomas";
 
         public virtual int FillByID_Munkaallomas(dsUgyfelhivas.MunkaallomasKijelzokLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_munkaallomas = @ID", "ID", ID); }
     }
