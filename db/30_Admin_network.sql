@@ -102,3 +102,10 @@ FROM portak p
 INNER JOIN Olvasok o ON o.ID = p.ID_Olvaso
 LEFT JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz
 GO
+
+-- The device editor's parameter keys: the keys the devices' non-EEPROM parameters have.
+DROP TABLE Hardvereszkoz_nemeeprom_parameter
+GO
+CREATE VIEW Hardvereszkoz_nemeeprom_parameter AS
+SELECT DISTINCT kulcs FROM hardvereszkoz_parameter WHERE ISNULL(eepromparam, 0) = 0 AND kulcs IS NOT NULL
+GO

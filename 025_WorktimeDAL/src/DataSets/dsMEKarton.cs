@@ -125,7 +125,7 @@ namespace WorktimeDAL
 
             protected override void InitColumns()
             {
-                Col("Fenykep", typeof(byte[]));
+                Col("Fenykep", typeof(string));
                 Col("Kartyaszam", typeof(string));
                 Col("Nev", typeof(string));
                 Col("Osztalynev", typeof(string));
@@ -144,7 +144,7 @@ namespace WorktimeDAL
         {
             internal VP_SzemelyAdatokRow(DataRowBuilder rb) : base(rb) { }
 
-            public byte[] Fenykep { get { return Get<byte[]>("Fenykep"); } set { Set("Fenykep", value); } }
+            public string Fenykep { get { return Get<string>("Fenykep"); } set { Set("Fenykep", value); } }
             public bool IsFenykepNull() { return IsNull("Fenykep"); }
             public void SetFenykepNull() { this["Fenykep"] = DBNull.Value; }
             public string Kartyaszam { get { return Get<string>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
@@ -228,9 +228,9 @@ namespace WorktimeDAL.dsMEKartonTableAdapters
     public partial class VP_SzemelyAdatokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "VP_SzemelyAdatok"; } }
-        private const string SelectSql = @"SELECT Fenykep, Kartyaszam, Nev, Osztalynev, Torzsszam FROM SzemelyAdatok";
+        private const string SelectSql = @"SELECT sz.Fenykep, CAST(j.Kartyaszam AS nvarchar(20)) AS Kartyaszam, sz.Nev, os.Nev AS Osztalynev, sz.Torzsszam FROM Jeladok j INNER JOIN JeladoNaplo jn ON jn.ID_Jelado = j.ID AND jn.Kiadva <= GETDATE() AND (jn.Visszavonva IS NULL OR jn.Visszavonva > GETDATE()) INNER JOIN Szemelyek sz ON sz.ID = jn.ID_Szemely LEFT JOIN Osztalyok os ON os.ID = sz.ID_Osztaly";
 
-        public virtual int Fill(dsMEKarton.VP_SzemelyAdatokDataTable dataTable, long Kartyaszam) { return FillTable(dataTable, SelectSql + @" WHERE Kartyaszam = @Kartyaszam", "Kartyaszam", Kartyaszam); }
+        public virtual int Fill(dsMEKarton.VP_SzemelyAdatokDataTable dataTable, long Kartyaszam) { return FillTable(dataTable, SelectSql + @" WHERE j.Kartyaszam = @Kartyaszam", "Kartyaszam", Kartyaszam); }
     }
 
     public partial class VP_videoserversTableAdapter : TableAdapterBase

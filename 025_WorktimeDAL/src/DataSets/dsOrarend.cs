@@ -348,7 +348,7 @@ namespace WorktimeDAL.dsOrarendTableAdapters
     public partial class FelhasznalokDiakTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "FelhasznalokDiak"; } }
-        private const string SelectSql = @"SELECT ID, Nev FROM FelhasznalokDiak";
+        private const string SelectSql = @"SELECT ID, Nev FROM Felhasznalok";
 
         public virtual int Fill(dsOrarend.FelhasznalokDiakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -372,7 +372,7 @@ namespace WorktimeDAL.dsPortakTableAdapters
     public partial class PortakTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Portak"; } }
-        private const string SelectSql = @"SELECT ID, ID_Hardvereszkoz, ID_Olvaso, Irany, Megjegyzes, MunkaallomasNev, Nev FROM Portak";
+        private const string SelectSql = @"SELECT ID, (SELECT o.ID_Hardvereszkoz FROM Olvasok o WHERE o.ID = Portak.ID_Olvaso) AS ID_Hardvereszkoz, ID_Olvaso, Irany, Megjegyzes, MunkaallomasNev, Nev FROM Portak";
 
         public virtual int Fill(dsPortak.PortakDataTable dataTable) { return FillTable(dataTable, SelectSql); }
         public virtual int FillByMunkaallomasnev(dsPortak.PortakDataTable dataTable, string MachineName) { return FillTable(dataTable, SelectSql + @" WHERE MunkaallomasNev = @MachineName", "MachineName", MachineName); }
