@@ -1,4 +1,3 @@
-using System.Data.SqlClient;
 using System.Linq;
 using WorktimeDAL;
 using WorktimeDAL.dsFelhasznalokTableAdapters;
@@ -50,34 +49,23 @@ namespace Tests
             Assert.True(jogok.Count < mind);
         }
 
-        static long Uj(string sql, params object[] nevErtek)
-        {
-            using (var cn = new SqlConnection(AdatbazisKapcsolat.ConnectionString))
-            {
-                cn.Open();
-                var cmd = new SqlCommand(sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", cn);
-                for (int i = 0; i < nevErtek.Length; i += 2) cmd.Parameters.AddWithValue((string)nevErtek[i], nevErtek[i + 1]);
-                return (long)cmd.ExecuteScalar();
-            }
-        }
-
         // Issue 46/1: the editors' look-ups show the names of the rows they point at: a right group's and a car's rights
         // (B26, B76), a key's sub-key (C30), a workstation's display (B72), a right's and a reader's site (B27, B29), a
         // person's department and kind (B29) and a site's officer (B29).
         [Fact]
         public void LookupsShowTheNamesOfTheRowsTheyPointAt()
         {
-            long telep = Uj("INSERT INTO Telephelyek (Nev, ID_Felhasznalo_IgRenEl) SELECT N'Déli telep', ID FROM Felhasznalok WHERE Nev = N'admin'");
-            long olvaso = Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz) VALUES (N'Kapu', @h)", "@h", Uj("INSERT INTO Hardvereszkozok (Nev, ID_Telephely) VALUES (N'Vezérlő', @t)", "@t", telep));
-            long jog = Uj("INSERT INTO Belepjogok (JogNev) VALUES (N'Raktár')");
-            Uj("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso) VALUES (@j, @o)", "@j", jog, "@o", olvaso);
-            long jcs = Uj("INSERT INTO JogCsoportok (Nev) VALUES (N'Raktárosok')"), auto = Uj("INSERT INTO Jarmu (rendszam) VALUES (N'ABC-123')");
-            Uj("INSERT INTO JogCsoportElemek (ID_BelepJog, ID_JogCsoport) VALUES (@j, @c)", "@j", jog, "@c", jcs);
-            Uj("INSERT INTO Joghozzarendel (id_belepjog, id_jarmu) VALUES (@j, @a)", "@j", jog, "@a", auto);
-            long kulcs = Uj("INSERT INTO Kulcsok (Nev) VALUES (N'Főkulcs')"), mall = Uj("INSERT INTO Munkaallomasok (id_hely, nev) VALUES (1, N'Porta gép')");
-            Uj("INSERT INTO KulcsAlKulcsOsszerendeles (ID_AlKulcs, ID_Kulcs) VALUES (@a, @k)", "@a", Uj("INSERT INTO AlKulcs (Nev) VALUES (N'Pótkulcs')"), "@k", kulcs);
-            Uj("INSERT INTO MunkaallomasKijelzok (id_kijelzo, id_munkaallomas) VALUES (@k, @m)", "@k", Uj("INSERT INTO Kijelzok (nev) VALUES (N'Hívókijelző')"), "@m", mall);
-            long szemely = Uj("INSERT INTO Szemelyek (Nev, TipusCODE, ID_Osztaly) VALUES (N'Kis Ede', 2, @o)", "@o", Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Logisztika')"));
+            long telep = ModulSegito.Uj("INSERT INTO Telephelyek (Nev, ID_Felhasznalo_IgRenEl) SELECT N'Déli telep', ID FROM Felhasznalok WHERE Nev = N'admin'");
+            long olvaso = ModulSegito.Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz) VALUES (N'Kapu', @h)", "h", ModulSegito.Uj("INSERT INTO Hardvereszkozok (Nev, ID_Telephely) VALUES (N'Vezérlő', @t)", "t", telep));
+            long jog = ModulSegito.Uj("INSERT INTO Belepjogok (JogNev) VALUES (N'Raktár')");
+            ModulSegito.Uj("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso) VALUES (@j, @o)", "j", jog, "o", olvaso);
+            long jcs = ModulSegito.Uj("INSERT INTO JogCsoportok (Nev) VALUES (N'Raktárosok')"), auto = ModulSegito.Uj("INSERT INTO Jarmu (rendszam) VALUES (N'ABC-123')");
+            ModulSegito.Uj("INSERT INTO JogCsoportElemek (ID_BelepJog, ID_JogCsoport) VALUES (@j, @c)", "j", jog, "c", jcs);
+            ModulSegito.Uj("INSERT INTO Joghozzarendel (id_belepjog, id_jarmu) VALUES (@j, @a)", "j", jog, "a", auto);
+            long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev) VALUES (N'Főkulcs')"), mall = ModulSegito.Uj("INSERT INTO Munkaallomasok (id_hely, nev) VALUES (1, N'Porta gép')");
+            ModulSegito.Uj("INSERT INTO KulcsAlKulcsOsszerendeles (ID_AlKulcs, ID_Kulcs) VALUES (@a, @k)", "a", ModulSegito.Uj("INSERT INTO AlKulcs (Nev) VALUES (N'Pótkulcs')"), "k", kulcs);
+            ModulSegito.Uj("INSERT INTO MunkaallomasKijelzok (id_kijelzo, id_munkaallomas) VALUES (@k, @m)", "k", ModulSegito.Uj("INSERT INTO Kijelzok (nev) VALUES (N'Hívókijelző')"), "m", mall);
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, TipusCODE, ID_Osztaly) VALUES (N'Kis Ede', 2, @o)", "o", ModulSegito.Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Logisztika')"));
 
             var jcsElemek = new dsJogCsoportok().JCS_JogCsoportElemekLek;
             new WorktimeDAL.dsJogCsoportokTableAdapters.JCS_JogCsoportElemekLekTableAdapter().FillByID_jcs(jcsElemek, jcs);
@@ -101,6 +89,38 @@ namespace Tests
             Assert.Equal("Déli telep", ds.ESE_OlvasokLek.FindByID(olvaso).TelephelyNev);
             Assert.Equal(("Logisztika", "Külső"), (ds.ESE_SzemelyekLek.FindByID(szemely).osztalynev, ds.ESE_SzemelyekLek.FindByID(szemely).Szemelytipus));
             Assert.Equal("admin", ds.ESE_TelephelyekLek.FindByID(telep).IgRenEl);
+        }
+
+        [Fact]
+        public void LookUpsReadTheirValuesWhereTheProgramWritesThem()
+        {
+            string n = ModulSegito.Egyedi("Érték");
+            long hw = ModulSegito.Uj("INSERT INTO Hardvereszkozok (Nev) VALUES (@n)", "n", n);
+            long olvaso = ModulSegito.Uj("INSERT INTO Olvasok (Nev, ID_Hardvereszkoz) VALUES (@n, @hw)", "n", n, "hw", hw);
+            ModulSegito.Uj("INSERT INTO portak (Nev, ID_Olvaso, munkaallomasnev) VALUES (@n, @o, @n)", "n", n, "o", olvaso);
+            ModulSegito.Uj("INSERT INTO hardvereszkoz_parameter (id_hardvereszkoz, kulcs, eepromparam) VALUES (@hw, @n, 0)", "hw", hw, "n", n);
+            long osztaly = ModulSegito.Uj("INSERT INTO Osztalyok (Nev) VALUES (@n)", "n", n);
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam, ID_Osztaly, Fenykep) VALUES (@n, N'T1', @o, N't1.jpg')", "n", n, "o", osztaly);
+            long ksz = 9000000000L + hw;
+            long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", ksz);
+            ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @sz, DATEADD(day, -1, GETDATE()))", "j", jelado, "sz", szemely);
+
+            // B57 gate: the guest checkout sends its gate command to the device of the gate's reader.
+            dsPortak portak = new dsPortak();
+            new WorktimeDAL.dsPortakTableAdapters.PortakTableAdapter().FillByMunkaallomasnev(portak.Portak, n);
+            Assert.Equal(hw, portak.Portak[0].ID_Hardvereszkoz);
+            // Visual porter's approval: the card's holder, number, department and photo file.
+            dsMEKarton karton = new dsMEKarton();
+            new WorktimeDAL.dsMEKartonTableAdapters.VP_SzemelyAdatokTableAdapter().Fill(karton.VP_SzemelyAdatok, ksz);
+            Assert.Equal(new object[] { n, "T1", ksz.ToString(), n, "t1.jpg" }, karton.VP_SzemelyAdatok.Select(r => new object[] { r.Nev, r.Torzsszam, r.Kartyaszam, r.Osztalynev, r.Fenykep }).Single());
+            // Timetable break editor: the recording user is one of the program's users.
+            dsOrarend orarend = new dsOrarend();
+            new WorktimeDAL.dsOrarendTableAdapters.FelhasznalokDiakTableAdapter().Fill(orarend.FelhasznalokDiak);
+            Assert.Contains(orarend.FelhasznalokDiak, r => r.ID == 1 && r.Nev == "admin");
+            // Device editor: a key given to one device's parameters is offered for the others.
+            dsHalozat halozat = new dsHalozat();
+            new WorktimeDAL.dsHalozatTableAdapters.hardvereszkoz_nemeeprom_parameterTableAdapter().Fill(halozat.hardvereszkoz_nemeeprom_parameter);
+            Assert.Contains(halozat.hardvereszkoz_nemeeprom_parameter, r => r.kulcs == n);
         }
     }
 }
