@@ -271,6 +271,16 @@ LEFT JOIN Felhasznalok f ON f.ID = fj.ID_Felhasznalo
 LEFT JOIN Szemelyek sz ON sz.ID = (SELECT MIN(s2.ID) FROM Szemelyek s2 WHERE s2.ID_Felhasznalo = fj.ID_Felhasznalo)
 GO
 
+-- The guest editor's hosts when every employee may receive guests (MindenDolgozoLehetVendegfogado): the persons
+-- (neither deleted nor guests).
+DROP TABLE VendegFogadoSzemelyek
+GO
+CREATE VIEW VendegFogadoSzemelyek AS
+SELECT sz.ID, sz.Nev
+FROM Szemelyek sz
+WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0
+GO
+
 -- Person editor: the fields of the person form that 10_schema.sql does not hold.
 ALTER TABLE Szemelyek ADD AntiPassbackTilt bit NULL
 GO

@@ -269,7 +269,9 @@ namespace WorktimeDAL.dsMozgasesemenySimTableAdapters
     public partial class MSIM_JeladokTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "MSIM_Jeladok"; } }
-        private const string SelectSql = @"SELECT ID, Kartyaszam, Nev, Torzsszam, id_szemely FROM Jeladok";
+        private const string SelectSql = @"SELECT j.ID, j.Kartyaszam, sz.Nev, sz.Torzsszam, sz.ID AS id_szemely FROM Jeladok j
+LEFT JOIN JeladoNaplo n ON n.ID_Jelado = j.ID AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE())
+LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
 
         public virtual int Fill(dsMozgasesemenySim.MSIM_JeladokDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -2133,7 +2133,7 @@ FROM BelepJogok b";
     public partial class FelhasznalokEsSzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "FelhasznalokEsSzemelyekLek"; } }
-        private const string SelectSql = @"SELECT ID, Nev, Portas, szemelyek FROM FelhasznalokEsSzemelyek";
+        private const string SelectSql = @"SELECT f.ID, f.Nev, f.Portas, (SELECT MIN(sz.Nev) FROM Szemelyek sz WHERE sz.ID_Felhasznalo = f.ID) AS szemelyek FROM Felhasznalok f WHERE ISNULL(f.Torolve, 0) = 0";
 
         public virtual int Fill(dsProxerNet.FelhasznalokEsSzemelyekLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
     }
@@ -2497,7 +2497,7 @@ FROM JeladoNaplo n LEFT JOIN Szemelyek sz ON sz.ID = n.ID_Szemely";
         protected override string DataTableName { get { return "VendegFogadoSzemelyek"; } }
         private const string SelectSql = @"SELECT ID, Nev FROM VendegFogadoSzemelyek";
 
-        public virtual int Fill(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
+        public virtual int Fill(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable) { return FillTable(dataTable, SelectSql + @" ORDER BY Nev"); }
         /// <summary>The persons who receive guests at the gate of the workstation.</summary>
         public virtual int FillByMunkaall(dsProxerNet.VendegFogadoSzemelyekDataTable dataTable, string MachineName) { return FillTable(dataTable, @"SELECT sz.ID, sz.Nev FROM PortakVendegFogadok pf JOIN Portak p ON p.ID = pf.ID_Porta JOIN Szemelyek sz ON sz.ID = pf.ID_Szemely
 WHERE p.MunkaallomasNev = @MachineName AND ISNULL(sz.Torolve, 0) = 0 ORDER BY sz.Nev", "MachineName", MachineName); }

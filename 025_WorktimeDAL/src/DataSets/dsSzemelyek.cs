@@ -1230,9 +1230,11 @@ namespace WorktimeDAL.dsSzemelyekTableAdapters
     public partial class SZ_BelepesKreditJovairasokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_BelepesKreditJovairasokLek"; } }
-        private const string SelectSql = @"SELECT id, GepAzonosito, datum, egyenleg_elotte, felhasznalo, id_szemely, jovairt_kreditek FROM BelepesKreditJovairasok";
+        private const string SelectSql = @"SELECT j.id, m.GepAzonosito, j.datum, j.egyenleg_elotte, f.Nev AS felhasznalo, j.id_szemely, j.jovairt_kreditek FROM BelepesKreditJovairasok j
+LEFT JOIN FelhasznaloiMunkafolyamatok m ON m.ID = j.ID_FelhasznaloiMunkafolyamatok
+LEFT JOIN Felhasznalok f ON f.ID = m.ID_Felhasznalo";
 
-        public virtual int Fill(dsSzemelyek.SZ_BelepesKreditJovairasokLekDataTable dataTable, long id_Szemely) { return FillTable(dataTable, SelectSql + @" WHERE id_szemely = @id_Szemely", "id_Szemely", id_Szemely); }
+        public virtual int Fill(dsSzemelyek.SZ_BelepesKreditJovairasokLekDataTable dataTable, long id_Szemely) { return FillTable(dataTable, SelectSql + @" WHERE j.id_szemely = @id_Szemely", "id_Szemely", id_Szemely); }
     }
 
     public partial class SZ_BelepesKreditJovairasokTableAdapter : TableAdapterBase
