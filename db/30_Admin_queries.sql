@@ -153,6 +153,24 @@ GO
 IF COL_LENGTH('Belepesikredit_Levonas', 'egyenleg_utana') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [egyenleg_utana] int NULL
 GO
 
+-- A person's entry-credit balance (Szemelyek.belepeskreditek) follows its top-ups and deductions.
+CREATE TRIGGER dbo.BelepesKreditJovairasok_Egyenleg ON dbo.BelepesKreditJovairasok AFTER INSERT
+AS
+BEGIN
+    SET NOCOUNT ON
+    UPDATE Szemelyek SET belepeskreditek = ISNULL(belepeskreditek, 0) + (SELECT SUM(CAST(i.jovairt_kreditek AS int)) FROM inserted i WHERE i.id_szemely = Szemelyek.ID)
+    WHERE ID IN (SELECT id_szemely FROM inserted)
+END
+GO
+CREATE TRIGGER dbo.Belepesikredit_Levonas_Egyenleg ON dbo.Belepesikredit_Levonas AFTER INSERT
+AS
+BEGIN
+    SET NOCOUNT ON
+    UPDATE Szemelyek SET belepeskreditek = ISNULL(belepeskreditek, 0) - (SELECT SUM(i.levont_kreditek) FROM inserted i WHERE i.id_szemely = Szemelyek.ID)
+    WHERE ID IN (SELECT id_szemely FROM inserted)
+END
+GO
+
 -- B15 employee query: payroll identifiers of persons and departments.
 IF COL_LENGTH('Szemelyek', 'BerprogramAzonos') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [BerprogramAzonos] nvarchar(100) NULL
 GO

@@ -745,6 +745,33 @@ namespace Tests
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
         }
 
+        // B1, B12: two top-ups in the person editor, each saved, move the person's balance: the editor reopens with it and
+        // the second top-up's balance before is the first's result; the top-ups list names the session's user and machine.
+        [Fact]
+        public void CreditTopUpsMoveTheBalance()
+        {
+            long sz = Szemely("Kredites Kornél", "9002");
+            Fo().Munkafolyamat = Uj("INSERT INTO FelhasznaloiMunkafolyamatok (ID_Felhasznalo, GepAzonosito, Belepes) VALUES (@f, N'PORTA-1', GETDATE())", "@f", AppFelhasznalo.FelhasznaloID);
+            foreach (var (kredit, elotte) in new[] { (5, 0), (3, 5) })
+            {
+                var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+                Assert.Equal(elotte, Convert.ToInt32(Mezo<TextEdit>(f, "teKreditek").EditValue));
+                var be = Mezo<ButtonEdit>(f, "beKreditAd");
+                be.EditValue = kredit;
+                be.PerformClick(be.Properties.Buttons[0]);
+                Mentes(f);
+            }
+            Fo().Munkafolyamat = null;
+            Assert.Equal(8, Convert.ToInt32(Scalar("SELECT belepeskreditek FROM Szemelyek WHERE ID = @s", "@s", sz)));
+            var k = new Admin.szemelyek.frmKreditJovairasok();
+            k.Show();
+            k.load(sz);
+            var sorok = Mezo<dsSzemelyek>(k, "dsSzemelyek1").SZ_BelepesKreditJovairasokLek.OrderBy(r => r.datum).ToList();
+            Assert.Equal(new[] { "0", "5" }, sorok.Select(r => r.egyenleg_elotte));
+            Assert.All(sorok, r => Assert.Equal(("admin", "PORTA-1"), (r.felhasznalo, r.GepAzonosito)));
+            k.Close();
+        }
+
         // B1: two persons added through the list's Új, each with a card read, a right group, a right and a photo,
         // are saved with all four and read back in the list and in the register's CSV export with their group.
         [Fact]
