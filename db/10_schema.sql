@@ -1932,7 +1932,7 @@ CREATE TABLE [dbo].[Szemelyek] (
     [Tel1MintJelado] bit NULL DEFAULT 0,
     [Tel2MintJelado] bit NULL DEFAULT 0,
     [Tel3MintJelado] bit NULL DEFAULT 0,
-    [TipusCODE] int NULL,
+    [TipusCODE] int NULL DEFAULT 1,
     [Ugyfelfokozat] int NULL,
     [VendegOkmany] nvarchar(400) NULL,
     [belepeskredit_hasznalata] bit NULL,

@@ -772,6 +772,21 @@ namespace Tests
             k.Close();
         }
 
+        // B77, C29, B1: a person made by the import's procedure opens in the person editor (no credits, no phone as a card)
+        // and is saved from it.
+        [Fact]
+        public void ImportedPersonOpensInThePersonEditor()
+        {
+            new WorktimeDAL.dsImportTableAdapters.ImportQueriesTableAdapter().SzemelyFrissit("Torzsszam", "I-300", null, "Importált Imre", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            long sz = Convert.ToInt64(Scalar("SELECT ID FROM Szemelyek WHERE Torzsszam = N'I-300'"));
+            var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            Assert.Equal(0, Convert.ToInt32(Mezo<TextEdit>(f, "teKreditek").EditValue));
+            Beir(f, "teNev", "Importált Imre Ödön");
+            Mentes(f);
+            Assert.Equal("Importált Imre Ödön", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
+        }
+
         // B1: two persons added through the list's Új, each with a card read, a right group, a right and a photo,
         // are saved with all four and read back in the list and in the register's CSV export with their group.
         [Fact]
