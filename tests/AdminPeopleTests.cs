@@ -770,6 +770,10 @@ namespace Tests
             Assert.Equal(new[] { "0", "5" }, sorok.Select(r => r.egyenleg_elotte));
             Assert.All(sorok, r => Assert.Equal(("admin", "PORTA-1"), (r.felhasznalo, r.GepAzonosito)));
             k.Close();
+            // The credit log (frmBelepesKreditnaplo) names the same user and machine.
+            var naplo = new dsBelepesKredit_Jovairasok().Kreditmozgasok2;
+            new WorktimeDAL.dsBelepesKredit_JovairasokTableAdapters.Kreditmozgasok2TableAdapter().FillBy(naplo, DateTime.Today, DateTime.Today.AddDays(1), (int)sz);
+            Assert.Equal(new[] { ("admin", "PORTA-1"), ("admin", "PORTA-1") }, naplo.Select(r => (r.Jóváíró_személy, r.Gépazonosito)));
         }
 
         // B77, C29, B1: a person made by the import's procedure opens in the person editor (no credits, no phone as a card)
