@@ -966,7 +966,7 @@ namespace Tests
                 var e = fo.MdiChildren.OfType<Admin.belepjogok.frmBelepjogSzerkeszto>().Single();
                 Wait(() => e.Visible);
                 Assert.Equal(new object[] { olvasok[nev] }, Oszlop(Nezet(e), "ID_Olvaso"));
-                Assert.True(Nezet(e).Columns["ID_Olvaso"].Visible && Nezet(e).Columns["ID_Idozona"].Visible);
+                Assert.True(Nezet(e).Columns["ID_Olvaso"].Visible && Nezet(e).Columns["ID_Idozona"].Visible && Nezet(e).Columns["id_kulcs"].Visible);
                 Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
             }
             l.Close();
