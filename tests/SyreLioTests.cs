@@ -238,7 +238,7 @@ namespace Tests
             }
         }
 
-        // F013-6: a reservation saved in its editor is stored (procedure kulcsFoglal); an overlapping
+        // F013-6: a reservation saved in its editor (its date boxes laid out) is stored (procedure kulcsFoglal); an overlapping
         // one for the same key is refused; the list shows the reservations.
         [Fact]
         public void F013_6_Kulcsfoglalasok()
@@ -254,6 +254,7 @@ namespace Tests
                 ModulSegito.Mezo<GridLookUpEdit>(f, "glueKey").EditValue = kulcs;
                 ModulSegito.Mezo<DateEdit>(f, "dtEditStart").DateTime = tol;
                 ModulSegito.Mezo<DateEdit>(f, "dtEditStop").DateTime = tol.AddHours(4);
+                Assert.True(ModulSegito.Mezo<DateEdit>(f, "dtEditStart").Top > 0 && ModulSegito.Mezo<DateEdit>(f, "dtEditStop").Top > 0);
                 string[] uzenetek = ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
                 f.Dispose();
                 return uzenetek;
