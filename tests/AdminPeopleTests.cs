@@ -1054,6 +1054,35 @@ namespace Tests
             Assert.Contains("Titkárság", jogos.Select(k => k.Nev));
         }
 
+        // B74: two new keys, each given a right group with the editor's add button before their first save, reopen with
+        // their own group.
+        [Fact]
+        public void NewKeysKeepTheirRightGroups()
+        {
+            var kulcsok = new[] { ("Archívum", "Irattárosok"), ("Műhely", "Szerelők") };
+            foreach (var (kulcs, csoport) in kulcsok)
+            {
+                Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (@n, 0)", "@n", csoport);
+                var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto());
+                Beir(e, "textEdit1", kulcs);
+                Mezo<SimpleButton>(e, "sbJogCsoportHozzaad").PerformClick();
+                var t = fo.MdiChildren.OfType<Admin.kulcsok.frmJogcsoportTallozo>().Single();
+                Wait(() => t.Visible);
+                var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                gv.ClearSelection();
+                gv.SelectRow(Oszlop(gv, "Nev").IndexOf(csoport));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+                Mentes(e);
+            }
+            foreach (var (kulcs, csoport) in kulcsok)
+            {
+                long id = Convert.ToInt64(Scalar("SELECT ID FROM Kulcsok WHERE Nev = @n", "@n", kulcs));
+                var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto { Id = id });
+                Assert.Equal(new object[] { csoport }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogCsoport"), "Nev"));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
+            }
+        }
+
         // B74: renaming a key renames its access right (named after the key), and the rename reaches the other
         // rights of the key as well.
         [Fact]

@@ -132,6 +132,13 @@ namespace Admin.kulcsok
                         rw.id_belepjog = belepjogId;
                     }
                 }
+                foreach (dsKulcs.KUL_KulcsJogcsoportOsszerendelesekRow rw in dsKulcs1.KUL_KulcsJogcsoportOsszerendelesek)
+                {
+                    if (rw.RowState == DataRowState.Added)
+                    {
+                        rw.id_belepjog = belepjogId;
+                    }
+                }
 
                 this.taKulcsSzemelyOsszerendelesek.Update(this.dsKulcs1.KUL_KulcsSzemelyOsszerendelesek);
                 this.taKulcsJogcsoportOsszerendelesek.Update(this.dsKulcs1.KUL_KulcsJogcsoportOsszerendelesek);
