@@ -247,7 +247,8 @@ namespace Tests
         }
 
         // B71, B56, B48, B49, B55, B57, B76: two records made with "New" in the list and saved in their editor are in the
-        // database and show in the list, also after the list is reloaded (a car with its tick boxes untouched).
+        // database and show in the list, also after the list is reloaded (a car with its tick boxes untouched, a gate with its
+        // direction left as shown).
         [Theory]
         [InlineData(typeof(Admin.helyek.frmHelyek), typeof(Admin.helyek.frmHelyekSzerkeszto), "SELECT COUNT(*) FROM Helyek WHERE Nev = @v", "Nev", "teNev", "Teszt hely")]
         [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodok), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "SELECT COUNT(*) FROM Mozgaskodok WHERE Nev = @v", "Nev", "teNev", "Teszt mozgáskód", "seKod", 1234)]
@@ -256,6 +257,7 @@ namespace Tests
         [InlineData(typeof(Admin.jeladok.frmJeladok), typeof(Admin.jeladok.frmJeladoSzerkeszto), "SELECT COUNT(*) FROM Jeladok WHERE Kartyaszam = @v", "Kartyaszam", "textEdit1", 880001L)]
         [InlineData(typeof(Admin.munkakodok.frmMunkakodok), typeof(Admin.munkakodok.frmMunkakodSzerkeszto), "SELECT COUNT(*) FROM Munkakodok WHERE Nev = @v", "Nev", "teNev", "Teszt munkakód")]
         [InlineData(typeof(Admin.portak.frmPortak), typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM Portak WHERE Nev = @v", "Nev", "tePortaNev", "Teszt porta", "teMunkaallomas", "TESZTPC", "seIrany", 1)]
+        [InlineData(typeof(Admin.portak.frmPortak), typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM Portak WHERE Nev = @v", "Nev", "tePortaNev", "Alapirányú porta")]
         [InlineData(typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsik), typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto), "SELECT COUNT(*) FROM Jarmu WHERE rendszam = @v", "rendszam", "teRendszam", "TST-001")]
         public void RecordMadeWithNewIsSavedAndListed(Type lista, Type szerkeszto, string ellenorzes, string mezo, params object[] beirasok)
         {
