@@ -43,7 +43,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                { DataColumn c = Col("Irany", typeof(int)); c.DefaultValue = 0; }
+                Default("Irany", typeof(int), 0);
                 Col("Megjegyzes", typeof(string));
                 Col("MunkaallomasNev", typeof(string));
                 Col("Nev", typeof(string), false, 400);
