@@ -65,7 +65,9 @@ namespace Tests
             long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev) VALUES (N'Főkulcs')"), mall = ModulSegito.Uj("INSERT INTO Munkaallomasok (id_hely, nev) VALUES (1, N'Porta gép')");
             ModulSegito.Uj("INSERT INTO KulcsAlKulcsOsszerendeles (ID_AlKulcs, ID_Kulcs) VALUES (@a, @k)", "a", ModulSegito.Uj("INSERT INTO AlKulcs (Nev) VALUES (N'Pótkulcs')"), "k", kulcs);
             ModulSegito.Uj("INSERT INTO MunkaallomasKijelzok (id_kijelzo, id_munkaallomas) VALUES (@k, @m)", "k", ModulSegito.Uj("INSERT INTO Kijelzok (nev) VALUES (N'Hívókijelző')"), "m", mall);
-            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, TipusCODE, ID_Osztaly) VALUES (N'Kis Ede', 2, @o)", "o", ModulSegito.Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Logisztika')"));
+            long felhasznalo = ModulSegito.Uj("INSERT INTO Felhasznalok (Nev) VALUES (N'kisede')");
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, TipusCODE, ID_Osztaly, ID_Felhasznalo) VALUES (N'Kis Ede', 2, @o, @f)", "o", ModulSegito.Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Logisztika')"), "f", felhasznalo);
+            ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @s, GETDATE())", "j", ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (46046)"), "s", szemely);
 
             var jcsElemek = new dsJogCsoportok().JCS_JogCsoportElemekLek;
             new WorktimeDAL.dsJogCsoportokTableAdapters.JCS_JogCsoportElemekLekTableAdapter().FillByID_jcs(jcsElemek, jcs);
@@ -89,6 +91,16 @@ namespace Tests
             Assert.Equal("Déli telep", ds.ESE_OlvasokLek.FindByID(olvaso).TelephelyNev);
             Assert.Equal(("Logisztika", "Külső"), (ds.ESE_SzemelyekLek.FindByID(szemely).osztalynev, ds.ESE_SzemelyekLek.FindByID(szemely).Szemelytipus));
             Assert.Equal("admin", ds.ESE_TelephelyekLek.FindByID(telep).IgRenEl);
+            // A site's officer is picked among the users with their person (B31); every employee may host a guest (B63);
+            // the reader simulator's cards show their holder (B45).
+            var px = new dsProxerNet();
+            new WorktimeDAL.dsProxerNetTableAdapters.FelhasznalokEsSzemelyekLekTableAdapter().Fill(px.FelhasznalokEsSzemelyekLek, null);
+            Assert.Equal("Kis Ede", px.FelhasznalokEsSzemelyekLek.Single(r => r.ID == felhasznalo).szemelyek);
+            new WorktimeDAL.dsProxerNetTableAdapters.VendegFogadoSzemelyekTableAdapter().Fill(px.VendegFogadoSzemelyek);
+            Assert.Contains(px.VendegFogadoSzemelyek, r => r.ID == szemely && r.Nev == "Kis Ede");
+            var kartyak = new dsMozgasesemenySim().MSIM_Jeladok;
+            new WorktimeDAL.dsMozgasesemenySimTableAdapters.MSIM_JeladokTableAdapter().Fill(kartyak);
+            Assert.Equal(("Kis Ede", szemely), (kartyak.Single(r => r.Kartyaszam == 46046).Nev, kartyak.Single(r => r.Kartyaszam == 46046).id_szemely));
         }
 
         [Fact]
