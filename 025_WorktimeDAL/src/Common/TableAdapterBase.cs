@@ -84,6 +84,12 @@ namespace WorktimeDAL.Common
  OR " + column + @" IN (SELECT fo.id_osztaly FROM FelhasznaloOsztalyai fo WHERE fo.id_felhasznalo = @FelhasznaloID))";
         }
 
+        /// <summary>A person's (alias sz) type by its TipusCODE, as the person editor's type list names them.</summary>
+        protected const string SzemelyTipusa = @"CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END";
+
+        /// <summary>A right's (alias b) site: the first by name among the sites of its readers' controllers.</summary>
+        protected const string BelepjogTelephelye = @"(SELECT MIN(t.Nev) FROM JogElemek je JOIN Olvasok o ON o.ID = je.ID_Olvaso JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz JOIN Telephelyek t ON t.ID = h.ID_Telephely WHERE je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0)";
+
         protected SqlCommand Cmd(string sql, object[] nameValues)
         {
             SqlCommand cmd = new SqlCommand(sql, Connection);

@@ -208,7 +208,7 @@ namespace WorktimeDAL.dsDiszponalokTableAdapters
     public partial class Disz_BelepJogokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "Disz_BelepJogokLek"; } }
-        private const string SelectSql = @"SELECT b.ID, b.JogNev, (SELECT MIN(t.Nev) FROM JogElemek je JOIN Olvasok o ON o.ID = je.ID_Olvaso JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz JOIN Telephelyek t ON t.ID = h.ID_Telephely WHERE je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0) AS Telephely FROM Belepjogok b WHERE ISNULL(b.torolve, 0) = 0 ORDER BY b.JogNev";
+        private const string SelectSql = @"SELECT b.ID, b.JogNev, " + BelepjogTelephelye + @" AS Telephely FROM Belepjogok b WHERE ISNULL(b.torolve, 0) = 0 ORDER BY b.JogNev";
 
         public virtual int Fill(dsDiszponalok.Disz_BelepJogokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -380,7 +380,7 @@ namespace WorktimeDAL.dsEsetiJogosultsagokTableAdapters
  CASE WHEN e.datum_Eredmeny IS NULL THEN N'Függő' WHEN e.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS engedelyezes_allapot,
  fe.Nev AS felhasznalo_Eredmeny, e.ID_Felhasznalo_Igenyles, e.ID_Felhasznalo_Kijelolt_Jovahagyo, e.id_telephely, e.ig, fi.Nev AS igenylo, e.datum_Eredmeny, e.megjegyzes,
  t.Nev AS telephelynev, sz.Nev AS szemelynev, sz.TipusCODE AS tipuscode, e.tol,
- CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS Szemelytipus, fk.Nev AS kijeloltjovahagyo,
+ " + SzemelyTipusa + @" AS Szemelytipus, fk.Nev AS kijeloltjovahagyo,
  (SELECT MIN(o.Nev) FROM EsetijogOlvasok eo JOIN Olvasok o ON o.ID = eo.ID_Olvaso WHERE eo.ID_EsetiJogosultsag = e.id) AS olvasok, CAST(e.ID_Szemely AS nvarchar(20)) AS szid
 FROM EsetiJogosultsagok e
 LEFT JOIN Szemelyek sz ON sz.ID = e.ID_Szemely
@@ -429,7 +429,7 @@ LEFT JOIN Felhasznalok fe ON fe.ID = e.ID_Felhasznalo_Eredmeny";
     public partial class ESE_SzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "ESE_SzemelyekLek"; } }
-        private const string SelectSql = @"SELECT sz.ID, sz.Tipuscode, sz.BelepDatum, sz.ID_Osztaly, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS Szemelytipus, sz.Torzsszam, o.Nev AS osztalynev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly";
+        private const string SelectSql = @"SELECT sz.ID, sz.Tipuscode, sz.BelepDatum, sz.ID_Osztaly, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, sz.Nev, " + SzemelyTipusa + @" AS Szemelytipus, sz.Torzsszam, o.Nev AS osztalynev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly";
 
         public virtual int Fill(dsEsetiJogosultsagok.ESE_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }

@@ -1238,7 +1238,7 @@ LEFT JOIN KulcsFelvetelek f ON f.ID = (SELECT MAX(ID) FROM KulcsFelvetelek WHERE
     {
         protected override string DataTableName { get { return "KUL_SzemelyekLek"; } }
         /// <summary>Persons with the names of their department and site and their kind as text.</summary>
-        private const string SelectSql = @"SELECT sz.ID, o.Nev AS Osztaly, CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus,
+        private const string SelectSql = @"SELECT sz.ID, o.Nev AS Osztaly, " + SzemelyTipusa + @" AS SzemelyTipus,
  t.Nev AS Telephely, sz.Torzsszam, sz.Nev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
 
         public virtual int Fill(dsKulcs.KUL_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }

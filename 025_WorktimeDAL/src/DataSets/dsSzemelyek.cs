@@ -1472,7 +1472,7 @@ ORDER BY j.Kartyaszam";
         private const string SelectSql = @"SELECT sz.ID, sz.ID_Osztaly, j.Kartyaszam, CAST(ISNULL(n.Ideiglenes, 0) AS bit) AS ideiglenes, sz.KilepDatum, sz.Nev, sz.Torzsszam,
  sz.MunkatarsiSzam, sz.Munkakor, o.Nev AS OsztalyokNev, t.Nev AS TelephelyekNev, c.Nev AS CegNev, m.Nev AS munkarend, sz.Tel1, sz.Tel2, sz.Tel3,
  sz.Tel1MintJelado, sz.Tel2MintJelado, sz.Tel3MintJelado, sz.belepeskreditek, sz.PinKod AS Pinkod,
- CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus,
+ " + SzemelyTipusa + @" AS SzemelyTipus,
  CASE WHEN @Fenykep = 1 THEN (SELECT TOP 1 f.Kep FROM SzemelyFotok f WHERE f.ID_Szemely = sz.ID) END AS Kep,
  (SELECT COUNT(*) FROM Ujjmintak u WHERE u.ID_Szemely = sz.ID) AS ujjmintak
 FROM Szemelyek sz
@@ -1553,7 +1553,7 @@ WHERE ISNULL(sz.Torolve, 0) = 0 AND ISNULL(sz.Vendeg, 0) = 0";
         /// <summary>The person register as exported: every person with the list's columns and the latest card in force.</summary>
         private const string SelectSql = @"SELECT sz.ID, sz.Torzsszam, sz.Nev, sz.MunkatarsiSzam, sz.Munkakor, o.Nev AS OsztalyokNev, t.Nev AS TelephelyekNev, c.Nev AS CegNev,
  (SELECT TOP 1 j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = sz.ID AND (n.Visszavonva IS NULL OR n.Visszavonva > GETDATE()) ORDER BY n.Kiadva DESC) AS Kartyaszam,
- CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus,
+ " + SzemelyTipusa + @" AS SzemelyTipus,
  sz.BelepDatum, sz.KilepDatum, sz.Email, sz.Tel1, sz.Tel2, sz.Tel3
 FROM Szemelyek sz
 LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly

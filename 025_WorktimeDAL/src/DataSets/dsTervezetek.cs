@@ -703,7 +703,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
     public partial class TER_BelepJogokLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "TER_BelepJogokLek"; } }
-        private const string SelectSql = @"SELECT b.ID, b.JogNev, b.Osszetett, (SELECT MIN(t.Nev) FROM JogElemek je JOIN Olvasok o ON o.ID = je.ID_Olvaso JOIN Hardvereszkozok h ON h.ID = o.ID_Hardvereszkoz JOIN Telephelyek t ON t.ID = h.ID_Telephely WHERE je.ID_BelepJog = b.ID AND ISNULL(je.torolve, 0) = 0) AS telephely FROM BelepJogok b";
+        private const string SelectSql = @"SELECT b.ID, b.JogNev, b.Osszetett, " + BelepjogTelephelye + @" AS telephely FROM BelepJogok b";
 
         public virtual int Fill(dsTervezetek.TER_BelepJogokLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
@@ -711,7 +711,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
     public partial class TER_BelepjogTervezetekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "TER_BelepjogTervezetekLek"; } }
-        private const string SelectSql = @"SELECT t.ID, t.Datum, CASE WHEN t.Datum_Eredmeny IS NULL THEN N'Függő' WHEN t.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS eredmeny_allapot, t.ID_Felhasznalo_Kijelolt_Jovahagyo, b.JogNev AS IgenyeltBelepjog, fe.Nev AS Jovahagyo, t.Megjegyzes AS megjegyzes, sz.Nev AS Szemelynek, t.Datum_Eredmeny, CAST(NULL AS bigint) AS ID_JogcsoportTagsagNaplo_Eredmeny, bt.Ig, fi.Nev AS Igenylo, fk.Nev AS KijeloltJovahagyo, CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus, bt.Tol FROM Tervezetek t INNER JOIN BelepjogTervezetek bt ON bt.ID = t.ID_BelepjogTervezet LEFT OUTER JOIN Belepjogok b ON b.ID = bt.ID_Belepjog LEFT OUTER JOIN Szemelyek sz ON sz.ID = bt.ID_Szemely LEFT OUTER JOIN Felhasznalok fi ON fi.ID = t.ID_Felhasznalo_Igenylo LEFT OUTER JOIN Felhasznalok fe ON fe.ID = t.ID_Felhasznalo_Eredmeny LEFT OUTER JOIN Felhasznalok fk ON fk.ID = t.ID_Felhasznalo_Kijelolt_Jovahagyo";
+        private const string SelectSql = @"SELECT t.ID, t.Datum, CASE WHEN t.Datum_Eredmeny IS NULL THEN N'Függő' WHEN t.Eredmeny = 1 THEN N'Jóváhagyva' ELSE N'Elutasítva' END AS eredmeny_allapot, t.ID_Felhasznalo_Kijelolt_Jovahagyo, b.JogNev AS IgenyeltBelepjog, fe.Nev AS Jovahagyo, t.Megjegyzes AS megjegyzes, sz.Nev AS Szemelynek, t.Datum_Eredmeny, CAST(NULL AS bigint) AS ID_JogcsoportTagsagNaplo_Eredmeny, bt.Ig, fi.Nev AS Igenylo, fk.Nev AS KijeloltJovahagyo, " + SzemelyTipusa + @" AS SzemelyTipus, bt.Tol FROM Tervezetek t INNER JOIN BelepjogTervezetek bt ON bt.ID = t.ID_BelepjogTervezet LEFT OUTER JOIN Belepjogok b ON b.ID = bt.ID_Belepjog LEFT OUTER JOIN Szemelyek sz ON sz.ID = bt.ID_Szemely LEFT OUTER JOIN Felhasznalok fi ON fi.ID = t.ID_Felhasznalo_Igenylo LEFT OUTER JOIN Felhasznalok fe ON fe.ID = t.ID_Felhasznalo_Eredmeny LEFT OUTER JOIN Felhasznalok fk ON fk.ID = t.ID_Felhasznalo_Kijelolt_Jovahagyo";
 
         public virtual int Fill(dsTervezetek.TER_BelepjogTervezetekLekDataTable dataTable, bool p1, DateTime p2, DateTime p3, long FelhasznaloID) { return FillTable(dataTable, SelectSql + @" WHERE (@p1 = 0 OR t.Datum_Eredmeny IS NULL) AND t.Datum BETWEEN @p2 AND @p3 AND (t.ID_Felhasznalo_Igenylo = @FelhasznaloID OR t.ID_Felhasznalo_Kijelolt_Jovahagyo = @FelhasznaloID OR EXISTS (SELECT 1 FROM Diszponalok d WHERE d.ID_Felhasznalo = @FelhasznaloID AND d.ID_Belepjog = bt.ID_Belepjog) OR EXISTS (SELECT 1 FROM Felhasznalok f WHERE f.ID = @FelhasznaloID AND f.JogSzint >= 3)) ORDER BY t.Datum DESC", "p1", p1, "p2", p2, "p3", p3, "FelhasznaloID", FelhasznaloID); }
         public virtual int FillByID(dsTervezetek.TER_BelepjogTervezetekLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE t.ID = @ID", "ID", ID); }
@@ -786,7 +786,7 @@ namespace WorktimeDAL.dsTervezetekTableAdapters
     public partial class TER_SzemelyekLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "TER_SzemelyekLek"; } }
-        private const string SelectSql = @"SELECT sz.ID, sz.Nev, sz.BelepDatum, sz.ID_Osztaly, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, CASE sz.TipusCODE WHEN 1 THEN N'Belső' WHEN 2 THEN N'Külső' WHEN 3 THEN N'Vendég' END AS SzemelyTipus, sz.Torzsszam, o.Nev AS osztalynev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly";
+        private const string SelectSql = @"SELECT sz.ID, sz.Nev, sz.BelepDatum, sz.ID_Osztaly, sz.KilepDatum, sz.Munkakor, sz.MunkatarsiSzam, " + SzemelyTipusa + @" AS SzemelyTipus, sz.Torzsszam, o.Nev AS osztalynev FROM Szemelyek sz LEFT JOIN Osztalyok o ON o.ID = sz.ID_Osztaly";
 
         public virtual int Fill(dsTervezetek.TER_SzemelyekLekDataTable dataTable) { return FillTable(dataTable, SelectSql); }
     }
