@@ -1248,10 +1248,10 @@ CREATE TABLE [dbo].[Mezok] (
     [IdegenMezoNev] nvarchar(400) NULL,
     [IdegenTablaNev] nvarchar(400) NULL,
     [NyomtatasMezoNev] nvarchar(400) NULL,
-    [MezoNev] nvarchar(400) NULL,
-    [Nev] nvarchar(400) NULL,
-    [TablaNev] nvarchar(400) NULL,
-    [ValtozasLenyeges] bit NULL
+    [MezoNev] nvarchar(400) NOT NULL,
+    [Nev] nvarchar(400) NOT NULL,
+    [TablaNev] nvarchar(400) NOT NULL,
+    [ValtozasLenyeges] bit NOT NULL
 )
 GO
 

@@ -5,6 +5,10 @@
 INSERT INTO KijelzoTipusKodok (nev) VALUES (N'Számkijelző'), (N'Mátrixkijelző')
 GO
 
+-- One plain sensor type, which a new sensor needs (the sensor editor requires a type; the code names none).
+INSERT INTO Szenzortipusok (Megnevezes) VALUES (N'Szenzor')
+GO
+
 -- The device network as a tree (halozat screen): communication channels (k_…), their controllers (h_…), the
 -- controllers' readers (o_…) and sensors (s_…); id_szulo is the parent node, egyeb the address shown beside the name.
 -- Map placement comes from the controller or the reader. The columns of the tree: active (channels and controllers),

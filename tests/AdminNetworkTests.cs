@@ -407,10 +407,12 @@ namespace Tests
             l.Close();
         }
 
-        // B48, B57, B73: an editor with no check of its own on the name (a hardware type with its ID, a gate, a display) is
-        // refused a new record without a name by its data table, and stores nothing.
+        // B48, B57, B73, B39: an editor with no check of its own on the name (a hardware type with its ID, a gate, a display,
+        // a card-print field with its table and field) is refused a new record without a name by its data table, and stores
+        // nothing.
         [Theory]
         [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "SELECT COUNT(*) FROM hardvertipusok", "teID", 950L)]
+        [InlineData(typeof(Admin.kartyanyomtatas.szemelymezok.frmMezoSzerkeszto), "SELECT COUNT(*) FROM Mezok", "taTablaNev", "Szemelyek", "teMezoNev", "Nev")]
         [InlineData(typeof(Admin.portak.frmPortaSzerkeszto), "SELECT COUNT(*) FROM portak")]
         [InlineData(typeof(Admin.kijelzok.frmKijelzoSzerkeszto), "SELECT COUNT(*) FROM Kijelzok")]
         public void NamelessRecordIsRefusedByItsTable(Type szerkeszto, string szamlalo, params object[] beirasok)
@@ -581,7 +583,7 @@ namespace Tests
             Wait(() => halozat.Select("id = 'o_" + olvaso + "'").Length == 1);
             Assert.Equal("h_" + hw, halozat.Select("id = 'o_" + olvaso + "'").Single()["id_szulo"]);
 
-            long tipus = Insert("INSERT INTO Szenzortipusok (Megnevezes) VALUES (@n)", "@n", "Hőmérséklet");
+            long tipus = Convert.ToInt64(Scalar("SELECT MIN(id) FROM Szenzortipusok")); // the type db/ ships
             foreach (string nev in new[] { "", "Teszt szenzor fa", "Teszt szenzor fa 2" })
             {
                 fa.SetFocusedNode(fa.FindNodeByFieldValue("id", "h_" + hw));

@@ -776,6 +776,62 @@ namespace Tests
             Assert.Equal(new[] { ("admin", "PORTA-1"), ("admin", "PORTA-1") }, naplo.Select(r => (r.Jóváíró_személy, r.Gépazonosito)));
         }
 
+        // Issue 49/4 (B1): a deduction that arrives while the person editor is open stays when the editor saves a top-up.
+        [Fact]
+        public void CreditsMovedWhileTheEditorIsOpenStay()
+        {
+            long sz = Szemely("Nyitott Noémi", "9003");
+            Scalar("INSERT INTO BelepesKreditJovairasok (id_szemely, jovairt_kreditek, datum) VALUES (@s, N'6', GETDATE())", "@s", sz);
+            var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            Scalar("INSERT INTO Belepesikredit_Levonas (id_szemely, datum, levont_kreditek, egyenleg_utana) VALUES (@s, GETDATE(), 1, 5)", "@s", sz);
+            var be = Mezo<ButtonEdit>(f, "beKreditAd");
+            be.EditValue = 2;
+            be.PerformClick(be.Properties.Buttons[0]);
+            Mentes(f);
+            Assert.Equal(7, Convert.ToInt32(Scalar("SELECT belepeskreditek FROM Szemelyek WHERE ID = @s", "@s", sz)));
+        }
+
+        // Issue 49/3 (B1): the list's "Kredit kioszt" tops up the ticked persons alone, each from its own balance.
+        [Fact]
+        public void ListCreditsTheTickedPersons()
+        {
+            long[] sz = { Szemely("Kreditlista Kata", "9004"), Szemely("Kreditlista Kund", "9005"), Szemely("Kreditlista Lili", "9006") };
+            Scalar("INSERT INTO BelepesKreditJovairasok (id_szemely, jovairt_kreditek, datum) VALUES (@s, N'4', GETDATE())", "@s", sz[0]);
+            var l = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), 1);
+            var v = Nezet(l);
+            Wait(() => Oszlop(v, "ID").Contains(sz[2]));
+            Mezo<DevExpress.XtraBars.BarCheckItem>(l, "bciKredit").Checked = true;
+            foreach (long s in sz.Take(2)) v.SetRowCellValue(Oszlop(v, "ID").IndexOf(s), Mezo<DevExpress.XtraGrid.Columns.GridColumn>(l, "colKreditHozzaad"), true);
+            Mezo<DevExpress.XtraBars.BarEditItem>(l, "beiKredit").EditValue = "7";
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiKreditKioszt").PerformClick();
+            Assert.Empty(Uzenetek);
+            Assert.Equal(new[] { 11, 7, 0 }, sz.Select(s => Convert.ToInt32(Scalar("SELECT belepeskreditek FROM Szemelyek WHERE ID = @s", "@s", s))));
+            Assert.Equal(new object[] { "4", "0" }, sz.Take(2).Select(s => Scalar("SELECT egyenleg_elotte FROM BelepesKreditJovairasok WHERE id_szemely = @s AND jovairt_kreditek = N'7'", "@s", s)));
+            l.Close();
+        }
+
+        // Issue 49/2 (B1): a person's open card stays open through two saves in the person editor, the person still its
+        // holder; revoking it in the editor dates the revocation.
+        [Fact]
+        public void OpenCardStaysOpenThroughSavesAndIsRevokedInTheEditor()
+        {
+            long sz = Szemely("Kártyás Klára", "9007");
+            Kiad(Jelado(9990007), sz);
+            for (int k = 0; k < 2; k++)
+                Mentes(Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz }));
+            Assert.Equal(DBNull.Value, Scalar("SELECT Visszavonva FROM JeladoNaplo WHERE ID_Szemely = @s", "@s", sz));
+            var kartyak = new dsMozgasesemenySim().MSIM_Jeladok;
+            new WorktimeDAL.dsMozgasesemenySimTableAdapters.MSIM_JeladokTableAdapter().Fill(kartyak);
+            Assert.Equal(sz, kartyak.Single(r => r.Kartyaszam == 9990007).id_szemely);
+            var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            var naplo = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewJeladoNaplo");
+            Kijelol(naplo, "Kartyaszam", 9990007L);
+            naplo.SelectRow(naplo.FocusedRowHandle);
+            Mezo<SimpleButton>(f, "sbJeladoVisszavon").PerformClick();
+            Mentes(f);
+            Assert.NotEqual(DBNull.Value, Scalar("SELECT Visszavonva FROM JeladoNaplo WHERE ID_Szemely = @s", "@s", sz));
+        }
+
         // B77, C29, B1: a person made by the import's procedure opens in the person editor (no credits, no phone as a card)
         // and is saved from it.
         [Fact]
@@ -1125,6 +1181,8 @@ namespace Tests
                 long id = Convert.ToInt64(Scalar("SELECT ID FROM Kulcsok WHERE Nev = @n", "@n", kulcs));
                 var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto { Id = id });
                 Assert.Equal(new object[] { csoport }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogCsoport"), "Nev"));
+                // Issue 49/5: the group's row is in view under the grid's header.
+                Assert.Equal(1, Mezo<Control>(e, "gridJogCsoport").Controls.OfType<DataGridView>().Single().DisplayedRowCount(false));
                 Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
             }
         }

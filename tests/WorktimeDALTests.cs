@@ -103,6 +103,30 @@ namespace Tests
             Assert.Equal(("Kis Ede", szemely), (kartyak.Single(r => r.Kartyaszam == 46046).Nev, kartyak.Single(r => r.Kartyaszam == 46046).id_szemely));
         }
 
+        // Issue 49/1: the fills that take a parent's Id read that parent's rows: a card-print field's values (B39), an
+        // ad-hoc request's readers (B29) and a card's log (the card editor deletes a card only when it has none).
+        [Fact]
+        public void FillsByAParentReadThatParentsRows()
+        {
+            foreach (int k in new[] { 1, 2 })
+            {
+                long mezo = ModulSegito.Uj("INSERT INTO Mezok (Nev, MezoNev, TablaNev, ValtozasLenyeges) VALUES (@n, N'Nev', N'Szemelyek', 0)", "n", ModulSegito.Egyedi("Mező"));
+                long keres = ModulSegito.Uj("INSERT INTO EsetiJogosultsagok (datum_igenyles) VALUES (GETDATE())");
+                long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", 9100000000L + mezo);
+                var sajat = new[] {
+                    new[] { ModulSegito.Uj("INSERT INTO MezokErtekek (ID_Mezok, Ertek) VALUES (@m, N'A')", "m", mezo), ModulSegito.Uj("INSERT INTO MezokErtekek (ID_Mezok, Ertek) VALUES (@m, N'B')", "m", mezo) },
+                    new[] { ModulSegito.Uj("INSERT INTO EsetijogOlvasok (ID_EsetiJogosultsag, OlvasoNev) VALUES (@e, N'Főkapu')", "e", keres), ModulSegito.Uj("INSERT INTO EsetijogOlvasok (ID_EsetiJogosultsag, OlvasoNev) VALUES (@e, N'Iroda')", "e", keres) },
+                    new[] { ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, Kiadva) VALUES (@j, GETDATE())", "j", jelado), ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, Kiadva) VALUES (@j, GETDATE())", "j", jelado) } };
+                var ertekek = new dsKartyaNyomtatas().KNY_MezokErtekek;
+                new WorktimeDAL.dsKartyaNyomtatasTableAdapters.KNY_MezokErtekekTableAdapter().Fill(ertekek, mezo);
+                var olvasok = new dsEsetiJogosultsagok().ESE_EsetijogOlvasok;
+                new ESE_EsetijogOlvasokTableAdapter().Fill(olvasok, keres);
+                var naplo = new dsEvtaRia().JeladoNaploLek;
+                new WorktimeDAL.dsEvtaRiaTableAdapters.JeladoNaploLekTableAdapter().Fill(naplo, jelado);
+                Assert.Equal(sajat, new[] { ertekek.Select(r => r.ID), olvasok.Select(r => r.ID), naplo.Select(r => r.ID) }.Select(ids => ids.OrderBy(i => i).ToArray()));
+            }
+        }
+
         [Fact]
         public void LookUpsReadTheirValuesWhereTheProgramWritesThem()
         {

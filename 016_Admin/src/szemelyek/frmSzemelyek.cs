@@ -1165,6 +1165,7 @@ namespace Admin.szemelyek
                     {
                         dsSzemelyek.SZ_BelepesKreditJovairasokDataTable tempTT = new dsSzemelyek.SZ_BelepesKreditJovairasokDataTable();
                         dsSzemelyekTableAdapters.SZ_BelepesKreditJovairasokTableAdapter ta = new dsSzemelyekTableAdapters.SZ_BelepesKreditJovairasokTableAdapter();
+                        ta.ClearBeforeFill = false;
                         for (int i = 0; i < this.view.RowCount; i++)
                         {
                             Int64 szemelyID = (long)view.GetRowCellValue(i, "ID");

@@ -365,7 +365,7 @@ namespace WorktimeDAL.dsEsetiJogosultsagokTableAdapters
         protected override string DataTableName { get { return "ESE_EsetijogOlvasok"; } }
         private const string SelectSql = @"SELECT ID, ID_EsetiJogosultsag, ID_Olvaso, OlvasoNev, ID_Belepjog FROM EsetijogOlvasok";
 
-        public virtual int Fill(dsEsetiJogosultsagok.ESE_EsetijogOlvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsEsetiJogosultsagok.ESE_EsetijogOlvasokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_EsetiJogosultsag = @ID", "ID", ID); }
         public virtual int Update(dsEsetiJogosultsagok.ESE_EsetijogOlvasokDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsEsetiJogosultsagok dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -1623,7 +1623,7 @@ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
         protected override string DataTableName { get { return "JeladoNaploLek"; } }
         private const string SelectSql = @"SELECT ID FROM JeladoNaplo";
 
-        public virtual int Fill(dsEvtaRia.JeladoNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsEvtaRia.JeladoNaploLekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Jelado = @ID", "ID", ID); }
     }
 
     public partial class JeladoTipusLekTableAdapter : TableAdapterBase

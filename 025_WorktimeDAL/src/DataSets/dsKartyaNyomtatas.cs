@@ -211,10 +211,10 @@ namespace WorktimeDAL
                 Col("IdegenMezoNev", typeof(string));
                 Col("IdegenTablaNev", typeof(string));
                 Col("NyomtatasMezoNev", typeof(string));
-                Col("MezoNev", typeof(string));
-                Col("Nev", typeof(string));
-                Col("TablaNev", typeof(string));
-                { DataColumn c = Col("ValtozasLenyeges", typeof(bool)); c.DefaultValue = false; }
+                Col("MezoNev", typeof(string), false, 400);
+                Col("Nev", typeof(string), false, 400);
+                Col("TablaNev", typeof(string), false, 400);
+                { DataColumn c = Col("ValtozasLenyeges", typeof(bool), false); c.DefaultValue = false; }
                 Key("ID");
             }
 
@@ -629,7 +629,7 @@ namespace WorktimeDAL.dsKartyaNyomtatasTableAdapters
         protected override string DataTableName { get { return "KNY_MezokErtekek"; } }
         private const string SelectSql = @"SELECT ID, ID_Mezok, Ertek, ID_JogCsoportok, NyomtatasSzukseges FROM MezokErtekek";
 
-        public virtual int Fill(dsKartyaNyomtatas.KNY_MezokErtekekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
+        public virtual int Fill(dsKartyaNyomtatas.KNY_MezokErtekekDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID_Mezok = @ID", "ID", ID); }
         public virtual int Update(dsKartyaNyomtatas.KNY_MezokErtekekDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsKartyaNyomtatas dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -298,7 +298,7 @@ namespace WorktimeDAL
             public long ID { get { return Get<long>("ID"); } set { Set("ID", value); } }
             public string Megjegyzes { get { return Get<string>("Megjegyzes"); } set { Set("Megjegyzes", value); } }
             public bool IsMegjegyzesNull() { return IsNull("Megjegyzes"); }
-            public DateTime Visszavonva { get { return Get<DateTime>("Visszavonva"); } set { Set("Visszavonva", value); } }
+            public DateTime Visszavonva { get { return IsNull("Visszavonva") ? DbModelRepo.MinDateTime : (DateTime)this["Visszavonva"]; } set { Set("Visszavonva", value); } }
             public bool IsVisszavonvaNull() { return IsNull("Visszavonva"); }
             public long JeladokID { get { return Get<long>("JeladokID"); } set { Set("JeladokID", value); } }
             public long Kartyaszam { get { return Get<long>("Kartyaszam"); } set { Set("Kartyaszam", value); } }
@@ -762,7 +762,7 @@ namespace WorktimeDAL
                 Col("Tel1MintJelado", typeof(bool));
                 Col("Tel2MintJelado", typeof(bool));
                 Col("Tel3MintJelado", typeof(bool));
-                Col("belepeskreditek", typeof(int));
+                Col("belepeskreditek", typeof(long));
                 Col("Pinkod", typeof(int));
                 Col("SzemelyTipus", typeof(string));
                 Col("Kep", typeof(byte[]));
@@ -1301,8 +1301,8 @@ ORDER BY f.Nev";
     public partial class SZ_JeladoNaploLekTableAdapter : TableAdapterBase
     {
         protected override string DataTableName { get { return "SZ_JeladoNaploLek"; } }
-        /// <summary>The person's cards; an open issue shows the "no date" revocation (DbModelRepo.MinDateTime).</summary>
-        private const string SelectSql = @"SELECT n.ID, n.Megjegyzes, ISNULL(n.Visszavonva, CONVERT(datetime, '19000101', 112)) AS Visszavonva, n.ID_Jelado AS JeladokID, j.Kartyaszam, n.Kiadva
+        /// <summary>The person's cards; an open issue's Visszavonva stays NULL (the row reads it as DbModelRepo.MinDateTime).</summary>
+        private const string SelectSql = @"SELECT n.ID, n.Megjegyzes, n.Visszavonva, n.ID_Jelado AS JeladokID, j.Kartyaszam, n.Kiadva
 FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @p1 ORDER BY n.Kiadva";
 
         public virtual int Fill(dsSzemelyek.SZ_JeladoNaploLekDataTable dataTable, object p1) { return FillTable(dataTable, SelectSql, "p1", p1); }
@@ -1430,7 +1430,7 @@ ORDER BY j.Kartyaszam";
         protected override string DbTable { get { return "Szemelyek"; } }
         protected override string[] DbKey { get { return new string[] { "ID" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "Nev", "Torzsszam", "AdatkezelesiMeghatalmazasKitoltve", "AutoJogValtozasEngedelyez", "BelepDatum", "belepeskredit_hasznalata", "belepeskreditek", "ID_Felhasznalo", "ID_Munkarend", "ID_Osztaly", "ID_Szemely_Vezeto", "ID_Telephely", "Jogszint", "KilepDatum", "MunkaidoFelulbiralasOlvasokon", "MunkatarsiSzam", "NemKellJelenletiIv", "Tel1", "Tel2", "Tel3", "Modositva", "PinKod", "PinKodTipus", "PINKodUtolsoModositasa", "Motozasok_gyakorisaga", "Tel1MintJelado", "Tel2MintJelado", "Tel3MintJelado", "TipusCODE", "Vendeg", "AntiPassbackTilt", "AtvihetoOraMinusz", "AtvihetoOraPlusz", "Beosztas", "Cim", "DivVezMtnr", "DivVezNev", "Email", "FelmentesiDatum", "HatPozMtnr", "HatPozNev", "Helyseg", "HetPozMtnr", "HetPozNev", "ID_Ceg", "ID_Cegcsoport", "Iranyitoszam", "Jogallas", "JogositvanySzam", "Megjegyzes", "Munkakor", "NyilvantSzam", "RegSzam", "Statusz", "divizio" }; } }
+        protected override string[] DbColumns { get { return new string[] { "Nev", "Torzsszam", "AdatkezelesiMeghatalmazasKitoltve", "AutoJogValtozasEngedelyez", "BelepDatum", "belepeskredit_hasznalata", "ID_Felhasznalo", "ID_Munkarend", "ID_Osztaly", "ID_Szemely_Vezeto", "ID_Telephely", "Jogszint", "KilepDatum", "MunkaidoFelulbiralasOlvasokon", "MunkatarsiSzam", "NemKellJelenletiIv", "Tel1", "Tel2", "Tel3", "Modositva", "PinKod", "PinKodTipus", "PINKodUtolsoModositasa", "Motozasok_gyakorisaga", "Tel1MintJelado", "Tel2MintJelado", "Tel3MintJelado", "TipusCODE", "Vendeg", "AntiPassbackTilt", "AtvihetoOraMinusz", "AtvihetoOraPlusz", "Beosztas", "Cim", "DivVezMtnr", "DivVezNev", "Email", "FelmentesiDatum", "HatPozMtnr", "HatPozNev", "Helyseg", "HetPozMtnr", "HetPozNev", "ID_Ceg", "ID_Cegcsoport", "Iranyitoszam", "Jogallas", "JogositvanySzam", "Megjegyzes", "Munkakor", "NyilvantSzam", "RegSzam", "Statusz", "divizio" }; } }
         protected override string DataTableName { get { return "SZ_SzemelyekEdit"; } }
         private const string SelectSql = @"SELECT ID, Nev, Torzsszam, AdatkezelesiMeghatalmazasKitoltve, AutoJogValtozasEngedelyez, BelepDatum, belepeskredit_hasznalata, belepeskreditek, ID_Felhasznalo, ID_Munkarend, ID_Osztaly, ID_Szemely_Vezeto, ID_Telephely, Jogszint, KilepDatum, MunkaidoFelulbiralasOlvasokon, MunkatarsiSzam, NemKellJelenletiIv, Tel1, Tel2, Tel3, Modositva, PinKod, PinKodTipus, PINKodUtolsoModositasa, Motozasok_gyakorisaga, Tel1MintJelado, Tel2MintJelado, Tel3MintJelado, TipusCODE, Vendeg, AntiPassbackTilt, AtvihetoOraMinusz, AtvihetoOraPlusz, Beosztas, Cim, DivVezMtnr, DivVezNev, Email, FelmentesiDatum, HatPozMtnr, HatPozNev, Helyseg, HetPozMtnr, HetPozNev, ID_Ceg, ID_Cegcsoport, Iranyitoszam, Jogallas, JogositvanySzam, Megjegyzes, Munkakor, NyilvantSzam, RegSzam, Statusz, divizio FROM Szemelyek";
 
