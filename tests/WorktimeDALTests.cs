@@ -113,10 +113,12 @@ namespace Tests
                 long mezo = ModulSegito.Uj("INSERT INTO Mezok (Nev, MezoNev, TablaNev, ValtozasLenyeges) VALUES (@n, N'Nev', N'Szemelyek', 0)", "n", ModulSegito.Egyedi("Mező"));
                 long keres = ModulSegito.Uj("INSERT INTO EsetiJogosultsagok (datum_igenyles) VALUES (GETDATE())");
                 long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", 9100000000L + mezo);
+                // Two rows of the parent in each table.
+                long[] Ket(string sql, long szulo) => new[] { ModulSegito.Uj(sql, "p", szulo), ModulSegito.Uj(sql, "p", szulo) };
                 var sajat = new[] {
-                    new[] { ModulSegito.Uj("INSERT INTO MezokErtekek (ID_Mezok, Ertek) VALUES (@m, N'A')", "m", mezo), ModulSegito.Uj("INSERT INTO MezokErtekek (ID_Mezok, Ertek) VALUES (@m, N'B')", "m", mezo) },
-                    new[] { ModulSegito.Uj("INSERT INTO EsetijogOlvasok (ID_EsetiJogosultsag, OlvasoNev) VALUES (@e, N'Főkapu')", "e", keres), ModulSegito.Uj("INSERT INTO EsetijogOlvasok (ID_EsetiJogosultsag, OlvasoNev) VALUES (@e, N'Iroda')", "e", keres) },
-                    new[] { ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, Kiadva) VALUES (@j, GETDATE())", "j", jelado), ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, Kiadva) VALUES (@j, GETDATE())", "j", jelado) } };
+                    Ket("INSERT INTO MezokErtekek (ID_Mezok, Ertek) VALUES (@p, N'Alfa Kft')", mezo),
+                    Ket("INSERT INTO EsetijogOlvasok (ID_EsetiJogosultsag, OlvasoNev) VALUES (@p, N'Főkapu')", keres),
+                    Ket("INSERT INTO JeladoNaplo (ID_Jelado, Kiadva) VALUES (@p, GETDATE())", jelado) };
                 var ertekek = new dsKartyaNyomtatas().KNY_MezokErtekek;
                 new WorktimeDAL.dsKartyaNyomtatasTableAdapters.KNY_MezokErtekekTableAdapter().Fill(ertekek, mezo);
                 var olvasok = new dsEsetiJogosultsagok().ESE_EsetijogOlvasok;
