@@ -1953,7 +1953,7 @@ CREATE TABLE [dbo].[Szemelyek] (
     [Utca] nvarchar(400) NULL,
     [Jogszint] int NULL,
     [MunkaidoFelulbiralasOlvasokon] nvarchar(400) NULL,
-    [NemKellJelenletiIv] bit NULL,
+    [NemKellJelenletiIv] bit NULL DEFAULT 0,
     [Tel3] nvarchar(400) NULL,
     [PinKod] int NULL,
     [PinKodTipus] int NULL,

@@ -515,6 +515,13 @@ namespace Tests
                 var nezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogosultak");
                 if (tulajdonosok.RowCount > 0)
                 {
+                    // Issue 52/1: maximized in a window of a 1280×1024 screen, as the main window opens it, the viewers grid is
+                    // wider than a column's header and taller than the header with a row, and its add button lies in its group.
+                    fo.Size = new System.Drawing.Size(1280, 1024);
+                    e.WindowState = FormWindowState.Maximized;
+                    var g = Mezo<Control>(e, "gridJogosultak").Controls.OfType<DataGridView>().Single();
+                    Assert.True(g.Width > new DataGridViewTextBoxColumn().Width && g.Height > g.ColumnHeadersHeight + g.RowTemplate.Height);
+                    Assert.True(Mezo<Control>(e, "gcRight").ClientRectangle.Contains(Mezo<Control>(e, "sbDolgozoHozzaad").Bounds));
                     // Reopened: its own owner and viewer only.
                     Assert.Equal(new object[] { tulajdonos }, Oszlop(tulajdonosok, "Nev"));
                     Assert.Equal(new object[] { nezo }, Oszlop(nezok, "Nev"));
@@ -845,6 +852,23 @@ namespace Tests
             Beir(f, "teNev", "Importált Imre Ödön");
             Mentes(f);
             Assert.Equal("Importált Imre Ödön", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
+            // Issue 52/4 and 3 (C6): the attendance sheet opened from the list's Jelenletiiv still offers the person, and
+            // maximized in a window of a 1920×1080 screen its drafts grid is wider than a column's header and taller than the
+            // header with a row.
+            Fo().Size = new System.Drawing.Size(1920, 1080);
+            var l = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), fo, 1);
+            Wait(() => Oszlop(Nezet(l), "ID").Contains(sz));
+            Nezet(l).ClearSelection();
+            Nezet(l).SelectRow(Oszlop(Nezet(l), "ID").IndexOf(sz));
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiJelenletiiv").PerformClick();
+            var ji = fo.MdiChildren.OfType<CalroNex.jelenletiiv.frmJelenletiIv>().Single();
+            Wait(() => ji.Visible);
+            Assert.Contains(sz, Mezo<CalroNex.dsMunkaido>(ji, "dsMunkaido1").MU_SzemelyekLek.Where(r => r.RowState != DataRowState.Deleted).Select(r => r.ID));
+            ji.WindowState = FormWindowState.Maximized;
+            var t = Mezo<Control>(ji, "gridTervezetek").Controls.OfType<DataGridView>().Single();
+            Assert.True(t.Width > new DataGridViewTextBoxColumn().Width && t.Height > t.ColumnHeadersHeight + t.RowTemplate.Height);
+            ji.Close();
+            l.Close();
         }
 
         // B1: two persons added through the list's Új, each with a card read, a right group, a right and a photo,

@@ -1327,6 +1327,17 @@ namespace Tests
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teImportFile").Text = csv;
             Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbReload").PerformClick();
             Assert.Equal(1, ((DataTable)Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows.Count);
+            // Issue 52/2: the mapping grid lists every field, the file's four columns with their status; maximized in a window
+            // of a 1280×1024 screen, as the main window opens it, the group fits its panel, the grid and the template buttons
+            // fit the group, and the grid shows those rows.
+            var mezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridvMezoOsszerendel");
+            Assert.Equal(Mezo<Admin.import.dsMezok>(f, "dsMezok2").Mezok.Count, mezok.RowCount);
+            Assert.Equal(new object[] { "OK", "OK", "OK", "OK" }, Enumerable.Range(0, mezok.RowCount).Select(mezok.GetDataRow).Where(r => !r.IsNull("FajlMezo")).Select(r => r["Statusz"]));
+            fo.Size = new System.Drawing.Size(1280, 1024);
+            f.WindowState = FormWindowState.Maximized;
+            var gc = Mezo<Control>(f, "gcMezoOsszerendel");
+            Assert.True(gc.Parent.ClientRectangle.Contains(gc.Bounds) && new[] { "gridcMezoOsszerendel", "sbSablonBetolt" }.All(c => gc.ClientRectangle.Contains(Mezo<Control>(f, c).Bounds)));
+            Assert.InRange(Mezo<Control>(f, "gridcMezoOsszerendel").Controls.OfType<DataGridView>().Single().DisplayedRowCount(false), 8, mezok.RowCount);
             ValaszSzovegre = szoveg => szoveg.Contains("mentést") ? DialogResult.No : DialogResult.Yes; // go on, without a database backup
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiStart").PerformClick();
             Wait(() => Scalar("SELECT ID FROM Szemelyek WHERE Torzsszam = N'100100'") != null && !Mezo<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker").IsBusy);

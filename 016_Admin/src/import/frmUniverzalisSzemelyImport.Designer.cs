@@ -293,6 +293,7 @@ namespace Admin.import
             // bsMezok
             // 
             this.bsMezok.DataMember = "Mezok";
+            this.bsMezok.DataSource = this.dsMezok2;
             // 
             // gridvMezoOsszerendel
             // 
