@@ -195,6 +195,13 @@ namespace Tests
             view.FocusedRowHandle = Oszlop(view, field).IndexOf(ertek);
         }
 
+        /// <summary>The grid is wider than a column's header and taller than the header with a row.</summary>
+        static bool FejlecnelNagyobb(Form f, string grid)
+        {
+            var g = Mezo<Control>(f, grid).Controls.OfType<DataGridView>().Single();
+            return g.Width > new DataGridViewTextBoxColumn().Width && g.Height > g.ColumnHeadersHeight + g.RowTemplate.Height;
+        }
+
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
 
         long Szemely(string nev, string torzsszam = null)
@@ -519,8 +526,7 @@ namespace Tests
                     // wider than a column's header and taller than the header with a row, and its add button lies in its group.
                     fo.Size = new System.Drawing.Size(1280, 1024);
                     e.WindowState = FormWindowState.Maximized;
-                    var g = Mezo<Control>(e, "gridJogosultak").Controls.OfType<DataGridView>().Single();
-                    Assert.True(g.Width > new DataGridViewTextBoxColumn().Width && g.Height > g.ColumnHeadersHeight + g.RowTemplate.Height);
+                    Assert.True(FejlecnelNagyobb(e, "gridJogosultak"));
                     Assert.True(Mezo<Control>(e, "gcRight").ClientRectangle.Contains(Mezo<Control>(e, "sbDolgozoHozzaad").Bounds));
                     // Reopened: its own owner and viewer only.
                     Assert.Equal(new object[] { tulajdonos }, Oszlop(tulajdonosok, "Nev"));
@@ -865,8 +871,7 @@ namespace Tests
             Wait(() => ji.Visible);
             Assert.Contains(sz, Mezo<CalroNex.dsMunkaido>(ji, "dsMunkaido1").MU_SzemelyekLek.Where(r => r.RowState != DataRowState.Deleted).Select(r => r.ID));
             ji.WindowState = FormWindowState.Maximized;
-            var t = Mezo<Control>(ji, "gridTervezetek").Controls.OfType<DataGridView>().Single();
-            Assert.True(t.Width > new DataGridViewTextBoxColumn().Width && t.Height > t.ColumnHeadersHeight + t.RowTemplate.Height);
+            Assert.True(FejlecnelNagyobb(ji, "gridTervezetek"));
             ji.Close();
             l.Close();
         }
