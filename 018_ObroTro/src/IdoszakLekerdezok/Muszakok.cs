@@ -83,8 +83,7 @@ namespace ObroTro.IdoszakLekerdezok
         }
         /// <summary>
         /// Walks every calendar day from the start to the end of the range inclusive, choosing the
-        /// shift source by the schedule type valid on that day; days with no schedule or an
-        /// unlisted type get nothing.
+        /// shift source by the schedule type valid on that day; days with no schedule get nothing.
         /// </summary>
         public override void IdoszakokGeneralasa()
         {
@@ -95,6 +94,11 @@ namespace ObroTro.IdoszakLekerdezok
                 {
                     switch (munkakezelo.MuszakUtemezesTipus)
                     {
+                        // Periodic and afterwards types get the schedule's own shifts for the day.
+                        case (int)MuszakUtemezesTipus.Periodikus:
+                        case (int)MuszakUtemezesTipus.Utolagos:
+                            this.UtolagosMuszakMegallapitas(nap.Date, nap.Date);
+                            break;
                         // Planner-based types fill from the shift plan first; the next call then
                         // adds the schedule's own shifts for the same day.
                         case (int)MuszakUtemezesTipus.MUNKABEOSZTASTERVEZO:
