@@ -235,6 +235,18 @@ namespace DevExpress.XtraEditors
             base.OnLayout(e);
             ApplyPosition();
         }
+
+        /// <summary>The panels follow the control's size at once, also while its layout is suspended, and their
+        /// children's anchors are taken when initialization ends: so children keep their designed margins.</summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            split.Bounds = DisplayRectangle;
+            ApplyPosition();
+        }
+
+        public override void BeginInit() { Panel1.SuspendLayout(); Panel2.SuspendLayout(); }
+        public override void EndInit() { Panel1.ResumeLayout(false); Panel2.ResumeLayout(false); }
     }
 
     public enum SplitFixedPanel { None, Panel1, Panel2 }
