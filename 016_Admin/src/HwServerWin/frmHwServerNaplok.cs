@@ -19,6 +19,8 @@ namespace Admin.HwServerWin {
         #region Constructor
         public frmHwServerNaplok() {
             InitializeComponent();
+            // The logs have tab pages of their own; frmDbOs's empty "Adatok" tab control would lie over them.
+            xtraTabControl.Visible = false;
             xtraTabControl1.SelectedTabPage = pageFonaplo;
             // The connection events are marshalled with Invoke, which needs the window handle.
             CreateHandle();

@@ -16,7 +16,8 @@ namespace AlreFen.lekerdezesek.ParkoloStatusz
         public frmParkoloStatusz()
         {
             InitializeComponent();
-
+            // Docked last, the grid fills the space under its Top-docked caption label instead of lying under it.
+            gridDetail.BringToFront();
         }
 
         private void frmParkoloStatusz_Load(object sender, EventArgs e)
