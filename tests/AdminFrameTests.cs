@@ -454,6 +454,25 @@ namespace Tests
             Assert.Equal("Fő utca 2.", Scalar("SELECT Cim FROM Telephelyek WHERE Nev = @n", "@n", "Keleti telep"));
         }
 
+        // Issue 60/1: a site whose language was chosen with the keyboard (Down twice on the closed box) is saved with the
+        // language the box shows.
+        [Fact]
+        public void SiteKeepsTheLanguageChosenWithTheKeyboard()
+        {
+            var f = Megnyit(new Admin.telephelyek.frmTelephelySzerkeszto());
+            SetBound(f, "Nev", "Billentyűs telep");
+            SetBound(f, "Cim", "Fő utca 3.");
+            var nyelv = (LookUpEdit)Mezo(f, "lookUpEdit1");
+            nyelv.Focus();
+            var p = nyelv.PointToScreen(new System.Drawing.Point(5, 5));
+            System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} key Down key Down").WaitForExit();
+            Wait(() => nyelv.Text == "English");
+            Application.DoEvents();
+            Assert.Equal("English", nyelv.Text);
+            Mentes(f);
+            Assert.Equal("English", Scalar("SELECT n.Nev FROM Telephelyek t JOIN Nyelvek n ON n.ID = t.ID_Nyelv WHERE t.Nev = @n", "@n", "Billentyűs telep"));
+        }
+
         // B31: of two sites, each with a person assigned, "Modify" shows each site's own person only, and its save with no
         // change leaves the other site's assignment as it was.
         [Fact]

@@ -359,6 +359,9 @@ namespace DevExpress.XtraBars.Ribbon
         void UnMergeOnClose(object sender, FormClosedEventArgs e)
         {
             if (MergedRibbon != null && MergedRibbon.FindForm() == sender) UnMergeRibbon();
+            // The activation Mono raises during the close still saw the closing child: the child active once it has
+            // closed is merged then.
+            if (hookedForm != null && IsHandleCreated) BeginInvoke((Action)(() => { if (!IsDisposed) OnMdiChildActivate(hookedForm, EventArgs.Empty); }));
         }
 
         void UnMergeOnDispose(object sender, EventArgs e)

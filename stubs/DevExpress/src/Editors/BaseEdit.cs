@@ -40,6 +40,8 @@ namespace DevExpress.XtraEditors
                 inner.MouseDown += (s, e) => OnMouseDown(e);
                 inner.MouseUp += (s, e) => OnMouseUp(e);
                 Controls.Add(inner);
+                // The inner control takes the focus; the editor itself is passed over, so Shift+Tab leaves it.
+                SetStyle(ControlStyles.Selectable, false);
             }
             Size = new Size(100, 20);
             // A binding formats the source's value just before it sets it here (Mono's Binding.PushData). The empty value
