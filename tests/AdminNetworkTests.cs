@@ -246,6 +246,27 @@ namespace Tests
             f.Close();
         }
 
+        // Issue 60/7: a past day set in the list's date boxes on its ribbon lists that day's passage.
+        [Fact]
+        public void MovementEventsOfAPastDaySetInTheDateBoxes()
+        {
+            var a = Alapadatok("Tegnapi Tamás", 770011);
+            long me = Insert("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, Mozgasesemeny, Munkaidos) VALUES (@d, @j, @o, @m, 1, 0)",
+                "@d", DateTime.Today.AddDays(-3).AddHours(8), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
+            var f = Megnyit(new Admin.mozgasesemenyek.frmMozgasesemenyek());
+            foreach (string mezo in new[] { "beiTol_", "beiVeg_" })
+            {
+                var dobozok = Mezo<List<BaseEdit>>(Mezo<DevExpress.XtraBars.BarEditItem>(f, mezo), "editors");
+                Wait(() => dobozok.Count > 0);
+                dobozok.Last().EditValue = DateTime.Today.AddDays(-3);
+            }
+            Kattint(f, "bbiLekerdezes");
+            var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            Wait(() => Oszlop(view, "ID").Contains(me));
+            Assert.Contains(me, Oszlop(view, "ID"));
+            f.Close();
+        }
+
         // B71, B56, B48, B49, B55, B57, B76: two records made with "New" in the list and saved in their editor are in the
         // database and show in the list, also after the list is reloaded (a car with its tick boxes untouched, a gate with its
         // direction left as shown).

@@ -210,6 +210,7 @@ namespace Admin.doc
             this.ribbon.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.riceCsakAmihezVan});
             this.rpgParameterek.ItemLinks.Add(this.beiCsakAmihezVan);
+            this.rpgParameterek.Visible = true;
             // 
             // frmAdatbazisDokumentacio
             // 

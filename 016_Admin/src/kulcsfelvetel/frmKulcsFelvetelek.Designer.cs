@@ -331,6 +331,7 @@ namespace Admin.kulcsfelvetel
             this.rpgParameterek.ItemLinks.Add(this.beiTipusSzures);
             this.rpgParameterek.ItemLinks.Add(this.beiTol);
             this.rpgParameterek.ItemLinks.Add(this.beiIg);
+            this.rpgParameterek.Visible = true;
             // 
             // rpgFolyamatJelzo
             // 

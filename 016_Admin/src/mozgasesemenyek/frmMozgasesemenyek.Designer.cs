@@ -151,6 +151,8 @@ namespace Admin.mozgasesemenyek
             rpgParameterek.ItemLinks.Add(beiJeladok);
             rpgParameterek2.ItemLinks.Add(beiHardvertipusok);
             rpgParameterek2.ItemLinks.Add(beiNaponBelul);
+            // The base hides its date, time and parameter groups; the code reads all of their items.
+            rpgDatum.Visible = rpgIdo.Visible = rpgParameterek.Visible = rpgParameterek2.Visible = true;
 
             // Vehicle filter
             rigluevJarmu = new DevExpress.XtraGrid.Views.Grid.GridView { Name = "rigluevJarmu" };

@@ -552,12 +552,14 @@ namespace Admin.szekrenyek
             this.rpgParameterek.ItemLinks.Add(this.beiTol);
             this.rpgParameterek.ItemLinks.Add(this.beiIg);
             this.rpgParameterek.ItemLinks.Add(this.beiNyitasCsukasIs);
+            this.rpgParameterek.Visible = true;
             // 
             // rpgParameterek2
             // 
             this.rpgParameterek2.ItemLinks.Add(this.beiHardverSzures);
             this.rpgParameterek2.ItemLinks.Add(this.beilJeladoSzures);
             this.rpgParameterek2.ItemLinks.Add(this.beiMozgaskodSzures);
+            this.rpgParameterek2.Visible = true;
             // 
             // rpgProgress
             // 

@@ -454,6 +454,7 @@ namespace Admin.szekrenyek
             this.rpgParameterek.ItemLinks.Add(this.beiRiasztasTipusSzures);
             this.rpgParameterek.ItemLinks.Add(this.bciNyugtazottak);
             this.rpgParameterek.ItemLinks.Add(this.bbiRiasztasPanel);
+            this.rpgParameterek.Visible = true;
             // 
             // rpgFolyamatJelzo
             // 

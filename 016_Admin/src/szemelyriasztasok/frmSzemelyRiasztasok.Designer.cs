@@ -314,6 +314,7 @@ namespace Admin.szemelyriasztasok
             this.rpgParameterek.ItemLinks.Add(this.beiTipusSzures);
             this.rpgParameterek.ItemLinks.Add(this.beiTol);
             this.rpgParameterek.ItemLinks.Add(this.beiIg);
+            this.rpgParameterek.Visible = true;
             // 
             // rpgFolyamatJelzo
             // 

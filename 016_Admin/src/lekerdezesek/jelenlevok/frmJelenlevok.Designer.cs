@@ -718,12 +718,15 @@ namespace Admin.lekerdezesek.jelenlevok
             this.rpgGyorsKeres.ItemLinks.Add(this.beiGyorsKeres);
             this.rpgDatum.ItemLinks.Add(this.beiDatum1);
             this.rpgDatum.ItemLinks.Add(this.beiDatum2);
+            this.rpgDatum.Visible = true;
             this.rpgParameterek.ItemLinks.Add(this.beiIdoSzures);
             this.rpgParameterek.ItemLinks.Add(this.beiMaxBentletHossz);
             this.rpgParameterek.ItemLinks.Add(this.beiTartozkodasSzures);
+            this.rpgParameterek.Visible = true;
             this.rpgParameterek2.ItemLinks.Add(this.beiTelephelySzures);
             this.rpgParameterek2.ItemLinks.Add(this.beiOsztalySzures);
             this.rpgParameterek2.ItemLinks.Add(this.beiTeruletSzures);
+            this.rpgParameterek2.Visible = true;
             this.rpgAutoFrissit.ItemLinks.Add(this.beiAutoFrissitesPerc);
             this.rpgTablazat.ItemLinks.Add(this.beiNyomtatasTipus);
             this.rpgTablazat.ItemLinks.Add(this.beiCsoportositas);
