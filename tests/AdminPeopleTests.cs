@@ -563,6 +563,53 @@ namespace Tests
             l.Close();
         }
 
+        // B7, issue 57: of a reader's two viewers only the one clicked goes with "Dolgozo eltavolit"; a person picked with no
+        // staff-work number is left out at Mentés, as its message says. Reopened, only the other viewer is there, and it
+        // saves again.
+        [Fact]
+        public void ConferenceReaderKeepsTheViewerNotRemoved()
+        {
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Sarok tárgyaló', 0)");
+            foreach (var nev in new[] { "Nagy Béla", "Tóth Csaba" })
+            {
+                long fh = Uj("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, Torolve) VALUES (@n, N'x', 1, 0)", "@n", nev);
+                Scalar("UPDATE Szemelyek SET ID_Felhasznalo = @f WHERE ID = @s", "@f", fh, "@s", Szemely(nev, "57" + nev.Length));
+                Scalar("INSERT INTO FelhasznaloiJogok (ID_Felhasznalo, ID_Olvaso) VALUES (@f, @o)", "@f", fh, "@o", olvaso);
+            }
+            Szemely("Kihagyott Kata", "5703");
+            var l = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
+            for (int nyitas = 0; nyitas < 2; nyitas++)
+            {
+                Wait(() => Oszlop(Nezet(l), "Nev").Contains("Sarok tárgyaló"));
+                Kijelol(Nezet(l), "Nev", "Sarok tárgyaló");
+                Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+                var e = fo.MdiChildren.OfType<Admin.konferenciabeleptetok.frmKonferenciaBeleptetoSzerkeszto>().Single();
+                var nezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogosultak");
+                if (nyitas == 1)
+                {
+                    Assert.Equal(new object[] { "Tóth Csaba" }, Oszlop(nezok, "Nev"));
+                    Mentes(e);
+                    Assert.True(Uzenetek.Count == 0 && e.IsDisposed, string.Join("; ", Uzenetek));
+                    break;
+                }
+                int nagy = Oszlop(nezok, "Nev").IndexOf("Nagy Béla");
+                nezok.ClearSelection();
+                nezok.FocusedRowHandle = nagy;
+                nezok.SelectRow(nagy);
+                Mezo<SimpleButton>(e, "sbDolgozoEltavolit").PerformClick();
+                Mezo<SimpleButton>(e, "sbDolgozoHozzaad").PerformClick();
+                var t = fo.MdiChildren.OfType<frmTallozoOs>().Single();
+                var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+                gv.ClearSelection();
+                gv.SelectRow(Oszlop(gv, "Nev").IndexOf("Kihagyott Kata"));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+                Mentes(e);
+                Assert.Contains("Kihagyott Kata nevű dolgozónak nincs munkatársi száma", Uzenetek.Single());
+                Uzenetek.Clear();
+            }
+            l.Close();
+        }
+
         // B5: the history of a card issued twice lists both issues with the holders' names.
         [Fact]
         public void CardHistoryListsEachHolder()

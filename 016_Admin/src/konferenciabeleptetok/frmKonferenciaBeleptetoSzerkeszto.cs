@@ -74,6 +74,8 @@ namespace Admin.konferenciabeleptetok
                     if (r.IsMunkatarsiSzamNull())
                     {
                         XtraMessageBox.Show("A " + r.Nev + " nevű dolgozónak nincs munkatársi száma ezért kihagyásra kerül", "Nincs megadva munkatársi szám!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        // left out: its user right, added by the picker with no user, is not written
+                        dsKonferenciaBeleptetok1.KB_FelhasznaloiJogok.FindByID(r.ID).Delete();
                     }
                     else
                     {

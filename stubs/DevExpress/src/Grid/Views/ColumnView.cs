@@ -117,6 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Data changed: the rows are recomputed when next needed (or soon after, on the UI thread).</summary>
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType == ListChangedType.ItemDeleted && !dataDirty) UnselectRemovedRow(rowsCache.IndexOf(e.NewIndex));
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
                 schemaDirty = true;
@@ -576,6 +577,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 return set.ToArray();
             }
             return selection.OrderBy(h => h).ToArray();
+        }
+        /// <summary>A removed row leaves the selection and no other row takes its place: the rows below it, which move up
+        /// a handle, keep theirs (the grid selects by position).</summary>
+        void UnselectRemovedRow(int rowHandle)
+        {
+            if (rowHandle < 0 || !OptionsSelection.MultiSelect) return;
+            var below = GetSelectedRows().Where(h => h > rowHandle).ToList();
+            SetRowSelected(rowHandle, false);
+            foreach (int h in below) { SetRowSelected(h, false); SetRowSelected(h - 1, true); }
         }
         public void SelectRow(int rowHandle) => SetRowSelected(rowHandle, true);
         public void UnselectRow(int rowHandle) => SetRowSelected(rowHandle, false);
