@@ -109,6 +109,10 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
 
+        /// <summary>Mono sets the text box back to the height it was first given when its window is made: it is laid
+        /// out again, so it fills the editor.</summary>
+        protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
+
         protected override void UpdateInnerCore()
         {
             base.UpdateInnerCore();
