@@ -406,9 +406,14 @@ namespace Tests
             SetBound(f, "JogSzint", "4");
             Mentes(f);
             Wait(() => Oszlop(l, "Nev").Contains("ujfelhasznalo"));
+            Scalar("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Raktár', 0); INSERT INTO FelhasznaloOsztalyai (id_felhasznalo, id_osztaly) SELECT f.ID, o.ID FROM Felhasznalok f, Osztalyok o WHERE f.Nev = N'ujfelhasznalo' AND o.Nev = N'Raktár'");
             l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("ujfelhasznalo");
             Katt(l, "bbiModosit");
             var e = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
+            // Issue 62/4: the user's department, on a tab page not shown yet, is listed once the page is shown.
+            ((DevExpress.XtraTab.XtraTabControl)Mezo(e, "xtraTabControl1")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Mezo(e, "xtraTabPage2");
+            Application.DoEvents();
+            Assert.Equal(1, ((Control)Mezo(e, "gridcOsztalyai")).Controls.OfType<DataGridView>().First().RowCount);
             Assert.Equal("4", ((Control)Mezo(e, "cbeJogszint")).Text);
             Assert.Equal(0, ((ListBox)((Control)Mezo(e, "listKiadottJogok")).Controls[0]).Items.Count);
             Assert.NotEqual(0, ((ListBox)((Control)Mezo(e, "listkiadhatoJogok")).Controls[0]).Items.Count);

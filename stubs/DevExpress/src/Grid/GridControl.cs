@@ -181,7 +181,7 @@ namespace DevExpress.XtraGrid
                 try { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); } finally { EventDepth--; }
             }
             // Mono moves the current cell to the first row when the handle is made or the binding context
-            // changes: the view's focused row is put back.
+            // changes: the view's focused row is put back, after the rows it got while it had no handle.
             protected override void OnBindingContextChanged(EventArgs e) => KeepFocus(() => base.OnBindingContextChanged(e));
             protected override void OnHandleCreated(EventArgs e) => KeepFocus(() => base.OnHandleCreated(e));
             void KeepFocus(Action action)
@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid
                 var view = View;
                 if (view == null) { action(); return; }
                 view.RunSynced(action);
+                view.RebuildIfDirty();
                 view.SyncGridCurrentCell();
             }
             // A view's focused row the grid could not take while it showed no rows (SyncGridCurrentCell) is set once it can.

@@ -99,6 +99,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual int RowHeightInternal => -1;
 
+        /// <summary>Data changed while the grid had no window (on a tab page not yet shown) is listed once it has one.</summary>
+        internal void RebuildIfDirty() { if (dataDirty) RebuildRows(true); }
+
         internal void ResetGridRows()
         {
             syncLock++;
