@@ -219,6 +219,13 @@ namespace DevExpress.XtraGrid
                 base.OnCurrentCellDirtyStateChanged(e);
                 if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
+            // A check box clicked is written at once and its edit ended, so the box drawn and the row agree and no
+            // later end of the edit pushes the value it had before.
+            protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellContentClick(e);
+                if (CurrentCell is DataGridViewCheckBoxCell && IsCurrentCellInEditMode) EndEdit();
+            }
             protected override void OnScroll(ScrollEventArgs e)
             {
                 base.OnScroll(e);
