@@ -181,7 +181,7 @@ namespace DevExpress.XtraGrid
                 try { base.OnCellValueNeeded(e); View?.OnGridCellValueNeeded(e); } finally { EventDepth--; }
             }
             // Mono moves the current cell to the first row when the handle is made or the binding context
-            // changes: the view's focused row is put back.
+            // changes: the view's focused row is put back, after the rows it got while it had no handle.
             protected override void OnBindingContextChanged(EventArgs e) => KeepFocus(() => base.OnBindingContextChanged(e));
             protected override void OnHandleCreated(EventArgs e) => KeepFocus(() => base.OnHandleCreated(e));
             void KeepFocus(Action action)
@@ -189,6 +189,7 @@ namespace DevExpress.XtraGrid
                 var view = View;
                 if (view == null) { action(); return; }
                 view.RunSynced(action);
+                view.RebuildIfDirty();
                 view.SyncGridCurrentCell();
             }
             // A view's focused row the grid could not take while it showed no rows (SyncGridCurrentCell) is set once it can.
@@ -217,6 +218,13 @@ namespace DevExpress.XtraGrid
             {
                 base.OnCurrentCellDirtyStateChanged(e);
                 if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+            // A check box clicked is written at once and its edit ended, so the box drawn and the row agree and no
+            // later end of the edit pushes the value it had before.
+            protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellContentClick(e);
+                if (CurrentCell is DataGridViewCheckBoxCell && IsCurrentCellInEditMode) EndEdit();
             }
             protected override void OnScroll(ScrollEventArgs e)
             {
