@@ -226,6 +226,34 @@ namespace Tests
             Assert.Equal("Kódkulcs", sor["Tipus_Kulcs"]);
         }
 
+        // Issue 61/1: a new key given two sub-keys with the editor's add button before its first save reopens with both.
+        [Fact]
+        public void Uj_kulcs_alkulcsai()
+        {
+            string[] alkulcsok = { ModulSegito.Egyedi("Pót A"), ModulSegito.Egyedi("Pót B") };
+            foreach (string a in alkulcsok) ModulSegito.Uj("INSERT INTO AlKulcs (Nev, torolve) VALUES (@n, 0)", "n", a);
+            long kartya = 750000 + new Random().Next(9999);
+            ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", kartya);
+            string nev = ModulSegito.Egyedi("Pótkulcsos");
+            SyreLio.frmKeyEditor f = Ablak(new SyreLio.frmKeyEditor());
+            ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "cardNumberReceived", kartya.ToString()));
+            ModulSegito.Beir(ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado"), ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado").EditValue);
+            ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teKeyName"), nev);
+            ModulSegito.Mezo<SimpleButton>(f, "sbAlKulcsHozzaad").PerformClick();
+            var tallozo = fo.MdiChildren.OfType<SyreLio.Forms.Keys.frmPickSubKey>().Last();
+            var gv = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+            gv.ClearSelection();
+            foreach (string a in alkulcsok) gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetDataRow(i)["Nev"], a)));
+            ModulSegito.Mezo<BarButtonItem>(tallozo, "bbiOk").PerformClick();
+            ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
+            long kulcs = Convert.ToInt64(ModulSegito.Ertek("SELECT ID FROM Kulcsok WHERE Nev = @n", "n", nev));
+
+            var ujra = Ablak(new SyreLio.frmKeyEditor { Id = kulcs });
+            var lista = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(ujra, "viewAlKulcs");
+            Assert.Equal(alkulcsok, Enumerable.Range(0, lista.RowCount).Select(i => lista.GetDataRow(i)["Nev"]).OrderBy(n => n).ToArray());
+            ujra.Dispose();
+        }
+
         // F013-5: a key taken and not yet returned shows in the taken-keys report (live mode).
         [Fact]
         public void F013_5_Felvett_kulcsok()

@@ -284,6 +284,15 @@ namespace SyreLio
                     }
                 }
 
+                // Sub-key links added while the key was new were given its Id 0; they get the real Id here.
+                foreach (dsKulcs.KUL_KulcsAlKulcsOsszerendelesRow rw in dsKulcs1.KUL_KulcsAlKulcsOsszerendeles)
+                {
+                    if (rw.RowState == DataRowState.Added)
+                    {
+                        rw.ID_Kulcs = this.Id;
+                    }
+                }
+
                 // The assignment tables are saved only after the key row and its ID exist.
                 taKulcsSzemelyOsszerendelesek.Update(dsKulcs1.KUL_KulcsSzemelyOsszerendelesek);
                 taKulcsJogcsoportOsszerendelesek.Update(dsKulcs1.KUL_KulcsJogcsoportOsszerendelesek);
