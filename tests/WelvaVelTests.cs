@@ -221,6 +221,31 @@ namespace Tests
                 "WHERE gt.rajzszam = @r AND tm.norma_perc = 60", "@r", "T-" + db.Jel + " (Copy)"));
         }
 
+        // Issue 61/2: the product editor opens with its operation entry panel closed; a new product's first operation
+        // entered in the panel that "Új" opens, with its norm, is listed by "Hozzáad" and saved.
+        [Fact]
+        public void Uj_termek_elso_muvelete()
+        {
+            var szerk = new WelvaVel.termekek.frmTermekSzerkeszto();
+            szerk.Show();
+            var panel = Mezo<PanelControl>(szerk, "pcMuveletek");
+            var ido = Mezo<TextEdit>(szerk, "teNormaIdo");
+            Assert.False(panel.Visible);
+            Mezo<SimpleButton>(szerk, "sbUj").PerformClick();
+            Assert.False(ido.Visible);
+            Mezo<LookUpEdit>(szerk, "lueMuvelet").EditValue = db.Muvelet;
+            Mezo<CheckEdit>(szerk, "chNorma").Checked = true;
+            ido.Text = "30";
+            Mezo<TextEdit>(szerk, "teNormaDarab").Text = "5";
+            Mezo<SimpleButton>(szerk, "sbHozzaad").PerformClick();
+            Assert.False(panel.Visible);
+            Assert.Equal(1, Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(szerk, "viewTermekMuveletek").RowCount);
+            Sor<dsGyartas.TermekekEditRow>(szerk, "bsTermekekEdit").megnevezes = "Persely";
+            Hiv(szerk, "frmTermekSzerkeszto_Save", null, new SaveEventArgs());
+            Assert.Equal(30L, db.Ertek("SELECT norma_perc FROM GyartottTermekek_GyartasiMuveletek WHERE id_GyartottTermek = @id", "@id", szerk.Id));
+            szerk.Dispose();
+        }
+
         // F020-3: an order with a product, its barcodes generated, the A4 barcode sheet, deleting it.
         [Fact]
         public void Megrendeles_vonalkodokkal()

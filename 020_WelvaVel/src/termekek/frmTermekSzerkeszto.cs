@@ -111,6 +111,7 @@ namespace WelvaVel.termekek
                 currentRow.Aktiv = true;
                 currentRow.Torolve = false;
             }
+            AllapotBeallitas();
         }
 
         /// <summary>
