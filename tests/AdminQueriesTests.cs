@@ -1165,6 +1165,28 @@ namespace Tests
             f.Close();
         }
 
+        // Issue 62/1: a card template made in the card designer's host (name, data source, printer, one field on its data
+        // key) prints a person's card.
+        [Fact]
+        public void CardTemplateMadeInTheDesignerPrints()
+        {
+            long sz = Szemely("Tervezett Tímea", "TT-1");
+            IDesign.IDesign.setConnectionString(db.ConnectionString);
+            var f = new CardDesigner.EditorMainForm();
+            f.Show();
+            Mezo<TextBox>(f, "tbNev").Text = "Tervezett sablon";
+            Mezo<ComboBox>(f, "cbAdatforras").SelectedItem = "Szemelyek";
+            Mezo<ComboBox>(f, "cbNyomtato").SelectedItem = PrinterFixture.PrinterName;
+            ModulSegito.Hiv(f.Controls.OfType<IDesign.Designer.PrintViewControl>().Single(), "textToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Contains("Nev", new IDesign.Data.Items.TypeConverters.FieldNameStringConverter().GetStandardValues(null).Cast<string>());
+            Mezo<IDesign.Data.Template>(f, "template").Items[0].DSKey = "Nev";
+            f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Mentés").PerformClick();
+            f.Close();
+            File.Delete(nyomtato.OutputFile);
+            new IDesign.Printing.IDesignerPrinter().print(Convert.ToInt64(Scalar("SELECT ID FROM Templates WHERE Name = N'Tervezett sablon'")), sz, true);
+            Assert.Contains("Tervezett Tímea", nyomtato.PrintedText(), StringComparison.Ordinal);
+        }
+
         // Card printing's person check and photo file (the steps of its IDFlow print, NyomtatIDFlowval, which no button
         // calls): two persons, each with a photo and a company of its own, each get their own photo and their own company
         // (the company with an address passes, the one without is "Hiányos céges cím").

@@ -34,14 +34,14 @@ namespace Tests
             return File.Exists(OutputFile) ? new FileInfo(OutputFile).Length : 0;
         }
 
-        /// <summary>The texts printed (Mono prints PostScript: each text shown as a TJ array of strings), one a line; only
+        /// <summary>The texts printed (Mono prints PostScript: each text shown as a TJ array of strings or a Tj string), one a line; only
         /// characters of Latin-1 are read, others stand in a font of their own and are left out.</summary>
         public string PrintedText()
         {
             Printed();
             string ps = File.ReadAllText(OutputFile, Encoding.GetEncoding("ISO-8859-1"));
-            return string.Join("\n", Regex.Matches(ps, @"\[([^\]]*)\]\s*TJ").Cast<Match>().Select(tj => string.Concat(
-                Regex.Matches(tj.Groups[1].Value, @"\(((?:\\.|[^\\)])*)\)").Cast<Match>().Select(s => Regex.Replace(s.Groups[1].Value, @"\\([0-7]{1,3}|.)",
+            return string.Join("\n", Regex.Matches(ps, @"\[([^\]]*)\]\s*TJ|(\((?:\\.|[^\\)])*\))\s*Tj").Cast<Match>().Select(tj => string.Concat(
+                Regex.Matches(tj.Groups[1].Value + tj.Groups[2].Value, @"\(((?:\\.|[^\\)])*)\)").Cast<Match>().Select(s => Regex.Replace(s.Groups[1].Value, @"\\([0-7]{1,3}|.)",
                     e => char.IsDigit(e.Groups[1].Value[0]) ? ((char)Convert.ToInt32(e.Groups[1].Value, 8)).ToString() : e.Groups[1].Value)))));
         }
 
