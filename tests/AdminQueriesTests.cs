@@ -1175,8 +1175,11 @@ namespace Tests
             var f = new CardDesigner.EditorMainForm();
             f.Show();
             Mezo<TextBox>(f, "tbNev").Text = "Tervezett sablon";
-            Mezo<ComboBox>(f, "cbAdatforras").SelectedItem = "Szemelyek";
-            Mezo<ComboBox>(f, "cbNyomtato").SelectedItem = PrinterFixture.PrinterName;
+            foreach (var (nev, ertek) in new[] { ("cbAdatforras", "Szemelyek"), ("cbNyomtato", PrinterFixture.PrinterName) })
+            {
+                Mezo<ComboBox>(f, nev).SelectedItem = ertek;
+                ModulSegito.Hiv(Mezo<ComboBox>(f, nev), "OnSelectionChangeCommitted", EventArgs.Empty);
+            }
             ModulSegito.Hiv(f.Controls.OfType<IDesign.Designer.PrintViewControl>().Single(), "textToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Contains("Nev", new IDesign.Data.Items.TypeConverters.FieldNameStringConverter().GetStandardValues(null).Cast<string>());
             Mezo<IDesign.Data.Template>(f, "template").Items[0].DSKey = "Nev";

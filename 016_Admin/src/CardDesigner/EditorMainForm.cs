@@ -49,8 +49,8 @@ namespace CardDesigner
             cbAdatforras.Items.AddRange(template.gueryPossibleDataSources().ToArray());
             foreach (string nyomtato in PrinterSettings.InstalledPrinters) cbNyomtato.Items.Add(nyomtato);
             tbNev.TextChanged += (s, e) => template.Name = tbNev.Text;
-            cbAdatforras.SelectedIndexChanged += (s, e) => template.DBDataSource = Convert.ToString(cbAdatforras.SelectedItem);
-            cbNyomtato.SelectedIndexChanged += (s, e) => template.PrinterName = Convert.ToString(cbNyomtato.SelectedItem);
+            cbAdatforras.SelectionChangeCommitted += (s, e) => template.DBDataSource = Convert.ToString(cbAdatforras.SelectedItem);
+            cbNyomtato.SelectionChangeCommitted += (s, e) => template.PrinterName = Convert.ToString(cbNyomtato.SelectedItem);
             Mutat();
 
             FlowLayoutPanel felso = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
