@@ -148,7 +148,7 @@ CREATE TABLE [dbo].[BelepesKreditJovairasok] (
 GO
 
 CREATE TABLE [dbo].[Belepjogok] (
-    [JogNev] nvarchar(400) NULL,
+    [JogNev] nvarchar(400) NOT NULL,
     [torolve] bit NULL,
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Telephely] nvarchar(400) NULL,

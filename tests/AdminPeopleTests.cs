@@ -1103,6 +1103,18 @@ namespace Tests
             l.Close();
         }
 
+        // Issue 62/2: an access right with an empty name is refused, nothing stored.
+        [Fact]
+        public void AccessRightWithoutANameIsRefused()
+        {
+            int jogok = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Belepjogok"));
+            var e = Megnyit(new Admin.belepjogok.frmBelepjogSzerkeszto());
+            Mentes(e);
+            Assert.Equal(jogok, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Belepjogok")));
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(e, "errorProvider").GetError(Find(e, "teJogNev")));
+            e.Dispose();
+        }
+
         // B24, B25: with a time zone stored as its editor stores it (rights may be generated from it) the time-zone list
         // reloads, and two readers added with it in the access-right editor are drawn as the right's elements and saved.
         [Fact]

@@ -260,7 +260,7 @@ namespace WorktimeDAL
             protected override void InitColumns()
             {
                 Identity("ID", typeof(long));
-                Col("JogNev", typeof(string));
+                Col("JogNev", typeof(string), false, 400);
                 { DataColumn c = Col("torolve", typeof(bool)); c.DefaultValue = false; }
                 Key("ID");
             }
