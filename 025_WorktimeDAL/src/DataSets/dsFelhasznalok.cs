@@ -58,8 +58,8 @@ namespace WorktimeDAL
                 Col("Nev", typeof(string));
                 Col("Jelszo", typeof(string));
                 Col("JogSzint", typeof(int));
-                Col("NincsSzuresOlvasora", typeof(bool));
-                Col("NincsSzuresOsztalyra", typeof(bool));
+                Default("NincsSzuresOlvasora", typeof(bool), true);
+                Default("NincsSzuresOsztalyra", typeof(bool), true);
                 Col("Portas", typeof(bool));
                 Col("Torolve", typeof(bool));
                 Col("Megjegyzes", typeof(string));
