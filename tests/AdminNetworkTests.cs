@@ -474,6 +474,41 @@ namespace Tests
             l.Close();
         }
 
+        // Issue 60/4 (B24): the weekly generator of a new time zone, its from and to times typed into its empty
+        // boxes as the user does, makes an item with those times for each ticked day.
+        [Fact]
+        public void WeeklyGeneratorMakesTheWeeksItems()
+        {
+            var l = Megnyit(new Admin.idozonak.frmIdozona());
+            Kattint(l, "bbiUj");
+            var f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
+            orzo.Stop();
+            // While the dialog is open: tick two days, then each time box gets the focus and its keys, then OK.
+            var lepesek = new Queue<Action<Admin.idozonak.frmHetiGeneral>>(new Action<Admin.idozonak.frmHetiGeneral>[]
+            {
+                g => { System.Diagnostics.Process.Start("xdotool", $"windowfocus {g.Handle}").WaitForExit(); Mezo<CheckEdit>(g, "ceHetfo").Checked = Mezo<CheckEdit>(g, "ceKedd").Checked = true; },
+                g => Mezo<TimeEdit>(g, "teTol").Focus(),
+                g => System.Diagnostics.Process.Start("xdotool", "key --delay 50 Right 0 8").WaitForExit(),
+                g => Mezo<TimeEdit>(g, "teIg").Focus(),
+                g => System.Diagnostics.Process.Start("xdotool", "key --delay 50 Right 1 6").WaitForExit(),
+                g => { orzo.Start(); Mezo<SimpleButton>(g, "sbOK").PerformClick(); },
+            });
+            var t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                var g = Application.OpenForms.OfType<Admin.idozonak.frmHetiGeneral>().FirstOrDefault(x => x.Visible);
+                if (g != null && lepesek.Count > 0) lepesek.Dequeue()(g);
+            };
+            t.Start();
+            Mezo<SimpleButton>(f, "sbHetiGeneral").PerformClick();
+            t.Stop();
+            var tetelek = Mezo<dsEvtaRia>(f, "dsEvtaRia1").IdozonaTetelekEdit;
+            Assert.Equal(new[] { 0, 1 }, tetelek.Select(r => r.pozicio));
+            Assert.All(tetelek, r => Assert.Equal((TimeSpan.FromHours(8), TimeSpan.FromHours(16)), (r.kezdet.TimeOfDay, r.veg.TimeOfDay)));
+            f.Close();
+            l.Close();
+        }
+
         // B72: two workstations made with "New" at a call place are saved with their NetBIOS name and place and show in the list.
         [Fact]
         public void WorkstationIsSavedWithItsPlace()

@@ -26,7 +26,11 @@ namespace DevExpress.XtraEditors
                 }
             };
             picker.DropDown += (s, e) => { IsPopupOpen = true; Properties.RaisePopupPublic(this); };
-            picker.CloseUp += (s, e) => ClosePopup();
+            // A day picked in an empty box's calendar is its value even when it is the day the picker already held.
+            picker.CloseUp += (s, e) => { if (!(EditValue is DateTime)) InnerValueChanged(Properties.FromPicker(picker.Value)); ClosePopup(); };
+            // An empty box shows its fields while it has the focus, so a date or time can be typed or stepped into it.
+            picker.GotFocus += (s, e) => UpdateInner();
+            picker.LostFocus += (s, e) => UpdateInner();
             return picker;
         }
 
@@ -57,14 +61,12 @@ namespace DevExpress.XtraEditors
             Picker.MaxDate = DateTimePicker.MaximumDateTime;
             if (Properties.MinValue > DateTimePicker.MinimumDateTime) Picker.MinDate = Properties.MinValue;
             if (Properties.MaxValue > Picker.MinDate && Properties.MaxValue < DateTimePicker.MaximumDateTime) Picker.MaxDate = Properties.MaxValue;
-            Picker.CustomFormat = isNull ? " " : Properties.PickerFormat();
-            if (!isNull)
-            {
-                var d = (DateTime)EditValue;
-                if (d < Picker.MinDate) d = Picker.MinDate;
-                if (d > Picker.MaxDate) d = Picker.MaxDate;
-                Picker.Value = d;
-            }
+            Picker.CustomFormat = isNull && !Picker.Focused ? " " : Properties.PickerFormat();
+            // Empty, the picker holds today at 00:00: the time a date-only format shows, for a day picked or a time typed.
+            var d = isNull ? DateTime.Today : (DateTime)EditValue;
+            if (d < Picker.MinDate) d = Picker.MinDate;
+            if (d > Picker.MaxDate) d = Picker.MaxDate;
+            Picker.Value = d;
         }
 
         protected override object ClosePopupCore(bool accept) => EditValue;

@@ -363,10 +363,22 @@ namespace DevExpress.XtraEditors
             else if (pc.Width < Width) pc.Width = Width;
             pc.Visible = true;
             var host = new ToolStripControlHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = Properties.CloseOnOuterMouseClick };
+            dropDown = ReusedDropDown(dropDown, this);
+            dropDown.AutoClose = Properties.CloseOnOuterMouseClick;
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(); };
             dropDown.Show(this, new Point(0, Height));
+        }
+
+        /// <summary>
+        /// The editor's one drop-down, made at its first opening: Mono keeps a closed drop-down as its keyboard capture until
+        /// the next click reaches it, so a drop-down disposed when it closes ends the program at that click.
+        /// </summary>
+        internal static ToolStripDropDown ReusedDropDown(ToolStripDropDown dropDown, PopupBaseEdit edit)
+        {
+            if (dropDown != null) return dropDown;
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+            dropDown.Closed += (s, e) => { if (!edit.IsPopupOpen) return; if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) edit.CancelPopup(); else edit.ClosePopup(); };
+            return dropDown;
         }
 
         protected override object ClosePopupCore(bool accept)
@@ -379,18 +391,15 @@ namespace DevExpress.XtraEditors
                 value = e.Value;
             }
             var pc = Properties.PopupControl;
-            var dd = dropDown;
-            dropDown = null;
-            if (dd != null)
+            if (dropDown != null)
             {
                 if (pc != null)
                 {
-                    dd.Items.Clear();
+                    dropDown.Items.Clear();
                     pc.Visible = false;
                     if (oldParent != null) { oldParent.Controls.Add(pc); pc.Bounds = oldBounds; }
                 }
-                dd.Close();
-                dd.Dispose();
+                dropDown.Close();
             }
             return value;
         }
@@ -435,19 +444,20 @@ namespace DevExpress.XtraEditors
             };
             window.Controls.Add(container);
             var host = new ToolStripControlHost(window) { AutoSize = false, Size = window.Size, Margin = Padding.Empty, Padding = Padding.Empty };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+            dropDown = PopupContainerEdit.ReusedDropDown(dropDown, this);
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => { if (IsPopupOpen) ClosePopup(); };
             dropDown.Show(this, new Point(0, Height));
-            Properties.RaisePopupHost(new PopupHost(window, this));
+            popupHost = new PopupHost(window, this);
         }
+
+        /// <summary>Popup is raised with the open popup as sender (IPopupControl).</summary>
+        protected override object PopupSender => popupHost;
+        PopupHost popupHost;
 
         protected override object ClosePopupCore(bool accept)
         {
             object value = accept ? Properties.ValueOfChecked() : EditValue;
-            var dd = dropDown;
-            dropDown = null;
-            if (dd != null) { dd.Close(); dd.Dispose(); }
+            if (dropDown != null) { dropDown.Close(); dropDown.Items.Clear(); }
             return value;
         }
     }
@@ -637,9 +647,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public string DisplayMember { get; set; } = "";
         public char SeparatorChar { get; set; } = ',';
-
-        /// <summary>Raised with the open popup as sender (IPopupControl), after the drop-down opened.</summary>
-        internal void RaisePopupHost(Utils.Win.IPopupControl host) => RaisePopupPublic(host);
 
         /// <summary>The list items: the fixed Items, or one per row of the data source.</summary>
         internal List<CheckedListBoxItem> AllItems()

@@ -159,7 +159,7 @@ namespace DevExpress.XtraEditors
                     Text = ButtonText(eb),
                     Image = eb.Image,
                     Enabled = eb.Enabled,
-                    Width = eb.Width > 0 ? eb.Width : 22,
+                    Width = eb.Width > 0 ? eb.Width : string.IsNullOrEmpty(eb.Caption) ? 22 : TextRenderer.MeasureText(eb.Caption, Font).Width + 12,
                     Height = Math.Max(18, Height),
                     Margin = Padding.Empty,
                     FlatStyle = FlatStyle.System,
@@ -211,8 +211,11 @@ namespace DevExpress.XtraEditors
             if (IsPopupOpen || !Properties.RaiseQueryPopUp(this)) return;
             IsPopupOpen = true;
             ShowPopupCore();
-            Properties.RaisePopup(this);
+            Properties.RaisePopup(PopupSender);
         }
+
+        /// <summary>The sender of the Popup event.</summary>
+        protected virtual object PopupSender => this;
 
         public virtual void ClosePopup() => ClosePopup(PopupCloseMode.Normal);
         public virtual void CancelPopup() => ClosePopup(PopupCloseMode.Cancel);
