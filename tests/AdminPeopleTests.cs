@@ -204,6 +204,18 @@ namespace Tests
 
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
 
+        /// <summary>Clicks with the mouse as the user does (xdotool on the test's display) while the program's message loop runs.</summary>
+        static void Kattint(Control c, System.Drawing.Point hol, int szer = 1)
+        {
+            var p = c.PointToScreen(hol);
+            var ctx = new ApplicationContext();
+            var x = System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click --repeat {szer} --delay 300 1 sleep 0.3");
+            var t = new System.Windows.Forms.Timer { Interval = 20 };
+            t.Tick += (s, e) => { if (x.HasExited) { t.Stop(); ctx.ExitThread(); } };
+            t.Start();
+            Application.Run(ctx);
+        }
+
         long Szemely(string nev, string torzsszam = null)
         {
             // The fields the person editor sets on every new person.
@@ -756,6 +768,26 @@ namespace Tests
             Mentes(f);
             Assert.Equal("Szerkesztett Szilvia Anna", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
+        }
+
+        // Issue 59/2 (B1): two clicks on the up arrow of the person editor's spin box step it to 2, which is saved and reopens.
+        [Fact]
+        public void SpinValueSteppedInThePersonEditorIsSaved()
+        {
+            long sz = Szemely("Motozott Mária", "9007");
+            var hatar = Fo().Bounds;
+            Fo().Bounds = Screen.PrimaryScreen.Bounds;
+            var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            var se = Mezo<SpinEdit>(f, "seMotozasokGyakorisaga");
+            Mezo<ScrollableControl>(f, "lycAdatok").ScrollControlIntoView(se);
+            var nyil = se.Controls.OfType<NumericUpDown>().Single().Controls.Cast<Control>().First(c => !(c is TextBox)).Bounds;
+            Kattint(se, new System.Drawing.Point(nyil.Left + nyil.Width / 2, nyil.Top + 3), 2);
+            Mentes(f);
+            Fo().Bounds = hatar;
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT Motozasok_gyakorisaga FROM Szemelyek WHERE ID = @s", "@s", sz)));
+            var g = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            Assert.Equal(2m, Mezo<SpinEdit>(g, "seMotozasokGyakorisaga").Value);
+            g.Close();
         }
 
         // B1, B12: two top-ups in the person editor, each saved, move the person's balance: the editor reopens with it and

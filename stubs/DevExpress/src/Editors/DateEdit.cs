@@ -94,7 +94,13 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInnerControl()
         {
             var spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
-            spin.ValueChanged += (s, e) => { if (!IsSyncing) InnerValueChanged(spin.Value); };
+            // Mono's spin buttons take no focus: a value stepped with them focuses the box, so that leaving it writes the value to its binding.
+            spin.ValueChanged += (s, e) =>
+            {
+                if (IsSyncing) return;
+                InnerValueChanged(spin.Value);
+                if (!spin.ContainsFocus && MouseButtons != MouseButtons.None && spin.ClientRectangle.Contains(spin.PointToClient(MousePosition))) spin.Focus();
+            };
             spin.KeyUp += (s, e) => { if (!IsSyncing && decimal.TryParse(spin.Text, out var d) && d != spin.Value && d >= spin.Minimum && d <= spin.Maximum) InnerValueChanged(d); };
             return spin;
         }
