@@ -26,7 +26,11 @@ namespace DevExpress.XtraEditors
                 }
             };
             picker.DropDown += (s, e) => { IsPopupOpen = true; Properties.RaisePopupPublic(this); };
-            picker.CloseUp += (s, e) => ClosePopup();
+            // A day picked in an empty box's calendar is its value even when it is the day the picker already held.
+            picker.CloseUp += (s, e) => { if (!(EditValue is DateTime)) InnerValueChanged(Properties.FromPicker(picker.Value)); ClosePopup(); };
+            // An empty box shows its fields while it has the focus, so a date or time can be typed or stepped into it.
+            picker.GotFocus += (s, e) => UpdateInner();
+            picker.LostFocus += (s, e) => UpdateInner();
             return picker;
         }
 
@@ -57,14 +61,12 @@ namespace DevExpress.XtraEditors
             Picker.MaxDate = DateTimePicker.MaximumDateTime;
             if (Properties.MinValue > DateTimePicker.MinimumDateTime) Picker.MinDate = Properties.MinValue;
             if (Properties.MaxValue > Picker.MinDate && Properties.MaxValue < DateTimePicker.MaximumDateTime) Picker.MaxDate = Properties.MaxValue;
-            Picker.CustomFormat = isNull ? " " : Properties.PickerFormat();
-            if (!isNull)
-            {
-                var d = (DateTime)EditValue;
-                if (d < Picker.MinDate) d = Picker.MinDate;
-                if (d > Picker.MaxDate) d = Picker.MaxDate;
-                Picker.Value = d;
-            }
+            Picker.CustomFormat = isNull && !Picker.Focused ? " " : Properties.PickerFormat();
+            // Empty, the picker holds today at 00:00: the time a date-only format shows, for a day picked or a time typed.
+            var d = isNull ? DateTime.Today : (DateTime)EditValue;
+            if (d < Picker.MinDate) d = Picker.MinDate;
+            if (d > Picker.MaxDate) d = Picker.MaxDate;
+            Picker.Value = d;
         }
 
         protected override object ClosePopupCore(bool accept) => EditValue;
@@ -92,7 +94,13 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInnerControl()
         {
             var spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
-            spin.ValueChanged += (s, e) => { if (!IsSyncing) InnerValueChanged(spin.Value); };
+            // Mono's spin buttons take no focus: a value stepped with them focuses the box, so that leaving it writes the value to its binding.
+            spin.ValueChanged += (s, e) =>
+            {
+                if (IsSyncing) return;
+                InnerValueChanged(spin.Value);
+                if (!spin.ContainsFocus && MouseButtons != MouseButtons.None && spin.ClientRectangle.Contains(spin.PointToClient(MousePosition))) spin.Focus();
+            };
             spin.KeyUp += (s, e) => { if (!IsSyncing && decimal.TryParse(spin.Text, out var d) && d != spin.Value && d >= spin.Minimum && d <= spin.Maximum) InnerValueChanged(d); };
             return spin;
         }
