@@ -377,6 +377,12 @@ namespace DevExpress.XtraEditors
         {
             if (dropDown != null) return dropDown;
             dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+            // A click on the editor's drop button leaves it open: the button's click then closes it.
+            dropDown.Closing += (s, e) =>
+            {
+                var p = edit.PointToClient(Control.MousePosition);
+                e.Cancel = e.CloseReason == ToolStripDropDownCloseReason.AppClicked && edit.ClientRectangle.Contains(p) && !edit.MaskBox.Bounds.Contains(p);
+            };
             dropDown.Closed += (s, e) => { if (!edit.IsPopupOpen) return; if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) edit.CancelPopup(); else edit.ClosePopup(); };
             return dropDown;
         }

@@ -134,6 +134,9 @@ namespace DevExpress.XtraTreeList
             }
         }
 
+        /// <summary>A change made while the tree had no window (a hidden drop-down's tree) is shown when it gets one.</summary>
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (nodesDirty) BuildNodes(); }
+
         void PopulateColumns()
         {
             if (props == null) return;
