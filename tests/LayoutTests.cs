@@ -1,0 +1,84 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ObviVia.OsFormok;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Screens as the program shows them: each opened maximized in a main window of a 1280×1024 screen, and its labels and
+    /// buttons checked where they lie.
+    /// </summary>
+    [Collection("sql")]
+    public class LayoutTests
+    {
+        public LayoutTests(SqlServerFixture db)
+        {
+            WelvaVel.Properties.Connection.ConnectionString = db.ConnectionString;
+            Admin.Program.JogokBetoltese();
+        }
+
+        /// <summary>Each named control (its tab page shown first) lies inside its parent's client area and overlaps no visible sibling.</summary>
+        static void Elrendezve(Form f, params string[] nevek)
+        {
+            foreach (string nev in nevek)
+            {
+                Control c = f.Controls.Find(nev, true).First();
+                for (Control p = c.Parent; p != null; p = p.Parent)
+                    if (p is DevExpress.XtraTab.XtraTabPage lap) lap.TabControl.SelectedTabPage = lap;
+                Application.DoEvents();
+                Assert.True(c.Parent.ClientRectangle.Contains(c.Bounds), $"{f.Name}: {nev} {c.Bounds} outside {c.Parent.Name} {c.Parent.ClientRectangle}");
+                var alatta = c.Parent.Controls.Cast<Control>().Where(s => s != c && s.Visible && s.Bounds.IntersectsWith(c.Bounds)).Select(s => s.Name);
+                Assert.True(!alatta.Any(), $"{f.Name}: {nev} overlaps {string.Join(", ", alatta)}");
+            }
+        }
+
+        /// <summary>Shows the form as an MDI child of the main window, maximized.</summary>
+        static Form Megnyit(Form fo, Form f)
+        {
+            if (!f.IsMdiChild) ((frmOs)f).MdiParent = fo;
+            f.Show();
+            f.WindowState = FormWindowState.Maximized;
+            Application.DoEvents();
+            return f;
+        }
+
+        // Issues 56, 58/8 and 62/5: the editors' labels each beside its own field, the buttons above the grids of their
+        // groups, the second tab pages' lists and search boxes each in its place.
+        [Fact]
+        public void LabelsAndButtonsLieInTheirPlaces()
+        {
+            var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
+            fo.Show();
+            Form Program(System.Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
+            Elrendezve(Megnyit(fo, new Admin.halozat.frmHardvereszkozokSzerkeszto()), "pCSCimLabel", "iD_TelephelyLabel", "iD_KommCsatornaLabel", "id_hardvertipusLabel",
+                "feladatlistaLabel", "utolsoRekordSzamLabel", "utolsoRekordIdoLabel", "utolsoasysiLabel", "label1", "label2", "label3", "label4", "label5", "label6", "label7",
+                "label8", "label9", "label10", "label11", "label12", "label13", "checkEdit1");
+            Elrendezve(Megnyit(fo, new Admin.halozat.frmKommcsatornaSzerkeszto()), "iPCimLabel", "portLabel", "nevLabel", "label1", "label2", "label3", "label4", "label5",
+                "label7", "labelPCS", "labelHWE", "feladatlistaLabel", "label6", "iD_TelephelyLabel", "iPCimTextEdit");
+            Elrendezve(Megnyit(fo, new Admin.halozat.frmSzenzorSzerkeszto()), "label1", "label2", "label3", "label4", "label5", "label6", "label7", "label8",
+                "iD_HardvereszkozLabel", "olvasoSorSzamLabel", "nevLabel");
+            Elrendezve(Megnyit(fo, new Admin.halozat.frmOlvasoSzerkeszto()), "label6", "label2", "iD_HardvereszkozLabel", "olvasoSorSzamLabel", "nevLabel",
+                "lMotozasGyakorisaga", "labelControl5", "labelControl4", "labelControl3", "sbUpdateMozgasok");
+            Elrendezve(Megnyit(fo, new Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto()), "label1", "lbID", "nevLabel", "id_firmware_tipusLabel",
+                "id_olvasonyakfw_tipusLabel", "id_bootloader_tipusLabel", "id_infranyakfw_tipusLabel", "id_firmware_tipusLookUpEdit", "simpleButton1");
+            Elrendezve(Megnyit(fo, new Admin.telephelyek.frmTelephelySzerkeszto()), "label1", "label2", "label3", "label4", "cimLabel", "nevLabel", "sbUjSzemely", "sbSzemelyTorol");
+            Elrendezve(Megnyit(fo, new Admin.teruletek.frmTeruletSzerkeszto()), "nevLabel", "iD_TelephelyLabel", "id_teruletLabel", "label1", "teNev");
+            Elrendezve(Megnyit(fo, new Admin.jeladok.frmJeladoSzerkeszto()), "kartyaszamLabel", "label1", "textEdit1");
+            Elrendezve(Megnyit(fo, new Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto()), "label1", "label2", "cégnévLabel", "lblRendszam");
+            Elrendezve(Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }), "lErtek",
+                "lErtekSzovegesen", "lHibauzenet", "lReszletesInfoSzovegesen", "lMegnevezesSzovegesen", "lSzabalyTipus", "lFigyelembeveteliSorrend", "lSzabalyIdotartam", "teErtek");
+            Elrendezve(Megnyit(fo, new Admin.felhasznalok.frmFelhasznalokSzerkeszto()), "sbAddOsztaly", "sbRemoveOsztaly", "sbAddOlvaso", "sbRemoveOlvaso",
+                "searchControl1", "groupControl7", "listkiadhatoJogok", "panel5", "searchControl2", "groupControl6", "btnAddJog", "btnRemoveJog",
+                "searchControl3", "groupControl9", "listFelhasznalok", "panel3", "searchControl4", "groupControl8", "sbTagotHozzaad", "sbTagotTorol");
+            Elrendezve(Program(typeof(Admin.halozat.frmHalozat)), "glueHardverTerkep", "imHardverTerkep");
+            Elrendezve(Program(typeof(Admin.halozat.frmHardverImport)), "sbMegnyit");
+            Elrendezve(Program(typeof(Admin.beallitasok.WorkstationParametersForm)), "sbCardReaderSim", "lcSkin", "labelControl6", "sbAlapallapot", "meCardReader",
+                "labelControl3", "labelControl4", "labelControl5", "labelControl11");
+            Elrendezve(Megnyit(fo, new Admin.esetijogosultsag.frmEsetiJogosultsagSzerkeszto()), "sbJogElvesz", "sbJogHozzaad");
+            Elrendezve(Megnyit(fo, new Admin.diszponalok.frmTombositettDiszponalasLetrehozas()), "sbJogElvesz", "sbJogHozzaad");
+            fo.Dispose();
+        }
+    }
+}
