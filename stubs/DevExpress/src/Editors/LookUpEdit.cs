@@ -84,9 +84,8 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInnerControl()
         {
             var box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Standard };
-            // A choice made with the keys (Up/Down, or Return in the open list) is taken as a mouse pick is: Mono raises
-            // SelectionChangeCommitted for a mouse pick only. F4 opens the list.
-            box.SelectionChangeCommitted += (s, e) => InnerValueChanged(ValueOfSelection());
+            // A choice is taken from the changed selection, made with the mouse or the keys (Up/Down, or Return in the open
+            // list): Mono raises SelectionChangeCommitted for a mouse pick only. F4 opens the list.
             box.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 && !e.Alt) { box.DroppedDown = !box.DroppedDown; e.Handled = true; } };
             box.TextChanged += (s, e) => { if (box.DropDownStyle == ComboBoxStyle.DropDown && !IsSyncing && box.SelectedIndex < 0) InnerValueChanged(TextToValue(box.Text)); OnTextChanged(e); };
             box.SelectedIndexChanged += (s, e) => { if (box.SelectedIndex >= 0) InnerValueChanged(ValueOfSelection()); OnSelectedIndexChanged(e); };
