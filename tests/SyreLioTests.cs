@@ -226,10 +226,15 @@ namespace Tests
             Assert.Equal("Kódkulcs", sor["Tipus_Kulcs"]);
         }
 
-        // Issue 61/1: a new key given two sub-keys with the editor's add button before its first save reopens with both.
+        // Issue 61/1, 66/1: a new key given two persons, two right groups and two sub-keys with the editor's add buttons
+        // before its first save reopens with both of each.
         [Fact]
         public void Uj_kulcs_alkulcsai()
         {
+            string[] szemelyek = { ModulSegito.Egyedi("Kovács Anna"), ModulSegito.Egyedi("Nagy Béla") };
+            foreach (string s in szemelyek) ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam, TipusCODE, Torolve, Vendeg) VALUES (@n, @n, 1, 0, 0)", "n", s);
+            string[] csoportok = { ModulSegito.Egyedi("Karbantartók"), ModulSegito.Egyedi("Portások") };
+            foreach (string c in csoportok) ModulSegito.Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (@n, 0)", "n", c);
             string[] alkulcsok = { ModulSegito.Egyedi("Pót A"), ModulSegito.Egyedi("Pót B") };
             foreach (string a in alkulcsok) ModulSegito.Uj("INSERT INTO AlKulcs (Nev, torolve) VALUES (@n, 0)", "n", a);
             long kartya = 750000 + new Random().Next(9999);
@@ -239,18 +244,24 @@ namespace Tests
             ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "cardNumberReceived", kartya.ToString()));
             ModulSegito.Beir(ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado"), ModulSegito.Mezo<GridLookUpEdit>(f, "glueJelado").EditValue);
             ModulSegito.Beir(ModulSegito.Mezo<TextEdit>(f, "teKeyName"), nev);
-            ModulSegito.Mezo<SimpleButton>(f, "sbAlKulcsHozzaad").PerformClick();
-            var tallozo = fo.MdiChildren.OfType<SyreLio.Forms.Keys.frmPickSubKey>().Last();
-            var gv = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
-            gv.ClearSelection();
-            foreach (string a in alkulcsok) gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetDataRow(i)["Nev"], a)));
-            ModulSegito.Mezo<BarButtonItem>(tallozo, "bbiOk").PerformClick();
+            foreach (var (gomb, nevek) in new[] { ("sbSzemelyHozzaad", szemelyek), ("sbJogCsoportHozzaad", csoportok), ("sbAlKulcsHozzaad", alkulcsok) })
+            {
+                ModulSegito.Mezo<SimpleButton>(f, gomb).PerformClick();
+                var tallozo = fo.MdiChildren.OfType<frmTallozoOs>().Last();
+                var gv = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(tallozo, "gview");
+                gv.ClearSelection();
+                foreach (string a in nevek) gv.SelectRow(Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetDataRow(i)["Nev"], a)));
+                ModulSegito.Mezo<BarButtonItem>(tallozo, "bbiOk").PerformClick();
+            }
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             long kulcs = Convert.ToInt64(ModulSegito.Ertek("SELECT ID FROM Kulcsok WHERE Nev = @n", "n", nev));
 
             var ujra = Ablak(new SyreLio.frmKeyEditor { Id = kulcs });
-            var lista = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(ujra, "viewAlKulcs");
-            Assert.Equal(alkulcsok, Enumerable.Range(0, lista.RowCount).Select(i => lista.GetDataRow(i)["Nev"]).OrderBy(n => n).ToArray());
+            foreach (var (nezet, nevek) in new[] { ("viewSzemelyek", szemelyek), ("viewJogCsoport", csoportok), ("viewAlKulcs", alkulcsok) })
+            {
+                var lista = ModulSegito.Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(ujra, nezet);
+                Assert.Equal(nevek, Enumerable.Range(0, lista.RowCount).Select(i => lista.GetDataRow(i)["Nev"]).OrderBy(n => n).ToArray());
+            }
             ujra.Dispose();
         }
 

@@ -272,11 +272,19 @@ namespace SyreLio
                 
                 this.Id = dsKulcs1.KUL_Kulcsok[0].ID;
 
-                // Person assignments added while the key had no rights record were given -1. They
-                // are given the real rights ID here before they are saved.
+                // Person and right-group assignments added while the key had no rights record were given -1.
+                // They are given the real rights ID here before they are saved.
                 long belepjogid = this.GetBelepjogID();
 
                 foreach (dsKulcs.KUL_KulcsSzemelyOsszerendelesekRow rw in dsKulcs1.KUL_KulcsSzemelyOsszerendelesek)
+                {
+                    if (rw.RowState == DataRowState.Added)
+                    {
+                        rw.id_belepjog = belepjogid;
+                    }
+                }
+
+                foreach (dsKulcs.KUL_KulcsJogcsoportOsszerendelesekRow rw in dsKulcs1.KUL_KulcsJogcsoportOsszerendelesek)
                 {
                     if (rw.RowState == DataRowState.Added)
                     {
