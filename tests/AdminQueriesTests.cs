@@ -1165,21 +1165,28 @@ namespace Tests
             f.Close();
         }
 
-        // Issue 62/1: a card template made in the card designer's host (name, data source, printer, one field on its data
-        // key) prints a person's card.
+        // Issue 62/1, 66/2: a card template made in the card designer's host (name, data source and printer chosen with the
+        // keys, one field on its data key) prints a person's card; the designer opened again shows no template until one is
+        // chosen with the keys, and a printer not installed here stays the template's.
         [Fact]
         public void CardTemplateMadeInTheDesignerPrints()
         {
             long sz = Szemely("Tervezett Tímea", "TT-1");
             IDesign.IDesign.setConnectionString(db.ConnectionString);
+            void Valaszt(Form ablak, string nev, string ertek)
+            {
+                var cb = Mezo<ComboBox>(ablak, nev);
+                cb.Focus();
+                var p = cb.PointToScreen(new System.Drawing.Point(5, 5));
+                string le = string.Concat(Enumerable.Repeat(" Down", cb.FindStringExact(ertek) + 1));
+                System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 key{le} Return").WaitForExit();
+                Wait(() => cb.Text == ertek && !cb.DroppedDown);
+            }
             var f = new CardDesigner.EditorMainForm();
             f.Show();
             Mezo<TextBox>(f, "tbNev").Text = "Tervezett sablon";
-            foreach (var (nev, ertek) in new[] { ("cbAdatforras", "Szemelyek"), ("cbNyomtato", PrinterFixture.PrinterName) })
-            {
-                Mezo<ComboBox>(f, nev).SelectedItem = ertek;
-                ModulSegito.Hiv(Mezo<ComboBox>(f, nev), "OnSelectionChangeCommitted", EventArgs.Empty);
-            }
+            Valaszt(f, "cbAdatforras", "Szemelyek");
+            Valaszt(f, "cbNyomtato", PrinterFixture.PrinterName);
             ModulSegito.Hiv(f.Controls.OfType<IDesign.Designer.PrintViewControl>().Single(), "textToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Contains("Nev", new IDesign.Data.Items.TypeConverters.FieldNameStringConverter().GetStandardValues(null).Cast<string>());
             Mezo<IDesign.Data.Template>(f, "template").Items[0].DSKey = "Nev";
@@ -1188,6 +1195,15 @@ namespace Tests
             File.Delete(nyomtato.OutputFile);
             new IDesign.Printing.IDesignerPrinter().print(Convert.ToInt64(Scalar("SELECT ID FROM Templates WHERE Name = N'Tervezett sablon'")), sz, true);
             Assert.Contains("Tervezett Tímea", nyomtato.PrintedText(), StringComparison.Ordinal);
+            Scalar("UPDATE Templates SET PrinterName = N'Máshol telepített' WHERE Name = N'Tervezett sablon'");
+            f = new CardDesigner.EditorMainForm();
+            f.Show();
+            Assert.Equal("", Mezo<ComboBox>(f, "cbSablonok").Text);
+            Valaszt(f, "cbNyomtato", PrinterFixture.PrinterName);
+            Valaszt(f, "cbSablonok", "Tervezett sablon");
+            var t = Mezo<IDesign.Data.Template>(f, "template");
+            Assert.Equal(("Szemelyek", "Máshol telepített"), (t.DBDataSource, t.PrinterName));
+            f.Close();
         }
 
         // Card printing's person check and photo file (the steps of its IDFlow print, NyomtatIDFlowval, which no button

@@ -33,11 +33,11 @@ namespace CardDesigner
             pvc.setTemplate(template);
             ipc.setTemplate(template);
 
-            cbSablonok = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 250, DisplayMember = "Name", ValueMember = "ID" };
+            cbSablonok = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 250, DisplayMember = "Name", ValueMember = "ID", BindingContext = new BindingContext() };
             new KNY_TemplatesTableAdapter().Fill(dsKartyaNyomtatas1.KNY_Templates);
             cbSablonok.DataSource = dsKartyaNyomtatas1.KNY_Templates;
             cbSablonok.SelectedIndex = -1;
-            cbSablonok.SelectionChangeCommitted += (s, e) => { template.load(Convert.ToInt64(cbSablonok.SelectedValue), false); Mutat(); };
+            cbSablonok.SelectedIndexChanged += (s, e) => { template.load(Convert.ToInt64(cbSablonok.SelectedValue), false); Mutat(); };
 
             Button btUj = new Button { Text = "Új", AutoSize = true };
             btUj.Click += (s, e) => { template.beginNew(); Mutat(); };
@@ -49,8 +49,8 @@ namespace CardDesigner
             cbAdatforras.Items.AddRange(template.gueryPossibleDataSources().ToArray());
             foreach (string nyomtato in PrinterSettings.InstalledPrinters) cbNyomtato.Items.Add(nyomtato);
             tbNev.TextChanged += (s, e) => template.Name = tbNev.Text;
-            cbAdatforras.SelectionChangeCommitted += (s, e) => template.DBDataSource = Convert.ToString(cbAdatforras.SelectedItem);
-            cbNyomtato.SelectionChangeCommitted += (s, e) => template.PrinterName = Convert.ToString(cbNyomtato.SelectedItem);
+            cbAdatforras.SelectedIndexChanged += (s, e) => { if (cbAdatforras.SelectedItem != null) template.DBDataSource = Convert.ToString(cbAdatforras.SelectedItem); };
+            cbNyomtato.SelectedIndexChanged += (s, e) => { if (cbNyomtato.SelectedItem != null) template.PrinterName = Convert.ToString(cbNyomtato.SelectedItem); };
             Mutat();
 
             FlowLayoutPanel felso = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
