@@ -260,6 +260,9 @@ namespace Tests
                 Wait(() => dobozok.Count > 0);
                 dobozok.Last().EditValue = DateTime.Today.AddDays(-3);
             }
+            // Issue 65/5: the "Idő -ig" box shows its 23:59:59, not the picker's first day at 0:00:00.
+            var ig = Mezo<List<BaseEdit>>(Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiIgIdo_"), "editors").Last();
+            Assert.Equal(new TimeSpan(23, 59, 59), ig.Controls.OfType<DateTimePicker>().Single().Value.TimeOfDay);
             Kattint(f, "bbiLekerdezes");
             var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
             Wait(() => Oszlop(view, "ID").Contains(me));
@@ -504,14 +507,16 @@ namespace Tests
             Kattint(l, "bbiUj");
             var f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
             orzo.Stop();
-            // While the dialog is open: tick two days, then each time box gets the focus and its keys, then OK.
+            // While the dialog is open: tick two days, then a click into each empty time box and its keys, then OK.
+            void xdo(string arg) => System.Diagnostics.Process.Start("xdotool", arg).WaitForExit();
+            void bele(Control c) { var p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2)); xdo($"mousemove {p.X} {p.Y} click 1"); }
             var lepesek = new Queue<Action<Admin.idozonak.frmHetiGeneral>>(new Action<Admin.idozonak.frmHetiGeneral>[]
             {
-                g => { System.Diagnostics.Process.Start("xdotool", $"windowfocus {g.Handle}").WaitForExit(); Mezo<CheckEdit>(g, "ceHetfo").Checked = Mezo<CheckEdit>(g, "ceKedd").Checked = true; },
-                g => Mezo<TimeEdit>(g, "teTol").Focus(),
-                g => System.Diagnostics.Process.Start("xdotool", "key --delay 50 Right 0 8").WaitForExit(),
-                g => Mezo<TimeEdit>(g, "teIg").Focus(),
-                g => System.Diagnostics.Process.Start("xdotool", "key --delay 50 Right 1 6").WaitForExit(),
+                g => { xdo($"windowfocus {g.Handle}"); Mezo<CheckEdit>(g, "ceHetfo").Checked = Mezo<CheckEdit>(g, "ceKedd").Checked = true; },
+                g => bele(Mezo<TimeEdit>(g, "teTol")),
+                g => xdo("type --delay 50 08:00"),
+                g => bele(Mezo<TimeEdit>(g, "teIg")),
+                g => xdo("type --delay 50 16:00"),
                 g => { orzo.Start(); Mezo<SimpleButton>(g, "sbOK").PerformClick(); },
             });
             var t = new System.Windows.Forms.Timer { Interval = 300 };

@@ -28,13 +28,22 @@ namespace DevExpress.XtraEditors
             picker.DropDown += (s, e) => { IsPopupOpen = true; Properties.RaisePopupPublic(this); };
             // A day picked in an empty box's calendar is its value even when it is the day the picker already held.
             picker.CloseUp += (s, e) => { if (!(EditValue is DateTime)) InnerValueChanged(Properties.FromPicker(picker.Value)); ClosePopup(); };
-            // An empty box shows its fields while it has the focus, so a date or time can be typed or stepped into it.
-            picker.GotFocus += (s, e) => UpdateInner();
+            // An empty box shows its fields while it has the focus, so a date or time can be typed or stepped into it. Mono types or
+            // steps a field only once a click on its drawn text selected it, and an empty box is drawn blank: a focus or click that
+            // leaves no field selected selects the first.
+            picker.GotFocus += (s, e) => { UpdateInner(); SelectFirstPart(picker); };
+            picker.MouseDown += (s, e) => SelectFirstPart(picker);
+            // Mono types every digit into the selected field; a separator typed ("08:00") goes on to the next one.
+            picker.KeyPress += (s, e) => { if (char.IsPunctuation(e.KeyChar)) SelectNextPart.Invoke(picker, null); };
             picker.LostFocus += (s, e) => UpdateInner();
             return picker;
         }
 
         protected DateTimePicker Picker => (DateTimePicker)InnerControl;
+        // Mono's DateTimePicker's own field selection (the methods its arrow keys and clicks use).
+        static readonly System.Reflection.MethodInfo SelectedPartIndex = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static readonly System.Reflection.MethodInfo SelectNextPart = typeof(DateTimePicker).GetMethod("SelectNextPart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static void SelectFirstPart(DateTimePicker picker) { if ((int)SelectedPartIndex.Invoke(picker, null) < 0) SelectNextPart.Invoke(picker, null); }
         protected override bool IsBuiltInButton(EditorButton button) => button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -64,6 +73,8 @@ namespace DevExpress.XtraEditors
             Picker.CustomFormat = isNull && !Picker.Focused ? " " : Properties.PickerFormat();
             // Empty, the picker holds today at 00:00: the time a date-only format shows, for a day picked or a time typed.
             var d = isNull ? DateTime.Today : (DateTime)EditValue;
+            // A time before the first allowed day (a time box's 0001-01-01 value) keeps its time of day on that day.
+            if (d < Picker.MinDate) d = Picker.MinDate.Date + d.TimeOfDay;
             if (d < Picker.MinDate) d = Picker.MinDate;
             if (d > Picker.MaxDate) d = Picker.MaxDate;
             Picker.Value = d;
