@@ -34,16 +34,16 @@ namespace DevExpress.XtraEditors
             picker.GotFocus += (s, e) => { UpdateInner(); SelectFirstPart(picker); };
             picker.MouseDown += (s, e) => SelectFirstPart(picker);
             // Mono types every digit into the selected field; a separator typed ("08:00") goes on to the next one.
-            picker.KeyPress += (s, e) => { if (char.IsPunctuation(e.KeyChar)) SelectNextPart.Invoke(picker, null); };
+            picker.KeyPress += (s, e) => { if (char.IsPunctuation(e.KeyChar)) SelectNextPart?.Invoke(picker, null); };
             picker.LostFocus += (s, e) => UpdateInner();
             return picker;
         }
 
         protected DateTimePicker Picker => (DateTimePicker)InnerControl;
-        // Mono's DateTimePicker's own field selection (the methods its arrow keys and clicks use).
+        // Mono's DateTimePicker's own field selection (the methods its arrow keys and clicks use; .NET has none and needs none).
         static readonly System.Reflection.MethodInfo SelectedPartIndex = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         static readonly System.Reflection.MethodInfo SelectNextPart = typeof(DateTimePicker).GetMethod("SelectNextPart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-        static void SelectFirstPart(DateTimePicker picker) { if ((int)SelectedPartIndex.Invoke(picker, null) < 0) SelectNextPart.Invoke(picker, null); }
+        static void SelectFirstPart(DateTimePicker picker) { if (SelectedPartIndex != null && (int)SelectedPartIndex.Invoke(picker, null) < 0) SelectNextPart.Invoke(picker, null); }
         protected override bool IsBuiltInButton(EditorButton button) => button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
