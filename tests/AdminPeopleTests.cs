@@ -205,7 +205,7 @@ namespace Tests
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
 
         /// <summary>Clicks with the mouse as the user does (xdotool on the test's display) while the program's message loop runs.</summary>
-        static void Kattint(Control c, System.Drawing.Point hol, int szer = 1)
+        internal static void Kattint(Control c, System.Drawing.Point hol, int szer = 1)
         {
             var p = c.PointToScreen(hol);
             var ctx = new ApplicationContext();

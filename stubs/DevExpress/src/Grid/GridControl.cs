@@ -46,7 +46,8 @@ namespace DevExpress.XtraGrid
             Controls.Add(Footer);
             ViewCollection = new ViewRepositoryCollection(this);
             LevelTree = new GridLevelTree(this);
-            EmbeddedNavigator = new GridControlNavigator(this);
+            EmbeddedNavigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Height = Font.Height + 12, Visible = false };
+            Controls.Add(EmbeddedNavigator);
         }
 
         public object DataSource
@@ -107,7 +108,8 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelTree LevelTree { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public bool UseEmbeddedNavigator { get; set; }
+        bool useEmbeddedNavigator;
+        public bool UseEmbeddedNavigator { get { return useEmbeddedNavigator; } set { useEmbeddedNavigator = EmbeddedNavigator.Visible = value; } }
         public GridControlNavigator EmbeddedNavigator { get; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
@@ -353,14 +355,56 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
     }
 
-    /// <summary>The data navigator of a GridControl: holds its settings (it is not shown).</summary>
+    /// <summary>The data navigator of a GridControl: a strip along the grid's bottom (shown when UseEmbeddedNavigator is
+    /// set) with a button for each of its Buttons left Visible, acting on the main view's focused row.</summary>
     public class GridControlNavigator : Control
     {
-        internal GridControlNavigator(GridControl owner) { Visible = false; }
+        readonly GridControl owner;
+        internal GridControlNavigator(GridControl owner)
+        {
+            this.owner = owner;
+            var b = Buttons;
+            foreach (var (nb, text) in new[] { (b.First, "|\u25C0"), (b.PrevPage, "\u25C0\u25C0"), (b.Prev, "\u25C0"), (b.Next, "\u25B6"), (b.NextPage, "\u25B6\u25B6"),
+                (b.Last, "\u25B6|"), (b.Append, "+"), (b.Remove, "\u2212"), (b.Edit, "\u270E"), (b.EndEdit, "\u2714"), (b.CancelEdit, "\u2716") })
+            {
+                var button = new Button { Text = text, Tag = nb, Width = 32, Dock = DockStyle.Left };
+                button.Click += (s, e) => Act(nb);
+                Controls.Add(button);
+                button.BringToFront();
+            }
+        }
         public DevExpress.XtraEditors.NavigatorButtons Buttons { get; } = new DevExpress.XtraEditors.NavigatorButtons();
         public DevExpress.XtraEditors.NavigatorButtonsTextLocation TextLocation { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public event DevExpress.XtraEditors.NavigatorButtonClickEventHandler CustomButtonClick;
+
+        // The Designers set the buttons' Visible before the navigator is shown.
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            foreach (Control c in Controls) c.Visible = ((DevExpress.XtraEditors.NavigatorButton)c.Tag).Visible;
+            base.OnLayout(e);
+        }
+
+        void Act(DevExpress.XtraEditors.NavigatorButton nb)
+        {
+            var view = owner.MainView as ColumnView;
+            if (view == null) return;
+            int h = view.FocusedRowHandle, page = Math.Max(1, owner.Grid.DisplayedRowCount(false));
+            switch (nb.ButtonType)
+            {
+                case DevExpress.XtraEditors.NavigatorButtonType.First: view.FocusedRowHandle = 0; break;
+                case DevExpress.XtraEditors.NavigatorButtonType.PrevPage: view.FocusedRowHandle = Math.Max(0, h - page); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.Prev: view.FocusedRowHandle = Math.Max(0, h - 1); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.Next: view.MoveNext(); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.NextPage: view.FocusedRowHandle = Math.Min(view.RowCount - 1, h + page); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.Last: view.FocusedRowHandle = view.RowCount - 1; break;
+                case DevExpress.XtraEditors.NavigatorButtonType.Append: view.AddNewRow(); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.Remove: view.DeleteRow(h); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.Edit: view.ShowEditor(); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.EndEdit: view.CloseEditor(); view.PostFocusedRow(); break;
+                case DevExpress.XtraEditors.NavigatorButtonType.CancelEdit: view.CancelFocusedRow(); break;
+            }
+        }
     }
 
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }

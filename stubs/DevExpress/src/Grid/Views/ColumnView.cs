@@ -519,6 +519,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int i = GetDataSourceRowIndex(rowHandle);
             if (i < 0) return;
+            // a row added with AddNewRow is not in its table yet (Mono's DataRow.Delete leaves it): its addition is cancelled
+            if (newRow != null && list[i] == newRow) { CancelFocusedRow(); return; }
             if (list[i] is DataRowView drv) drv.Row.Delete();
             else if (!list.IsFixedSize && !list.IsReadOnly) list.RemoveAt(i);
             if (bindingList == null) RebuildRows(true);
@@ -551,7 +553,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>Leaving the focused row: a row added with AddNewRow is committed (or dropped with the data source's
         /// message when it can't be), and RowUpdated is raised for it or for a row whose values were changed.</summary>
-        void PostFocusedRow()
+        internal void PostFocusedRow()
         {
             var item = newRow ?? (rowModified ? GetFocusedRow() : null);
             newRow = null;
@@ -560,6 +562,17 @@ namespace DevExpress.XtraGrid.Views.Base
             try { (item as IEditableObject)?.EndEdit(); }
             catch (DataException ex) { ((IEditableObject)item).CancelEdit(); MessageBox.Show(ex.Message); return; }
             RowUpdated?.Invoke(this, new RowObjectEventArgs());
+        }
+
+        /// <summary>The navigator's CancelEdit: the editor is closed unposted and the focused row's edit cancelled (a row
+        /// added with AddNewRow is dropped).</summary>
+        internal void CancelFocusedRow()
+        {
+            HideEditor();
+            var item = newRow ?? (rowModified ? GetFocusedRow() : null);
+            newRow = null;
+            rowModified = false;
+            (item as IEditableObject)?.CancelEdit();
         }
 
         // ---------------- selection ----------------
