@@ -49,10 +49,12 @@ namespace CalroNex.munkarendek
                 //set the master record id
                 foreach (dsMunkaido.MU_MuszakNaptarRow row in dsMunkaido1.MU_MuszakNaptar)
                 {
-                    // Every calendar row gets the master ID, deleted ones included; the
-                    // related-rows loops below skip deleted rows because reading their columns
-                    // would throw.
-                    row.ID_Munkarend = Id;
+                    // A deleted row's current values cannot be written, as in the loops below;
+                    // it is removed by the Update regardless.
+                    if (row.RowState != DataRowState.Deleted)
+                    {
+                        row.ID_Munkarend = Id;
+                    }
                 }
                 //save changes
                 taMuszakNaptar.Update(dsMunkaido1.MU_MuszakNaptar);
