@@ -19,8 +19,9 @@ namespace Tests
             Admin.Program.JogokBetoltese();
         }
 
-        /// <summary>Each named control (its tab page shown first) lies inside its parent's client area and overlaps no visible sibling.</summary>
-        static void Elrendezve(Form f, params string[] nevek)
+        /// <summary>Each named control (its tab page shown first) lies inside its parent's client area and overlaps no visible sibling;
+        /// a radio group's items get their captions' widths.</summary>
+        static void Elrendezve(Control f, params string[] nevek)
         {
             foreach (string nev in nevek)
             {
@@ -31,6 +32,8 @@ namespace Tests
                 Assert.True(c.Parent.ClientRectangle.Contains(c.Bounds), $"{f.Name}: {nev} {c.Bounds} outside {c.Parent.Name} {c.Parent.ClientRectangle}");
                 var alatta = c.Parent.Controls.Cast<Control>().Where(s => s != c && s.Visible && s.Bounds.IntersectsWith(c.Bounds)).Select(s => s.Name);
                 Assert.True(!alatta.Any(), $"{f.Name}: {nev} overlaps {string.Join(", ", alatta)}");
+                foreach (var r in c.Controls.Cast<Control>().SelectMany(k => k.Controls.OfType<RadioButton>()))
+                    Assert.True(r.Width >= r.PreferredSize.Width, $"{f.Name}: {nev}'s {r.Text} {r.Width} px wide");
             }
         }
 
@@ -46,8 +49,9 @@ namespace Tests
             return f;
         }
 
-        // Issues 56, 58/8 and 62/5: the editors' labels each beside its own field, the buttons above the grids of their
-        // groups, the second tab pages' lists and search boxes each in its place.
+        // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
+        // groups, the second tab pages' lists and search boxes each in its place, the vehicle editor's look-ups in its left panel,
+        // the export types with their captions, the person picker's buttons in their panels.
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -68,7 +72,8 @@ namespace Tests
             Elrendezve(Megnyit(fo, new Admin.telephelyek.frmTelephelySzerkeszto()), "label1", "label2", "label3", "label4", "cimLabel", "nevLabel", "sbUjSzemely", "sbSzemelyTorol");
             Elrendezve(Megnyit(fo, new Admin.teruletek.frmTeruletSzerkeszto()), "nevLabel", "iD_TelephelyLabel", "id_teruletLabel", "label1", "teNev");
             Elrendezve(Megnyit(fo, new Admin.jeladok.frmJeladoSzerkeszto()), "kartyaszamLabel", "label1", "textEdit1");
-            Elrendezve(Megnyit(fo, new Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto()), "label1", "label2", "cégnévLabel", "lblRendszam");
+            Elrendezve(Megnyit(fo, new Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto()), "label1", "label2", "cégnévLabel", "lblRendszam", "groupControl1",
+                "lueSzemely", "lueOsztaly", "lueCeg");
             Elrendezve(Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }), "lErtek",
                 "lErtekSzovegesen", "lHibauzenet", "lReszletesInfoSzovegesen", "lMegnevezesSzovegesen", "lSzabalyTipus", "lFigyelembeveteliSorrend", "lSzabalyIdotartam", "teErtek");
             Elrendezve(Megnyit(fo, new Admin.felhasznalok.frmFelhasznalokSzerkeszto()), "sbAddOsztaly", "sbRemoveOsztaly", "sbAddOlvaso", "sbRemoveOlvaso",
@@ -80,6 +85,12 @@ namespace Tests
                 "labelControl3", "labelControl4", "labelControl5", "labelControl11");
             Elrendezve(Megnyit(fo, new Admin.esetijogosultsag.frmEsetiJogosultsagSzerkeszto()), "sbJogElvesz", "sbJogHozzaad");
             Elrendezve(Megnyit(fo, new Admin.diszponalok.frmTombositettDiszponalasLetrehozas()), "sbJogElvesz", "sbJogHozzaad");
+            Elrendezve(Program(typeof(CalroNex.export.frmMunkaidoExportok)), "rgTipusValaszto", "flpSettingGroups");
+            var jelenleti = Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv));
+            var valaszto = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(jelenleti, "beiDolgozoValaszt"), "editors")[0];
+            valaszto.ShowPopup();
+            Elrendezve(ModulSegito.Mezo<Control>(jelenleti, "pccDolgozoValaszt"), "sbAdd", "sbRemove");
+            valaszto.ClosePopup();
             fo.Dispose();
         }
 
