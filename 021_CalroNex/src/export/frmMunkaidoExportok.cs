@@ -520,7 +520,6 @@ namespace CalroNex.export
             resources.ApplyResources(this.rgTipusValaszto, "rgTipusValaszto");
             this.rgTipusValaszto.MenuManager = this.ribbon;
             this.rgTipusValaszto.Name = "rgTipusValaszto";
-            this.rgTipusValaszto.Properties.Columns = 3;
             this.rgTipusValaszto.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(((object)(resources.GetObject("rgTipusValaszto.Properties.Items"))), resources.GetString("rgTipusValaszto.Properties.Items1")),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(((object)(resources.GetObject("rgTipusValaszto.Properties.Items2"))), resources.GetString("rgTipusValaszto.Properties.Items3")),

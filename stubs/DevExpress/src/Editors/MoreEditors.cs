@@ -102,10 +102,7 @@ namespace DevExpress.XtraEditors
             if (Panel.Controls.Count != items.Count || Panel.Controls.Cast<Control>().Where((c, i) => c.Tag != items[i]).Any())
             {
                 Panel.Controls.Clear();
-                int cols = Properties.Columns > 0 ? Properties.Columns : items.Count;
-                Panel.ColumnCount = Math.Max(1, cols);
-                Panel.ColumnStyles.Clear();
-                for (int i = 0; i < Panel.ColumnCount; i++) Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / Panel.ColumnCount));
+                SetColumns();
                 foreach (var item in items)
                 {
                     var it = item;
@@ -121,6 +118,23 @@ namespace DevExpress.XtraEditors
                 rb.Checked = i == sel;
                 rb.Enabled = !Properties.ReadOnly && items[i].Enabled;
             }
+        }
+
+        /// <summary>Columns 0: as many columns as the items need in the rows that the editor's height holds.</summary>
+        void SetColumns()
+        {
+            int rows = Math.Max(1, Height / (Font.Height + 10));
+            int cols = Math.Max(1, Properties.Columns > 0 ? Properties.Columns : (Properties.Items.Count + rows - 1) / rows);
+            if (Panel.ColumnCount == cols && Panel.ColumnStyles.Count == cols) return;
+            Panel.ColumnCount = cols;
+            Panel.ColumnStyles.Clear();
+            for (int i = 0; i < cols; i++) Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / cols));
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (InnerControl != null) SetColumns();
         }
     }
 
