@@ -798,14 +798,17 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k AND b.JogNev = N'Garázs'", "@k", kulcs)));
         }
 
-        // B1: the person editor opens a person with the name, and a card read while it is open is issued to the person on save.
+        // B1: the person editor opens a person with the name and the department's name (issue 65/4), and a card read while
+        // it is open is issued to the person on save.
         [Fact]
         public void PersonEditorSavesNameAndIssuesTheCardRead()
         {
             long sz = Szemely("Szerkesztett Szilvia", "9001");
+            Scalar("UPDATE Szemelyek SET ID_Osztaly = @o WHERE ID = @s", "@o", Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Szerkesztett raktár', 0)"), "@s", sz);
             Jelado(9990001);
             var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
             Assert.Equal("Szerkesztett Szilvia", Convert.ToString(Mezo<TextEdit>(f, "teNev").EditValue));
+            Assert.Equal("Szerkesztett raktár", Mezo<PopupContainerEdit>(f, "pceOsztalyok").Text);
             Beir(f, "teNev", "Szerkesztett Szilvia Anna");
             var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
             olvaso.ActiveForm = f;

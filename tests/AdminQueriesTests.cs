@@ -36,6 +36,7 @@ namespace Tests
             Valasz = DialogResult.Yes;
             ValaszSzovegre = null;
             Kitoltok.Clear();
+            elrendezo = null;
         }
 
         /// <summary>The main window as the screens see it: an MDI ribbon window holding every right, no layouts.</summary>
@@ -51,7 +52,7 @@ namespace Tests
             public List<SolraLor.LayoutListak> LayoutRendszerSablon => new List<SolraLor.LayoutListak>();
             public List<SolraLor.LayoutListak> LayoutFelhasznaloSablon => new List<SolraLor.LayoutListak>();
             public DevExpress.XtraBars.Ribbon.RibbonPage BezarasUtanAktivalando { get; set; }
-            public SolraLor.ILayoutManager LayoutManager => null;
+            public SolraLor.ILayoutManager LayoutManager => elrendezo;
             public DevExpress.XtraBars.Ribbon.RibbonControl FomenuRibbon => Ribbon;
             public void OpenGepkocsiszerkesztoAblak(long id) { }
             public void OpenSzemelyszerkesztoAblak(long id) { }
@@ -90,6 +91,8 @@ namespace Tests
         }
 
         static FoAblak fo;
+        /// <summary>The main window's layout manager where a test reads the screen's layout as the program's main window does.</summary>
+        static SolraLor.ILayoutManager elrendezo;
 
         /// <summary>Texts of the message boxes and dialogs the screens showed; each is answered with Valasz.</summary>
         static readonly List<string> Uzenetek = new List<string>();
@@ -475,12 +478,14 @@ namespace Tests
             return sz;
         }
 
-        // B65: the present-persons list shows who is inside now and leaves out who went out.
+        // B65: the present-persons list shows who is inside now and leaves out who went out; the screen reads its layout
+        // when shown, as under the program's main window (issue 65/3: its bar items' values set in Load, not a user's choice).
         [Fact]
         public void PresentPersonsShowWhoIsInside()
         {
             Athalad("Bent Benedek", true, DateTime.Now.AddHours(-1));
             Athalad("Kint Kornél", false, DateTime.Now.AddMinutes(-30));
+            elrendezo = new SolraLor.LayoutManager();
             var f = Megnyit<Admin.lekerdezesek.jelenlevok.frmJelenlevok>();
             Wait(() => Oszlop(Nezet(f), "nev").Contains("Bent Benedek"));
             Assert.Contains("Bent Benedek", Oszlop(Nezet(f), "nev"));

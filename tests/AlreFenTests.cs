@@ -60,6 +60,14 @@ namespace Tests
             return ModulSegito.Megnyit(f);
         }
 
+        /// <summary>Clicks with the mouse as the user does (xdotool on the test's display), then lets the screen handle it.</summary>
+        private static void Kattint(Control c, System.Drawing.Point hol)
+        {
+            var p = c.PointToScreen(hol);
+            Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 sleep 0.3").WaitForExit();
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
         /// <summary>Fills the editor's fields as a user does and saves with the ribbon button.</summary>
         private static void Ment(Form f, params object[] mezoErtek)
         {
@@ -195,7 +203,8 @@ namespace Tests
             Assert.Equal(tipus, Convert.ToInt64(Ertek("SELECT id_kedvezmenytipus FROM kedvezmenymatrica WHERE nev = N'M-01'")));
         }
         // F019-7: a waiting vehicle at this workstation's gate is listed, gets the camera's snapshot
-        // over HTTP, and the gatekeeper's approval is written back for the hardware server.
+        // over HTTP, and the gatekeeper's approval, clicked on the cell's captioned button (issue 65/6: the caption
+        // drawn), is written back for the hardware server.
         [Fact]
         public void F019_7_JarmuBeleptetes()
         {
@@ -218,7 +227,24 @@ namespace Tests
                 }
                 Assert.False(sor.IskepNull());
 
-                Assert.True((bool)Hiv(f, "keziBeavatkozas", varakozo, null, null, (int?)200));
+                var hatar = Fo.Bounds;
+                Fo.Bounds = Screen.PrimaryScreen.Bounds;
+                f.WindowState = FormWindowState.Maximized;
+                var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+                var grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+                var oszlop = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colEngedelyez"));
+                var cella = grid.GetCellDisplayRectangle(oszlop.Index, 0, false);
+                Kattint(grid, new System.Drawing.Point(cella.X + 10, cella.Y + cella.Height / 2)); // the cell
+                Kattint(grid, new System.Drawing.Point(cella.X + 10, cella.Y + cella.Height / 2)); // its editor
+                var gomb = view.ActiveEditor.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Engedélyez");
+                using (var kep = new System.Drawing.Bitmap(gomb.Width, gomb.Height))
+                {
+                    gomb.DrawToBitmap(kep, new System.Drawing.Rectangle(0, 0, gomb.Width, gomb.Height));
+                    // the caption's dark pixels, inside the button's borders
+                    Assert.Contains(Enumerable.Range(3, kep.Width - 6).SelectMany(x => Enumerable.Range(3, kep.Height - 6).Select(y => kep.GetPixel(x, y))), p => p.GetBrightness() < 0.2);
+                }
+                Kattint(gomb, new System.Drawing.Point(gomb.Width / 2, gomb.Height / 2));
+                Fo.Bounds = hatar;
                 Assert.Equal(200, Convert.ToInt32(Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
             }
             finally

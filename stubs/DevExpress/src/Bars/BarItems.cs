@@ -294,7 +294,11 @@ namespace DevExpress.XtraBars
             {
                 if (Equals(editValue, value)) return;
                 editValue = value;
-                foreach (var ed in editors.ToArray()) if (!Equals(ed.EditValue, value)) ed.EditValue = value;
+                foreach (var ed in editors.ToArray()) if (!Equals(ed.EditValue, value))
+                {
+                    ed.Properties.SuppressChanged++;
+                    try { ed.EditValue = value; } finally { ed.Properties.SuppressChanged--; }
+                }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }

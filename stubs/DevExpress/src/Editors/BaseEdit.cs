@@ -134,6 +134,13 @@ namespace DevExpress.XtraEditors
 
         protected virtual void UpdateInnerCore() { }
 
+        /// <summary>Shows EditValue anew, with the display text the handlers give now.</summary>
+        public override void Refresh()
+        {
+            UpdateInner();
+            base.Refresh();
+        }
+
         /// <summary>Inner control changed by the user: takes its value as the new EditValue.</summary>
         protected void InnerValueChanged(object value)
         {

@@ -176,6 +176,14 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The buttons keep the editor's height when it is resized (a grid cell's editor is given the cell's
+        /// height after its buttons are made): Mono draws no caption on a button under 22 px high.</summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            foreach (Control b in buttonPanel.Controls) b.Height = Math.Max(18, Height);
+        }
+
         static string ButtonText(EditorButton eb)
         {
             if (!string.IsNullOrEmpty(eb.Caption)) return eb.Caption;

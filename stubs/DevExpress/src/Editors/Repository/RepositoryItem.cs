@@ -90,7 +90,7 @@ namespace DevExpress.XtraEditors.Repository
             return args.Value;
         }
 
-        /// <summary>While above zero, an editor's value is being set by the stand-in itself (a bar editor made anew), not changed.</summary>
+        /// <summary>While above zero, an editor's value is being set by the stand-in itself (a bar editor made anew, or its bar item's value set in code), not changed.</summary>
         internal int SuppressChanged;
 
         protected internal virtual void RaiseEditValueChanged(object sender) { if (SuppressChanged == 0) EditValueChanged?.Invoke(sender, EventArgs.Empty); }
