@@ -60,14 +60,6 @@ namespace Tests
             return ModulSegito.Megnyit(f);
         }
 
-        /// <summary>Clicks with the mouse as the user does (xdotool on the test's display), then lets the screen handle it.</summary>
-        private static void Kattint(Control c, System.Drawing.Point hol)
-        {
-            var p = c.PointToScreen(hol);
-            Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 sleep 0.3").WaitForExit();
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(20); }
-        }
-
         /// <summary>Fills the editor's fields as a user does and saves with the ribbon button.</summary>
         private static void Ment(Form f, params object[] mezoErtek)
         {
@@ -234,8 +226,8 @@ namespace Tests
                 var grid = view.GridControl.Controls.OfType<DataGridView>().Single();
                 var oszlop = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colEngedelyez"));
                 var cella = grid.GetCellDisplayRectangle(oszlop.Index, 0, false);
-                Kattint(grid, new System.Drawing.Point(cella.X + 10, cella.Y + cella.Height / 2)); // the cell
-                Kattint(grid, new System.Drawing.Point(cella.X + 10, cella.Y + cella.Height / 2)); // its editor
+                AdminPeopleTests.Kattint(grid, new System.Drawing.Point(cella.X + 10, cella.Y + cella.Height / 2)); // the cell
+                AdminPeopleTests.Kattint(grid, new System.Drawing.Point(cella.X + 10, cella.Y + cella.Height / 2)); // its editor
                 var gomb = view.ActiveEditor.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Engedélyez");
                 using (var kep = new System.Drawing.Bitmap(gomb.Width, gomb.Height))
                 {
@@ -243,7 +235,7 @@ namespace Tests
                     // the caption's dark pixels, inside the button's borders
                     Assert.Contains(Enumerable.Range(3, kep.Width - 6).SelectMany(x => Enumerable.Range(3, kep.Height - 6).Select(y => kep.GetPixel(x, y))), p => p.GetBrightness() < 0.2);
                 }
-                Kattint(gomb, new System.Drawing.Point(gomb.Width / 2, gomb.Height / 2));
+                AdminPeopleTests.Kattint(gomb, new System.Drawing.Point(gomb.Width / 2, gomb.Height / 2));
                 Fo.Bounds = hatar;
                 Assert.Equal(200, Convert.ToInt32(Ertek("SELECT mozgaskodportas FROM varakozok WHERE id = @id", "id", varakozo)));
             }
