@@ -51,7 +51,8 @@ namespace Tests
 
         // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
         // groups, the second tab pages' lists and search boxes each in its place, the vehicle editor's look-ups in its left panel,
-        // the export types with their captions, the person picker's buttons in their panels.
+        // the export types with their captions, the person picker's buttons in their panels; issues 66/3, 66/5: the vehicle editor's
+        // rows under its group's caption, the picker's labels over its grids.
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -72,8 +73,10 @@ namespace Tests
             Elrendezve(Megnyit(fo, new Admin.telephelyek.frmTelephelySzerkeszto()), "label1", "label2", "label3", "label4", "cimLabel", "nevLabel", "sbUjSzemely", "sbSzemelyTorol");
             Elrendezve(Megnyit(fo, new Admin.teruletek.frmTeruletSzerkeszto()), "nevLabel", "iD_TelephelyLabel", "id_teruletLabel", "label1", "teNev");
             Elrendezve(Megnyit(fo, new Admin.jeladok.frmJeladoSzerkeszto()), "kartyaszamLabel", "label1", "textEdit1");
-            Elrendezve(Megnyit(fo, new Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto()), "label1", "label2", "cégnévLabel", "lblRendszam", "groupControl1",
-                "lueSzemely", "lueOsztaly", "lueCeg");
+            var gepkocsi = Megnyit(fo, new Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto());
+            Elrendezve(gepkocsi, "label1", "label2", "cégnévLabel", "lblRendszam", "groupControl1", "lueSzemely", "lueOsztaly", "lueCeg", "checkEdit1");
+            foreach (Control c in gepkocsi.Controls.Find("groupControl1", true)[0].Controls)
+                Assert.True(c.Top >= 20, $"{c.Name} {c.Bounds} under groupControl1's 20-px caption");
             Elrendezve(Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }), "lErtek",
                 "lErtekSzovegesen", "lHibauzenet", "lReszletesInfoSzovegesen", "lMegnevezesSzovegesen", "lSzabalyTipus", "lFigyelembeveteliSorrend", "lSzabalyIdotartam", "teErtek");
             Elrendezve(Megnyit(fo, new Admin.felhasznalok.frmFelhasznalokSzerkeszto()), "sbAddOsztaly", "sbRemoveOsztaly", "sbAddOlvaso", "sbRemoveOlvaso",
@@ -89,7 +92,7 @@ namespace Tests
             var jelenleti = Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv));
             var valaszto = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(jelenleti, "beiDolgozoValaszt"), "editors")[0];
             valaszto.ShowPopup();
-            Elrendezve(ModulSegito.Mezo<Control>(jelenleti, "pccDolgozoValaszt"), "sbAdd", "sbRemove");
+            Elrendezve(ModulSegito.Mezo<Control>(jelenleti, "pccDolgozoValaszt"), "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
             valaszto.ClosePopup();
             fo.Dispose();
         }
