@@ -107,7 +107,7 @@ namespace Admin.mozgasesemenyek
             tlpOk.RowStyles.Add(new RowStyle(SizeType.Absolute, 32F));
             tlpOk.Controls.Add(gridSelectSzemelyek, 0, 0);
             tlpOk.Controls.Add(sbOk, 0, 1);
-            pcSzemelyek = new DevExpress.XtraEditors.PopupContainerControl { Name = "pcSzemelyek", Size = new System.Drawing.Size(450, 350) };
+            pcSzemelyek = new DevExpress.XtraEditors.PopupContainerControl { Name = "pcSzemelyek", Size = new System.Drawing.Size(600, 530) };
             pcSzemelyek.Controls.Add(tlpOk);
             repoDolgozok = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit { Name = "repoDolgozok", PopupControl = pcSzemelyek };
             repoDolgozok.CloseUp += RepoDolgozok_CloseUp;
@@ -121,7 +121,7 @@ namespace Admin.mozgasesemenyek
             tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 32F));
             tableLayoutPanel1.Controls.Add(gridSelectOlvasok, 0, 0);
             tableLayoutPanel1.Controls.Add(sbOk2, 0, 1);
-            pcOlvasok = new DevExpress.XtraEditors.PopupContainerControl { Name = "pcOlvasok", Size = new System.Drawing.Size(450, 350) };
+            pcOlvasok = new DevExpress.XtraEditors.PopupContainerControl { Name = "pcOlvasok", Size = new System.Drawing.Size(600, 530) };
             pcOlvasok.Controls.Add(tableLayoutPanel1);
             repoOlvasok = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit { Name = "repoOlvasok", PopupControl = pcOlvasok };
             repoOlvasok.CloseUp += RepoOlvasok_CloseUp;
@@ -135,7 +135,7 @@ namespace Admin.mozgasesemenyek
             tableLayoutPanel2.RowStyles.Add(new RowStyle(SizeType.Absolute, 32F));
             tableLayoutPanel2.Controls.Add(gridSelectJeladok, 0, 0);
             tableLayoutPanel2.Controls.Add(sbOk3, 0, 1);
-            pcJeladok = new DevExpress.XtraEditors.PopupContainerControl { Name = "pcJeladok", Size = new System.Drawing.Size(450, 350) };
+            pcJeladok = new DevExpress.XtraEditors.PopupContainerControl { Name = "pcJeladok", Size = new System.Drawing.Size(600, 530) };
             pcJeladok.Controls.Add(tableLayoutPanel2);
             repoJeladok = new DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit { Name = "repoJeladok", PopupControl = pcJeladok };
             repoJeladok.CloseUp += RepoJeladok_CloseUp;
