@@ -52,7 +52,7 @@ namespace Tests
         // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
         // groups, the second tab pages' lists and search boxes each in its place, the vehicle editor's look-ups in its left panel
         // and its rows under its group's caption, the export types with their captions, the person picker's buttons in their
-        // panels and its labels over its grids (attendance sheet and movement events).
+        // panels and its labels over its grids (attendance sheet, movement events and drafts).
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -95,9 +95,11 @@ namespace Tests
             Elrendezve(ModulSegito.Mezo<Control>(jelenleti, "pccDolgozoValaszt"), "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
             valaszto.ClosePopup();
             var mozgas = Megnyit(fo, new Admin.mozgasesemenyek.frmMozgasesemenyek());
-            foreach (string item in new[] { "beiDolgozok", "beiOlvasok", "beiJeladok" })
+            var tervezetek = Program(typeof(CalroNex.mozgasmodositastervezetek.frmMozgasTervezetek));
+            foreach (var (f, item) in new[] { (mozgas, "beiDolgozok"), (mozgas, "beiOlvasok"), (mozgas, "beiJeladok"),
+                (tervezetek, "beiDolgozoValaszt"), (tervezetek, "beiFelhasznaloIgenylo"), (tervezetek, "beiFelhasznaloEredmeny") })
             {
-                var popup = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(mozgas, item), "editors")[0];
+                var popup = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(f, item), "editors")[0];
                 popup.ShowPopup();
                 Elrendezve(((DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit)popup.Properties).PopupControl, "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
                 popup.ClosePopup();
