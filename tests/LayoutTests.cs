@@ -52,7 +52,8 @@ namespace Tests
         // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
         // groups, the second tab pages' lists and search boxes each in its place, the vehicle editor's look-ups in its left panel
         // and its rows under its group's caption, the export types with their captions, the person picker's buttons in their
-        // panels and its labels over its grids (attendance sheet, movement events and drafts).
+        // panels and its labels over its grids, inside the popup (attendance sheet, movement events, drafts, exports, faulty clockings,
+        // norms, rota planner's departments and balance closing).
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -88,7 +89,8 @@ namespace Tests
                 "labelControl3", "labelControl4", "labelControl5", "labelControl11");
             Elrendezve(Megnyit(fo, new Admin.esetijogosultsag.frmEsetiJogosultsagSzerkeszto()), "sbJogElvesz", "sbJogHozzaad");
             Elrendezve(Megnyit(fo, new Admin.diszponalok.frmTombositettDiszponalasLetrehozas()), "sbJogElvesz", "sbJogHozzaad");
-            Elrendezve(Program(typeof(CalroNex.export.frmMunkaidoExportok)), "rgTipusValaszto", "flpSettingGroups");
+            var export = Program(typeof(CalroNex.export.frmMunkaidoExportok));
+            Elrendezve(export, "rgTipusValaszto", "flpSettingGroups");
             var jelenleti = Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv));
             var valaszto = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(jelenleti, "beiDolgozoValaszt"), "editors")[0];
             valaszto.ShowPopup();
@@ -97,11 +99,17 @@ namespace Tests
             var mozgas = Megnyit(fo, new Admin.mozgasesemenyek.frmMozgasesemenyek());
             var tervezetek = Program(typeof(CalroNex.mozgasmodositastervezetek.frmMozgasTervezetek));
             foreach (var (f, item) in new[] { (mozgas, "beiDolgozok"), (mozgas, "beiOlvasok"), (mozgas, "beiJeladok"),
-                (tervezetek, "beiDolgozoValaszt"), (tervezetek, "beiFelhasznaloIgenylo"), (tervezetek, "beiFelhasznaloEredmeny") })
+                (tervezetek, "beiDolgozoValaszt"), (tervezetek, "beiFelhasznaloIgenylo"), (tervezetek, "beiFelhasznaloEredmeny"), (export, "beiDolgozoValaszt"),
+                (Program(typeof(CalroNex.hibasblokkolasok.frmHibasBlokkolasok)), "beiDolgozoValaszt"), (Program(typeof(WelvaVel.gyartas.frmNormaBeallitas)), "beiDolgozoValaszt"),
+                (Program(typeof(CalroNex.munkabesztastervezo.frmMunkabeosztasTervezo)), "beiOsztalyok"), (Program(typeof(CalroNex.balanszszamit.frmBalanszZaras)), "popupContainerEdit1") })
             {
-                var popup = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(f, item), "editors")[0];
+                var popup = ModulSegito.Mezo<object>(f, item) as DevExpress.XtraEditors.PopupBaseEdit
+                    ?? (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(f, item), "editors")[0];
                 popup.ShowPopup();
-                Elrendezve(((DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit)popup.Properties).PopupControl, "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
+                var pc = ((DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit)popup.Properties).PopupControl;
+                Elrendezve(pc, "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
+                foreach (var c in new[] { "sbAdd", "sbRemove" }.Select(n => pc.Controls.Find(n, true)[0]))
+                    Assert.True(pc.ClientRectangle.Contains(pc.RectangleToClient(c.RectangleToScreen(c.ClientRectangle))), $"{f.Name}: {c.Name} outside {pc.Name}");
                 popup.ClosePopup();
             }
             fo.Dispose();

@@ -58,7 +58,7 @@ namespace CalroNex.hibasblokkolasok
             this.gsDolgozoValaszt.Dock = DockStyle.Fill;
             this.gsDolgozoValaszt.Name = "gsDolgozoValaszt";
             this.sbOkDolgozoValaszt = Gomb("sbOkDolgozoValaszt", this.SbOkDolgozoValaszt_Click);
-            this.pccDolgozoValaszt = Felugro("pccDolgozoValaszt", this.gsDolgozoValaszt, this.sbOkDolgozoValaszt, null, new Size(500, 350));
+            this.pccDolgozoValaszt = Felugro("pccDolgozoValaszt", this.gsDolgozoValaszt, this.sbOkDolgozoValaszt, null, new Size(600, 530));
             this.repoDolgozoValaszt = new RepositoryItemPopupContainerEdit();
             this.repoDolgozoValaszt.PopupControl = this.pccDolgozoValaszt;
             this.repoDolgozoValaszt.CloseUp += new DevExpress.XtraEditors.Controls.CloseUpEventHandler(this.RepoDolgozoValaszt_CloseUp);
