@@ -507,16 +507,19 @@ namespace Tests
             Kattint(l, "bbiUj");
             var f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
             orzo.Stop();
-            // While the dialog is open: tick two days, then a click into each empty time box and its keys, then OK.
+            // While the dialog is open: tick two days, then a click into each empty time box and its keys, the "to" box drawn, then OK.
             void xdo(string arg) => System.Diagnostics.Process.Start("xdotool", arg).WaitForExit();
             void bele(Control c) { var p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2)); xdo($"mousemove {p.X} {p.Y} click 1"); }
+            DateTimePicker ig = null; System.Drawing.Bitmap[] kepek = null;
+            System.Drawing.Bitmap Kep(Control c) { var b = new System.Drawing.Bitmap(c.Width, c.Height); c.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, c.Width, c.Height)); return b; }
             var lepesek = new Queue<Action<Admin.idozonak.frmHetiGeneral>>(new Action<Admin.idozonak.frmHetiGeneral>[]
             {
                 g => { xdo($"windowfocus {g.Handle}"); Mezo<CheckEdit>(g, "ceHetfo").Checked = Mezo<CheckEdit>(g, "ceKedd").Checked = true; },
+                g => bele(Mezo<TimeEdit>(g, "teIg")),
+                g => xdo("type --delay 50 16:45:10"),
                 g => bele(Mezo<TimeEdit>(g, "teTol")),
                 g => xdo("type --delay 50 08:00"),
-                g => bele(Mezo<TimeEdit>(g, "teIg")),
-                g => xdo("type --delay 50 16:00"),
+                g => { ig = Mezo<TimeEdit>(g, "teIg").Controls.OfType<DateTimePicker>().Single(); kepek = new[] { Kep(ig), Kep(new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = ig.CustomFormat, Value = ig.Value, Size = ig.Size, ShowUpDown = true }) }; },
                 g => { orzo.Start(); Mezo<SimpleButton>(g, "sbOK").PerformClick(); },
             });
             var t = new System.Windows.Forms.Timer { Interval = 300 };
@@ -530,7 +533,9 @@ namespace Tests
             t.Stop();
             var tetelek = Mezo<dsEvtaRia>(f, "dsEvtaRia1").IdozonaTetelekEdit;
             Assert.Equal(new[] { 0, 1 }, tetelek.Select(r => r.pozicio));
-            Assert.All(tetelek, r => Assert.Equal((TimeSpan.FromHours(8), TimeSpan.FromHours(16)), (r.kezdet.TimeOfDay, r.veg.TimeOfDay)));
+            Assert.All(tetelek, r => Assert.Equal((TimeSpan.FromHours(8), new TimeSpan(16, 45, 10)), (r.kezdet.TimeOfDay, r.veg.TimeOfDay)));
+            // the typed time is drawn as a picker that held it from the start draws it ("1645:10" when measured at a one-digit hour)
+            Assert.True(Enumerable.Range(0, ig.Width * ig.Height).All(i => kepek[0].GetPixel(i % ig.Width, i / ig.Width) == kepek[1].GetPixel(i % ig.Width, i / ig.Width)));
             f.Close();
             l.Close();
         }

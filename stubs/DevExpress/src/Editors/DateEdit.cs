@@ -16,7 +16,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInnerControl()
         {
             var picker = new DateTimePicker { Format = DateTimePickerFormat.Custom };
-            picker.ValueChanged += (s, e) => { if (!IsSyncing) { InnerValueChanged(Properties.FromPicker(picker.Value)); UpdateInner(); } };
+            picker.ValueChanged += (s, e) => { MeasureParts(picker); if (!IsSyncing) { InnerValueChanged(Properties.FromPicker(picker.Value)); UpdateInner(); } };
             picker.KeyDown += (s, e) =>
             {
                 if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && Properties.AllowNullInput != DefaultBoolean.False && !Properties.ReadOnly)
@@ -44,6 +44,14 @@ namespace DevExpress.XtraEditors
         static readonly System.Reflection.MethodInfo SelectedPartIndex = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         static readonly System.Reflection.MethodInfo SelectNextPart = typeof(DateTimePicker).GetMethod("SelectNextPart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         static void SelectFirstPart(DateTimePicker picker) { if (SelectedPartIndex != null && (int)SelectedPartIndex.Invoke(picker, null) < 0) SelectNextPart.Invoke(picker, null); }
+        // Mono measures the fields' drawn widths once, at the value the picker holds then ("0" of "H:mm:ss", too narrow for "16"), and
+        // measures them anew at the next paint when the first field's width is empty: a changed value is measured anew.
+        static readonly System.Reflection.FieldInfo Parts = typeof(DateTimePicker).GetField("part_data", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static void MeasureParts(DateTimePicker picker)
+        {
+            if (Parts?.GetValue(picker) is Array parts && parts.Length > 0)
+                parts.GetValue(0).GetType().GetField("drawing_rectangle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(parts.GetValue(0), System.Drawing.RectangleF.Empty);
+        }
         protected override bool IsBuiltInButton(EditorButton button) => button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
