@@ -123,7 +123,10 @@ namespace Tests
             fo.Controls.Add(fo.Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl());
             ModulSegito.Megnyit(fo);
             ModulSegito.Valaszol(() => SolraLor.LicenceManager.FillLicensz());
-            Elrendezve(Megnyit(fo, new Admin.HwServerWin.frmHwServerNaplok()), "xtraTabControl1");
+            var naplo = Megnyit(fo, new Admin.HwServerWin.frmHwServerNaplok());
+            Elrendezve(naplo, "xtraTabControl1");
+            // Closed, as a user closes it, so the hardware-server client's reconnection attempts no longer reach the form.
+            naplo.Close();
             Elrendezve(Megnyit(fo, new Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalySzerkeszto()), "gcCondtitions", "gcKartyasablon", "gcJogcsoport",
                 "labelControl3", "labelControl4", "sbStatuszNull", "sbJogallasNull", "sbMegjegyzesNull", "sbDivizioNull", "sbMunkakorNull", "sbTelephelyNull", "sbOsztalyNull");
             Elrendezve(Megnyit(fo, new Admin.mozgaskodok.frmMozgaskodSzerkeszto()), "groupControl1", "gridcKorlatozasIdoszakok");

@@ -334,8 +334,9 @@ namespace DevExpress.XtraBars
             yield return Track(host, false);
         }
 
-        /// <summary>Hosts the editor in the bar; from the finalizer it leaves the editor and the bar alone (they may be half gone then).</summary>
-        sealed class EditorHost : ToolStripControlHost
+        /// <summary>Hosts the editor in the bar (or a popup in its drop-down); from the finalizer it leaves the control and the bar alone
+        /// (they may be half gone then, or still in use: Mono's host disposes its control from the finalizer too).</summary>
+        internal sealed class EditorHost : ToolStripControlHost
         {
             public EditorHost(Control editor) : base(editor) { }
             protected override void Dispose(bool disposing) { if (disposing) base.Dispose(disposing); }

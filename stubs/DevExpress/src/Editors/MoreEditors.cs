@@ -376,11 +376,19 @@ namespace DevExpress.XtraEditors
             if (Properties.PopupFormSize.Width > 0 && Properties.PopupFormSize.Height > 0) pc.Size = Properties.PopupFormSize;
             else if (pc.Width < Width) pc.Width = Width;
             pc.Visible = true;
-            var host = new ToolStripControlHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size };
+            var host = new DevExpress.XtraBars.BarEditItem.EditorHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size };
             dropDown = ReusedDropDown(dropDown, this);
             dropDown.AutoClose = Properties.CloseOnOuterMouseClick;
             dropDown.Items.Add(host);
             dropDown.Show(this, new Point(0, Height));
+        }
+
+        /// <summary>The drop-down goes with its editor: one left to the finalizer ends the program under Mono (its double buffer
+        /// can't be freed off the UI thread).</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) dropDown?.Dispose();
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -429,6 +437,12 @@ namespace DevExpress.XtraEditors
     {
         ToolStripDropDown dropDown;
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) dropDown?.Dispose();
+            base.Dispose(disposing);
+        }
+
         public CheckedComboBoxEdit()
         {
             if (MaskBox != null) MaskBox.Click += (s, e) => { if (!Properties.ReadOnly) ShowPopup(); };
@@ -463,7 +477,7 @@ namespace DevExpress.XtraEditors
                 Size = Properties.PopupFormSize.Width > 0 ? Properties.PopupFormSize : new Size(Math.Max(Width, 200), Math.Min(320, 60 + 18 * Math.Max(1, items.Count)))
             };
             window.Controls.Add(container);
-            var host = new ToolStripControlHost(window) { AutoSize = false, Size = window.Size, Margin = Padding.Empty, Padding = Padding.Empty };
+            var host = new DevExpress.XtraBars.BarEditItem.EditorHost(window) { AutoSize = false, Size = window.Size, Margin = Padding.Empty, Padding = Padding.Empty };
             dropDown = PopupContainerEdit.ReusedDropDown(dropDown, this);
             dropDown.Items.Add(host);
             dropDown.Show(this, new Point(0, Height));
