@@ -91,14 +91,9 @@ namespace Tests
             Elrendezve(Megnyit(fo, new Admin.diszponalok.frmTombositettDiszponalasLetrehozas()), "sbJogElvesz", "sbJogHozzaad");
             var export = Program(typeof(CalroNex.export.frmMunkaidoExportok));
             Elrendezve(export, "rgTipusValaszto", "flpSettingGroups");
-            var jelenleti = Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv));
-            var valaszto = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(jelenleti, "beiDolgozoValaszt"), "editors")[0];
-            valaszto.ShowPopup();
-            Elrendezve(ModulSegito.Mezo<Control>(jelenleti, "pccDolgozoValaszt"), "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
-            valaszto.ClosePopup();
             var mozgas = Megnyit(fo, new Admin.mozgasesemenyek.frmMozgasesemenyek());
             var tervezetek = Program(typeof(CalroNex.mozgasmodositastervezetek.frmMozgasTervezetek));
-            foreach (var (f, item) in new[] { (mozgas, "beiDolgozok"), (mozgas, "beiOlvasok"), (mozgas, "beiJeladok"),
+            foreach (var (f, item) in new[] { (Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv)), "beiDolgozoValaszt"), (mozgas, "beiDolgozok"), (mozgas, "beiOlvasok"), (mozgas, "beiJeladok"),
                 (tervezetek, "beiDolgozoValaszt"), (tervezetek, "beiFelhasznaloIgenylo"), (tervezetek, "beiFelhasznaloEredmeny"), (export, "beiDolgozoValaszt"),
                 (Program(typeof(CalroNex.hibasblokkolasok.frmHibasBlokkolasok)), "beiDolgozoValaszt"), (Program(typeof(WelvaVel.gyartas.frmNormaBeallitas)), "beiDolgozoValaszt"),
                 (Program(typeof(CalroNex.munkabesztastervezo.frmMunkabeosztasTervezo)), "beiOsztalyok"), (Program(typeof(CalroNex.balanszszamit.frmBalanszZaras)), "popupContainerEdit1") })
