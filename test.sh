@@ -8,6 +8,9 @@ case "${LC_ALL-$LANG}" in hu_HU*|en_GB*|sv_SE*|de_DE*|ro_RO*|ar_AE*) ;; *)
   unset LC_ALL; export LANG=hu_HU.UTF-8
   for c in CTYPE NUMERIC TIME COLLATE MONETARY MESSAGES PAPER NAME ADDRESS TELEPHONE MEASUREMENT IDENTIFICATION; do export LC_$c=C.UTF-8; done ;;
 esac
+# Mono's file dialog opens in the desktop folder where the folder it last showed (~/.mono/mwf_config) is gone, and where
+# that is missing too it stops on a message box that no test answers: the desktop is then a folder that exists.
+[ -d "${XDG_DESKTOP_DIR:-$HOME/Desktop}" ] || export XDG_DESKTOP_DIR=/tmp
 dotnet build Solution.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed"; exit 1; }
 # The runner sits beside the tests so that Mono finds their dependencies (resource readers) there.
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* out/tests/
