@@ -52,8 +52,8 @@ namespace Tests
         // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
         // groups, the second tab pages' lists and search boxes each in its place, the vehicle editor's look-ups in its left panel
         // and its rows under its group's caption, the export types with their captions, the person picker's buttons in their
-        // panels and its labels over its grids, inside the popup (attendance sheet, movement events, drafts, exports, faulty clockings,
-        // norms, rota planner's departments and balance closing).
+        // panels and its labels over its grids, inside the popup's drop-down (attendance sheet, movement events, drafts, exports, faulty
+        // clockings, norms, rota planner's departments and persons, balance closing and entry credits).
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -93,10 +93,12 @@ namespace Tests
             Elrendezve(export, "rgTipusValaszto", "flpSettingGroups");
             var mozgas = Megnyit(fo, new Admin.mozgasesemenyek.frmMozgasesemenyek());
             var tervezetek = Program(typeof(CalroNex.mozgasmodositastervezetek.frmMozgasTervezetek));
+            var beosztas = Program(typeof(CalroNex.munkabesztastervezo.frmMunkabeosztasTervezo));
             foreach (var (f, item) in new[] { (Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv)), "beiDolgozoValaszt"), (mozgas, "beiDolgozok"), (mozgas, "beiOlvasok"), (mozgas, "beiJeladok"),
                 (tervezetek, "beiDolgozoValaszt"), (tervezetek, "beiFelhasznaloIgenylo"), (tervezetek, "beiFelhasznaloEredmeny"), (export, "beiDolgozoValaszt"),
                 (Program(typeof(CalroNex.hibasblokkolasok.frmHibasBlokkolasok)), "beiDolgozoValaszt"), (Program(typeof(WelvaVel.gyartas.frmNormaBeallitas)), "beiDolgozoValaszt"),
-                (Program(typeof(CalroNex.munkabesztastervezo.frmMunkabeosztasTervezo)), "beiOsztalyok"), (Program(typeof(CalroNex.balanszszamit.frmBalanszZaras)), "popupContainerEdit1") })
+                (beosztas, "beiOsztalyok"), (beosztas, "beiDolgozo"), (Program(typeof(CalroNex.balanszszamit.frmBalanszZaras)), "popupContainerEdit1"),
+                (Megnyit(fo, new Admin.lekerdezesek.belepeskreditnaplo.frmBelepesKredit()), "beiEmberValaszt") })
             {
                 var popup = ModulSegito.Mezo<object>(f, item) as DevExpress.XtraEditors.PopupBaseEdit
                     ?? (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(f, item), "editors")[0];
@@ -104,7 +106,7 @@ namespace Tests
                 var pc = ((DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit)popup.Properties).PopupControl;
                 Elrendezve(pc, "sbAdd", "sbRemove", "lcAll", "lcSelected", "labelControl1", "lOsszSorokSzama");
                 foreach (var c in new[] { "sbAdd", "sbRemove" }.Select(n => pc.Controls.Find(n, true)[0]))
-                    Assert.True(pc.ClientRectangle.Contains(pc.RectangleToClient(c.RectangleToScreen(c.ClientRectangle))), $"{f.Name}: {c.Name} outside {pc.Name}");
+                    Assert.True(pc.Parent.ClientRectangle.Contains(pc.Parent.RectangleToClient(c.RectangleToScreen(c.ClientRectangle))), $"{f.Name}: {c.Name} outside {pc.Name}'s drop-down");
                 popup.ClosePopup();
             }
             fo.Dispose();

@@ -376,7 +376,10 @@ namespace DevExpress.XtraEditors
             if (Properties.PopupFormSize.Width > 0 && Properties.PopupFormSize.Height > 0) pc.Size = Properties.PopupFormSize;
             else if (pc.Width < Width) pc.Width = Width;
             pc.Visible = true;
-            var host = new DevExpress.XtraBars.BarEditItem.EditorHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size };
+            // At the drop-down's corner, not where the Designer placed it on its form, and in its form's font: Mono gives a tool
+            // strip's items its larger font, which a user control scaled by its font (GridSelect) grows with, past the drop-down.
+            pc.Location = Point.Empty;
+            var host = new DevExpress.XtraBars.BarEditItem.EditorHost(pc) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = pc.Size, Font = pc.Font };
             dropDown = ReusedDropDown(dropDown, this);
             dropDown.AutoClose = Properties.CloseOnOuterMouseClick;
             dropDown.Items.Add(host);
