@@ -112,7 +112,7 @@ namespace Tests
             fo.Dispose();
         }
 
-        // Issues 58 and 62/5: screens whose placements hid their content show it.
+        // Issues 58, 62/5 and 66/1: screens whose placements hid their content show it; the key editor's buttons show their captions.
         [Fact]
         public void Kepernyok_TartalmukLathato()
         {
@@ -129,7 +129,11 @@ namespace Tests
             Elrendezve(Megnyit(fo, new Admin.mozgaskodok.frmMozgaskodSzerkeszto()), "groupControl1", "gridcKorlatozasIdoszakok");
             Elrendezve(Megnyit(fo, new AlreFen.lekerdezesek.ParkoloStatusz.frmParkoloStatusz()), "label1", "gridDetail");
             Elrendezve(Megnyit(fo, new WelvaVel.termekek.frmTermekSzerkeszto()), "gridTermekMuveletek", "sbMoveUp");
-            Elrendezve(Megnyit(fo, new SyreLio.frmKeyEditor()), "gridSzemelyek", "gridJogCsoport", "gridAlKulcsok");
+            var kulcs = Megnyit(fo, new SyreLio.frmKeyEditor());
+            var gombok = new[] { "sbSzemelyHozzaad", "sbSzemelyElvesz", "sbJogCsoportHozzaad", "sbJogCsoportElvesz", "sbAlKulcsHozzaad", "sbAlKulcsElvesz" };
+            Elrendezve(kulcs, new[] { "gridSzemelyek", "gridJogCsoport", "gridAlKulcsok" }.Concat(gombok).ToArray());
+            foreach (var b in gombok.Select(n => kulcs.Controls.Find(n, true)[0]))
+                Assert.True(TextRenderer.MeasureText(b.Text, b.Font).Width < b.Width, $"{b.Name}: {b.Text} in {b.Width} px");
             Elrendezve(Megnyit(fo, new CalroNex.levonasok.frmAllandoLevonasSzerkeszto()), "labelControl1", "labelControl5", "ceMegfeleloMozgasKompenzaljaLevonast");
             Elrendezve(Megnyit(fo, new Admin.directdbedit.frmDirectDBEditor()), "cboxHistory", "rtbCommand");
             Elrendezve(Megnyit(fo, new Admin.layout.frmLayout()), "grid", "label3", "gridFelhasznalok", "label4", "label1", "lueSablonSource", "gridLayoutSource", "label2", "lueSablonDest", "gridLayoutDest",
