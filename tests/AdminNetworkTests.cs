@@ -259,6 +259,9 @@ namespace Tests
                 var dobozok = Mezo<List<BaseEdit>>(Mezo<DevExpress.XtraBars.BarEditItem>(f, mezo), "editors");
                 Wait(() => dobozok.Count > 0);
                 dobozok.Last().EditValue = DateTime.Today.AddDays(-3);
+                // and shows the whole date beside its drop-down button
+                var p = dobozok.Last().Controls.OfType<DateTimePicker>().Single();
+                Assert.True(TextRenderer.MeasureText(p.Text, p.Font).Width <= p.Width - SystemInformation.VerticalScrollBarWidth, $"{mezo}: {p.Text} in {p.Width} px");
             }
             // Issue 65/5: the "Idő -ig" box shows its 23:59:59, not the picker's first day at 0:00:00.
             var ig = Mezo<List<BaseEdit>>(Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiIgIdo_"), "editors").Last();

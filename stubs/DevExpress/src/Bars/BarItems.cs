@@ -329,7 +329,8 @@ namespace DevExpress.XtraBars
             editor.Leave += (s, e) => HiddenEditor?.Invoke(this, new ItemClickEventArgs(this, link));
             editor.Click += (s, e) => OnClick(link);
             editors.Add(editor);
-            var host = new EditorHost(editor) { AutoSize = false, Width = editor.Width, Height = Math.Max(editor.Height, 22) };
+            // In the editors' own font, not Mono's larger tool-strip font, in which a date no longer fits its box.
+            var host = new EditorHost(editor) { AutoSize = false, Width = editor.Width, Height = Math.Max(editor.Height, 22), Font = editor.Font };
             host.Disposed += (s, e) => { editors.Remove(editor); edit.EditValueChanged -= changed; };
             yield return Track(host, false);
         }
