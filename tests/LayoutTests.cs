@@ -50,7 +50,8 @@ namespace Tests
         }
 
         // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
-        // groups, the second tab pages' lists and search boxes each in its place, the vehicle editor's look-ups in its left panel
+        // groups, the second tab pages' lists and search boxes each in its place, the reader editor's recompute button wide enough for
+        // its captions, the vehicle editor's look-ups in its left panel
         // and its rows under its group's caption, the export types with their captions, the person picker's buttons in their
         // panels and its labels over its grids, inside the popup's drop-down (attendance sheet, movement events, drafts, exports, faulty
         // clockings, norms, rota planner's departments and persons, balance closing and entry credits).
@@ -67,8 +68,13 @@ namespace Tests
                 "label7", "labelPCS", "labelHWE", "feladatlistaLabel", "label6", "iD_TelephelyLabel", "iPCimTextEdit");
             Elrendezve(Megnyit(fo, new Admin.halozat.frmSzenzorSzerkeszto()), "label1", "label2", "label3", "label4", "label5", "label6", "label7", "label8",
                 "iD_HardvereszkozLabel", "olvasoSorSzamLabel", "nevLabel");
-            Elrendezve(Megnyit(fo, new Admin.halozat.frmOlvasoSzerkeszto()), "label6", "label2", "iD_HardvereszkozLabel", "olvasoSorSzamLabel", "nevLabel",
+            var olvaso = Megnyit(fo, new Admin.halozat.frmOlvasoSzerkeszto());
+            Elrendezve(olvaso, "label6", "label2", "iD_HardvereszkozLabel", "olvasoSorSzamLabel", "nevLabel",
                 "lMotozasGyakorisaga", "labelControl5", "labelControl4", "labelControl3", "sbUpdateMozgasok");
+            // the captions the clocking-device tick gives the recompute button fit it
+            var frissit = olvaso.Controls.Find("sbUpdateMozgasok", true)[0];
+            foreach (var n in new[] { "sbUpdateMozgasok.Text1", "sbUpdateMozgasok.Text2" })
+                Assert.True(TextRenderer.MeasureText(new System.ComponentModel.ComponentResourceManager(olvaso.GetType()).GetString(n), frissit.Font).Width < frissit.Width, n);
             Elrendezve(Megnyit(fo, new Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto()), "label1", "lbID", "nevLabel", "id_firmware_tipusLabel",
                 "id_olvasonyakfw_tipusLabel", "id_bootloader_tipusLabel", "id_infranyakfw_tipusLabel", "id_firmware_tipusLookUpEdit", "simpleButton1");
             Elrendezve(Megnyit(fo, new Admin.telephelyek.frmTelephelySzerkeszto()), "label1", "label2", "label3", "label4", "cimLabel", "nevLabel", "sbUjSzemely", "sbSzemelyTorol");
