@@ -47,10 +47,11 @@ namespace DevExpress.XtraEditors
         // Mono measures the fields' drawn widths once, at the value the picker holds then ("0" of "H:mm:ss", too narrow for "16"), and
         // measures them anew at the next paint when the first field's width is empty: a changed value is measured anew.
         static readonly System.Reflection.FieldInfo Parts = typeof(DateTimePicker).GetField("part_data", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static readonly System.Reflection.FieldInfo PartRectangle = Parts?.FieldType.GetElementType()?.GetField("drawing_rectangle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         static void MeasureParts(DateTimePicker picker)
         {
-            if (Parts?.GetValue(picker) is Array parts && parts.Length > 0)
-                parts.GetValue(0).GetType().GetField("drawing_rectangle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(parts.GetValue(0), System.Drawing.RectangleF.Empty);
+            if (PartRectangle != null && Parts.GetValue(picker) is Array parts && parts.Length > 0)
+                PartRectangle.SetValue(parts.GetValue(0), System.Drawing.RectangleF.Empty);
         }
         protected override bool IsBuiltInButton(EditorButton button) => button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown;
 

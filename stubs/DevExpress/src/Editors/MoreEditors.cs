@@ -386,14 +386,6 @@ namespace DevExpress.XtraEditors
             dropDown.Show(this, new Point(0, Height));
         }
 
-        /// <summary>The drop-down goes with its editor: one left to the finalizer ends the program under Mono (its double buffer
-        /// can't be freed off the UI thread).</summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) dropDown?.Dispose();
-            base.Dispose(disposing);
-        }
-
         /// <summary>
         /// The editor's one drop-down, made at its first opening: Mono keeps a closed drop-down as its keyboard capture until
         /// the next click reaches it, so a drop-down disposed when it closes ends the program at that click.
@@ -409,6 +401,9 @@ namespace DevExpress.XtraEditors
                 e.Cancel = e.CloseReason == ToolStripDropDownCloseReason.AppClicked && edit.ClientRectangle.Contains(p) && !edit.MaskBox.Bounds.Contains(p);
             };
             dropDown.Closed += (s, e) => { if (!edit.IsPopupOpen) return; if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) edit.CancelPopup(); else edit.ClosePopup(); };
+            // It goes with its editor: one left to the finalizer ends the program under Mono (its double buffer can't be freed off
+            // the UI thread).
+            edit.Disposed += (s, e) => dropDown.Dispose();
             return dropDown;
         }
 
@@ -439,12 +434,6 @@ namespace DevExpress.XtraEditors
     public class CheckedComboBoxEdit : PopupBaseEdit
     {
         ToolStripDropDown dropDown;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) dropDown?.Dispose();
-            base.Dispose(disposing);
-        }
 
         public CheckedComboBoxEdit()
         {
