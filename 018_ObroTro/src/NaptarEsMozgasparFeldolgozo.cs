@@ -141,11 +141,13 @@ namespace ObroTro
             {
                 // The bucket has to exist before MozgasparLetrehozasa is called, because that
                 // method indexes mozgasParokNapiBontasban[naphozTartozik] without checking for the
-                // key.
-                if (!mozgasParokNapiBontasban.ContainsKey(item.naphozTartozik))
+                // key. A day whose theoretical time the core time splits into several periods is
+                // taken once, at its first period, so its pairs are not counted twice.
+                if (mozgasParokNapiBontasban.ContainsKey(item.naphozTartozik))
                 {
-                    mozgasParokNapiBontasban[item.naphozTartozik] = new List<Mozgaspar>();
+                    continue;
                 }
+                mozgasParokNapiBontasban[item.naphozTartozik] = new List<Mozgaspar>();
 
                 // This is the last pair from the most recent earlier day that has badge data. It
                 // is used to carry a multi-day absence forward, and to fill in a day that starts

@@ -101,7 +101,7 @@ namespace CalroNex.export.nyersxml
                     drSor["KezdoNap.NaptariNap"] = vagy.Value.Nap;
                     // Both day columns get the same date, because a daily entry has only one day.
                     drSor["KezdoNap.MunkarendiNap"] = vagy.Value.Nap;
-                    drSor["MegfeleloMuszak.ToString()"] = vagy.Value.ElmeletiIdoszak.muszak.Nev.ToString();
+                    drSor["MegfeleloMuszak.ToString()"] = vagy.Value.LedolgozandoIdoszak.muszak.Nev ?? "";
                     drSor["MuszakDebugInfo"] = GetMuszakDebugInfo(vagy.Value);
                     drSor["NapInfo"] = vagy.Value.NapAllapotSzovegesen;
                     // NapiPerc and TotalPerc both hold the minutes worked that day.
