@@ -306,6 +306,40 @@ namespace Tests
             l.Close();
         }
 
+        // Issue 70/2: two hardware types made with "New", each with its parameters, reopened from the list show each its own.
+        [Fact]
+        public void HardwareTypesReopenedShowTheirOwnParameters()
+        {
+            var l = Megnyit(new Admin.halozat.hardvertipusok.frmHardvertipusok());
+            var tipusok = new[] { (961L, "PX-Olvaso", new[] { "baud", "port" }), (962L, "WT-Kapu", new[] { "relek" }) };
+            foreach (var (id, nev, kulcsok) in tipusok)
+            {
+                Kattint(l, "bbiUj");
+                var f = Nyitott<Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto>();
+                Beir(f, "teID", id);
+                Beir(f, "nevTextEdit", nev);
+                Beir(f, "lathatoCheckEdit", true);
+                foreach (string k in kulcsok)
+                {
+                    var p = (System.Data.DataRowView)Mezo<BindingSource>(f, "parameterekbindingSource1").AddNew();
+                    p["kulcs"] = k;
+                    p["defertek"] = "1";
+                    p.EndEdit();
+                }
+                Mentes(f);
+                Assert.True(f.IsDisposed, string.Join("; ", Uzenetek));
+            }
+            foreach (var (id, nev, kulcsok) in tipusok)
+            {
+                Fokusz(l.view, "id", id);
+                Kattint(l, "bbiModosit");
+                var f = Nyitott<Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto>();
+                Assert.Equal(kulcsok, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"), "kulcs"));
+                f.Close();
+            }
+            l.Close();
+        }
+
         // B76: two cars saved with their owner company and person show each its own company and person in the reloaded
         // car list.
         [Fact]
@@ -498,6 +532,12 @@ namespace Tests
             long id = Convert.ToInt64(Scalar("SELECT ID FROM Idozonak WHERE Nev = @n", "@n", "Teszt időzóna"));
             Assert.Equal(7, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM IdozonaTetelek WHERE ID_Idozona = @i", "@i", id)));
             Assert.Contains("Teszt időzóna", Oszlop(l, "Nev"));
+            // Issue 70/1: reopened after the shipped zone, it shows its own seven items.
+            Fokusz(l.view, "ID", id);
+            Kattint(l, "bbiModosit");
+            f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
+            Assert.Equal(Enumerable.Repeat(id, 7), Mezo<dsEvtaRia>(f, "dsEvtaRia1").IdozonaTetelekEdit.Select(r => r.id_idozona));
+            f.Close();
             l.Close();
         }
 

@@ -1060,6 +1060,13 @@ namespace Tests
             }
             Assert.Equal(new object[] { true, false }, new[] { "Vezetéknév", "Törzsszám" }.Select(n => Scalar("SELECT ValtozasLenyeges FROM Mezok WHERE Nev = @n", "@n", n)));
             Assert.Contains("Törzsszám", Oszlop(Nezet(f), "Nev"));
+            // Issue 70/3: the new field opens from its list row before any reload.
+            Fokusz(f, "Nev", "Törzsszám");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiModosit").PerformClick();
+            var m = fo.MdiChildren.OfType<Admin.kartyanyomtatas.szemelymezok.frmMezoSzerkeszto>().Single(x => !x.IsDisposed);
+            Wait(() => m.Visible);
+            Assert.Equal("Törzsszám", Mezo<DevExpress.XtraEditors.TextEdit>(m, "teNev").Text);
+            m.Close();
             f.Close();
         }
 

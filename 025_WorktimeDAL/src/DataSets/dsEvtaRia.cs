@@ -1594,7 +1594,7 @@ LEFT JOIN Telephelyek t ON t.ID = sz.ID_Telephely";
         protected override string DataTableName { get { return "IdozonaTetelekEdit"; } }
         private const string SelectSql = @"SELECT id, id_idozona, kezdet, pozicio, veg FROM IdozonaTetelek";
 
-        public virtual int Fill(dsEvtaRia.IdozonaTetelekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Fill(dsEvtaRia.IdozonaTetelekEditDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_idozona = @ID", "ID", ID); }
         public virtual int Update(dsEvtaRia.IdozonaTetelekEditDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsEvtaRia dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

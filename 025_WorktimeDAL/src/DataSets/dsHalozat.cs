@@ -1438,7 +1438,7 @@ namespace WorktimeDAL.dsHalozatTableAdapters
         protected override string DataTableName { get { return "hardvertipus_parameter"; } }
         private const string SelectSql = @"SELECT id, id_hardvertipus, defertek, kulcs FROM Hardvertipus_parameter";
 
-        public virtual int Fill(dsHalozat.hardvertipus_parameterDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id = @ID", "ID", ID); }
+        public virtual int Fill(dsHalozat.hardvertipus_parameterDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE id_hardvertipus = @ID", "ID", ID); }
         public virtual int Update(dsHalozat.hardvertipus_parameterDataTable dataTable) { return UpdateTable(dataTable); }
         public virtual int Update(dsHalozat dataSet) { return UpdateDataSet(dataSet); }
         public virtual int Update(DataRow dataRow) { return UpdateRows(new[] { dataRow }); }

@@ -39,6 +39,7 @@ namespace Admin.kartyanyomtatas.szemelymezok
             // Copies the loaded field into the record the base form asks for; nullable columns are
             // copied only when set, since reading a null typed column throws.
             var rowOld = dsKartyaNyomtatas1.KNY_Mezok[0];
+            row.ID = rowOld.ID;
             row.Nev = rowOld.Nev;
             row.TablaNev = rowOld.TablaNev;
             row.MezoNev = rowOld.MezoNev;
