@@ -402,10 +402,13 @@ namespace DevExpress.XtraEditors
             };
             dropDown.Closed += (s, e) => { if (!edit.IsPopupOpen) return; if (e.CloseReason == ToolStripDropDownCloseReason.Keyboard) edit.CancelPopup(); else edit.ClosePopup(); };
             // It goes with its editor: one left to the finalizer ends the program under Mono (its double buffer can't be freed off
-            // the UI thread).
-            edit.Disposed += (s, e) => dropDown.Dispose();
+            // the UI thread). Mono's keyboard capture lets go of it first, as the next click would, or that click finds it disposed
+            // (a ribbon remade right after the popup's Ok disposes its editors).
+            edit.Disposed += (s, e) => { KeyboardActive?.SetValue(dropDown, false); dropDown.Dispose(); };
             return dropDown;
         }
+
+        static readonly System.Reflection.PropertyInfo KeyboardActive = typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         protected override object ClosePopupCore(bool accept)
         {
