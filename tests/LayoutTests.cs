@@ -118,11 +118,14 @@ namespace Tests
             fo.Dispose();
         }
 
-        // Issues 58, 62/5 and 66/1: screens whose placements hid their content show it; the key editor's buttons show their captions.
+        // Issues 58, 62/5, 66/1 and 70/4: screens whose placements hid their content show it (the movement-code editor's restriction grid
+        // with its navigator); the key editor's buttons show their captions.
         [Fact]
         public void Kepernyok_TartalmukLathato()
         {
             var fo = new FoAblakMinta(139) { Bounds = Screen.PrimaryScreen.Bounds };
+            // the main window's ribbon and status bar, as the program's
+            fo.Controls.Add(new DevExpress.XtraBars.Ribbon.RibbonStatusBar());
             fo.Controls.Add(fo.Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl());
             ModulSegito.Megnyit(fo);
             ModulSegito.Valaszol(() => SolraLor.LicenceManager.FillLicensz());
