@@ -224,7 +224,8 @@ namespace Tests
             return (szemely, jelado, hw, olvaso, mozgaskod);
         }
 
-        // B5: a passage of today made for the test shows in the movement events with the card holder, the reader and its remark.
+        // B5: a passage of today made for the test shows in the movement events with the card holder, the reader and its remark;
+        // the reader picker lists the reader by name.
         [Fact]
         public void MovementEventOfTodayShowsWithItsHolderAndReader()
         {
@@ -233,6 +234,9 @@ namespace Tests
                 "@d", DateTime.Today.AddHours(8), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
             Insert("INSERT INTO MozgasMegjegyzesek (ID_Mozgasesemeny, Megjegyzes) VALUES (@m, N'Kártyát felejtett')", "@m", me);
             var f = Megnyit(new Admin.mozgasesemenyek.frmMozgasesemenyek());
+            // Issue 70/7: the reader picker shows the readers' names in a column of its own.
+            var olvasok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(Mezo<SolraLor.Controlok.GridSelect>(f, "gridSelectOlvasok"), "gvAll");
+            Assert.Contains("Olvasó Mozgó Márta", Oszlop(olvasok, olvasok.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Visible).FieldName));
             Kattint(f, "bbiLekerdezes");
             var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
             Wait(() => Oszlop(view, "ID").Contains(me));

@@ -17,7 +17,7 @@ namespace SolraLor.Controlok
 	/// </summary>
 	public class GridSelect : UserControl
 	{
-		private System.Collections.Specialized.StringDictionary visibleColumnNames;
+		private System.Collections.Specialized.StringDictionary visibleColumnNames = new System.Collections.Specialized.StringDictionary();
 		private string forceNumericSortField;
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraGrid.GridControl gcAll;
