@@ -66,7 +66,7 @@ CREATE TABLE [dbo].[AllandoLevonasMerteke] (
     [ID_AllandoLevonas] bigint NULL,
     [Idotartamig] int NULL,
     [Levonas] int NULL,
-    [ElmeletiIdoTol] int NULL
+    [ElmeletiIdoTol] int NOT NULL
 )
 GO
 
@@ -676,7 +676,7 @@ GO
 
 CREATE TABLE [dbo].[Idozonak] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Nev] nvarchar(400) NULL,
+    [Nev] nvarchar(400) NOT NULL,
     [Kezdet] datetime NULL,
     [periodus] int NULL,
     [JogGeneralhato] bit NULL,
@@ -1334,7 +1334,7 @@ GO
 
 CREATE TABLE [dbo].[Mozgaskodok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Kod] bigint NULL,
+    [Kod] bigint NOT NULL,
     [Nev] nvarchar(400) NOT NULL,
     [RovidNev] nvarchar(400) NULL,
     [BerAdatKod] nvarchar(400) NULL,

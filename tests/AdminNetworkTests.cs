@@ -310,8 +310,8 @@ namespace Tests
             l.Close();
         }
 
-        // B76: two cars saved with their owner company and person show each its own company and person in the reloaded
-        // car list.
+        // B76: two cars saved with their owner company and person (and no name) show each its own company and person in the
+        // reloaded car list, and open again in their editor.
         [Fact]
         public void CarsShowTheirCompanyAndPersonAfterAReload()
         {
@@ -333,6 +333,10 @@ namespace Tests
                 Assert.Equal("Fuvaros Kft. " + k, r["CegekNev"]);
                 Assert.Equal("Sofőr " + k, r["SzemelyNev"]);
             }
+            // Issue 70/5: a car saved without a name opens again in its editor.
+            Fokusz(l.view, "rendszam", "CAR-001");
+            Kattint(l, "bbiModosit");
+            Nyitott<Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto>().Close();
             l.Close();
         }
 
@@ -383,12 +387,12 @@ namespace Tests
         }
 
         // B42, B45, B48, B49, B55, B56, B58, B71, B72, B76: an editor opened for a new record refuses it empty with the
-        // program's own message at the required field (and the settings editor's box), and stores nothing.
+        // program's own message at the required fields (and the settings editor's box; a movement code's code, issue 70/5), and stores nothing.
         [Theory]
         [InlineData(typeof(Admin.beallitasok.frmBeallitasSzerkeszto), "teKulcs", "SELECT COUNT(*) FROM beallitas")]
         [InlineData(typeof(Admin.halozat.frmHardvereszkozokSzerkeszto), "nevTextEdit", "SELECT COUNT(*) FROM Hardvereszkozok")]
         [InlineData(typeof(Admin.jeladok.frmJeladoSzerkeszto), "textEdit1", "SELECT COUNT(*) FROM Jeladok")]
-        [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "teNev", "SELECT COUNT(*) FROM Mozgaskodok")]
+        [InlineData(typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), "teNev seKod", "SELECT COUNT(*) FROM Mozgaskodok")]
         [InlineData(typeof(Admin.munkakodok.frmMunkakodSzerkeszto), "teNev", "SELECT COUNT(*) FROM Munkakodok")]
         [InlineData(typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto), "teID", "SELECT COUNT(*) FROM hardvertipusok")]
         [InlineData(typeof(Admin.halozat.firmwaretipusok.frmFirmwareSzerkeszto), "teNev", "SELECT COUNT(*) FROM Firmware_tipusok")]
@@ -401,7 +405,8 @@ namespace Tests
             var f = Megnyit((frmSzerkesztoOs)Activator.CreateInstance(szerkeszto));
             Mentes(f);
             Assert.True(f.Visible);
-            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, mezo)));
+            foreach (string m in mezo.Split(' '))
+                Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, m)));
             Assert.Equal(elotte, Convert.ToInt32(Scalar(szamlalo)));
             f.Dispose();
         }
@@ -475,8 +480,8 @@ namespace Tests
         }
 
         // B24: a time zone made with "New", with an interval for each day of its week, is saved with its seven intervals
-        // and shows in the list; an interval past the period is not added, and with a day missing the editor does not save
-        // it, each saying why.
+        // and shows in the list; an interval past the period is not added, and with a day missing (or, issue 70/5, its name) the
+        // editor does not save it, each saying why.
         [Fact]
         public void TimeZoneIsSavedOnlyWithAnIntervalForEachDay()
         {
@@ -498,6 +503,13 @@ namespace Tests
             Assert.Contains(Uzenetek, u => u.Contains("A periódus minden napjához pontosan egy tétel tartozzon!"));
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = 6;
             Kattint(f, "bbiHozzaAd");
+            // Issue 70/5: with every day but no name, it is refused at the name.
+            int zonak = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Idozonak"));
+            Beir(f, "teIdozonaNev", "");
+            Mentes(f);
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "teIdozonaNev")));
+            Assert.Equal(zonak, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Idozonak")));
+            Beir(f, "teIdozonaNev", "Teszt időzóna");
             Mentes(f);
             long id = Convert.ToInt64(Scalar("SELECT ID FROM Idozonak WHERE Nev = @n", "@n", "Teszt időzóna"));
             Assert.Equal(7, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM IdozonaTetelek WHERE ID_Idozona = @i", "@i", id)));

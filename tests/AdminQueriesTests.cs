@@ -221,7 +221,7 @@ namespace Tests
 
         long Jelado(long kartyaszam) => Uj("INSERT INTO Jeladok (Kartyaszam, KartyaszamEvnenor, Virtualis) VALUES (@k, @k, 0)", "@k", kartyaszam);
 
-        long Mozgaskod(string nev, bool engedelyezett) => Uj("INSERT INTO Mozgaskodok (Nev, engedelyezett) VALUES (@n, @e)", "@n", nev, "@e", engedelyezett);
+        long Mozgaskod(string nev, bool engedelyezett) => Uj("INSERT INTO Mozgaskodok (Kod, Nev, engedelyezett) VALUES (100, @n, @e)", "@n", nev, "@e", engedelyezett);
 
         long Mozgas(long jelado, long olvaso, long mozgaskod, DateTime datum, bool athaladt) =>
             Uj("INSERT INTO MozgasEsemenyek (Datum, ID_Jelado, ID_Olvaso, ID_MozgasKod, athaladt) VALUES (@d, @j, @o, @m, @a)", "@d", datum, "@j", jelado, "@o", olvaso, "@m", mozgaskod, "@a", athaladt);

@@ -139,7 +139,7 @@ namespace CalroNex
                 Col("ID_AllandoLevonas", typeof(long));
                 Col("Idotartamig", typeof(int));
                 Col("Levonas", typeof(int));
-                Col("ElmeletiIdoTol", typeof(int));
+                Col("ElmeletiIdoTol", typeof(int), false);
                 Key("ID");
             }
 

@@ -344,7 +344,7 @@ namespace WorktimeDAL
             {
                 Identity("ID", typeof(long));
                 Col("Kezdet", typeof(DateTime));
-                Col("Nev", typeof(string));
+                Col("Nev", typeof(string), false, 400);
                 Col("JogGeneralhato", typeof(bool));
                 Col("periodus", typeof(int));
                 Col("torolve", typeof(bool));

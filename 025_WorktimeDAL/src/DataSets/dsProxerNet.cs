@@ -958,7 +958,7 @@ namespace WorktimeDAL
                 Identity("ID", typeof(long));
                 Col("BerAdatKod", typeof(string));
                 Col("FizetettKorlatozasMaxPerc", typeof(int));
-                Col("Kod", typeof(string));
+                Col("Kod", typeof(string), false);
                 Col("Menuben", typeof(string));
                 Col("Nev", typeof(string), false, 400);
                 Col("RovidNev", typeof(string));
