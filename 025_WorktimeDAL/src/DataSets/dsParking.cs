@@ -191,7 +191,7 @@ namespace WorktimeDAL
             public string kartyaszam { get { return Get<string>("kartyaszam"); } set { Set("kartyaszam", value); } }
             public bool IskartyaszamNull() { return IsNull("kartyaszam"); }
             public bool letiltva { get { return Get<bool>("letiltva"); } set { Set("letiltva", value); } }
-            public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
+            public string nev { get { return IsNull("nev") ? null : (string)this["nev"]; } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
             public bool potkocsi { get { return Get<bool>("potkocsi"); } set { Set("potkocsi", value); } }
             public bool IspotkocsiNull() { return IsNull("potkocsi"); }

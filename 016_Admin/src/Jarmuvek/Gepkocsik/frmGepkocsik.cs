@@ -102,7 +102,7 @@ namespace Admin.Jarmuvek.Gepkocsik
                 f.Record = this.FindRow(dsParking1.P_jarmuLek.Rows, this.Id, "ID");
                 f.MdiParent = this.MdiParent;
                 f.ReloadRowCallback = DoReloadRow;
-                f.Text = string.Format("{0} / {1}", this.Text, view.GetFocusedDataRow()["nev"]);
+                f.Text = string.Format("{0} / {1}", this.Text, (view.GetFocusedDataRow() as dsParking.P_jarmuLekRow).nev);
                 f.Show();
             }
         }
