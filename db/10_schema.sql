@@ -64,8 +64,8 @@ GO
 CREATE TABLE [dbo].[AllandoLevonasMerteke] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [ID_AllandoLevonas] bigint NULL,
-    [Idotartamig] int NULL,
-    [Levonas] int NULL,
+    [Idotartamig] int NOT NULL,
+    [Levonas] int NOT NULL,
     [ElmeletiIdoTol] int NOT NULL
 )
 GO

@@ -137,8 +137,8 @@ namespace CalroNex
             {
                 Identity("ID", typeof(long));
                 Col("ID_AllandoLevonas", typeof(long));
-                Col("Idotartamig", typeof(int));
-                Col("Levonas", typeof(int));
+                Col("Idotartamig", typeof(int), false);
+                Col("Levonas", typeof(int), false);
                 Col("ElmeletiIdoTol", typeof(int), false);
                 Key("ID");
             }

@@ -266,7 +266,7 @@ namespace WorktimeDAL
             internal edithardvertipusokRow(DataRowBuilder rb) : base(rb) { }
 
             public long id { get { return Get<long>("id"); } set { Set("id", value); } }
-            public string lathato { get { return Get<string>("lathato"); } set { Set("lathato", value); } }
+            public string lathato { get { return IsNull("lathato") ? null : (string)this["lathato"]; } set { Set("lathato", value); } }
             public string nev { get { return Get<string>("nev"); } set { Set("nev", value); } }
             public bool IsnevNull() { return IsNull("nev"); }
             public long id_bootloader_tipus { get { return Get<long>("id_bootloader_tipus"); } set { Set("id_bootloader_tipus", value); } }
