@@ -310,7 +310,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 70/2: two hardware types made with "New", each with its parameters, reopened from the list show each its own.
+        // Issue 70/2: two hardware types made with "New", each with its parameters (and Látható unticked), reopened from the list show each its own.
         [Fact]
         public void HardwareTypesReopenedShowTheirOwnParameters()
         {
@@ -322,7 +322,6 @@ namespace Tests
                 var f = Nyitott<Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto>();
                 Beir(f, "teID", id);
                 Beir(f, "nevTextEdit", nev);
-                Beir(f, "lathatoCheckEdit", true);
                 foreach (string k in kulcsok)
                 {
                     var p = (System.Data.DataRowView)Mezo<BindingSource>(f, "parameterekbindingSource1").AddNew();
