@@ -306,6 +306,18 @@ namespace Tests
             l.Close();
         }
 
+        // Issue 69/2 (B71): a code typed into a new movement code's spin box (its "0,00" deleted) and left with Tab is saved.
+        [Fact]
+        public void CodeTypedIntoANewMovementCodeIsSaved()
+        {
+            var f = Megnyit(new Admin.mozgaskodok.frmMozgaskodSzerkeszto());
+            Beir(f, "teNev", "Gépelt kód");
+            var se = Mezo<SpinEdit>(f, "seKod");
+            AdminPeopleTests.Kattint(se, new System.Drawing.Point(5, se.Height / 2), 1, $"windowfocus {fo.Handle} key End BackSpace BackSpace BackSpace BackSpace 1 0 1 Tab");
+            Mentes(f);
+            Assert.Equal(101, Convert.ToInt32(Scalar("SELECT Kod FROM Mozgaskodok WHERE Nev = @n", "@n", "Gépelt kód")));
+        }
+
         // B76: two cars saved with their owner company and person show each its own company and person in the reloaded
         // car list.
         [Fact]

@@ -204,12 +204,12 @@ namespace Tests
 
         static void Mentes(frmSzerkesztoOs f) => f.frmSzerkesztoOs_KeyDown(f, new KeyEventArgs(Keys.Control | Keys.Return));
 
-        /// <summary>Clicks with the mouse as the user does (xdotool on the test's display) while the program's message loop runs.</summary>
-        internal static void Kattint(Control c, System.Drawing.Point hol, int szer = 1)
+        /// <summary>Clicks with the mouse, then presses the keys given, as the user does (xdotool on the test's display) while the program's message loop runs.</summary>
+        internal static void Kattint(Control c, System.Drawing.Point hol, int szer = 1, string billentyuk = "")
         {
             var p = c.PointToScreen(hol);
             var ctx = new ApplicationContext();
-            var x = System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click --repeat {szer} --delay 300 1 sleep 0.3");
+            var x = System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click --repeat {szer} --delay 300 1 {billentyuk} sleep 0.3");
             var t = new System.Windows.Forms.Timer { Interval = 20 };
             t.Tick += (s, e) => { if (x.HasExited) { t.Stop(); ctx.ExitThread(); } };
             t.Start();

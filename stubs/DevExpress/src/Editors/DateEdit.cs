@@ -127,6 +127,10 @@ namespace DevExpress.XtraEditors
 
         NumericUpDown SpinBox => (NumericUpDown)InnerControl;
 
+        // Mono takes a typed number as the box's value only when the box loses the focus, after this validation wrote the
+        // binding; reading the value takes it now.
+        protected override void OnValidating(CancelEventArgs e) { _ = SpinBox.Value; base.OnValidating(e); }
+
         /// <summary>The first button is the spin button, which the NumericUpDown shows itself.</summary>
         protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0;
 
