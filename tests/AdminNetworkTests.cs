@@ -614,6 +614,26 @@ namespace Tests
             Application.DoEvents();
         }
 
+        // Issue 69/3 (B46): a parameter's key typed into its cell of the device editor's grid, the cell clicked while the grid has
+        // the focus, is saved whole (its first key opens the cell's combo box).
+        [Fact]
+        public void ParameterKeyTypedIntoItsCellIsSaved()
+        {
+            long kcs = Insert("INSERT INTO KommCsatornak (Nev, IPCim, Port, aktiv, torolve) VALUES (@n, '10.0.0.8', 10008, 1, 0)", "@n", "Teszt csatorna kulcs");
+            long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, PCSCim, aktiv, torolve) VALUES (@n, @k, 8, 1, 0)", "@n", "Teszt vezérlő kulcs", "@k", kcs);
+            long p = Insert("INSERT INTO hardvereszkoz_parameter (id_hardvereszkoz, kulcs, ertek, eepromparam) VALUES (@h, N'regi', N'1', 0)", "@h", hw);
+            var f = Megnyit(new Admin.halozat.frmHardvereszkozokSzerkeszto { Id = hw });
+            Mezo<DevExpress.XtraTab.XtraTabControl>(f, "xtc").SelectedTabPage = Mezo<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage2");
+            Application.DoEvents();
+            var racs = Mezo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
+            Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").FocusedColumn = Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colertek");
+            racs.Focus();
+            var cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colkulcs")).Index, 0, false);
+            AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, $"windowfocus {fo.Handle} key p o r t Return");
+            Mentes(f);
+            Assert.Equal("port", Scalar("SELECT kulcs FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
+        }
+
         // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and
         // shows with its new name, its channel address and site; "Delete" asks before it deletes.
         [Fact]

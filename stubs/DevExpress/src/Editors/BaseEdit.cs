@@ -196,6 +196,14 @@ namespace DevExpress.XtraEditors
 
         public new bool Focus() => inner != null ? inner.Focus() : base.Focus();
 
+        /// <summary>Types a key into the editor, as the grid's key that opened it.</summary>
+        internal void SendKey(char key)
+        {
+            var target = inner ?? this;
+            var m = Message.Create(target.Handle, 0x0102 /* WM_CHAR */, (IntPtr)key, IntPtr.Zero);
+            target.WindowTarget.OnMessage(ref m);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);

@@ -268,6 +268,7 @@ namespace DevExpress.XtraGrid
             {
                 View?.RaiseKeyPress(e);
                 if (!e.Handled) owner.OnKeyPress(e);
+                if (!e.Handled && View?.KeepOverlayKey(e.KeyChar) == true) e.Handled = true;
                 if (!e.Handled) View?.OnGridKeyPress(e);
                 if (!e.Handled) base.OnKeyPress(e);
             }

@@ -271,9 +271,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (UsesOverlayEditor(h, col))
             {
                 e.Cancel = true;
-                GridControl.BeginInvoke(new Action(() => ShowOverlayEditor(col)));
+                // Mono begins the edit at the key's press and again at its character, both reaching the grid after this: the
+                // editor shows once and takes the key, and any typed before it shows.
+                if (overlayKeys != null) return;
+                overlayKeys = "";
+                GridControl.BeginInvoke(new Action(() => { ShowOverlayEditor(col); foreach (char c in overlayKeys) activeEditor?.SendKey(c); overlayKeys = null; }));
             }
         }
+
+        string overlayKeys;
+        internal bool KeepOverlayKey(char key) { if (overlayKeys != null) overlayKeys += key; return overlayKeys != null; }
 
         internal void OnGridColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
