@@ -121,15 +121,13 @@ namespace DevExpress.XtraEditors
                 InnerValueChanged(spin.Value);
                 if (!spin.ContainsFocus && MouseButtons != MouseButtons.None && spin.ClientRectangle.Contains(spin.PointToClient(MousePosition))) spin.Focus();
             };
-            spin.KeyUp += (s, e) => { if (!IsSyncing && decimal.TryParse(spin.Text, out var d) && d != spin.Value && d >= spin.Minimum && d <= spin.Maximum) InnerValueChanged(d); };
+            // A typed number is the value as it is typed (Mono takes it into the box's Value only when the box loses the focus, after
+            // its binding, grid cell or bar item read it, and raises no KeyUp).
+            spin.TextChanged += (s, e) => { if (!IsSyncing && decimal.TryParse(spin.Text, out var d) && d >= spin.Minimum && d <= spin.Maximum) InnerValueChanged(d); };
             return spin;
         }
 
         NumericUpDown SpinBox => (NumericUpDown)InnerControl;
-
-        // Mono takes a typed number as the box's value only when the box loses the focus, after this validation wrote the
-        // binding; reading the value takes it now.
-        protected override void OnValidating(CancelEventArgs e) { _ = SpinBox.Value; base.OnValidating(e); }
 
         /// <summary>The first button is the spin button, which the NumericUpDown shows itself.</summary>
         protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0;
