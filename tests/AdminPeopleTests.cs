@@ -820,7 +820,8 @@ namespace Tests
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
         }
 
-        // Issue 59/2 (B1): two clicks on the up arrow of the person editor's spin box step it to 2, which is saved and reopens.
+        // Issue 59/2 (B1): two clicks on the up arrow of the person editor's spin box step it to 2, which is saved and reopens;
+        // issue 74/3: a fraction typed into it is stored as the whole number of the int column, and the person reopens with it.
         [Fact]
         public void SpinValueSteppedInThePersonEditorIsSaved()
         {
@@ -833,10 +834,17 @@ namespace Tests
             var nyil = se.Controls.OfType<NumericUpDown>().Single().Controls.Cast<Control>().First(c => !(c is TextBox)).Bounds;
             Kattint(se, new System.Drawing.Point(nyil.Left + nyil.Width / 2, nyil.Top + 3), 2);
             Mentes(f);
-            Fo().Bounds = hatar;
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT Motozasok_gyakorisaga FROM Szemelyek WHERE ID = @s", "@s", sz)));
             var g = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
-            Assert.Equal(2m, Mezo<SpinEdit>(g, "seMotozasokGyakorisaga").Value);
+            se = Mezo<SpinEdit>(g, "seMotozasokGyakorisaga");
+            Assert.Equal(2m, se.Value);
+            Mezo<ScrollableControl>(g, "lycAdatok").ScrollControlIntoView(se);
+            Kattint(se, new System.Drawing.Point(10, se.Height / 2), 1, "key --delay 200 End shift+Home 2 comma 7");
+            Mentes(g);
+            Fo().Bounds = hatar;
+            Assert.Equal(3, Convert.ToInt32(Scalar("SELECT Motozasok_gyakorisaga FROM Szemelyek WHERE ID = @s", "@s", sz)));
+            g = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = sz });
+            Assert.Equal(3m, Mezo<SpinEdit>(g, "seMotozasokGyakorisaga").Value);
             g.Close();
         }
 

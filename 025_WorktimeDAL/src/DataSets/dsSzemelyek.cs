@@ -553,7 +553,7 @@ namespace WorktimeDAL
                 Col("PinKod", typeof(int));
                 Col("PinKodTipus", typeof(int));
                 Col("PINKodUtolsoModositasa", typeof(DateTime));
-                Col("Motozasok_gyakorisaga", typeof(string));
+                Col("Motozasok_gyakorisaga", typeof(int));
                 Col("Tel1MintJelado", typeof(bool));
                 Col("Tel2MintJelado", typeof(bool));
                 Col("Tel3MintJelado", typeof(bool));
@@ -649,7 +649,7 @@ namespace WorktimeDAL
             public int PinKod { get { return Get<int>("PinKod"); } set { Set("PinKod", value); } }
             public int PinKodTipus { get { return Get<int>("PinKodTipus"); } set { Set("PinKodTipus", value); } }
             public DateTime PINKodUtolsoModositasa { get { return Get<DateTime>("PINKodUtolsoModositasa"); } set { Set("PINKodUtolsoModositasa", value); } }
-            public string Motozasok_gyakorisaga { get { return Get<string>("Motozasok_gyakorisaga"); } set { Set("Motozasok_gyakorisaga", value); } }
+            public int Motozasok_gyakorisaga { get { return Get<int>("Motozasok_gyakorisaga"); } set { Set("Motozasok_gyakorisaga", value); } }
             public void SetMotozasok_gyakorisagaNull() { this["Motozasok_gyakorisaga"] = DBNull.Value; }
             public bool Tel1MintJelado { get { return Get<bool>("Tel1MintJelado"); } set { Set("Tel1MintJelado", value); } }
             public bool Tel2MintJelado { get { return Get<bool>("Tel2MintJelado"); } set { Set("Tel2MintJelado", value); } }
