@@ -533,7 +533,6 @@ namespace Tests
             var l = Megnyit(new Admin.idozonak.frmIdozona());
             Kattint(l, "bbiUj");
             var f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
-            Beir(f, "teIdozonaNev", "Teszt időzóna");
             Beir(f, "sePeriodus", 7);
             for (int nap = 0; nap < 6; nap++)
             {
@@ -548,8 +547,10 @@ namespace Tests
             Assert.Contains(Uzenetek, u => u.Contains("A periódus minden napjához pontosan egy tétel tartozzon!"));
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = 6;
             Kattint(f, "bbiHozzaAd");
-            // Issue 70/5: with every day but no name, it is refused at the name.
+            // Issue 70/5, 74/4: with every day but no name, its box untouched or typed and cleared, it is refused at the name.
             int zonak = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Idozonak"));
+            Mentes(f);
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "teIdozonaNev")));
             Beir(f, "teIdozonaNev", "");
             Mentes(f);
             Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "teIdozonaNev")));

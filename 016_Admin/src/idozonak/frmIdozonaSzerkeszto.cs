@@ -98,6 +98,7 @@ namespace Admin.idozonak
 
 				nr.Kezdet = kezd;
 				nr.periodus = 7;
+				nr.Nev = "";
 			}
 		}
 
