@@ -307,7 +307,7 @@ namespace Tests
             f.Close();
         }
 
-        // B22: the occupancy log shows the day and night snapshots of a day side by side.
+        // B22: the occupancy log shows the day and night snapshots of a day side by side, the day and check time chosen on its ribbon (issue 74/2).
         [Fact]
         public void LockerOccupancyLogPairsDayAndNight()
         {
@@ -315,6 +315,9 @@ namespace Tests
             Scalar("INSERT INTO SzekrenyFoglaltsagPillanatkepek (Idopont, Ferfi, Osszesen, Foglalt, SokIdejeFoglalt) VALUES (@d, 1, 40, 30, 2)", "@d", nap.AddHours(9));
             Scalar("INSERT INTO SzekrenyFoglaltsagPillanatkepek (Idopont, Ferfi, Osszesen, Foglalt, SokIdejeFoglalt) VALUES (@d, 1, 40, 10, 1)", "@d", nap.AddHours(22.5));
             var f = Megnyit(new Admin.szekrenyek.frmSzekrenyFoglaltsagNaplo());
+            ModulSegito.Szalagon(f, "beiTol_").EditValue = nap;
+            ModulSegito.Szalagon(f, "beiVeg_").EditValue = nap;
+            ModulSegito.Szalagon(f, "beiNappaliVizsgalatiIdopont").EditValue = DateTime.Parse("1900.01.01 9:00:00");
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").PerformClick();
             Wait(() => Nezet(f).RowCount > 0);
             var sor = Nezet(f).GetDataRow(0);

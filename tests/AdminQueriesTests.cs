@@ -327,7 +327,8 @@ namespace Tests
             f.Close();
         }
 
-        // B17: the change log lists a change of the chosen person only.
+        // B17: the change log lists a change of the chosen person only, and every person's once the person's × clears it (issue 74/2:
+        // the person and the dates chosen on the ribbon).
         [Fact]
         public void ChangeLogFiltersByPerson()
         {
@@ -335,9 +336,14 @@ namespace Tests
             Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Nev: Vera')", "@s", sz);
             Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Más')", "@s", sz + 1000);
             var f = Megnyit<Admin.lekerdezesek.Valtozasnaplozas.frmValtozasNaplozas>();
-            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiSzemely").EditValue = sz;
+            ModulSegito.Szalagon(f, "beiSzemely").EditValue = sz;
+            IdoszakSzalagon(f, DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1));
             Lekerdez(f, () => Nezet(f).RowCount > 0);
             Assert.Equal(new object[] { "Nev: Vera" }, Oszlop(Nezet(f), "ValtozasAdatai").ToArray());
+            var szemely = (DevExpress.XtraEditors.ButtonEdit)ModulSegito.Szalagon(f, "beiSzemely");
+            szemely.PerformClick(szemely.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            Lekerdez(f, () => Oszlop(Nezet(f), "ValtozasAdatai").Contains("Más"));
+            Assert.Contains("Más", Oszlop(Nezet(f), "ValtozasAdatai"));
             f.Close();
         }
 
@@ -386,18 +392,31 @@ namespace Tests
             return h;
         }
 
-        static void Kivalaszt(Form f, string gridSelect, long id)
+        /// <summary>Chooses the row in the drop-down of the report's ribbon item, as the user does.</summary>
+        static void Kivalaszt(Form f, string item, string gridSelect, long id)
         {
+            var popup = (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Szalagon(f, item);
+            popup.PerformClick(popup.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Combo));
+            Assert.True(popup.IsPopupOpen);
             Mezo<SolraLor.Controlok.GridSelect>(f, gridSelect).EditValue = new List<long> { id };
+            popup.ClosePopup();
         }
 
-        // B11: office utilisation per device lists who used the chosen device.
+        /// <summary>Types the report's date range into the date editors its ribbon shows.</summary>
+        static void IdoszakSzalagon(Form f, DateTime tol, DateTime ig)
+        {
+            ModulSegito.Szalagon(f, "beiTol_").EditValue = tol;
+            ModulSegito.Szalagon(f, "beiVeg_").EditValue = ig;
+        }
+
+        // B11: office utilisation per device lists who used the device and dates chosen on its ribbon (issue 74/2: the ribbon hid them).
         [Fact]
         public void OfficeUtilisationListsThePersonOfTheDevice()
         {
             long h = IrodaHardver("Iroda 101", "Irodás Ildikó");
             var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>();
-            Kivalaszt(f, "gsHWValaszt", h);
+            Kivalaszt(f, "beiHWValaszt", "gsHWValaszt", h);
+            IdoszakSzalagon(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Irodás Ildikó"));
             Assert.Contains("Irodás Ildikó", Oszlop(Nezet(f), "sznev"));
             f.Close();
@@ -409,7 +428,8 @@ namespace Tests
         {
             long h = IrodaHardver("Iroda 102", "Osztályos Olga");
             var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDiv>();
-            Kivalaszt(f, "gsHWValaszt", h);
+            Kivalaszt(f, "beiHWValaszt", "gsHWValaszt", h);
+            IdoszakSzalagon(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Nezet(f).RowCount > 0);
             Assert.Equal(1, Nezet(f).GetDataRow(0)["divenkent"]);
             Assert.Equal(DateTime.Now.AddHours(-1).Day, Nezet(f).GetDataRow(0)["nap"]);
@@ -422,7 +442,8 @@ namespace Tests
         {
             long h = IrodaHardver("Iroda 103", "Összes Ödön");
             var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDivOssz>();
-            Kivalaszt(f, "gsHWValaszt", h);
+            Kivalaszt(f, "beiHWValaszt", "gsHWValaszt", h);
+            IdoszakSzalagon(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "hwnev").Contains("Összesen"));
             var ossz = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["hwnev"] == "Összesen");
             Assert.Equal(1, ossz["ossz"]);
@@ -436,7 +457,8 @@ namespace Tests
             long t = Uj("INSERT INTO Telephelyek (Nev) VALUES (N'Székhely')");
             IrodaHardver("Iroda 104", "Telephelyes Tamás", t);
             var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag4>();
-            Kivalaszt(f, "gsTelephelyValaszt", t);
+            Kivalaszt(f, "beiTelephelyValaszt", "gsTelephelyValaszt", t);
+            IdoszakSzalagon(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Telephelyes Tamás"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["sznev"] == "Telephelyes Tamás");
             Assert.Equal("Székhely", sor["tnev"]);
@@ -463,7 +485,8 @@ namespace Tests
             Wait(() => u.IsDisposed);
             Assert.Equal(sz, Convert.ToInt64(Scalar("SELECT ID_Szemely FROM MozgasEsemenyek WHERE ID_Olvaso = @o", "@o", o)));
             var f = Megnyit<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>();
-            Kivalaszt(f, "gsHWValaszt", h);
+            Kivalaszt(f, "beiHWValaszt", "gsHWValaszt", h);
+            IdoszakSzalagon(f, DateTime.Today.AddDays(-1), DateTime.Today);
             Lekerdez(f, () => Oszlop(Nezet(f), "sznev").Contains("Kézi Kálmán"));
             Assert.Contains("Kézi Kálmán", Oszlop(Nezet(f), "sznev"));
             f.Close();

@@ -129,6 +129,14 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>The editor the form's ribbon shows for its bar item, as the user reaches it (an item of a hidden group has none).</summary>
+        public static DevExpress.XtraEditors.BaseEdit Szalagon(Form f, string item)
+        {
+            var szerkesztok = Mezo<System.Collections.IList>(Mezo<DevExpress.XtraBars.BarEditItem>(f, item), "editors");
+            Assert.True(szerkesztok.Count > 0, $"{f.Name}: {item} is not shown on the ribbon");
+            return (DevExpress.XtraEditors.BaseEdit)szerkesztok[0];
+        }
+
         public static int Sorok(Form f)
         {
             Valaszol(() => f.Refresh());

@@ -54,7 +54,8 @@ namespace Tests
         // its captions, the vehicle editor's look-ups in its left panel
         // and its rows under its group's caption, the export types with their captions, the person picker's buttons in their
         // panels and its labels over its grids, inside the popup's drop-down (attendance sheet, movement events, drafts, exports, faulty
-        // clockings, norms, rota planner's departments and persons, balance closing and entry credits).
+        // clockings, norms, rota planner's departments and persons, balance closing, entry credits and office use, whose "Kik" items
+        // get their captions' widths on the ribbon: issue 74/2).
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -100,11 +101,14 @@ namespace Tests
             var mozgas = Megnyit(fo, new Admin.mozgasesemenyek.frmMozgasesemenyek());
             var tervezetek = Program(typeof(CalroNex.mozgasmodositastervezetek.frmMozgasTervezetek));
             var beosztas = Program(typeof(CalroNex.munkabesztastervezo.frmMunkabeosztasTervezo));
+            var iroda = new[] { Megnyit(fo, new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag()), Megnyit(fo, new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDiv()),
+                Megnyit(fo, new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDivOssz()), Megnyit(fo, new Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag4()) };
             foreach (var (f, item) in new[] { (Program(typeof(CalroNex.jelenletiiv.frmJelenletiIv)), "beiDolgozoValaszt"), (mozgas, "beiDolgozok"), (mozgas, "beiOlvasok"), (mozgas, "beiJeladok"),
                 (tervezetek, "beiDolgozoValaszt"), (tervezetek, "beiFelhasznaloIgenylo"), (tervezetek, "beiFelhasznaloEredmeny"), (export, "beiDolgozoValaszt"),
                 (Program(typeof(CalroNex.hibasblokkolasok.frmHibasBlokkolasok)), "beiDolgozoValaszt"), (Program(typeof(WelvaVel.gyartas.frmNormaBeallitas)), "beiDolgozoValaszt"),
                 (beosztas, "beiOsztalyok"), (beosztas, "beiDolgozo"), (Program(typeof(CalroNex.balanszszamit.frmBalanszZaras)), "popupContainerEdit1"),
-                (Megnyit(fo, new Admin.lekerdezesek.belepeskreditnaplo.frmBelepesKredit()), "beiEmberValaszt") })
+                (Megnyit(fo, new Admin.lekerdezesek.belepeskreditnaplo.frmBelepesKredit()), "beiEmberValaszt"), (iroda[0], "beiHWValaszt"), (iroda[1], "beiHWValaszt"),
+                (iroda[2], "beiHWValaszt"), (iroda[3], "beiTelephelyValaszt") })
             {
                 var popup = ModulSegito.Mezo<object>(f, item) as DevExpress.XtraEditors.PopupBaseEdit
                     ?? (DevExpress.XtraEditors.PopupBaseEdit)ModulSegito.Mezo<System.Collections.IList>(ModulSegito.Mezo<object>(f, item), "editors")[0];
@@ -115,6 +119,9 @@ namespace Tests
                     Assert.True(pc.Parent.ClientRectangle.Contains(pc.Parent.RectangleToClient(c.RectangleToScreen(c.ClientRectangle))), $"{f.Name}: {c.Name} outside {pc.Name}'s drop-down");
                 popup.ClosePopup();
             }
+            foreach (var f in iroda)
+                foreach (var r in ModulSegito.Szalagon(f, "beiKik").Controls.Cast<Control>().SelectMany(k => k.Controls.OfType<RadioButton>()))
+                    Assert.True(r.Width >= r.PreferredSize.Width, $"{f.Name}: {r.Text} {r.Width} px wide");
             fo.Dispose();
         }
 

@@ -315,6 +315,8 @@ namespace Admin.szekrenyek
             // 
             this.rpgParameterek.ItemLinks.Add(this.beiNappaliVizsgalatiIdopont);
             this.rpgParameterek.ItemLinks.Add(this.beiEjszakaiVizsgalatiIdopont);
+            this.rpgParameterek.Visible = true;
+            this.rpgDatum.Visible = true;
             // 
             // rpgFolyamatJelzo
             // 

@@ -288,12 +288,12 @@ namespace Admin.lekerdezesek.Valtozasnaplozas
             this.riglueFelhasznaloValaszt.DisplayMember = "nev";
             this.riglueFelhasznaloValaszt.ValueMember = "ID";
             this.riglueFelhasznaloValaszt.View = this.repoViewFelhasznalokLek;
-            this.riglueFelhasznaloValaszt.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            this.riglueFelhasznaloValaszt.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
             this.riglueSzemely.DataSource = this.bsSzemelyek;
             this.riglueSzemely.DisplayMember = "nev";
             this.riglueSzemely.ValueMember = "ID";
             this.riglueSzemely.View = this.repoViewSzemelyekLek;
-            this.riglueSzemely.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            this.riglueSzemely.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) });
             // 
             // ribbon
             // 
@@ -305,6 +305,8 @@ namespace Admin.lekerdezesek.Valtozasnaplozas
             this.riglueSzemely});
             this.rpgParameterek.ItemLinks.Add(this.beiFelhasznaloValaszt);
             this.rpgParameterek.ItemLinks.Add(this.beiSzemely);
+            this.rpgParameterek.Visible = true;
+            this.rpgDatum.Visible = true;
             this.riglueFelhasznaloValaszt.ButtonClick += this.riglueFelhasznaloValaszt_ButtonClick;
             this.riglueSzemely.ButtonClick += this.riglueSzemely_ButtonClick;
             // 

@@ -168,7 +168,7 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             // 
             this.beiKik.Caption = "Kik:";
             this.beiKik.Edit = this.rirgKik;
-            this.beiKik.EditWidth = 150;
+            this.beiKik.EditWidth = 270;
             this.beiKik.Name = "beiKik";
             // 
             // rirgKik
@@ -182,6 +182,8 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             // ripceTelephelyValaszt
             // 
             this.ripceTelephelyValaszt.AutoHeight = false;
+            this.ripceTelephelyValaszt.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.ripceTelephelyValaszt.Name = "ripceTelephelyValaszt";
             this.ripceTelephelyValaszt.PopupControl = this.pceTelephelyValaszt;
             // 
@@ -189,7 +191,7 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             // 
             this.pceTelephelyValaszt.Controls.Add(this.tableLayoutPanel2);
             this.pceTelephelyValaszt.Name = "pceTelephelyValaszt";
-            this.pceTelephelyValaszt.Size = new System.Drawing.Size(400, 300);
+            this.pceTelephelyValaszt.Size = new System.Drawing.Size(467, 517);
             // 
             // tableLayoutPanel2
             // 
@@ -220,6 +222,8 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             this.rirgKik});
             this.rpgParameterek.ItemLinks.Add(this.beiTelephelyValaszt);
             this.rpgParameterek.ItemLinks.Add(this.beiKik);
+            this.rpgParameterek.Visible = true;
+            this.rpgDatum.Visible = true;
             this.Load += new System.EventHandler(this.frmIrodaKihasznaltsag_Load);
             this.sbOkTelephelyValaszt.Click += new System.EventHandler(this.sbOkTelephelyValaszt_Click);
             this.ripceTelephelyValaszt.CloseUp += this.ripceTelephelyValaszt_CloseUp;

@@ -150,7 +150,7 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             // 
             this.beiKik.Caption = "Kik:";
             this.beiKik.Edit = this.rirgKik;
-            this.beiKik.EditWidth = 150;
+            this.beiKik.EditWidth = 270;
             this.beiKik.Name = "beiKik";
             // 
             // rirgKik
@@ -164,6 +164,8 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             // ripceHWValaszt
             // 
             this.ripceHWValaszt.AutoHeight = false;
+            this.ripceHWValaszt.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.ripceHWValaszt.Name = "ripceHWValaszt";
             this.ripceHWValaszt.PopupControl = this.pceHWValaszt;
             // 
@@ -171,7 +173,7 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             // 
             this.pceHWValaszt.Controls.Add(this.tableLayoutPanel2);
             this.pceHWValaszt.Name = "pceHWValaszt";
-            this.pceHWValaszt.Size = new System.Drawing.Size(400, 300);
+            this.pceHWValaszt.Size = new System.Drawing.Size(467, 517);
             // 
             // tableLayoutPanel2
             // 
@@ -204,6 +206,8 @@ namespace Admin.lekerdezesek.irodakihasznaltsag
             this.rirgKik});
             this.rpgParameterek.ItemLinks.Add(this.beiHWValaszt);
             this.rpgParameterek.ItemLinks.Add(this.beiKik);
+            this.rpgParameterek.Visible = true;
+            this.rpgDatum.Visible = true;
             this.Load += new System.EventHandler(this.frmIrodaKihasznaltsag_Load);
             this.sbOkHWValaszt.Click += new System.EventHandler(this.sbOkHWValaszt_Click);
             this.ripceHWValaszt.CloseUp += this.ripceHWValaszt_CloseUp;
