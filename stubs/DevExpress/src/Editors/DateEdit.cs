@@ -128,6 +128,7 @@ namespace DevExpress.XtraEditors
         }
 
         NumericUpDown SpinBox => (NumericUpDown)InnerControl;
+        public override void SelectAll() => SpinBox.Select(0, SpinBox.Text.Length);
 
         /// <summary>The first button is the spin button, which the NumericUpDown shows itself.</summary>
         protected override bool IsBuiltInButton(EditorButton button) => Properties.Buttons.IndexOf(button) == 0;

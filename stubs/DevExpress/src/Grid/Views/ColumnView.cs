@@ -758,6 +758,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { syncLock--; }
             edit.Focus();
+            edit.SelectAll();
             edit.KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.Enter) { CloseEditor(); grid.Focus(); e.Handled = true; }
