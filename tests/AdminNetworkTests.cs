@@ -670,7 +670,8 @@ namespace Tests
         }
 
         // Issue 69/3 (B46): a parameter's key typed into its cell of the device editor's grid, the cell clicked while the grid has
-        // the focus, is saved whole (its first key opens the cell's combo box).
+        // the focus, is saved whole (its first key opens the cell's combo box); issue 73/2: the value typed after a click from the
+        // open combo box to the row's value cell is saved.
         [Fact]
         public void ParameterKeyTypedIntoItsCellIsSaved()
         {
@@ -678,15 +679,21 @@ namespace Tests
             long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, PCSCim, aktiv, torolve) VALUES (@n, @k, 8, 1, 0)", "@n", "Teszt vezérlő kulcs", "@k", kcs);
             long p = Insert("INSERT INTO hardvereszkoz_parameter (id_hardvereszkoz, kulcs, ertek, eepromparam) VALUES (@h, N'regi', N'1', 0)", "@h", hw);
             var f = Megnyit(new Admin.halozat.frmHardvereszkozokSzerkeszto { Id = hw });
+            var hatar = fo.Bounds;
+            fo.Bounds = Screen.PrimaryScreen.Bounds;
             Mezo<DevExpress.XtraTab.XtraTabControl>(f, "xtc").SelectedTabPage = Mezo<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage2");
             Application.DoEvents();
             var racs = Mezo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
             Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").FocusedColumn = Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colertek");
             racs.Focus();
             var cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colkulcs")).Index, 0, false);
-            AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, $"windowfocus {fo.Handle} key p o r t Return");
+            AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, $"windowfocus {fo.Handle} key p o r t");
+            cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colertek")).Index, 0, false);
+            AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, "key 1 9 2 0 0 Return");
             Mentes(f);
+            fo.Bounds = hatar;
             Assert.Equal("port", Scalar("SELECT kulcs FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
+            Assert.Equal("19200", Scalar("SELECT ertek FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
         }
 
         // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and

@@ -764,7 +764,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (e.KeyCode == Keys.Enter) { CloseEditor(); grid.Focus(); e.Handled = true; }
                 else if (e.KeyCode == Keys.Escape) { HideEditor(); grid.Focus(); e.Handled = true; }
             };
-            edit.Leave += (s, e) => CloseEditor();
+            // A click on another cell makes the grid the active control before the editor's Leave; Mono then gives it the focus
+            // only if the form still holds the focus, which the closed editor took with it.
+            edit.Leave += (s, e) => { CloseEditor(); if (GridControl.ActiveControl == grid) grid.Focus(); };
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
