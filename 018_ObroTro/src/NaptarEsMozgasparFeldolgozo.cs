@@ -132,17 +132,18 @@ namespace ObroTro
                 this.MozgasParok = CsakAzElsoEsUtolsoMozgasparMeghagyasa(this.MozgasParok);
             }
 
-            // Each working day in the calendar gets its own bucket in mozgasParokNapiBontasban.
-            // Days with no shift here can still be added later from the badge data, by the loop
-            // after this one.
+            // Each working day in the calendar (a day with a due period, theoretical or core time:
+            // a core time equal to the theoretical time leaves no theoretical period in the
+            // calendar) gets its own bucket in mozgasParokNapiBontasban. Days with no shift here
+            // can still be added later from the badge data, by the loop after this one.
             foreach (MuszakIdoszak item in naptar.idoszakok
-                                           .Where(i => i.IdoszakTipus == IdoszakTipus.MUNKARENDELTELTES_IDEJE)
+                                           .Where(i => i.Ledolgozando)
                                            .OfType<MuszakIdoszak>())
             {
                 // The bucket has to exist before MozgasparLetrehozasa is called, because that
                 // method indexes mozgasParokNapiBontasban[naphozTartozik] without checking for the
-                // key. A day whose theoretical time the core time splits into several periods is
-                // taken once, at its first period, so its pairs are not counted twice.
+                // key. A day whose shift the core time splits into several periods is taken once,
+                // at its first period, so its pairs are not counted twice.
                 if (mozgasParokNapiBontasban.ContainsKey(item.naphozTartozik))
                 {
                     continue;
@@ -287,7 +288,7 @@ namespace ObroTro
             {
                 // A holiday is marked only if it is a scheduled working day, or if empty days are
                 // being created.
-                if (generaltMuszakok.Idoszakok.OfType<MuszakIdoszak>().Count(i => i.IdoszakTipus == IdoszakTipus.MUNKARENDELTELTES_IDEJE && i.naphozTartozik == idoszak.Tol.Date) != 0 || UresNapokLetrehozasa)
+                if (generaltMuszakok.Idoszakok.OfType<MuszakIdoszak>().Count(i => i.Ledolgozando && i.naphozTartozik == idoszak.Tol.Date) != 0 || UresNapokLetrehozasa)
                 {
                     // This sums the periods for that date, and it is 0 when the date is missing.
                     // So a missing day and a day without periods are both handled by this branch.
@@ -980,8 +981,7 @@ namespace ObroTro
                 }
 
                 npj.TorzsIdoszak = this.Naptar.idoszakok.Where(i => i.Tol.Date == napiMozgasok.Key)
-                                                        .OfType<MuszakIdoszak>().Where(i => i.Ledolgozando &&
-                                                            i.IdoszakTipus == IdoszakTipus.MUNKARENDELTELTES_IDEJE).FirstOrDefault();
+                                                        .OfType<MuszakIdoszak>().Where(i => i.Ledolgozando).FirstOrDefault();
 
                 npj.ElmeletiIdoszak = ElmeletiIdoLekerdezese(npj.TorzsIdoszak);
 

@@ -317,7 +317,7 @@ namespace CalroNex.hibasblokkolasok
                 var lastmozgaspar = value.KalkulaltJogcimKodok.Where(u => u.Key.fizetett).LastOrDefault();
                 //elejevege
                 TimeSpan firstTimeSpan = TimeSpan.Zero;
-                DateTime kkk = DateTime.MinValue;
+                DateTime kkk = mi.Tol.Date;
                 DateTime elsokilepesTolerancialtFixTime = DateTime.MinValue;
                 if (ids == IdoSertesTipus.LeNemDolgozottBenne_TSES)
                 {
@@ -327,11 +327,10 @@ namespace CalroNex.hibasblokkolasok
                 {
                     elsokilepesTolerancialtFixTime = mi.Tol.AddMinutes(-1 * toleranciaPercK);
                 }
-                // kkk is DateTime.MinValue, so subtracting it turns the tolerated start time into
-                // a TimeSpan counted from year 1, which is then compared with the duration stored
-                // for the first paid category. Example: Tol 08:00 on some day with toleranceK 10
-                // gives 08:10 of that day minus MinValue, a span of hundreds of thousands of days,
-                // not 8 hours 10 minutes.
+                // kkk is the day of the start, so subtracting it turns the tolerated start time
+                // into a TimeSpan counted from that day, which is then compared with the duration
+                // stored for the first paid category. Example: Tol 08:00 with toleranceK 10 gives
+                // 8 hours 10 minutes.
                 firstTimeSpan = elsokilepesTolerancialtFixTime - kkk;
                 // Core and theoretical time (TSES) flag a lower-bound breach when the value is
                 // above the tolerated start, which is shifted later by toleranceK; edge time (PS)
@@ -351,7 +350,7 @@ namespace CalroNex.hibasblokkolasok
                     });
                 }
                 TimeSpan lastTimeSpan = TimeSpan.Zero;
-                DateTime mmm = DateTime.MinValue;
+                DateTime mmm = mi.Ig.Date;
                 DateTime utolsobelepesTolerancialtFixTime = DateTime.MinValue;
                 if (ids == IdoSertesTipus.LeNemDolgozottBenne_TSES)
                 {
@@ -361,8 +360,8 @@ namespace CalroNex.hibasblokkolasok
                 {
                     utolsobelepesTolerancialtFixTime = mi.Ig.AddMinutes(toleranciaPercV);
                 }
-                // mmm is DateTime.MinValue, so as with the start, lastTimeSpan is the tolerated
-                // end measured from year 1.
+                // mmm is the day of the end, so as with the start, lastTimeSpan is the tolerated
+                // end measured from its own day.
                 lastTimeSpan = utolsobelepesTolerancialtFixTime - mmm;
                 // Mirrors the lower-bound check: for TSES the tolerated end is moved earlier by
                 // toleranceV and a smaller value breaches, for PS it is moved later and a larger
