@@ -28,10 +28,11 @@ for f in files:
         print(c)
 PY
 )
-# One virtual display for the whole run, where there is none.
+# One virtual display for the whole run, where there is none; kept up between classes (-noreset: a server resetting after the
+# last client of one class went refused the next class's first connection, "Could not open display").
 if [ -z "${DISPLAY:-}" ]; then
   n=90; while [ -e /tmp/.X$n-lock ]; do n=$((n+1)); done
-  Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 &
+  Xvfb :$n -screen 0 1280x1024x24 -nolisten tcp -noreset >/dev/null 2>&1 &
   xvfb=$!; trap 'kill $xvfb' EXIT; export DISPLAY=:$n; sleep 2
 fi
 # timeout runs the class in a process group of its own; what the class started and left running (a stand-in server
