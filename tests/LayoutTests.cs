@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -150,6 +152,61 @@ namespace Tests
             var szemely = Megnyit(fo, new Admin.szemelyek.frmSzemelySzerkeszto());
             var jogok = szemely.Controls.Find("gridJogok", true).First().Controls.OfType<DataGridView>().Single();
             Assert.True(jogok.Columns.Cast<DataGridViewColumn>().Single(c => c.Visible && c.HeaderText == "Jog nev").Width > 100);
+            fo.Dispose();
+        }
+
+        /// <summary>The texts of the visible controls and grid columns under c, each tab page shown in turn.</summary>
+        static void Feliratok(Control c, List<string> lista)
+        {
+            if (!c.Visible) return;
+            lista.Add(c.Name + ": " + c.Text);
+            if (c is DataGridView dgv) lista.AddRange(dgv.Columns.Cast<DataGridViewColumn>().Where(o => o.Visible).Select(o => c.Name + ": " + o.HeaderText));
+            foreach (Control k in c.Controls)
+            {
+                if (k is DevExpress.XtraTab.XtraTabPage lap && lap.PageVisible) { lap.TabControl.SelectedTabPage = lap; Application.DoEvents(); }
+                Feliratok(k, lista);
+            }
+        }
+
+        // Issue 74/5: no label, button, group or column shows a text made from its control's name ("Colc name", "L focus:",
+        // "Group control", …); the leave setter's focus label stays hidden.
+        [Fact]
+        public void Feliratok_NemVezerloNevek()
+        {
+            var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
+            fo.Show();
+            Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
+            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|L [a-z]|Group control|Label control|Simple button)");
+            var rossz = new List<string>();
+            var tipusok = new[] { typeof(Admin.osztalyok.frmOsztalyok), typeof(Admin.export.frmExport), typeof(Admin.import.frmUniverzalisSzemelyImport),
+                typeof(Admin.beallitasok.WorkstationParametersForm), typeof(CalroNex.export.frmMunkaidoExportok), typeof(Admin.szemelyek.frmSzabadsagBeallito),
+                typeof(Admin.kartyanyomtatas.szemelyszabalyok.frmSzemelySzabalySzerkeszto), typeof(Admin.mozgasesemenyek.frmUjMozgasesemeny),
+                typeof(Admin.munkakodok.frmMunkakodSzerkeszto), typeof(Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto),
+                typeof(Admin.halozat.frmOlvasoSzerkeszto), typeof(Admin.halozat.terkep.frmHardverTerkepSzerkeszto), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto),
+                typeof(Admin.tervezetek.jogosultsag.frmBelepjogTervezetTombositettSzerkeszto), typeof(Admin.diszponalok.frmDiszponalokSzerkeszto),
+                typeof(Admin.idozonak.frmIdozonaSzerkeszto), typeof(Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekSzerkeszto),
+                typeof(Admin.ugyfelhivas.kamionhivo.frmKamionHivasSzerkeszto), typeof(Admin.felhasznalok.frmFelhasznalokSzerkeszto),
+                typeof(Admin.beallitasok.frmBeallitasSzerkeszto), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), typeof(CalroNex.balanszkorrekciok.frmBalanszKorrekciokSzerkeszto),
+                typeof(CalroNex.levonasok.frmAllandoLevonasSzerkeszto), typeof(CalroNex.muszakok.frmMuszakSzerkeszto), typeof(CalroNex.visualize.frmNapiMegjelenito3) };
+            foreach (var megnyit in tipusok.Select(t => (Func<Form>)(() => Program(t))).Concat(new Func<Form>[] {
+                () => Megnyit(fo, new Admin.esemenynaplo.frmEsemenySzerkeszto(0, DateTime.Now, "", "", 0, "", "", "", "", 0) { FoAblak = fo }),
+                () => Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }) }))
+            {
+                var f = megnyit();
+                var lista = new List<string>();
+                Feliratok(f, lista);
+                // the export screen shows the settings of the export type chosen
+                var tipus = f.Controls.Find("rgTipusValaszto", true).OfType<DevExpress.XtraEditors.RadioGroup>().FirstOrDefault();
+                for (int i = 0; tipus != null && i < tipus.Properties.Items.Count; i++)
+                {
+                    tipus.SelectedIndex = i;
+                    Application.DoEvents();
+                    Feliratok(f, lista);
+                }
+                rossz.AddRange(lista.Distinct().Where(s => nevek.IsMatch(s.Substring(s.IndexOf(": ") + 2))).Select(s => f.Name + "." + s));
+                ModulSegito.Valaszol(() => f.Close());
+            }
+            Assert.True(rossz.Count == 0, string.Join("\n", rossz));
             fo.Dispose();
         }
     }
