@@ -672,7 +672,7 @@ namespace Tests
 
         // Issue 69/3 (B46): a parameter's key typed into its cell of the device editor's grid, the cell clicked while the grid has
         // the focus, is saved whole (its first key opens the cell's combo box); issue 73/2: the value typed after a click from the
-        // open combo box to the row's value cell is saved.
+        // open combo box to the row's value cell is saved; one typed after a double-click on that cell replaces it (9600, not 960019200).
         [Fact]
         public void ParameterKeyTypedIntoItsCellIsSaved()
         {
@@ -691,10 +691,12 @@ namespace Tests
             AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, $"windowfocus {fo.Handle} key p o r t");
             cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colertek")).Index, 0, false);
             AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, "key 1 9 2 0 0 Return");
+            Assert.Equal("19200", Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").GetFocusedRowCellValue("ertek"));
+            AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 2, "key 9 6 0 0 Return");
             Mentes(f);
             fo.Bounds = hatar;
             Assert.Equal("port", Scalar("SELECT kulcs FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
-            Assert.Equal("19200", Scalar("SELECT ertek FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
+            Assert.Equal("9600", Scalar("SELECT ertek FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
         }
 
         // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and

@@ -221,7 +221,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 filterEditor = tb;
                 tb.TextChanged += FilterEditor_TextChanged;
             }
+            if (e.Control is TextBox box) { editorShown = DateTime.Now; box.MouseUp -= EditorMouseUp; box.MouseUp += EditorMouseUp; }
         }
+
+        // The second click of a double-click that opened a cell's editor lands in it as a click of its own (Mono makes a double-click
+        // only of two clicks in one window): the text stays selected, as the editor opened it, so that the typed value replaces it.
+        DateTime editorShown;
+        bool JustShown => (DateTime.Now - editorShown).TotalMilliseconds < SystemInformation.DoubleClickTime;
+        void EditorMouseUp(object sender, MouseEventArgs e) { if (JustShown) ((TextBox)sender).SelectAll(); }
 
         void FilterEditor_TextChanged(object sender, EventArgs e)
         {

@@ -759,6 +759,8 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { syncLock--; }
             edit.Focus();
             edit.SelectAll();
+            editorShown = DateTime.Now;
+            edit.MouseUp += (s, e) => { if (JustShown) edit.SelectAll(); };
             edit.KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.Enter) { CloseEditor(); grid.Focus(); e.Handled = true; }
