@@ -176,14 +176,14 @@ namespace Tests
         }
 
         // Issue 74/5: no label, button, group or column shows a text made from its control's name ("Colc name", "L focus:",
-        // "Group control", …); the leave setter's focus label stays hidden.
+        // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden.
         [Fact]
         public void Feliratok_NemVezerloNevek()
         {
             var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
             fo.Show();
             Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
-            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|L [a-z]|Group control|Label control|Simple button)");
+            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check edit|Xtra tab page|Page [a-z]|Grp [a-z])");
             var rossz = new List<string>();
             var tipusok = new[] { typeof(Admin.osztalyok.frmOsztalyok), typeof(Admin.export.frmExport), typeof(Admin.import.frmUniverzalisSzemelyImport),
                 typeof(Admin.beallitasok.WorkstationParametersForm), typeof(CalroNex.export.frmMunkaidoExportok), typeof(Admin.szemelyek.frmSzabadsagBeallito),
@@ -194,7 +194,9 @@ namespace Tests
                 typeof(Admin.idozonak.frmIdozonaSzerkeszto), typeof(Admin.ugyfelhivas.elojegyzesek.frmElojegyzesekSzerkeszto),
                 typeof(Admin.ugyfelhivas.kamionhivo.frmKamionHivasSzerkeszto), typeof(Admin.felhasznalok.frmFelhasznalokSzerkeszto),
                 typeof(Admin.beallitasok.frmBeallitasSzerkeszto), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), typeof(CalroNex.balanszkorrekciok.frmBalanszKorrekciokSzerkeszto),
-                typeof(CalroNex.levonasok.frmAllandoLevonasSzerkeszto), typeof(CalroNex.muszakok.frmMuszakSzerkeszto), typeof(CalroNex.visualize.frmNapiMegjelenito3) };
+                typeof(CalroNex.levonasok.frmAllandoLevonasSzerkeszto), typeof(CalroNex.muszakok.frmMuszakSzerkeszto), typeof(CalroNex.visualize.frmNapiMegjelenito3),
+                typeof(Admin.halozat.frmHardvereszkozokSzerkeszto), typeof(Admin.halozat.frmKommcsatornaSzerkeszto), typeof(Admin.halozat.frmSzenzorSzerkeszto),
+                typeof(Admin.jeladok.frmJeladoSzerkeszto), typeof(Admin.kulcsok.frmKulcsSzerkeszto), typeof(Admin.telephelyek.frmTelephelySzerkeszto), typeof(Admin.cegek.frmCegSzerkeszto) };
             foreach (var megnyit in tipusok.Select(t => (Func<Form>)(() => Program(t))).Concat(new Func<Form>[] {
                 () => Megnyit(fo, new Admin.esemenynaplo.frmEsemenySzerkeszto(0, DateTime.Now, "", "", 0, "", "", "", "", 0) { FoAblak = fo }),
                 () => Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }) }))
