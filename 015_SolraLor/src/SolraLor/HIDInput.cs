@@ -70,7 +70,8 @@ namespace SolraLor
                 }
                 else
                 {
-                    validChars += Convert.ToChar(e.KeyValue).ToString();
+                    // The key's code without its modifiers (Mono's KeyValue keeps them: Shift+Home overflowed a char).
+                    validChars += Convert.ToChar((int)e.KeyCode).ToString();
                 }
             }
             else
