@@ -218,5 +218,27 @@ namespace Tests
             Assert.True(rossz.Count == 0, string.Join("\n", rossz));
             fo.Dispose();
         }
+
+        // Issue 78/2: the messages and titles these screens read by name (resources.GetString) say something ("Delete
+        // question", "Save error text" and empty ones no more), and the card-field editor's check box is not "Properties".
+        [Fact]
+        public void Uzenetek_NemKulcsNevek()
+        {
+            string Szavak(string s) => System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(s, "([a-z])([A-Z])", "$1 $2"), "[^A-Za-z]+", " ").Trim().ToLowerInvariant();
+            var rossz = new List<string>();
+            foreach (var t in new[] { typeof(Admin.felhasznalok.frmFelhasznaloiCsoportok), typeof(Admin.felhasznalok.frmUjJelszo),
+                typeof(Admin.halozat.hardvertipusok.frmHardvertipusok), typeof(Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto),
+                typeof(Admin.halozat.frmHardverImport), typeof(Admin.szemelyek.frmSzemelySzerkeszto), typeof(CalroNex.munkarendek.frmMunkarendek),
+                typeof(CalroNex.munkarendek.frmMunkarendSzerkeszto), typeof(Admin.halozat.frmKommcsatornaSzerkeszto), typeof(Admin.halozat.frmOlvasoSzerkeszto),
+                typeof(Admin.kartyanyomtatas.szemelymezok.frmMezoSzerkeszto) })
+                foreach (System.Collections.DictionaryEntry e in new System.ComponentModel.ComponentResourceManager(t).GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, true))
+                {
+                    string kulcs = (string)e.Key, szoveg = e.Value as string;
+                    if (szoveg != null && (kulcs.Contains('.') ? kulcs.EndsWith(".Caption") && kulcs.Split('.').Contains(szoveg)
+                            : szoveg.Trim() == "" || Szavak(kulcs).Contains(' ') && Szavak(szoveg) == Szavak(kulcs)))
+                        rossz.Add(t.Name + "." + kulcs + ": " + szoveg);
+                }
+            Assert.True(rossz.Count == 0, string.Join("\n", rossz));
+        }
     }
 }
