@@ -165,9 +165,10 @@ namespace Tests
         /// <summary>The texts of the visible controls and grid columns under c, each tab page shown in turn.</summary>
         static void Feliratok(Control c, List<string> lista)
         {
+            if (c is DevExpress.XtraBars.Ribbon.RibbonControl r) lista.AddRange(r.Items.Where(i => i.IsVisible && i.Links.Count > 0).Select(i => i.Name + ": " + i.Caption));
             if (!c.Visible) return;
             lista.Add(c.Name + ": " + c.Text);
-            if (c is DataGridView dgv) lista.AddRange(dgv.Columns.Cast<DataGridViewColumn>().Where(o => o.Visible).Select(o => c.Name + ": " + o.HeaderText));
+            if (c is DataGridView dgv) lista.AddRange(dgv.Columns.Cast<DataGridViewColumn>().Where(o => o.Visible).Select(o => o.Name + ": " + o.HeaderText));
             foreach (Control k in c.Controls)
             {
                 if (k is DevExpress.XtraTab.XtraTabPage lap && lap.PageVisible) { lap.TabControl.SelectedTabPage = lap; Application.DoEvents(); }
@@ -175,7 +176,7 @@ namespace Tests
             }
         }
 
-        // Issue 74/5: no label, button, group or column shows a text made from its control's name ("Colc name", "L focus:",
+        // Issues 74/5 and 78/2: no label, button, group, column or ribbon item shows a text made from its control's name ("Colc name", "L focus:",
         // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden.
         [Fact]
         public void Feliratok_NemVezerloNevek()
@@ -183,7 +184,10 @@ namespace Tests
             var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
             fo.Show();
             Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
-            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check edit|Xtra tab page|Page [a-z]|Grp [a-z])");
+            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check edit|Xtra tab page|Page [a-z]|Grp [a-z]|U [a-z])");
+            // issue 78/2: English words made from the control's name ("Delete" of sbDelete, "Db user" of colDBUser, "Skin:" of lcSkin)
+            var angol = new System.Text.RegularExpressions.Regex(@"\b(new|delete|left|right|main|name|status|user|print|cancel|copy|nodes|marker|daily|auto|get|skin|file|save|personal|stop)\b");
+            string Szavak(string n) => System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(n, "^[a-z]+", ""), "(?<=[a-z])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ").ToLower();
             var rossz = new List<string>();
             var tipusok = new[] { typeof(Admin.osztalyok.frmOsztalyok), typeof(Admin.export.frmExport), typeof(Admin.import.frmUniverzalisSzemelyImport),
                 typeof(Admin.beallitasok.WorkstationParametersForm), typeof(CalroNex.export.frmMunkaidoExportok), typeof(Admin.szemelyek.frmSzabadsagBeallito),
@@ -196,10 +200,14 @@ namespace Tests
                 typeof(Admin.beallitasok.frmBeallitasSzerkeszto), typeof(Admin.mozgaskodok.frmMozgaskodSzerkeszto), typeof(CalroNex.balanszkorrekciok.frmBalanszKorrekciokSzerkeszto),
                 typeof(CalroNex.levonasok.frmAllandoLevonasSzerkeszto), typeof(CalroNex.muszakok.frmMuszakSzerkeszto), typeof(CalroNex.visualize.frmNapiMegjelenito3),
                 typeof(Admin.halozat.frmHardvereszkozokSzerkeszto), typeof(Admin.halozat.frmKommcsatornaSzerkeszto), typeof(Admin.halozat.frmSzenzorSzerkeszto),
-                typeof(Admin.jeladok.frmJeladoSzerkeszto), typeof(Admin.kulcsok.frmKulcsSzerkeszto), typeof(Admin.telephelyek.frmTelephelySzerkeszto), typeof(Admin.cegek.frmCegSzerkeszto) };
+                typeof(Admin.jeladok.frmJeladoSzerkeszto), typeof(Admin.kulcsok.frmKulcsSzerkeszto), typeof(Admin.telephelyek.frmTelephelySzerkeszto), typeof(Admin.cegek.frmCegSzerkeszto),
+                typeof(Admin.portak.frmPortaSzerkeszto), typeof(Admin.esetijogosultsag.frmEsetiJogosultsagSzerkeszto), typeof(Admin.jogcsoportok.frmJogCsoportSzerkeszto),
+                typeof(Admin.konferenciabeleptetok.frmKonferenciaBeleptetoSzerkeszto), typeof(Admin.kartyanyomtatas.frmKartyaNyomtatas), typeof(Admin.belepjogok.frmOlvasoTallozo),
+                typeof(Admin.halozat.frmHalozat), typeof(Admin.arfolyam.frmArfolyamSzerkeszto), typeof(Admin.vendegek.frmVendegSzerkeszto), typeof(Admin.jeladok.frmJeladok) };
             foreach (var megnyit in tipusok.Select(t => (Func<Form>)(() => Program(t))).Concat(new Func<Form>[] {
                 () => Megnyit(fo, new Admin.esemenynaplo.frmEsemenySzerkeszto(0, DateTime.Now, "", "", 0, "", "", "", "", 0) { FoAblak = fo }),
-                () => Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }) }))
+                () => Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }),
+                () => Megnyit(fo, new Admin.vizualportas.frmVP(fo)) }))
             {
                 var f = megnyit();
                 var lista = new List<string>();
@@ -212,7 +220,8 @@ namespace Tests
                     Application.DoEvents();
                     Feliratok(f, lista);
                 }
-                rossz.AddRange(lista.Distinct().Where(s => nevek.IsMatch(s.Substring(s.IndexOf(": ") + 2))).Select(s => f.Name + "." + s));
+                rossz.AddRange(lista.Distinct().Where(s => nevek.IsMatch(s.Substring(s.IndexOf(": ") + 2))
+                    || angol.IsMatch(s.Substring(s.IndexOf(": ") + 2).ToLower()) && s.Substring(s.IndexOf(": ") + 2).TrimEnd(':').ToLower() == Szavak(s.Remove(s.IndexOf(": ")))).Select(s => f.Name + "." + s));
                 ModulSegito.Valaszol(() => f.Close());
             }
             Assert.True(rossz.Count == 0, string.Join("\n", rossz));
