@@ -176,14 +176,15 @@ namespace Tests
         }
 
         // Issue 74/5: no label, button, group or column shows a text made from its control's name ("Colc name", "L focus:",
-        // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden.
+        // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden; a ribbon
+        // check item shows no "Check" of its editor beside its caption (issue 78/2).
         [Fact]
         public void Feliratok_NemVezerloNevek()
         {
             var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
             fo.Show();
             Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
-            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check edit|Xtra tab page|Page [a-z]|Grp [a-z])");
+            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check( edit|$)|Xtra tab page|Page [a-z]|Grp [a-z])");
             var rossz = new List<string>();
             var tipusok = new[] { typeof(Admin.osztalyok.frmOsztalyok), typeof(Admin.export.frmExport), typeof(Admin.import.frmUniverzalisSzemelyImport),
                 typeof(Admin.beallitasok.WorkstationParametersForm), typeof(CalroNex.export.frmMunkaidoExportok), typeof(Admin.szemelyek.frmSzabadsagBeallito),
@@ -204,6 +205,7 @@ namespace Tests
                 var f = megnyit();
                 var lista = new List<string>();
                 Feliratok(f, lista);
+                Feliratok(fo.Ribbon, lista);
                 // the export screen shows the settings of the export type chosen
                 var tipus = f.Controls.Find("rgTipusValaszto", true).OfType<DevExpress.XtraEditors.RadioGroup>().FirstOrDefault();
                 for (int i = 0; tipus != null && i < tipus.Properties.Items.Count; i++)

@@ -195,6 +195,7 @@ namespace Admin.doc
             // 
             this.beiCsakAmihezVan.Caption = "Csak dokumentáltak";
             this.beiCsakAmihezVan.Edit = this.riceCsakAmihezVan;
+            this.riceCsakAmihezVan.Caption = "";
             this.beiCsakAmihezVan.EditWidth = 150;
             this.beiCsakAmihezVan.Name = "beiCsakAmihezVan";
             this.beiCsakAmihezVan.EditValue = false;

@@ -144,7 +144,7 @@ namespace Admin.mozgasesemenyek
             repoHardvertipusok = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit { Name = "repoHardvertipusok", DataSource = bsHardverTipusok, DisplayMember = "nev", ValueMember = "ID" };
             repoHardvertipusok.ParseEditValue += RiccbeHardvertipusok_ParseEditValue;
             beiHardvertipusok = new BarEditItem { Name = "beiHardvertipusok", Caption = "Hardvertípusok:", Edit = repoHardvertipusok, EditWidth = 180 };
-            riceNaponBelul = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit { Name = "riceNaponBelul" };
+            riceNaponBelul = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit { Name = "riceNaponBelul", Caption = "" };
             beiNaponBelul = new BarEditItem { Name = "beiNaponBelul", Caption = "Napon belüli idő", Edit = riceNaponBelul, EditValue = false };
             rpgParameterek.ItemLinks.Add(beiDolgozok);
             rpgParameterek.ItemLinks.Add(beiOlvasok);

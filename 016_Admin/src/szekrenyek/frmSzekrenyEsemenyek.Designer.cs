@@ -512,6 +512,7 @@ namespace Admin.szekrenyek
             // 
             this.beiNyitasCsukasIs.Caption = "Nyitás/csukás is";
             this.beiNyitasCsukasIs.Edit = this.riceNyitasCsukasIs;
+            this.riceNyitasCsukasIs.Caption = "";
             this.beiNyitasCsukasIs.Name = "beiNyitasCsukasIs";
             // 
             // beiProgress

@@ -171,6 +171,7 @@ namespace AlreFen.lekerdezesek
             // 
             // riceMind
             // 
+            this.riceMind.Caption = "";
             this.riceMind.Name = "riceMind";
             this.riceMind.CheckedChanged += new System.EventHandler(this.riceMind_CheckedChanged);
             // 

@@ -55,7 +55,7 @@ namespace CalroNex.balanszszamit
             this.rilueZarasDatumok.ValueMember = "ZarasForduloNap";
             this.rilueZarasDatumok.DisplayMember = "ZarasForduloNap";
             this.beiZarasDatumok = Szerkeszto("beiZarasDatumok", "Zárás napja", this.rilueZarasDatumok, 120);
-            this.riceMind = new RepositoryItemCheckEdit();
+            this.riceMind = new RepositoryItemCheckEdit { Caption = "" };
             this.riceMind.EditValueChanged += new System.EventHandler(this.RiceMind_EditValueChanged);
             this.beiMind = Szerkeszto("beiMind", "Mind", this.riceMind, 30);
             this.beiMind.EditValue = false;

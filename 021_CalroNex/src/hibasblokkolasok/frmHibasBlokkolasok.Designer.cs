@@ -68,7 +68,7 @@ namespace CalroNex.hibasblokkolasok
             // period and drafts
             this.rideTol = new RepositoryItemDateEdit();
             this.rideIg = new RepositoryItemDateEdit();
-            this.repoTervezetekkel = new RepositoryItemCheckEdit();
+            this.repoTervezetekkel = new RepositoryItemCheckEdit { Caption = "" };
             this.beiTol = Szerkeszto("beiTol", "Tól", this.rideTol, 100);
             this.beiIg = Szerkeszto("beiIg", "Ig", this.rideIg, 100);
             this.beiTervezetekkel = Szerkeszto("beiTervezetekkel", "Tervezetekkel", this.repoTervezetekkel, 30);
