@@ -177,14 +177,15 @@ namespace Tests
         }
 
         // Issues 74/5 and 78/2: no label, button, group, column or ribbon item shows a text made from its control's name ("Colc name", "L focus:",
-        // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden.
+        // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden; a ribbon
+        // check item shows no "Check" of its editor beside its caption.
         [Fact]
         public void Feliratok_NemVezerloNevek()
         {
             var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
             fo.Show();
             Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
-            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check edit|Xtra tab page|Page [a-z]|Grp [a-z]|U [a-z])");
+            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check( edit|$)|Xtra tab page|Page [a-z]|Grp [a-z]|U [a-z])");
             // issue 78/2: English words made from the control's name ("Delete" of sbDelete, "Db user" of colDBUser, "Skin:" of lcSkin)
             var angol = new System.Text.RegularExpressions.Regex(@"\b(new|delete|left|right|main|name|status|user|print|cancel|copy|nodes|marker|daily|auto|get|skin|file|save|personal|stop)\b");
             string Szavak(string n) => System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(n, "^[a-z]+", ""), "(?<=[a-z])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ").ToLower();
@@ -212,6 +213,7 @@ namespace Tests
                 var f = megnyit();
                 var lista = new List<string>();
                 Feliratok(f, lista);
+                Feliratok(fo.Ribbon, lista);
                 // the export screen shows the settings of the export type chosen
                 var tipus = f.Controls.Find("rgTipusValaszto", true).OfType<DevExpress.XtraEditors.RadioGroup>().FirstOrDefault();
                 for (int i = 0; tipus != null && i < tipus.Properties.Items.Count; i++)
