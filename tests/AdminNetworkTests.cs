@@ -673,12 +673,15 @@ namespace Tests
         // Issue 69/3 (B46): a parameter's key typed into its cell of the device editor's grid, the cell clicked while the grid has
         // the focus, is saved whole (its first key opens the cell's combo box); issue 73/2: the value typed after a click from the
         // open combo box to the row's value cell is saved; one typed after a double-click on that cell replaces it (9600, not 960019200).
+        // Issue 77/2: the grid is sorted by key; the row whose new key sorts before the other row's stays in place while it is edited
+        // (the value lands in it, not in the other row) and moves to its sorted place when another row is clicked.
         [Fact]
         public void ParameterKeyTypedIntoItsCellIsSaved()
         {
             long kcs = Insert("INSERT INTO KommCsatornak (Nev, IPCim, Port, aktiv, torolve) VALUES (@n, '10.0.0.8', 10008, 1, 0)", "@n", "Teszt csatorna kulcs");
             long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, PCSCim, aktiv, torolve) VALUES (@n, @k, 8, 1, 0)", "@n", "Teszt vezérlő kulcs", "@k", kcs);
             long p = Insert("INSERT INTO hardvereszkoz_parameter (id_hardvereszkoz, kulcs, ertek, eepromparam) VALUES (@h, N'regi', N'1', 0)", "@h", hw);
+            long masik = Insert("INSERT INTO hardvereszkoz_parameter (id_hardvereszkoz, kulcs, ertek, eepromparam) VALUES (@h, N'raktar', N'5', 0)", "@h", hw);
             var f = Megnyit(new Admin.halozat.frmHardvereszkozokSzerkeszto { Id = hw });
             var hatar = fo.Bounds;
             fo.Bounds = Screen.PrimaryScreen.Bounds;
@@ -687,16 +690,19 @@ namespace Tests
             var racs = Mezo<DevExpress.XtraGrid.GridControl>(f, "gridControl1").Controls.OfType<DataGridView>().Single();
             Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").FocusedColumn = Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colertek");
             racs.Focus();
-            var cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colkulcs")).Index, 0, false);
+            var cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colkulcs")).Index, 1, false);
             AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, $"windowfocus {fo.Handle} key p o r t");
-            cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colertek")).Index, 0, false);
+            cella = racs.GetCellDisplayRectangle(racs.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == Mezo<object>(f, "colertek")).Index, 1, false);
             AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 1, "key 1 9 2 0 0 Return");
             Assert.Equal("19200", Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").GetFocusedRowCellValue("ertek"));
             AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), 2, "key 9 6 0 0 Return");
+            AdminPeopleTests.Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y - cella.Height / 2));
+            Assert.Equal(new[] { "port", "raktar" }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"), "kulcs"));
             Mentes(f);
             fo.Bounds = hatar;
             Assert.Equal("port", Scalar("SELECT kulcs FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
             Assert.Equal("9600", Scalar("SELECT ertek FROM hardvereszkoz_parameter WHERE id = @p", "@p", p));
+            Assert.Equal("5", Scalar("SELECT ertek FROM hardvereszkoz_parameter WHERE id = @p", "@p", masik));
         }
 
         // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and

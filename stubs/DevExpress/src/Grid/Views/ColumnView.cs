@@ -41,6 +41,7 @@ namespace DevExpress.XtraGrid.Views.Base
         bool dataDirty;
         object newRow;
         bool rowModified;
+        object modifiedRow;
         object boundSource;
         readonly Dictionary<string, Func<Func<string, object>, object>> expressions = new Dictionary<string, Func<Func<string, object>, object>>();
         readonly HashSet<int> selection = new HashSet<int>();
@@ -189,6 +190,9 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < count; i++)
                 if (filter == null || filter(i)) newRows.Add(i);
             SortRows(newRows);
+            // the focused row keeps its place while it is being edited; it is sorted when it is posted (SetFocusedRow)
+            if (rowModified && oldListIndex >= 0 && oldListIndex < count && RowKey(list[oldListIndex]) == modifiedRow && newRows.Remove(oldListIndex))
+                newRows.Insert(Math.Min(oldHandle, newRows.Count), oldListIndex);
             bool countChanged = rowsCache.Count != newRows.Count;
             rowsCache = newRows;
             selection.RemoveWhere(h => h >= rowsCache.Count);
@@ -319,11 +323,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             CloseEditor();
+            bool resort = rowModified;
             PostFocusedRow();
             int prev = focusedRowHandle;
             focusedRowHandle = handle;
             SyncGridCurrentCell();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (resort) RebuildRows(true);
         }
 
         public GridColumn FocusedColumn
@@ -476,7 +482,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (listIndex < 0) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             var item = list[listIndex];
-            if (rowHandle == focusedRowHandle) rowModified = true;
+            if (rowHandle == focusedRowHandle) { rowModified = true; modifiedRow = RowKey(item); }
             syncLock++;
             try
             {
