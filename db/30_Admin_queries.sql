@@ -87,6 +87,24 @@ IF COL_LENGTH('ValtozasNaplo', 'Targy') IS NULL ALTER TABLE [dbo].[ValtozasNaplo
 GO
 IF COL_LENGTH('ValtozasNaplo', 'ValtozasAdatai') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [ValtozasAdatai] nvarchar(max) NULL
 GO
+-- B17: each insert and change of a person is logged; the person editor deletes by setting Torolve. The program user is the
+-- name the login puts between the parentheses of the connection's application name ("Melririo ProxerNet <version> (<user>) ").
+CREATE TRIGGER dbo.Szemelyek_ValtozasNaplo ON dbo.Szemelyek AFTER INSERT, UPDATE
+AS
+BEGIN
+    SET NOCOUNT ON
+    DECLARE @app nvarchar(128) = APP_NAME()
+    DECLARE @nev nvarchar(100) = CASE WHEN CHARINDEX(N'(', @app) > 0 AND CHARINDEX(N')', @app) > CHARINDEX(N'(', @app)
+        THEN SUBSTRING(@app, CHARINDEX(N'(', @app) + 1, CHARINDEX(N')', @app) - CHARINDEX(N'(', @app) - 1) END
+    INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, ID_Felhasznalo, Workstation, App, TargyID, Targy, ValtozasAdatai)
+    SELECT CASE WHEN d.ID IS NULL THEN N'INSERT' WHEN i.Torolve = 1 AND ISNULL(d.Torolve, 0) = 0 THEN N'DELETE' ELSE N'UPDATE' END,
+        GETDATE(), @nev, (SELECT TOP 1 f.ID FROM Felhasznalok f WHERE f.Nev = @nev AND (f.Torolve = 0 OR f.Torolve IS NULL)),
+        HOST_NAME(), @app, i.ID, N'Szemelyek',
+        N'Név: ' + ISNULL(i.Nev, N'') + N', Törzsszám: ' + ISNULL(i.Torzsszam, N'') + N', Munkatársi szám: ' + ISNULL(i.MunkatarsiSzam, N'')
+        + N', Belépés: ' + ISNULL(CONVERT(nvarchar(10), i.BelepDatum, 102), N'') + N', Kilépés: ' + ISNULL(CONVERT(nvarchar(10), i.KilepDatum, 102), N'')
+    FROM inserted i LEFT JOIN deleted d ON d.ID = i.ID
+END
+GO
 
 -- B13 frisking: the movement event a search was made at.
 IF COL_LENGTH('Motozasok', 'id_mozgasesemeny') IS NULL ALTER TABLE [dbo].[Motozasok] ADD [id_mozgasesemeny] bigint NULL

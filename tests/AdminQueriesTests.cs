@@ -327,23 +327,49 @@ namespace Tests
             f.Close();
         }
 
-        // B17: the change log lists a change of the chosen person only, and every person's once the person's × clears it (issue 74/2:
-        // the person and the dates chosen on the ribbon).
+        // B17: a person saved as the person editor saves it, under admin's login and then under another user's (the login puts the
+        // user's name into the connection's application name), and another deleted from the person list, are logged; the change
+        // log lists the chosen person's changes, every person's once the person's × clears it (issue 74/2: the person and the
+        // dates chosen on the ribbon), and the chosen user's only (issue 78/1).
         [Fact]
         public void ChangeLogFiltersByPerson()
         {
-            long sz = Szemely("Változó Vera", "V-1");
-            Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Nev: Vera')", "@s", sz);
-            Scalar("INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, Targy, TargyID, ValtozasAdatai) VALUES (N'U', GETDATE(), N'admin', N'Szemelyek', @s, N'Más')", "@s", sz + 1000);
+            long naplozo = Felhasznalo("naplózó");
+            string kapcsolat = AdatbazisKapcsolat.ConnectionString;
+            long Ment(string felhasznalo, long id, string nev)
+            {
+                AdatbazisKapcsolat.ConnectionString = new SqlConnectionStringBuilder(kapcsolat) { ApplicationName = $"Melririo ProxerNet 1.0.0.0 ({felhasznalo}) " }.ConnectionString;
+                var e = id == 0 ? Megnyit<Admin.szemelyek.frmSzemelySzerkeszto>() : new Admin.szemelyek.frmSzemelySzerkeszto { Id = id, MdiParent = fo };
+                e.Show();
+                Wait(() => e.Visible);
+                Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teNev"), nev);
+                if (id == 0) Beir(Mezo<DevExpress.XtraEditors.TextEdit>(e, "teTorzsszam"), nev.Substring(0, 3));
+                Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiMentes").PerformClick();
+                return Convert.ToInt64(Scalar("SELECT ID FROM Szemelyek WHERE Nev = @n", "@n", nev));
+            }
+            long sz;
+            try
+            {
+                sz = Ment("admin", 0, "Változó Vera");
+                Ment("naplózó", sz, "Változó Veronika");
+                Assert.True(new Admin.szemelyek.frmSzemelySzerkeszto { Id = Ment("admin", 0, "Más Márta") }.Delete()); // the person list's Töröl
+            }
+            finally { AdatbazisKapcsolat.ConnectionString = kapcsolat; }
+            List<string> Sorok(Form f) => Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i))
+                .Select(r => r["muvelet"] + " " + r["UpdateUserName"] + " " + r["TargyID"] + " " + r["ValtozasAdatai"]).OrderBy(x => x).ToList();
             var f = Megnyit<Admin.lekerdezesek.Valtozasnaplozas.frmValtozasNaplozas>();
             ModulSegito.Szalagon(f, "beiSzemely").EditValue = sz;
             IdoszakSzalagon(f, DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1));
-            Lekerdez(f, () => Nezet(f).RowCount > 0);
-            Assert.Equal(new object[] { "Nev: Vera" }, Oszlop(Nezet(f), "ValtozasAdatai").ToArray());
+            Lekerdez(f, () => Nezet(f).RowCount > 1);
+            Assert.Equal(new[] { $"INSERT admin {sz} Név: Változó Vera,", $"UPDATE naplózó {sz} Név: Változó Veronika," }, Sorok(f).Select(x => x.Substring(0, x.IndexOf(',') + 1)));
             var szemely = (DevExpress.XtraEditors.ButtonEdit)ModulSegito.Szalagon(f, "beiSzemely");
             szemely.PerformClick(szemely.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Single(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
-            Lekerdez(f, () => Oszlop(Nezet(f), "ValtozasAdatai").Contains("Más"));
-            Assert.Contains("Más", Oszlop(Nezet(f), "ValtozasAdatai"));
+            Lekerdez(f, () => Sorok(f).Any(x => x.StartsWith("DELETE admin")));
+            Assert.Contains(Sorok(f), x => x.StartsWith("DELETE admin") && x.Contains("Név: Más Márta,"));
+            ModulSegito.Szalagon(f, "beiFelhasznaloValaszt").EditValue = naplozo;
+            Lekerdez(f, () => Nezet(f).RowCount == 1);
+            Assert.Equal(new[] { $"UPDATE naplózó {sz}" }, Sorok(f).Select(x => x.Substring(0, x.IndexOf(" Név"))));
+            Assert.Equal(new object[] { "Melririo ProxerNet 1.0.0.0 (naplózó) " }, Oszlop(Nezet(f), "App"));
             f.Close();
         }
 

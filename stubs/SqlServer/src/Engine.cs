@@ -816,7 +816,7 @@ namespace SqlServerStub
         }
 
         /// <summary>Runs AFTER INSERT triggers, each in its own scope with inserted holding the rows above rowid
-        /// <paramref name="after"/>, and AFTER UPDATE triggers with deleted and inserted holding the rows before and after
+        /// <paramref name="after"/> and deleted empty, and AFTER UPDATE triggers with deleted and inserted holding the rows before and after
         /// (the temp tables <paramref name="captured"/>_d and _i); they send the client nothing.</summary>
         void FireTriggers(TableInfo target, List<Routine> triggers, long after, string captured, long count)
         {
@@ -832,13 +832,11 @@ namespace SqlServerStub
                     Run($"CREATE TEMP TABLE {Translator.Q(info.SqlName)} AS SELECT * FROM " +
                         (captured == null ? $"main.{Translator.Q(target.SqlName)} WHERE rowid > {after}" : $"temp.{Translator.Q(captured + "_i")}"));
                     f.TableVars["inserted"] = info;
-                    if (captured != null)
-                    {
-                        var deleted = new TableInfo("deleted", "__tv_" + (++tableVarCounter));
-                        deleted.Columns.AddRange(target.Columns);
-                        Run($"CREATE TEMP TABLE {Translator.Q(deleted.SqlName)} AS SELECT * FROM temp.{Translator.Q(captured + "_d")}");
-                        f.TableVars["deleted"] = deleted;
-                    }
+                    var deleted = new TableInfo("deleted", "__tv_" + (++tableVarCounter));
+                    deleted.Columns.AddRange(target.Columns);
+                    Run($"CREATE TEMP TABLE {Translator.Q(deleted.SqlName)} AS SELECT * FROM " +
+                        (captured == null ? $"main.{Translator.Q(target.SqlName)} WHERE 0" : $"temp.{Translator.Q(captured + "_d")}"));
+                    f.TableVars["deleted"] = deleted;
                     texts.Push(r.Text);
                     try { ExecList(r.Trigger.StatementList?.Statements, f); }
                     finally { texts.Pop(); DropFrameTables(f); }
