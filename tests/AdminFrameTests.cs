@@ -686,6 +686,34 @@ namespace Tests
             }
         }
 
+        // Issue 77/1: in the main window, Lekérdezés of a report clicked with the mouse while its ribbon date box has the focus (the
+        // query hides and shows ribbon groups, which rebuilds the ribbon), a date typed after a click into the box arrives.
+        [Fact]
+        public void DateTypedAfterAQueryFromTheDateBoxArrives()
+        {
+            var main = Foablak();
+            var f = Gyerek<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>(main);
+            var tol = (BarEditItem)Mezo(f, "beiTol_");
+            void Xdo(Control c, System.Drawing.Point hol, string billentyuk = "")
+            {
+                var p = c.PointToScreen(hol);
+                System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 {billentyuk}").WaitForExit();
+            }
+            void Gepel(DateTime datum)
+            {
+                var doboz = ((System.Collections.IList)Mezo(tol, "editors")).Cast<Control>().Single(e => e.Visible);
+                Xdo(doboz, new System.Drawing.Point(8, doboz.Height / 2), $"type --delay 50 {datum:yyyy.MM.dd}");
+                Wait(() => Equals(tol.EditValue, datum));
+                Assert.Equal(datum, tol.EditValue);
+            }
+            Gepel(DateTime.Today.AddDays(-1));
+            var gomb = ((System.Collections.IList)Mezo(Mezo(f, "bbiLekerdezes"), "views")).Cast<ToolStripItem>().Single(v => v.Owner.Visible);
+            Xdo(gomb.Owner, new System.Drawing.Point(gomb.Bounds.X + gomb.Width / 2, gomb.Bounds.Y + gomb.Height / 2));
+            Wait(() => !((System.ComponentModel.BackgroundWorker)Mezo(f, "backgroundWorkerLekerdezo")).IsBusy);
+            Application.DoEvents();
+            Gepel(DateTime.Today.AddDays(-3));
+        }
+
         // A10: Home › Language offers English beside Hungarian (the culture folders beside the program); choosing it, with the
         // online monitor and a hotel screen open, re-labels the ribbon and the DevExpress texts and stores the choice that the
         // next start reads from the database; choosing Hungarian brings it back.

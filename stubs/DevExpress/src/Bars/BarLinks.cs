@@ -140,12 +140,16 @@ namespace DevExpress.XtraBars
         {
             var old = new List<ToolStripItem>();
             foreach (ToolStripItem i in items) old.Add(i);
+            ToolStrip focused = null;
+            foreach (var i in old) if (i is ToolStripControlHost h && h.Control.ContainsFocus) focused = h.Owner;
             items.Clear();
             foreach (var i in old)
             {
                 if (i is ToolStripDropDownItem dd && dd.HasDropDownItems) DisposeAll(dd.DropDownItems);
                 i.Dispose();
             }
+            // An editor disposed with the focus leaves it to its strip: under Mono a form left holding none gives a later click none.
+            focused?.Focus();
         }
     }
 }
