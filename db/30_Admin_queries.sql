@@ -94,11 +94,13 @@ AS
 BEGIN
     SET NOCOUNT ON
     DECLARE @app nvarchar(128) = APP_NAME()
-    DECLARE @nev nvarchar(100) = CASE WHEN CHARINDEX(N'(', @app) > 0 AND CHARINDEX(N')', @app) > CHARINDEX(N'(', @app)
-        THEN SUBSTRING(@app, CHARINDEX(N'(', @app) + 1, CHARINDEX(N')', @app) - CHARINDEX(N'(', @app) - 1) END
+    DECLARE @eleje int = CHARINDEX(N'(', @app)
+    DECLARE @vege int = CHARINDEX(N')', @app)
+    DECLARE @nev nvarchar(100) = CASE WHEN @eleje > 0 AND @vege > @eleje THEN SUBSTRING(@app, @eleje + 1, @vege - @eleje - 1) END
+    DECLARE @felhasznalo bigint = (SELECT TOP 1 f.ID FROM Felhasznalok f WHERE f.Nev = @nev AND (f.Torolve = 0 OR f.Torolve IS NULL))
     INSERT INTO ValtozasNaplo (muvelet, UpdateDate, UpdateUserName, ID_Felhasznalo, Workstation, App, TargyID, Targy, ValtozasAdatai)
     SELECT CASE WHEN d.ID IS NULL THEN N'INSERT' WHEN i.Torolve = 1 AND ISNULL(d.Torolve, 0) = 0 THEN N'DELETE' ELSE N'UPDATE' END,
-        GETDATE(), @nev, (SELECT TOP 1 f.ID FROM Felhasznalok f WHERE f.Nev = @nev AND (f.Torolve = 0 OR f.Torolve IS NULL)),
+        GETDATE(), @nev, @felhasznalo,
         HOST_NAME(), @app, i.ID, N'Szemelyek',
         N'Név: ' + ISNULL(i.Nev, N'') + N', Törzsszám: ' + ISNULL(i.Torzsszam, N'') + N', Munkatársi szám: ' + ISNULL(i.MunkatarsiSzam, N'')
         + N', Belépés: ' + ISNULL(CONVERT(nvarchar(10), i.BelepDatum, 102), N'') + N', Kilépés: ' + ISNULL(CONVERT(nvarchar(10), i.KilepDatum, 102), N'')

@@ -139,9 +139,12 @@ namespace DevExpress.XtraBars
         public static void DisposeAll(ToolStripItemCollection items)
         {
             var old = new List<ToolStripItem>();
-            foreach (ToolStripItem i in items) old.Add(i);
             ToolStrip focused = null;
-            foreach (var i in old) if (i is ToolStripControlHost h && h.Control.ContainsFocus) focused = h.Owner;
+            foreach (ToolStripItem i in items)
+            {
+                old.Add(i);
+                if (i is ToolStripControlHost h && h.Control.ContainsFocus) focused = h.Owner;
+            }
             items.Clear();
             foreach (var i in old)
             {
