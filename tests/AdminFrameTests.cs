@@ -694,11 +694,6 @@ namespace Tests
             var main = Foablak();
             var f = Gyerek<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>(main);
             var tol = (BarEditItem)Mezo(f, "beiTol_");
-            void Xdo(Control c, System.Drawing.Point hol, string billentyuk = "")
-            {
-                var p = c.PointToScreen(hol);
-                System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 {billentyuk}").WaitForExit();
-            }
             void Gepel(DateTime datum)
             {
                 var doboz = ((System.Collections.IList)Mezo(tol, "editors")).Cast<Control>().Single(e => e.Visible);
@@ -712,6 +707,25 @@ namespace Tests
             Wait(() => !((System.ComponentModel.BackgroundWorker)Mezo(f, "backgroundWorkerLekerdezo")).IsBusy);
             Application.DoEvents();
             Gepel(DateTime.Today.AddDays(-3));
+        }
+
+        static void Xdo(Control c, System.Drawing.Point hol, string billentyuk = "")
+        {
+            var p = c.PointToScreen(hol);
+            System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 {billentyuk}").WaitForExit();
+        }
+
+        // Issue 82/1: the locker events' auto-refresh goes on while the ribbon's date box holds the focus (the screen itself then
+        // has no active control under Mono) and ends in no error.
+        [Fact]
+        public void LockerEventsRefreshWhileTheDateBoxHasTheFocus()
+        {
+            var f = Gyerek<Admin.szekrenyek.frmSzekrenyEsemenyek>(Foablak());
+            var doboz = ((System.Collections.IList)Mezo(Mezo(f, "beiTol"), "editors")).Cast<Control>().Single(e => e.Visible);
+            Xdo(doboz, new System.Drawing.Point(8, doboz.Height / 2));
+            var ig = DateTime.Now.AddSeconds(3);
+            Wait(() => DateTime.Now > ig);
+            NincsHiba();
         }
 
         // A10: Home › Language offers English beside Hungarian (the culture folders beside the program); choosing it, with the

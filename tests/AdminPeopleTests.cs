@@ -852,25 +852,22 @@ namespace Tests
         }
 
         // Issue 73/1: a number typed into the leave setter's "this year" spin cell, clicked, replaces the 0 it shows (25, not 250);
-        // so does one typed after a double-click on the cell (30, not 3025).
+        // so does one typed after a double-click on the cell (30, not 3025). A person with no department is listed with an empty one (issue 82/2).
         [Fact]
         public void LeaveDaysTypedIntoTheirCellAreSaved()
         {
-            long o = Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (@n, 0)", "@n", "Szabadságos osztály");
             long sz = Szemely("Szabadságos Sára", "9011");
-            Scalar("UPDATE Szemelyek SET ID_Osztaly = @o WHERE ID = @s", "@o", o, "@s", sz);
+            Szemely("Osztálytalan Ottó", "9012");
             var hatar = Fo().Bounds;
             Fo().Bounds = Screen.PrimaryScreen.Bounds;
             foreach (var (kattintas, napok) in new[] { (1, 25), (2, 30) })
             {
-                // The user sees that department's people only (the form stops on a person with no department).
-                AppFelhasznalo.OsztalySzures = true;
-                Scalar("INSERT INTO FelhasznaloOsztalyai (id_felhasznalo, id_osztaly) VALUES (@f, @o)", "@f", AppFelhasznalo.FelhasznaloID, "@o", o);
                 var f = Megnyit(new Admin.szemelyek.frmSzabadsagBeallito());
-                AppFelhasznalo.OsztalySzures = false;
-                Scalar("DELETE FROM FelhasznaloOsztalyai WHERE id_osztaly = @o", "@o", o);
                 var racs = Mezo<DevExpress.XtraGrid.GridControl>(f, "gcSzabadsagBeallito").Controls.OfType<DataGridView>().Single();
-                Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gwSzabadsagBeallito").FocusedColumn = Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colcNextYear");
+                var nezet = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gwSzabadsagBeallito");
+                Assert.Equal(DBNull.Value, Oszlop(nezet, "cDepartment")[Oszlop(nezet, "cName").IndexOf("Osztálytalan Ottó")]);
+                Kijelol(nezet, "cName", "Szabadságos Sára");
+                nezet.FocusedColumn = Mezo<DevExpress.XtraGrid.Columns.GridColumn>(f, "colcNextYear");
                 var cella = racs.GetCellDisplayRectangle(racs.CurrentCell.ColumnIndex, racs.CurrentCell.RowIndex, false);
                 Kattint(racs, new System.Drawing.Point(cella.X + 5, cella.Y + cella.Height / 2), kattintas, $"windowfocus {Fo().Handle} key {napok / 10} {napok % 10} Return");
                 Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();

@@ -243,7 +243,7 @@ namespace Admin.szekrenyek
 
 		private void RefreshData()
 		{
-			if (this.ActiveControl.Name != "beiTol" || this.ActiveControl.Name != "beiIg" || this.ActiveControl.Name != "beiHardverSzures" || this.ActiveControl.Name != "beiTJeladoSzures" || this.ActiveControl.Name != "beiMozgaskodszures")
+			if (this.ActiveControl?.Name != "beiTol" || this.ActiveControl.Name != "beiIg" || this.ActiveControl.Name != "beiHardverSzures" || this.ActiveControl.Name != "beiTJeladoSzures" || this.ActiveControl.Name != "beiMozgaskodszures")
 			{
 				// A full reload happens when nothing is loaded yet or when a full refresh was
 				// requested.

@@ -56,7 +56,7 @@ namespace Admin.szemelyek
                     DataRow dr = dtSzabadsag.NewRow();
                     dr["cIDSzemely"] = sz.ID;
                     dr["cName"] = sz.Nev;
-                    dr["cDepartment"] = sz.Osztaly.Nev;
+                    dr["cDepartment"] = sz.Osztaly?.Nev;
                     
                     if (ssel != null)
                     {
