@@ -245,15 +245,26 @@ namespace Tests
             }
         }
 
-        // F019-8: a vehicle that came in today and has not left is listed as present.
+        /// <summary>Pumps the window's messages until the query's rows have come.</summary>
+        private static void Var(Func<bool> kesz)
+        {
+            for (int i = 0; i < 500 && !kesz(); i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        // F019-8: a vehicle that came in today and has not left is listed as present by the ribbon's query
+        // of the default week, whose dates the ribbon shows.
         [Fact]
         public void F019_8_JelenlevoJarmuvek()
         {
             long jarmu = Uj("INSERT INTO Jarmu (rendszam, nev) VALUES (N'JEL-001', N'Teherautó')");
             Uj("INSERT INTO parkolasok (jegyszam, id_jarmu, rendszam, erkezes) VALUES (N'J-8', @j, N'JEL-001', GETDATE())", "j", jarmu);
-            AlreFen.lekerdezesek.frmJelenlevoJarmuvek f = Riport(new AlreFen.lekerdezesek.frmJelenlevoJarmuvek());
-            Hiv(f, "RefreshData");
+            AlreFen.lekerdezesek.frmJelenlevoJarmuvek f = Megnyit(new AlreFen.lekerdezesek.frmJelenlevoJarmuvek());
+            Szalagon(f, "beiTolDatum");
+            Szalagon(f, "beiIgDatum");
+            Valaszol(() => Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").PerformClick());
+            Var(() => Mezo<dsParking>(f, "dsParking1").P_JarmuvekTartozkodasLek.FindByID(jarmu) != null);
             Assert.Equal("Bent", Mezo<dsParking>(f, "dsParking1").P_JarmuvekTartozkodasLek.FindByID(jarmu).statusz);
+            f.Close();
         }
 
         // F019-9: a parking session of today is listed, and its summary opens from the list by ticket number.
@@ -262,9 +273,9 @@ namespace Tests
         {
             Uj("INSERT INTO parkolasok (jegyszam, rendszam, erkezes, fizetendo) VALUES (N'J-9', N'PRK-009', GETDATE(), 800)");
             AlreFen.lekerdezesek.parkolasok.frmParkolasokLek f = Megnyit(new AlreFen.lekerdezesek.parkolasok.frmParkolasokLek());
-            Hiv(f, "BackgroundWorkerLekerdezo_DoWork", null, null);
-            Application.DoEvents();
+            Valaszol(() => Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").PerformClick()); // one query, no "busy" error
             DevExpress.XtraGrid.Views.Grid.GridView view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view");
+            Var(() => !Mezo<System.ComponentModel.BackgroundWorker>(f, "backgroundWorkerLekerdezo").IsBusy && view.DataRowCount > 0);
             view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => (string)view.GetDataRow(h)["jegyszam"] == "J-9");
 
             Hiv(f, "TsmiParkoloOsszesito_Click", null, EventArgs.Empty);

@@ -147,6 +147,8 @@ namespace AlreFen.lekerdezesek
             // 
             // rpgSzures
             // 
+            this.rpgSzures.ItemLinks.Add(this.beiTolDatum);
+            this.rpgSzures.ItemLinks.Add(this.beiIgDatum);
             this.rpgSzures.ItemLinks.Add(this.beiMind);
             this.rpgSzures.Name = "rpgSzures";
             this.rpgSzures.Text = "Szűrés";
@@ -156,12 +158,14 @@ namespace AlreFen.lekerdezesek
             this.beiTolDatum.Caption = "Től";
             this.beiTolDatum.Edit = this.rideTolDatum;
             this.beiTolDatum.Name = "beiTolDatum";
+            this.beiTol_ = this.beiTolDatum;
             // 
             // beiIgDatum
             // 
             this.beiIgDatum.Caption = "Ig";
             this.beiIgDatum.Edit = this.rideIgDatum;
             this.beiIgDatum.Name = "beiIgDatum";
+            this.beiVeg_ = this.beiIgDatum;
             // 
             // beiMind
             // 

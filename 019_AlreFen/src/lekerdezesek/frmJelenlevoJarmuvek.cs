@@ -74,8 +74,8 @@ namespace AlreFen.lekerdezesek
 
             //Szűrő paraméterek alapbeállitások
             beiTolDatum.EditValue = DateTime.Now.AddDays(-7);
-            // The default window is the last seven days up to the time the form opens. For
-            // example, opening at 10:00 gives a window from 10:00 seven days earlier to 10:00 now.
+            // These are the items Tol and Ig read (see the designer); they take only the dates, so
+            // the default window runs from the start of the day seven days ago to the end of today.
             beiIgDatum.EditValue = DateTime.Now;
 
             //Szürő check betöltéskor

@@ -110,10 +110,6 @@ namespace AlreFen.lekerdezesek.parkolasok
             this.rpMuveletek.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
             this.rpgSzures});
             // 
-            // bbiLekerdezes
-            // 
-            ((DevExpress.XtraBars.BarItem)(this.bbiLekerdezes)).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BbiLekerdezes_ItemClick);
-            // 
             // backgroundWorkerLekerdezo
             // 
             this.backgroundWorkerLekerdezo.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BackgroundWorkerLekerdezo_DoWork);
