@@ -649,7 +649,7 @@ GO
 
 CREATE TABLE [dbo].[hardvertipusok] (
     [id_eepromszerkezet] bigint NULL,
-    [id] bigint NOT NULL PRIMARY KEY,
+    [id] bigint NOT NULL CONSTRAINT [pk_hardvertipusok] PRIMARY KEY,
     [nev] nvarchar(400) NOT NULL,
     [lathato] nvarchar(400) NULL,
     [id_bootloader_tipus] bigint NULL,

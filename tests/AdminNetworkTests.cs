@@ -311,6 +311,7 @@ namespace Tests
         }
 
         // Issue 70/2: two hardware types made with "New", each with its parameters (and Látható unticked), reopened from the list show each its own.
+        // Issue 82/5: a third made with an Id already taken is refused with the editor's own message, its editor left open.
         [Fact]
         public void HardwareTypesReopenedShowTheirOwnParameters()
         {
@@ -340,6 +341,14 @@ namespace Tests
                 Assert.Equal(kulcsok, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"), "kulcs"));
                 f.Close();
             }
+            Kattint(l, "bbiUj");
+            var uj = Nyitott<Admin.halozat.hardvertipusok.frmHardvertipusSzerkeszto>();
+            Beir(uj, "teID", 961L);
+            Beir(uj, "nevTextEdit", "Másik típus");
+            Mentes(uj);
+            Assert.True(uj.Visible);
+            Assert.Contains(Uzenetek, u => u.Contains("Ezzel az azonosítóval már van hardvertípus!"));
+            uj.Dispose();
             l.Close();
         }
 

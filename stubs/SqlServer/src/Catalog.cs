@@ -1,7 +1,7 @@
 // Stands in for SQL Server's system catalog: the declared T-SQL types of every table and view column,
-// identity columns, defaults, and the stored procedures, functions and AFTER INSERT/UPDATE triggers kept as T-SQL text.
+// identity columns, defaults, primary key names, and the stored procedures, functions and AFTER INSERT/UPDATE triggers kept as T-SQL text.
 // Tables and views live in SQLite; what SQLite cannot hold (declared types of identity columns and computed
-// view columns, defaults added later, procedure/function/trigger texts) is kept in the table __tsql_meta.
+// view columns, defaults added later, primary key names, procedure/function/trigger texts) is kept in the table __tsql_meta.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -267,6 +267,8 @@ namespace SqlServerStub
                             Database.SetMeta(Conn, "type", name, col, type);
                             if (identity) Database.SetMeta(Conn, "identity", name, col, "1");
                         }
+                        var pk = ct.Definition.TableConstraints.Concat(ct.Definition.ColumnDefinitions.SelectMany(c => c.Constraints)).OfType<UniqueConstraintDefinition>().FirstOrDefault(c => c.IsPrimaryKey);
+                        if (pk?.ConstraintIdentifier != null) Database.SetMeta(Conn, "pkname", name, "", pk.ConstraintIdentifier.Value);
                         foreach (var cd in ct.Definition.ColumnDefinitions)
                             if (cd.IdentityOptions?.IdentitySeed is ScalarExpression seed && Conv.ToLong(Eval(seed, f).Value) != 1)
                                 Run($"INSERT INTO sqlite_sequence(name, seq) VALUES ('{name.Replace("'", "''")}', {Conv.ToLong(Eval(seed, f).Value) - 1})");
@@ -399,7 +401,7 @@ namespace SqlServerStub
                             var info = Db.Table(name, Conn);
                             if (info == null) { if (d.IsIfExists) continue; throw new TsqlException(3701, $"Cannot drop the {(s is DropViewStatement ? "view" : "table")} '{name}', because it does not exist or you do not have permission."); }
                             Run($"DROP {(info.IsView ? "VIEW" : "TABLE")} {Translator.Q(info.SqlName)}");
-                            Database.DropMeta(Conn, info.Name, "'type','identity','default','defname','TR'");
+                            Database.DropMeta(Conn, info.Name, "'type','identity','default','defname','pkname','TR'");
                             Db.Invalidate(name);
                         }
                         return true;

@@ -516,16 +516,25 @@ namespace SqlServerStub
             }
         }
 
-        static TsqlException Translate(SqliteException e)
+        TsqlException Translate(SqliteException e)
         {
             string m = e.Message;
             int i = m.IndexOf("': ", StringComparison.Ordinal);
             string detail = m.StartsWith("SQLite Error") && i > 0 ? m.Substring(i + 3).TrimEnd('.', '\'') : m;
-            // A unique index (SQLite's SQLITE_CONSTRAINT_UNIQUE, 2067) is SQL Server's error 2601; a primary key stays 2627.
+            // A unique index (SQLite's SQLITE_CONSTRAINT_UNIQUE, 2067) is SQL Server's error 2601; a primary key stays 2627,
+            // naming its declared constraint (kept in __tsql_meta) or, where it has none, a name made as SQL Server makes one.
             if (detail.Contains("UNIQUE constraint failed") && e.SqliteExtendedErrorCode == 2067)
                 return new TsqlException(2601, $"Cannot insert duplicate key row with unique index ({detail.Substring(detail.IndexOf(':') + 1).Trim()}).", 14);
             if (detail.Contains("UNIQUE constraint failed"))
-                return new TsqlException(2627, $"Violation of UNIQUE KEY constraint. Cannot insert duplicate key ({detail.Substring(detail.IndexOf(':') + 1).Trim()}).", 14);
+            {
+                string table = detail.Substring(detail.IndexOf("failed:") + 7).Trim();
+                table = table.Substring(0, Math.Max(0, table.IndexOf('.')));
+                using var c = Conn.CreateCommand();
+                c.CommandText = "SELECT value FROM __tsql_meta WHERE kind = 'pkname' AND name = $n COLLATE NOCASE";
+                c.Parameters.AddWithValue("$n", table);
+                string pk = c.ExecuteScalar() as string ?? $"PK__{table.Substring(0, Math.Min(8, table.Length))}__{Database.ObjectId(table):X16}";
+                return new TsqlException(2627, $"Violation of PRIMARY KEY constraint '{pk}'. Cannot insert duplicate key in object 'dbo.{table}'.", 14);
+            }
             if (detail.Contains("NOT NULL constraint failed"))
             {
                 string col = detail.Substring(detail.IndexOf(':') + 1).Trim();
