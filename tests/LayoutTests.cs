@@ -178,14 +178,14 @@ namespace Tests
 
         // Issues 74/5 and 78/2: no label, button, group, column or ribbon item shows a text made from its control's name ("Colc name", "L focus:",
         // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden; a ribbon
-        // check item shows no "Check" of its editor beside its caption.
+        // check item shows no "Check" of its editor beside its caption; issue 82/6: nor "Colm 1 nev" (schedule list) or "Bcheck torolve" (hardware list).
         [Fact]
         public void Feliratok_NemVezerloNevek()
         {
             var fo = new CalroNexFoAblak { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl(), Location = Point.Empty, Size = new Size(1280, 1024) };
             fo.Show();
             Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
-            var nevek = new System.Text.RegularExpressions.Regex("^(Colc? [a-z]|Col[a-z]+$|L [a-z]|Group control|Group box|Label control|Simple button|Check( edit|$)|Xtra tab page|Page [a-z]|Grp [a-z]|U [a-z])");
+            var nevek = new System.Text.RegularExpressions.Regex("^(Col[cm]? [a-z0-9]|Col[a-z]+$|Bcheck |L [a-z]|Group control|Group box|Label control|Simple button|Check( edit|$)|Xtra tab page|Page [a-z]|Grp [a-z]|U [a-z])");
             // issue 78/2: English words made from the control's name ("Delete" of sbDelete, "Db user" of colDBUser, "Skin:" of lcSkin)
             var angol = new System.Text.RegularExpressions.Regex(@"\b(new|delete|left|right|main|name|status|user|print|cancel|copy|nodes|marker|daily|auto|get|skin|file|save|personal|stop)\b");
             string Szavak(string n) => System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(n, "^[a-z]+", ""), "(?<=[a-z])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ").ToLower();
@@ -204,7 +204,8 @@ namespace Tests
                 typeof(Admin.jeladok.frmJeladoSzerkeszto), typeof(Admin.kulcsok.frmKulcsSzerkeszto), typeof(Admin.telephelyek.frmTelephelySzerkeszto), typeof(Admin.cegek.frmCegSzerkeszto),
                 typeof(Admin.portak.frmPortaSzerkeszto), typeof(Admin.esetijogosultsag.frmEsetiJogosultsagSzerkeszto), typeof(Admin.jogcsoportok.frmJogCsoportSzerkeszto),
                 typeof(Admin.konferenciabeleptetok.frmKonferenciaBeleptetoSzerkeszto), typeof(Admin.kartyanyomtatas.frmKartyaNyomtatas), typeof(Admin.belepjogok.frmOlvasoTallozo),
-                typeof(Admin.halozat.frmHalozat), typeof(Admin.arfolyam.frmArfolyamSzerkeszto), typeof(Admin.vendegek.frmVendegSzerkeszto), typeof(Admin.jeladok.frmJeladok) };
+                typeof(Admin.halozat.frmHalozat), typeof(Admin.arfolyam.frmArfolyamSzerkeszto), typeof(Admin.vendegek.frmVendegSzerkeszto), typeof(Admin.jeladok.frmJeladok),
+                typeof(CalroNex.munkarendek.frmMunkarendek), typeof(Admin.halozat.frmHardvereszkozok) };
             foreach (var megnyit in tipusok.Select(t => (Func<Form>)(() => Program(t))).Concat(new Func<Form>[] {
                 () => Megnyit(fo, new Admin.esemenynaplo.frmEsemenySzerkeszto(0, DateTime.Now, "", "", 0, "", "", "", "", 0) { FoAblak = fo }),
                 () => Megnyit(fo, new CalroNex.munkaidosszabalyok.frmMunkaidosSzabalyokSzerkeszto { MunkaidosSzabaly = new WorktimeDAL.MunkaidosSzabaly() }),
