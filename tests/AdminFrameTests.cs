@@ -686,32 +686,65 @@ namespace Tests
             }
         }
 
+        /// <summary>Clicks a point of a control with the real mouse, then does the given xdotool commands (typed keys).</summary>
+        static void Xdo(Control c, System.Drawing.Point hol, string billentyuk = "")
+        {
+            var p = c.PointToScreen(hol);
+            System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 {billentyuk}").WaitForExit();
+        }
+
+        /// <summary>Clicks into a report's ribbon date box "-tól" and types a date, which must arrive.</summary>
+        static void Gepel(Form f, DateTime datum)
+        {
+            var tol = (BarEditItem)Mezo(f, "beiTol_");
+            var doboz = ((System.Collections.IList)Mezo(tol, "editors")).Cast<Control>().Single(e => e.Visible);
+            Xdo(doboz, new System.Drawing.Point(8, doboz.Height / 2), $"type --delay 50 {datum:yyyy.MM.dd}");
+            Wait(() => Equals(tol.EditValue, datum));
+            Assert.Equal(datum, tol.EditValue);
+        }
+
+        /// <summary>Clicks a report's ribbon button Lekérdezés with the mouse.</summary>
+        static void Lekerdez(Form f)
+        {
+            var gomb = ((System.Collections.IList)Mezo(Mezo(f, "bbiLekerdezes"), "views")).Cast<ToolStripItem>().Single(v => v.Owner.Visible);
+            Xdo(gomb.Owner, new System.Drawing.Point(gomb.Bounds.X + gomb.Width / 2, gomb.Bounds.Y + gomb.Height / 2));
+        }
+
         // Issue 77/1: in the main window, Lekérdezés of a report clicked with the mouse while its ribbon date box has the focus (the
         // query hides and shows ribbon groups, which rebuilds the ribbon), a date typed after a click into the box arrives.
         [Fact]
         public void DateTypedAfterAQueryFromTheDateBoxArrives()
         {
-            var main = Foablak();
-            var f = Gyerek<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>(main);
-            var tol = (BarEditItem)Mezo(f, "beiTol_");
-            void Xdo(Control c, System.Drawing.Point hol, string billentyuk = "")
-            {
-                var p = c.PointToScreen(hol);
-                System.Diagnostics.Process.Start("xdotool", $"mousemove {p.X} {p.Y} click 1 {billentyuk}").WaitForExit();
-            }
-            void Gepel(DateTime datum)
-            {
-                var doboz = ((System.Collections.IList)Mezo(tol, "editors")).Cast<Control>().Single(e => e.Visible);
-                Xdo(doboz, new System.Drawing.Point(8, doboz.Height / 2), $"type --delay 50 {datum:yyyy.MM.dd}");
-                Wait(() => Equals(tol.EditValue, datum));
-                Assert.Equal(datum, tol.EditValue);
-            }
-            Gepel(DateTime.Today.AddDays(-1));
-            var gomb = ((System.Collections.IList)Mezo(Mezo(f, "bbiLekerdezes"), "views")).Cast<ToolStripItem>().Single(v => v.Owner.Visible);
-            Xdo(gomb.Owner, new System.Drawing.Point(gomb.Bounds.X + gomb.Width / 2, gomb.Bounds.Y + gomb.Height / 2));
+            var f = Gyerek<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsag>(Foablak());
+            Gepel(f, DateTime.Today.AddDays(-1));
+            Lekerdez(f);
             Wait(() => !((System.ComponentModel.BackgroundWorker)Mezo(f, "backgroundWorkerLekerdezo")).IsBusy);
             Application.DoEvents();
-            Gepel(DateTime.Today.AddDays(-3));
+            Gepel(f, DateTime.Today.AddDays(-3));
+        }
+
+        // Issue 81/2: Lekérdezés of the divisional office-use report with no device chosen says "Válasszon hardvereket!"; after its
+        // OK is clicked, a date typed after a click into the date box arrives.
+        [Fact]
+        public void DateTypedAfterAMessageBoxArrives()
+        {
+            var f = Gyerek<Admin.lekerdezesek.irodakihasznaltsag.frmIrodaKihasznaltsagDiv>(Foablak());
+            Form uzenet = null;
+            var valaszol = new System.Windows.Forms.Timer { Interval = 100 };
+            valaszol.Tick += delegate
+            {
+                uzenet = Application.OpenForms.Cast<Form>().FirstOrDefault(u => u.Modal && u.Visible);
+                var ok = uzenet?.Controls.OfType<Button>().Single();
+                if (ok == null) return;
+                valaszol.Stop();
+                Xdo(ok, new System.Drawing.Point(ok.Width / 2, ok.Height / 2));
+            };
+            valaszol.Start();
+            Lekerdez(f);
+            Wait(() => uzenet != null && !uzenet.Visible);
+            Assert.NotNull(uzenet);
+            Application.DoEvents();
+            Gepel(f, DateTime.Today.AddDays(-3));
         }
 
         // A10: Home › Language offers English beside Hungarian (the culture folders beside the program); choosing it, with the

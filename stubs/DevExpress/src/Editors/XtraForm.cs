@@ -62,15 +62,28 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
-        public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
+        /// <summary>
+        /// Shows a box, then gives the focus back to the control that held it: under Mono with no window manager nothing gives
+        /// it back when the box closes, and a later click into an editor then gives none (the keys typed after it are lost).
+        /// </summary>
+        static DialogResult Keep(Func<DialogResult> show)
+        {
+            Control focused = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus);
+            for (var c = focused; c != null; c = c.Controls.Cast<Control>().FirstOrDefault(x => x.ContainsFocus)) focused = c;
+            var r = show();
+            focused?.Focus();
+            return r;
+        }
+
+        public static DialogResult Show(string text) => Keep(() => MessageBox.Show(text));
+        public static DialogResult Show(string text, string caption) => Keep(() => MessageBox.Show(text, caption));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Keep(() => MessageBox.Show(text, caption, buttons));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Keep(() => MessageBox.Show(text, caption, buttons, icon));
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Keep(() => MessageBox.Show(text, caption, buttons, icon, defaultButton));
+        public static DialogResult Show(IWin32Window owner, string text) => Keep(() => MessageBox.Show(owner, text));
+        public static DialogResult Show(IWin32Window owner, string text, string caption) => Keep(() => MessageBox.Show(owner, text, caption));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => Keep(() => MessageBox.Show(owner, text, caption, buttons));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Keep(() => MessageBox.Show(owner, text, caption, buttons, icon));
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => Keep(() => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton));
     }
 }
