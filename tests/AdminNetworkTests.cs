@@ -706,13 +706,15 @@ namespace Tests
         }
 
         // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and
-        // shows with its new name, its channel address and site; "Delete" asks before it deletes.
+        // shows with its new name, its channel address and site; "Delete" asks before it deletes. Issue 82/6: "Töröltek"
+        // ticked lists only the deleted devices, unticked only the live ones.
         [Fact]
         public void ControllerRenamedInTheDeviceEditorShowsInTheHardwareList()
         {
             long telephely = Insert("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Teszt telephely hardver");
             long kcs = Insert("INSERT INTO KommCsatornak (Nev, IPCim, Port, aktiv, torolve) VALUES (@n, '10.0.0.9', 10009, 1, 0)", "@n", "Teszt csatorna lista");
             long hw = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, ID_Telephely, PCSCim, aktiv, torolve) VALUES (@n, @k, @t, 9, 1, 0)", "@n", "Régi név", "@k", kcs, "@t", telephely);
+            long torolt = Insert("INSERT INTO Hardvereszkozok (Nev, ID_KommCsatorna, PCSCim, aktiv, torolve) VALUES (@n, @k, 10, 1, 1)", "@n", "Törölt vezérlő", "@k", kcs);
             var l = Megnyit(new Admin.halozat.frmHardvereszkozok());
             Fokusz(l.view, "ID", hw);
             Kattint(l, "bbiModosit");
@@ -728,6 +730,10 @@ namespace Tests
             Valasz = DialogResult.No;
             Kattint(l, "bbiTorol");
             Assert.Contains(Uzenetek, u => u.Contains("Biztosan törli a kijelölt hardvereszközt?"));
+            Kattint(l, "bcheckTorolve");
+            Assert.True(Oszlop(l, "ID").Contains(torolt) && !Oszlop(l, "ID").Contains(hw));
+            Kattint(l, "bcheckTorolve");
+            Assert.True(!Oszlop(l, "ID").Contains(torolt) && Oszlop(l, "ID").Contains(hw));
             l.Close();
         }
 

@@ -510,7 +510,8 @@ namespace Admin.halozat
             // 
             // fkhardvereszkozoktipusBindingSource
             // 
-            this.fkhardvereszkozoktipusBindingSource.DataSource = this.bsHardverekAll;
+            // Not bound to bsHardverekAll (nothing reads it): under Mono a BindingSource over another one sets its own
+            // empty filter on it whenever the list resets, which undid the "Töröltek" filter (issue 82/6).
             // 
             // colMegjegyzes
             // 
