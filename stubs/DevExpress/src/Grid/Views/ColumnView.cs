@@ -35,6 +35,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         int focusedRowHandle = GridControl.InvalidRowHandle;
+        object focusedRow;
         GridColumn focusedColumn;
         string activeFilterString = "", findFilterText = "";
         int sortLock, syncLock;
@@ -317,7 +318,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!IsValidRowHandle(handle) && !(handle == GridControl.AutoFilterRowHandle && FilterRowOffset == 1))
                 handle = rows.Count == 0 ? GridControl.InvalidRowHandle : handle < 0 ? (handle == GridControl.InvalidRowHandle ? handle : 0) : rows.Count - 1;
-            if (handle == focusedRowHandle)
+            // a refill or a removed row that leaves another row at the focused handle is a change of the focused row
+            if (handle == focusedRowHandle && Equals(RowKey(GetFocusedRow()), focusedRow))
             {
                 SyncGridCurrentCell();
                 return;
@@ -327,6 +329,7 @@ namespace DevExpress.XtraGrid.Views.Base
             PostFocusedRow();
             int prev = focusedRowHandle;
             focusedRowHandle = handle;
+            focusedRow = RowKey(GetFocusedRow());
             SyncGridCurrentCell();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
             if (resort) RebuildRows(true);
