@@ -42,7 +42,6 @@ namespace DevExpress.XtraGrid.Views.Base
         bool dataDirty;
         object newRow;
         bool rowModified;
-        object modifiedRow;
         object boundSource;
         readonly Dictionary<string, Func<Func<string, object>, object>> expressions = new Dictionary<string, Func<Func<string, object>, object>>();
         readonly HashSet<int> selection = new HashSet<int>();
@@ -192,7 +191,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (filter == null || filter(i)) newRows.Add(i);
             SortRows(newRows);
             // the focused row keeps its place while it is being edited; it is sorted when it is posted (SetFocusedRow)
-            if (rowModified && oldListIndex >= 0 && oldListIndex < count && RowKey(list[oldListIndex]) == modifiedRow && newRows.Remove(oldListIndex))
+            if (rowModified && oldListIndex >= 0 && oldListIndex < count && RowKey(list[oldListIndex]) == focusedRow && newRows.Remove(oldListIndex))
                 newRows.Insert(Math.Min(oldHandle, newRows.Count), oldListIndex);
             bool countChanged = rowsCache.Count != newRows.Count;
             rowsCache = newRows;
@@ -485,7 +484,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (listIndex < 0) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             var item = list[listIndex];
-            if (rowHandle == focusedRowHandle) { rowModified = true; modifiedRow = RowKey(item); }
+            if (rowHandle == focusedRowHandle) rowModified = true;
             syncLock++;
             try
             {
