@@ -246,12 +246,16 @@ BEGIN
         MuszakKezdesiIdoPerc, MuszakZarasiIdoPerc, TuloraPotolMuszakHiany, TuloraNemKulon, Kerekites, KerekitesMod, KerekitesAlkalmazas,
         TuloraKerekites, TuloraKerekitesMod, TuloraKerekitesAlkalmazasTipus, AllandoLevonasEngedelyez, JogcimHatarKorlatozas, LedolgozandoElrejt,
         NapiKetBlokkolas, AtvihetoOraPlusz, AtvihetoOraMinusz, BalanszIdoszakokKezelese, BalanszbolLevonjukAhetvegiTulorakat,
-        CsakBentEsKintLetFigyelese, AutomatikusKorrekcioEngedelyez, AutomatikusKorrekcioErtek, MuszakPotlekKezdes, MuszakPotlekZaras)
+        CsakBentEsKintLetFigyelese, AutomatikusKorrekcioEngedelyez, AutomatikusKorrekcioErtek, MuszakPotlekKezdes, MuszakPotlekZaras,
+        TuloraKerekitesAlkalmazasanakHelye, BeIranyuMozgasKerekitesModTipus, KiIranyuMozgasKerekitesModTipus,
+        MindenMozgastEgyenkentKerekitesPerc, MuszakpotlekOnaloKerekitese, LedolgozandoIdobolLevonjukAPihenoidoHosszat)
     VALUES (N'Alapmunkarend', 0, '2024-01-01', @muszak, 7, 0, 1, 0, 0,
         0, 0, 0, 0, 0, 0, 0,
         0, 0, 0, 0, 0, 0,
         0, 0, 0, 0, 0,
-        0, 0, 0, 18, 6)
+        0, 0, 0, 18, 6,
+        0, 2, 1,
+        0, 0, 1)
     SET @munkarend = SCOPE_IDENTITY()
     INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
         (N'Új személy alapértelmezett munkarend', CAST(@munkarend AS nvarchar(20)), N'0', N'HWServer', N'Az új személyek munkarendje')

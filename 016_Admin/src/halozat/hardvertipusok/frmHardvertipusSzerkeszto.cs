@@ -165,6 +165,23 @@ namespace Admin.halozat.hardvertipusok
 
         private void frmHardvertipusSzerkeszto_DeleteRow(object sender, DeleteEventArgs e)
         {
+            try
+            {
+                // The stored type goes with its parameter rows, so a new type given the same Id
+                // does not inherit them.
+                edithardvertipusokTableAdapter1.Fill(dsHalozat1.edithardvertipusok, Id);
+                hardvertipus_parameterTableAdapter1.Fill(dsHalozat1.hardvertipus_parameter, Id);
+                foreach (DataRow row in dsHalozat1.hardvertipus_parameter.Select())
+                    row.Delete();
+                dsHalozat1.edithardvertipusok[0].Delete();
+                hardvertipus_parameterTableAdapter1.Update(dsHalozat1.hardvertipus_parameter);
+                edithardvertipusokTableAdapter1.Update(dsHalozat1.edithardvertipusok);
+                e.Success = true;
+            }
+            catch
+            {
+                e.Success = false;
+            }
         }
 
         private void parameterekbindingSource1_AddingNew(object sender, AddingNewEventArgs e)

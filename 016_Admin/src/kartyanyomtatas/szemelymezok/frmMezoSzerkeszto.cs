@@ -77,6 +77,18 @@ namespace Admin.kartyanyomtatas.szemelymezok
 
         private void FrmMezoSzerkeszto_DeleteRow(object sender, ObviVia.OsFormok.DeleteEventArgs e)
         {
+            try
+            {
+                // Reloaded by Id, so row 0 is the stored field to delete.
+                taMezok.FillByID(dsKartyaNyomtatas1.KNY_Mezok, Id);
+                dsKartyaNyomtatas1.KNY_Mezok[0].Delete();
+                taMezok.Update(dsKartyaNyomtatas1.KNY_Mezok);
+                e.Success = true;
+            }
+            catch
+            {
+                e.Success = false;
+            }
         }
 
         private void bsMezokErtekek_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
