@@ -312,6 +312,7 @@ namespace Tests
 
         // Issue 70/2: two hardware types made with "New", each with its parameters (and Látható unticked), reopened from the list show each its own.
         // Issue 82/5: a third made with an Id already taken is refused with the editor's own message, its editor left open.
+        // Issue 85/1: both deleted from the list are gone with their parameters.
         [Fact]
         public void HardwareTypesReopenedShowTheirOwnParameters()
         {
@@ -349,6 +350,15 @@ namespace Tests
             Assert.True(uj.Visible);
             Assert.Contains(Uzenetek, u => u.Contains("Ezzel az azonosítóval már van hardvertípus!"));
             uj.Dispose();
+            // Issue 85/1: Törlés, answered Yes, deletes each type with its parameters, from the list and the database.
+            foreach (var (id, nev, kulcsok) in tipusok)
+            {
+                Fokusz(l.view, "id", id);
+                Kattint(l, "bbiTorol");
+                Assert.DoesNotContain(id, Oszlop(l, "id"));
+            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM hardvertipusok WHERE id IN (961, 962)")));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Hardvertipus_parameter WHERE id_hardvertipus IN (961, 962)")));
             l.Close();
         }
 

@@ -1116,6 +1116,14 @@ namespace Tests
             Wait(() => m.Visible);
             Assert.Equal("Törzsszám", Mezo<DevExpress.XtraEditors.TextEdit>(m, "teNev").Text);
             m.Close();
+            // Issue 85/1: Törlés, answered Yes, deletes each field from the list and the database.
+            foreach (string nev in new[] { "Vezetéknév", "Törzsszám" })
+            {
+                Fokusz(f, "Nev", nev);
+                Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiTorol").PerformClick();
+                Assert.DoesNotContain(nev, Oszlop(Nezet(f), "Nev"));
+            }
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Mezok WHERE Nev IN (N'Vezetéknév', N'Törzsszám')")));
             f.Close();
         }
 
