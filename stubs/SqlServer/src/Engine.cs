@@ -948,7 +948,7 @@ namespace SqlServerStub
             else
             {
                 Run($"ALTER TABLE {Translator.Q(info.SqlName)} RENAME TO {Translator.Q(a[1])}");
-                c.CommandText = "UPDATE __tsql_meta SET name = $n WHERE name = $t COLLATE NOCASE AND kind IN ('type','identity','default','defname')";
+                c.CommandText = "UPDATE __tsql_meta SET name = $n WHERE name = $t COLLATE NOCASE AND kind IN ('type','identity','default','defname','pkname')";
             }
             c.ExecuteNonQuery();
             Db.Invalidate(info.Name); Db.Invalidate(a[1]);
