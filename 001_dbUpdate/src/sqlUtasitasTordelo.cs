@@ -47,8 +47,8 @@ namespace dbUpdate
             teljesUtasitas = Replace(teljesUtasitas, " GO\r\n", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
             // Any " GO " inside a statement text is also treated as a separator.
             teljesUtasitas = Replace(teljesUtasitas, " GO ", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
-            teljesUtasitas = Replace(teljesUtasitas, "\r\nGO", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
-            teljesUtasitas = Replace(teljesUtasitas, "GO\r\n", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
+            teljesUtasitas = Regex.Replace(teljesUtasitas, @"\r\nGO\b", "\r\nGO\r\n", RegexOptions.IgnoreCase);
+            teljesUtasitas = Regex.Replace(teljesUtasitas, @"\bGO\r\n", "\r\nGO\r\n", RegexOptions.IgnoreCase);
             teljesUtasitas = Replace(teljesUtasitas, "\r\ngo\r\n", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
 
             string[] stringSeparators = new string[] { "\r\nGO\r\n" };
