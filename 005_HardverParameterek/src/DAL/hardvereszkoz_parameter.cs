@@ -463,9 +463,9 @@ namespace HardverParameterek.DAL
                 // reflected.
                 if (valueType == null)
                 {
-                    // tipuskod.Value throws InvalidOperationException when the column is null.
+                    // A null tipuskod falls through to "Ismeretlen".
                     // Codes outside 0–7 still cast and fall through to "Ismeretlen".
-                    switch ((ValueTypeEnum)tipuskod.Value)
+                    switch ((ValueTypeEnum?)tipuskod)
                     {
                         case ValueTypeEnum.Text:
                             // The displayed length is hossz minus one. For example, hossz = 21
