@@ -120,6 +120,15 @@ namespace HardverParameterek
 
             }
 
+            // The archive list is bound to the current data context as well, so a restore command
+            // refers to an archive tracked by the context that submits it.
+            if (xtcParameters.SelectedTabPage == xtpRestore)
+            {
+                gvh.StoreState(gridvArchives);
+                bsArchives.DataSource = cdcCommon.EEPROMArchivumsLek;
+                gvh.RestoreState(gridvArchives);
+            }
+
             // Each time part is padded to two digits, for example 9:05:03 is shown as "(Frissülve:
             // 09:05:03)".
             lcReloaded.Text = "(Frissülve: " + DateTime.Now.Hour.ToString("00") + ":" +
@@ -515,6 +524,8 @@ namespace HardverParameterek
 
             var Filtered = from he in HweCurrent.eepromparancsoks
                            where he.Kulcs == HwepCurrent.kulcs
+                                 && he.Parancskod == (int)eepromparancsok.ParancskodEnum.WriteSingle
+                                 && he.Eredmenykod != 1
                            select he;
 
             // Filtered.Max is evaluated inside the filter for each element. An empty Filtered
@@ -524,8 +535,8 @@ namespace HardverParameterek
                         where l.KiadasIdeje == Filtered.Max(p => p.KiadasIdeje)
                         select l;
 
-            // If there is no command for this key, nothing is deleted, and SubmitChanges below has
-            // nothing to send.
+            // If there is no withdrawable write command for this key, nothing is deleted, and
+            // SubmitChanges below has nothing to send.
             if (MaxId.Count() > 0)
             {
                 cdcCommon.eepromparancsoks.DeleteOnSubmit(MaxId.ToList()[0]);
