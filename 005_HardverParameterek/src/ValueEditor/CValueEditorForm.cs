@@ -26,7 +26,7 @@ namespace HardverParameterek.ValueEditor
                 }
                 teValue.EditValue = value;
             }
-            get { return teValue.EditValue.ToString(); }
+            get { return Convert.ToString(teValue.EditValue); }
         }
 
         public int TipusKod
