@@ -53,6 +53,7 @@ namespace IDesign.Data.Items
                 // Split on single spaces, so consecutive spaces yield empty words.
                 string[] words = Text.Split(' ');
                 string actualText = string.Empty;
+                int wordIndex = 0;
                 
                 foreach (string word in words)
                 {
@@ -83,7 +84,7 @@ namespace IDesign.Data.Items
                     actualText = actualText == string.Empty ? word : actualText + " " + word;
 
                     //draw last substring
-                    if (words.ToList().Last() == word)
+                    if (++wordIndex == words.Length)
                     {
                         int posy = this.Location.Y + line * (stringSize.Height - deltaOffsetY);
                         
