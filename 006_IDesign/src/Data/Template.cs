@@ -136,6 +136,8 @@ namespace IDesign.Data
             new TemplatesTableAdapter().FillByID(dst.Templates, ID);
             if(!discardItems)
                 new TemplateItemsTableAdapter().FillByID_Templates(dst.TemplateItems, ID);
+            else
+                dst.TemplateItems.Clear();
             if (dst.Templates.Count < 1) throw new Exception("Nincs ilyen template!");
             dsTemplates.TemplatesRow tr_temp = dst.Templates[0];
 
@@ -219,6 +221,8 @@ namespace IDesign.Data
             // This reads the ID after Update, so the new row must be the only row in the table and
             // the adapter must return the generated key.
             long id_temp = dst.Templates[0].ID;
+            this.ID = id_temp;
+            List<KeyValuePair<Item, dsTemplates.TemplateItemsRow>> savedRows = new List<KeyValuePair<Item, dsTemplates.TemplateItemsRow>>();
 
             foreach (Item item in Items)
             {
@@ -256,9 +260,9 @@ namespace IDesign.Data
                         // ratio. The item itself keeps the full-size image.
                         if (i.Width > 1024 || i.Height > 768)
                             i = resizeImage(i, new Size(1024, 768));
-                        // A null picture leaves the Image column of a new row unset.
-                        tr_item.Image = imageToByteArray(i);
                     }
+                    // A null picture is written as an empty array.
+                    tr_item.Image = imageToByteArray(i);
                     tr_item.ItemType = PictureItem.ItemTypeCode;
                     tr_item.Alignment = 0;
                 }
@@ -267,6 +271,7 @@ namespace IDesign.Data
                 // where they are.
                 if (tr_item.RowState == System.Data.DataRowState.Detached)
                     dst.TemplateItems.AddTemplateItemsRow(tr_item);
+                savedRows.Add(new KeyValuePair<Item, dsTemplates.TemplateItemsRow>(item, tr_item));
             }
             // Rows whose ID matches no item are marked for deletion. The delete list is built
             // first because the table cannot be changed while it is being enumerated.
@@ -274,12 +279,15 @@ namespace IDesign.Data
             {
                 List<dsTemplates.TemplateItemsRow> delList = new List<dsTemplates.TemplateItemsRow>();
                 foreach (dsTemplates.TemplateItemsRow tir in dst.TemplateItems)
-                    if (Items.Find(i => i.ID == tir.ID || i.ID == 0) == null)
+                    if (tir.RowState != System.Data.DataRowState.Added && Items.Find(i => i.ID == tir.ID) == null)
                         delList.Add(tir);
                 foreach (dsTemplates.TemplateItemsRow tir in delList)
                     tir.Delete(); 
             }
             new TemplateItemsTableAdapter().Update(dst.TemplateItems);
+            foreach (KeyValuePair<Item, dsTemplates.TemplateItemsRow> p in savedRows)
+                p.Key.ID = p.Value.ID;
+            TemplateState = TemplateState.Edited;
         }
         /// <summary>
         /// Deletes the Template from the database
