@@ -97,6 +97,7 @@ namespace IDesign.Designer
         /// </summary>
         private void btMoveUp_Click(object sender, EventArgs e)
         {
+            if (template.Items.SelectedItem == null) return;
             List<Item> overlapped = getOverlappedItems(template.Items, template.Items.SelectedItem);
             int thisItemIndex = this.template.Items.IndexOf(template.Items.SelectedItem);
             int canGoTo = -1;
@@ -121,6 +122,7 @@ namespace IDesign.Designer
         /// </summary>
         private void btMoveDown_Click(object sender, EventArgs e)
         {
+            if (template.Items.SelectedItem == null) return;
             List<Item> overlapped = getOverlappedItems(template.Items, template.Items.SelectedItem);
             int thisItemIndex = this.template.Items.IndexOf(template.Items.SelectedItem);
             int canGoTo = -1;
