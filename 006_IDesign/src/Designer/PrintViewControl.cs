@@ -37,7 +37,7 @@ namespace IDesign.Designer
         /// </summary>
         private void tmrReDraw_Tick(object sender, EventArgs e)
         {
-            pFrontSide.CreateGraphics();
+            pFrontSide.CreateGraphics().Dispose();
             // The card is shown at 100 pixels per unit of card size. For example, a CardWidth of
             // 3.37 gives a panel 337 pixels wide. Both panels always get the same size.
             pFrontSide.Width = pBackSide.Width = (int)(template.CardWidth * 100.0);
