@@ -20,8 +20,7 @@ namespace IDesign.Properties
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db.example;Initial Catalog=wt3pm;Persist Security Info=True;User ID=sa;" +
-            "Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db.example;Initial Catalog=wt3pm;Integrated Security=True")]
         public string connectionString
         {
             get
