@@ -186,8 +186,9 @@ namespace pelravex.csv
         {
           // The last cell is added only here, so a row ending in a delimiter gets no empty
           // trailing cell.
-          aktcella.text += imm;
-          aktcella.formula += imm;
+          string maradek = stringspecifier.Length > 0 ? imm.Replace(stringspecifier, string.Empty) : imm;
+          aktcella.text += maradek;
+          aktcella.formula += maradek;
 
           result.Add(aktcella);
           imm = string.Empty;
