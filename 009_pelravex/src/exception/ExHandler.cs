@@ -95,7 +95,7 @@ namespace pelravex.exception
 			set
 			{
 				// Assigning true while already active skips validation but runs doActivate again,
-				// which adds another subscription to both events.
+				// which rebuilds the actions and keeps a single subscription to both events.
 				if (!active & value)
 					checkBeforeActivate();
 				// If validation throws, active keeps its old value and nothing is subscribed.
@@ -303,6 +303,8 @@ namespace pelravex.exception
 					actions.Add(da);
 				}
 			}
+			AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(UnhandledExceptionMainHandler);
+			Application.ThreadException -= new ThreadExceptionEventHandler(ThreadExceptionMainHandler);
 			AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(UnhandledExceptionMainHandler);
 			Application.ThreadException += new ThreadExceptionEventHandler(ThreadExceptionMainHandler);		
 		}
