@@ -155,6 +155,8 @@ namespace pelravex.exception
 				// not used.
 				if (smtpuser != string.Empty)
 				{
+					// As LandeLia.EmailKuldo does with the same settings, only port 465 turns on SSL.
+					smtp.EnableSsl = smtpport2 == 465;
 					smtp.Credentials = new NetworkCredential(smtpuser, smtppass);
 				}
 
