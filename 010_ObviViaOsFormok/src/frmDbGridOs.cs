@@ -132,7 +132,8 @@ namespace ObviVia.OsFormok
 				{
 					// Compares with the ID saved by HoldFocus; when no row matches, focus stays
 					// where the refresh left it.
-					if ((long)view.GetDataRow(i)["ID"] == focusedID) { view.FocusedRowHandle = i; break; }
+					DataRow row = view.GetDataRow(i);
+					if (row != null && (long)row["ID"] == focusedID) { view.FocusedRowHandle = i; break; }
 				}
 			// Restored after refocusing, because moving focus can scroll the view.
 			view.TopRowIndex = tri;
