@@ -91,7 +91,7 @@ namespace ObviVia.OsFormok
         protected void DoLoadRecordsDelegate()
         {
             if (this != null)
-                Invoke(new Action(() =>
+                try { Invoke(new Action(() =>
                 {
                     timer.Enabled = false;
                     BeforeDoloadRecords();
@@ -107,7 +107,8 @@ namespace ObviVia.OsFormok
                     RestoreFocus();
                     AfterDoloadRecords();
                     if (bciAutoFrissit.Checked) timer.Enabled = true;
-                }));
+                })); }
+                catch (InvalidOperationException) when (IsDisposed || Disposing || !IsHandleCreated) { }
         }
 
         protected virtual void BeforeDoloadRecords()
@@ -190,9 +191,9 @@ namespace ObviVia.OsFormok
 
         protected void MoveRPGBefore(RibbonPageGroup rpg, RibbonPageGroup rpgBeforeThis)
         {
-            int index = this.rpMuveletek.Groups.IndexOf(rpgBeforeThis);
             this.rpMuveletek.Groups.Remove(rpg);
-            this.rpMuveletek.Groups.Insert(index - 1, rpg);
+            int index = this.rpMuveletek.Groups.IndexOf(rpgBeforeThis);
+            this.rpMuveletek.Groups.Insert(index, rpg);
         }
 
         protected void MoveBEIBefore(RibbonPageGroup rpg, BarItem bei, BarItem beiBeforeThis)
