@@ -63,7 +63,8 @@ namespace ObviVia.OsFormok
 
                     }
                 }
-                currentIndex = initialIndex; numOfPictures = lPictures.Count;
+                if (lPictures.Count == 0) return;
+                currentIndex = System.Math.Min(initialIndex, lPictures.Count - 1); numOfPictures = lPictures.Count;
                 RefreshImage();
                 this.ShowDialog();
             }
