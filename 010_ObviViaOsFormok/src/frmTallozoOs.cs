@@ -121,8 +121,8 @@ namespace ObviVia.OsFormok
         gview.OptionsSelection.InvertSelection = true;
       }
       // KeyPreview is on, so the form sees Enter before the grid. Enter is acted on at key
-      // release.
-      this.KeyUp += new KeyEventHandler(frmTallozoOs_KeyDown);
+      // press.
+      this.KeyDown += new KeyEventHandler(frmTallozoOs_KeyDown);
     }
     private void frmTallozoOs_Shown(object sender, EventArgs e)
     {
