@@ -168,6 +168,7 @@ namespace ObviVia.OsFormok
       {
         // Any answer other than No lets the form close.
         e.Cancel = (ConfirmationDialog.Show(null, resources.GetString("CloseQuestion")) == DialogResult.No);
+        if (!e.Cancel) { stop = true; }
       }
       else
       {
