@@ -522,10 +522,10 @@ namespace SeltaFen
                 // This text is used as a file dialog filter, which splits on '|' into description
                 // and pattern pairs. The pipe count and the patterns between them decide which
                 // files the dialog offers, not just how the text reads.
-                case StringId.AppearanceImageFilterDialogFilter: return "Bitmap filer (* .bmp) | * .bmp | Grafiskt utbytes format (* .gif) | * .gif | JPEG Fil utbytes Format (* .jpg;. * Jpeg) | * .jpg;. * Jpeg | Ikon Filer (* iCO) | * ico | Alla bildfiler | * .bmp;...... * gif, * jpg, * jpeg, * iCO, * png;. * tif | Alla filer | * *";
+                case StringId.AppearanceImageFilterDialogFilter: return "Bitmap filer (*.bmp)|*.bmp|Grafiskt utbytes format (*.gif)|*.gif|JPEG Fil utbytes Format (*.jpg;*.jpeg)|*.jpg;*.jpeg|Ikon Filer (*.ico)|*.ico|Alla bildfiler|*.bmp;*.gif;*.jpg;*.jpeg;*.ico;*.png;*.tif|Alla filer|*.*";
                 // Same pipe-separated description and pattern layout as the filter above, limited
                 // to three image types.
-                case StringId.AppearancePopupEditMenuImageFilterString: return "Bitmap filer (* .bmp) | * .bmp | Grafiskt utbytes Format (* .gif) | * .gif | JPEG Fil utbytes Format (* .jpg) | * .jpg";
+                case StringId.AppearancePopupEditMenuImageFilterString: return "Bitmap filer (*.bmp)|*.bmp|Grafiskt utbytes Format (*.gif)|*.gif|JPEG Fil utbytes Format (*.jpg)|*.jpg";
                 case StringId.AppearancePopupEditMenuImageOpenTitle: return "öppen";
                 case StringId.AppearancePopupEditMenuImageSaveTitle: return "spara som";
                 case StringId.ButtonCloseCaption: return "Stäng";
