@@ -488,7 +488,7 @@ namespace SeltaFen
                     // pattern. The segment count must stay even or Windows Forms rejects the
                     // filter with an ArgumentException. {0} receives the document file extension
                     // and is used in both the text and the pattern.
-                    case PreviewStringId.FilterString: return "معاينة ملف مستند (* {0}) | * {0} | جميع الملفات (*. *) | *. *";
+                    case PreviewStringId.FilterString: return "معاينة ملف مستند (*{0})|*{0}|جميع الملفات (*.*)|*.*";
                     case PreviewStringId.Open: return "فتح";
                     // Every id not listed above falls back to the library's built-in text, so
                     // unlisted strings appear in the default language rather than as blanks.
