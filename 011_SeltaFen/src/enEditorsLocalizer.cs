@@ -178,10 +178,10 @@ namespace SeltaFen {
             case StringId.XtraMessageBoxOkButtonText: return "OK";
             case StringId.XtraMessageBoxRetryButtonText: return "Retry";
             case StringId.XtraMessageBoxYesButtonText: return "Yes";
-            // Any StringId not listed above shows as an empty string, not the library's own text,
-            // so a new id must get its own case to be visible.
-            default: return "";            
-            // This id alone is handed back to the base localizer, so it keeps the library's
+            // Any StringId not listed above is handed to the base localizer, so it shows the
+            // library's own text.
+            default: return base.GetLocalizedString(id);
+            // This id is also handed back to the base localizer, so it keeps the library's
             // built-in text.
             case StringId.FilterControl_ClickToAddCondition: return base.GetLocalizedString(id);
         } } 
@@ -190,8 +190,8 @@ namespace SeltaFen {
 			// The writer uses UTF-8, and an existing file at this path is overwritten.
 			StreamWriter outfile = new StreamWriter(fajlnev);
 			Array values = Enum.GetValues(typeof(StringId));
-			// Ids with no case in this class come out empty here when this localizer is active,
-			// because of its default branch.
+			// Ids with no case in this class come out with the base localizer's text here when
+			// this localizer is active, because of its default branch.
 			for (int i=0; i<values.Length; i++) {
 				// This reads from Localizer.Active, so the output shows whichever editors
 				// localizer is installed when called.
