@@ -87,7 +87,7 @@ namespace SeltaFen {
             case GridStringId.GridNewRowText: return "Click here to add a new row";
             // This is a ';'-separated list in which positions count, including the empty entries
             // between consecutive semicolons. Adding or removing a ';' shifts every later entry.
-            case GridStringId.GridOutlookIntervals: return "Older; Last month, before This month, three weeks ago, two weeks ago, last week;;;;;;;; Yesterday, Today, Tomorrow;;;;;;;; next week, two weeks, three weeks, after This month , next month, after next month;";
+            case GridStringId.GridOutlookIntervals: return "Older; Last month; before This month; three weeks ago; two weeks ago; last week;;;;;;;; Yesterday; Today; Tomorrow;;;;;;;; next week; two weeks; three weeks; after This month ; next month; after next month;";
             case GridStringId.PrintDesignerDescription: return "Set different printing options for the current view.";
             // {0} takes the custom summary value unformatted.
             case GridStringId.MenuFooterCustomFormat: return "Custom={0}";
