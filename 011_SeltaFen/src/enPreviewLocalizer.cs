@@ -49,7 +49,7 @@ namespace SeltaFen
         {
             switch (id)
             {
-                case PreviewStringId.ContinuousPageNumberingCheckBox_Text: return "The search for the document is complete";
+                case PreviewStringId.ContinuousPageNumberingCheckBox_Text: return "Continuous page numbering";
                 case PreviewStringId.TotalFoundLabel_Text: return "Total found:";
                 case PreviewStringId.Ready: return "Ready";
                 case PreviewStringId.ParameterSortingMode_Scaling: return "Scaling";
@@ -247,7 +247,7 @@ namespace SeltaFen
                 case PreviewStringId.PageSettings_Scale_Pages: return "Pages wide";
                 case PreviewStringId.PageSettings_PageRanges_Label: return "Page range:";
                 case PreviewStringId.PdfExportOptions_CompressionModeCheckBox_Text: return "Compressed";
-                case PreviewStringId.PdfExportOptions_ConvertImagesToJpegCheckBox_Text: return "On open show the print dialog";
+                case PreviewStringId.PdfExportOptions_ConvertImagesToJpegCheckBox_Text: return "Convert images to JPEG";
                 case PreviewStringId.PdfExportOptions_SubsetEmbeddedFontsCheckBox_Text: return "Do not embed these fonts:";
                 case PreviewStringId.PdfExportOptions_ImageQualityCustomLabel_Text: return "Image quality:";
                 // The five image quality values run from the lowest to the highest in order, so
@@ -257,9 +257,9 @@ namespace SeltaFen
                 case PreviewStringId.PdfExportOptions_ImageQualityCustom_Value_3: return "Medium";
                 case PreviewStringId.PdfExportOptions_ImageQualityCustom_Value_4: return "High";
                 case PreviewStringId.PdfExportOptions_ImageQualityCustom_Value_5: return "Highest";
-                case PreviewStringId.PdfExportOptions_DocumentOptionsGroup_Text: return "Author:";
+                case PreviewStringId.PdfExportOptions_DocumentOptionsGroup_Text: return "Document options";
                 case PreviewStringId.PdfExportOptions_DocumentOptions_Application_Text: return "Application:";
-                case PreviewStringId.PdfExportOptions_DocumentOptions_Author_Text: return "Address:";
+                case PreviewStringId.PdfExportOptions_DocumentOptions_Author_Text: return "Author:";
                 case PreviewStringId.PdfExportOptions_DocumentOptions_Subject_Text: return "Subject:";
                 case PreviewStringId.PdfExportOptions_DocumentOptions_KeyWords_Text: return "Keywords:";
                 case PreviewStringId.HtmExportOptions_ExportMode_Label: return "Export method:";
@@ -267,7 +267,7 @@ namespace SeltaFen
                 case PreviewStringId.HtmExportOptions_ExportModeItem_SingleFilePageByPage: return "A single file page-by-page";
                 case PreviewStringId.HtmExportOptions_ExportModeItem_DifferentFiles: return "Different files";
                 case PreviewStringId.HtmExportOptions_Encoding_Label: return "Character set:";
-                case PreviewStringId.TxtExportOptions_Encoding_Label: return "Address:";
+                case PreviewStringId.TxtExportOptions_Encoding_Label: return "Encoding:";
                 case PreviewStringId.TxtExportOptions_RemoveCarriageReturnCheckBox_Label: return "Removing carriage return characters";
                 case PreviewStringId.TxtExportOptions_PageRange_Label: return "Page range:";
                 case PreviewStringId.TxtExportOptions_PageBorderWidth_Label: return "Page border width:";
