@@ -44,8 +44,8 @@ namespace SeltaFen
                 // Null and blank are distinct data values, so they get separate captions.
                 case FilteringLocalizerStringId.DataValueNull: return "(Null)";
                 case FilteringLocalizerStringId.DataValueBlank: return "(Üres)";
-                case FilteringLocalizerStringId.ComparisonOperatorDataNotNullCaption: return "Üresek";
-                case FilteringLocalizerStringId.ComparisonOperatorDataNullCaption: return "Nem üresek";
+                case FilteringLocalizerStringId.ComparisonOperatorDataNotNullCaption: return "Nem üresek";
+                case FilteringLocalizerStringId.ComparisonOperatorDataNullCaption: return "Üresek";
                 case FilteringLocalizerStringId.PopupCheckAllCaption: return "Összes kijelölése";
                 case FilteringLocalizerStringId.PopupUncheckAllCaption: return "Kijelölés törlés";
                 case FilteringLocalizerStringId.PopupInvertCheckCaption: return "Kijelölés invertálása";
