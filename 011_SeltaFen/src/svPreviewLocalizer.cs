@@ -52,7 +52,7 @@ namespace SeltaFen
                 case PreviewStringId.DocumentSearch_SearchingFinished: return "Sökandet efter dokumentet är klar";
                 case PreviewStringId.DocumentSearch_TotalCountInfo: return "Totalt hittade:";
                 case PreviewStringId.DocumentSearch_Done: return "Färdig";
-                case PreviewStringId.FT_FindNextCaption: return "Skalning";
+                case PreviewStringId.FT_FindNextCaption: return "Sök nästa";
                 // An empty string is returned as is and shown as nothing. It does not fall back to
                 // the base text. To get the base text for an id, remove its case instead of
                 // returning "".
@@ -132,7 +132,7 @@ namespace SeltaFen
                 case PreviewStringId.AE_Printing_Warning: return "Varning!";
                 case PreviewStringId.AE_Printing_UnprintableMargins: return "En eller flera marginaler är utanför det utskrivbara området. Fortsätta?";
                 case PreviewStringId.AE_BadInput: return "Detta är inte ett giltigt sidintervall";
-                case PreviewStringId.EE_InvalidPassword: return "Teckenstorlek kan inte vara 0 eller negativ";
+                case PreviewStringId.EE_InvalidPassword: return "Ogiltigt lösenord";
                 case PreviewStringId.AE_Fill_UnkonwnPatterns: return "Detta typsnitt stöds för närvarande inte";
                 // {0} and {1} are the lower and upper bound supplied by the caller. For example, 1
                 // and 100 give "Antal måste vara mellan 1 och 100."
@@ -246,9 +246,9 @@ namespace SeltaFen
                 case PreviewStringId.TextExportOptionsCtrl_ImageQualityCbHighest: return "Högsta";
                 case PreviewStringId.PdfExportOptionsCtrl_DocumentOptions: return "Författare:";
                 case PreviewStringId.PdfExportOptionsCtrl_DocumentOptionsApplication: return "Ansökan:";
-                case PreviewStringId.PdfExportOptionsCtrl_DocumentOptionsKeywords: return "Adress:";
+                case PreviewStringId.PdfExportOptionsCtrl_DocumentOptionsKeywords: return "Nyckelord:";
                 case PreviewStringId.PdfExportOptionsCtrl_DocumentOptionsSubject: return "Angående:";
-                case PreviewStringId.PdfExportOptionsCtrl_DocumentOptionsTitle: return "Nyckelord:";
+                case PreviewStringId.PdfExportOptionsCtrl_DocumentOptionsTitle: return "Titel:";
                 case PreviewStringId.RtfExportOptionsCtrl_ExportModeGB: return "Exportera metod:";
                 case PreviewStringId.RtfExportOptionsCtrl_ExportModeCbSingleMode: return "Single-fil";
                 case PreviewStringId.RtfExportOptionsCtrl_ExportModeCbSingleFilePageMode: return "En enda fil sida för sida";
@@ -479,7 +479,7 @@ namespace SeltaFen
                 // "A|*.a|B|*.*" gives two entries. {0} receives the extension from the caller and
                 // is used in both the description and the pattern. Spaces inside a pattern become
                 // part of the pattern.
-                case PreviewStringId.pt_AllDocumentFilesFilter: return "Dokument fil förhandsvisning (* {0}) | * {0} | Alla filer (*. *) | *. *";
+                case PreviewStringId.pt_AllDocumentFilesFilter: return "Dokument fil förhandsvisning (*{0})|*{0}|Alla filer (*.*)|*.*";
                 case PreviewStringId.pt_OpenFileDialogTitle: return "Öppet";
             }
 
