@@ -53,7 +53,7 @@ namespace SyreLio
                 DataRow newRow = dt.NewRow();
                 values = line.Split(';');
 
-                for (int i = topLeft.X; i < values.Length; i++)
+                for (int i = topLeft.X; i < values.Length && i - topLeft.X < dt.Columns.Count - (resultColumnName != null ? 1 : 0); i++)
                 {
                     // Shifts each cell left by the header's column offset. With the header cell at
                     // column 2, source column 5 fills table column 3. The extra result column is
@@ -124,7 +124,7 @@ namespace SyreLio
             {
                 DataRow newRow = dt.NewRow();
                 string[] values = line.Split(';');
-                for (int i = 0; i < values.Length; i++)
+                for (int i = 0; i < values.Length && i < dt.Columns.Count; i++)
                 {
                     newRow[i] = removeEncapsulation(values[i]);
                 }
