@@ -133,6 +133,7 @@ namespace SyreLio.Forms.Keys
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
