@@ -314,7 +314,7 @@ namespace SyreLio
             // HDR=NO makes the provider return every row, including the header row, as data,
             // because Fejlecesit picks the header row itself. IMEX=1 reads mixed-type columns as
             // text.
-            string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='Excel 8.0;HDR=NO;IMEX=1';";
+            string strConn = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='" + (path.ToLower().EndsWith(".xlsx") ? "Excel 12.0 Xml" : "Excel 8.0") + ";HDR=NO;IMEX=1';";
             using (OleDbConnection conn = new OleDbConnection(strConn))
             {
                 conn.Open();
