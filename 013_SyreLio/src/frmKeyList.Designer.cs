@@ -209,6 +209,7 @@ namespace SyreLio
             if (disposing)
             {
                 if (components != null) components.Dispose();
+                SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
 
             }
             base.Dispose(disposing);
