@@ -161,6 +161,8 @@ namespace SyreLio
         #region Dispose
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
             if (disposing && components != null)
             {
                 components.Dispose();
