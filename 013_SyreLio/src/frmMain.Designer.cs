@@ -293,6 +293,7 @@ namespace SyreLio
             // 
             // rpgJogkezeles
             // 
+            this.rpgJogkezeles.ItemLinks.Add(this.bbiBelepJogok);
             this.rpgJogkezeles.ItemLinks.Add(this.bbiJogCsoportok);
             this.rpgJogkezeles.Name = "rpgJogkezeles";
             resources.ApplyResources(this.rpgJogkezeles, "rpgJogkezeles");
