@@ -168,6 +168,9 @@ namespace SyreLio
 
         private void RefreshData()
         {
+            // On the worker the editors, the status line and the error dialog are reached through
+            // the UI thread; the fill itself stays on the calling thread.
+            Action<Action> ui = a => { if (InvokeRequired) Invoke(a); else a(); };
             try
             {
                 switch (mukodesiMod)
@@ -179,8 +182,10 @@ namespace SyreLio
                           DateTime.Now, SqlDateTime.MinValue.Value, SqlDateTime.MinValue.Value);
                         break;
                     case MukodesiModok.Naplo:
+                        DateTime tol = default(DateTime), ig = default(DateTime);
+                        ui(() => { tol = (DateTime)beiTol.EditValue; ig = (DateTime)beiIg.EditValue; });
                         taKulcsFelvetelekLek.Fill(dsKulcs1.KUL_KulcsFelvetelekLek,
-                            null, (DateTime)beiTol.EditValue, (DateTime)beiIg.EditValue);
+                            null, tol, ig);
                         break;
                 }
             }
@@ -188,15 +193,15 @@ namespace SyreLio
             {
                 // A failed query is reported, then the status line is still updated with whatever
                 // rows the table holds.
-                HandleSqlException(sqlexception, "A kulcsfelvételeket nem lehetett lekérdezni.", true);
+                ui(() => HandleSqlException(sqlexception, "A kulcsfelvételeket nem lehetett lekérdezni.", true));
             }
 
             // Status reads as the localized caption, the row count and the query time, e.g. "...
             // 12 (0.4s)".
-            bsiStatusz.Caption = string.Format("{0} {1} ({2}s)",
+            ui(() => bsiStatusz.Caption = string.Format("{0} {1} ({2}s)",
                 resources.GetObject("bsiStatusz.Caption").ToString(),
                 dsKulcs1.KUL_KulcsFelvetelekLek.Count,
-                lekerezesFutasIdo.TotalSeconds);
+                lekerezesFutasIdo.TotalSeconds));
         }
 
         private void rirgMod_EditValueChanged(object sender, EventArgs e)
