@@ -32,6 +32,7 @@ namespace SyreLio
             // The subscription is to a static event, so each instance receives every card number
             // and filters by ActiveForm in the handler.
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
         }
 
         private void frmVehicleEditor_Enter(object sender, EventArgs e)
