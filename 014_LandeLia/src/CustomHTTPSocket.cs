@@ -65,7 +65,10 @@ namespace LandeLia
 
                 while (len < totlen)
                 {
-                    len += msSock.Receive(data, len, totlen - len, SocketFlags.None);
+                    int n = msSock.Receive(data, len, totlen - len, SocketFlags.None);
+                    if (n == 0)
+                        break;
+                    len += n;
                 }
 
                 html += System.Text.Encoding.ASCII.GetString(data);
@@ -82,7 +85,15 @@ namespace LandeLia
             {
                 IPEndPoint endPoint = new IPEndPoint(item, miPort);
                 msSock = new Socket(endPoint.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
-                msSock.Connect(endPoint);
+                try
+                {
+                    msSock.Connect(endPoint);
+                }
+                catch (SocketException)
+                {
+                    msSock.Close();
+                    continue;
+                }
                 if (msSock.Connected)
                     break;
 
@@ -99,9 +110,8 @@ namespace LandeLia
                 List<byte> ret = new List<byte>();
                 byte[] buf = new byte[1];
                 Thread.Sleep(500);
-                while (msSock.Available > 0)
+                while (msSock.Receive(buf, 0, 1, SocketFlags.None) > 0)
                 {
-                    msSock.Receive(buf, 0, 1, SocketFlags.None);
                     ret.Add(buf[0]);
                 }
                 return ret.ToArray();
@@ -120,7 +130,10 @@ namespace LandeLia
                         int len = 0;
                         while (len < totlen)
                         {
-                            len += msSock.Receive(data, len, totlen - len, SocketFlags.None);
+                            int n = msSock.Receive(data, len, totlen - len, SocketFlags.None);
+                            if (n == 0)
+                                break;
+                            len += n;
                         }
                     }
 
@@ -150,10 +163,11 @@ namespace LandeLia
             byte[] buf = new byte[1];
             do
             {
-                msSock.Receive(buf, 0, 1, SocketFlags.None);
+                if (msSock.Receive(buf, 0, 1, SocketFlags.None) == 0)
+                    break;
                 s += ((char)buf[0]).ToString();
             }
-            while (!s.Contains("\r\n\r\n") && msSock.Available > 0);
+            while (!s.Contains("\r\n\r\n"));
 
             return ProcessHeaders(s, ref htHash);
         }
