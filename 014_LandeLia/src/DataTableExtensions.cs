@@ -37,8 +37,7 @@ namespace LandeLia
         }
 
         /// <summary>
-        /// Cell values and column names are written without HTML encoding, so "&lt;" or "&amp;" in
-        /// the data changes the markup.
+        /// Cell values and column names are HTML encoded before they are written.
         /// </summary>
         public static string ConvertToHtmlFile(this DataTable data)
         {
@@ -65,7 +64,7 @@ namespace LandeLia
             foreach (DataColumn myColumn in data.Columns)
             {
                 ret.Append("<td align='left' valign='top'>");
-                ret.Append(myColumn.ColumnName);
+                ret.Append(System.Net.WebUtility.HtmlEncode(myColumn.ColumnName));
                 ret.Append("</td>");
             }
             ret.Append("</tr>");
@@ -77,7 +76,7 @@ namespace LandeLia
                 foreach (DataColumn myColumn in data.Columns)
                 {
                     ret.Append("<td align='left' valign='top'>");
-                    ret.Append(myRow[myColumn.ColumnName].ToString());
+                    ret.Append(System.Net.WebUtility.HtmlEncode(myRow[myColumn.ColumnName].ToString()));
                     ret.Append("</td>");
                 }
                 ret.Append("</tr>");
@@ -155,9 +154,9 @@ namespace LandeLia
                     string s = "";
                     foreach (DataColumn col in dt.Columns)
                     {
-                        // The header always uses ";" and the caption, even when a custom separator
-                        // is given, and captions are not escaped.
-                        if (dt.Columns.IndexOf(col) != 0) { s = s + ";"; }
+                        // The header uses the given separator (or ";") and the caption, and
+                        // captions are not escaped.
+                        if (dt.Columns.IndexOf(col) != 0) { s = s + (separator ?? ";"); }
                         s += col.Caption;
                     }
                     SW.WriteLine(s);
