@@ -268,14 +268,15 @@ namespace LandeLia
         /// <returns>perc kodolásban (01:13 kódolása = 73)</returns>
             public static int StrToPerc(string s)
         {
-            // Expects "h:mm". Input without a colon throws IndexOutOfRange. A negative hour still
-            // adds positive minutes, so "-1:30" gives -30.
+            // Expects "h:mm". Input without a colon throws IndexOutOfRange. A leading minus
+            // applies to the whole value, so "-1:30" gives -90.
             string[] resz = s.Split(':');
 
             int orak = int.Parse(resz[0]);
             int percek = int.Parse(resz[1]);
 
-            return orak * 60 + percek;
+            int osszes = Math.Abs(orak) * 60 + percek;
+            return resz[0].Trim().StartsWith("-") ? -osszes : osszes;
 
         }
     }
