@@ -73,6 +73,8 @@ namespace LandeLia
                         break;
                     }
                 }
+                if (mPton >= 1)
+                { p.WaitForExit(); }
             }
 
             appOutput =infoOut;
