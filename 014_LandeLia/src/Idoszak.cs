@@ -327,9 +327,9 @@ namespace LandeLia
         public List<DateTime> IdoszakNapjai()
         {
             List<DateTime> napok = new List<DateTime>();
-            // Includes the days of both Tol and Ig. The first day keeps Tol's time until .Date, so
-            // an Ig earlier in the day than Tol leaves out the last day.
-            for (DateTime nap = Tol; nap <= Ig; nap = nap.AddDays(1))
+            // Includes the days of both Tol and Ig. Only the dates are compared, so the time of
+            // day of either end does not matter.
+            for (DateTime nap = Tol.Date; nap <= Ig.Date; nap = nap.AddDays(1))
             {
                 napok.Add(nap.Date);
             }
