@@ -51,7 +51,7 @@ namespace LandeLia
         {
             try
             {
-                string str_gen = new WebClient().DownloadString(updateUrl + @"/?user=" + un + @"&pass=" + pw + @"&project=" + projectName + @"&mode=check");
+                string str_gen = new WebClient().DownloadString(updateUrl + @"/?user=" + Uri.EscapeDataString(un) + @"&pass=" + Uri.EscapeDataString(pw) + @"&project=" + Uri.EscapeDataString(projectName) + @"&mode=check");
                 str_gen = str_gen.Trim();
 
                 if (str_gen.Length > 16)
@@ -67,7 +67,7 @@ namespace LandeLia
                         DialogResult dr = MessageBox.Show(String.Format("{0} {1} {2}\r\n\r\n{3}\r\n{4}", SzovegKonstansok.ProxerNet.newVersionText, serv, SzovegKonstansok.ProxerNet.availableText, SzovegKonstansok.ProxerNet.updateQuestionText, SzovegKonstansok.ProxerNet.updateNotificationText), SzovegKonstansok.ProxerNet.updateQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         if (dr == DialogResult.Yes)
                         {
-                            string downloadurl = updateUrl + @"/?user=" + un + @"&pass=" + pw + @"&project=" + projectName;
+                            string downloadurl = updateUrl + @"/?user=" + Uri.EscapeDataString(un) + @"&pass=" + Uri.EscapeDataString(pw) + @"&project=" + Uri.EscapeDataString(projectName);
                             string temp_path = tempPath + str_gen + @"/";
                             string zip_name = @"setup.zip";
 
