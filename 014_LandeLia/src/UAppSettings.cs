@@ -179,11 +179,11 @@ namespace LandeLia
                             case "TuzriadoEsetenBentlevokNyomtatasa":
                             case "SorszamPeldanySzam":
                                 // Workstation-scoped keys: an existing row is updated by machine
-                                // name. A null value throws here.
+                                // name. A null value is stored as an empty string.
                                 if (row == null)
-                                    Adap.Insert(property.Name, v.ToString(), null, "ProxerNetWinGui\\WsParameters", null, null, null, null, null, null, null, null, null, null);
+                                    Adap.Insert(property.Name, Convert.ToString(v), null, "ProxerNetWinGui\\WsParameters", null, null, null, null, null, null, null, null, null, null);
                                 else
-                                    Adap.BeallitasErtekMegadasa(Environment.MachineName, null, property.Name, v.ToString());
+                                    Adap.BeallitasErtekMegadasa(Environment.MachineName, null, property.Name, Convert.ToString(v));
                                 break;
                             case "ID_LayoutSablon":
                             case "SkinName":
