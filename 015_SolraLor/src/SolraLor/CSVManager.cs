@@ -245,9 +245,9 @@ namespace SolraLor
         private static string ReplaceIllegalCharacters(string s)
         {
             string a = s;
-            // Values containing a quote, comma, CR or LF are wrapped in quotes with inner quotes
+            // Values containing a quote, comma, semicolon, CR or LF are wrapped in quotes with inner quotes
             // doubled, so a"b becomes "a""b".
-            if (a.IndexOfAny("\",\n\r".ToCharArray()) > -1)
+            if (a.IndexOfAny("\",;\n\r".ToCharArray()) > -1)
             {
                 a = "\"" + a.Replace("\"", "\"\"") + "\"";
             }
