@@ -140,7 +140,16 @@ namespace SolraLor.CardReader
             // anything after that first line.
             string text = serialPort.ReadLine();
             serialPort.DiscardInBuffer();
-            long? cardNum = ParseCardNum(text);
+            long? cardNum;
+            try
+            {
+                cardNum = ParseCardNum(text);
+            }
+            catch (OverflowException ex)
+            {
+                LastError = ex.Message;
+                cardNum = null;
+            }
             // Enabled is checked again here, so disabling suppresses cards even while the port
             // stays open.
             if (cardNum != null && CardNumberReceived != null && Enabled == true)
