@@ -188,6 +188,7 @@ namespace SolraLor.Controlok
 					return;
 				}
 				this.gcAll.DataSource = null;
+				this.gcSelected.DataSource = null;
 			}
 		}
 
