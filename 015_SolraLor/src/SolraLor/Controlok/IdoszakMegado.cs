@@ -77,10 +77,13 @@ namespace SolraLor.Controlok
 			{
 				if (value != this.veg)
 				{
-					// Stores midnight, but the editor change handler then applies NapVege when
-					// Napveg is set.
+					// Shows midnight in the editor and stores the day's end when Napveg is set.
 					this.veg = value.Date;
 					this.teVeg.DateTime = this.veg;
+					if (this._napveg)
+					{
+						this.veg = NapVege(this.veg);
+					}
 				}
 			}
 		}
