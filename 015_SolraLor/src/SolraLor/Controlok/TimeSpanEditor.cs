@@ -61,9 +61,9 @@ namespace SolraLor.Controlok
                     TimeSpan ts = new TimeSpan(0, value, 0);
                     if (ts.TotalMilliseconds < 0)
                     {
-                        sePerc.EditValue = Math.Abs(ts.Minutes);
-                        // Only the hours spinner carries the sign, so the getter rebuilds the same
-                        // negative total.
+                        sePerc.EditValue = (int)ts.TotalHours == 0 ? ts.Minutes : Math.Abs(ts.Minutes);
+                        // Only the hours spinner carries the sign (the minutes spinner when there are
+                        // no whole hours), so the getter rebuilds the same negative total.
                         seOra.EditValue = -1 * System.Math.Abs((int)ts.TotalHours);
                     }
                     else
