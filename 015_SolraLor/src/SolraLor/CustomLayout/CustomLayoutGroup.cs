@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq; // Contains
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.Threading;
 using System.Text;
@@ -9,6 +10,12 @@ using System.Text;
 namespace SolraLor.CustomLayout {
     [Serializable]
     public class CustomLayoutGroup : Dictionary<String, String> {
+
+        public CustomLayoutGroup() {
+        }
+
+        protected CustomLayoutGroup(SerializationInfo info, StreamingContext context) : base(info, context) {
+        }
 
         public void LoadFromXML(String xmlString) {
             String newXmlString = replaceTagsText(xmlString, "Size");
