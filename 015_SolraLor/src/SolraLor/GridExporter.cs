@@ -211,7 +211,7 @@ namespace SolraLor
                          string nev = null;
                         if (dc.ExtendedProperties["isbool"] != null && (bool)dc.ExtendedProperties["isbool"] == true)
                         {
-                            bool? Id = (bool?)gv.GetRowCellValue(i, dc.ColumnName);
+                            bool? Id = gv.GetRowCellValue(i, dc.ColumnName) as bool?;
                             if (Id != null) { nev = (bool)(Id == true) ? "I" : "H"; }
                            
                         }
