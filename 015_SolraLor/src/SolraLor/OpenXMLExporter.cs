@@ -159,7 +159,7 @@ namespace SolraLor
                             // The new format's style index is the current count, taken before the
                             // append, because the appended format lands at that zero-based
                             // position.
-                            formatTable.Add(formatId, UInt32Value.ToUInt32(wbkPart.WorkbookStylesPart.Stylesheet.CellFormats.Count));
+                            formatTable[formatId] = UInt32Value.ToUInt32(wbkPart.WorkbookStylesPart.Stylesheet.CellFormats.Count);
                             wbkPart.WorkbookStylesPart.Stylesheet.CellFormats.Append(cf);
                             // The Count attribute is kept in step with the children by hand; the
                             // append does not change it.
@@ -210,8 +210,8 @@ namespace SolraLor
         }
 
         /// <summary>
-        /// The value is written through ToString in the current culture, so a decimal comma passes
-        /// through unchanged. The fmt argument is not used, so no style is applied.
+        /// The value is written in the invariant culture, so the decimal separator is always a
+        /// point. The fmt argument is not used, so no style is applied.
         /// </summary>
         private Cell CreateNumberCell(int columnIndex, int rowIndex, object cellValue, uint fmt)
         {
@@ -219,18 +219,20 @@ namespace SolraLor
 
             cell.DataType = CellValues.Number;
             cell.CellReference = GetColumnName(columnIndex) + rowIndex.ToString();
-            cell.CellValue = new CellValue(cellValue.ToString());
+            cell.CellValue = new CellValue(Convert.ToString(cellValue, System.Globalization.CultureInfo.InvariantCulture));
 
             return cell;
         }
 
         /// <summary>
         /// Converts to an OLE Automation date serial, since Excel stores dates as numbers. For
-        /// example, 1900-01-01 becomes 2. Parsing uses the current culture, and an empty or DBNull
-        /// value throws.
+        /// example, 1900-01-01 becomes 2. Parsing uses the current culture; a DBNull value gives an
+        /// empty text cell, and an empty string throws.
         /// </summary>
         private Cell CreateDateCell(int columnIndex, int rowIndex, object cellValue, uint fmt)
         {
+            if (Convert.IsDBNull(cellValue))
+                return CreateTextCell(columnIndex, rowIndex, cellValue);
             DateTime myDate = DateTime.Parse(cellValue.ToString());
             double dateValue = myDate.ToOADate();
 
