@@ -31,6 +31,7 @@ namespace SolraLor
                 sw.Stop();
             this.azonosito = azonosito;
             sb.Remove(0, sb.Length);
+            sw.Reset();
             sw.Start();
         }
 
