@@ -201,11 +201,10 @@ namespace Admin.Jarmuvek.Gepkocsik
                 // deletions change the row handles.
                 var top = viewJogok.TopRowIndex;
                 var nullasor = viewJogok.GetSelectedRows()[0];
-                foreach (var selRowHandle in viewJogok.GetSelectedRows())
+                // The grid row's id is used to find both the assignment and its display row,
+                // so the two tables must share ids.
+                foreach (var jogid in viewJogok.GetSelectedRows().Select(h => viewJogok.GetDataRow(h).Field<long>("id")).ToList())
                 {
-                    // The grid row's id is used to find both the assignment and its display row,
-                    // so the two tables must share ids.
-                    var jogid = viewJogok.GetDataRow(selRowHandle).Field<long>("id");
                     ((DataRow)dsParking1.P_joghozzarendel.FindByid(jogid)).Delete();
                     ((DataRow)dsParking1.P_joghozzarendelLek.FindByid(jogid)).Delete();
                 }
@@ -271,9 +270,8 @@ namespace Admin.Jarmuvek.Gepkocsik
                 // The first selected handle is kept so focus can be restored after the rows are
                 // deleted.
                 var nullasor = viewJogCsoport.GetSelectedRows()[0];
-                foreach (var selRowHandle in viewJogCsoport.GetSelectedRows())
+                foreach (var jogid in viewJogCsoport.GetSelectedRows().Select(h => (viewJogCsoport.GetDataRow(h) as dsJogCsoportok.JCS_JogcsoportTagsagLekRow).ID).ToList())
                 {
-                    var jogid = (viewJogCsoport.GetDataRow(selRowHandle) as dsJogCsoportok.JCS_JogcsoportTagsagLekRow).ID;
                     ((DataRow)dsJogCsoportok1.JCS_JogCsoportTagsag.FindByID(jogid)).Delete();
                     ((DataRow)dsJogCsoportok1.JCS_JogcsoportTagsagLek.FindByID(jogid)).Delete();
                 }
