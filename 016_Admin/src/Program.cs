@@ -119,6 +119,8 @@ namespace Admin
                 frmMain foAblak = new frmMain();
                 foAblak.WindowState = (FormWindowState)((LandeLia.ProgramSettings.WSParameters.StartMaximized) ? FormWindowState.Maximized : FormWindowState.Normal);
 
+                if (ips != null)
+                    ips.Stop();
                 if (LandeLia.ProgramSettings.HWSParameters.SzerverPingEngedelyez.Value)
                 {
                     ips = new InfinitePingSender(AdatbazisKapcsolat.Kapcsolat.DataSource, 1000);
@@ -133,8 +135,6 @@ namespace Admin
                 foAblak.ElrendezesID = foAblak.LayoutFelhasznaloId;
                 foAblak.Show();
                 loadScreen.Hide(); //már nem kell
-                if (LandeLia.ProgramSettings.HWSParameters.SzerverPingEngedelyez.Value)
-                    ips.Stop();
             }
             catch (Exception ex)
             {
@@ -237,7 +237,7 @@ namespace Admin
 
                     if (privateConfig.AppSettings.Settings
                         .Cast<KeyValueConfigurationElement>()
-                        .Where(z => !z.Key.Equals("LastConnStrName")).Count() > 0)
+                        .Where(z => z.Key.Equals("LastConnStrName")).Count() > 0)
                     {
                         nwConfig.AppSettings.Settings.Add
                         (privateConfig.AppSettings.Settings
@@ -939,6 +939,8 @@ namespace Admin
 
         private static void Application_ApplicationExit(object sender, EventArgs e)
         {
+            if (ips != null)
+                ips.Stop();
             if (LandeLia.ProgramSettings.WSParameters.DebugMode)
             {
                 TTrace.Flush();
