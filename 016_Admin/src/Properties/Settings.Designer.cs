@@ -32,7 +32,16 @@ namespace Admin.Properties {
                     return global::WorktimeDAL.AdatbazisKapcsolat.ConnectionString;
 
                 if (propertyName == "WT3FejlesztoiEntities")
-                    return new global::System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder(global::WorktimeDAL.AdatbazisKapcsolat.ConnectionString).ProviderConnectionString;
+                {
+                    try
+                    {
+                        return new global::System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder(global::WorktimeDAL.AdatbazisKapcsolat.ConnectionString).ProviderConnectionString;
+                    }
+                    catch (global::System.ArgumentException)
+                    {
+                        return global::WorktimeDAL.AdatbazisKapcsolat.ConnectionString;
+                    }
+                }
 
                 return base[propertyName];
             }
