@@ -93,11 +93,11 @@ namespace Admin.arfolyam {
                 using (MNBArfolyamServiceSoapClient client = new MNBArfolyamServiceSoapClient()) {
                     try {
                         GetExchangeRatesRequestBody request = new GetExchangeRatesRequestBody();
-                        // The service takes the date as text, so the DateEdit value's default
-                        // ToString format is what gets sent; start and end are the same day to ask
+                        // The service takes the date as text, so the DateEdit value is sent in
+                        // year-month-day form; start and end are the same day to ask
                         // for a single day's rates.
-                        request.startDate = deErvenyesseg.EditValue.ToString();
-                        request.endDate = deErvenyesseg.EditValue.ToString();
+                        request.startDate = ((DateTime)deErvenyesseg.EditValue).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
+                        request.endDate = ((DateTime)deErvenyesseg.EditValue).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
                         request.currencyNames = luePenznem.Text;
 
                         GetExchangeRatesResponseBody response = client.GetExchangeRates(request);
