@@ -96,6 +96,7 @@ namespace Admin.beallitasok
         private GroupControl groupControl3;
         private DevExpress.XtraTab.XtraTabPage pageMunkaido;
         private MemoEdit meCardReader;
+        private bool loadingConversions;
 
         public WorkstationParametersForm()
         {
@@ -171,8 +172,10 @@ namespace Admin.beallitasok
             nudSerialProxyPort.Value = ProgramSettings.WSParameters.SerialProxyKartyaolvasoPort;
 
             //Egyéb
+            loadingConversions = true;
             cbConvertHexToDec.Checked = ProgramSettings.WSParameters.HexToBinConversion;
             chProxer7ToHID.Checked = ProgramSettings.WSParameters.Proxer7ToHIDConversion;
+            loadingConversions = false;
             // The setting is stored as an int, and any value above zero counts as on. SaveRow
             // writes it back as 1 or 0.
             ceTuzriadoEsetenBentlevokNyomtatasa.Checked = ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa > 0;
@@ -325,11 +328,14 @@ namespace Admin.beallitasok
 
         /// <summary>
         /// This toggle writes and saves both WSParameters and the main config at once, without
-        /// waiting for SaveRow. It also fires when loadParameters sets Checked, if the value
-        /// differs.
+        /// waiting for SaveRow. When loadParameters sets Checked, nothing is written or saved.
         /// </summary>
         private void cbConvertHexToDec_CheckedChanged(object sender, EventArgs e)
         {
+            if (loadingConversions)
+            {
+                return;
+            }
             var item = (CheckEdit)sender;
             ProgramSettings.WSParameters.HexToBinConversion = item.Checked;
             ProgramSettings.WSParameters.Save();
@@ -338,6 +344,10 @@ namespace Admin.beallitasok
 
         private void chProxer7ToHID_CheckedChanged(object sender, EventArgs e)
         {
+            if (loadingConversions)
+            {
+                return;
+            }
             var item = (CheckEdit)sender;
             ProgramSettings.WSParameters.Proxer7ToHIDConversion = item.Checked;
             ProgramSettings.WSParameters.Save();
