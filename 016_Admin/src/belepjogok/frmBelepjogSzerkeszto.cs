@@ -109,13 +109,14 @@ namespace Admin.belepjogok
 
             try
             {
-                // Only the header table is written back here; the entry rows are marked deleted
-                // but taJogElemekEdit.Update is never called in this method.
+                // The entry rows are written back before the header so that no entry still refers
+                // to the profile when it is removed.
                 dsProxerNet1.BelepJogokEdit[0].Delete();
                 foreach (dsProxerNet.JogElemekEditRow r in dsProxerNet1.JogElemekEdit)
                 {
                     r.Delete();
                 }
+                taJogElemekEdit.Update(dsProxerNet1.JogElemekEdit);
                 taBelepJogokEdit.Update(dsProxerNet1.BelepJogokEdit);
 
                 e.Success = true;
