@@ -411,9 +411,9 @@ namespace Admin.belepjogok
         #region 19.04.03 57002 Építsd be a személyek logikus listáját!
         private void frmOlvasoTallozo_Validate(object sender, ObviVia.OsFormok.ValidateEventArgs eventArgs)
         {
-            // Only a null extraValue is rejected. Once either editor has changed, extraValue is a
-            // two-element array, so a null time zone inside it still passes.
-            if (extraValue == null)
+            // A null extraValue is rejected, and so is a missing time zone, because extraValue
+            // becomes a two-element array as soon as either editor changes.
+            if (extraValue == null || beiIdozona.EditValue == null)
             {
                 MessageBox.Show(resLocal.GetString("SelectTimePeriod"));
                 eventArgs.Success = false;
