@@ -208,17 +208,12 @@ namespace Admin.directdbedit {
                     SqlDataAdapter da = new SqlDataAdapter(command, scKapcsolat);
                     int rows = 0;
                     result = 0;
-                    int MAXROWS = 1000;
 
-                    // 1000 soronként hozzuk le, amíg van sor vagy le nem állítják
-                    do {
-                        // Fill skips the first `result` rows and appends up to MAXROWS more into
-                        // the "resultset" table. For example, 2500 rows come back as 1000, 1000,
-                        // 500, then 0, which ends the loop with result = 2500. Cancellation is
-                        // checked only between batches.
-                        rows = da.Fill(ds, result, MAXROWS, "resultset");
-                        result += rows;
-                    } while (!bgwExec.CancellationPending && rows > 0);
+                    // Egyszerre hozzuk le az összes sort
+                    // Fill executes the command exactly once and loads every returned row into
+                    // the "resultset" table. Cancellation is not checked while it runs.
+                    rows = da.Fill(ds, "resultset");
+                    result += rows;
 
                     if (scKapcsolat.State == ConnectionState.Open)
                         scKapcsolat.Close();
