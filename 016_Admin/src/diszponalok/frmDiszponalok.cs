@@ -336,8 +336,9 @@ namespace Admin.diszponalok
             // the focus stays where it was.
             for (int i = 0; i < view.RowCount; i++)
             {
-                // Group rows would give a null here; the loop assumes a flat, ungrouped view.
-                if ((view.GetDataRow(i) as dsDiszponalok.Disz_DiszponalokLekRow).ID == e.Id)
+                // Handles without a data row (when the view is grouped) give null and are skipped.
+                dsDiszponalok.Disz_DiszponalokLekRow row = view.GetDataRow(i) as dsDiszponalok.Disz_DiszponalokLekRow;
+                if (row != null && row.ID == e.Id)
                 {
                     view.FocusedRowHandle = i;
                     break;
