@@ -172,9 +172,9 @@ namespace Admin.diszponalok
                 int topRowIndex = viewJogok.TopRowIndex;
                 int num = viewJogok.GetSelectedRows()[0];
                 int[] selectedRows = viewJogok.GetSelectedRows();
-                foreach (int rowHandle in selectedRows)
+                long[] selectedIds = selectedRows.Select((int rowHandle) => (viewJogok.GetDataRow(rowHandle) as WorktimeDAL.dsDiszponalok.Disz_DiszponalokRow).ID).ToArray();
+                foreach (long iD in selectedIds)
                 {
-                    long iD = (viewJogok.GetDataRow(rowHandle) as WorktimeDAL.dsDiszponalok.Disz_DiszponalokRow).ID;
                     // The row is looked up by ID rather than deleted through the handle, since
                     // earlier deletions in this loop renumber the handles.
                     dsDiszponalok1.Disz_Diszponalok.FindByID(iD).Delete();
