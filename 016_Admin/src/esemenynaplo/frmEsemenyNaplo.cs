@@ -294,6 +294,7 @@ namespace Admin.esemenynaplo
             // In log mode the checkbox triggers no reload; its value is used at the next query.
             if (FormMukodesiMod == EsemenyNaploMukodesiMod.Elo)
             {
+                dsEsemenyNaplo1.EN_portaiEsemenynaplo.Clear();
                 var ceSender = sender as CheckEdit;
 
                 if (ceSender.Checked)
