@@ -121,6 +121,7 @@ namespace Admin.esemenynaplo
                 {
                     // When the user declines, the editor is unlocked again so editing can go on.
                     EnableRibbon();
+                    return;
                 }
             }
             //frissito
@@ -157,7 +158,7 @@ namespace Admin.esemenynaplo
                 if (s[i] != '\r' && s[i] != '\n') break;
                 toremove.Add(i);
             }
-            for (int i = s.Length - 1; i >= 0; i--)
+            for (int i = s.Length - 1; i >= toremove.Count; i--)
             {
                 if (s[i] != '\r' && s[i] != '\n') break;
                 toremove.Add(i);
@@ -217,8 +218,8 @@ namespace Admin.esemenynaplo
         private void TryFindPhotosFiles()
         {
             var comment = "";
-            // kapottMunkaID is used here as the Olvasok key when looking up the camera id.
-            var kameraid = AdatbazisKapcsolat.SqlGetStr("SELECT idkamera FROM Olvasok WHERE ID=" + kapottMunkaID.ToString());
+            // KapottOlvasoID is used here as the Olvasok key when looking up the camera id.
+            var kameraid = AdatbazisKapcsolat.SqlGetStr("SELECT idkamera FROM Olvasok WHERE ID=" + KapottOlvasoID.ToString());
             var date = KapottDatum;
             var choosen = 0;
             int interval = 10;
