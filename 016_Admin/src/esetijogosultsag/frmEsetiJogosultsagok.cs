@@ -43,11 +43,12 @@ namespace Admin.esetijogosultsag
 
         /// <summary>
         /// Runs from the 30-second timer, from either date editor changing and from the
-        /// approve/reject handlers. The dates come from casting the editor values, so both editors
-        /// must hold a DateTime.
+        /// approve/reject handlers. The dates come from casting the editor values, so nothing is
+        /// reloaded unless both editors hold a DateTime.
         /// </summary>
         protected override void DoLoadRecords()
         {
+            if (!(beiTol.EditValue is DateTime) || !(beiIg.EditValue is DateTime)) return;
             int cou = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek.Count;
             // Fill clears and reloads the table because ClearBeforeFill is true, which drops the
             // focused row. HoldFocus before and RestoreFocus after keep the user's place across
@@ -335,9 +336,10 @@ namespace Admin.esetijogosultsag
 					// a vezető emailjére:
 					sefTA = new WorktimeDAL.dsProxerNetTableAdapters.SzemelyekEsFelhasznalokTableAdapter();
 					// The designated approver receives the manager email. A row with a null
-					// approver would throw when this property is read.
-					sefTA.FillByID_Felhasznalo(dt2.SzemelyekEsFelhasznalok, sor.ID_Felhasznalo_Kijelolt_Jovahagyo);
-					if (dt2.SzemelyekEsFelhasznalok.Count > 0)
+					// approver gets no manager email.
+					if (!sor.IsID_Felhasznalo_Kijelolt_JovahagyoNull())
+						sefTA.FillByID_Felhasznalo(dt2.SzemelyekEsFelhasznalok, sor.ID_Felhasznalo_Kijelolt_Jovahagyo);
+					if (!sor.IsID_Felhasznalo_Kijelolt_JovahagyoNull() && dt2.SzemelyekEsFelhasznalok.Count > 0)
 					{
 						if (!dt2.SzemelyekEsFelhasznalok[0].IsemailNull() && dt2.SzemelyekEsFelhasznalok[0].email != string.Empty)
 						{
