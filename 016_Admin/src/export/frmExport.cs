@@ -269,8 +269,8 @@ namespace Admin.export
                     catch (Exception ex)
                     {
                         XtraMessageBox.Show("Hiba az Excel indítása során!\nHibaüzenet: " + ex.Message, "Hiba!");
-                        // A false folytat skips template opening and all writing; it is never set
-                        // back to true, so on this form instance later runs skip them as well.
+                        // A false folytat skips template opening and all writing; it is set back
+                        // to true when the next run is started.
                         folytat = false;
                     }
                     Step();
@@ -580,6 +580,7 @@ namespace Admin.export
         private void SbExport_Click(object sender, EventArgs e)
         {
             ChangeDisplayMode(DisplayMode.InProgress);
+            folytat = true;
             backgroundWorker.RunWorkerAsync();
         }
 
