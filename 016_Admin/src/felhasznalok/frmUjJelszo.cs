@@ -40,7 +40,7 @@ public partial class frmUjJelszo : DevExpress.XtraEditors.XtraForm
     {
       var frow = dsFelhasznalok1.F_Felhasznalok[0];
 
-      if ((frow.IsJelszoNull() && String.IsNullOrEmpty(regiJelszo)) || frow.Jelszo == regiJelszo)
+      if (frow.IsJelszoNull() ? String.IsNullOrEmpty(regiJelszo) : frow.Jelszo == regiJelszo)
       {
         if (string.IsNullOrEmpty(ujJelszo))
           frow.SetJelszoNull();
