@@ -371,14 +371,20 @@ namespace Admin
             {
                 using (var imageFileStream = new FileStream(logoFile, FileMode.Open, FileAccess.Read))
                 {
-                    ribbon.ApplicationIcon = (Bitmap)Image.FromStream(imageFileStream);
+                    using (var image = Image.FromStream(imageFileStream))
+                    {
+                        ribbon.ApplicationIcon = new Bitmap(image);
+                    }
                 }
             }
             if (File.Exists(backgroundFile))
             {
                 using (var imageFileStream = new FileStream(backgroundFile, FileMode.Open, FileAccess.Read))
                 {
-                    pictureEdit1.EditValue = Image.FromStream(imageFileStream);
+                    using (var image = Image.FromStream(imageFileStream))
+                    {
+                        pictureEdit1.EditValue = new Bitmap(image);
+                    }
                 }
                 this.pictureEdit1.Properties.ShowMenu = false;
                 this.pictureEdit1.BackColor = System.Drawing.Color.LightGray;
