@@ -69,7 +69,7 @@ namespace Admin.halozat.firmwaretipusok
 
         private void frmFirmwareSzerkeszto_FillCallbackRecord(object sender, FillRecEventArgs eventArgs)
         {
-            // The list passes no row for a new type; it reloads itself through ReloadRecordCallback.
+            // Without a row from the list nothing is filled; the list reloads itself through ReloadRecordCallback.
             dsHalozat.firmware_tipusokRow temp = eventArgs.Record as dsHalozat.firmware_tipusokRow;
             if (temp == null)
                 return;
