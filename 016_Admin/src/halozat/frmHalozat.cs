@@ -473,6 +473,10 @@ namespace Admin.halozat
         /// </summary>
         private void BbiTorol_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (xtraTabControl.SelectedTabPageIndex != 0)
+            {
+                return;
+            }
             if (MessageBoxHelper.TorlesMegerosites(resources.GetString("deleteQuestionText"), resources.GetString("deleteQuestionCaption")))
             {
                 try
@@ -929,7 +933,10 @@ namespace Admin.halozat
             {
                 // The old renderer is disposed before ShowHardverTerkep replaces it.
                 if (_img != null)
+                {
                     _img.Dispose();
+                    _img = null;
+                }
 
                 ShowHardverTerkep();
             }
@@ -1109,7 +1116,7 @@ namespace Admin.halozat
                 // EditValue holds the map ID (ValueMember), boxed as long.
                 long ts = (long)glueHardverTerkep.EditValue;
                 image = taHardverTerkepLek.FillKepByID(ts);
-                // A map with no stored image leaves the previous renderer in place.
+                // A map with no stored image creates no new renderer.
                 if (image != null)
                 {
                     using (MemoryStream stm = new MemoryStream(image))
@@ -1268,7 +1275,7 @@ namespace Admin.halozat
         /// </summary>
         private void TreeList2_MouseDown(object sender, MouseEventArgs e)
         {
-            if ((treeList2.FocusedNode != null) && (glueHardverTerkep.EditValue != null))
+            if ((treeList2.FocusedNode != null) && (glueHardverTerkep.EditValue != null) && (_img != null))
             {
                 long ts = (long)glueHardverTerkep.EditValue;
 
@@ -1287,7 +1294,7 @@ namespace Admin.halozat
                     if (idHardverVezerlo != DBNull.Value)
                     {
                         long id = Convert.ToInt64(idHardverVezerlo);
-                        halozatSor = dsHalozat1.halozat.Where(h => h.id_hardvereszkoz == id).FirstOrDefault();
+                        halozatSor = dsHalozat1.halozat.Where(h => !h.Isid_hardvereszkozNull() && h.id_hardvereszkoz == id).FirstOrDefault();
                     }
                 }
                 if (halozatSor != null)
