@@ -258,13 +258,13 @@ namespace Admin.halozat
         }
 
         /// <summary>
-        /// The typed key joins the lookup list; leaving Handled false lets the editor go on with
-        /// its own handling of the new value.
+        /// The typed key joins the lookup list; setting Handled true lets the editor accept
+        /// the new value.
         /// </summary>
         private void RiglueParamKulcs_ProcessNewValue(object sender, ProcessNewValueEventArgs e)
         {
             AddHardverTipusParameter((string)e.DisplayValue);
-            e.Handled = false;
+            e.Handled = true;
         }
 
         private void LueTarsEszkoz_ButtonClick(object sender, ButtonPressedEventArgs e)
