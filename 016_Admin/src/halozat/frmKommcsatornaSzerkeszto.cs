@@ -108,7 +108,9 @@ namespace Admin.halozat {
                     saveHWEszkoz(Id);
                 }
             }
-            catch (Exception) {
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                eventArgs.Success = false;
             }
         }
 
@@ -140,7 +142,7 @@ namespace Admin.halozat {
                 }
                 
                 bsEditHardvereszkozok.EndEdit();
-                Id = dsHalozat1.editHardvereszkozok[0].ID;
+                Id = kId;
                 editHardvereszkozokTableAdapter.Update(dsHalozat1.editHardvereszkozok);
             }
         }
