@@ -110,9 +110,9 @@ namespace Admin.halozat
             }
             updateMotozasBeallitasokControls();
 
-            // Shows the stored code as its enum name. This must run after the combo is filled
+            // Shows the stored code as its combo caption. This must run after the combo is filled
             // above, or the text matches no item.
-            cbIranyKenyszerites.EditValue = ((IranyKezeles)currentRow.IranyKezelesCODE).ToString();
+            cbIranyKenyszerites.EditValue = iranyFelirat(((IranyKezeles)currentRow.IranyKezelesCODE).ToString());
             // From here on, checkbox changes come from the user rather than from binding.
             loaded = true;
         }
@@ -202,7 +202,15 @@ namespace Admin.halozat
 
             // The enum values skip 4, so the stored code is looked up by name from the combo text
             // rather than taken from the combo's item position.
-            currentRow.IranyKezelesCODE = (int)Enum.Parse(typeof(IranyKezeles), cbIranyKenyszerites.EditValue.ToString());
+            string iranyNev = cbIranyKenyszerites.EditValue.ToString();
+            foreach (string okIrany in Enum.GetNames(typeof(IranyKezeles)))
+            {
+                if (iranyFelirat(okIrany) == cbIranyKenyszerites.EditValue.ToString())
+                {
+                    iranyNev = okIrany;
+                }
+            }
+            currentRow.IranyKezelesCODE = (int)Enum.Parse(typeof(IranyKezeles), iranyNev);
             // When custom search is off, all three search columns are nulled. Load treats "all
             // three null" as custom search off, so these two places must stay in step.
             if (!ceEgyediMotozas.Checked)
@@ -393,6 +401,12 @@ namespace Admin.halozat
         private void ceEgyediMotozas_CheckedChanged(object sender, EventArgs e)
         {
             updateMotozasBeallitasokControls();
+        }
+
+        private string iranyFelirat(string okIrany)
+        {
+            string s = resources.GetString(okIrany);
+            return (s == null || s == "") ? okIrany : s;
         }
 
         public enum IranyKezeles : int
