@@ -141,7 +141,7 @@ namespace Admin.halozat
             }
             // The hardware check reads the editor rather than the row. A value of 0 comes from the
             // HardverEszkoID default for a new sensor and counts as "no parent chosen".
-            if (iD_HardvereszkozLookUpEdit.EditValue.ToString() == "0" || iD_HardvereszkozLookUpEdit.EditValue.ToString() == "")
+            if (iD_HardvereszkozLookUpEdit.EditValue == null || iD_HardvereszkozLookUpEdit.EditValue.ToString() == "0" || iD_HardvereszkozLookUpEdit.EditValue.ToString() == "")
             {
                 errorProvider.SetError(iD_HardvereszkozLookUpEdit, resources.GetString("iD_HardvereszkozLookUpEditErrorText"));
                 eventArgs.Success = false;
