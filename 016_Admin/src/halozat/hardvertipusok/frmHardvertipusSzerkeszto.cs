@@ -218,15 +218,17 @@ namespace Admin.halozat.hardvertipusok
                 StreamReader sr = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding("iso-8859-2"));
                 // One batch stores the file as a new layout and points the current type at it
                 // through scope_identity(), which is the id of that insert.
-                var command = AdatbazisKapcsolat.Command("insert into eepromszerkezetek(leiras, definicioini) values(@leiras, @definicioini) update hardvertipusok set id_eepromszerkezet = scope_identity() where id = @id");
+                var command = AdatbazisKapcsolat.Command("insert into eepromszerkezetek(leiras, definicioini) values(@leiras, @definicioini) update hardvertipusok set id_eepromszerkezet = scope_identity() where id = @id select scope_identity()");
                 AddParameter(command, "@leiras", openFileDialog1.SafeFileName.ToString());
                 AddParameter(command, "@definicioini", sr.ReadToEnd());
                 AddParameter(command, "@id", Id);
-                command.ExecuteNonQuery();
+                object ujEepromszerkezet = command.ExecuteScalar();
                 sr.Close();
 
                 // The layout list is reloaded so the lookup can display the newly inserted entry.
                 eepromszerkezetekTableAdapter1.Fill(dsHalozat1.eepromszerkezetek);
+                // The edited row is linked too, so Save keeps the new layout and a new type gets it.
+                ((DataRowView)edithardvertipusokBindingSource.Current)["id_eepromszerkezet"] = ujEepromszerkezet;
 
             }
         }
