@@ -106,7 +106,7 @@ namespace Admin.halozat.terkep
             try
             {
                 // Group and filter rows have negative handles and are skipped. When a row has no
-                // image, the previous picture stays on screen.
+                // image, the picture is cleared.
                 if (e.FocusedRowHandle >= 0 && Id > 0)
                 {
                     byte[] data = taHardverTerkepLek.FillKepByID(Id);
@@ -118,6 +118,10 @@ namespace Admin.halozat.terkep
                             // error in the load is ignored, so the old picture stays.
                             pcKep.Image = new Bitmap(ms);
                         }
+                    }
+                    else
+                    {
+                        pcKep.Image = null;
                     }
                 }
             }
