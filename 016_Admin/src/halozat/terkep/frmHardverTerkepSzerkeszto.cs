@@ -35,7 +35,10 @@ namespace Admin.halozat.terkep
                 {
                     using (MemoryStream ms = new MemoryStream(bytes))
                     {
-                        pcKep.Image = new Bitmap(ms);
+                        using (Image img = Image.FromStream(ms))
+                        {
+                            pcKep.Image = new Bitmap(img);
+                        }
                     }
                 }
             }
@@ -62,7 +65,7 @@ namespace Admin.halozat.terkep
         private void frmHardverTerkepSzerkeszto_Save(object sender, SaveEventArgs eventArgs)
         {
             // The picture is always written back as BMP bytes, whatever format the file had. With
-            // no picture, Kep is left as it is.
+            // no picture, Kep is set to null.
             if (pcKep.Image != null)
             {
                 using (MemoryStream stream = new MemoryStream())
@@ -70,6 +73,10 @@ namespace Admin.halozat.terkep
                     pcKep.Image.Save(stream, ImageFormat.Bmp);
                     row.Kep = stream.ToArray();
                 }
+            }
+            else
+            {
+                row["Kep"] = DBNull.Value;
             }
             // EndEdit pushes the bound editor values into the row before Update sends them.
             bsHardverTerkepEdit.EndEdit();
