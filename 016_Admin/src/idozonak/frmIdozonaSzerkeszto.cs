@@ -298,8 +298,8 @@ namespace Admin.idozonak
                     "-" +
                     (vege.TimeOfDay.Minutes == 0 ? vege.TimeOfDay.Hours.ToString("00") : string.Format("{0:00}:{1:00}", vege.TimeOfDay.Hours, vege.TimeOfDay.Minutes));
 
-                // An empty name is overwritten only after the user confirms.
-                if (teIdozonaNev.Text != string.Empty || MessageBoxHelper.Megerosites(resources.GetString("ChangeQuestion")))
+                // A non-empty name is overwritten only after the user confirms.
+                if (teIdozonaNev.Text == string.Empty || MessageBoxHelper.Megerosites(resources.GetString("ChangeQuestion")))
                 {
                     // The weekday name is used only when the chosen days are weekdays and the name
                     // still has its default value.
