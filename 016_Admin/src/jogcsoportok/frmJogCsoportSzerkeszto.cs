@@ -165,9 +165,9 @@ namespace Admin.jogcsoportok
                 // The first selected handle is kept so that, after deleting, the row just above it
                 // can be focused and selected again.
                 var focusedInd = viewJogok.GetSelectedRows()[0];
-                foreach (var selInd in viewJogok.GetSelectedRows())
+                foreach (var selRow in viewJogok.GetSelectedRows().Select(h => viewJogok.GetDataRow(h)).ToList())
                 {
-                    var id = (viewJogok.GetDataRow(selInd) as dsJogCsoportok.JCS_JogCsoportElemekLekRow).ID;
+                    var id = (selRow as dsJogCsoportok.JCS_JogCsoportElemekLekRow).ID;
                     // The lookup row and the base row are both found by the same ID, so the two
                     // tables must hold matching IDs for each right.
                     dsJogCsoportok1.JCS_JogCsoportElemekLek.FindByID(id).Delete();
@@ -247,9 +247,9 @@ namespace Admin.jogcsoportok
             {
                 var topRowIndex = viewSzemelyek.TopRowIndex;
                 var focusedInd = viewSzemelyek.GetSelectedRows()[0];
-                foreach (var selInd in viewSzemelyek.GetSelectedRows())
+                foreach (var selRow in viewSzemelyek.GetSelectedRows().Select(h => viewSzemelyek.GetDataRow(h)).ToList())
                 {
-                    var id = (viewSzemelyek.GetDataRow(selInd) as dsJogCsoportok.JCS_JogcsoportTagsagLekRow).ID;
+                    var id = (selRow as dsJogCsoportok.JCS_JogcsoportTagsagLekRow).ID;
                     dsJogCsoportok1.JCS_JogcsoportTagsagLek.FindByID(id).Delete();
                     dsJogCsoportok1.JCS_JogCsoportTagsag.FindByID(id).Delete();
                 }
