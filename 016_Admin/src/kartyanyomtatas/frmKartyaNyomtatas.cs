@@ -67,9 +67,9 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
 
     private void BackgroundWorkerLekerdezo_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
     {
-        // The whole query is queued onto the UI thread, where the dataset bound to the grid is
-        // changed. DoWork itself returns at once.
-        BeginInvoke(new Action(delegate
+        // The whole query runs on the UI thread, where the dataset bound to the grid is
+        // changed. DoWork waits for it to finish.
+        Invoke(new Action(delegate
         {
             dsKartyaNyomtatas1.KNY_NyomtatandoSzemelyekLek.Clear();
             // Mode 0 fills one person at a time, so each fill must add to the table instead of
@@ -96,8 +96,9 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
                     if (!list.Contains(kNY_ValtozasokRow.id_szemely))
                     {
                         list.Add(kNY_ValtozasokRow.id_szemely);
+                        int elozoSorok = dsKartyaNyomtatas1.KNY_NyomtatandoSzemelyekLek.Count;
                         knY_NyomtatandoSzemelyekLekTableAdapter1.Fill(dsKartyaNyomtatas1.KNY_NyomtatandoSzemelyekLek, kNY_ValtozasokRow.id_szemely);
-                        if (dsKartyaNyomtatas1.KNY_NyomtatandoSzemelyekLek.Count > 0)
+                        if (dsKartyaNyomtatas1.KNY_NyomtatandoSzemelyekLek.Count > elozoSorok)
                         {
                             // With ClearBeforeFill off, the newest row, which is the person just
                             // filled, is the last one in the table.
