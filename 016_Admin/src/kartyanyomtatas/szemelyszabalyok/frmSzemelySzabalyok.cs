@@ -41,7 +41,7 @@ namespace Admin.kartyanyomtatas.szemelyszabalyok
             // Row handles follow the grid's sorted and grouped order, so the refreshed record is
             // found by ID rather than by its table position; if it is not found, focus stays where
             // it was.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
 
                 if ((view.GetDataRow(i) as WorktimeDAL.dsKartyaNyomtatas.KNY_KartyaSablonokLekRow).ID == e.Id)
