@@ -334,16 +334,18 @@ namespace Admin.keret
             ORDER BY backup_set_id DESC
         ), '-') AS[Last_backup] FROM sys.databases DB WHERE DB.name = @adatbazis ORDER BY[Last_backup] DESC, NAME";
 
-                SqlConnection conn = new SqlConnection(AdatbazisKapcsolat.KapcsolatLeiro.ConnectionString);
-                conn.Open();
-                SqlCommand cmd = new SqlCommand(sql, conn);
-                // The database name is passed as a parameter and taken from the connection
-                // string's Initial Catalog.
-                cmd.Parameters.AddWithValue("@adatbazis", vallalatDatabazisNev);
-
                 DataTable databaseDt = new DataTable();
-                SqlDataAdapter adapter = new SqlDataAdapter(cmd);
-                adapter.Fill(databaseDt);
+                using (SqlConnection conn = new SqlConnection(AdatbazisKapcsolat.KapcsolatLeiro.ConnectionString))
+                {
+                    conn.Open();
+                    SqlCommand cmd = new SqlCommand(sql, conn);
+                    // The database name is passed as a parameter and taken from the connection
+                    // string's Initial Catalog.
+                    cmd.Parameters.AddWithValue("@adatbazis", vallalatDatabazisNev);
+
+                    SqlDataAdapter adapter = new SqlDataAdapter(cmd);
+                    adapter.Fill(databaseDt);
+                }
                 // The query filters to one database name, so at most the first row is used.
                 if (databaseDt.Rows.Count > 0)
                 {
@@ -557,6 +559,12 @@ namespace Admin.keret
         {
             bbiFuttat.Enabled = true;
             bbiStop.Enabled = false;
+
+            if (e.Error != null)
+            {
+                MessageBox.Show("Hiba" + e.Error.Message);
+                return;
+            }
 
             sccResult.Panel1.Controls.Clear();
             Control parent = sccResult.Panel1;
