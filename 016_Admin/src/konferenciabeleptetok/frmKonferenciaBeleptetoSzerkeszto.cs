@@ -66,6 +66,7 @@ namespace Admin.konferenciabeleptetok
             taOlvasoTulajdonosNaplo.Update(dsKonferenciaBeleptetok1.KB_OlvasoTulajdonosNaplo);
 
             bool hiba = false;
+            List<DataRow> hibasJogok = new List<DataRow>();
             foreach (dsKonferenciaBeleptetok.KB_MegtekintesreJogosultakLekRow r in dsKonferenciaBeleptetok1.KB_MegtekintesreJogosultakLek)
             {
                 if (r.RowState != DataRowState.Deleted && r.IsFelhasznalokNevNull())
@@ -81,10 +82,12 @@ namespace Admin.konferenciabeleptetok
                     {
                         //felhasználó generálása
                         dsKonferenciaBeleptetok.KB_FelhasznaloiJogokRow rFj = dsKonferenciaBeleptetok1.KB_FelhasznaloiJogok.FindByID(r.ID);
+                        hibasJogok.Add(rFj);
                         long id_felhasz = UserGeneralas(r.SzemelyekID, r.MunkatarsiSzam);
                         if (id_felhasz != -1)
                         {
                             rFj.ID_Felhasznalo = id_felhasz;
+                            hibasJogok.Remove(rFj);
                             GeneraltFelhasznaloInfoMegjelenit(id_felhasz, r.Nev);
                         }
                         else
@@ -96,6 +99,8 @@ namespace Admin.konferenciabeleptetok
             }
             if (!hiba)
                 taFelhasznaloiJogok.Update(dsKonferenciaBeleptetok1.KB_FelhasznaloiJogok);
+            else
+                taFelhasznaloiJogok.Update(dsKonferenciaBeleptetok1.KB_FelhasznaloiJogok.Rows.Cast<DataRow>().Where(x => !hibasJogok.Contains(x)).ToArray());
         }
 
         private void GeneraltFelhasznaloInfoMegjelenit(long id, string dolgozoNev)
