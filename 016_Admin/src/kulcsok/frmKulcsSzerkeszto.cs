@@ -362,9 +362,8 @@ namespace Admin.kulcsok
                 // The first selected handle is kept so that, after deletion, focus moves to the
                 // row just above it, or to the top when it was row 0.
                 int min = viewSzemelyek.GetSelectedRows()[0];
-                foreach (var rowHandle in viewSzemelyek.GetSelectedRows())
+                foreach (var rw in viewSzemelyek.GetSelectedRows().Select(h => viewSzemelyek.GetDataRow(h) as dsKulcs.KUL_KulcsSzemelyOsszerendelesekRow).ToList())
                 {
-                    var rw = viewSzemelyek.GetDataRow(rowHandle) as dsKulcs.KUL_KulcsSzemelyOsszerendelesekRow;
                     long id = rw.id;
                     dsKulcs1.KUL_KulcsSzemelyOsszerendelesek.FindByid(id).Delete();
                 }
@@ -436,11 +435,10 @@ namespace Admin.kulcsok
             if (viewJogCsoport.GetSelectedRows().Length > 0)
             {
                 int min = viewJogCsoport.GetSelectedRows()[0];
-                foreach (var rowHandle in viewJogCsoport.GetSelectedRows())
+                foreach (var rw in viewJogCsoport.GetSelectedRows().Select(h => viewJogCsoport.GetDataRow(h) as dsKulcs.KUL_KulcsJogcsoportOsszerendelesekLekRow).ToList())
                 {
                     // The grid shows the Lek table, so the selected row's id is used to find and
                     // delete the matching row in both tables.
-                    var rw = viewJogCsoport.GetDataRow(rowHandle) as dsKulcs.KUL_KulcsJogcsoportOsszerendelesekLekRow;
                     long id = rw.id;
                     dsKulcs1.KUL_KulcsJogcsoportOsszerendelesek.FindByid(id).Delete();
                     dsKulcs1.KUL_KulcsJogcsoportOsszerendelesekLek.FindByid(id).Delete();
