@@ -145,9 +145,9 @@ namespace Admin.layout
         {
             try
             {
-                // The name is read before the refill, while the focused row still refers to this
+                // The name is looked up before the refill, while the user list still holds this
                 // user.
-                string felhasznalo = viewFelhasznalok.GetFocusedRowCellValue("Nev").ToString();
+                string felhasznalo = rilueFelhasznalok.GetDisplayText(fid);
                 // Passing nulls for the collection fields clears the user's assignment. The table
                 // is then refilled so the grid shows the change.
                 this.taLayoutFelhasznalok.layoutSablonMod(null, null, null, fid);
@@ -371,19 +371,19 @@ namespace Admin.layout
         /// </summary>
         private void FelhasznaloHozzarendeles(bool tip)
         {
-            if (lueFelhasznalo.EditValue != null)
+            if (lueFelhasznalok.EditValue != null)
             {
-                if (MessageBox.Show("Biztosan hozzá rendeli " + rilueFelhasznalok.GetDisplayText(lueFelhasznalo.EditValue) + " felhasználót a " + view.GetFocusedRowCellValue("Nev").ToString() + " elrendezéshez?", "Megerősítés", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (MessageBox.Show("Biztosan hozzá rendeli " + rilueFelhasznalok.GetDisplayText(lueFelhasznalok.EditValue) + " felhasználót a " + view.GetFocusedRowCellValue("Nev").ToString() + " elrendezéshez?", "Megerősítés", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     try
                     {
                         // EditValue must hold a boxed long. Any other type throws here and is
                         // reported by the catch below.
-                        long fid = (long)lueFelhasznalo.EditValue;
+                        long fid = (long)lueFelhasznalok.EditValue;
                         long lid = (long)view.GetFocusedRowCellValue("ID");
                         taLayoutFelhasznalok.layoutSablonMod(lid, tip, null, fid);
                         taLayoutFelhasznalok.Fill(dsLayouts1.Felhasznalok);
-                        MessageBox.Show("Felhasználó a " + rilueFelhasznalok.GetDisplayText(lueFelhasznalo.EditValue) + " elrendezést használja!");
+                        MessageBox.Show("Felhasználó a " + rilueFelhasznalok.GetDisplayText(lueFelhasznalok.EditValue) + " elrendezést használja!");
                     }
                     catch (Exception ex)
                     {
