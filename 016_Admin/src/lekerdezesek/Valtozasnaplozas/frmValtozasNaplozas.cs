@@ -89,8 +89,9 @@ namespace Admin.lekerdezesek.Valtozasnaplozas
                 // user and person filters may pass null.
                 this.taValtozasNaplo.Fill(this.dsValtozasNaplozas1.VN_ValtozasNaplo, new DateTime?((DateTime)this.beiTol_.EditValue), new DateTime?((DateTime)this.beiVeg_.EditValue), this.felhasznaloID, this.szemelyID);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.BeginInvoke(new Action(() => XtraMessageBox.Show(this, ex.Message)));
             }
         }
         private void riglueFelhasznaloValaszt_ButtonClick(object sender, ButtonPressedEventArgs e)
