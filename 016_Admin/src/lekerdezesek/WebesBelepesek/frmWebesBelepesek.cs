@@ -35,8 +35,9 @@ namespace Admin.lekerdezesek.WebesBelepesek
             {
                 taWebesBelepesekLek.Fill(dsEvtaRia1.WebesBelepesekLek);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
