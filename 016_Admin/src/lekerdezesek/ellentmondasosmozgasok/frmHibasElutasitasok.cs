@@ -113,11 +113,12 @@ namespace Admin.lekerdezesek.ellentmondasosmozgasok
         {
             try
             {
-                // Any exception from Fill ends the refresh without a message to the user.
+                // Any exception from Fill ends the refresh with an error message to the user.
                 taEllentmondoMozgasok.Fill(dsEvtaRia1.EllentmondoMozgasok, Tol, Ig);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Hiba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
