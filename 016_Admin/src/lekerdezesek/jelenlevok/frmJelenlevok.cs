@@ -208,7 +208,7 @@ namespace Admin.lekerdezesek.jelenlevok
             // means no saved default, which gives an empty filter string and so no restriction on
             // the column.
             beiTelephelySzures.EditValue = GetDefaultValue(WorktimeDAL.AppFelhasznalo.FelhasznaloID, "PortaiModul.Jelenlevok.TelephelySzures");
-            coltelephelynev.FilterInfo = new ColumnFilterInfo(GetFilterStr(beiTelephelySzures.EditValue, u => dsEvtaRia1.TelephelyekLek.FindByID(u).Nev, "telephelynev"));
+            coltelephelynev.FilterInfo = new ColumnFilterInfo(GetFilterStr(beiTelephelySzures.EditValue, u => dsEvtaRia1.TelephelyekLek.FindByID(u)?.Nev, "telephelynev"));
 
             repoOsztalySzures.Closed += (object se, DevExpress.XtraEditors.Controls.ClosedEventArgs ev) =>
             {
@@ -216,7 +216,7 @@ namespace Admin.lekerdezesek.jelenlevok
             };
 
             beiOsztalySzures.EditValue = GetDefaultValue(WorktimeDAL.AppFelhasznalo.FelhasznaloID, "PortaiModul.Jelenlevok.OsztalySzures");
-            colosztalynev.FilterInfo = new ColumnFilterInfo(GetFilterStr(beiOsztalySzures.EditValue, u => dsEvtaRia1.OsztalyokLek.FindByID(u).Nev, "osztalynev"));
+            colosztalynev.FilterInfo = new ColumnFilterInfo(GetFilterStr(beiOsztalySzures.EditValue, u => dsEvtaRia1.OsztalyokLek.FindByID(u)?.Nev, "osztalynev"));
 
 
             repoTeruletSzures.Closed += (object se, DevExpress.XtraEditors.Controls.ClosedEventArgs ev) =>
@@ -232,7 +232,7 @@ namespace Admin.lekerdezesek.jelenlevok
             };
 
             beiTeruletSzures.EditValue = GetDefaultValue(WorktimeDAL.AppFelhasznalo.FelhasznaloID, "PortaiModul.Jelenlevok.TeruletSzures");
-            colut_terulet.FilterInfo = new ColumnFilterInfo(GetFilterStr(beiTeruletSzures.EditValue, u => dsEvtaRia1.TeruletekLek.FindByID(u).Nev, "ut_terulet"));
+            colut_terulet.FilterInfo = new ColumnFilterInfo(GetFilterStr(beiTeruletSzures.EditValue, u => dsEvtaRia1.TeruletekLek.FindByID(u)?.Nev, "ut_terulet"));
         }
 
         /// <summary>
@@ -514,6 +514,7 @@ namespace Admin.lekerdezesek.jelenlevok
             popupControl = sender as DevExpress.Utils.Win.IPopupControl;
 
             SimpleButton btn = new SimpleButton { Text = "Beállítás alapértelmezettként", Parent = popupControl.PopupWindow.Parent, Anchor = AnchorStyles.Bottom | AnchorStyles.Left };
+            btn.Click += RiccbeOsztalySzuresDefaultBt_Click;
 
             btn.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             btn.Location = new System.Drawing.Point(20, popupControl.PopupWindow.Height - btn.Height - 8);
