@@ -64,8 +64,9 @@ namespace Admin.lekerdezesek.jogtalanathaladas
             {
                 taJogtalanAthaladasT.Fill(dsEvtaRia1.JogtalanAthaladas, Tol, Ig);
             }   
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
     }
