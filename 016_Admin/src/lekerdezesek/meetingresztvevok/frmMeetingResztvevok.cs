@@ -61,6 +61,7 @@ namespace Admin.lekerdezesek.meetingresztvevok
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
