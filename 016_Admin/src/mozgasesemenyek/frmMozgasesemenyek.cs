@@ -834,8 +834,10 @@ namespace Admin.mozgasesemenyek {
         }
 
         private void View_DoubleClick(object sender, EventArgs e) {
-            if (view.FocusedColumn == colTulajdonosnev)
-                SzemelyTorzslapToolStripMenuItem_Click(null, null);
+            if (view.FocusedColumn == colTulajdonosnev) {
+                if (cms1.Items.Contains(szemelyTorzslapToolStripMenuItem))
+                    SzemelyTorzslapToolStripMenuItem_Click(null, null);
+            }
             else if (view.FocusedColumn == colkartyaszam)
                 JeladotortenetToolStripMenuItem_Click(null, null);
             else
@@ -1304,13 +1306,15 @@ namespace Admin.mozgasesemenyek {
                 if (view.IsDataRow(view.FocusedRowHandle)) {
                     dsMozgasesemenyek.M_MozgasesemenyekLekRow row =
                         view.GetFocusedDataRow() as dsMozgasesemenyek.M_MozgasesemenyekLekRow;
-                    new frmUjMozgasesemeny()
+                    frmUjMozgasesemeny ujMozgasesemeny = new frmUjMozgasesemeny()
                         {
-                            SzemelyID = row.ID_Szemely,
                             OlvasoID = row.olvasoid,
                             MozgasKodID = row.mozgaskodid,
                             Idopont = row.Datum
-                        }.Show();
+                        };
+                    if (!row.IsID_SzemelyNull())
+                        ujMozgasesemeny.SzemelyID = row.ID_Szemely;
+                    ujMozgasesemeny.Show();
                 }
                 else
                 {
