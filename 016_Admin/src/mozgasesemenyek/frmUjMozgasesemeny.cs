@@ -89,10 +89,9 @@ namespace Admin.mozgasesemenyek
             // van-e lezárva az időszak
 
             var zaras = DbModelRepo.BalanszZaras(Convert.ToInt32(glueSzemely.EditValue));
-            // Refuses when the picked date, or a preset Idopont, falls before the closing turning
-            // day. Idopont is checked separately because the user may have moved the picker off a
-            // preset date that lies in the closed period. MinValue counts as no preset.
-            if (zaras != null && (deMozgasDatuma.DateTime < zaras.ZarasForduloNap || (Idopont != null && Idopont != DateTime.MinValue && Idopont < zaras.ZarasForduloNap)))
+            // Refuses when the picked date, which is the date saved, falls before the closing
+            // turning day.
+            if (zaras != null && deMozgasDatuma.DateTime < zaras.ZarasForduloNap)
             {
                 MessageBoxHelper.Hiba("Lezárt időszakba eső mozgást nem hozhat létre!");
                 return;
