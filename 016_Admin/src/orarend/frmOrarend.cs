@@ -93,7 +93,7 @@ namespace Admin.orarend
         {
             // If an editor for this Id is already open, it is brought to the front and no second
             // editor is created.
-            if(BringToFrontIfAlreadyOpened(typeof(frmOrarendSzerkeszto),Id))return;
+            if(BringToFrontIfAlreadyOpened(xtraTabControl.SelectedTabPageIndex == 1 ? typeof(frmSzunetSzerkeszto) : typeof(frmOrarendSzerkeszto),Id))return;
 
             switch (xtraTabControl.SelectedTabPageIndex)
             {
