@@ -244,8 +244,8 @@ namespace Admin.osztalyok
                 
             }
             // This runs whether the user confirmed, declined or some rows failed. After it, the
-            // save and cancel buttons are disabled even if rows are still marked as modified.
-            modositas = false;
+            // save and cancel buttons stay enabled while rows are still marked as modified.
+            modositas = (from o in dsOsztalyok1.Osztalyok where o.RowState != DataRowState.Deleted && !o.IsUModositvaNull() && o.UModositva select o).Any();
             GombokatAllit();
         }
       
