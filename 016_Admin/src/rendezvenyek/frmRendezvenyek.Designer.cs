@@ -181,14 +181,14 @@ namespace Admin.rendezvenyek
             // colKezdodik
             // 
             resources.ApplyResources(this.colKezdodik, "colKezdodik");
-            this.colKezdodik.DisplayFormat.FormatString = "yyyy.MM.dd hh.mm.ss";
+            this.colKezdodik.DisplayFormat.FormatString = "yyyy.MM.dd HH.mm.ss";
             this.colKezdodik.FieldName = "Kezdodik";
             this.colKezdodik.Name = "colKezdodik";
             // 
             // colVegzodik
             // 
             resources.ApplyResources(this.colVegzodik, "colVegzodik");
-            this.colVegzodik.DisplayFormat.FormatString = "yyyy.MM.dd hh.mm.ss";
+            this.colVegzodik.DisplayFormat.FormatString = "yyyy.MM.dd HH.mm.ss";
             this.colVegzodik.FieldName = "Vegzodik";
             this.colVegzodik.Name = "colVegzodik";
             // 
@@ -201,7 +201,7 @@ namespace Admin.rendezvenyek
             // colletrehozva
             // 
             resources.ApplyResources(this.colletrehozva, "colletrehozva");
-            this.colletrehozva.DisplayFormat.FormatString = "yyyy.MM.dd hh:mm:ss";
+            this.colletrehozva.DisplayFormat.FormatString = "yyyy.MM.dd HH:mm:ss";
             this.colletrehozva.FieldName = "letrehozva";
             this.colletrehozva.Name = "colletrehozva";
             this.colletrehozva.OptionsColumn.AllowEdit = false;
