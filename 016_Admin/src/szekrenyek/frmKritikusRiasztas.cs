@@ -10,13 +10,13 @@ namespace Admin.szekrenyek
 
 
         /// <summary>
-        /// Polled by both worker threads; only the OK button sets it, and the form has no control
-        /// box.
+        /// Polled by both worker threads; set when the form closes by any path.
         /// </summary>
         bool closed = false;
         public frmKritikusRiasztas()
         {
             InitializeComponent();
+            FormClosed += (s, e) => closed = true;
         }
 
 
