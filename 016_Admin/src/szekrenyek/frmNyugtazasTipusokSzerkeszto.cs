@@ -70,7 +70,12 @@ namespace Admin.szekrenyek
 		{
 			try
 			{
-                // Assumes row 0 exists; if not, the exception is reported back through e.Hiba.
+                // Loads the row by Id when the form was not shown; if row 0 is still missing,
+                // the exception is reported back through e.Hiba.
+                if (dsSzekrenyzar1.SZEK_NyugtazasTipusok.Count == 0)
+                {
+                    szeK_NyugtazasTipusokTableAdapter.FillByID(dsSzekrenyzar1.SZEK_NyugtazasTipusok, Id);
+                }
                 dsSzekrenyzar1.SZEK_NyugtazasTipusok[0].Delete();
                 szeK_NyugtazasTipusokTableAdapter.Update(dsSzekrenyzar1.SZEK_NyugtazasTipusok);
 				e.Success = true;
