@@ -256,7 +256,11 @@ namespace Admin.szekrenyek
                 }
                 catch (Exception ex)
                 {
+                    // The timer stays stopped while the message is shown, so boxes do not stack,
+                    // and runs again after it.
+                    tmrAutoFrissit.Stop();
                     XtraMessageBox.Show(ex.Message);
+                    tmrAutoFrissit.Start();
                 }
 
                 beiWorkingIndicator.Visibility = BarItemVisibility.Never;
@@ -429,7 +433,8 @@ namespace Admin.szekrenyek
         /// <summary>
         /// At most one sound thread runs at a time, and it is static, so it is shared by every
         /// instance of the form. The loop never ends by itself. It stops only when the thread is
-        /// aborted in BtnNyugtazas_Click, and the abort exception is swallowed by the inner catch.
+        /// aborted in BtnNyugtazas_Click or in Dispose, and the abort exception is swallowed by the
+        /// inner catch.
         /// </summary>
         private static void RiasztásHangjelzes()
         {
@@ -728,6 +733,17 @@ namespace Admin.szekrenyek
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                try
+                {
+                    if (tSound != null && tSound.IsAlive)
+                    {
+                        tSound.Abort();
+                    }
+                }
+                catch (Exception) { }
             }
             base.Dispose(disposing);
         }
