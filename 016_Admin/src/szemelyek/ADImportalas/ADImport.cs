@@ -22,6 +22,7 @@ namespace Admin.szemelyek.ADImportalas {
         }
 
         public void start() {
+            bw.WorkerSupportsCancellation = true;
             bw.DoWork += bw_DoWork;
             bw.RunWorkerCompleted += bw_RunWorkerCompleted;
             bw.RunWorkerAsync();
