@@ -129,13 +129,19 @@ namespace Admin.szemelyek
 
 
             // The input must be a format GDI+ can decode; otherwise FromStream throws.
-            Image img = Image.FromStream(new MemoryStream(file));
-            MemoryStream ms = new MemoryStream();
-            img.Save(ms, myImageCodecInfo, myEncoderParameters);
+            byte[] result;
+            using (MemoryStream src = new MemoryStream(file))
+            using (Image img = Image.FromStream(src))
+            using (MemoryStream ms = new MemoryStream())
+            using (myEncoderParameters)
+            {
+                img.Save(ms, myImageCodecInfo, myEncoderParameters);
+                result = ms.ToArray();
+            }
 
            
 
-            return ms.ToArray();
+            return result;
         }
 
         /// <summary>
