@@ -120,6 +120,7 @@ namespace Admin.szemelyek
             lFocus.Visible = false;
             DateTime now = DbModelRepo.Now;
             DateTime thisYear = new DateTime(now.Year, 1, 1);
+            int sikertelenSorok = 0;
             foreach (DataRow dr in dtSzabadsag.Rows)
             {
                 try
@@ -128,14 +129,16 @@ namespace Admin.szemelyek
                     // record.
                     if (Convert.ToInt32(dr["cNextYear"]) > 0)
                     {
-                        // A failing row is skipped so the remaining rows are still saved.
+                        // A failing row is skipped so the remaining rows are still saved; failures
+                        // are counted and reported once all rows have been tried.
                         DbModelRepo.SetSzabadsag(new Szabadsag { ID = -1, Ev = thisYear, ID_Szemely = Convert.ToInt64(dr["cIDSzemely"]), EvesSzabadsagNapok = Convert.ToInt32(dr["cNextYear"]) });
                     }
                 }
-                catch { }
+                catch { sikertelenSorok++; }
                 
             }
-            
+            if (sikertelenSorok > 0)
+                MessageBox.Show(string.Format("{0} sor mentése nem sikerült.", sikertelenSorok), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         private void gwSzabadsagBeallito_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
