@@ -593,7 +593,17 @@ namespace Admin.szemelyek
                 // Turning off null permission here makes the column validation below reject an
                 // empty name. This only happens on the save path, so loading rows with null values
                 // is not affected.
-                dsSzemelyek1.SZ_SzemelyekEdit.NevColumn.AllowDBNull = false;
+                try
+                {
+                    dsSzemelyek1.SZ_SzemelyekEdit.NevColumn.AllowDBNull = false;
+                }
+                catch
+                {
+                    // A row already holding no name makes the setter throw; the name is required.
+                    errorProvider.SetError(teNev, "Kötelezően kitöltendő!");
+                    eventArgs.Success = false;
+                    return;
+                }
                 try
                 {
                     // Setting AllowDBNull to false throws if a row in the table already holds a
