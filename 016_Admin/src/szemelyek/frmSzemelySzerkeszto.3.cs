@@ -478,7 +478,7 @@ namespace Admin.szemelyek
                 if (rw.IsVisszavonvaNull() || rw.Visszavonva > DateTime.Now)
                 {
                     e.Valid = false;
-                    if (DateTime.TryParse(e.Value.ToString(), out DateTime dat))
+                    if (DateTime.TryParse(e.Value?.ToString(), out DateTime dat))
                     {
                         e.Valid = DbModelRepo.KiadottJeladokMasnak(rw.JeladokID, Id, rw.Kiadva, dat).Count() <= 0;
                     }
