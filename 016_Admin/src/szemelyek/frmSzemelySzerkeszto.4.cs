@@ -243,13 +243,12 @@ namespace Admin.szemelyek
             var newrow = dsEvtaRia1.JeladokEdit.NewJeladokEditRow();
             newrow.Kartyaszam = ksz;
             dsEvtaRia1.JeladokEdit.AddJeladokEditRow(newrow);
-            // The card is inserted in the database right here. Index 0 assumes the new row is the
-            // only row or the first row in JeladokEdit.
+            // The card is inserted in the database right here, and the new row receives its ID.
             taJeladokEdit.Update(dsEvtaRia1.JeladokEdit);
             // This row is built only to carry the ID and number into JeladoKiadas. It is never
             // added to its table.
             var newJeladoLek = dsSzemelyek1.SZ_KiadhatoJeladokLek.NewSZ_KiadhatoJeladokLekRow();
-            newJeladoLek.ID = dsEvtaRia1.JeladokEdit[0].ID;
+            newJeladoLek.ID = newrow.ID;
             newJeladoLek.Kartyaszam = ksz;
             JeladoKiadas(newJeladoLek, megjegyzes, kiadas, visszavon);
         }
@@ -480,6 +479,7 @@ namespace Admin.szemelyek
                 catch (Exception ex1)
                 {
                     XtraMessageBox.Show(resources.GetString("UserGenError") + ex1.Message);
+                    return;
                 }
                 if (!felhaszId.HasValue)
                 {
