@@ -409,10 +409,11 @@ namespace Admin.szemelyek
 
         private void SbABFotoTorol_Click(object sender, EventArgs e)
         {
-            // Rows are marked Deleted rather than removed, so Count stays the same during the loop
-            // and the deletions reach the database on save.
-            for (int i = 0; i < this.dsSzemelyek1.SZ_SzemelyFotok.Count; i++)
-                this.dsSzemelyek1.SZ_SzemelyFotok[i].Delete();
+            // Saved rows are marked Deleted and the deletions reach the database on save; Added
+            // rows are removed outright, so the loop runs backwards and skips rows already deleted.
+            for (int i = this.dsSzemelyek1.SZ_SzemelyFotok.Count - 1; i >= 0; i--)
+                if (this.dsSzemelyek1.SZ_SzemelyFotok[i].RowState != DataRowState.Deleted)
+                    this.dsSzemelyek1.SZ_SzemelyFotok[i].Delete();
 
             this.pbABFoto.Image = null;
         }
@@ -429,7 +430,7 @@ namespace Admin.szemelyek
                 this.dsSzemelyek1.SZ_SzemelyFotok.AddSZ_SzemelyFotokRow(szfnr);
             }
             else
-                this.dsSzemelyek1.SZ_SzemelyFotok[0].Kep = ba;
+                (from szf in this.dsSzemelyek1.SZ_SzemelyFotok where szf.RowState != DataRowState.Deleted select szf).First().Kep = ba;
 
             this.pbABFoto.Image = Converter.ConvertByteArrayToImage(ba);
         }
