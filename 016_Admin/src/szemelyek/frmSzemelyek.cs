@@ -665,7 +665,7 @@ namespace Admin.szemelyek
                     // trimmed and shortened on its own. For example "123, 456" becomes the two
                     // short forms joined by ", ". Int64.Parse throws if any part is not a whole
                     // number.
-                    string[] kszok = row.Kartyaszam.Split(new char[] { ',' });
+                    string[] kszok = row.Kartyaszam.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (var item in kszok)
                     {
                         rovidKszList.Add(KartyaszamKezelo.RovidKartyaszam(Int64.Parse(item.Trim())).ToString());
@@ -887,8 +887,14 @@ namespace Admin.szemelyek
                         // light blue on the card number cell to mark the match.
                         view.Appearance.FocusedCell.BackColor = Color.White;
                         view.FocusedColumn = colTsz;
-                        view.StartIncrementalSearch(iter.Torzsszam);
-                        view.SetFocusedRowCellValue(colTsz, iter.Torzsszam);
+                        for (int i = 0; i < view.RowCount; i++)
+                        {
+                            if (view.GetDataRow(i) == iter)
+                            {
+                                view.FocusedRowHandle = i;
+                                break;
+                            }
+                        }
                         view.FocusedColumn = colKsz;
                         view.SelectCell(view.FocusedRowHandle, colKsz);
                         view.Appearance.FocusedCell.BackColor = Color.LightBlue;
@@ -978,8 +984,7 @@ namespace Admin.szemelyek
                         }
                         // The row in the displayed list is changed as well, so the grid shows the
                         // new department without a reload.
-                        dsSzemelyek.SZ_SzemelyekLekRow loadRow = this.dsSzemelyek1.SZ_SzemelyekLek.FindByID(id);
-                        if (loadRow != null)
+                        foreach (dsSzemelyek.SZ_SzemelyekLekRow loadRow in this.dsSzemelyek1.SZ_SzemelyekLek.Where(t => t.RowState != DataRowState.Deleted && t.ID == id).ToList())
                         {
                             loadRow.ID_Osztaly = ujIDOsztaly;
                         }
