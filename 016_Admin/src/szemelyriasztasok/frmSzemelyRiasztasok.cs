@@ -201,7 +201,11 @@ namespace Admin.szemelyriasztasok
                 }
                 catch (Exception ex)
                 {
+                    // The timer stays stopped while the message is shown, so boxes do not stack,
+                    // and runs again after it.
+                    tmrAutoFrissit.Stop();
                     XtraMessageBox.Show(ex.Message);
+                    tmrAutoFrissit.Start();
                 }
 
                 //ha nem lett más időintervallumra állítva, akkor visszaállítja a workingIndicator paramétert
