@@ -121,8 +121,8 @@ namespace Admin.tervezetek.jogosultsag
             }
         }
         /// <summary>
-        /// Mails the requester of request e. TER_Tervezetek[0] is read without a count check, so a
-        /// request deleted in the meantime throws here. An e-mail failure is reported as a message
+        /// Mails the requester of request e. If the request has been deleted in the meantime, no
+        /// mail is sent. An e-mail failure is reported as a message
         /// box after the processing has already been committed.
         /// </summary>
         private void EmailKuld(bool engedelyez,dsTervezetek.TER_BelepjogTervezetekLekRow e)
@@ -130,6 +130,10 @@ namespace Admin.tervezetek.jogosultsag
             WorktimeDAL.dsTervezetekTableAdapters.TER_TervezetekTableAdapter taTerv=new TER_TervezetekTableAdapter();
             dsTervezetek dsTervezetek1 = new dsTervezetek();
             taTerv.FillByID(dsTervezetek1.TER_Tervezetek, e.ID);
+            if (dsTervezetek1.TER_Tervezetek.Count == 0)
+            {
+                return;
+            }
             dsProxerNet dsProxerNet1 = new dsProxerNet();
             WorktimeDAL.dsProxerNetTableAdapters.SzemelyekEsFelhasznalokTableAdapter taSzemTerv = new WorktimeDAL.dsProxerNetTableAdapters.SzemelyekEsFelhasznalokTableAdapter();
             taSzemTerv.FillByID_Felhasznalo(dsProxerNet1.SzemelyekEsFelhasznalok, dsTervezetek1.TER_Tervezetek[0].ID_Felhasznalo_Igenylo);
