@@ -85,10 +85,6 @@ namespace Admin.tervezetek.jogosultsag
             {
                 bsJogcsoportTervezetek.EndEdit();
                 taJogcsoportTervezetek.Update(dsTervezetek1.TER_JogcsoportTagsagTervezetek);
-                if (Id == 0 && dsTervezetek1.TER_JogcsoportTagsagTervezetek.Count > 0)
-                {
-                    Id = dsTervezetek1.TER_JogcsoportTagsagTervezetek[0].ID;
-                }
 
                 rowTervezet.ID_Felhasznalo_Igenylo = FoAblak.FelhasznaloID;
                 // The membership draft is saved first so that its ID is known here; the draft row
@@ -102,6 +98,10 @@ namespace Admin.tervezetek.jogosultsag
             
                 bsTervezetek.EndEdit();
                 taTervezetek.Update(dsTervezetek1.TER_Tervezetek);
+                if (Id == 0 && dsTervezetek1.TER_Tervezetek.Count > 0)
+                {
+                    Id = dsTervezetek1.TER_Tervezetek[0].ID;
+                }
             }
             catch (Exception hiba)
             {
