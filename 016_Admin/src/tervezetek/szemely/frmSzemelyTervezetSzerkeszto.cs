@@ -75,10 +75,9 @@ namespace Admin.tervezetek.szemely
                 DoValidation(this.deBelepdatum,         this.dsTervezetek1.TER_SzemelyTervezetek.BelepDatumColumn) &
                 doValidation(this.ceVendeg,             this.dsTervezetek1.TER_SzemelyTervezetek.VendegColumn);
 
-            // This runs only after every field check has passed. It reads the department row under
-            // bsOsztalyok.Current, so the guest rule checks that department's Vendeg flag, not the
-            // value shown in glueOsztaly.
-            if(eventArgs.Success && ceVendeg.Checked && !((this.bsOsztalyok.Current as DataRowView).Row as dsTervezetek.TER_OsztalyokLekRow).Vendeg)
+            // This runs only after every field check has passed. It reads the department row selected
+            // in glueOsztaly, so the guest rule checks that department's Vendeg flag.
+            if(eventArgs.Success && ceVendeg.Checked && !((this.glueOsztaly.Properties.GetDataSourceRowByKeyValue(this.glueOsztaly.EditValue) as DataRowView).Row as dsTervezetek.TER_OsztalyokLekRow).Vendeg)
             {
                 eventArgs.Success = false;
                 this.errorProvider.SetError(glueOsztaly, "Vendég esetén csak vendég osztályt választhat!");
@@ -107,7 +106,7 @@ namespace Admin.tervezetek.szemely
                 }
 
                 rowTervezet.ID_Felhasznalo_Igenylo =            FoAblak.FelhasznaloID;
-                rowTervezet.ID_SzemelyTervezet =                Id;
+                rowTervezet.ID_SzemelyTervezet =                rowSzemelyTervezet.ID;
                 // The request date is taken from the database server's clock through a query, not
                 // from the local machine's clock.
                 rowTervezet.Datum =                             new WorktimeDAL.dsEvtaRiaTableAdapters.QueriesTableAdapter().getdate().Value;
