@@ -205,12 +205,12 @@ namespace Admin.ugyfelhivas.elojegyzesek
 
         /// <summary>
         /// The window follows the planned arrival only when a previous value exists and the new one
-        /// differs; the value is parsed with Hungarian date format.
+        /// differs; a date value is used as is, any other value is parsed with Hungarian date format.
         /// </summary>
         private void deTervezettErkezes_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if (deTervezettErkezes.EditValue != System.DBNull.Value && !deTervezettErkezes.EditValue.Equals(e.NewValue))
-                resetIdokeret(DateTime.Parse(e.NewValue.ToString(), new System.Globalization.CultureInfo("hu-HU")));
+            if (deTervezettErkezes.EditValue != null && deTervezettErkezes.EditValue != System.DBNull.Value && e.NewValue != null && e.NewValue != System.DBNull.Value && !deTervezettErkezes.EditValue.Equals(e.NewValue))
+                resetIdokeret(e.NewValue is DateTime ? (DateTime)e.NewValue : DateTime.Parse(e.NewValue.ToString(), new System.Globalization.CultureInfo("hu-HU")));
         }
 
         private void deTervezettErkezes_KeyUp(object sender, KeyEventArgs e)
