@@ -153,6 +153,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
                     long id = (r as dsUgyfelhivas.ElojegyzesekLekRow).ID;
                     ids += string.Format("\nID:{0} {1}", id, r.RowError);
                 }
+                XtraMessageBox.Show("Lekérdezés hiba (ConstraintException): " + ids);
             }
             catch (Exception ex)
             {
@@ -494,7 +495,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
 
             if (view.GetFocusedDataRow() == null) { XtraMessageBox.Show("Válasszon ki egy sort!"); return; }
             if (beiMunkaall.EditValue == null) { XtraMessageBox.Show("Válasszon ki pultot!"); return; }
-            hivasokTeljesitese(this.MunkaAllomas, this.HivasMegjegyzes);
+            if (!hivasokTeljesitese(this.MunkaAllomas, this.HivasMegjegyzes)) return;
             hivas(this.FocusedRow.sorszamid, this.HivasMegjegyzes);
             beiMegjegyzes.EditValue = null;
         }
@@ -504,7 +505,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
             if (view.GetFocusedDataRow() == null) { XtraMessageBox.Show("Válasszon ki egy sort!"); return; }
             if (beiMunkaall.EditValue == null) { XtraMessageBox.Show("Válasszon ki pultot!"); return; }
             // Same as a call, but the open calls on the desk are withdrawn instead of completed.
-            hivasokVisszavonasa(this.MunkaAllomas, this.HivasMegjegyzes);
+            if (!hivasokVisszavonasa(this.MunkaAllomas, this.HivasMegjegyzes)) return;
             hivas(this.FocusedRow.sorszamid, this.HivasMegjegyzes);
             beiMegjegyzes.EditValue = null;
         }
@@ -517,8 +518,8 @@ namespace Admin.ugyfelhivas.elojegyzesek
         {
             if (view.GetFocusedDataRow() == null) { XtraMessageBox.Show("Válasszon ki egy sort!"); return; }
             if (beiMunkaall.EditValue == null) { XtraMessageBox.Show("Válasszon ki pultot!"); return; }
-            hivasokVisszavonasa(this.FocusedRow.munkaallomasokid, this.HivasMegjegyzes);
-            hivasokTeljesitese(this.MunkaAllomas, this.HivasMegjegyzes);
+            if (!hivasokVisszavonasa(this.FocusedRow.munkaallomasokid, this.HivasMegjegyzes)
+                || !hivasokTeljesitese(this.MunkaAllomas, this.HivasMegjegyzes)) return;
             hivas(this.FocusedRow.sorszamid, this.HivasMegjegyzes);
             beiMegjegyzes.EditValue = null;
         }
@@ -529,8 +530,8 @@ namespace Admin.ugyfelhivas.elojegyzesek
             if (beiMunkaall.EditValue == null) { XtraMessageBox.Show("Válasszon ki pultot!"); return; }
             // Like the redirect above, but the chosen desk's open calls are withdrawn rather than
             // completed.
-            hivasokVisszavonasa(this.FocusedRow.munkaallomasokid, this.HivasMegjegyzes);
-            hivasokVisszavonasa(this.MunkaAllomas, this.HivasMegjegyzes);
+            if (!hivasokVisszavonasa(this.FocusedRow.munkaallomasokid, this.HivasMegjegyzes)
+                || !hivasokVisszavonasa(this.MunkaAllomas, this.HivasMegjegyzes)) return;
             hivas(this.FocusedRow.sorszamid, this.HivasMegjegyzes);
             beiMegjegyzes.EditValue = null;
         }
@@ -630,7 +631,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
         /// Withdraws every call listed for the desk. It stops at the first call without a processed
         /// flag, so calls before it are already withdrawn and those after it are not.
         /// </summary>
-        private void hivasokVisszavonasa(long kivalasztottMunkaall, string megj)
+        private bool hivasokVisszavonasa(long kivalasztottMunkaall, string megj)
         {
             var ta = new dsUgyfelhivasTableAdapters.UgyfelhivasTableAdapter();
             ta.FillByMunkaallomashozHivottak_id_munkaall(dsUgyfelhivas1.Ugyfelhivas, kivalasztottMunkaall);
@@ -639,7 +640,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
                 if (((dsUgyfelhivas.UgyfelhivasRow)ugyfelhivasRow).IsfeldolgozvaNull())
                 {
                     XtraMessageBox.Show("Az utolsó hívás még nem lett feldolgozva, kérjük próbálja újra!");
-                    return;
+                    return false;
                 }
                 long? munkaallomasok_id = ((dsUgyfelhivas.UgyfelhivasRow)ugyfelhivasRow).id_munkaallomas;
                 long id_t = 7; //hívás visszavonás
@@ -649,13 +650,14 @@ namespace Admin.ugyfelhivas.elojegyzesek
                 var ta1 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
                 ta1.ujugyfelhivas(munkaallomasok_id, id_t, ref id_sorszam, megj, id_f, ref id_hu);
             }
+            return true;
         }
 
         /// <summary>
         /// Marks every call on the desk as processed, with the same stop on the first unprocessed
         /// call as hivasokVisszavonasa.
         /// </summary>
-        private void hivasokTeljesitese(long kivalasztottMunkaall, string megj)
+        private bool hivasokTeljesitese(long kivalasztottMunkaall, string megj)
         {
             var ta = new dsUgyfelhivasTableAdapters.UgyfelhivasTableAdapter();
             ta.FillByMunkaallomashozHivottak_id_munkaall(dsUgyfelhivas1.Ugyfelhivas, kivalasztottMunkaall);
@@ -664,7 +666,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
                 if (((dsUgyfelhivas.UgyfelhivasRow)ugyfelhivasRow).IsfeldolgozvaNull())
                 {
                     XtraMessageBox.Show("Az utolsó hívás még nem lett feldolgozva, kérjük próbálja újra!");
-                    return;
+                    return false;
                 }
                 long? munkaallomasok_id = ((dsUgyfelhivas.UgyfelhivasRow)ugyfelhivasRow).id_munkaallomas;
                 long id_t = 6; //feldolgozva
@@ -674,6 +676,7 @@ namespace Admin.ugyfelhivas.elojegyzesek
                 var ta1 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
                 ta1.ujugyfelhivas(munkaallomasok_id, id_t, ref id_sorszam, megj, id_f, ref id_hu);
             }
+            return true;
         }
 
         private void hivas(long? id_sorszam, string megj)
