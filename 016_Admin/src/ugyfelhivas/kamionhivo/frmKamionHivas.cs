@@ -37,6 +37,7 @@ namespace Admin.ugyfelhivas.kamionhivo
     {
         DevExpress.XtraEditors.RadioGroup rgSzures;
         bool isLoading = false;
+        DateTime alapDatumIg;
         System.ComponentModel.IContainer components;
         DevExpress.XtraBars.Ribbon.RibbonPageGroup rpgSzures;
         DevExpress.XtraBars.BarEditItem beiSzures;
@@ -108,7 +109,8 @@ namespace Admin.ugyfelhivas.kamionhivo
         {
             this.taHelyek.Fill(dsUgyfelhivas1.Helyek);
             beiMindTol.EditValue = DateTime.Now.Date.AddMonths(-1);
-            beiMindIg.EditValue = DateTime.Now.Date.AddDays(1.0);
+            alapDatumIg = DateTime.Now.Date.AddDays(1.0);
+            beiMindIg.EditValue = alapDatumIg;
         }
 
         private void frmKamionHivas_Shown(object sender, EventArgs e)
@@ -131,12 +133,24 @@ namespace Admin.ugyfelhivas.kamionhivo
             if (!this.isLoading)
             {
                 this.isLoading = true;
-                base.HoldFocus();
-                // The table adapter clears the table before filling it, so rows outside the date
-                // range disappear.
-                taKamionhivasok.FillByDate(dsProxerNet1.KamionhivasLek, DatumTol, DatumIg);
-                base.RestoreFocus();
-                this.isLoading = false;
+                try
+                {
+                    // An end date still at its default follows the days forward.
+                    if (beiMindIg.EditValue is DateTime ig && ig == alapDatumIg && DateTime.Now.Date.AddDays(1.0) > alapDatumIg)
+                    {
+                        alapDatumIg = DateTime.Now.Date.AddDays(1.0);
+                        beiMindIg.EditValue = alapDatumIg;
+                    }
+                    base.HoldFocus();
+                    // The table adapter clears the table before filling it, so rows outside the date
+                    // range disappear.
+                    taKamionhivasok.FillByDate(dsProxerNet1.KamionhivasLek, DatumTol, DatumIg);
+                    base.RestoreFocus();
+                }
+                finally
+                {
+                    this.isLoading = false;
+                }
             }
         }
 
@@ -411,7 +425,18 @@ namespace Admin.ugyfelhivas.kamionhivo
 
         private void tmrAutoRefresh_Tick(object sender, EventArgs e)
         {
-            this.DoLoadRecords();
+            try
+            {
+                this.DoLoadRecords();
+            }
+            catch (Exception ex)
+            {
+                // The timer stays stopped while the message is shown, so boxes do not stack,
+                // and runs again after it.
+                tmrAutoRefresh.Stop();
+                XtraMessageBox.Show(ex.Message);
+                tmrAutoRefresh.Start();
+            }
         }
 
         private void bbiHivas_ItemClick(object sender, ItemClickEventArgs e)
