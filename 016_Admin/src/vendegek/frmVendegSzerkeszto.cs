@@ -626,7 +626,7 @@ namespace Admin.vendegek
                 {
                     // The lookup holds DBNull when no card is chosen; the empty card row is then
                     // cancelled instead of saved.
-                    if (lueJelado.EditValue != System.DBNull.Value)
+                    if (lueJelado.EditValue != null && lueJelado.EditValue != System.DBNull.Value)
                     {
                         rowJeladoNaplo.ID_Szemely = Id;
                         rowJeladoNaplo.Kiadva = Now;
