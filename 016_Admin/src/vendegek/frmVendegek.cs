@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -444,15 +445,15 @@ namespace Admin.vendegek
             if (!BringToFrontIfAlreadyOpened(typeof(frmVendegSzerkeszto)))
             {
                 DataRow dr = dsEvtaRia1.VendegekLek.NewRow();
-                // The row is looked up in the loaded list, so the guest must be present there or
-                // dr is null and reading Kileptetve throws.
+                // The row is looked up in the loaded list; a guest not present there is shown as
+                // an earlier guest.
                 dr = dsEvtaRia1.VendegekLek.Select(string.Format("ID = {0}", id)).FirstOrDefault();
                 var frmSearch = new frmVendegSzerkeszto
                 {
                     Id = id,
                     ReloadRecordCallback = DoReloadRecord,
                     MdiParent = MdiParent,
-                    Text = String.Format("{0}: {1} / {2}", Text, dr["Kileptetve"] == DBNull.Value ? "Jelenleg bentlévő vendég" : "Korábbi vendég", szemelyesAdatok ? nev : "")
+                    Text = String.Format("{0}: {1} / {2}", Text, dr != null && dr["Kileptetve"] == DBNull.Value ? "Jelenleg bentlévő vendég" : "Korábbi vendég", szemelyesAdatok ? nev : "")
                 };
                 frmSearch.Show();
             }
@@ -517,11 +518,11 @@ namespace Admin.vendegek
 
                     // Earlier visits: entered after the start date and either still inside or left
                     // before the end date. Dates are placed between # as filter date literals,
-                    // formatted with the current culture.
+                    // formatted independently of the current culture.
                     colBeleptetve.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(
-                                                  String.Format("[Beleptetve] > #{0}#", this.beiTolDatum.EditValue));
+                                                  String.Format(CultureInfo.InvariantCulture, "[Beleptetve] > #{0:yyyy-MM-dd HH:mm:ss}#", this.beiTolDatum.EditValue));
                     colKileptetve.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(
-                                                  String.Format("[Kileptetve] IS NULL OR [Kileptetve] < #{0}#", this.beiIgDatum.EditValue));
+                                                  String.Format(CultureInfo.InvariantCulture, "[Kileptetve] IS NULL OR [Kileptetve] < #{0:yyyy-MM-dd HH:mm:ss}#", this.beiIgDatum.EditValue));
                     if (beiPortak.EditValue != null)
                         colid_porta.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(string.Format("id_porta = {0}", beiPortak.EditValue));
                     break;
@@ -534,9 +535,9 @@ namespace Admin.vendegek
                     // All guests: the gate filter stays cleared and the gate picker is disabled;
                     // guests never entered are kept.
                     colBeleptetve.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(
-                                                String.Format("[Beleptetve] IS NULL OR [Beleptetve] > #{0}#", this.beiTolDatum.EditValue));
+                                                String.Format(CultureInfo.InvariantCulture, "[Beleptetve] IS NULL OR [Beleptetve] > #{0:yyyy-MM-dd HH:mm:ss}#", this.beiTolDatum.EditValue));
                     colKileptetve.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(
-                                                  String.Format("[Kileptetve] IS NULL OR [Kileptetve] < #{0}#", this.beiIgDatum.EditValue));
+                                                  String.Format(CultureInfo.InvariantCulture, "[Kileptetve] IS NULL OR [Kileptetve] < #{0:yyyy-MM-dd HH:mm:ss}#", this.beiIgDatum.EditValue));
                     break;
 
                 default:
@@ -548,13 +549,13 @@ namespace Admin.vendegek
             string adatlapFilter = "";
             if (beiHSETol.EditValue != null)
             {
-                adatlapFilter = String.Format("HSEAdatlapKitoltveDatum is not null and HSEAdatlapKitoltveDatum > #{0}#", beiHSETol.EditValue);
+                adatlapFilter = String.Format(CultureInfo.InvariantCulture, "HSEAdatlapKitoltveDatum is not null and HSEAdatlapKitoltveDatum > #{0:yyyy-MM-dd HH:mm:ss}#", beiHSETol.EditValue);
             }
             if (beiHSEIg.EditValue != null)
             {
                 if (adatlapFilter != "")
                     adatlapFilter += " and ";
-                adatlapFilter += String.Format("HSEAdatlapKitoltveDatum is not null and HSEAdatlapKitoltveDatum < #{0}#", beiHSEIg.EditValue);
+                adatlapFilter += String.Format(CultureInfo.InvariantCulture, "HSEAdatlapKitoltveDatum is not null and HSEAdatlapKitoltveDatum < #{0:yyyy-MM-dd HH:mm:ss}#", beiHSEIg.EditValue);
             }
             if (adatlapFilter != "")
                 colHSEKitoltve.FilterInfo = new DevExpress.XtraGrid.Columns.ColumnFilterInfo(adatlapFilter);
