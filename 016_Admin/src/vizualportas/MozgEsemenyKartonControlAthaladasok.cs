@@ -159,7 +159,8 @@ namespace Admin.vizualportas
         private void MozgEsemenyKartonControlAthaladasok_Load(object sender, EventArgs e) { this.bgWorker.RunWorkerAsync(); }
         private void SbProceed_Click(object sender, EventArgs e)
         {
-            this.dontes = 0;
+            if (this.dsMEKarton1.VP_MozgasAdatok.Count == 0) { return; }
+            try {
             // Reader ID and movement code are numeric and concatenated into the query. The card
             // number and the free-text remark go in as parameters.
             Query = "EXEC PortasJovahagy_SP " + this.dsMEKarton1.VP_MozgasAdatok[0].OlvasokID.ToString() + "," +
@@ -177,6 +178,12 @@ namespace Admin.vizualportas
             // The status text and disabled controls are set only after the procedure call returns
             // without throwing.
             command.ExecuteNonQuery();
+            } catch (Exception ex) {
+                if (LandeLia.ProgramSettings.WSParameters.DebugMode) { TTrace.Error.SendObject(ex.Message, ex); }
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            this.dontes = 0;
             this.teStatusz.Text = "Áthaladás engedélyezve, Antipassback felülbírálva";
             // Disabling the button and the remark field stops the same passage from being approved
             // twice from this card.
