@@ -59,11 +59,17 @@ namespace Admin.vizualportas
         private void SbProceed_Click(object sender, EventArgs e)
         {
             dontes = 0;
-            HwServerPacket hs = new HwServerPacket("");
-            hs.Field["ID"] = "837";
-            hs.Field["PckID"] = "627";
-            hs.Field["PckType"] = 0x79.ToString();
-            hwstcpc.SendPacket(hs.BuildPacket());
+            PortasDontesKeresValasz pdkv = new PortasDontesKeresValasz()
+            {
+                Cimzett = 1,
+                Parancs = "DontesValasz",
+                Felado = 2,
+                AltlanosIntParam = dontes,
+                AltalanosParancsParam0 = "",
+                Csomagsorszam = 0,
+                TranzakcioId = keres.TranzakcioId
+            };
+            hwstcpc.SendPacket(pdkv.buildPacket());
 
             teStatusz.Text = "Áthaladás engedelyezve";
             // Both buttons are disabled so each control sends at most one answer.
@@ -144,7 +150,7 @@ namespace Admin.vizualportas
                 }
 
                 // Fenykep
-                if (!dsMEKarton1.VP_MozgasAdatok[0].IsSzemelyABFenykepNull())
+                if (dsMEKarton1.VP_MozgasAdatok.Count > 0 && !dsMEKarton1.VP_MozgasAdatok[0].IsSzemelyABFenykepNull())
                 {
                     // Stored photo bytes are decoded in memory. The stream is closed after the
                     // image is created.
