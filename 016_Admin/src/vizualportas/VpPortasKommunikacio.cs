@@ -66,7 +66,7 @@ namespace Admin.vizualportas
 
 		/// <summary>
 		/// Expects at least 9 comma-split fields, with the packet type in field 0, which is not
-		/// read. Field 5 is skipped, so TranzakcioId keeps its old value.
+		/// read. Field 5 holds TranzakcioId.
 		/// </summary>
 		public void loadFromStringArray(string[] sa)
 		{
@@ -76,6 +76,7 @@ namespace Admin.vizualportas
 				Cimzett = Int32.Parse(sa[2]);
 				Felado = Int32.Parse(sa[3]);
 				Parancs = sa[4];
+				TranzakcioId = Int32.Parse(sa[5]);
 				Kartyaszam = sa[6];
 				AltalanosParancsParam0 = sa[7];
 				OlvasoSzam = Int32.Parse(sa[8]);
