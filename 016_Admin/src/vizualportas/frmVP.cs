@@ -69,11 +69,13 @@ namespace Admin.vizualportas
 
         void frmVP_FormClosing(object sender, FormClosingEventArgs e)
         {
-            client.PacketReceived -= Client_PacketReceived;
+            if (client != null)
+                client.PacketReceived -= Client_PacketReceived;
             packetQueue.Clear();
             System.Threading.Thread.Sleep(1000);
             HWSTCPClientConnection.HWSTCPClientPortas.UnRegister(this);
-            client.Close();
+            if (client != null)
+                client.Close();
         }
 
         void Client_ConnectionLost(string message)
@@ -175,6 +177,11 @@ namespace Admin.vizualportas
                     mEK.labelMegj.Visible = true;
                     mEK.sbProceed.Visible = false;
 
+                    if (mEK.KapottCsomagRankTartozik)
+                    {
+                        packetCache.Add(p_mozgasLetarolva);
+                        AddMEK(mEK);
+                    }
                 }
                 else if (useCase != "1")
                 {
