@@ -111,7 +111,7 @@ namespace ProxerNetDBTool
                         if (s.Name == "KeySafeGui.Properties.Settings.KeySafeConnectionString")
                         {
                             conn = s.ConnectionString;
-                            Trace.TraceInformation("Conection string found:{0}", conn);
+                            Trace.TraceInformation("Conection string found.");
                             break;
                         }
                     }
@@ -207,7 +207,11 @@ namespace ProxerNetDBTool
                   // still returned.
                   if (!TestOnly)
                   {
-                      database.Commit();
+                      if (database.Commit() != 0)
+                      {
+                          database.Rollback();
+                          return 1;
+                      }
                       Trace.TraceInformation("*** Commit success! ***");
 
                       return 0;
@@ -215,7 +219,8 @@ namespace ProxerNetDBTool
                   else
                   {
                       Trace.TraceInformation("!!! Test MODE rollback !!!");
-                      database.Rollback();
+                      if (database.Rollback() != 0)
+                          return 1;
                   }
                  
 
