@@ -351,7 +351,7 @@ namespace ObroTro.Adatstrukturak
                 {
                     // On a qualified day with this flag, only the pay-code names are listed,
                     // without durations.
-                    if (napAllapot == NapAllapot.MINOSITETT && NapiMunkarend.JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon == true)
+                    if (napAllapot == NapAllapot.MINOSITETT && NapiMunkarend != null && NapiMunkarend.JelenletiIvhezNemSzamolodikHozzaAMinositettTavolletMinositettNapon == true)
                     {
                         ki += jldb.Key + " ";
                     }
@@ -771,7 +771,7 @@ namespace ObroTro.Adatstrukturak
                 // The deduction is taken from normal time only when normal time covers it.
                 // Otherwise Tulora takes it from overtime instead, so it is never subtracted
                 // twice. Example: normal 7h, overtime 2h, deduction 0.5h gives 7 + 2 - 0.5 = 8.5h.
-                TimeSpan szamitando = kilep + tulora+PotoltMuszakhiany;
+                TimeSpan szamitando = kilep + tulora;
                 if (NormalLedolgozott >= Levonas)
                 {
                     szamitando -= Levonas;
@@ -1064,9 +1064,8 @@ namespace ObroTro.Adatstrukturak
                 i.IdoszakTipus != IdoszakTipus.ALLANDO_LEVONAS
                 && i.mozgasKod.Fizetette == true).Sum(i => i.Metszet(hajnal).OsszesMasodperc));
 
-                // This reads NapiMunkarend without a null check, so a missing work schedule throws
-                // here.
-                if (NapiMunkarend.MuszakpotlekOnaloKerekitese == true)
+                // Whole-hour truncation applies only when a work schedule is found for the day.
+                if (NapiMunkarend != null && NapiMunkarend.MuszakpotlekOnaloKerekitese == true)
                 {
                     // Integer division keeps only whole hours. Example: 5400 s (1.5h) becomes 1h.
                     return new TimeSpan((hos + ehos) / 3600, 0, 0);
