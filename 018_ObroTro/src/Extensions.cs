@@ -72,13 +72,13 @@ namespace ObroTro
 
         /// <summary>
         /// Four entries per culture, read by position. The en-GB text for the last two positions is
-        /// in the opposite order to the Hungarian text, so the label shown depends on which list is
-        /// used.
+        /// in the same order as the Hungarian text, so every list shows the same option at each
+        /// position.
         /// </summary>
         public static Dictionary<string, List<string>> TuloraKerekitesAlkalmazasHelyeSzovegesen = new Dictionary<string, List<string>>()
         {
             {"hu-HU", new List<string>() { "Lehető legtöbbet a műszakpótlékból vonjon le", "Lehető legtöbbet a normál túlórából vonjon le", "A munkaidő végéről", "A munkaidő elejéről" }},
-            {"en-GB", new List<string>() { "From shift bonus if available", "From overtime if available", "From the beginning", "From the end" }},
+            {"en-GB", new List<string>() { "From shift bonus if available", "From overtime if available", "From the end", "From the beginning" }},
             {"sv-SE", new List<string>() { "Lehető legtöbbet a műszakpótlékból vonjon le", "Lehető legtöbbet a normál túlórából vonjon le", "A munkaidő végéről", "A munkaidő elejéről" }},
             {"de-DE", new List<string>() { "Lehető legtöbbet a műszakpótlékból vonjon le", "Lehető legtöbbet a normál túlórából vonjon le", "A munkaidő végéről", "A munkaidő elejéről" }},
             {"ro-RO", new List<string>() { "Lehető legtöbbet a műszakpótlékból vonjon le", "Lehető legtöbbet a normál túlórából vonjon le", "A munkaidő végéről", "A munkaidő elejéről" }},
