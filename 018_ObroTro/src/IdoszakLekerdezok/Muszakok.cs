@@ -180,7 +180,7 @@ namespace ObroTro.IdoszakLekerdezok
 
         /// <summary>
         /// After generating the day's shift this re-reads Idoszakok, which holds every period
-        /// generated so far, so earlier days are added again and all of them are retyped as
+        /// generated so far, and adds only the periods belonging to that day, retyped as
         /// MUNKABEOSZTAS_TERVEZO.
         /// </summary>
         private void MuszakLetrehozasaNapra(DateTime nap, WorktimeDAL.Muszak muszak, Munkarend munkarend)
@@ -188,7 +188,7 @@ namespace ObroTro.IdoszakLekerdezok
             Naptar fesultIdoszakok = new Naptar();
             MuszakGeneralasa(nap, munkarend, muszak);
 
-            foreach (MuszakIdoszak muszakId in this.Idoszakok.OrderBy(idoszak => idoszak.Ig).Cast<MuszakIdoszak>())
+            foreach (MuszakIdoszak muszakId in this.Idoszakok.OrderBy(idoszak => idoszak.Ig).Cast<MuszakIdoszak>().Where(idoszak => idoszak.naphozTartozik == nap.Date))
             {
                 muszakId.IdoszakTipus = IdoszakTipus.MUNKABEOSZTAS_TERVEZO;
                 generaltIdoszakok.Add(muszakId);
@@ -271,10 +271,10 @@ namespace ObroTro.IdoszakLekerdezok
                         new Muszak(munkakezelo.Muszak1.ID, munkakezelo.Muszak1.Nev, munkakezelo, munkakezelo.Muszak1.IdozonaElmeletiIdo));
             if (datum != MunkarendiNap && ujmuszak1.Count > 0)
             {
-                // Rebuilding from the date and time parts drops the day carry-over, so a night
-                // shift ending after midnight gets an Ig earlier than its Tol.
+                // Tol is rebuilt from the date and time parts and Ig is shifted by the same
+                // amount, so a night shift ending after midnight keeps its length.
+                ujmuszak1[0].Ig = ujmuszak1[0].Ig.Add(new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak1[0].Tol.Hour, ujmuszak1[0].Tol.Minute, ujmuszak1[0].Tol.Second) - ujmuszak1[0].Tol);
                 ujmuszak1[0].Tol = new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak1[0].Tol.Hour, ujmuszak1[0].Tol.Minute, ujmuszak1[0].Tol.Second);
-                ujmuszak1[0].Ig = new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak1[0].Ig.Hour, ujmuszak1[0].Ig.Minute, ujmuszak1[0].Ig.Second);
                 ujmuszak1[0].naphozTartozik = datum;
                 ujmuszak1[0].eztANapotHelyettesiti = MunkarendiNap;
             }
@@ -294,8 +294,8 @@ namespace ObroTro.IdoszakLekerdezok
 
                 if (datum != MunkarendiNap && ujmuszak2.Count > 0)
                 {
+                    ujmuszak2[0].Ig = ujmuszak2[0].Ig.Add(new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak2[0].Tol.Hour, ujmuszak2[0].Tol.Minute, ujmuszak2[0].Tol.Second) - ujmuszak2[0].Tol);
                     ujmuszak2[0].Tol = new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak2[0].Tol.Hour, ujmuszak2[0].Tol.Minute, ujmuszak2[0].Tol.Second);
-                    ujmuszak2[0].Ig = new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak2[0].Ig.Hour, ujmuszak2[0].Ig.Minute, ujmuszak2[0].Ig.Second);
                     ujmuszak2[0].naphozTartozik = datum;
                     ujmuszak2[0].eztANapotHelyettesiti = MunkarendiNap;
                 }
@@ -316,8 +316,8 @@ namespace ObroTro.IdoszakLekerdezok
                         new Muszak(munkakezelo.Muszak3.ID, munkakezelo.Muszak3.Nev, munkakezelo, munkakezelo.Muszak3.IdozonaElmeletiIdo));
                 if (datum != MunkarendiNap && ujmuszak3.Count > 0)
                 {
+                    ujmuszak3[0].Ig = ujmuszak3[0].Ig.Add(new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak3[0].Tol.Hour, ujmuszak3[0].Tol.Minute, ujmuszak3[0].Tol.Second) - ujmuszak3[0].Tol);
                     ujmuszak3[0].Tol = new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak3[0].Tol.Hour, ujmuszak3[0].Tol.Minute, ujmuszak3[0].Tol.Second);
-                    ujmuszak3[0].Ig = new DateTime(datum.Year, datum.Month, datum.Day, ujmuszak3[0].Ig.Hour, ujmuszak3[0].Ig.Minute, ujmuszak3[0].Ig.Second);
                     ujmuszak3[0].naphozTartozik = datum;
                     ujmuszak3[0].eztANapotHelyettesiti = MunkarendiNap;
                 }
