@@ -38,7 +38,7 @@ namespace ObroTro
             int eltelt = (int)Math.Round((nap - periodusKezdet).TotalDays);
 
             // Az id?zóna mérete miatt ki kell va?ni annyit, ahányadik periódusban már vagyunk
-            return eltelt % periodus;
+            return ((eltelt % periodus) + periodus) % periodus;
         }
     }
 }
