@@ -55,9 +55,9 @@ namespace ObroTro
             // Makes the schedule cache reload so changes since the last run are picked up.
             MunkarendKezelo.FrissitesSzukseges();
 
-            // Only this dictionary is cleared; the other one keeps entries, and a repeated run
-            // with the same people makes Add throw, which is then reported as a failure.
+            // Both dictionaries start empty for each run.
             JelenletiIvek = new Dictionary<long, JelenletiIv>();
+            JelenletiIvekTervezetekNelkul = new Dictionary<long, JelenletiIv>();
 
             List<String> szabalyoktolEltero = new List<string>();
 
