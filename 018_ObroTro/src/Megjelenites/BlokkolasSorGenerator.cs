@@ -74,7 +74,7 @@ namespace ObroTro.Megjelenites
             {
                 // The employee label appears only on the first row of a day (header or empty
                 // marker), so a multi-row day shows the name once.
-                return this.BlokkolasSor3oTipus == BlokkolasSor3oTipus.Feljec || this.BlokkolasSor3oTipus == BlokkolasSor3oTipus.UresJelzeshez ?
+                return this.BlokkolasSor3oTipus == BlokkolasSor3oTipus.FeljecEsLablec || this.BlokkolasSor3oTipus == BlokkolasSor3oTipus.Feljec || this.BlokkolasSor3oTipus == BlokkolasSor3oTipus.UresJelzeshez ?
                                     szemely.ID.ToString() + " - " + szemely.Nev : string.Empty;
             }
         }
