@@ -47,9 +47,9 @@ namespace ObroTro.MozgasFeldolgozo
                     // appear only in the list with plans.
                     if (item.id_mozgasesemeny != null)
                     {
-                        mozgasokTervezeteknelkul.Add(MozgasKesziteseBlokkolasbol(item, false));
+                        MozgasKesziteseBlokkolasbol(item, false);
                     }
-                    mozgasokTervezetekkel.Add(MozgasKesziteseBlokkolasbol(item, true));
+                    MozgasKesziteseBlokkolasbol(item, true);
                 }
                 tisztitottMozgasokTervezetekkel = MozgasokTisztitasa(mozgasokTervezetekkel);
                 tisztitottMozgasokTervezeteknelkul = MozgasokTisztitasa(mozgasokTervezeteknelkul);
@@ -193,8 +193,8 @@ namespace ObroTro.MozgasFeldolgozo
             {
                 visszaTerMozgas.olvaso = null;
             }
-            // The movement is also added to the list here, and the caller adds the returned value
-            // again, so each movement appears twice before cleaning.
+            // The movement is added to the list here, so the caller does not add the returned
+            // value again.
             if (tervezetEngedelyezve)
             {
                 mozgasokTervezetekkel.Add(visszaTerMozgas);
