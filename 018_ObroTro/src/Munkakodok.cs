@@ -19,7 +19,15 @@ namespace ObroTro
             // always runs on first access to the class.
             if (Count == 0)
             {
-                MunkaKodFeltolto();
+                try
+                {
+                    MunkaKodFeltolto();
+                }
+                catch (Exception)
+                {
+                    // Leave the cache empty so a later GetMunkakod or Refresh loads it again.
+                    taroltMunkakodok.Clear();
+                }
             }
         }
 

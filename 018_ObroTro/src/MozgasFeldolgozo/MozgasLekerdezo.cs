@@ -214,7 +214,7 @@ namespace ObroTro.MozgasFeldolgozo
         }
         private MunkaKod MunkakodKeresese(long id_munkakod)
         {
-            return Munkakodok.taroltMunkakodok.Where(tm => tm.Value.ID == id_munkakod).FirstOrDefault().Value;
+            return Munkakodok.GetMunkakod(id_munkakod);
         }
 
         /// <summary>
