@@ -121,6 +121,11 @@ namespace ObroTro
             {
                 if (munkarendNaplo.Count == 0 || frissiteniKell)
                 {
+                    if (frissiteniKell)
+                    {
+                        Reload();
+                    }
+
                     db.MunkarendNaplo.Load();
                     munkarendNaplo = db.MunkarendNaplo.Local.ToList();
                 }
@@ -266,7 +271,7 @@ namespace ObroTro
         {
             foreach (long id in OsztalyokKeresese(idOsztaly))
             {
-                foreach (var sz in db.Szemelyek.Where(s => s.ID_Osztaly == id))
+                foreach (var sz in db.Szemelyek.Where(s => s.ID_Osztaly == id).ToList())
                 {
                     MunkarendTorles(sz.ID, idMunkarend, datum);
                 }
