@@ -77,9 +77,10 @@ namespace ObroTro
         /// <param name="muszakTipus">A műszak típusa</param>
         /// <param name="idozona">A dolgozó időzónája, amennyiben műszakcsere volt</param>
         public Muszak(Int64 id, string nev, MuszakTipus muszakTipus,WorktimeDAL.Idozona idozona)
+            : this()
         {
-            // Muszak is a struct, so every field must be assigned through the setters before the
-            // constructor returns.
+            // Muszak is a struct, so every field is first zeroed by this() and then assigned
+            // through the setters.
             this.Id = id;
             this.Nev = nev;
             this.MuszakTipus = muszakTipus;
@@ -95,6 +96,7 @@ namespace ObroTro
         /// FŐ vagy 2. MŰSZAK</param>
         /// <param name="idozona">A dolgozó időzónája, amennyiben műszakcsere volt</param>
         public Muszak(Int64 id, string nev, WorktimeDAL.Munkarend munkarend, WorktimeDAL.Idozona idozona)
+            : this()
         {
             // Type defaults to first shift and is raised only when the id matches the second or
             // third shift slot of the work schedule.
