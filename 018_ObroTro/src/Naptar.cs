@@ -95,9 +95,10 @@ namespace ObroTro
                         // inserted at the freed position.
                         indexEgyidoszakBentVan--;
                     }
+                    indexEgyidoszakBentVan++;
                     if (idoszakBontott.OsszesMasodperc > 0)
                     {
-                        idoszakok.Insert(indexEgyidoszakBentVan = indexEgyidoszakBentVan + 1, idoszakBontott);
+                        idoszakok.Insert(indexEgyidoszakBentVan, idoszakBontott);
                     }
                     //Beillesztjük az új időszakot
 
@@ -139,7 +140,7 @@ namespace ObroTro
                     else if (indexUtkozikIdoszakKeso >= 0)
                     {
                         idoszakok[indexUtkozikIdoszakKeso] = idoszakIdoszakKeso;
-                        idoszakok.Insert(indexUtkozikIdoszakKeso, UjIdoszak);
+                        idoszakok.Insert(indexUtkozikIdoszakKeso + 1, UjIdoszak);
                     }
                     else if (indexUtkozikIdoszakKorabbi >= 0)
                     {
