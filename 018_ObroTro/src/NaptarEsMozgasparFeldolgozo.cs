@@ -676,10 +676,9 @@ namespace ObroTro
 
             foreach (var item in mozgasparok)
             {
-                // A single pair is kept as it is. Otherwise several pairs collapse into one. Empty
-                // lists also go to ElsoEsUtolsoMozgasKeresese, which returns null, so the output
-                // list holds a null.
-                if (item.Value.Count == 1)
+                // A single pair is kept as it is, and so is an empty list. Otherwise several pairs
+                // collapse into one.
+                if (item.Value.Count <= 1)
                 {
                     output.Add(item.Key, item.Value);
                 }
@@ -1234,13 +1233,13 @@ namespace ObroTro
                         {
                             case KerekitesTipus.Matematikai:
 
-                                if (maradekMasodpercben < munkarend.TuloraKerekites + maradekMasodpercben)
+                                if (maradekMasodpercben % (60 * munkarend.TuloraKerekites) <= 30 * munkarend.TuloraKerekites)
                                 {
                                     maradek = ((maradekMasodpercben % (60 * munkarend.TuloraKerekites)) * -1);
                                 }
                                 else
                                 {
-                                    maradek = ((maradekMasodpercben % (3600 * munkarend.TuloraKerekites)));
+                                    maradek = (60 * munkarend.TuloraKerekites) - (maradekMasodpercben % (60 * munkarend.TuloraKerekites));
                                 }
                                 break;
 
@@ -1255,7 +1254,7 @@ namespace ObroTro
 
                             case KerekitesTipus.Fel:
 
-                                maradek = ((maradekMasodpercben % (3600 * munkarend.TuloraKerekites)));
+                                maradek = (((60 * munkarend.TuloraKerekites) - (maradekMasodpercben % (60 * munkarend.TuloraKerekites))) % (60 * munkarend.TuloraKerekites));
                                 break;
                         }
 
@@ -1508,26 +1507,26 @@ namespace ObroTro
                                                     // second for second.
                                                     ledolgozandoIdo -= kompenzalasiIdoszak.Metszet(levonasiIdoszak).OsszesMasodperc;
 
-                                                    // Note that this compares mostaniLevonandoIdo × 60,
-                                                    // which is already in seconds, against seconds.
+                                                    // This compares mostaniLevonandoIdo, which is in
+                                                    // seconds, against seconds.
                                                     // Periods that fully fit lose their working-time
                                                     // status. A period that only partly fits is split,
                                                     // and keresendo holds the first part.
-                                                    if (mostaniLevonandoIdo * 60 - kompenzaltIdo >= kompenzalasiIdoszak.Metszet(levonasiIdoszak).OsszesMasodperc)
+                                                    if (mostaniLevonandoIdo - kompenzaltIdo >= kompenzalasiIdoszak.Metszet(levonasiIdoszak).OsszesMasodperc)
                                                     {
                                                         levonasiIdoszak.mozgasKod.MunkaidosMinosites = false;
                                                     }
-                                                    else if (mostaniLevonandoIdo * 60 - kompenzaltIdo > 0)
+                                                    else if (mostaniLevonandoIdo - kompenzaltIdo > 0)
                                                     {
                                                         keresendo = new MozgasIdoszak
                                                         {
                                                             Tol = levonasiIdoszak.Tol,
-                                                            Ig = levonasiIdoszak.Tol.AddSeconds(mostaniLevonandoIdo * 60 - kompenzaltIdo),
+                                                            Ig = levonasiIdoszak.Tol.AddSeconds(mostaniLevonandoIdo - kompenzaltIdo),
                                                             IdoszakTipus = levonasiIdoszak.IdoszakTipus,
                                                             mozgasKod = levonasiIdoszak.mozgasKod
                                                         };
 
-                                                        levonasiIdoszak.Tol = levonasiIdoszak.Tol.AddSeconds(mostaniLevonandoIdo * 60 - kompenzaltIdo);
+                                                        levonasiIdoszak.Tol = levonasiIdoszak.Tol.AddSeconds(mostaniLevonandoIdo - kompenzaltIdo);
                                                         levonasiIdoszak.mozgasKod.MunkaidosMinosites = false;
                                                         // The overlap is measured after Tol has moved, so it
                                                         // counts only what is left of the period.
