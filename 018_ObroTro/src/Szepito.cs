@@ -483,6 +483,7 @@ namespace ObroTro
                                                         }
                                             }
                                         }
+                                        else break;
                                     } while (datum2 != datum);
                                     if (mennyit > new TimeSpan(0))
                                     {
@@ -530,7 +531,7 @@ namespace ObroTro
                                                 }
                                             }
                                         }
-
+                                        else break;
                                     } while (DateTimeUtils.WeekOfYear(datum2) != DateTimeUtils.WeekOfYear(datum));
                                     if (mennyit > new TimeSpan(0))
                                     {
