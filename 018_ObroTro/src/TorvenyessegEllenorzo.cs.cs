@@ -26,8 +26,7 @@ namespace ObroTro
         }
 
         /// <summary>
-        /// A single sheet is wrapped under key 1; that key is not a person ID, so the
-        /// consecutive-workday check cannot find this sheet by its person's ID.
+        /// A single sheet is wrapped under key 1; that key is not a person ID.
         /// </summary>
         public TorvenyessegEllenorzo(JelenletiIv jelenletiIv)
         {
@@ -138,41 +137,40 @@ namespace ObroTro
         }
 
         /// <summary>
-        /// Old and current days of all sheets are merged by date; Add throws if two records share a
-        /// date, e.g. two people working the same day.
+        /// Old and current days of each sheet are merged by date; a current day replaces an old
+        /// one with the same date.
         /// </summary>
         private void EgymasUtaniMaximumMunkanapokSzama(ref Dictionary<long, JelenletiIv> jelenletiIvek)
         {
-            Dictionary<DateTime, NapiJelenlet> osszesNapiJelenlet = new Dictionary<DateTime, NapiJelenlet>();
             foreach (JelenletiIv iv in jelenletiIvek.Values)
             {
+                Dictionary<DateTime, NapiJelenlet> osszesNapiJelenlet = new Dictionary<DateTime, NapiJelenlet>();
                 foreach (var rjn in iv.RegiJelenletik.Values)
                 {
-                    osszesNapiJelenlet.Add(rjn.Nap, rjn);
+                    osszesNapiJelenlet[rjn.Nap] = rjn;
                 }
                 foreach (var jn in iv.NapiJelenletik.Values)
                 {
-                    osszesNapiJelenlet.Add(jn.Nap, jn);
+                    osszesNapiJelenlet[jn.Nap] = jn;
                 }
-            }
-            DateTime begyujtomunkanapdatuma = DateTime.MinValue;
-            foreach (DateTime datum in osszesNapiJelenlet.Keys)
-            {
-                var jelenlet = osszesNapiJelenlet[datum];
-                // A zero-hour day restarts the streak. The start date is the last rest day (or the
-                // first record), so a gap over 6 days means a 7th consecutive workday: start on
-                // the 1st, the 8th is flagged.
-                if (jelenlet.Ledolgozott == TimeSpan.Zero || begyujtomunkanapdatuma == DateTime.MinValue)
+                DateTime begyujtomunkanapdatuma = DateTime.MinValue;
+                foreach (DateTime datum in osszesNapiJelenlet.Keys)
                 {
-                    begyujtomunkanapdatuma = jelenlet.Nap;
-                }
-                if ((jelenlet.Nap - begyujtomunkanapdatuma).TotalDays > 6)
-                {
-                    // Only current days are flagged; an old day that exceeds the limit is looked
-                    // up in NapiJelenletik and throws if it is absent there.
-                    var modositando = jelenletiIvek[jelenlet.szemely.ID].NapiJelenletik[datum];
-                    modositando.Hibalista.Add(SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama);
-                    jelenletiIvek[jelenlet.szemely.ID].NapiJelenletik[datum] = modositando;
+                    var jelenlet = osszesNapiJelenlet[datum];
+                    // A zero-hour day restarts the streak. The start date is the last rest day (or the
+                    // first record), so a gap over 6 days means a 7th consecutive workday: start on
+                    // the 1st, the 8th is flagged.
+                    if (jelenlet.Ledolgozott == TimeSpan.Zero || begyujtomunkanapdatuma == DateTime.MinValue)
+                    {
+                        begyujtomunkanapdatuma = jelenlet.Nap;
+                    }
+                    if ((jelenlet.Nap - begyujtomunkanapdatuma).TotalDays > 6 && iv.NapiJelenletik.ContainsKey(datum))
+                    {
+                        // Only current days are flagged; an old day that exceeds the limit is skipped.
+                        var modositando = iv.NapiJelenletik[datum];
+                        modositando.Hibalista.Add(SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama);
+                        iv.NapiJelenletik[datum] = modositando;
+                    }
                 }
             }
         }
