@@ -114,14 +114,14 @@ namespace ObroTro
             DateTime kerekitendoIdopont, int percreKerekitendo, int kerekitesiMod)
         {
             TimeSpan ido;
-            // Up adds a full step and mathematical adds half a step. The sum is then truncated to
+            // Up adds one second less than a full step and mathematical adds half a step. The sum is then truncated to
             // a multiple of the step, counted in minutes from DateTime.MinValue. With a step of 15
             // minutes, 10:07 gives 10:15 up, 10:00 down, and 10:00 mathematically, since 10:14
             // truncates down.
             switch ((KerekitesTipus)kerekitesiMod)
             {
                 case KerekitesTipus.Fel:
-                    ido = kerekitendoIdopont.Subtract(DateTime.MinValue).Add(new TimeSpan(0, percreKerekitendo, 0));
+                    ido = kerekitendoIdopont.Subtract(DateTime.MinValue).Add(new TimeSpan(0, percreKerekitendo, 0)).Subtract(TimeSpan.FromSeconds(1));
                     break;
                 case KerekitesTipus.Le:
                     ido = kerekitendoIdopont.Subtract(DateTime.MinValue);
