@@ -60,11 +60,14 @@ namespace AlreFen.dijszabas
                 rowdest.nev = rowSource.nev;
                 rowdest.kezdet = rowSource.kezdet;
 
-                // A null end date leaves the caller's end date as it was, so a cleared end date is
-                // not copied back.
+                // A null end date is copied back as null, so a cleared end date reaches the caller.
                 if (!rowSource.IsvegNull())
                 {
                     rowdest.veg = rowSource.veg;
+                }
+                else
+                {
+                    rowdest.SetvegNull();
                 }
 
                 rowdest.szamlazasiegyseg = rowSource.szamlazasiegyseg;
