@@ -57,7 +57,9 @@ namespace AlreFen.jarmubeleptetes
                 using (MemoryStream memStream = new MemoryStream(binaryData, 0, binaryData.Length))
                  {
                     memStream.Write(binaryData, 0, binaryData.Length);
-                    Image img = Image.FromStream(memStream, true);
+                    memStream.Position = 0;
+                    Image img;
+                    using (Image streamImg = Image.FromStream(memStream, true)) { img = new Bitmap(streamImg); }
                     
                     this.Show();
                     var offSet = horizontalOffset;
@@ -105,7 +107,9 @@ namespace AlreFen.jarmubeleptetes
                     using (MemoryStream memStream = new MemoryStream((byte[])objValue, 0, binaryData.Length))
                     {
                         memStream.Write(binaryData, 0, binaryData.Length);
-                        Image img = Image.FromStream(memStream, true);
+                        memStream.Position = 0;
+                        Image img;
+                        using (Image streamImg = Image.FromStream(memStream, true)) { img = new Bitmap(streamImg); }
                         // The form is repositioned only when the row under the cursor changes, so
                         // moving within one row does not make it jump.
                         if (hitInfo.RowHandle != lastRowHandle)
