@@ -25,6 +25,7 @@ namespace AlreFen.jarmubeleptetes
         List<CachedWebImage> cameraImagesTemp = new List<CachedWebImage>();
         List<CachedWebImage> cameraImages = new List<CachedWebImage>();
         bool inCs; //in critical section
+        readonly object csLock = new object();
         bool downloading;//is a download going on
         int refreshRate = 1000;
         /// <summary>
@@ -70,6 +71,8 @@ namespace AlreFen.jarmubeleptetes
             CachedWebImage img = new CachedWebImage() { Url = url, Un = un, Pw = pw };
             // This waits while the refresher merges newly registered URLs, so neither side changes
             // the lists at the same time.
+            lock (csLock)
+            {
             while (inCs)
             {
                 Thread.Sleep(5);
@@ -97,6 +100,7 @@ namespace AlreFen.jarmubeleptetes
             {
                 return null;
             }
+            }
         }
 
         WebClient wc = new WebClient();
@@ -112,6 +116,8 @@ namespace AlreFen.jarmubeleptetes
                 try
                 {
                     Thread.Sleep(refreshRate);
+                    lock (csLock)
+                    {
                     inCs = true;
 
                     foreach (CachedWebImage iw in cameraImagesTemp)
@@ -125,6 +131,7 @@ namespace AlreFen.jarmubeleptetes
                     
                     
                     inCs = false;
+                    }
                     // Downloads run after the gate is released, so callers are not blocked by slow
                     // cameras.
                     foreach (CachedWebImage iw in cameraImages)
