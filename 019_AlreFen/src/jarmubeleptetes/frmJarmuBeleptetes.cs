@@ -152,7 +152,7 @@ namespace AlreFen.jarmubeleptetes
 				teljesUjratoltes = false;
 				DateTime? datumTol = (DateTime?)this.beiDatumTol.EditValue;
 				DateTime? datumIg = (DateTime?)this.beiDatumIg.EditValue;
-				DateTime utolsoModositasDatum = this.utMod();
+				DateTime utolsoModositasDatum = DateTime.Parse("1900.01.01");
 				this.p_JarmuMozgasokLekTableAdapter1.FillByMunkaallomasNev(this.dsParking1.P_JarmuMozgasokLek, utolsoModositasDatum, null, datumTol, datumIg, Environment.MachineName);
 			}
 			else {
@@ -320,6 +320,7 @@ namespace AlreFen.jarmubeleptetes
 		private void frmJarmuBeleptetes_FormClosing(object sender, FormClosingEventArgs e) {
 			try {
 				tmrInvalidator.Stop();
+				tmrAutoFrissit.Stop();
 				ip.stop();
 			}
 			catch (Exception ex) {
@@ -330,10 +331,11 @@ namespace AlreFen.jarmubeleptetes
 		private void view_CellValueChanging(object sender, CellValueChangedEventArgs e) {
 			if (e.Column == colrendszam) {
 				Int64 id = ((dsParking.P_JarmuMozgasokLekRow)this.view.GetDataRow(e.RowHandle)).id;
-				// The plate change is sent to the database before the cell commits. If the
+				// The plate change is sent to the database after the cell commits. If the
 				// database does not report an update, the cell is set back to the stored plate.
 				if (!this.keziBeavatkozas(id, e.Value.ToString(), null, null)) {
-					this.view.SetFocusedRowCellValue(colrendszam, ((dsParking.P_JarmuMozgasokLekRow)this.view.GetDataRow(e.RowHandle)).rendszam);
+					DataRow sor = this.view.GetDataRow(e.RowHandle);
+					sor["rendszam"] = sor["rendszam", DataRowVersion.Original];
 				}
 			}
 		}
@@ -540,7 +542,7 @@ namespace AlreFen.jarmubeleptetes
 			this.view.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.view_ShowingEditor);
 			this.view.ShownEditor += new System.EventHandler(this.view_ShownEditor);
 			this.view.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.view_CellValueChanged);
-			this.view.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.view_CellValueChanging);
+			this.view.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.view_CellValueChanging);
 			this.view.DoubleClick += new System.EventHandler(this.view_DoubleClick);
 			// 
 			// dbcId
