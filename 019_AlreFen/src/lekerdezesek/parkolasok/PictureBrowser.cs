@@ -41,7 +41,7 @@ namespace AlreFen.lekerdezesek.parkolasok
             {
                 try
                 {
-                    using (MemoryStream ms = new MemoryStream(b, 0, b.Length))
+                    MemoryStream ms = new MemoryStream(b, 0, b.Length);
                     {
                         // The second argument turns on the image's embedded colour management.
                         Image image = Image.FromStream(ms, true);
@@ -58,6 +58,14 @@ namespace AlreFen.lekerdezesek.parkolasok
             currentIndex = initialIndex;
             // Only successfully decoded images are counted, not the length of the input list.
             numOfPictures = lPictures.Count;
+            if (numOfPictures == 0)
+            {
+                return;
+            }
+            if (currentIndex >= numOfPictures)
+            {
+                currentIndex = numOfPictures - 1;
+            }
             refresh();
             // This blocks until the user closes the window.
             this.ShowDialog();
@@ -86,6 +94,14 @@ namespace AlreFen.lekerdezesek.parkolasok
                 }
                 currentIndex = initialIndex;
                 numOfPictures = lPictures.Count;
+                if (numOfPictures == 0)
+                {
+                    return;
+                }
+                if (currentIndex >= numOfPictures)
+                {
+                    currentIndex = numOfPictures - 1;
+                }
                 refresh();
                 this.ShowDialog();
             }
@@ -132,6 +148,15 @@ namespace AlreFen.lekerdezesek.parkolasok
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                pbCurrentPicture.Image = null;
+                foreach (Image img in lPictures)
+                {
+                    img.Dispose();
+                }
+                lPictures.Clear();
             }
             base.Dispose(disposing);
         }
