@@ -36,16 +36,20 @@ namespace AlreFen.lekerdezesek.parkolasok
         }
         private void BackgroundWorkerLekerdezo_DoWork(object sender, DoWorkEventArgs e)
         {
-            // The editors are read and the table filled on the UI thread through BeginInvoke, so
-            // DoWork itself returns at once.
-            BeginInvoke(new Action(() =>
+            // The editors are read on the UI thread through Invoke, and the table is filled on
+            // the worker thread while the grid is detached from it.
+            DateTime tol = default(DateTime);
+            DateTime ig = default(DateTime);
+            bool csakBent = false;
+            Invoke(new Action(() =>
             {
-                DateTime tol = (DateTime)beiTol.EditValue;
-                DateTime ig = (DateTime)beiIg.EditValue;
+                tol = (DateTime)beiTol.EditValue;
+                ig = (DateTime)beiIg.EditValue;
                 // An unset "csak bent" check box counts as checked, so the query then returns only
                 // vehicles still inside.
-                p_ParkolasokLekTableAdapter1.Fill(dsParkingLek1.P_ParkolasokLek, tol, ig, beiCsakBent.EditValue == null || (bool)beiCsakBent.EditValue);
+                csakBent = beiCsakBent.EditValue == null || (bool)beiCsakBent.EditValue;
             }));
+            RefreshDataSource(grid, bindingSource1, () => p_ParkolasokLekTableAdapter1.Fill(dsParkingLek1.P_ParkolasokLek, tol, ig, csakBent));
         }
 
         private void BackgroundWorkerLekerdezo_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
