@@ -50,8 +50,9 @@ namespace AlreFen.lekerdezesek.parkolobevetel
                 p_ParkoloBevetelLekTableAdapter1.Fill(dsParkingLek1.P_ParkoloBevetelLek, Tol, Ig);
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
