@@ -26,11 +26,18 @@ namespace ObroTro
             // The dictionary must exist before Count is read, otherwise the static constructor
             // would throw.
             taroltMozgaskodok = new Dictionary<Int64, MozgasKod>();
-            // Loading happens once on first use of the class; a database failure here surfaces as
-            // a type initialization exception.
+            // Loading happens once on first use of the class; a database failure here leaves the
+            // cache empty, so a later read loads it again.
             if(Count==0)
             {
-                MozgasKodFeltolto();
+                try
+                {
+                    MozgasKodFeltolto();
+                }
+                catch (Exception)
+                {
+                    taroltMozgaskodok.Clear();
+                }
             }
         }
 

@@ -209,7 +209,8 @@ namespace ObroTro.MozgasFeldolgozo
         private MozgasKod MozgaskodKeresese(long id_mozgaskod)
         {
             // Throws if the ID is not in the cache, because Value is read from a default
-            // KeyValuePair.
+            // KeyValuePair. An empty cache (its first load failed) is loaded again first.
+            if (Mozgaskodok.Count == 0) Mozgaskodok.Refresh();
             return Mozgaskodok.taroltMozgaskodok.Where(tm => tm.Value.ID == id_mozgaskod).FirstOrDefault().Value;
         }
         private MunkaKod MunkakodKeresese(long id_munkakod)
