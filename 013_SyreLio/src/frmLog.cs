@@ -118,6 +118,9 @@ namespace SyreLio
         {
 
             CultureInfo ci = new CultureInfo(WSParameters.ForcedLocalization);
+            // On the worker the editors, the status line and the error dialog are reached through
+            // the UI thread; the fill itself stays on the calling thread.
+            Action<Action> ui = a => { if (InvokeRequired) Invoke(a); else a(); };
             
             try
             {
@@ -130,17 +133,19 @@ namespace SyreLio
                         break;
                     case MukodesiModok.Naplo:
                         // Both date editors must hold a value; the casts fail on an empty editor.
+                        DateTime tol = default(DateTime), ig = default(DateTime);
+                        ui(() => { tol = (DateTime)beiTol.EditValue; ig = (DateTime)beiIg.EditValue; });
                         taSzekrenyesemenyekLek.Fill(dsSzekrenyEsemenyek1.SZE_SzekrenyesemenyekLek, ci.Name,
-                            (DateTime)beiTol.EditValue, (DateTime)beiIg.EditValue);
+                            tol, ig);
                         break;
                 }
             }
             catch (SqlException s)
             {
                 // After an SQL error the status line still shows the rows left in the table.
-                HandleSqlException(s, resources.GetString("errorMsg1"), true);
+                ui(() => HandleSqlException(s, resources.GetString("errorMsg1"), true));
             }
-            bsiStatusz.Caption = string.Format("{0} {1} ({2}s)", resources.GetObject("bsiStatusz.Caption", ci).ToString(), dsSzekrenyEsemenyek1.SZE_SzekrenyesemenyekLek.Count, lekerezesFutasIdo.TotalSeconds);
+            ui(() => bsiStatusz.Caption = string.Format("{0} {1} ({2}s)", resources.GetObject("bsiStatusz.Caption", ci).ToString(), dsSzekrenyEsemenyek1.SZE_SzekrenyesemenyekLek.Count, lekerezesFutasIdo.TotalSeconds));
         }
                 
         private void rirgMod_EditValueChanged(object sender, EventArgs e)
