@@ -140,6 +140,9 @@ namespace Admin.kulcsfelvetel
 		{
 			var sw = new System.Diagnostics.Stopwatch();
 			sw.Start();
+			// On the worker the editors, the status line and the error dialog are reached through
+			// the UI thread; the fill itself stays on the calling thread.
+			Action<Action> ui = a => { if (InvokeRequired) Invoke(a); else a(); };
 			try
 			{
 				if (mukodesiMod == MukodesiModok.Elo)
@@ -151,17 +154,19 @@ namespace Admin.kulcsfelvetel
 				}
 				else if (mukodesiMod == MukodesiModok.Naplo)
 				{
-					taKulcsFelvetelekLek.Fill(dsKulcs1.KUL_KulcsFelvetelekLek, null, (DateTime)beiTol.EditValue, (DateTime)beiIg.EditValue);
+					DateTime tol = default(DateTime), ig = default(DateTime);
+					ui(() => { tol = (DateTime)beiTol.EditValue; ig = (DateTime)beiIg.EditValue; });
+					taKulcsFelvetelekLek.Fill(dsKulcs1.KUL_KulcsFelvetelekLek, null, tol, ig);
 				}
 			}
 			catch (SqlException ex)
 			{
-				HandleSqlException(ex, "A kulcsfelvételeket nem lehetett lekérdezni", true);
+				ui(() => HandleSqlException(ex, "A kulcsfelvételeket nem lehetett lekérdezni", true));
 			}
 
 			// Whole seconds come from integer division, e.g. 1999 ms shows as 1s. The count is
 			// shown even after a failed query.
-			bsiStatusz.Caption = string.Format("Rekordszám: {0} ({1}s)", dsKulcs1.KUL_KulcsFelvetelekLek.Count, sw.ElapsedMilliseconds / 1000);
+			ui(() => bsiStatusz.Caption = string.Format("Rekordszám: {0} ({1}s)", dsKulcs1.KUL_KulcsFelvetelekLek.Count, sw.ElapsedMilliseconds / 1000));
 			sw.Stop();
 
 		}
