@@ -38,6 +38,7 @@ namespace SyreLio
             // Card numbers from the reader come in through this shared event. The handler passes a
             // number on only while this window is the reader's active form.
             CardReaderSource.CardNumberReceived += new Action<long>(CardReaderSource_CardNumberReceived);
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= new Action<long>(CardReaderSource_CardNumberReceived);
 
         }
 
