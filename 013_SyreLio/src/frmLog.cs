@@ -35,6 +35,7 @@ namespace SyreLio
             bsiUtEll.Caption = string.Empty;
 
             SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
 
             beiTol.EditValue = DateTime.Now.AddDays(-1);
             beiIg.EditValue = DateTime.Now.AddDays(1);
