@@ -73,6 +73,7 @@ namespace SyreLio
             bsiUtEll.Caption = string.Empty;
 
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
 
             beiTol.EditValue = DateTime.Now.AddDays(-1);
             beiIg.EditValue = DateTime.Now.AddDays(1);
