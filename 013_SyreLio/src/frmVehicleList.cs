@@ -21,6 +21,7 @@ namespace SyreLio
             InitializeComponent();
 
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
             bciAutoFrissit.Checked = true;
         }
 
