@@ -22,6 +22,7 @@ namespace Admin.halozat
         {
             InitializeComponent();
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
         }
 
         void CardReaderSource_CardNumberReceived(long obj)
