@@ -28,6 +28,7 @@ namespace Admin.jeladok
             hi.HIDInputReceived += Hi_HIDInputReceived;
 
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
         }
 
         private void FrmJeladoSzerkeszto_Load(object sender, EventArgs e)
