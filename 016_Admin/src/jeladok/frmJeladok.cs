@@ -31,6 +31,7 @@ namespace Admin.jeladok
             hi.HookKeyPressEvent(this, SolraLor.DeviceType.Jelado);
             hi.HIDInputReceived += Hi_HIDInputReceived;
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
             view.OptionsBehavior.Editable = true;
         }
 
