@@ -96,6 +96,7 @@ namespace Admin.kulcsfelvetel
 			bsiUtEll.Caption = string.Empty;
 
 			CardReaderSource.CardNumberReceived += new Action<long>(CardReaderSource_CardNumberReceived);
+			Disposed += (s, e) => CardReaderSource.CardNumberReceived -= new Action<long>(CardReaderSource_CardNumberReceived);
 
 			//Napló opció eseten
 			beiTol.EditValue = DateTime.Now.AddDays(-1);
