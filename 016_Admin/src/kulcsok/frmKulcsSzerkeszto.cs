@@ -27,6 +27,7 @@ namespace Admin.kulcsok
             InitializeComponent();
 
             CardReaderCommon.CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
         }
         private void frmKulcsSzerkeszto_Load(object sender, EventArgs e)
         {
