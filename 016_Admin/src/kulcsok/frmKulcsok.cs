@@ -15,6 +15,7 @@ namespace Admin.kulcsok
     {
       InitializeComponent();
       SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+      Disposed += (s, e) => SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
     }
 
     protected override void DoLoadRecords()
