@@ -343,6 +343,8 @@ namespace Admin.szemelyek {
 			// attached, the event keeps a reference to this form instance.
 			SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived
 				+= new Action<long>(this.CardReaderSource_CardNumberReceived);
+			Disposed += (s, e) => SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived
+				-= new Action<long>(this.CardReaderSource_CardNumberReceived);
 			// Both editors are created in InitializeComponent, so autocomplete can only be hooked
 			// up after that call.
 			SolraLor.AutoComplete.AutoCompleteHandler.GetMine().HookUp(teMunkakor);
