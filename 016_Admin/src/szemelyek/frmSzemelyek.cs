@@ -59,6 +59,7 @@ namespace Admin.szemelyek
             // Subscribed once for the form's lifetime. The handler filters by the active form, so
             // other open windows are not affected.
             SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
         }
 
         private void frmDolgozok_Load(object sender, EventArgs e)
