@@ -122,6 +122,7 @@ namespace Admin.vendegek
             hidInput.HookKeyPressEvent(this,SolraLor.DeviceType.DeviceIO);
             hidInput.HIDInputReceived += HidInput_HIDInputReceived;
             SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => SolraLor.CardReader.CardReaderCommon.CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
         }
 
         private void HidInput_HIDInputReceived(string input)
