@@ -127,6 +127,7 @@ namespace Admin.vendegek
             hi.HIDInputReceived += this.Hi_HIDInputReceived;
 
             CardReaderSource.CardNumberReceived += CardReaderSource_CardNumberReceived;
+            Disposed += (s, e) => CardReaderSource.CardNumberReceived -= CardReaderSource_CardNumberReceived;
             MoveBEIBefore(this.rpgMuveletek, this.bbiOkmanyBevitel, this.bbiTorol);
         }
 
