@@ -110,9 +110,9 @@ namespace SolraLor
                 DataRow nextRow = dt.NewRow();
                 string[] nextRecords = line.Split(';');
 
-                // Fields left of the header column are dropped and the rest shift left by X. A row
-                // with more fields than header columns throws.
-                for (int i = topLeftPosition.X; i < nextRecords.Length; i++)
+                // Fields left of the header column are dropped and the rest shift left by X. Fields
+                // beyond the header columns are dropped too.
+                for (int i = topLeftPosition.X; i < nextRecords.Length && i - topLeftPosition.X < dt.Columns.Count - (resultColumnName != null ? 1 : 0); i++)
                 {
                     nextRow[i - topLeftPosition.X] = RemoveEncapsulation(nextRecords[i]);
                 }
@@ -180,7 +180,7 @@ namespace SolraLor
                 DataRow nextRow = dt.NewRow();
                 string[] nextRecords = line.Split(';');
 
-                for (int i = 0; i < nextRecords.Length; i++)
+                for (int i = 0; i < nextRecords.Length && i < dt.Columns.Count; i++)
                 {
                     nextRow[i] = RemoveEncapsulation(nextRecords[i]);
                 }
