@@ -595,7 +595,7 @@ namespace Admin.import
         private DataTable ReadExcelToTable(string path)
         {
             //Connection String to Excel Workbook
-            string connection = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='Excel 8.0;HDR=NO;IMEX=1';";
+            string connection = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + path + ";Extended Properties='" + (path.ToLower().EndsWith(".xlsx") ? "Excel 12.0 Xml" : "Excel 8.0") + ";HDR=NO;IMEX=1';";
             using (OleDbConnection conn = new OleDbConnection(connection))
             {
                 conn.Open();
