@@ -97,15 +97,9 @@ namespace Admin.tervezetek.szemely
                 this.bsSzemelyTervezetek.EndEdit();
                 this.taSzemelyTervezetek.Update(this.dsTervezetek1.TER_SzemelyTervezetek);
 
-                if(Id == 0)
-                {
-                    // A new person-plan row gets its ID back from the adapter's Update; the plan
-                    // row must be saved first so that this ID can be linked from the request row.
-                    if(dsTervezetek1.TER_SzemelyTervezetek.Count > 0)
-                        Id = dsTervezetek1.TER_SzemelyTervezetek[0].ID;
-                }
-
                 rowTervezet.ID_Felhasznalo_Igenylo =            FoAblak.FelhasznaloID;
+                // A new person-plan row gets its ID back from the adapter's Update; the plan row
+                // must be saved first so that this ID can be linked from the request row.
                 rowTervezet.ID_SzemelyTervezet =                rowSzemelyTervezet.ID;
                 // The request date is taken from the database server's clock through a query, not
                 // from the local machine's clock.
@@ -113,6 +107,8 @@ namespace Admin.tervezetek.szemely
 
                 this.bsTervezetek.EndEdit();
                 this.taTervezetek.Update(this.dsTervezetek1.TER_Tervezetek);
+                if(Id == 0 && dsTervezetek1.TER_Tervezetek.Count > 0)
+                    Id = dsTervezetek1.TER_Tervezetek[0].ID;
             }
             catch (Exception ex)
             {
