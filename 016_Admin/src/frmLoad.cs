@@ -122,7 +122,10 @@ namespace Admin
                 // while the program runs.
                 using (System.IO.FileStream fs = new System.IO.FileStream(loginFile, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
-                    tabPage1.BackgroundImage = System.Drawing.Image.FromStream(fs);
+                    using (var image = System.Drawing.Image.FromStream(fs))
+                    {
+                        tabPage1.BackgroundImage = new System.Drawing.Bitmap(image);
+                    }
                 }
                 lbInteligensEpulet.Visible = false;
                 lbKeremAdjameg.Visible = false;
