@@ -62,7 +62,10 @@ namespace Admin.keret
             {
                 using (FileStream fs = new FileStream(backgroundFile, FileMode.Open, FileAccess.Read))
                 {
-                    pbBackground.Image = Image.FromStream(fs);
+                    using (var image = Image.FromStream(fs))
+                    {
+                        pbBackground.Image = new Bitmap(image);
+                    }
                 }
                 btnSave.Enabled = false;
                 btnDeleteBackground.Enabled = true;
@@ -77,7 +80,10 @@ namespace Admin.keret
             {
                 using (FileStream fs = new FileStream(loginFile, FileMode.Open, FileAccess.Read))
                 {
-                    pbLogin.Image = Image.FromStream(fs);
+                    using (var image = Image.FromStream(fs))
+                    {
+                        pbLogin.Image = new Bitmap(image);
+                    }
                 }
                 btnSaveLogin.Enabled = false;
                 btnDeleteLogin.Enabled = true;
@@ -92,7 +98,10 @@ namespace Admin.keret
             {
                 using (FileStream fs = new FileStream(logoFile, FileMode.Open, FileAccess.Read))
                 {
-                    pbLogo.Image = Image.FromStream(fs);
+                    using (var image = Image.FromStream(fs))
+                    {
+                        pbLogo.Image = new Bitmap(image);
+                    }
                 }
                 btnSaveLogo.Enabled = false;
                 btnDeleteLogo.Enabled = true;
