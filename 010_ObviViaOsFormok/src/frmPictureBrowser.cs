@@ -34,8 +34,8 @@ namespace ObviVia.OsFormok
                     XtraMessageBox.Show(ee.Message);
                 }
             }
-            // initialIndex must fall within the decoded pictures or RefreshImage throws.
-            currentIndex = initialIndex;
+            if (lPictures.Count == 0) return;
+            currentIndex = System.Math.Min(initialIndex, lPictures.Count - 1);
             numOfPictures = lPictures.Count;
             RefreshImage();
             this.ShowDialog();
