@@ -95,7 +95,7 @@ namespace ObviVia.OsFormok
                 gview.OptionsSelection.InvertSelection = true;
             }
             // Enter: kiválasztás
-            KeyUp += FrmTallozoOs_KeyDown;
+            KeyDown += FrmTallozoOs_KeyDown;
         }
         /// <summary>
         /// "Shown": Form megjelenik: Kijelöli az első rekordot
@@ -115,7 +115,7 @@ namespace ObviVia.OsFormok
         }
 
         /// <summary>
-        /// Attached to KeyUp in Load. KeyPreview lets the form see Enter before the grid does.
+        /// Attached to KeyDown in Load. KeyPreview lets the form see Enter before the grid does.
         /// Group and auto filter rows are not data rows, so Enter is ignored on them.
         /// </summary>
         private void FrmTallozoOs_KeyDown(Object sender, KeyEventArgs e)
