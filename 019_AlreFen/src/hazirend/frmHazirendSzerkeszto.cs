@@ -64,11 +64,14 @@ namespace AlreFen.hazirend
 
                 ujsor.nev = aktualisSor.nev;
                 ujsor.kezdet = aktualisSor.kezdet;
-                // Reading a null typed column throws, so the optional end date is copied only when
-                // set.
+                // Reading a null typed column throws, so a cleared end date is copied back as null.
                 if (!aktualisSor.IsvegNull())
                 {
                     ujsor.veg = aktualisSor.veg;
+                }
+                else
+                {
+                    ujsor.SetvegNull();
                 }
             }
         }
