@@ -235,7 +235,7 @@ namespace Admin.orarend
                 // filtered out, focus stays wherever the grid put it.
                 for (int i = 0; i < viewSzunet.RowCount; i++)
                 {
-                    if ((long)viewSzunet.GetDataRow(i)["ID"] == focusedID)
+                    if (viewSzunet.GetDataRow(i) != null && (long)viewSzunet.GetDataRow(i)["ID"] == focusedID)
                     {
                         viewSzunet.FocusedRowHandle = i;
                         break;
