@@ -290,7 +290,7 @@ namespace Admin.szemelyek
         {
             for (int i = 0; i < view.RowCount; i++)
             {
-                if (Convert.ToInt64(view.GetDataRow(i)["ID"]) == ProgramSettings.WSParameters.LastFocusedRowOnEmplForm)
+                if (view.GetDataRow(i) != null && Convert.ToInt64(view.GetDataRow(i)["ID"]) == ProgramSettings.WSParameters.LastFocusedRowOnEmplForm)
                 {
                     // Scrolls so the remembered row sits about five rows below the top, leaving
                     // context above it.
