@@ -37,8 +37,9 @@ namespace AlreFen.lekerdezesek.penzmozgasok
                 // ClearBeforeFill is set on this adapter, so each run replaces the grid's rows.
                 p_PenzmozgasLekTableAdapter1.Fill(dsParkingLek1.P_PenzmozgasLek, Tol, Ig);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
         protected override void Dispose(bool disposing)
