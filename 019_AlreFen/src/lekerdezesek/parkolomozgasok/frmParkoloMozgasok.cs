@@ -121,12 +121,13 @@ namespace AlreFen.lekerdezesek.parkolomozgasok
             try
             {
                 // The casts require the editor values to be null, an int code and a long vehicle
-                // id; any other type throws here and is swallowed. A cleared lookup passes null,
+                // id; any other type throws here and is reported. A cleared lookup passes null,
                 // which the query treats as "no filter" on that field.
                 p_ParkoloMozgasokLekTableAdapter1.Fill(dsParkingLek1.P_ParkoloMozgasokLek, Tol, Ig, (int?)beiMozgaskod.EditValue, (long?)beiJarmu.EditValue);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #region eventek
