@@ -104,15 +104,15 @@ namespace AlreFen.lekerdezesek
         /// </summary>
         private void RefreshData()
         {
-            // Any error during the fill is swallowed, so a failed query leaves the grid empty or
-            // unchanged and shows no message.
+            // Any error during the fill is shown in a message.
             try
             {
                 //A p_JarmuvekTartozkodasLek tábla feltöltése
                 p_JarmuvekTartozkodasLekTableAdapter1.Fill(dsParking1.P_JarmuvekTartozkodasLek, Tol, Ig);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
