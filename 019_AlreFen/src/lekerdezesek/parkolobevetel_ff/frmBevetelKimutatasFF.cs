@@ -67,19 +67,19 @@ namespace AlreFen.lekerdezesek.parkolobevetel_ff
 		}
 
 		/// <summary>
-		/// Any fill error is swallowed, so a failed query leaves the grid empty or holding the rows
-		/// already loaded, with no message.
+		/// Any fill error is shown in a message.
 		/// </summary>
 		private void RefreshData()
 		{
 			try
 			{
 				// EditValue is cast straight to int, so the radio group must hold an int value; a
-				// null or other type throws here and is swallowed.
+				// null or other type throws here and is reported.
 				this.sp_prk_ff_bevetellistaTableAdapter1.Fill(this.dsParkingLek1.sp_prk_ff_bevetellista, new DateTime?(this.Tol), new DateTime?(this.Ig), new int?((int)this.rbtSubType.EditValue));
             }
-			catch (Exception)
+			catch (Exception ex)
 			{
+				System.Windows.Forms.MessageBox.Show(ex.Message);
 			}
 		}
 
