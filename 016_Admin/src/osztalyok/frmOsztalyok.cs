@@ -74,7 +74,7 @@ namespace Admin.osztalyok
             }
             // Focuses the reloaded department in the grid so it stays selected after the editor
             // saves.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetDataRow(i) as dsOsztalyok.OsztalyokRow).ID == e.Id)
                 {
