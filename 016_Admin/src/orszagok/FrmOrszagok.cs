@@ -40,7 +40,7 @@ namespace Admin.orszagok
             }
             // Row handles follow the grid's sort and filter, so the row is found by walking the
             // view and matching its ID.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetDataRow(i) as dsProxerNet.OrszagokLekRow).ID == e.Id)
                 {
