@@ -410,7 +410,7 @@ namespace Admin.szemelyek
 
             // Focus is set by searching the visible rows for the ID, so it lands on the right
             // person even after sorting or filtering moved the row.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetDataRow(i) as dsSzemelyek.SZ_SzemelyekLekRow).ID == e.Id)
                 {
