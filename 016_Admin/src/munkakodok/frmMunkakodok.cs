@@ -32,7 +32,7 @@ namespace Admin.munkakodok
 
             // The search runs over visible grid rows, so if the auto-filter row hides the reloaded
             // record, focus stays where it was.
-            for (var i = 0; i < view.RowCount; i++)
+            for (var i = 0; i < view.DataRowCount; i++)
             {
                 WorktimeDAL.dsEvtaRia.MunkakodokRow row = view.GetDataRow(i) as WorktimeDAL.dsEvtaRia.MunkakodokRow;
                 if (row.ID == e.Id)
