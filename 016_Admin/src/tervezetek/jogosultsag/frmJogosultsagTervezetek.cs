@@ -66,7 +66,7 @@ namespace Admin.tervezetek.jogosultsag
 
 			// After the load, row handles may have moved, so the row is found again by ID before
 			// focusing it.
-			for (int i = 0; i < view.RowCount; i++)
+			for (int i = 0; i < view.DataRowCount; i++)
 			{
 				if ((view.GetDataRow(i) as WorktimeDAL.dsTervezetek.TER_JogosultsagTervezetekLekRow).ID == e.Id)
 				{
