@@ -64,9 +64,9 @@ namespace Admin.tervezetek.szemely
             }
 
             // A GridView-ban megpróbálja megkeresni a frissített rekordot, és focus-ba állítani
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
-                // Only data rows are scanned (0..RowCount-1). If the record is filtered out of the
+                // Only data rows are scanned (0..DataRowCount-1). If the record is filtered out of the
                 // view, focus stays where it was.
                 if ((view.GetDataRow(i) as WorktimeDAL.dsTervezetek.TER_SzemelyTervezetekLekRow).ID == e.Id)
                 {
