@@ -30,7 +30,7 @@ namespace Admin.jogcsoportok
 
 			// Selection is done after the merge so a newly added group can be found; if no row
 			// matches, focus stays where it was.
-			for (int i = 0; i < view.RowCount; i++)
+			for (int i = 0; i < view.DataRowCount; i++)
 				if ((view.GetDataRow(i) as dsJogCsoportok.JCS_JogCsoportokRow).ID == e.Id)
 				{
 					view.FocusedRowHandle = i;
