@@ -41,7 +41,7 @@ namespace Admin.kulcsok
 
       // Searches visible row handles after the merge so the edited or new key gets focus; rows
       // hidden by a filter are not found.
-      for (var i = 0; i < view.RowCount; i++)
+      for (var i = 0; i < view.DataRowCount; i++)
       {
         if ((view.GetDataRow(i) as WorktimeDAL.dsKulcs.KUL_KulcsokLekRow).ID == e.Id)
         {
