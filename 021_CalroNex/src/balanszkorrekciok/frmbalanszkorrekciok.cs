@@ -56,7 +56,7 @@ namespace CalroNex.balanszkorrekciok
 
             // Row handles follow the view's sort and filter. A row that the active filter hides is
             // not found, so focus stays where it was.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetDataRow(i) as dsMunkaido.MU_BalanszKorrekciokLekRow).ID == e.Id)
                 {
