@@ -52,7 +52,7 @@ namespace CalroNex.levonasok
             }
 
             // A Betöltött sor megkeresése
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 // View row handles follow the grid's current sort and filter, so the reloaded row
                 // is found by its ID rather than by its position in the table.
