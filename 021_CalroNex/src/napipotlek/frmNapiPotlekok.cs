@@ -43,7 +43,7 @@ namespace CalroNex.napipotlek
 
             // Row handles follow the view's current sort and filter. If the reloaded entry is
             // filtered out, no row matches and the focus stays where it was.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 dsMunkaido.MU_NapiPotlekLekRow viruName = view.GetDataRow(i) as dsMunkaido.MU_NapiPotlekLekRow;
                 
