@@ -64,7 +64,7 @@ namespace CalroNex.muszakok
             }
             //Marad ki kell pozicionálni, amihez szüksége van a rekord indexre, amit csak
             //ebben a collection-ben lehet kapni, ezért végigmegyektünk rajta és összehasonlítjuk
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((this.view.GetDataRow(i) as dsMunkaido.MU_MuszakokLekRow).ID == e.Id)
                 {
