@@ -46,7 +46,7 @@ namespace CalroNex.kivetelnapok
 
             // This focuses the reloaded row. If the row is filtered out of the view, the focus
             // stays where it was.
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetDataRow(i) as dsMunkaido.MU_KivNapokRow).ID == e.Id)
                 {
