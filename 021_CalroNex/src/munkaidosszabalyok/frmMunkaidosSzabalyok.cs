@@ -85,7 +85,7 @@ namespace CalroNex.munkaidosszabalyok
             view.RefreshData();
 
             //Kurzor állítása az adott rekordra
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetRow(i) as MunkaidosSzabaly).Id == e.Id)
                 {
