@@ -73,7 +73,7 @@ namespace SyreLio
             }
 
             //focus beállítása
-            for (int i = 0; i < view.RowCount; i++)
+            for (int i = 0; i < view.DataRowCount; i++)
             {
                 if ((view.GetDataRow(i) as WorktimeDAL.dsKulcs.KUL_KulcsokLekRow).ID == e.Id)
                 {
