@@ -63,6 +63,7 @@ public partial class frmFelhasznaloiTevekenysegNaplo : ObviVia.OsFormok.frmRipor
     }
     catch (Exception ex)
     {
+      MessageBox.Show(ex.Message);
     }
   }
 
