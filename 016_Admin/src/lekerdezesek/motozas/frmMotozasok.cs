@@ -49,8 +49,9 @@ namespace Admin.lekerdezesek.motozas
                     (DateTime)beiTol_.EditValue,
                     ((DateTime)beiVeg_.EditValue));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
