@@ -37,12 +37,11 @@ namespace Admin.lekerdezesek.SzamszeruMeresek
         {
             try
             {
-                // Fill failures are swallowed, so an invalid range simply leaves the grid
-                // unchanged.
                 taSzamszeruMeresiAdatok.FillByTolIg(dsProxerNet1.Szamszeru_meresi_adatok, Tol, Ig);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
