@@ -33,8 +33,9 @@ namespace Admin.lekerdezesek.nemhasznaltolvasok
             {
                 taNemHasznaltGprsTerminalok.Fill(dsEvtaRia1.NemHasznaltGprsTerminalok);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
     }
