@@ -44,12 +44,11 @@ namespace Admin.lekerdezesek.ujjlenyomatmuveletek
         {
             try
             {
-                // Errors are swallowed here; a failed query shows the previous data without a
-                // message.
                 taUjjlenyomatMuveletekLek.FillTolIg(dsProxerNet1.UjjlenyomatMuveletekLek, Tol,Ig);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
