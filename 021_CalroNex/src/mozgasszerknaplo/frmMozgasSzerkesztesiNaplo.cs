@@ -45,8 +45,9 @@ namespace CalroNex.mozgasszerknaplo
             {
                 taMozgasesemenyModositasaiLek.Fill(dsMunkaido1.MU_MozgasesemenyModositasaiLek, null, Tol, Ig);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
