@@ -215,8 +215,9 @@ namespace CalroNex.mozgasmodositastervezetek
                 Cursor.Current = Cursors.AppStarting;
                 RestoreFocus();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
