@@ -114,7 +114,7 @@ public partial class frmBalanszZarasNaplo : ObviVia.OsFormok.frmRiportGridOs
         }
         catch (Exception)
         {
-            
+            throw;
         }
     }
 
