@@ -388,7 +388,7 @@ namespace Tests
             Assert.Contains("Raktári elrendezés", sablon);
             l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("Irodai elrendezés");
             Assert.Equal("0", l.view.GetRowCellDisplayText(l.view.FocusedRowHandle, (DevExpress.XtraGrid.Columns.GridColumn)Mezo(l, "colTipus")));
-            ((BarEditItem)Mezo(l, "lueFelhasznalo")).EditValue = AdminId;
+            ((BarEditItem)Mezo(l, "lueFelhasznalok")).EditValue = AdminId;
             Assert.EndsWith("Felhasználó a admin elrendezést használja!", ModulSegito.Valaszol(() => Katt(l, "bbiFelhasznalo")).Last());
         }
 
@@ -503,6 +503,18 @@ namespace Tests
                 for (int j = 0; j < 2; j++)
                     Assert.Equal(telep[j], Convert.ToInt64(Scalar("SELECT id_telephely FROM Telephely_szemely WHERE id_szemely = @s", "@s", szem[j])));
             }
+        }
+
+        // Issue 88: a batch in the direct SQL editor that changes data and then queries is run once: its change is made once.
+        [Fact]
+        public void DirectSqlEditorRunsAChangingBatchOnce()
+        {
+            var f = Megnyit(new Admin.directdbedit.frmDirectDBEditor());
+            Find(f, "rtbCommand").Text = "INSERT INTO Helyek (Nev) VALUES (N'Egyszeri hely'); SELECT 1 AS egy";
+            Katt(f, "btExecute");
+            Wait(() => Find(f, "rtbResult").Text.Contains("sor"));
+            Assert.Contains("1 sor", Find(f, "rtbResult").Text);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Helyek WHERE Nev = @n", "@n", "Egyszeri hely")));
         }
 
         // B59: the direct SQL editor runs a query on the session's database and counts its rows.

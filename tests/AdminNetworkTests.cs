@@ -194,6 +194,25 @@ namespace Tests
             return ertekek;
         }
 
+        // F010-3: a list closed just after a timer tick or its refresh button started the worker thread drops that
+        // reload; the worker does not fail (which would end the program).
+        [Fact]
+        public void ClosedListDropsStartedReload()
+        {
+            var l = Megnyit(new Admin.portak.frmPortak());
+            l.Close();
+
+            Exception hiba = null;
+            var szal = new Thread(() =>
+            {
+                try { Ujratolt(l); }
+                catch (Exception e) { hiba = e.InnerException ?? e; }
+            });
+            szal.Start();
+            Assert.True(szal.Join(10000));
+            Assert.Null(hiba);
+        }
+
         // B73: two displays saved in the display editor show in the display list.
         [Fact]
         public void DisplaySavedInTheEditorShowsInTheList()
@@ -473,6 +492,35 @@ namespace Tests
                 Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, m)));
             Assert.Equal(elotte, Convert.ToInt32(Scalar(szamlalo)));
             f.Dispose();
+        }
+
+        // Issue 88: a sensor whose device box was cleared is refused with the message at that box, not a crash.
+        [Fact]
+        public void SensorWithAClearedDeviceIsRefused()
+        {
+            var f = Megnyit(new Admin.halozat.frmSzenzorSzerkeszto());
+            Beir(f, "nevTextEdit", "Ajtószenzor");
+            Beir(f, "iD_HardvereszkozLookUpEdit", null);
+            Mentes(f);
+            Assert.Equal("Válassza ki a hardvereszközt, amelyhez a szenzor tartozik!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "iD_HardvereszkozLookUpEdit")));
+            f.Dispose();
+        }
+
+        // Issue 88: two of a car's three rights, selected together and removed in its editor, are the ones gone after saving.
+        [Fact]
+        public void CarRightsRemovedTogetherAreTheSelectedOnes()
+        {
+            long auto = Insert("INSERT INTO Jarmu (rendszam) VALUES (N'ELV-088')");
+            var jogok = new[] { "Sorompó A", "Sorompó B", "Sorompó C" }.Select(n => Insert("INSERT INTO Belepjogok (JogNev, torolve) VALUES (@n, 0)", "@n", n)).ToList();
+            foreach (long j in jogok) Insert("INSERT INTO Joghozzarendel (id_belepjog, id_jarmu) VALUES (@j, @a)", "@j", j, "@a", auto);
+            var f = Megnyit(new Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto { Id = auto });
+            var v = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewJogok");
+            v.ClearSelection();
+            for (int i = 0; i < v.RowCount; i++) if ((string)v.GetDataRow(i)["JogNev"] != "Sorompó C") v.SelectRow(i);
+            Kattint(f, "sbJogElvesz");
+            Mentes(f);
+            Assert.Equal(jogok[2], Convert.ToInt64(Scalar("SELECT id_belepjog FROM Joghozzarendel WHERE id_jarmu = @a", "@a", auto)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Joghozzarendel WHERE id_jarmu = @a", "@a", auto)));
         }
 
         // B45: a sensor saved without the device it belongs to, or with no name (the editor's empty value), is refused with the
@@ -816,6 +864,19 @@ namespace Tests
                 fo.Close();
                 fo = null;
             }
+        }
+
+        // Issue 88: a hardware map's picture cleared in its editor is gone from the map once it is saved.
+        [Fact]
+        public void HardwareMapPictureClearedIsSavedWithout()
+        {
+            var kep = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(40, 20).Save(kep, System.Drawing.Imaging.ImageFormat.Png);
+            long terkep = Insert("INSERT INTO HardverTerkep (Nev, Kep) VALUES (@n, @k)", "@n", "Teszt térkép kép nélkül", "@k", kep.ToArray());
+            var f = Megnyit(new Admin.halozat.terkep.frmHardverTerkepSzerkeszto { Id = terkep });
+            Mezo<SimpleButton>(f, "btnClear").PerformClick();
+            Mentes(f);
+            Assert.Equal(DBNull.Value, Scalar("SELECT Kep FROM HardverTerkep WHERE ID = @i", "@i", terkep));
         }
 
         // B45, map: a controller dragged from the map tree onto the chosen map is placed where it was dropped, and the

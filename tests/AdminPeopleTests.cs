@@ -420,6 +420,16 @@ namespace Tests
             l.Close();
         }
 
+        // Issue 88 (B51): an acknowledgement type deleted from its list, through an editor the list does not show, leaves
+        // the database.
+        [Fact]
+        public void AcknowledgementTypeDeletedFromTheList()
+        {
+            long t = Uj("INSERT INTO NyugtazasTipusok (Nev) VALUES (N'Törlendő típus')");
+            Assert.True(new Admin.szekrenyek.frmNyugtazasTipusokSzerkeszto { Id = t }.Delete());
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NyugtazasTipusok WHERE ID = @t", "@t", t)));
+        }
+
         // B3: a person alert is listed with the person's name, and the last run of the check is shown.
         [Fact]
         public void PersonAlertIsListed()
@@ -625,6 +635,34 @@ namespace Tests
             l.Close();
         }
 
+        // Issue 88: of two viewers added to a reader, the one whose staff-work number is already a user's name gets no user,
+        // as its message says; the other's generated user is saved with its right to the reader.
+        [Fact]
+        public void ConferenceReaderKeepsTheRightOfTheUserGenerated()
+        {
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Tanácsterem', 0)");
+            Uj("INSERT INTO Felhasznalok (Nev, Jelszo, JogSzint, Torolve) VALUES (N'M8802', N'x', 1, 0)");
+            foreach (var (nev, mtsz) in new[] { ("Generált Gréta", "M8801"), ("Foglalt Fanni", "M8802") })
+                Scalar("UPDATE Szemelyek SET MunkatarsiSzam = @m WHERE ID = @s", "@m", mtsz, "@s", Szemely(nev, mtsz.Substring(1)));
+            var l = Megnyit(new Admin.konferenciabeleptetok.frmKonferenciaBeleptetok());
+            Wait(() => Oszlop(Nezet(l), "Nev").Contains("Tanácsterem"));
+            Kijelol(Nezet(l), "Nev", "Tanácsterem");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+            var e = fo.MdiChildren.OfType<Admin.konferenciabeleptetok.frmKonferenciaBeleptetoSzerkeszto>().Single();
+            Wait(() => e.Visible);
+            Mezo<SimpleButton>(e, "sbDolgozoHozzaad").PerformClick();
+            var t = fo.MdiChildren.OfType<frmTallozoOs>().Single();
+            Wait(() => t.Visible);
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(t, "gview");
+            gv.ClearSelection();
+            foreach (string nev in new[] { "Generált Gréta", "Foglalt Fanni" }) gv.SelectRow(Oszlop(gv, "Nev").IndexOf(nev));
+            Mezo<DevExpress.XtraBars.BarButtonItem>(t, "bbiOk").PerformClick();
+            Mentes(e);
+            Assert.Contains(Uzenetek, u => u.Contains("Már van generálva felhasználó"));
+            Assert.True(1 == Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FelhasznaloiJogok j JOIN Felhasznalok f ON f.ID = j.ID_Felhasznalo WHERE f.Nev = N'M8801' AND j.ID_Olvaso = @o", "@o", olvaso)), string.Join("; ", Uzenetek));
+            l.Close();
+        }
+
         // B5: the history of a card issued twice lists both issues with the holders' names.
         [Fact]
         public void CardHistoryListsEachHolder()
@@ -723,6 +761,36 @@ namespace Tests
             Assert.Contains("Látogató László", Oszlop(Nezet(f), "Nev"));
             Assert.Equal(DBNull.Value, Oszlop(Nezet(f), "Kileptetve")[Oszlop(Nezet(f), "Nev").IndexOf("Látogató László")]);
             f.Close();
+        }
+
+        // Issue 88 (B63): on a workstation in English (en-GB), "Minden vendég" lists the guests from its start date (one after
+        // the 12th of its month): a guest who left today shows, one whose visit ended before the start date does not.
+        [Fact]
+        public void AllGuestsListStartsAtTheStartDate()
+        {
+            var tol = DateTime.Today.AddDays(-1);
+            while (tol.Day <= 12) tol = tol.AddDays(-1);
+            foreach (var (nev, be, ki) in new[] { ("Távozott Tamás", DateTime.Now.AddHours(-2), DateTime.Now.AddMinutes(-30)), ("Régi Róbert", tol.AddDays(-5), tol.AddDays(-4)) })
+            {
+                long v = Uj("INSERT INTO Szemelyek (Nev, Vendeg, Torolve, TipusCODE, VendegCegnev, KilepDatum) VALUES (@n, 1, 0, 3, N'Kft', @k)", "@n", nev, "@k", ki);
+                Scalar("INSERT INTO VendegLatogatasokNaplo (ID_Szemely, Beleptetve, Cel, LatogatasOk) VALUES (@v, @b, N'Tárgyalás', N'Üzlet')", "@v", v, "@b", be);
+            }
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            try
+            {
+                var f = Megnyit(new Admin.vendegek.frmVendegek());
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiTolDatum").EditValue = tol;
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiIdoszak").EditValue = 2;
+                Wait(() => Oszlop(Nezet(f), "Nev").Contains("Távozott Tamás"));
+                Assert.Contains("Távozott Tamás", Oszlop(Nezet(f), "Nev"));
+                Assert.DoesNotContain("Régi Róbert", Oszlop(Nezet(f), "Nev"));
+                f.Close();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
+            }
         }
 
         long Kulcs(string nev, long kartyaszam, bool mindenki = false)
@@ -920,6 +988,33 @@ namespace Tests
             be.PerformClick(be.Properties.Buttons[0]);
             Mentes(f);
             Assert.Equal(7, Convert.ToInt32(Scalar("SELECT belepeskreditek FROM Szemelyek WHERE ID = @s", "@s", sz)));
+        }
+
+        // Issue 88 (B1): the list's "Osztályhoz rendel" moves the selected persons to the chosen department.
+        [Fact]
+        public void ListAssignsTheSelectedPersonsToADepartment()
+        {
+            long[] sz = { Szemely("Osztályozott Olga", "9021"), Szemely("Osztályozott Oszkár", "9022") };
+            long oszt = Uj("INSERT INTO Osztalyok (Nev, Torolve) VALUES (N'Új raktár', 0)");
+            var l = SolraLor.FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), Fo(), 1);
+            var v = Nezet(l);
+            Wait(() => Oszlop(v, "ID").Contains(sz[1]));
+            v.ClearSelection();
+            foreach (long s in sz) v.SelectRow(Oszlop(v, "ID").IndexOf(s));
+            Mezo<DevExpress.XtraBars.BarEditItem>(l, "beiOsztalyok").EditValue = oszt;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiOsztalyhozrendel").PerformClick();
+            Assert.Equal(new[] { oszt, oszt }, sz.Select(s => Convert.ToInt64(Scalar("SELECT ID_Osztaly FROM Szemelyek WHERE ID = @s", "@s", s))));
+            l.Close();
+        }
+
+        // Issue 88 (B1): a person stored without a name is refused by the editor's save, the name marked as required.
+        [Fact]
+        public void PersonWithoutANameIsRefusedOnSave()
+        {
+            var f = Megnyit(new Admin.szemelyek.frmSzemelySzerkeszto { Id = Szemely(null, "9023") });
+            Mentes(f);
+            Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Mezo<Control>(f, "teNev")));
+            f.Dispose();
         }
 
         // Issue 49/3 (B1): the list's "Kredit kioszt" tops up the ticked persons alone, each from its own balance.
@@ -1178,6 +1273,23 @@ namespace Tests
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c AND ID_Szemely IN (@s, @s2)", "@c", cs, "@s", sz, "@s2", sz2)));
         }
 
+        // Issue 88: two of a right group's three members, selected together and removed, are gone when it is saved; the third stays.
+        [Fact]
+        public void RightGroupMembersRemovedTogetherLeaveTheThird()
+        {
+            long cs = Uj("INSERT INTO JogCsoportok (Nev, torolve) VALUES (N'Délutáni műszak', 0)");
+            long[] tagok = { Szemely("Elvitt Elek", "9401"), Szemely("Elvitt Emma", "9402"), Szemely("Maradó Márk", "9403") };
+            foreach (long sz in tagok) Scalar("INSERT INTO JogcsoportTagsag (ID_JogCsoport, ID_Szemely) VALUES (@c, @s)", "@c", cs, "@s", sz);
+            var e = Megnyit(new Admin.jogcsoportok.frmJogCsoportSzerkeszto(cs));
+            var v = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewSzemelyek");
+            v.ClearSelection();
+            foreach (string nev in new[] { "Elvitt Elek", "Elvitt Emma" }) v.SelectRow(Oszlop(v, "SzemelyekNev").IndexOf(nev));
+            ((SimpleButton)Find(e, "sbSzemelyElvesz")).PerformClick();
+            Mentes(e);
+            Assert.Equal(tagok[2], Convert.ToInt64(Scalar("SELECT ID_Szemely FROM JogcsoportTagsag WHERE ID_JogCsoport = @c", "@c", cs)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c", "@c", cs)));
+        }
+
         // B25: two access rights made through the list's Új, each named before its reader is added, are saved with their
         // names, show in the list, and reopened each shows its own reader (in a visible column) and no other.
         [Fact]
@@ -1218,6 +1330,21 @@ namespace Tests
                 Assert.True(Nezet(e).Columns["ID_Olvaso"].Visible && Nezet(e).Columns["ID_Idozona"].Visible && Nezet(e).Columns["id_kulcs"].Visible);
                 Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
             }
+            l.Close();
+        }
+
+        // Issue 88: an access right deleted from the list goes with its reader elements.
+        [Fact]
+        public void AccessRightDeletedFromTheListGoesWithItsElements()
+        {
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, torolve) VALUES (N'Raktárajtó', 0)");
+            long jog = Uj("INSERT INTO Belepjogok (JogNev, torolve) VALUES (N'Raktár', 0)");
+            Scalar("INSERT INTO JogElemek (ID_BelepJog, ID_Olvaso, torolve) VALUES (@j, @o, 0)", "@j", jog, "@o", olvaso);
+            var l = Megnyit(new Admin.belepjogok.frmBelepjogok());
+            Kijelol(Nezet(l), "ID", jog);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiTorol").PerformClick();
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Belepjogok WHERE ID = @j", "@j", jog)));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek WHERE ID_BelepJog = @j", "@j", jog)));
             l.Close();
         }
 

@@ -544,6 +544,26 @@ namespace Tests
             f.Close();
         }
 
+        // Issue 88: the user's default department filter of the present-persons list names a department since deleted: the
+        // screen opens without that term and lists who is inside.
+        [Fact]
+        public void PresentPersonsOpenWithADeletedDepartmentInTheDefaultFilter()
+        {
+            long oszt = Uj("INSERT INTO Osztalyok (Nev) VALUES (N'Megszűnt osztály')");
+            Scalar("DELETE FROM Osztalyok WHERE ID = @o", "@o", oszt);
+            long beallitas = Uj("INSERT INTO FelhasznaloiBeallitasok (ID_Felhasznalo, Kulcs, Ertek, Aktiv) VALUES (@f, N'PortaiModul.Jelenlevok.OsztalySzures', @e, 1)",
+                                "@f", AppFelhasznalo.FelhasznaloID, "@e", oszt.ToString());
+            try
+            {
+                Athalad("Bent Berta", true, DateTime.Now.AddHours(-1));
+                var f = Megnyit<Admin.lekerdezesek.jelenlevok.frmJelenlevok>();
+                Wait(() => Oszlop(Nezet(f), "nev").Contains("Bent Berta"));
+                Assert.Contains("Bent Berta", Oszlop(Nezet(f), "nev"));
+                f.Close();
+            }
+            finally { Scalar("DELETE FROM FelhasznaloiBeallitasok WHERE ID = @b", "@b", beallitas); }
+        }
+
         // E1: the fire-alarm watcher marks an unprinted alarm printed and prints the people inside (to the default
         // printer, the test's file printer).
         [Fact]
@@ -880,6 +900,27 @@ namespace Tests
             f.Close();
         }
 
+        // Issue 88 (B28): a pending person draft changed in its editor (opened from the list's "Módosít") keeps its request
+        // pointing at the same draft.
+        [Fact]
+        public void PersonDraftChangedInItsEditorKeepsItsRequest()
+        {
+            long st = SzemelyTervezet("Módosított Mária", "Raktáros");
+            long t = Tervezet("ID_SzemelyTervezet", st);
+            if (t == st) t = Tervezet("ID_SzemelyTervezet", st);
+            var l = Megnyit<Admin.tervezetek.szemely.frmSzemelyTervezetek>();
+            Wait(() => Oszlop(Nezet(l), "ID").Contains(t));
+            Fokusz(l, "ID", t);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(l, "bbiModosit").PerformClick();
+            var f = fo.MdiChildren.OfType<Admin.tervezetek.szemely.frmSzemelyTervezetSzerkeszto>().Single(x => !x.IsDisposed && x.Id == t);
+            Wait(() => f.Visible);
+            Mezo<DevExpress.XtraEditors.TextEdit>(f, "teMunkakor").EditValue = "Targoncás";
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiMentes").PerformClick();
+            Assert.Equal("Targoncás", Scalar("SELECT Munkakor FROM SzemelyTervezetek WHERE ID = @st", "@st", st));
+            Assert.Equal(st, Convert.ToInt64(Scalar("SELECT ID_SzemelyTervezet FROM Tervezetek WHERE ID = @t", "@t", t)));
+            l.Close();
+        }
+
         // B28 rule: rejecting records the decision only, and a decided draft is not carried out again.
         [Fact]
         public void PersonDraftRejectionCreatesNothing()
@@ -1173,6 +1214,19 @@ namespace Tests
             Lekerdez(f, () => Oszlop(Nezet(f), "Nev").Contains("Kártyás Károly"));
             var sor = Enumerable.Range(0, Nezet(f).RowCount).Select(i => Nezet(f).GetDataRow(i)).First(r => (string)r["Nev"] == "Kártyás Károly");
             Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
+            f.Close();
+        }
+        // Issue 88: a query of the changed persons with the start date cleared ends in the query's error message, and the
+        // query can be run again.
+        [Fact]
+        public void CardPrintingQueryWithoutADateShowsTheError()
+        {
+            var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiDatumTol").EditValue = null;
+            Uzenetek.Clear();
+            Lekerdez(f, () => Uzenetek.Any(u => u.Contains("Az alábbi hiba történt")));
+            Assert.Contains(Uzenetek, u => u.Contains("Az alábbi hiba történt"));
+            Assert.True(Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").Enabled);
             f.Close();
         }
         // B41: two persons added by hand in the person picker are printed with the chosen card template: the card data are

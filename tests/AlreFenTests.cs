@@ -245,6 +245,34 @@ namespace Tests
             }
         }
 
+        // F019-7: after the gatekeeper changes a date bound, the next refresh reloads the whole range, so the vehicles
+        // listed before stay listed.
+        [Fact]
+        public void F019_7_JarmuBeleptetesDatumValtasUtan()
+        {
+            long olvaso = Uj("INSERT INTO Olvasok (Nev, idkamera) VALUES (N'Kapu', N'4')");
+            long video = Uj("INSERT INTO videoservers (nev, ip, port) VALUES (N'Videó', '127.0.0.1', @p)", "p", kamera.Port);
+            Uj("INSERT INTO portak (Nev, munkaallomasnev, ID_Olvaso, id_videoserver) VALUES (N'Hátsó porta', @m, @o, @v)", "m", Environment.MachineName, "o", olvaso, "v", video);
+            long regebbi = Uj("INSERT INTO varakozok (rendszam, id_olvaso, irany, modositva) VALUES (N'REG-001', @o, N'Be', DATEADD(minute, -10, GETDATE()))", "o", olvaso);
+            long ujabb = Uj("INSERT INTO varakozok (rendszam, id_olvaso, irany) VALUES (N'UJ-002', @o, N'Be')", "o", olvaso);
+
+            AlreFen.jarmubeleptetes.frmJarmuBeleptetes f = Megnyit(new AlreFen.jarmubeleptetes.frmJarmuBeleptetes());
+            try
+            {
+                Hiv(f, "DoLoadRecords");
+                Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiDatumTol").EditValue = DateTime.Now.AddDays(-2);
+                Hiv(f, "DoLoadRecords");
+
+                dsParking.P_JarmuMozgasokLekDataTable sorok = Mezo<dsParking>(f, "dsParking1").P_JarmuMozgasokLek;
+                Assert.NotNull(sorok.FindByid(regebbi));
+                Assert.NotNull(sorok.FindByid(ujabb));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
         /// <summary>Pumps the window's messages until the query's rows have come.</summary>
         private static void Var(Func<bool> kesz)
         {

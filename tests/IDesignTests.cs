@@ -134,6 +134,28 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM TemplateItems WHERE ID_Templates = @id", "@id", masolat)));
         }
 
+        // A new template saved twice stays one template with its items; a loaded template that loses an item and
+        // gains a picture item with no picture deletes the lost item's row and loads back.
+        [Fact]
+        public void SavingAgainKeepsOneTemplateAndDeletesRemovedItems()
+        {
+            var t = Sablon("Fenykepek");
+            long id = Mentett(t);
+            t.save();
+            Assert.Equal(1, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM Templates WHERE Name = @n", "@n", t.Name)));
+            Assert.Equal(2, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM TemplateItems WHERE ID_Templates = @id", "@id", id)));
+
+            var b = new Template();
+            b.load(id, false);
+            b.Items.RemoveAt(0);
+            b.Items.Add(new PictureItem { Name = "ures", Location = new Point(5, 5), Size = new Size(20, 20) });
+            b.save();
+            var c = new Template();
+            c.load(id, false);
+            Assert.Equal(new[] { "fenykep", "ures" }, c.Items.Select(i => i.Name));
+            Assert.Null(((PictureItem)c.Items[1]).Picture);
+        }
+
         // F006-3: printing a card for one record fills the items from the record's columns (text, and a picture from
         // binary data) and stops when the template names no printer; its pages are the front, then the back.
         [Fact]

@@ -127,6 +127,15 @@ namespace Tests
             Assert.Equal("hello", html);
         }
 
+        // F014-9: a negative "h:mm" limit, as PercToStr writes it, reads back as the same negative minutes.
+        [Fact]
+        public void NegativeHourMinuteTextReadsBackWhole()
+        {
+            Assert.Equal("-1:30", DateTimeUtils.PercToStr(-90));
+            Assert.Equal(-90, DateTimeUtils.StrToPerc("-1:30"));
+            Assert.Equal(-30, DateTimeUtils.StrToPerc(DateTimeUtils.PercToStr(-30)));
+        }
+
         // F014-9: time spans are written as days, hours, minutes and seconds; periods intersect.
         [Fact]
         public void TimeSpanFormatAndPeriodIntersection()

@@ -58,6 +58,27 @@ namespace Tests
             Assert.Equal(new TimeSpan(41, 50, 0), iv.LedolgozottMunkaido);
         }
 
+        // F018-2: with overtime filling the shortfall, a day worked 9:00-17:30 is 7 hours in the shift and 1.5 hours
+        // of overtime: worked 8.5 hours, the filled hour is not counted a second time.
+        [Fact]
+        public void Muszakhiany_potlasa_tulorabol()
+        {
+            DateTime nap = new DateTime(2024, 4, 10);
+            db.Blokkolas(nap.AddHours(9), db.Belepes);
+            db.Blokkolas(nap.AddHours(17).AddMinutes(30), db.Kilepes);
+            db.Ertek("UPDATE Munkarendek SET TuloraPotolMuszakHiany = 1, BalanszkorrekcioTipusa = 1 WHERE ID = @id", "@id", db.Munkarend);
+            try
+            {
+                NapiJelenlet jelenlet = Iv(nap, nap.AddDays(1).AddMinutes(-1)).NapiJelenletik[nap];
+                Assert.Equal(TimeSpan.FromHours(1), jelenlet.PotoltMuszakhiany);
+                Assert.Equal(new TimeSpan(8, 30, 0), jelenlet.Ledolgozott);
+            }
+            finally
+            {
+                db.Ertek("UPDATE Munkarendek SET TuloraPotolMuszakHiany = 0, BalanszkorrekcioTipusa = NULL WHERE ID = @id", "@id", db.Munkarend);
+            }
+        }
+
         // F018-2: Wednesday 6 March (7:55-17:05, 550 minutes) under the work schedule's rounding, read from the
         // schedule's row: the day's total (1) down, up and mathematically (a tie goes down), or each punch (2).
         [Theory]
@@ -80,6 +101,26 @@ namespace Tests
             }
         }
 
+        // F018-2: Wednesday 6 March has 70 minutes of overtime; the schedule rounds it to 15 minutes mathematically
+        // (10 minutes are nearer 15), down or up, so the day's worked time becomes 555, 540 or 555 minutes.
+        [Theory]
+        [InlineData(0, 555)]
+        [InlineData(1, 540)]
+        [InlineData(2, 555)]
+        public void Tulora_kerekites_munkarend_szerint(int mod, int vartPerc)
+        {
+            DateTime szerda = Marc4.AddDays(2);
+            db.Ertek("UPDATE Munkarendek SET TuloraKerekites = 15, TuloraKerekitesMod = @m, TuloraKerekitesAlkalmazasanakHelye = 0 WHERE ID = @id", "@m", mod, "@id", db.Munkarend);
+            try
+            {
+                Assert.Equal(TimeSpan.FromMinutes(vartPerc), Iv(szerda, szerda.AddDays(1).AddMinutes(-1)).NapiJelenletik[szerda].Ledolgozott);
+            }
+            finally
+            {
+                db.Ertek("UPDATE Munkarendek SET TuloraKerekites = 0, TuloraKerekitesMod = 0, TuloraKerekitesAlkalmazasanakHelye = NULL WHERE ID = @id", "@id", db.Munkarend);
+            }
+        }
+
         // F018-2: beautified to the expected time, each worked day of the week of 4 March is the shift's 8:00-16:00.
         [Fact]
         public void Szepites_elvart_idore()
@@ -89,6 +130,24 @@ namespace Tests
             Assert.All(Enumerable.Range(0, 5).Select(n => Assert.Single(iv.NapiJelenletik[Marc4.AddDays(n)].Mozgasparok)),
                 par => Assert.Equal(new[] { TimeSpan.FromHours(8), TimeSpan.FromHours(16) }, new[] { par.Be.datum.TimeOfDay, par.Ki.datum.TimeOfDay }));
             Assert.Equal(TimeSpan.FromHours(40), iv.LedolgozottMunkaido);
+        }
+
+        // F018-2: each punch rounded up to 15 minutes: an entry at 8:00 stays 8:00, an exit at 16:05 becomes 16:15.
+        [Fact]
+        public void Blokkolas_kerekites_felfele()
+        {
+            DateTime nap = new DateTime(2024, 4, 18);
+            db.Blokkolas(nap.AddHours(8), db.Belepes);
+            db.Blokkolas(nap.AddHours(16).AddMinutes(5), db.Kilepes);
+            db.Ertek("UPDATE Munkarendek SET KerekitesAlkalmazas = 2, Kerekites = 15, KerekitesMod = 2 WHERE ID = @id", "@id", db.Munkarend);
+            try
+            {
+                Assert.Equal(TimeSpan.FromMinutes(495), Iv(nap, nap.AddDays(1).AddMinutes(-1)).NapiJelenletik[nap].Ledolgozott);
+            }
+            finally
+            {
+                db.Ertek("UPDATE Munkarendek SET KerekitesAlkalmazas = 0, Kerekites = 0, KerekitesMod = 0 WHERE ID = @id", "@id", db.Munkarend);
+            }
         }
 
         [Fact]
@@ -122,6 +181,21 @@ namespace Tests
             MunkaidosSzabalysertes sertes = Assert.Single(new MunkaidoEllenorzo(iv, heti).EllenorzesInditasa());
             Assert.Equal(Marc4, sertes.SzabalysertesIdoszaka.Tol);
             Assert.Equal(TimeSpan.FromMinutes(50), sertes.SzabalysertesMerteke);
+        }
+
+        // F018-4: the consecutive-workday check over two sheets that share their days (two people, or old and current
+        // days of the same dates) runs through; the week from Saturday 9 March starts with its weekend and has five
+        // worked days, so no day is flagged.
+        [Fact]
+        public void Egymas_utani_munkanapok_ket_ivvel()
+        {
+            DateTime szombat = Marc4.AddDays(5);
+            JelenletiIv iv = Iv(szombat, szombat.AddDays(7).AddMinutes(-1)), masik = Iv(szombat, szombat.AddDays(7).AddMinutes(-1));
+            masik.RegiJelenletik = masik.NapiJelenletik;
+
+            new TorvenyessegEllenorzo(new Dictionary<long, JelenletiIv> { { 1, iv }, { 2, masik } }).EllenorzesInditasa(SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama);
+
+            Assert.All(iv.NapiJelenletik.Values.Concat(masik.NapiJelenletik.Values), nap => Assert.Empty(nap.Hibalista));
         }
 
         // F018-5: a draft that moves a punch, rejected: the punch stays as it was and the draft can't be

@@ -143,6 +143,28 @@ namespace Tests
             Assert.Equal(new[] { "Anna", "Cecil" }, kapott.Select(r => (string)r["Nev"]).ToArray());
         }
 
+        // F010-6: a picker opened by Enter in the caller gets that key's release; it waits for the user's choice.
+        [Fact]
+        public void PickerWaitsAfterOpeningEnterIsReleased()
+        {
+            var t = new DataTable();
+            t.Columns.Add("ID", typeof(long));
+            t.Columns.Add("Nev", typeof(string));
+            t.Rows.Add(1L, "Anna"); t.Rows.Add(2L, "Béla");
+            var f = new Tallozo(t);
+            List<DataRow> kapott = null;
+            f.AddRecordCallback += (s, e) => kapott = e.drows;
+            f.Show();
+            Application.DoEvents();
+
+            typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { new KeyEventArgs(Keys.Return) });
+            Application.DoEvents();
+
+            Assert.Null(kapott);
+            Assert.True(f.Visible);
+            f.Close();
+        }
+
         class Feldolgozo : frmFeldolgozoOs
         {
             public int Korok;
@@ -199,6 +221,21 @@ namespace Tests
             GC.Collect();
             GC.WaitForPendingFinalizers();
             try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
+        // F010-8: a found recording that is no picture is skipped; with no picture left the browser opens nothing.
+        [Fact]
+        public void PictureBrowserWithNoReadablePictureOpensNothing()
+        {
+            string p = Path.Combine(Path.GetTempPath(), "obvivia-" + Guid.NewGuid().ToString("N") + ".jpg");
+            File.WriteAllText(p, "nem kép");
+            var f = new frmPictureBrowser();
+
+            f.LoadPicturesAndShow(new List<string> { p }, 0, "info");
+
+            Assert.False(f.Visible);
+            f.Dispose();
+            File.Delete(p);
         }
     }
 }

@@ -199,6 +199,60 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
+        // F015-6: under a decimal-comma culture the xlsx keeps 1,5 hours as the number 1.5, a row without a date
+        // exports too, and the same exporter exports again.
+        [Fact]
+        public void XlsxExportKeepsDecimalsAndEmptyDates()
+        {
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hu-HU");
+            string xlsx = Path.Combine(Path.GetTempPath(), "solralor-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                var dt = new DataTable("t");
+                dt.Columns.Add("Ora", typeof(decimal)).ExtendedProperties.Add("FormatId", 1);
+                dt.Columns.Add("Nap", typeof(DateTime)).ExtendedProperties.Add("FormatId", 14);
+                dt.Rows.Add(1.5m, new DateTime(2024, 3, 1));
+                dt.Rows.Add(2m, DBNull.Value);
+                var exporter = new OpenXMLExporter();
+                exporter.ExportDataTable(dt, xlsx, true);
+                exporter.ExportDataTable(dt, xlsx, true);
+
+                using (var p = new OfficeOpenXml.ExcelPackage(new FileInfo(xlsx)))
+                {
+                    var lap = p.Workbook.Worksheets.First();
+                    Assert.Equal((object)1.5, lap.Cells[2, 1].Value);
+                    Assert.Equal((object)new DateTime(2024, 3, 1), lap.Cells[2, 2].Value);
+                    Assert.Equal("", lap.Cells[3, 2].Text);
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = kultura; File.Delete(xlsx); }
+        }
+
+        // F015-6: a grid's CSV export writes I/H for a bool column and leaves a row without a value empty.
+        [Fact]
+        public void GridCsvExportTakesEmptyBoolCells()
+        {
+            var dt = new DataTable("t");
+            dt.Columns.Add("Nev", typeof(string));
+            dt.Columns.Add("Aktiv", typeof(bool));
+            dt.Rows.Add("Anna", true);
+            dt.Rows.Add("Béla", DBNull.Value);
+            var grid = new GridControl();
+            var view = new GridView();
+            grid.MainView = view;
+            view.GridControl = grid;
+            grid.DataSource = dt;
+            string csv = Path.Combine(Path.GetTempPath(), "solralor-" + Guid.NewGuid().ToString("N") + ".csv");
+            try
+            {
+                GridExporter.GridViewToCSV(view, csv, "teszt", true, false);
+
+                Assert.Equal(new[] { "Nev;Aktiv", "Anna;I", "Béla;" }, File.ReadAllLines(csv));
+            }
+            finally { File.Delete(csv); }
+        }
+
         public class Gyerek : Form { }
 
         // F015-7: activating an MDI child opens it once; the second call brings the same window forward.

@@ -145,6 +145,22 @@ namespace Tests
             File.Delete(fajl);
         }
 
+        // F013-2: a data row with more fields than the header row is read; the fields past the header are left out.
+        [Fact]
+        public void F013_2_Import_CSV_tobb_mezovel()
+        {
+            string fajl = Path.Combine(Path.GetTempPath(), ModulSegito.Egyedi("import").Replace(' ', '_') + ".csv");
+            File.WriteAllText(fajl, "Torzsszam;Nev;Tel1\r\n1003;Import Irma;+36301234568;Budapest;1111\r\n", System.Text.Encoding.UTF8);
+            SyreLio.frmImport f = Ablak(new SyreLio.frmImport());
+            ModulSegito.Mezo<TextEdit>(f, "teImportFile").Text = fajl;
+            Assert.Empty(ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "Reload")));
+
+            System.Data.DataTable tabla = (System.Data.DataTable)ModulSegito.Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource;
+            Assert.Equal("+36301234568", tabla.Rows.Cast<System.Data.DataRow>().Single()["Tel1"]);
+            f.Dispose();
+            File.Delete(fajl);
+        }
+
         // F013-3: a key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
         // with the tag and its default take-out limit (720 minutes, set on the new row) and listed.
         [Fact]
@@ -370,6 +386,19 @@ namespace Tests
             SyreLio.frmPickPeople emberek = Ablak(new SyreLio.frmPickPeople());
             Assert.True(ModulSegito.Mezo<dsKulcs>(emberek, "dsKulcs1").KUL_SzemelyekLek.Count >= 1);
             emberek.Dispose();
+        }
+
+        // F013-10: the access-rights button sits in the module's rights group, where the user reaches it.
+        [Fact]
+        public void F013_10_Belepesi_jogok_gomb()
+        {
+            using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
+            {
+                SyreLio.frmMain modul = new SyreLio.frmMain(fo);
+                RibbonPageGroup csoport = ((IRibbonForm)modul).Ribbon.Pages.Cast<RibbonPage>().SelectMany(p => p.Groups).Single(g => g.Name == "rpgJogkezeles");
+                Assert.Contains(csoport.ItemLinks.Cast<BarItemLink>(), l => l.Item.Name == "bbiBelepJogok");
+                modul.Dispose();
+            }
         }
 
         // F013-12 (C28): Új on the KeySafe people list (Admin's list in mode 2) opens a new person of the first type with
