@@ -59,17 +59,7 @@ namespace Admin.vizualportas
         private void SbProceed_Click(object sender, EventArgs e)
         {
             dontes = 0;
-            PortasDontesKeresValasz pdkv = new PortasDontesKeresValasz()
-            {
-                Cimzett = 1,
-                Parancs = "DontesValasz",
-                Felado = 2,
-                AltlanosIntParam = dontes,
-                AltalanosParancsParam0 = "",
-                Csomagsorszam = 0,
-                TranzakcioId = keres.TranzakcioId
-            };
-            hwstcpc.SendPacket(pdkv.buildPacket());
+            DontesKuldese();
 
             teStatusz.Text = "Áthaladás engedelyezve";
             // Both buttons are disabled so each control sends at most one answer.
@@ -81,7 +71,18 @@ namespace Admin.vizualportas
         private void SbDeny_Click(object sender, EventArgs e)
         {
             dontes = 1;
+            DontesKuldese();
 
+            teStatusz.Text = "Áthaladás megtagadva";
+            sbDeny.Enabled = false;
+            sbProceed.Enabled = false;
+        }
+
+        /// <summary>
+        /// Answers the request with the current decision.
+        /// </summary>
+        private void DontesKuldese()
+        {
             PortasDontesKeresValasz pdkv = new PortasDontesKeresValasz()
             {
                 Cimzett = 1,
@@ -93,10 +94,6 @@ namespace Admin.vizualportas
                 TranzakcioId = keres.TranzakcioId
             };
             hwstcpc.SendPacket(pdkv.buildPacket());
-
-            teStatusz.Text = "Áthaladás megtagadva";
-            sbDeny.Enabled = false;
-            sbProceed.Enabled = false;
         }
 
         void LoadData()
