@@ -55,17 +55,13 @@ namespace AlreFen.lekerdezesek.parkolasok
                     XtraMessageBox.Show(ex.Message);
                 }
             }
-            currentIndex = initialIndex;
             // Only successfully decoded images are counted, not the length of the input list.
             numOfPictures = lPictures.Count;
             if (numOfPictures == 0)
             {
                 return;
             }
-            if (currentIndex >= numOfPictures)
-            {
-                currentIndex = numOfPictures - 1;
-            }
+            currentIndex = Math.Min(initialIndex, numOfPictures - 1);
             refresh();
             // This blocks until the user closes the window.
             this.ShowDialog();
@@ -92,16 +88,12 @@ namespace AlreFen.lekerdezesek.parkolasok
                     }
                     catch { }
                 }
-                currentIndex = initialIndex;
                 numOfPictures = lPictures.Count;
                 if (numOfPictures == 0)
                 {
                     return;
                 }
-                if (currentIndex >= numOfPictures)
-                {
-                    currentIndex = numOfPictures - 1;
-                }
+                currentIndex = Math.Min(initialIndex, numOfPictures - 1);
                 refresh();
                 this.ShowDialog();
             }
