@@ -73,7 +73,7 @@ namespace AlreFen.lekerdezesek.parkolobevetel_ff
 			{
 				// Columns are switched before the fill so the grid layout matches the subtype sent
 				// to the procedure.
-				this.SetViewColumn();
+				this.Invoke(new MethodInvoker(this.SetViewColumn));
                 // Any error is shown in a message.
                 this.sp_prk_ff_penzkeszletjelentesTableAdapter1.Fill( this.dsParkingLek1.sp_prk_ff_penzkeszletjelentes, new DateTime?(this.Tol), new DateTime?(this.Ig), new int?((int)this.rbtSubType.EditValue));
             }
