@@ -42,7 +42,7 @@ namespace WelvaVel.Properties {
         {
             get
             {
-                if (propertyName == "adatbazisKapcsolat" && Connection.ConnectionString != string.Empty)
+                if (propertyName == "adatbazisKapcsolat" && !string.IsNullOrEmpty(Connection.ConnectionString))
                 {
                     return (Connection.ConnectionString);
                 }
