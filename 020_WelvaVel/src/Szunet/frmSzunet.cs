@@ -75,14 +75,17 @@ namespace WelvaVel.Szunet
 
         private void bbiModosit_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (view.FocusedRowHandle < 0)
+            {
+                return;
+            }
             var form = new frmSzunetSzerkeszto
                 {
                     MdiParent = MdiParent,
                     Id = Id,
                 };
             form.Record = view.GetFocusedDataRow();
-            // This throws if Id has no matching row in the loaded table, for example when no row
-            // is focused.
+            // This throws if Id has no matching row in the loaded table.
             form.Text = dsGyartas1.SzunetekLek.FindByID(Id).Nev + " / szünet módosítása";
             form.ReloadRecordCallback += doReloadRecord;
             form.Show();
