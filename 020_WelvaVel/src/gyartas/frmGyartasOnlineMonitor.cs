@@ -26,6 +26,7 @@ namespace WelvaVel.gyartas
             // refreshes every second once the form has loaded.
             timer1.Interval = 1000;
             timer1.Start();
+            Enter += (s, a) => timer1.Start();
 
             // The first load fills the bound table directly and applies the status filter. Later
             // refreshes go through doReloadRecords instead.
@@ -33,7 +34,7 @@ namespace WelvaVel.gyartas
         }
         private void frmGyartasOnlineMonitor_Leave(object sender, EventArgs e)
         {
-            // Stops polling when focus leaves the form. Nothing shown here restarts the timer.
+            // Stops polling when focus leaves the form. The Enter handler set in Load restarts the timer.
             timer1.Stop();
         }
         private void timer1_Tick(object sender, EventArgs e)
