@@ -141,7 +141,7 @@ namespace WelvaVel.gyartas
 
             bool miok = false;
             bool mmok = false;
-            for (int i = 0; i < this.view.RowCount; i++)
+            for (int i = 0; i < this.view.DataRowCount; i++)
             {
                 if (view.GetRowCellValue(i, "MunkaIdo") != DBNull.Value && view.GetRowCellValue(i, "MunkaMennyiseg") != DBNull.Value)
                 {
@@ -161,7 +161,7 @@ namespace WelvaVel.gyartas
 
                 // When both targets hold a value, this block runs second, so the minute target
                 // decides both results for the row.
-                if (this.beiNormaPerc.EditValue != null && miok && mmok && mi != 0) //Norma =  60 perc
+                if (this.beiNormaPerc.EditValue != null && this.beiNormaPerc.EditValue.ToString() != "" && miok && mmok && mi != 0) //Norma =  60 perc
                 {
                     int.TryParse(this.beiNormaPerc.EditValue.ToString(), out uj_perc);
                     // Pieces for the target minutes, scaled from the row's pieces per minute; the
@@ -178,11 +178,10 @@ namespace WelvaVel.gyartas
 
         private void bbiAtrak_ItemClick(object sender, ItemClickEventArgs e)
         {
-            for (int i = 0; i < this.view.RowCount; i++)
+            for (int i = 0; i < this.view.DataRowCount; i++)
             {
-                // Rows are read through the binding source by index, so this order follows the
-                // data source, not the grid sort.
-                sor = ((System.Data.DataRowView)bsStatMuveletek[i]).Row as data.dsGyartas.StatGyartasMuveletekLekRow;
+                // Rows are read through the grid row handles, so this order follows the grid.
+                sor = view.GetDataRow(i) as data.dsGyartas.StatGyartasMuveletekLekRow;
                 sor.UjNormaDarab = sor.KalkulaltNormaDarab;
                 sor.UjNormaPerc = sor.KalkulaltNormaPerc;
                 bsStatMuveletek.EndEdit();
@@ -194,10 +193,10 @@ namespace WelvaVel.gyartas
             long? darab;
             long? perc;
             long id;
-            for (int i = 0; i < this.view.RowCount; i++)
+            for (int i = 0; i < this.view.DataRowCount; i++)
             {
-                darab = (long?)view.GetRowCellValue(i, this.colUjNormaDarabszam);
-                perc = (long?)view.GetRowCellValue(i, this.colUjNormaPerc);
+                darab = view.GetRowCellValue(i, this.colUjNormaDarabszam) as long?;
+                perc = view.GetRowCellValue(i, this.colUjNormaPerc) as long?;
                 // Every grid row must have an ID, because the cast to long allows no null.
                 id = (long)view.GetRowCellValue(i, this.dbcId);
                 // Only rows with both a new piece and a new minute standard are written; rows with
