@@ -133,9 +133,10 @@ namespace WelvaVel.megrendelesek
 
         private void bbiNyomtatas_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Assumes a row is focused; with an empty grid the cast result is null and reading id
-            // throws.
-            long id = ((view.GetFocusedDataRow()) as data.dsGyartas.MegrendelesekLekRow).id;
+            // Nothing is printed when no order row is focused.
+            data.dsGyartas.MegrendelesekLekRow row = (view.GetFocusedDataRow()) as data.dsGyartas.MegrendelesekLekRow;
+            if (row == null) return;
+            long id = row.id;
             // Version 1 generates the barcodes before printing; version 2 prints directly with no
             // generation step.
             if (HWSParameters.GyartasModulVerzio.Value == 1)
@@ -160,7 +161,9 @@ namespace WelvaVel.megrendelesek
         {
             if (HWSParameters.GyartasModulVerzio.Value == 1)
             {
-                long id = ((view.GetFocusedDataRow()) as data.dsGyartas.MegrendelesekLekRow).id;
+                data.dsGyartas.MegrendelesekLekRow row = (view.GetFocusedDataRow()) as data.dsGyartas.MegrendelesekLekRow;
+                if (row == null) return;
+                long id = row.id;
                 try
                 {
                     VonalkodokGeneralasa(id);
