@@ -483,10 +483,7 @@ namespace WelvaVel.termekek
             data.dsGyartas.TermekMuveletekEditRow dr = viewTermekMuveletek.GetDataRow(viewTermekMuveletek.FocusedRowHandle) as data.dsGyartas.TermekMuveletekEditRow;
             if (dr != null)
                 MoveRow(dsGyartas1.TermekMuveletekEdit, dr, true);
-            for (int i = 0; i < dsGyartas1.TermekMuveletekEdit.Count; i++)
-            {
-                dsGyartas1.TermekMuveletekEdit[i].sorrend = i + 1;
-            }
+            reSort();
         }
 
         private void sbMoveDown_Click(object sender, EventArgs e)
@@ -505,6 +502,7 @@ namespace WelvaVel.termekek
         private void MoveRow(System.Data.DataTable dt, System.Data.DataRow dr, bool up)
         {
             object[] ar = dr.ItemArray;
+            object[] eredeti = dr.HasVersion(DataRowVersion.Original) ? dr.Table.Columns.Cast<DataColumn>().Select(c => dr[c, DataRowVersion.Original]).ToArray() : null;
             int row = dsGyartas1.TermekMuveletekEdit.Rows.IndexOf(dr);
             int newindex = 0;
 
@@ -514,9 +512,14 @@ namespace WelvaVel.termekek
                 {
                     dsGyartas1.TermekMuveletekEdit.Rows.Remove(dr);
                     System.Data.DataRow dr2 = dsGyartas1.TermekMuveletekEdit.NewRow();
-                    dr2.ItemArray = ar;
+                    dr2.ItemArray = eredeti ?? ar;
 
                     dsGyartas1.TermekMuveletekEdit.Rows.InsertAt(dr2, row - 1);
+                    if (eredeti != null)
+                    {
+                        dr2.AcceptChanges();
+                        dr2.ItemArray = ar;
+                    }
                     newindex = dsGyartas1.TermekMuveletekEdit.Rows.IndexOf(dr2);
                 }
             }
@@ -526,8 +529,13 @@ namespace WelvaVel.termekek
                 {
                     dsGyartas1.TermekMuveletekEdit.Rows.Remove(dr);
                     System.Data.DataRow dr2 = dsGyartas1.TermekMuveletekEdit.NewRow();
-                    dr2.ItemArray = ar;
+                    dr2.ItemArray = eredeti ?? ar;
                     dsGyartas1.TermekMuveletekEdit.Rows.InsertAt(dr2, row + 1);
+                    if (eredeti != null)
+                    {
+                        dr2.AcceptChanges();
+                        dr2.ItemArray = ar;
+                    }
                     newindex = dsGyartas1.TermekMuveletekEdit.Rows.IndexOf(dr2);
                 }
             }
@@ -536,13 +544,17 @@ namespace WelvaVel.termekek
 
         /// <summary>
         /// Positions are renumbered from table order. For example, rows at 1, 3, 4 become 1, 2, 3.
-        /// Deleted and flagged rows are numbered as well.
+        /// Flagged rows are numbered as well; deleted rows are skipped.
         /// </summary>
         private void reSort()
         {
+            int sorszam = 0;
             for (int i = 0; i < dsGyartas1.TermekMuveletekEdit.Count; i++)
             {
-                dsGyartas1.TermekMuveletekEdit[i].sorrend = i + 1;
+                if (dsGyartas1.TermekMuveletekEdit[i].RowState != DataRowState.Deleted)
+                {
+                    dsGyartas1.TermekMuveletekEdit[i].sorrend = ++sorszam;
+                }
             }
         }
 
