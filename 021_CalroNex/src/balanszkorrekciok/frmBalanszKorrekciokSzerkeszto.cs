@@ -76,8 +76,8 @@ namespace CalroNex.balanszkorrekciok
 
             // Hours are multiplied by 60 and any fraction of a minute is truncated: 1.5 hours
             // gives 90.
-            int percErtek1 = (int) ((decimal) seKorrigaloErtek.EditValue*60);
-            int percErtek2 = (int) ((decimal) seKorrigaloErtek2.EditValue);
+            int percErtek1 = (int) (System.Convert.ToDecimal(seKorrigaloErtek.EditValue)*60);
+            int percErtek2 = (int) (System.Convert.ToDecimal(seKorrigaloErtek2.EditValue));
 
             int vegsPerc = 0;
 
