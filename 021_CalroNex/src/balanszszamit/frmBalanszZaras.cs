@@ -344,8 +344,8 @@ namespace CalroNex.balanszszamit
             foreach (long id_szemely in id_szemelyek_csak)
             {
                 var utolso_zaras = DbModelRepo.GetUtolsoBalanszZaras(id_szemely, 0, 0, new DateTime(3000, 1, 1));
-                // Day-of-year values of 1 January, 1 May and 1 September of a non-leap year; in
-                // leap years after February these fall a day earlier in the calendar.
+                // Day-of-year values of 1 January, 1 May and 1 September of a non-leap year; each
+                // day is matched against them by its month and day, so leap years match too.
                 List<int> unnepnapok = new List<int>()
                 {
                     new DateTime(1900,1,1).DayOfYear,
@@ -354,7 +354,7 @@ namespace CalroNex.balanszszamit
                 };
                 for (DateTime nap = utolso_zaras.NyitasDatum.Date; nap <= DateTime.Now.Date; nap = nap.AddDays(1))
                 {
-                    if (unnepnapok.Contains(nap.DayOfYear))
+                    if (nap.Day == 1 && unnepnapok.Contains(new DateTime(1900, nap.Month, 1).DayOfYear))
                     {
                         // A temporary closure is run for this one person at each such day from the
                         // last opening up to today.
