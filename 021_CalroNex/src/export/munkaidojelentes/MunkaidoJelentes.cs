@@ -186,9 +186,9 @@ namespace CalroNex.export.munkaidojelentes
                 var file = pkg.GetAsByteArray();
 
                 // The file name combines the current culture's short date with hour, minute and
-                // second, which keeps successive exports apart to the second; a culture whose
-                // short date contains characters invalid in file names would make the write fail.
-                string pathOnly = Path.Combine(path, "Munkaido_jelentes_" + DateTime.Now.ToShortDateString()+ DateTime.Now.Hour.ToString() + "." + DateTime.Now.Minute.ToString()+"."+ DateTime.Now.Second.ToString() + ".xlsx");
+                // second, which keeps successive exports apart to the second; characters of the
+                // short date that are invalid in file names are replaced with underscores.
+                string pathOnly = Path.Combine(path, "Munkaido_jelentes_" + string.Join("_", DateTime.Now.ToShortDateString().Split(Path.GetInvalidFileNameChars()))+ DateTime.Now.Hour.ToString() + "." + DateTime.Now.Minute.ToString()+"."+ DateTime.Now.Second.ToString() + ".xlsx");
 
                 if (!Directory.Exists(path))
                 {
