@@ -127,7 +127,7 @@ namespace CalroNex.export.munkaidokeretelszamolas
                         catch (COMException hiba)
                         {
                             // Only this COM error code offers a retry. Any other COMException
-                            // leaves ersz true and the loop calls SaveAs again straight away.
+                            // is passed on to the outer handler, which reports it.
                             if (hiba.ErrorCode == -2146827284) /* 0x800A03EC a fájlt nem lehet elérni */
                             {
                                 if (XtraMessageBox.Show("A fájl nem írható! Ha a célfájl meg van nyitva akkor zárja be!\n"
@@ -142,6 +142,10 @@ namespace CalroNex.export.munkaidokeretelszamolas
                                 {
                                     ersz = false;
                                 }
+                            }
+                            else
+                            {
+                                throw;
                             }
                         }
                     }
@@ -162,11 +166,12 @@ namespace CalroNex.export.munkaidokeretelszamolas
         private void CopyRowsDown(int startrow, int count,
             X31.Range oRange, X31.Worksheet oSheet)
         {
+            if (count < 2) return;
             // The oRange argument is overwritten here, so the value passed in is never used.
             oRange = oSheet.get_Range(string.Format("{0}:{0}", startrow), Type.Missing); //mit
             oRange.Copy(Type.Missing); //másoljuk
             // For count 3 from row 5 this selects rows 6:7, so with the copied row 5 there are 3
-            // data rows. A count of 1 selects 6:5 and a count of 0 selects 6:4.
+            // data rows. A count below 2 inserts nothing.
             oRange = oSheet.get_Range(string.Format("{0}:{1}", startrow + 1, startrow + count-1), Type.Missing); //hova
             oRange.Insert(X31.XlInsertShiftDirection.xlShiftDown, Type.Missing); //beszúrjuk
         }
