@@ -225,6 +225,10 @@ namespace CalroNex.idoadatokszervezetenkent
                 // find them. A person whose department ID is not among the loaded departments gets
                 // no row back here.
                 dsSzervezetenkentIdokMegjelenithetoAdatok.OsztalyokRow o = dsSzervezetenkentIdokMegjelenithetoAdatok1.Osztalyok.FindByID(szr.ID_Osztaly);
+                if (o == null)
+                {
+                    return;
+                }
                 o.LedolgozandoPerc += szr.LedolgozandoPerc;
                 o.LedolgozottPerc += szr.LedolgozottPerc;
                 o.BalanszPerc += szr.BalanszPerc;
