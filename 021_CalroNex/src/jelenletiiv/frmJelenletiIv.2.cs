@@ -223,9 +223,9 @@ namespace CalroNex.jelenletiiv
                                     CsakIdoszakiBalansz = CsakIdoszakiBalansz
                                 };
                     tmp2.GeneralasInditasa();
-                    // The old attendances are taken from tmp's daily attendances, not from tmp2.
-                    lekerdezo.JelenletiIvek[personsToBeUpdated].RegiJelenletik = tmp.JelenletiIvek[personsToBeUpdated].NapiJelenletik;
-                    lekerdezo.JelenletiIvek[personsToBeUpdated].NyitoBalansz = tmp.JelenletiIvek[personsToBeUpdated].NyitoBalansz;
+                    // The old attendances are taken from tmp2's daily attendances in the look-back window.
+                    lekerdezo.JelenletiIvek[personsToBeUpdated].RegiJelenletik = tmp2.JelenletiIvek[personsToBeUpdated].NapiJelenletik;
+                    lekerdezo.JelenletiIvek[personsToBeUpdated].NyitoBalansz = tmp2.JelenletiIvek[personsToBeUpdated].NyitoBalansz;
 
                     tmp2.MegszakitasActive = false;
                     RefreshData();
@@ -438,7 +438,7 @@ namespace CalroNex.jelenletiiv
             // from the mm custom TimeSpan format. For example, 37.5 hours shows as "37:30".
             var status = "Ledolgozandó: " + string.Format("{0}:{1:mm}", (int) toltendoJi.Value.LedolgozandoMunkaido.TotalHours, toltendoJi.Value.LedolgozandoMunkaido);
             status += "\r\nLedolgozott: " + string.Format("{0}:{1:mm}", (int) toltendoJi.Value.LedolgozottMunkaido.TotalHours, toltendoJi.Value.LedolgozottMunkaido);
-            status += "\r\nBalansz: " + string.Format("{0}:{1:mm}", (int) toltendoJi.Value.Balansz.TotalHours, toltendoJi.Value.Balansz);
+            status += "\r\nBalansz: " + string.Format("{0}{1}:{2:mm}", toltendoJi.Value.Balansz < TimeSpan.Zero ? "-" : "", (int) toltendoJi.Value.Balansz.Duration().TotalHours, toltendoJi.Value.Balansz.Duration());
             status += "\r\n\r\n" + toltendoJi.Value.Osszesito(false);
 
 
