@@ -399,8 +399,14 @@ namespace CalroNex.jelenletiiv
 						if (eredetiMozgaspar.Be.letrehozasTipusa == Mozgas.LetrehozasTipus.tervezetre_modositott)
 						{
 							mozgas = eredetiMozgaspar.Be;
-							TervezetManager.TervezetJovagyas(mozgas.TervezetId.Value, base.FoAblak.FelhasznaloID);
-							voltJovahagyas = true;
+							try
+							{
+								TervezetManager.TervezetJovagyas(mozgas.TervezetId.Value, base.FoAblak.FelhasznaloID);
+								voltJovahagyas = true;
+							}
+							catch (TervezetJovahagyasaNemLehetsegesException)
+							{
+							}
 						}
 						if (eredetiMozgaspar.Ki.letrehozasTipusa == Mozgas.LetrehozasTipus.tervezetre_modositott)
 						{
