@@ -137,6 +137,10 @@ namespace CalroNex.jelenletiiv
             LekerdeziModAllitasaHonapRa();
             // Setting beiTol and beiIg keeps the date-range editors in step with the chosen month.
             // Find returns null for an ID that is not in the list, and honap.Tol would then throw.
+            if (beiHonap.EditValue == null || beiHonap.EditValue == DBNull.Value)
+            {
+                return;
+            }
             Honap honap = GetHonapok().Find(h => h.ID == (int)beiHonap.EditValue);
             beiTol.EditValue = honap.Tol;
             beiIg.EditValue = honap.Ig;
