@@ -171,19 +171,6 @@ namespace CalroNex.jelenletiiv
         {
             InitializeComponent();
 
-            // The completed handler is not called with the worker's own arguments: it always gets
-            // a null sender and fresh arguments with no error, no result and Cancelled false. Code
-            // in that handler cannot tell from its arguments whether the run failed or was
-            // cancelled.
-            this.backgroundWorkerLekerdezo.RunWorkerCompleted +=
-                new System.ComponentModel.RunWorkerCompletedEventHandler(
-                    (s, ee) => this.BackgroundWorkerLekerdezo_RunWorkerCompleted(null,
-                        new System.ComponentModel.RunWorkerCompletedEventArgs(null,
-                            null,
-                            false)
-                    )
-                );
-
             ObroTro.Properties.Connection.ConnectionString =
                 CalroNex.Properties.Settings.Default.adatbazisKapcsolat;
 
