@@ -184,6 +184,13 @@ namespace CalroNex.levonasok
                     }
                     taAllandoLevonasKompenzalasIdoszakok.Update(dsMunkaido1.MU_AllandoLevonasKompenzalasIdoszakok);
 
+                    taAllandoLevonasMerteke.FillBy(dsMunkaido1.MU_AllandoLevonasMerteke, Id);
+                    foreach (dsMunkaido.MU_AllandoLevonasMertekeRow tmprow in dsMunkaido1.MU_AllandoLevonasMerteke)
+                    {
+                        tmprow.Delete();
+                    }
+                    taAllandoLevonasMerteke.Update(dsMunkaido1.MU_AllandoLevonasMerteke);
+
                     dsMunkaido1.MU_AllandoLevonasok[0].Delete();
                     taAllandoLevonasok.Update(dsMunkaido1.MU_AllandoLevonasok);
                     e.Success = true;
