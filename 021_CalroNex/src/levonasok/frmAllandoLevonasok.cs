@@ -66,8 +66,8 @@ namespace CalroNex.levonasok
 
         protected void DoReloadRow(object sender, ReloadRowEventArgs e)
         {
-            // Any row change reloads the whole list through the base class.
-            base.DoLoadRecords();
+            // Any row change reloads the whole list.
+            DoLoadRecords();
         }
 
         private void BbiUj_ItemClick(object sender, ItemClickEventArgs e)
