@@ -177,10 +177,9 @@ namespace CalroNex.munkabesztastervezo
                         {
                             mt.Kezdet = row.Kezdet;
                             mt.Vege = row.Vege;
-                            mt.ID_Muszak = row.ID_Muszak;
-                            // Both the shift and the absence code are copied, so a value left in
-                            // the hidden lookup is saved too.
-                            mt.ID_Mozgaskod = row.ID_Mozgaskod;
+                            mt.ID_Muszak = (int)rgValaszto.EditValue == 0 ? row.ID_Muszak : null;
+                            // Only the code of the chosen mode is copied; the other one is cleared.
+                            mt.ID_Mozgaskod = (int)rgValaszto.EditValue == 1 ? row.ID_Mozgaskod : null;
                             // One SaveChanges stores the leave rejection and the entry change
                             // together.
                             ctx.SaveChanges();
