@@ -415,7 +415,7 @@ namespace CalroNex.munkaidosszabalyok
             // colSzabalyTipus
             // 
             resources.ApplyResources(this.colSzabalyTipus, "colSzabalyTipus");
-            this.colSzabalyTipus.FieldName = "SzabalyIdotartam";
+            this.colSzabalyTipus.FieldName = "SzabalyTipusSzovegesen";
             this.colSzabalyTipus.Name = "colSzabalyTipus";
             // 
             // colSorrend
