@@ -66,13 +66,13 @@ namespace CalroNex.munkaidosszabalyok
                             db.SzovegekNyelvenkent.Add(hibauzenet);
                             db.SzovegekNyelvenkent.Add(reszletesInfo);
 
-                            // This first save is needed so the three text rows receive their
+                            // This first save is needed so the three new texts receive their
                             // generated IDs, which the rule's foreign keys below are set from.
                             db.SaveChanges();
 
-                            MunkaidosSzabaly.Megnevezes = megnevezes.ID;
-                            MunkaidosSzabaly.Hibauzenet = hibauzenet.ID;
-                            MunkaidosSzabaly.ReszletesInfo = reszletesInfo.ID;
+                            MunkaidosSzabaly.Megnevezes = megnevezes.ID_Szoveg;
+                            MunkaidosSzabaly.Hibauzenet = hibauzenet.ID_Szoveg;
+                            MunkaidosSzabaly.ReszletesInfo = reszletesInfo.ID_Szoveg;
 
                             db.MunkaidosSzabalyok.Add(MunkaidosSzabaly);
                             db.SaveChanges();
@@ -93,9 +93,8 @@ namespace CalroNex.munkaidosszabalyok
                             else
                             {
                                 // When the rule has no text in this language yet, a new text row
-                                // is created with its own new Szoveg, but the rule's Megnevezes is
-                                // not pointed at it here.
-                                szovegMegnevezes = new SzovegekNyelvenkent() { ID_Nyelv = id_nyelv, Szoveg = teMegnevezes.Text, Szovegek = new Szoveg() };
+                                // is created under the rule's existing Megnevezes key.
+                                szovegMegnevezes = new SzovegekNyelvenkent() { ID_Nyelv = id_nyelv, Szoveg = teMegnevezes.Text, ID_Szoveg = MunkaidosSzabaly.Megnevezes };
                                 db.SzovegekNyelvenkent.Add(szovegMegnevezes);
                             }
 
@@ -107,7 +106,7 @@ namespace CalroNex.munkaidosszabalyok
                             }
                             else
                             {
-                                szovegHibauzenet = new SzovegekNyelvenkent() { ID_Nyelv = id_nyelv, Szoveg = teHibauzenet.Text, Szovegek = new Szoveg() };
+                                szovegHibauzenet = new SzovegekNyelvenkent() { ID_Nyelv = id_nyelv, Szoveg = teHibauzenet.Text, ID_Szoveg = MunkaidosSzabaly.Hibauzenet };
                                 db.SzovegekNyelvenkent.Add(szovegHibauzenet);
                             }
 
@@ -119,7 +118,7 @@ namespace CalroNex.munkaidosszabalyok
                             }
                             else
                             {
-                                szovegReszletesInfo = new SzovegekNyelvenkent() { ID_Nyelv = id_nyelv, Szoveg = teInformacio.Text, Szovegek = new Szoveg() };
+                                szovegReszletesInfo = new SzovegekNyelvenkent() { ID_Nyelv = id_nyelv, Szoveg = teInformacio.Text, ID_Szoveg = MunkaidosSzabaly.ReszletesInfo };
                                 db.SzovegekNyelvenkent.Add(szovegReszletesInfo);
                             }
 
