@@ -120,6 +120,13 @@ namespace CalroNex.visualize
                 // Adds a 60 px margin around the found box, clamped to the canvas. For example,
                 // content top at 30 gives felso 0, and content bottom at 459 gives lenti 500.
                 int tarhely = 60;
+                if (jobbx < bx || lenti < felso)
+                {
+                    bx = 0;
+                    jobbx = image.Width;
+                    felso = 0;
+                    lenti = image.Height;
+                }
                 if (felso > tarhely) felso = felso - tarhely; else felso = 0;
                 if (lenti < image.Height - tarhely) lenti = lenti + tarhely; else lenti = image.Height;
 
@@ -492,8 +499,11 @@ namespace CalroNex.visualize
             {
                 Color bc = System.Drawing.ColorTranslator.FromHtml("#c1c1c1");
                 Color ec = System.Drawing.ColorTranslator.FromHtml("#e0e0e0");
-                g.FillRectangle(new LinearGradientBrush(new RectangleF(sx, sy, sw, sh), bc, ec, LinearGradientMode.Horizontal), new Rectangle(sx, sy, sw, sh));
-                g.DrawRectangle(new Pen(new SolidBrush(Color.DarkBlue), 1), new Rectangle(sx, sy, sw, sh));
+                if (sw > 0 && sh > 0)
+                {
+                    g.FillRectangle(new LinearGradientBrush(new RectangleF(sx, sy, sw, sh), bc, ec, LinearGradientMode.Horizontal), new Rectangle(sx, sy, sw, sh));
+                    g.DrawRectangle(new Pen(new SolidBrush(Color.DarkBlue), 1), new Rectangle(sx, sy, sw, sh));
+                }
             }
 
 
