@@ -156,7 +156,7 @@ namespace ObriNia
                 {
                     if (db.BAL_BalanszZarasokLek[0].ZarasForduloNap.Date == szUtolsoIdoszakVegeDate)
                     {
-                        jelenletiIv.IdoszakVegiBalanszZaras = new BalanszZaras(db.BAL_BalanszZarasokLek[0].BalanszZar, db.BAL_BalanszZarasokLek[0].BalanszNyit, db.BAL_BalanszZarasokLek[0].AtvihetoPluszban, db.BAL_BalanszZarasokLek[0].AtvihetoMinuszban, db.BAL_BalanszZarasokLek[0].ZarasForduloNap.Date, db.BAL_BalanszZarasokLek[0].Ideiglenes, db.BAL_BalanszZarasokLek[0].FelhasznaltSzabadsagok);
+                        jelenletiIv.IdoszakVegiBalanszZaras = new BalanszZaras(db.BAL_BalanszZarasokLek[0].BalanszZar, db.BAL_BalanszZarasokLek[0].BalanszNyit, db.BAL_BalanszZarasokLek[0].AtvihetoPluszban, db.BAL_BalanszZarasokLek[0].AtvihetoMinuszban, db.BAL_BalanszZarasokLek[0].ZarasForduloNap.Date, db.BAL_BalanszZarasokLek[0].Ideiglenes, db.BAL_BalanszZarasokLek[0].IsFelhasznaltSzabadsagokNull() ? 0 : db.BAL_BalanszZarasokLek[0].FelhasznaltSzabadsagok);
                     }
 
                 }
