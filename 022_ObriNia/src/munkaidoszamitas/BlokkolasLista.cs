@@ -191,13 +191,14 @@ namespace ObriNia.munkaidoszamitas
 
         /// <summary>
         /// Invalidates every cached value derived from the punch list, then checks that no manually
-        /// created punch (reader ID -1) lacks a direction. szovegesOsszesites_2 is not reset here.
+        /// created punch (reader ID -1) lacks a direction.
         /// </summary>
         private void listaValtozott()
         {
             szurtBlokkolasok = null;
             szurtBlokkolasBeKiParokban = null;
             szovegesOsszesites_1 = null;
+            szovegesOsszesites_2 = null;
             this.napiPerc = Double.MinValue;
             this.totalPerc = Double.MinValue;
 
@@ -234,8 +235,8 @@ namespace ObriNia.munkaidoszamitas
 
         /// <summary>
         /// Inserts the punch in date order, before the first existing punch that is not earlier
-        /// than it. This assumes the list is already sorted. A punch earlier than the first element
-        /// is appended at the end instead of being put at the front.
+        /// than it. This assumes the list is already sorted. A punch not later than the first element
+        /// is put at the front.
         /// </summary>
         public void AddBlokkolas(Blokkolas b)
         {
@@ -250,7 +251,12 @@ namespace ObriNia.munkaidoszamitas
                 foreach (Blokkolas bl in blokkolasok)
                 {
                     int index = blokkolasok.IndexOf(bl);
-                    if (index == blokkolasok.Count - 1)
+                    if (index == 0 && bl.DatumCompareTo(b) >= 0)
+                    {
+                        blokkolasok.Insert(0, b);
+                        break;
+                    }
+                    else if (index == blokkolasok.Count - 1)
                     {
                         blokkolasok.Add(b);
                         break;
