@@ -237,7 +237,7 @@ namespace ObriNia.munkaidoszamitas
                                 if (!blista_.munkarendIdozonaTetelSzerintPihenonap())
                                 {
                                     ObriNia.munkaidoszamitas.model.TimeSpanPar mp = muszak.ElmeletiIdo.getMegfelelo(blista_.KezdoNap.MunkarendiNap, blista_.Szemely.Munkarend);
-                                    // mp is not checked for null here, unlike the branch above.
+                                    // mp is not null here: a day without an interval is a rest day above.
                                     TimeSpan kezd = mp.Tol;
                                     TimeSpan vegez = mp.Ig;
 
@@ -414,9 +414,9 @@ namespace ObriNia.munkaidoszamitas
                 TimeSpan vegezIdoSlaveKeresesIrany = blista2.DatumKerekitett.TimeOfDay;
 
                 TimeSpanPar mpMunkarend = blokkolasLista.MegfeleloMuszak.ElmeletiIdo.getMegfelelo(blokkolasLista.KezdoNap.MunkarendiNap, blokkolasLista.Szemely.Munkarend);
-                TimeSpanPar mpPerem = blokkolasLista.MegfeleloMuszak.PeremIdo.getMegfelelo(blokkolasLista.KezdoNap.MunkarendiNap, blokkolasLista.Szemely.Munkarend);
+                TimeSpanPar mpPerem = blokkolasLista.MegfeleloMuszak.PeremIdo != null ? blokkolasLista.MegfeleloMuszak.PeremIdo.getMegfelelo(blokkolasLista.KezdoNap.MunkarendiNap, blokkolasLista.Szemely.Munkarend) : null;
 
-                if (mpMunkarend != null && mpPerem!= null)
+                if (mpMunkarend != null)
                 {
                     // The first in record is moved forward only when it is early by less than
                     // MuszakKezdesiIdoPerc. For example, a start at 08:00 with a tolerance of 10
@@ -424,10 +424,10 @@ namespace ObriNia.munkaidoszamitas
                     // clock-in before the margin start moves only as far as the margin.
                     if((mpMunkarend.Tol - blista1.DatumKerekitett.TimeOfDay).TotalMinutes < blokkolasLista.Szemely.Munkarend.MuszakKezdesiIdoPerc)
                     {
-                        // mpPerem is read earlier without checking PeremIdo for null, unlike the
-                        // strict-margin method.
+                        // mpPerem is null when the shift has no margin time; then no margin
+                        // limit applies.
                         kezdIdoSlaveKeresesIrany = mpMunkarend.Tol;
-                        if (blista1.DatumKerekitett.TimeOfDay < mpPerem.Tol)
+                        if (mpPerem != null && blista1.DatumKerekitett.TimeOfDay < mpPerem.Tol)
                         {
                             kezdIdoSlaveKeresesIrany = mpPerem.Tol;
                         }
@@ -438,7 +438,7 @@ namespace ObriNia.munkaidoszamitas
                     if ((blista2.DatumKerekitett.TimeOfDay - (mpMunkarend.Ig.Days < 1 ? mpMunkarend.Ig : mpMunkarend.Ig.Add(TimeSpan.FromDays(-mpMunkarend.Ig.Days)))).TotalMinutes < blokkolasLista.Szemely.Munkarend.MuszakZarasiIdoPerc)
                     {
                         vegezIdoSlaveKeresesIrany = mpMunkarend.Ig.Days < 1 ? mpMunkarend.Ig : mpMunkarend.Ig.Add(TimeSpan.FromDays(-mpMunkarend.Ig.Days));
-                        if (blista2.DatumKerekitett.TimeOfDay > mpPerem.Ig)
+                        if (mpPerem != null && blista2.DatumKerekitett.TimeOfDay > mpPerem.Ig)
                         {
                             vegezIdoSlaveKeresesIrany = mpPerem.Ig;
                         }
@@ -591,6 +591,10 @@ namespace ObriNia.munkaidoszamitas
                             jogcimList.Add(new JogcimenIdo(ms.Kod, ms.Nev, ms.Tol, ms.Ig, ms.Fizetett, false));
                         }
                     }
+                    else
+                    {
+                        jogcimList.Add(new JogcimenIdo(ms.Kod, ms.Nev, ms.Tol, ms.Ig, ms.Fizetett, false));
+                    }
 
                 }
                 else
@@ -660,12 +664,13 @@ namespace ObriNia.munkaidoszamitas
                         {
                             // Minutes under a listed code count as compensation, but only where
                             // they fall inside the best-covering compensation window, or in full
-                            // when no windows are set. maxTulNemBeAllando is used here as the
-                            // best-overlap threshold, while the else branch below adds to it as a
-                            // running sum.
+                            // when no windows are set. A per-entry threshold picks the best
+                            // overlap, while the else branch below sums the other minutes into
+                            // maxTulNemBeAllando.
                             if (new List<int>(megfelelo.Select((u) => { return u.Kod; })).Contains(j.JogcimKod))
                             {
                                     bool volt = false;
+                                    double maxFedes = 0;
                                     ObriNia.munkaidoszamitas.model.AllandoLevonasKompenzalasIdoszak jKi = null;
                                     if (blista_.Szemely.Munkarend.AllandoLevonas.AllandoLevonasKompenzalasIdoszakok.Count > 0)
                                     {
@@ -677,9 +682,9 @@ namespace ObriNia.munkaidoszamitas
                                             if (d2 != null)
                                             {
                                                 double p = d2.TotalPercNaponBelul;
-                                                if (p > maxTulNemBeAllando)//a legjobban fedett idoszak jon ki eredmenykent
+                                                if (p > maxFedes)//a legjobban fedett idoszak jon ki eredmenykent
                                                 {
-                                                    maxTulNemBeAllando = p;
+                                                    maxFedes = p;
                                                     jKi = jo;
                                                 }
                                             }
@@ -997,7 +1002,7 @@ namespace ObriNia.munkaidoszamitas
                                                 // from the end of the range. For example, a budget
                                                 // of 30 and a range of 45 minutes gives 15 minutes
                                                 // of absence.
-                                                if (!ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez)
+                                                if (!ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez && blista.Szemely.Munkarend.AllandoLevonas != null)
                                                 {
                                                     if (new List<int>(blista.Szemely.Munkarend.AllandoLevonas.Megfelelo.Select((u) => { return u.Kod; })).Contains(ji.JogcimKod))
                                                     {
@@ -1047,7 +1052,7 @@ namespace ObriNia.munkaidoszamitas
                                                     // Listed-code time outside the shift gives no
                                                     // absence, but it still uses up the deduction
                                                     // budget.
-                                                    if (dtr != null && !ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez)
+                                                    if (dtr != null && !ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez && blista.Szemely.Munkarend.AllandoLevonas != null)
                                                     {
                                                         if (new List<int>(blista.Szemely.Munkarend.AllandoLevonas.Megfelelo.Select((u) => { return u.Kod; })).Contains(ji.JogcimKod))
                                                         {
@@ -1192,7 +1197,7 @@ namespace ObriNia.munkaidoszamitas
                                             if (metszet != null)
                                             {
                                                 #region allandolevonas
-                                                if (!ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez)
+                                                if (!ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez && blista.Szemely.Munkarend.AllandoLevonas != null)
                                                 {
                                                     if (new List<int>(blista.Szemely.Munkarend.AllandoLevonas.Megfelelo.Select((u) => { return u.Kod; })).Contains(ji.JogcimKod))
                                                     {
@@ -1235,7 +1240,7 @@ namespace ObriNia.munkaidoszamitas
                                             {
                                                 foreach (DateTimeRange dtr in kulonbseg)
                                                 {
-                                                    if (dtr != null && !ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez)
+                                                    if (dtr != null && !ji.Virtualis && blista.Szemely.Munkarend.AllandoLevonasEngedelyez && blista.Szemely.Munkarend.AllandoLevonas != null)
                                                     {
                                                         if (new List<int>(blista.Szemely.Munkarend.AllandoLevonas.Megfelelo.Select((u) => { return u.Kod; })).Contains(ji.JogcimKod))
                                                         {
