@@ -629,7 +629,7 @@ namespace ObriNia.munkaidoszamitas
                     double mozgatPercMax = (blElso.DatumKerekitett - napiKezdTartomany.Start).TotalMinutes;
                     if (mozgatPerc > mozgatPercMax)
                     {
-                        mozgatPerc = mozgatPercMax;
+                        mozgatPerc = Math.Max(mozgatPercMax, 0);
                     }
 
                     mozgatPerc += rand.GetDoubleRandom() * RANDOM_PERC_ALAP;
@@ -667,7 +667,7 @@ namespace ObriNia.munkaidoszamitas
                     {
                         // The out record may move back no further than the later of its in record
                         // and the start of the end window.
-                        kilogozasokKozottiPerc = (bl1.DatumKerekitett - MathMax(bl2.DatumKerekitett, napiVegezTartomany.Start)).TotalMinutes;
+                        kilogozasokKozottiPerc = Math.Max(0, (bl1.DatumKerekitett - MathMax(bl2.DatumKerekitett, napiVegezTartomany.Start)).TotalMinutes);
                     }
                     double datumKulonbsegPerc = Math.Min(mozgatPerc, kilogozasokKozottiPerc);
 
