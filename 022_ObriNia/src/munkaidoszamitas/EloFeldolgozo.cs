@@ -129,11 +129,12 @@ namespace ObriNia.munkaidoszamitas
                         TimeSpanPar dpMegf = new TimeSpanPar(TimeSpan.FromMilliseconds(0), TimeSpan.FromMilliseconds(0));
                         if (aktualis.Szemely.Munkarend != null && aktualis.Szemely.Munkarend.MuszakNaptarBejegyzesek.Count > 0)
                         {
-                            for (int j = aktualis.Szemely.Munkarend.MuszakNaptarBejegyzesek.Count - 1; j >= 0; j--)
+                            List<MuszakNaptar> mnList = aktualis.Szemely.Munkarend.MuszakNaptarBejegyzesek.OrderBy(mn => mn.DatumTol).ToList();
+                            for (int j = mnList.Count - 1; j >= 0; j--)
                             {
-                                if (napDatumDate.DayOfYear >= aktualis.Szemely.Munkarend.MuszakNaptarBejegyzesek[j].DatumTol.DayOfYear)
+                                if (napDatumDate >= mnList[j].DatumTol.Date)
                                 {
-                                    dpMegf = aktualis.Szemely.Munkarend.MuszakNaptarBejegyzesek[j].Muszak.ElmeletiIdo.getMegfelelo(napDatumDate, aktualis.Szemely.Munkarend);
+                                    dpMegf = mnList[j].Muszak.ElmeletiIdo.getMegfelelo(napDatumDate, aktualis.Szemely.Munkarend);
                                     break;
                                 }
                             }
