@@ -114,13 +114,18 @@ namespace ObriNia.munkaidoszamitas
             {
                 BontasTetel htetel = bt.SingleOrDefault(u => u.Tipus == "H");
                 BontasTetel hiany = bt.SingleOrDefault(u => u.Tipus == "T");
-                // Nothing guards the "A" entry. If "H" and "T" exist but "A" does not, the moves
-                // below dereference null. SingleOrDefault also throws if a type shows up twice,
-                // which the grouping by Tipus above rules out.
+                // If "H" and "T" exist but "A" does not, "A" is added, as in the daily totals.
+                // SingleOrDefault also throws if a type shows up twice, which the grouping by
+                // Tipus above rules out.
                 BontasTetel tulora = bt.SingleOrDefault(u => u.Tipus == "A");
 
                 if (htetel != null && hiany != null)
                 {
+                    if (tulora == null)
+                    {
+                        tulora = new BontasTetel() { Nev = "Alap", Perc = 0, NapSzam = 0, Tipus = "A" };
+                        bt.Add(tulora);
+                    }
                     if (htetel.Perc > hiany.Perc)
                     {
                         tulora.Perc += hiany.Perc;
