@@ -89,9 +89,9 @@ namespace ObriNia.munkaidoszamitas
             this.ig = Ig;
             this.Fizetett = Fizetett;
             this.BKezd = BKezd;
-            // This goes through the setter, so BVegezUtolagModositott is always true after
+            // The field is set directly, so BVegezUtolagModositott stays false after
             // construction.
-            this.BVegez = BVegez;
+            this.bvegez = BVegez;
         }
 
         public override string ToString()
