@@ -73,7 +73,7 @@ namespace ObriNia.munkaidoszamitas.model
                 case MuszakUtemezesTipusEnum.Egyedi:
                     var vAktualisBejegyzes = mr.MuszakNaptarBejegyzesek.OrderByDescending(e => e.DatumTol.Date).FirstOrDefault(e => e.DatumTol.Date <= kerdesesDatum.Date);
                     if (vAktualisBejegyzes != null)
-                        mStart = vAktualisBejegyzes.DatumTol;
+                        mStart = vAktualisBejegyzes.DatumTol.Date;
                     else
                         mStart = mr.Kezdet;
                     break;
