@@ -98,7 +98,7 @@ namespace WorktimeRepo
                 var bubbles = 
                     (from kf in res
                     where (
-                        (id_hardvereszkoz == null || kf.id_hardvereszkoz == id_hardvereszkoz)
+                        (id_hardvereszkoz == null || (kf.Visszaveve != null ? kf.id_hardvereszkoz_leadas : kf.id_hardvereszkoz) == id_hardvereszkoz)
                         &&
                         ((kf.Visszaveve == null && (kf.Kiadva >= tol && kf.Kiadva <= ig))
                         ||
