@@ -43,7 +43,7 @@ namespace WorktimeRepo
 			Idoszak keresettIdoszak = new Idoszak(tol, ig);
 			return db.JeladoNaplok
 				.ToList()
-				.Where(jn => (jn.ID_Szemely == SzemelyID) && (((jn.Visszavonva != null) && (keresettIdoszak.Metszet(new Idoszak(jn.Kiadva.Value, jn.Visszavonva.Value)).OsszesMasodperc > 0)) || 
+				.Where(jn => (jn.ID_Szemely == SzemelyID) && (((jn.Visszavonva != null) && (jn.Kiadva != null) && (keresettIdoszak.Metszet(new Idoszak(jn.Kiadva.Value, jn.Visszavonva.Value)).OsszesMasodperc > 0)) || 
 				((jn.Visszavonva == null) && (jn.Kiadva < ig))))
 				.ToList();
 		}
