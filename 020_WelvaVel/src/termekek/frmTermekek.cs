@@ -75,6 +75,10 @@ namespace WelvaVel.termekek
 
         private void bbiModosit_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (view.FocusedRowHandle < 0)
+            {
+                return;
+            }
             if (!BringToFrontIfAlreadyOpened(typeof(frmTermekSzerkeszto), Id))
             {
                 frmTermekSzerkeszto f = new frmTermekSzerkeszto() { Id = Id };
