@@ -217,6 +217,7 @@ namespace CalroNex.mozgasmodositastervezetek
             }
             catch (Exception ex)
             {
+                Cursor.Current = Cursors.Default;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -530,8 +531,8 @@ namespace CalroNex.mozgasmodositastervezetek
             foreach (int item in view.GetSelectedRows())
             {
                 MozgasTervezetLek row = view.GetRow(item) as MozgasTervezetLek;
-                // Only pending drafts are withdrawn. A decided draft is never removed from here.
-                if (!row.Eredmeny.HasValue)
+                // Only pending drafts requested by the current user are withdrawn. A decided draft is never removed from here.
+                if (!row.Eredmeny.HasValue && row.IgenyloFelhasznaloID == FoAblak.FelhasznaloID)
                 {
                     try
                     {
