@@ -467,7 +467,7 @@ namespace CalroNex.jelenletiiv
                     {
                         if (ji.Value.Szemely.ID == id_szemely.Value)
                         {
-                            var kivalasztottHonap = GetHonapok().Find(h => h.ID == ((int) beiHonap.EditValue));
+                            var kivalasztottHonap = GetHonapok().Find(h => h.ID == (beiHonap.EditValue as int?));
 
                             var tol = kivalasztottHonap != null ? kivalasztottHonap.Tol : DateTime.Now;
 
