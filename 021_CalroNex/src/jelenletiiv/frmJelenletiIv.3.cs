@@ -580,7 +580,7 @@ namespace CalroNex.jelenletiiv
 				long id = blokkolasSor.NapiJelenlet.szemely.ID;
 				// The remark is stored per person and per month, keyed by the month's first day.
 				// Without a selected month nothing is read.
-				Honap honap = GetHonapok().Find((Honap h) => h.ID == (int)beiHonap.EditValue);
+				Honap honap = GetHonapok().Find((Honap h) => h.ID == beiHonap.EditValue as int?);
 				if (honap != null)
 				{
 					DateTime tol = honap.Tol;
