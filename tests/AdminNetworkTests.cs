@@ -1235,5 +1235,30 @@ namespace Tests
             Assert.True(terkep.Markers.Remove(jelolo));
             Assert.Empty(terkep.Markers);
         }
+
+        // Issue 90: a key handed out at one device and returned at another shows, as a return, on the map marker of the
+        // device it came back to, not on the marker of the one it was handed out at.
+        [Fact]
+        public void ReturnedKeyShowsAtTheDeviceItCameBackTo()
+        {
+            long kiado = Insert("INSERT INTO Hardvereszkozok (Nev, PCSCim, aktiv, torolve) VALUES (@n, 1, 1, 0)", "@n", "Kulcsszekrény kiadó");
+            long visszavevo = Insert("INSERT INTO Hardvereszkozok (Nev, PCSCim, aktiv, torolve) VALUES (@n, 2, 1, 0)", "@n", "Kulcsszekrény visszavevő");
+            long szemely = Insert("INSERT INTO Szemelyek (Nev, Torzsszam, Torolve, Vendeg) VALUES (@n, N'T770901', 0, 0)", "@n", "Kulcsos Károly");
+            Insert("INSERT INTO KulcsFelvetelek (ID_Szemely, ID_Szemely_Leado, id_hardvereszkoz, id_hardvereszkoz_leadas, Kiadva, Visszaveve) VALUES (@s, @s, @k, @v, @ki, @vi)",
+                "@s", szemely, "@k", kiado, "@v", visszavevo, "@ki", DateTime.Now.AddMinutes(-50), "@vi", DateTime.Now.AddMinutes(-20));
+            var halozat = new WorktimeDAL.dsHalozat().halozat;
+            Func<long, Admin.halozat.Marker> jelolo = hw =>
+            {
+                var sor = halozat.NewhalozatRow();
+                sor.id = "h_" + hw;
+                sor.id_hardvereszkoz = hw;
+                return new Admin.halozat.Marker(sor, 10, 60, 1.0, 100);
+            };
+            Assert.Empty(jelolo(kiado).Esemenyek);
+            var esemeny = Assert.Single(jelolo(visszavevo).Esemenyek);
+            Assert.Equal(visszavevo, esemeny.ID_Hardvereszkoz);
+            Assert.Equal("Kulcsszekrény visszavevő", esemeny.EszkozNev);
+            Assert.Equal("Kulcsos Károly", esemeny.SzemelyNev);
+        }
     }
 }

@@ -72,6 +72,24 @@ namespace Tests
             }
         }
 
+        // A closing whose turning day is the day after the sheet ends is the sheet's end-of-period closing; one
+        // stored without a count of leave days used counts 0.
+        [Fact]
+        public void Idoszak_vegi_zaras_felhasznalt_szabadsag_nelkul()
+        {
+            long zaras = db.Beszur("INSERT INTO BalanszZarasok (ID_Szemely, ZarasForduloNap, BalanszNyit, BalanszZar, Ideiglenes) VALUES (@s, '2024-03-19', 0, 110, 0)", "@s", db.Szemely);
+            try
+            {
+                BalanszZaras vegi = Het(false).IdoszakVegiBalanszZaras;
+                Assert.Equal(110, vegi.LezartBalanszPercben);
+                Assert.Equal(0, vegi.FelhasznaltSzabadsagok);
+            }
+            finally
+            {
+                db.Ertek("DELETE FROM BalanszZarasok WHERE ID = @id", "@id", zaras);
+            }
+        }
+
         // F022-3: beautified, the early entry moves to the shift's start and the empty Monday gets the shift's pair.
         [Fact]
         public void Szepites()
@@ -122,6 +140,27 @@ namespace Tests
             Assert.Equal("41:50", adatok.Lablec_3o.Single().Ledolgozott);
         }
 
+        // With overtime covering shortfall, a sheet whose only work is on a rest day (overtime, "T") and whose
+        // working day is missed (absence, "H") has no base-time entry ("A"): the summary still moves the smaller
+        // total, 2 hours, into base time.
+        [Fact]
+        public void Osszesites_TuloraPotolHianyt_AlapNelkul()
+        {
+            DateTime szombat = Marc11.AddDays(5);
+            long be = db.Blokkolas(szombat.AddHours(9), db.Belepes), ki = db.Blokkolas(szombat.AddHours(11), db.Kilepes);
+            db.Ertek("UPDATE Munkarendek SET TuloraPotolMuszakHiany = 1 WHERE ID = @m", "@m", db.Munkarend);
+            try
+            {
+                JelenletiIv iv = new JelenletiIvLekerdezo().getJelenletiIv(szombat, szombat.AddDays(3).AddMinutes(-1), db.Szemely, null, false);
+                Assert.Contains("Alap (A): 2:00", iv.Osszesites);
+            }
+            finally
+            {
+                db.Ertek("UPDATE Munkarendek SET TuloraPotolMuszakHiany = 0 WHERE ID = @m", "@m", db.Munkarend);
+                db.Ertek("DELETE FROM MozgasEsemenyek WHERE ID IN (@be, @ki)", "@be", be, "@ki", ki);
+            }
+        }
+
         static Mozgaskod Kod(long id, int kod, string nev, bool fizetett) =>
             new Mozgaskod(id, kod, nev.Substring(0, 2), nev, true, fizetett, false, false, false, true, true, true, false, false, true, false,
                           false, 0, nev, new List<FizetettKorlatozasIdoszak>(), null);
@@ -130,21 +169,32 @@ namespace Tests
         static readonly Mozgaskod Ki = Kod(2, 200, "Kilépés", false);
 
         /// <summary>A flexible (not bound) schedule that rounds the daily total down to 15 minutes.</summary>
-        static Szemely Dolgozo(KerekitesAlkalmazasTipus2 alkalmazas = KerekitesAlkalmazasTipus2.NapiOsszesiteseket)
+        static Szemely Dolgozo(KerekitesAlkalmazasTipus2 alkalmazas = KerekitesAlkalmazasTipus2.NapiOsszesiteseket, AllandoLevonas levonas = null, bool kotott = false, bool levonasEngedelyez = false)
         {
             // Per in/out rounding (only used with BeKiMozgastEgyenkent): entries up, exits down to 15 minutes.
+            // Bound, it moves an entry up to 10 minutes early to the shift's start.
             Munkarend munkarend = new Munkarend(1, "Rugalmas", 0, new DateTime(2024, 1, 1), null, null, null,
-                false, false, 0, 0, false, false, false, false, 15, (int)KerekitesTipus.Le, 0, 0, false, null, false, null,
+                kotott, false, kotott ? 10 : 0, 0, false, false, false, false, 15, (int)KerekitesTipus.Le, 0, 0, levonasEngedelyez || levonas != null, levonas, false, null,
                 7, MuszakUtemezesTipusEnum.Normal, new List<MuszakNaptar>(), false, new List<MunkarendJogcimHatar>(), false,
                 false, false, alkalmazas, 0, 0, 0, false, false, false, (int)KerekitesTipus.Fel, (int)KerekitesTipus.Le, 15, false, 0);
             return new Szemely(7, "Teszt Elek", munkarend, "T7", "Gyártás", "Központ", false, null, null, null);
         }
 
-        static BlokkolasLista Lista(Szemely sz, params (int ora, int perc, Mozgaskod kod)[] blokkolasok)
+        static Blokkolas Blokk(Szemely sz, int ora, int perc, Mozgaskod kod) =>
+            new Blokkolas(null, sz, new Olvaso(1, "Porta", 0, 1), kod, Nap.AddHours(ora).AddMinutes(perc), false, false, null, null, null, null);
+
+        static BlokkolasLista Lista(Szemely sz, params (int ora, int perc, Mozgaskod kod)[] blokkolasok) => Lista(sz, null, blokkolasok);
+
+        static BlokkolasLista Lista(Szemely sz, Muszak muszak, params (int ora, int perc, Mozgaskod kod)[] blokkolasok) =>
+            new BlokkolasLista(blokkolasok.Select(b => Blokk(sz, b.ora, b.perc, b.kod)).ToList(), sz, new NaptarNap(Nap, Nap, false), muszak, new List<NapiPotlek>());
+
+        /// <summary>An 08:00-16:00 shift without a margin zone, its time zone made as the loader makes it.</summary>
+        static Muszak MuszakPeremNelkul()
         {
-            List<Blokkolas> lista = blokkolasok.Select(b => new Blokkolas(null, sz, new Olvaso(1, "Porta", 0, 1), b.kod,
-                Nap.AddHours(b.ora).AddMinutes(b.perc), false, false, null, null, null, null)).ToList();
-            return new BlokkolasLista(lista, sz, new NaptarNap(Nap, Nap, false), null, new List<NapiPotlek>());
+            Idozona idozona = new Idozona(1, "Nappal", new DateTime(2024, 1, 1), 1);
+            idozona.setNapiIntervallum(new TimeSpanPar(TimeSpan.FromHours(8), TimeSpan.FromHours(16)), 0);
+            idozona.hianyzoIdozonaTeteltInicializal();
+            return new Muszak(1, "Délelőtt", idozona, idozona, null, "DE");
         }
 
         // 07:52-16:10 is 498 minutes: rounded down to a quarter hour per day, 495; with each punch rounded
@@ -155,6 +205,62 @@ namespace Tests
         public void Napi_munkaido_kerekitese(KerekitesAlkalmazasTipus2 alkalmazas, double vart)
         {
             Assert.Equal(vart, Lista(Dolgozo(alkalmazas), (7, 52, Be), (16, 10, Ki)).TotalPerc, 3);
+        }
+
+        // A paid code limited in time but given no limit windows keeps its period (10:00-11:00 here) whole.
+        [Fact]
+        public void Fizetett_korlatozas_ablakok_nelkul()
+        {
+            Mozgaskod orvos = new Mozgaskod(4, 210, "Or", "Orvos", true, true, false, false, false, true, true, true, false, false, true, false,
+                true, 30, "Orvos", new List<FizetettKorlatozasIdoszak>(), null);
+
+            Assert.Equal(480, Lista(Dolgozo(), (8, 0, Be), (10, 0, orvos), (11, 0, Be), (16, 0, Ki)).TotalPerc, 3);
+        }
+
+        // A 30-minute fixed deduction is compensated by lunch breaks in the 11:00-13:00 window: two breaks of
+        // 20 and 10 minutes use it up; both count, not only the longer one.
+        [Fact]
+        public void Allando_levonas_ket_kompenzalo_szunettel()
+        {
+            Mozgaskod ebed = Kod(3, 220, "Ebéd", false);
+            List<AllandoLevonasKompenzalasIdoszak> ablakok = new List<AllandoLevonasKompenzalasIdoszak>();
+            AllandoLevonas levonas = new AllandoLevonas(1, "Levonás", 30, ebed, false, true, false, ablakok, false, null, 6);
+            ablakok.Add(new AllandoLevonasKompenzalasIdoszak(1, levonas, new DateTime(1900, 1, 1, 11, 0, 0), new DateTime(1900, 1, 1, 13, 0, 0)));
+
+            BlokkolasLista nap = Lista(Dolgozo(levonas: levonas), (8, 0, Be), (11, 0, ebed), (11, 20, Be), (12, 0, ebed), (12, 10, Be), (16, 0, Ki));
+
+            Assert.Equal(450, nap.TotalPerc, 3);
+        }
+
+        // Bound, with a shift that has no margin zone: the 07:52 entry moves to 08:00 and 16:10 stays, 490 rounded
+        // down to 480.
+        [Fact]
+        public void Kotott_kezdes_peremido_nelkul()
+        {
+            Assert.Equal(480, Lista(Dolgozo(kotott: true), MuszakPeremNelkul(), (7, 52, Be), (16, 10, Ki)).TotalPerc, 3);
+        }
+
+        // The fixed deduction switched on with none chosen deducts nothing: a lunch break inside the shift is
+        // plain absence (H), or a gap in the core time (TS) when flexible.
+        [Theory]
+        [InlineData(true, "(A: 7:30, H: 0:30)")]
+        [InlineData(false, "(M: 7:30, TS: 0:30)")]
+        public void Allando_levonas_bekapcsolva_levonas_nelkul(bool kotott, string vart)
+        {
+            BlokkolasLista nap = Lista(Dolgozo(kotott: kotott, levonasEngedelyez: true), MuszakPeremNelkul(), (8, 0, Be), (12, 0, Ki), (12, 30, Be), (16, 0, Ki));
+
+            Assert.Equal(vart, nap.SzovegesOsszesites_2);
+        }
+
+        // A punch added before the first one goes to the front: 08:00 in, 16:00 out is 480 minutes.
+        [Fact]
+        public void Blokkolas_hozzaadasa_az_elso_ele()
+        {
+            Szemely sz = Dolgozo();
+            BlokkolasLista nap = Lista(sz, (16, 0, Ki));
+            nap.AddBlokkolas(Blokk(sz, 8, 0, Be));
+
+            Assert.Equal(480, nap.TotalPerc, 3);
         }
 
         [Theory]
@@ -200,6 +306,26 @@ namespace Tests
             Assert.Equal(Nap.AddHours(12).AddMinutes(30).ToString("g"), sorok[1].IdoBe);
             Assert.Equal(Nap.AddDays(1), sorok[2].Datum);
             Assert.Equal("7 - Teszt Elek", sorok[2].Szemely);
+        }
+
+        // A custom schedule's calendar entry that starts at 08:00 on 1 March anchors the two-day period at that
+        // day, so 2 March is the period's second day (a rest day), not its first.
+        [Fact]
+        public void Egyedi_utemezes_idoponttal_kezdodo_bejegyzes()
+        {
+            Idozona zona = new Idozona(1, "Kétnapos", new DateTime(2024, 1, 1), 2);
+            zona.setNapiIntervallum(new TimeSpanPar(new TimeSpan(8, 0, 0), new TimeSpan(16, 0, 0)), 0);
+            zona.setNapiIntervallum(new TimeSpanPar(TimeSpan.Zero, TimeSpan.Zero), 1);
+            Muszak muszak = new Muszak(1, "Nappal", zona, zona, zona, "N");
+            Munkarend munkarend = new Munkarend(1, "Egyedi", 0, new DateTime(2024, 1, 1), muszak, null, null,
+                true, false, 0, 0, false, false, false, false, 0, 0, 0, 0, false, null, false, null,
+                2, MuszakUtemezesTipusEnum.Egyedi, new List<MuszakNaptar> { new MuszakNaptar(1, muszak, new DateTime(2024, 3, 1, 8, 0, 0)) },
+                false, new List<MunkarendJogcimHatar>(), false, false, false, KerekitesAlkalmazasTipus2.NapiOsszesiteseket,
+                0, 0, 0, false, false, false, 0, 0, 0, false, 0);
+
+            Assert.False(zona.pihenoNap(new DateTime(2024, 3, 1), munkarend));
+            Assert.True(zona.pihenoNap(new DateTime(2024, 3, 2), munkarend));
+            Assert.False(zona.pihenoNap(new DateTime(2024, 3, 3), munkarend));
         }
 
         [Theory]

@@ -246,6 +246,37 @@ namespace Tests
             szerk.Dispose();
         }
 
+        // Issue 90: a saved product's first operation deleted and its last one moved up; the save keeps the
+        // operations' keys (no second row for the moved one) and numbers the rest from 1.
+        [Fact]
+        public void Termek_muvelet_torlese_es_mozgatasa()
+        {
+            long elso = db.TermekMuvelettel("Orsó-" + db.Jel, out long termek);
+            Func<int, long> muvelet = sorrend => db.Beszur("INSERT INTO GyartottTermekek_GyartasiMuveletek (id_GyartottTermek, id_GyartasiMuvelet, Norma, " +
+                "norma_darabszam, norma_perc, sorrend, Torolve) VALUES (@t, @m, 1, 10, 60, @s, 0)", "@t", termek, "@m", db.Muvelet, "@s", sorrend);
+            long masodik = muvelet(2), harmadik = muvelet(3);
+            var szerk = new WelvaVel.termekek.frmTermekSzerkeszto { Id = termek };
+            szerk.Show();
+            var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(szerk, "viewTermekMuveletek");
+            Func<long, int> sor = id => Enumerable.Range(0, view.DataRowCount).Single(h => (long)view.GetRowCellValue(h, "id") == id);
+            view.FocusedRowHandle = sor(elso);
+            Mezo<SimpleButton>(szerk, "sbTorol").PerformClick();
+            view.FocusedRowHandle = sor(harmadik);
+            Mezo<SimpleButton>(szerk, "sbMoveUp").PerformClick();
+            Hiv(szerk, "frmTermekSzerkeszto_Save", null, new SaveEventArgs());
+            var mentett = new List<string>();
+            using (SqlConnection c = new SqlConnection(db.Kapcsolat))
+            {
+                c.Open();
+                SqlCommand cmd = new SqlCommand("SELECT id, sorrend FROM GyartottTermekek_GyartasiMuveletek WHERE id_GyartottTermek = @t ORDER BY sorrend", c);
+                cmd.Parameters.AddWithValue("@t", termek);
+                using (SqlDataReader r = cmd.ExecuteReader())
+                    while (r.Read()) mentett.Add(r.GetInt64(0) + ":" + r.GetInt32(1));
+            }
+            Assert.Equal(new[] { harmadik + ":1", masodik + ":2" }, mentett);
+            szerk.Dispose();
+        }
+
         // F020-3: an order with a product, its barcodes generated, the A4 barcode sheet, deleting it.
         [Fact]
         public void Megrendeles_vonalkodokkal()
@@ -278,6 +309,19 @@ namespace Tests
             Assert.Equal(0, db.Ertek("SELECT COUNT(*) FROM Vonalkodok WHERE id_GyartottTermekek_GyartasiMuveletek = @tm", "@tm", termekMuvelet));
         }
 
+        // Issue 90: the order list's print buttons with no order focused print nothing and raise no error.
+        [Fact]
+        public void Megrendeles_nyomtatas_fokuszalt_sor_nelkul()
+        {
+            var lista = new WelvaVel.megrendelesek.frmMegrendelesek();
+            lista.Show();
+            lista.view.ActiveFilterString = "[id] = 0";
+            Assert.Null(lista.view.GetFocusedDataRow());
+            Mezo<BarButtonItem>(lista, "bbiNyomtatas").PerformClick();
+            Mezo<BarButtonItem>(lista, "bbiNyomtatasCimke").PerformClick();
+            lista.Dispose();
+        }
+
         // F020-4: a break kind with its movement code in the break list; deleting marks it deleted.
         [Fact]
         public void Szunet_torzsadat()
@@ -301,6 +345,25 @@ namespace Tests
             Assert.Equal(true, db.Ertek("SELECT Torolve FROM GyartasiSzunetek WHERE ID = @id", "@id", id));
         }
 
+        // F020-2 and F020-4: modifying in the product list and in the break list with no row focused (the list
+        // filtered to nothing) opens no editor.
+        [Fact]
+        public void Modositas_kijelolt_sor_nelkul()
+        {
+            foreach (var (lista, szuro) in new (Form, string)[] { (new WelvaVel.termekek.frmTermekek(), "[temek_nev] = 'nincs ilyen'"),
+                (new WelvaVel.Szunet.frmSzunet(), "[Nev] = 'nincs ilyen'") })
+            {
+                lista.Show();
+                int ablakok = Application.OpenForms.Count;
+                var view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "view");
+                view.ActiveFilterString = szuro;
+                Assert.Equal(0, view.RowCount);
+                Hiv(lista, "bbiModosit_ItemClick", null, null);
+                Assert.Equal(ablakok, Application.OpenForms.Count);
+                lista.Dispose();
+            }
+        }
+
         // F020-5: the norm calculated from what the chosen workers did (120 minutes for 40 pieces gives
         // 30 minutes for 10 pieces) is set on the product operation.
         [Fact]
@@ -317,6 +380,39 @@ namespace Tests
             Hiv(frm, "bbiAtrak_ItemClick", null, null);
             Hiv(frm, "bbiMentes_ItemClick", null, null);
             Assert.Equal(30L, db.Ertek("SELECT norma_perc FROM GyartottTermekek_GyartasiMuveletek WHERE id = @id", "@id", termekMuvelet));
+            frm.Dispose();
+        }
+
+        // Issue 90: a minute target replaced by a piece target (the piece target entered again, as the first entry
+        // clears both), calculated and transferred on a list filtered to a row that is not the first of the data
+        // source, then saved unfiltered while the other rows hold no new norm.
+        [Fact]
+        public void Norma_beallitas_szurt_listan()
+        {
+            long[] muveletek = { db.TermekMuvelettel("Karima-" + db.Jel, out _), db.TermekMuvelettel("Csonk-" + db.Jel, out _) };
+            foreach (long m in muveletek)
+                db.Naplo(db.Szemely2, m, DateTime.Today.AddMinutes(1), DateTime.Today.AddMinutes(121), 40);
+            var frm = new WelvaVel.gyartas.frmNormaBeallitas();
+            frm.Show();
+            Mezo<SolraLor.Controlok.GridSelect>(frm, "gsDolgozoValaszt").AddAll();
+            Hiv(frm, "backgroundWorkerLekerdezo_DoWork", null, null);
+            var tabla = Mezo<dsGyartas>(frm, "dsGyartas1").StatGyartasMuveletekLek;
+            long cel = muveletek.OrderBy(m => tabla.Rows.IndexOf(tabla.Rows.Find(m))).Last();
+            frm.view.ActiveFilterString = "[ID] = " + cel;
+            Assert.Equal(1, frm.view.DataRowCount);
+            var perc = Mezo<BarEditItem>(frm, "beiNormaPerc");
+            var darab = Mezo<BarEditItem>(frm, "beiNormaDarab");
+            perc.EditValue = "60";
+            darab.EditValue = "10";
+            darab.EditValue = "10";
+            Assert.Equal(new object[] { "", "10" }, new[] { perc.EditValue, darab.EditValue });
+            Hiv(frm, "bbiNormaKalkulal_ItemClick", null, null);
+            Hiv(frm, "bbiAtrak_ItemClick", null, null);
+            frm.view.ActiveFilterString = "";
+            Hiv(frm, "bbiMentes_ItemClick", null, null);
+            Func<long, string> norma = id => db.Ertek("SELECT norma_darabszam FROM GyartottTermekek_GyartasiMuveletek WHERE id = @id", "@id", id) + "/" +
+                db.Ertek("SELECT norma_perc FROM GyartottTermekek_GyartasiMuveletek WHERE id = @id", "@id", id);
+            Assert.Equal(muveletek.Select(m => m == cel ? "10/30" : "10/60"), muveletek.Select(norma));
             frm.Dispose();
         }
 
