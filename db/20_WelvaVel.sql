@@ -1,4 +1,4 @@
--- 020_WelvaVel (production module): products and their operations, machines, orders and their
+-- WelvaVel (production module): products and their operations, machines, orders and their
 -- barcodes, breaks and the break log, the production log and the workers' phone sessions.
 -- Uses the shared tables Szemelyek (ID, Torzsszam, Nev), Jeladok (ID, Kartyaszam, id_jeladotipus)
 -- and Mozgaskodok (ID, Kod, Nev).

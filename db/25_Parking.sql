@@ -1,4 +1,4 @@
--- 019 AlreFen (parking): tables and procedures behind dsParking, dsParkingLek, dsNorlavoNet (parking part).
+-- AlreFen (parking): tables and procedures behind dsParking, dsParkingLek, dsNorlavoNet (parking part).
 CREATE TABLE idoegyseg (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(50) NOT NULL, perc int NOT NULL);
 CREATE TABLE szamitasimod (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(100) NOT NULL);
 CREATE TABLE dijszabas (id bigint IDENTITY(1,1) PRIMARY KEY, nev nvarchar(100) NOT NULL, kezdet datetime NOT NULL, veg datetime NULL,

@@ -1,4 +1,4 @@
--- 016_Admin start and frame: the settings the login reads. Login is required (kotelezoBejelentkezes)
+-- Admin start and frame: the settings the login reads. Login is required (kotelezoBejelentkezes)
 -- and checked against the user table (BejelentkezesMod 0), so the first administrator of
 -- 10_schema.sql (admin / admin) signs in with the rights of the group that holds every right.
 -- Licensed modules stay behind their licence (no key in licensz).
@@ -15,7 +15,7 @@ INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
 GO
 
 -- Mail goes to the local SMTP server that start.sh starts (Debian's python3-aiosmtpd on 127.0.0.1:2525),
--- e.g. the command-line task HianyzokrolEmail; 008's rule checker reads them by their category HWServer\SMTP.
+-- e.g. the command-line task HianyzokrolEmail; LibMunkaidosSzabalyEllenorzo's rule checker reads them by their category HWServer\SMTP.
 INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
     (N'SMTPServer', N'127.0.0.1', N'mail.domain.hu', N'HWServer\SMTP', N'SMTP szerver'),
     (N'SMTPPort', N'2525', N'25', N'HWServer\SMTP', N'SMTP port'),

@@ -1,4 +1,4 @@
--- 016_Admin people and access: what the person, guest, key, locker, alert and event screens need beyond
+-- Admin people and access: what the person, guest, key, locker, alert and event screens need beyond
 -- 10_schema.sql. Plain T-SQL; batches are separated by GO.
 
 -- Active Directory import: persons are matched to AD users by tax number (AD post-office-box).

@@ -1,4 +1,4 @@
--- 016_Admin permissions and card printing (belepjogok, jogcsoportok, diszponalok, tervezetek, esetijogosultsag,
+-- Admin permissions and card printing (belepjogok, jogcsoportok, diszponalok, tervezetek, esetijogosultsag,
 -- kartyanyomtatas): the lookups their pickers read and what card printing runs, beyond 10_schema.sql.
 
 -- The employees (persons neither deleted nor guests) with their department and site, as the right-group member

@@ -1,4 +1,4 @@
--- 016_Admin queries, plans and prints (lekerdezesek, tervezetek, ugyfelhivas, esemenynaplo, orarend,
+-- Admin queries, plans and prints (lekerdezesek, tervezetek, ugyfelhivas, esemenynaplo, orarend,
 -- diszponalok, tuzriado, doc, export, import, jegygeneral, arfolyam, kartyanyomtatas): the columns,
 -- tables and procedures their data-layer queries read and write. Columns are added only where they
 -- are missing, so the file can run after any schema that already has them.
@@ -356,7 +356,7 @@ CREATE TABLE [dbo].[PortasSzolgalatAtadasok] (
 )
 GO
 
--- B77 universal person import (also 013's person import): inserts the person, or updates the one found by the
+-- B77 universal person import (also SyreLio's person import): inserts the person, or updates the one found by the
 -- identification basis (@AzonositasAlapja 'Torzsszam' or 'Munkatarsiszam'; NULL = always a new person), with
 -- the fields that are not NULL. Sites, departments and companies named in the file are created when missing;
 -- work schedules and users are looked up by name. The card numbers (comma-separated) are registered and issued

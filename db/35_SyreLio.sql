@@ -1,4 +1,4 @@
--- 013 SyreLio (KeySafe key cabinets) and the person import of 013/016: what the vehicle, cabinet-log and
+-- SyreLio (KeySafe key cabinets) and the person import of SyreLio/Admin: what the vehicle, cabinet-log and
 -- import screens need beyond 10_schema.sql and 30_Admin_*.sql. Plain T-SQL; batches are separated by GO.
 
 -- Vehicle keys: which vehicle a key belongs to (one key per vehicle, one vehicle per key).

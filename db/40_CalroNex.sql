@@ -1,9 +1,9 @@
--- 021_CalroNex (working-time module): the columns and tables its DataSets (dsMunkaido, dsBalansz,
+-- CalroNex (working-time module): the columns and tables its DataSets (dsMunkaido, dsBalansz,
 -- dsMunkaidoLekerdezesek) read and write beyond 10_schema.sql, the elements of the attendance sheet,
 -- and the working-time calendar function. Guarded so that it can run over a schema that already
 -- has some of them.
 
--- Shift time-zone columns under the names the DataSets use (025's EF maps its properties to them).
+-- Shift time-zone columns under the names the DataSets use (WorktimeDAL's EF maps its properties to them).
 IF COL_LENGTH('Muszakok', 'ID_IdozonaElmeletiIdo') IS NOT NULL EXEC sp_rename 'Muszakok.ID_IdozonaElmeletiIdo', 'ID_Idozona_ElmeletiIdok', 'COLUMN'
 GO
 IF COL_LENGTH('Muszakok', 'ID_IdozonaTorzsIdo') IS NOT NULL EXEC sp_rename 'Muszakok.ID_IdozonaTorzsIdo', 'ID_Idozona_TorzsIdok', 'COLUMN'
@@ -204,7 +204,7 @@ IF NOT EXISTS (SELECT 1 FROM beallitas WHERE kulcs = N'VirtualisJeladoTol')
     INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES (N'VirtualisJeladoTol', N'900000000000', N'900000000000', N'Munkaido', N'A virtuális jeladók kártyaszámának kezdete')
 GO
 
--- The lists of the work-time rule editor: rule kinds, periods and value kinds, their Id the value the 008 checker reads
+-- The lists of the work-time rule editor: rule kinds, periods and value kinds, their Id the value the LibMunkaidosSzabalyEllenorzo checker reads
 -- them as (ObroTro.Szabalyok SzabalyTipusa, SzabalyIdotartama, SzabalyErtekTipus: TULORA = 1, HETKOZNAPI = 3, ORA = 1),
 -- their name a Hungarian text (Szovegek 1-10).
 SET IDENTITY_INSERT Szovegek ON

@@ -1,12 +1,12 @@
--- 005_HardverParameterek (LINQ to SQL, DAL/*.cs) and 006_IDesign (dsTemplates): what 10_schema.sql lacks.
+-- HardverParameterek (LINQ to SQL, DAL/*.cs) and IDesign (dsTemplates): what 10_schema.sql lacks.
 
--- 005: LINQ to SQL leaves the IsDbGenerated KiadasIdeje out of its INSERT and reads it back, so the server sets it.
+-- HardverParameterek: LINQ to SQL leaves the IsDbGenerated KiadasIdeje out of its INSERT and reads it back, so the server sets it.
 ALTER TABLE [dbo].[eepromparancsok] ADD CONSTRAINT [DF_eepromparancsok_KiadasIdeje] DEFAULT (getdate()) FOR [KiadasIdeje]
 GO
 ALTER TABLE [dbo].[eepromparancsok] ADD CONSTRAINT [DF_eepromparancsok_ProbakSzama] DEFAULT ((0)) FOR [ProbakSzama]
 GO
 
--- 005: columns its mapping reads as NOT NULL get a value when an insert leaves them out.
+-- HardverParameterek: columns its mapping reads as NOT NULL get a value when an insert leaves them out.
 ALTER TABLE [dbo].[Hardvereszkozok] ADD
     CONSTRAINT [DF_Hardvereszkozok_ID_KommCsatorna] DEFAULT ((0)) FOR [ID_KommCsatorna],
     CONSTRAINT [DF_Hardvereszkozok_ID_Telephely] DEFAULT ((0)) FOR [ID_Telephely],
@@ -35,14 +35,14 @@ GO
 ALTER TABLE [dbo].[Felhasznalok] ADD CONSTRAINT [DF_Felhasznalok_JogSzint] DEFAULT ((0)) FOR [JogSzint]
 GO
 
--- 005: the software update (ParameterValuesForm.sbSWUpdate_Click) reads these keys; no update address is set.
+-- HardverParameterek: the software update (ParameterValuesForm.sbSWUpdate_Click) reads these keys; no update address is set.
 INSERT INTO beallitas (kulcs, ertek, defertek, kategoria, leiras) VALUES
     (N'Szoftver frissítés webcím', N'', N'', N'HWServer', N'A szoftverfrissítés webcíme'),
     (N'Szoftver frissítés felhasználónév', N'', N'', N'HWServer', N'A szoftverfrissítés felhasználóneve'),
     (N'Szoftver frissítés jelszó', N'', N'', N'HWServer', N'A szoftverfrissítés jelszava')
 GO
 
--- 006: the card template (dsTemplates.Templates) and its items (dsTemplates.TemplateItems).
+-- IDesign: the card template (dsTemplates.Templates) and its items (dsTemplates.TemplateItems).
 ALTER TABLE [dbo].[Templates] ADD
     [DBDataSource] nvarchar(400) NULL,
     [Background] varbinary(max) NULL,

@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 016 Admin, start and frame: login, licence gate, settings, and the screens of the folders keret, beallitasok,
+    /// Admin, start and frame: login, licence gate, settings, and the screens of the folders keret, beallitasok,
     /// felhasznalok, layout, directdbedit, cegek, cegcsoportok, telephelyek, osztalyok, munkakodok, orszagok, penznem,
     /// run through the program's own classes against the SQL Server stand-in.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 016 Admin, network and devices: the screens of the folders halozat, portak, vizualportas, jeladok, kijelzok,
+    /// Admin, network and devices: the screens of the folders halozat, portak, vizualportas, jeladok, kijelzok,
     /// HwServerWin, munkaallomasok, mozgasesemenyek, mozgaskodok, idozonak, teruletek, helyek, Jarmuvek, run through
     /// the program's own classes against the SQL Server stand-in and the hardware-server stand-in.
     /// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 016 Admin, people and access: persons, guests, access rights, right groups, ad-hoc rights, keys and
+    /// Admin, people and access: persons, guests, access rights, right groups, ad-hoc rights, keys and
     /// key pick-ups, lockers, person alerts, conference readers and events, run through the program's own
     /// classes against the SQL Server stand-in; each screen opens with rows made for the test.
     /// </summary>
@@ -224,7 +224,7 @@ namespace Tests
         }
 
         // B1, C28, C25: the person register, titled Személyek, lists a person made for the test, opened as the main window
-        // opens it for Admin (mode 1, with the department tree), for 013's KeySafe (mode 2) and for 020's production (mode 5).
+        // opens it for Admin (mode 1, with the department tree), for SyreLio's KeySafe (mode 2) and for WelvaVel's production (mode 5).
         [Theory]
         [InlineData(1, true)]
         [InlineData(2, false)]

@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 016 Admin, queries, plans and prints: the report screens (lekerdezesek), drafts, customer and
+    /// Admin, queries, plans and prints: the report screens (lekerdezesek), drafts, customer and
     /// truck calls, the event log, timetables, dispatchers, the fire-alarm watcher, database
     /// documentation, export and import, tickets, exchange rates and card printing, run through the
     /// program's own classes against the SQL Server stand-in; each screen opens with rows made for the test.

@@ -7,7 +7,7 @@ namespace Tests
 {
     public class DateTimeUtilTests
     {
-        // F004-1: 018's attendance sheet lists periods as "M.d - M.d" joined by "; ".
+        // F004-1: ObroTro's attendance sheet lists periods as "M.d - M.d" joined by "; ".
         [Fact]
         public void IntervalsAreWrittenAndJoined()
         {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Helpers of the 012/013 module tests: SQL against the stand-in, reaching the forms' designer
+    /// Helpers of the GalmeLor/SyreLio module tests: SQL against the stand-in, reaching the forms' designer
     /// fields and handlers, and answering the message boxes the screens raise.
     /// </summary>
     internal static class ModulSegito

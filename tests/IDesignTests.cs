@@ -1,4 +1,4 @@
-// Tests of 006_IDesign (card templates): one per job of jobs-others.md F006, through the library's own template,
+// Tests of IDesign (card templates): one per job of jobs-others.md F006, through the library's own template,
 // printer and designer controls, against the SQL Server stand-in (stubs/SqlServer) with a new database made from db/.
 using System;
 using System.Collections.Generic;

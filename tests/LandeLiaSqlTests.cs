@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>014's mail queue and 024's hardware-map settings against the SQL Server stand-in.</summary>
+    /// <summary>LandeLia's mail queue and WorktimeRepo's hardware-map settings against the SQL Server stand-in.</summary>
     [Collection("sql")]
     public class LandeLiaSqlTests
     {

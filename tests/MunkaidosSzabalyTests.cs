@@ -6,8 +6,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 008: the rule checker as it is started (Ellenorzo.Inditas with the connection string) against the
-    /// SQL Server stand-in, with the working-time master data of the 021 tests, a department whose manager
+    /// LibMunkaidosSzabalyEllenorzo: the rule checker as it is started (Ellenorzo.Inditas with the connection string) against the
+    /// SQL Server stand-in, with the working-time master data of the CalroNex tests, a department whose manager
     /// has an e-mail address, a stored rule and the SMTP settings pointing at a local sink.
     /// </summary>
     [Collection("sql")]

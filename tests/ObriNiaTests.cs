@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The 021 tests' working-time data for 022: the schedule takes its first shift, counted from its start
-    /// (022 has no shift planner), and 15 March 2024 is a holiday.
+    /// The CalroNex tests' working-time data for ObriNia: the schedule takes its first shift, counted from its start
+    /// (ObriNia has no shift planner), and 15 March 2024 is a holiday.
     /// </summary>
     public class ObriNiaAdatbazis : CalroNexAdatbazis
     {
@@ -21,7 +21,7 @@ namespace Tests
         }
     }
 
-    /// <summary>022 ObriNia, the older work-time engine: attendance sheets from the SQL Server stand-in, and its rules in memory.</summary>
+    /// <summary>ObriNia, the older work-time engine: attendance sheets from the SQL Server stand-in, and its rules in memory.</summary>
     [Collection("sql")]
     public class ObriNiaTests : IClassFixture<ObriNiaAdatbazis>
     {

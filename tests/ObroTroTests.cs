@@ -12,13 +12,13 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The 021 tests' working-time data (shift 8-16, punches from 2024-03-04) and 15 March 2024 as a holiday.</summary>
+    /// <summary>The CalroNex tests' working-time data (shift 8-16, punches from 2024-03-04) and 15 March 2024 as a holiday.</summary>
     public class ObroTroAdatbazis : CalroNexAdatbazis
     {
         public ObroTroAdatbazis() { Beszur("INSERT INTO KivNapok (Datum, MunkaszunetiNap) VALUES ('2024-03-15', 1)"); }
     }
 
-    /// <summary>018 (ObroTro): attendance sheets made by JelenletiIvGenerator from the rows in the SQL Server stand-in.</summary>
+    /// <summary>ObroTro: attendance sheets made by JelenletiIvGenerator from the rows in the SQL Server stand-in.</summary>
     [Collection("sql")]
     public class ObroTroTests : IClassFixture<ObroTroAdatbazis>
     {

@@ -17,7 +17,7 @@ namespace Tests
         {
             // The shipped script: db/ builds that version already.
             Assert.Equal(0, new DbUpdate { CreateBackUp = false }.UpdateDatabase(sql.ConnectionString,
-                Path.Combine(SqlServerFixture.RepoRoot, "017_ProxerNetDBTool", "dbUpdate.xml")));
+                Path.Combine(SqlServerFixture.RepoRoot, "ProxerNetDBTool", "dbUpdate.xml")));
 
             string script = Path.Combine(Path.GetTempPath(), "dbUpdate-step.xml");
             File.WriteAllText(script, "<dsUpdate xmlns=\"http://tempuri.org/dsUpdate.xsd\">" +

@@ -1,4 +1,4 @@
-// Tests of 020_WelvaVel (production module): one per job of jobs-others.md F020, through the module's own
+// Tests of WelvaVel (production module): one per job of jobs-others.md F020, through the module's own
 // forms, reports and data layer, against the SQL Server stand-in (stubs/SqlServer) with a new database made
 // from db/.
 using System;
