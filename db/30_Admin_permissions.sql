@@ -65,7 +65,7 @@ GO
 CREATE UNIQUE INDEX IX_Diszponalok_Felhasznalo_Belepjog ON Diszponalok (ID_Felhasznalo, ID_Belepjog)
 GO
 
--- Card printing (B41) prepares what the card templates read before it prints: AdatokNyomtatashoz holds a row per
+-- Card printing prepares what the card templates read before it prints: AdatokNyomtatashoz holds a row per
 -- person (not deleted) with its ID, its photo's image data (its first SzemelyFotok row, which the IDFlow print writes
 -- to <@root>/<ID>.jpg) and a column for each card person field (Mezok) under its print name (the field's name when it
 -- has none): the person's own column, or, when the field points to another table (IdegenTablaNev), that row's

@@ -3,7 +3,7 @@
 -- tables and procedures their data-layer queries read and write. Columns are added only where they
 -- are missing, so the file can run after any schema that already has them.
 
--- B20 web logins: who logged in to the web interface and when.
+-- Web logins: who logged in to the web interface and when.
 IF COL_LENGTH('WebesBelepesek', 'ID_Felhasznalo') IS NULL ALTER TABLE [dbo].[WebesBelepesek] ADD [ID_Felhasznalo] bigint NULL
 GO
 IF COL_LENGTH('WebesBelepesek', 'BelepesDatum') IS NULL ALTER TABLE [dbo].[WebesBelepesek] ADD [BelepesDatum] datetime NULL
@@ -11,7 +11,7 @@ GO
 IF COL_LENGTH('WebesBelepesek', 'KilepesDatum') IS NULL ALTER TABLE [dbo].[WebesBelepesek] ADD [KilepesDatum] datetime NULL
 GO
 
--- B14 fingerprint operations: enrolments and deletions sent to the readers.
+-- Fingerprint operations: enrolments and deletions sent to the readers.
 IF COL_LENGTH('UjjlenyomatMuveletek', 'ID_Szemely') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [ID_Szemely] bigint NULL
 GO
 IF COL_LENGTH('UjjlenyomatMuveletek', 'ID_Hardvereszkoz') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [ID_Hardvereszkoz] bigint NULL
@@ -25,7 +25,7 @@ GO
 IF COL_LENGTH('UjjlenyomatMuveletek', 'Elvegezve') IS NULL ALTER TABLE [dbo].[UjjlenyomatMuveletek] ADD [Elvegezve] bit NULL
 GO
 
--- B16 permission-change events: one event per card and reader, one item per device it is sent to.
+-- Permission-change events: one event per card and reader, one item per device it is sent to.
 IF COL_LENGTH('JogosultsagEsemenyek', 'letrehozva') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [letrehozva] datetime NULL
 GO
 IF COL_LENGTH('JogosultsagEsemenyek', 'esemeny') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyek] ADD [esemeny] nvarchar(200) NULL
@@ -43,7 +43,7 @@ GO
 IF COL_LENGTH('JogosultsagEsemenyTetelek', 'feldolgozva') IS NULL ALTER TABLE [dbo].[JogosultsagEsemenyTetelek] ADD [feldolgozva] datetime NULL
 GO
 
--- B19 meetings and their participants.
+-- Meetings and their participants.
 IF COL_LENGTH('Meetingek', 'Nev') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Nev] nvarchar(200) NULL
 GO
 IF COL_LENGTH('Meetingek', 'Varos') IS NULL ALTER TABLE [dbo].[Meetingek] ADD [Varos] nvarchar(100) NULL
@@ -66,7 +66,7 @@ CREATE TABLE [dbo].[MeetingResztvevok] (
 )
 GO
 
--- B17 data change log: one row per changed record (who, where, what).
+-- Data change log: one row per changed record (who, where, what).
 IF COL_LENGTH('ValtozasNaplo', 'ahid') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [ahid] bigint NULL
 GO
 IF COL_LENGTH('ValtozasNaplo', 'muvelet') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [muvelet] nvarchar(20) NULL
@@ -87,7 +87,7 @@ IF COL_LENGTH('ValtozasNaplo', 'Targy') IS NULL ALTER TABLE [dbo].[ValtozasNaplo
 GO
 IF COL_LENGTH('ValtozasNaplo', 'ValtozasAdatai') IS NULL ALTER TABLE [dbo].[ValtozasNaplo] ADD [ValtozasAdatai] nvarchar(max) NULL
 GO
--- B17: each insert and change of a person is logged; the person editor deletes by setting Torolve. The program user is the
+-- Each insert and change of a person is logged; the person editor deletes by setting Torolve. The program user is the
 -- name the login puts between the parentheses of the connection's application name ("Melririo ProxerNet <version> (<user>) ").
 CREATE TRIGGER dbo.Szemelyek_ValtozasNaplo ON dbo.Szemelyek AFTER INSERT, UPDATE
 AS
@@ -108,7 +108,7 @@ BEGIN
 END
 GO
 
--- B13 frisking: the movement event a search was made at.
+-- Frisking: the movement event a search was made at.
 IF COL_LENGTH('Motozasok', 'id_mozgasesemeny') IS NULL ALTER TABLE [dbo].[Motozasok] ADD [id_mozgasesemeny] bigint NULL
 GO
 
@@ -126,7 +126,7 @@ GO
 IF COL_LENGTH('Szamszeru_meresi_adatok', 'id_esemenyrekord') IS NULL ALTER TABLE [dbo].[Szamszeru_meresi_adatok] ADD [id_esemenyrekord] bigint NULL
 GO
 
--- B11 office utilisation, grand total: the persons who passed the readers of the devices listed in
+-- Office utilisation, grand total: the persons who passed the readers of the devices listed in
 -- @hwnevek (comma-separated device IDs) in the period; @hardverTipusID: 0 everyone, 1 employees,
 -- 2 guests.
 CREATE PROCEDURE dbo.IrodaKihasznaltsagOssz
@@ -143,13 +143,13 @@ BEGIN
 END
 GO
 
--- B65 present persons and B77 person import: person fields the lists show and the import writes.
+-- Present persons and person import: person fields the lists show and the import writes.
 IF COL_LENGTH('Szemelyek', 'Divizio') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [Divizio] nvarchar(200) NULL
 GO
 IF COL_LENGTH('Szemelyek', 'Beosztas') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [Beosztas] nvarchar(200) NULL
 GO
 
--- B60 database documentation: the stored descriptions of objects (oszlopNev NULL) and their columns.
+-- Database documentation: the stored descriptions of objects (oszlopNev NULL) and their columns.
 IF OBJECT_ID('DBDoc') IS NULL
 CREATE TABLE [dbo].[DBDoc] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -161,7 +161,7 @@ CREATE TABLE [dbo].[DBDoc] (
 )
 GO
 
--- B12 entry-credit log: credits deducted at the readers that use entry credits.
+-- Entry-credit log: credits deducted at the readers that use entry credits.
 IF COL_LENGTH('Belepesikredit_Levonas', 'id_szemely') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [id_szemely] bigint NULL
 GO
 IF COL_LENGTH('Belepesikredit_Levonas', 'datum') IS NULL ALTER TABLE [dbo].[Belepesikredit_Levonas] ADD [datum] datetime NULL
@@ -191,7 +191,7 @@ BEGIN
 END
 GO
 
--- B15 employee query: payroll identifiers of persons and departments.
+-- Employee query: payroll identifiers of persons and departments.
 IF COL_LENGTH('Szemelyek', 'BerprogramAzonos') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [BerprogramAzonos] nvarchar(100) NULL
 GO
 IF COL_LENGTH('Szemelyek', 'Adoszam') IS NULL ALTER TABLE [dbo].[Szemelyek] ADD [Adoszam] nvarchar(50) NULL
@@ -199,13 +199,13 @@ GO
 IF COL_LENGTH('Osztalyok', 'Nexon_Szervezet_ID') IS NULL ALTER TABLE [dbo].[Osztalyok] ADD [Nexon_Szervezet_ID] bigint NULL
 GO
 
--- B83 exchange rates: the rate is a number valid from a date.
+-- Exchange rates: the rate is a number valid from a date.
 ALTER TABLE [dbo].[Arfolyam] ALTER COLUMN [ertek] decimal(18, 4) NULL
 GO
 ALTER TABLE [dbo].[Arfolyam] ALTER COLUMN [ervenyes] datetime NULL
 GO
 
--- B4 entry tickets: each generated ticket with its validity and category (department).
+-- Entry tickets: each generated ticket with its validity and category (department).
 IF OBJECT_ID('Belepojegyek') IS NULL
 CREATE TABLE [dbo].[Belepojegyek] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -229,7 +229,7 @@ BEGIN
 END
 GO
 
--- B28/B30 drafts: approving carries the draft out (the drafted person is created, as the first person type like
+-- Drafts: approving carries the draft out (the drafted person is created, as the first person type like
 -- a new person of the person editor; the requested access right is assigned to the person); rejecting only
 -- records the decision. A draft already decided is left as it is.
 CREATE PROCEDURE dbo.TervezetFeldolgoz
@@ -256,7 +256,7 @@ BEGIN
 END
 GO
 
--- B69 appointment desk: queue tickets of the bookings and the log of the desk's call events. The booking's
+-- Appointment desk: queue tickets of the bookings and the log of the desk's call events. The booking's
 -- Status follows the events: Érkező (no ticket), Várakozó (ticket issued or sent back), Kiszolgálás alatt
 -- (called to a desk), Hívás visszavonva, Kiszolgálva, Sorszám törölve.
 IF OBJECT_ID('Sorszamok') IS NULL
@@ -342,11 +342,11 @@ BEGIN
 END
 GO
 
--- B70 truck calling: the language of a truck's notifications is a small number (Kamionhivas.ID_Nyelv).
+-- Truck calling: the language of a truck's notifications is a small number (Kamionhivas.ID_Nyelv).
 ALTER TABLE [dbo].[Kamionhivas] ALTER COLUMN [ID_Nyelv] smallint NULL
 GO
 
--- B67 gatehouse event log: porter shift handovers, one row per handover of a session's duty.
+-- Gatehouse event log: porter shift handovers, one row per handover of a session's duty.
 IF OBJECT_ID('PortasSzolgalatAtadasok') IS NULL
 CREATE TABLE [dbo].[PortasSzolgalatAtadasok] (
     [ID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -356,7 +356,7 @@ CREATE TABLE [dbo].[PortasSzolgalatAtadasok] (
 )
 GO
 
--- B77 universal person import (also SyreLio's person import): inserts the person, or updates the one found by the
+-- Universal person import (also SyreLio's person import): inserts the person, or updates the one found by the
 -- identification basis (@AzonositasAlapja 'Torzsszam' or 'Munkatarsiszam'; NULL = always a new person), with
 -- the fields that are not NULL. Sites, departments and companies named in the file are created when missing;
 -- work schedules and users are looked up by name. The card numbers (comma-separated) are registered and issued
