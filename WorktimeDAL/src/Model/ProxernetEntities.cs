@@ -60,7 +60,7 @@ namespace WorktimeDAL
         /// </summary>
         public virtual int? UjVirtualisJeladoSzemelynek(long? id_szemely, ObjectParameter id_jelado)
         {
-            SqlParameter kimenet = new SqlParameter("@id_jelado", System.Data.SqlDbType.BigInt) { Direction = System.Data.ParameterDirection.InputOutput, Value = (object)id_jelado.Value ?? DBNull.Value };
+            SqlParameter kimenet = new SqlParameter("@id_jelado", System.Data.SqlDbType.BigInt) { Direction = System.Data.ParameterDirection.InputOutput, Value = id_jelado.Value ?? DBNull.Value };
             int ret = Database.ExecuteSqlCommand("EXEC UjVirtualisJeladoSzemelynek @id_szemely, @id_jelado OUTPUT", Param("id_szemely", id_szemely), kimenet);
             id_jelado.Value = kimenet.Value == DBNull.Value ? null : kimenet.Value;
             return ret;
