@@ -1,4 +1,4 @@
-// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+// Typed DataSet in the Visual Studio shape.
 using System;
 using System.Data;
 using WorktimeDAL.Common;

@@ -1,4 +1,4 @@
-// Generated from the data-layer specification; typed DataSet in the Visual Studio shape.
+// Typed DataSet in the Visual Studio shape.
 // Lockers are hardware devices (Hardvereszkozok); their events, alarms and occupancy snapshots are in
 // SzekrenyzarEsemenyek, SzekrenyRiasztasok and SzekrenyFoglaltsagPillanatkepek (db/30_Admin_people.sql).
 using System;
