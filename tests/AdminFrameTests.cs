@@ -156,7 +156,7 @@ namespace Tests
             return login;
         }
 
-        // A1: the first administrator of db/ signs in by the user table and gets its level and filters.
+        // The first administrator of db/ signs in by the user table and gets its level and filters.
         [Fact]
         public void LoginAcceptsTheFirstAdministrator()
         {
@@ -168,7 +168,7 @@ namespace Tests
             Assert.False(login.OsztalySzures);
         }
 
-        // A1: a wrong password or an unknown user is refused.
+        // A wrong password or an unknown user is refused.
         [Fact]
         public void LoginRefusesWrongPasswordAndUnknownUser()
         {
@@ -176,7 +176,7 @@ namespace Tests
             Assert.False(Login("nincsilyen", "admin").LoginTest());
         }
 
-        // A5: with no key in licensz the rights of licensed modules hide (3 settings, 136 hardware server),
+        // With no key in licensz the rights of licensed modules hide (3 settings, 136 hardware server),
         // rights outside every module stay (209 network online monitor), though the administrators' group holds all.
         [Fact]
         public void NoLicenceKeyHidesTheRightsOfLicensedModules()
@@ -188,7 +188,7 @@ namespace Tests
             Assert.True(Admin.Program.FelhasznaloJogosult(209));
         }
 
-        // B42: a setting's value changed in the settings editor is written to beallitas and read back.
+        // A setting's value changed in the settings editor is written to beallitas and read back.
         [Fact]
         public void SettingWrittenInTheEditorIsReadBack()
         {
@@ -203,7 +203,7 @@ namespace Tests
             lista.Close();
         }
 
-        // B79–B82, B58, B31: two records saved in the editor show in its list (a country with its language and currency).
+        // Two records saved in the editor show in its list (a country with its language and currency).
         [Theory]
         [InlineData(typeof(Admin.cegek.frmCegSzerkeszto), typeof(Admin.cegek.frmCegek), "Nev")]
         [InlineData(typeof(Admin.cegcsoportok.frmCegCsoportokSzerkeszto), typeof(Admin.cegcsoportok.frmCegcsoportok), "Nev")]
@@ -229,7 +229,7 @@ namespace Tests
             }
         }
 
-        // B79–B81, B31: an editor opened for a new record refuses it empty with the program's own message at each required
+        // An editor opened for a new record refuses it empty with the program's own message at each required
         // field ("Kötelezően kitöltendő!", the company group editor its own), and stores nothing.
         [Theory]
         [InlineData(typeof(Admin.cegek.frmCegSzerkeszto), "SELECT COUNT(*) FROM Cegek", "teNev")]
@@ -248,7 +248,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // B79: two countries saved with their language and currency show each the name and code of its own language and
+        // Two countries saved with their language and currency show each the name and code of its own language and
         // the name of its currency in the country list.
         [Fact]
         public void CountriesShowTheirLanguageAndCurrency()
@@ -272,7 +272,7 @@ namespace Tests
             l.Close();
         }
 
-        // B33: a department saved in the department editor shows in the department list.
+        // A department saved in the department editor shows in the department list.
         [Fact]
         public void DepartmentSavedInTheEditorShowsInTheList()
         {
@@ -283,7 +283,7 @@ namespace Tests
             Assert.Contains("Teszt osztály", Oszlop(l, "Nev"));
         }
 
-        // B35: a user group saved with a right in the group editor holds that right.
+        // A user group saved with a right in the group editor holds that right.
         [Fact]
         public void UserGroupSavedWithARightHoldsIt()
         {
@@ -296,7 +296,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM felhasznaloicsoportjogai j JOIN felhasznaloicsoportok cs ON cs.id = j.id_csoport WHERE cs.nev = @n AND j.id_jog = 209", "@n", "Teszt csoport")));
         }
 
-        // A12: a user's new password, set with the old one, is the one the login accepts.
+        // A user's new password, set with the old one, is the one the login accepts.
         [Fact]
         public void NewPasswordIsTheOneTheLoginAccepts()
         {
@@ -311,7 +311,7 @@ namespace Tests
             Assert.False(Login("jelszavas", "regi").LoginTest());
         }
 
-        // B2: the doors screen lists the readers.
+        // The doors screen lists the readers.
         [Fact]
         public void DoorsScreenListsTheReaders()
         {
@@ -320,7 +320,7 @@ namespace Tests
             Assert.Contains("Főbejárat", Oszlop(l, "nev"));
         }
 
-        // B18: What's new shows the Changes.txt shipped beside the program.
+        // What's new shows the Changes.txt shipped beside the program.
         [Fact]
         public void TextReaderShowsTheFile()
         {
@@ -328,14 +328,14 @@ namespace Tests
             Assert.StartsWith("Újdonságok", Find(f, "meSzoveg").Text);
         }
 
-        // B61: the stand-in's login is db_owner, so the start does not warn of restricted access.
+        // The stand-in's login is db_owner, so the start does not warn of restricted access.
         [Fact]
         public void DatabaseLoginIsNotRestricted()
         {
             Assert.False(new Admin.dbFelhasznalok.frmABFelhasznalok().IsRestricted());
         }
 
-        // B34: in the main window the user list shows the users, the administrator among them.
+        // In the main window the user list shows the users, the administrator among them.
         [Fact]
         public void UserListShowsTheAdministrator()
         {
@@ -343,7 +343,7 @@ namespace Tests
             Assert.Contains("admin", Oszlop(l, "Nev"));
         }
 
-        // E2, B36: the main window keeps a session row alive for its user, which the activity log lists.
+        // The main window keeps a session row alive for its user, which the activity log lists.
         [Fact]
         public void MainWindowSessionShowsInTheActivityLog()
         {
@@ -356,7 +356,7 @@ namespace Tests
             Assert.Contains(naplo, r => r.ID_Felhasznalo == AdminId && r.IsKilepesNull());
         }
 
-        // B37: a layout template with no name is refused by its data table, nothing stored; two system layout templates made
+        // A layout template with no name is refused by its data table, nothing stored; two system layout templates made
         // with "New" on the layout screen (no pattern chosen) are listed with their type and offered to the next screen the main window opens; assigned
         // to a user, the message names the user.
         [Fact]
@@ -392,7 +392,7 @@ namespace Tests
             Assert.EndsWith("Felhasználó a admin elrendezést használja!", ModulSegito.Valaszol(() => Katt(l, "bbiFelhasznalo")).Last());
         }
 
-        // B34: a user made with "New" in the user list is saved and listed; "Modify" opens it again with its level and its
+        // A user made with "New" in the user list is saved and listed; "Modify" opens it again with its level and its
         // given and givable rights apart, "Discard" closes it, and "Modify" saves its new name and level, once the two new
         // passwords agree.
         [Fact]
@@ -410,7 +410,7 @@ namespace Tests
             l.view.FocusedRowHandle = Oszlop(l, "Nev").IndexOf("ujfelhasznalo");
             Katt(l, "bbiModosit");
             var e = main.MdiChildren.OfType<Admin.felhasznalok.frmFelhasznalokSzerkeszto>().Single(x => !x.IsDisposed);
-            // Issue 62/4: the user's department, on a tab page not shown yet, is listed once the page is shown.
+            // The user's department, on a tab page not shown yet, is listed once the page is shown.
             ((DevExpress.XtraTab.XtraTabControl)Mezo(e, "xtraTabControl1")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Mezo(e, "xtraTabPage2");
             Application.DoEvents();
             Assert.Equal(1, ((Control)Mezo(e, "gridcOsztalyai")).Controls.OfType<DataGridView>().First().RowCount);
@@ -432,7 +432,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n AND JogSzint = 3", "@n", "atnevezett")));
         }
 
-        // B31: a site made with "New" in the site list, its name typed before a person is added with "Új személy", keeps
+        // A site made with "New" in the site list, its name typed before a person is added with "Új személy", keeps
         // the name and takes its ID there, so "Modify" right after opens it and saves it.
         [Fact]
         public void SiteMadeWithNewIsChangedWithModify()
@@ -459,7 +459,7 @@ namespace Tests
             Assert.Equal("Fő utca 2.", Scalar("SELECT Cim FROM Telephelyek WHERE Nev = @n", "@n", "Keleti telep"));
         }
 
-        // Issue 60/1: a site whose language was chosen with the keyboard (Down twice on the closed box) is saved with the
+        // A site whose language was chosen with the keyboard (Down twice on the closed box) is saved with the
         // language the box shows.
         [Fact]
         public void SiteKeepsTheLanguageChosenWithTheKeyboard()
@@ -478,7 +478,7 @@ namespace Tests
             Assert.Equal("English", Scalar("SELECT n.Nev FROM Telephelyek t JOIN Nyelvek n ON n.ID = t.ID_Nyelv WHERE t.Nev = @n", "@n", "Billentyűs telep"));
         }
 
-        // B31: of two sites, each with a person assigned, "Modify" shows each site's own person only, and its save with no
+        // Of two sites, each with a person assigned, "Modify" shows each site's own person only, and its save with no
         // change leaves the other site's assignment as it was.
         [Fact]
         public void SiteEditorShowsAndSavesOnlyItsOwnPersons()
@@ -505,7 +505,7 @@ namespace Tests
             }
         }
 
-        // Issue 88: a batch in the direct SQL editor that changes data and then queries is run once: its change is made once.
+        // A batch in the direct SQL editor that changes data and then queries is run once: its change is made once.
         [Fact]
         public void DirectSqlEditorRunsAChangingBatchOnce()
         {
@@ -517,7 +517,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Helyek WHERE Nev = @n", "@n", "Egyszeri hely")));
         }
 
-        // B59: the direct SQL editor runs a query on the session's database and counts its rows.
+        // The direct SQL editor runs a query on the session's database and counts its rows.
         [Fact]
         public void DirectSqlEditorRunsAQuery()
         {
@@ -528,7 +528,7 @@ namespace Tests
             Assert.Contains("1 sor", Find(f, "rtbResult").Text);
         }
 
-        // A8: the About window shows the program's version.
+        // The About window shows the program's version.
         [Fact]
         public void AboutShowsTheVersion()
         {
@@ -536,7 +536,7 @@ namespace Tests
             Assert.StartsWith("Verzió", Find(f, "labelVersion").Text);
         }
 
-        // A8: a background picture chosen in About is saved in the program's folder and shows in the main window at the next start.
+        // A background picture chosen in About is saved in the program's folder and shows in the main window at the next start.
         [Fact]
         public void AboutBackgroundShowsInTheMainWindow()
         {
@@ -554,7 +554,7 @@ namespace Tests
             finally { File.Delete(kep); }
         }
 
-        // B44: the system information lists the database details of the session's database, captioned, in a memo that
+        // The system information lists the database details of the session's database, captioned, in a memo that
         // fills its page.
         [Fact]
         public void SystemInformationListsTheDatabase()
@@ -566,7 +566,7 @@ namespace Tests
             Assert.Contains("Adatbázis verzió: 1", me.Text);
         }
 
-        // B62: "Send error log" uploads the program's log to the error-log receiver (stubs/LogReceiver, on port 80 where
+        // "Send error log" uploads the program's log to the error-log receiver (stubs/LogReceiver, on port 80 where
         // the program sends it), which stores it; the message box of the result is answered as it comes.
         [Fact]
         public void ErrorLogIsUploadedAndStored()
@@ -595,7 +595,7 @@ namespace Tests
             }
         }
 
-        // B43 (and A10, whose language choice saves the same way): workstation settings (the number of ticket copies with
+        // Workstation settings (the number of ticket copies with
         // them) and the language saved in the workstation settings are the ones the program reads; user.config beside the
         // program keeps its connection list, so that after a restart the login offers the database, and the login's save and
         // settings refresh bring them back.
@@ -637,7 +637,7 @@ namespace Tests
             }
         }
 
-        // D3: the command-line task run from its command line sets the start of the balance calculation.
+        // The command-line task run from its command line sets the start of the balance calculation.
         [Fact]
         public void CommandLineTaskSetsTheBalanceStart()
         {
@@ -652,7 +652,7 @@ namespace Tests
             Assert.Equal("2024.02.01", Scalar("SELECT ertek FROM beallitas WHERE kulcs = @k", "@k", "BalanszSzamitasKezdet"));
         }
 
-        // A7, E2: switching user closes the main window, stamps the end of its session, and shows the login again.
+        // Switching user closes the main window, stamps the end of its session, and shows the login again.
         [Fact]
         public void SwitchingUserEndsTheSessionAndShowsTheLogin()
         {
@@ -666,7 +666,7 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM FelhasznaloiMunkafolyamatok WHERE ID_Felhasznalo = @f AND Kilepes IS NULL", "@f", AdminId)));
         }
 
-        // E3: the main window opens by itself the screen of the user's start item (RunTag), when the user holds its right.
+        // The main window opens by itself the screen of the user's start item (RunTag), when the user holds its right.
         [Fact]
         public void MainWindowOpensTheUsersStartItem()
         {
@@ -680,7 +680,7 @@ namespace Tests
             finally { Scalar("UPDATE Felhasznalok SET RunTag = NULL WHERE ID = @f", "@f", AdminId); }
         }
 
-        // A6/A5: logged in as the administrator, the main window opens with its ribbon, and every item the licence
+        // Logged in as the administrator, the main window opens with its ribbon, and every item the licence
         // leaves visible opens its screen.
         [Fact]
         public void MainWindowOpensEachVisibleRibbonItemsScreen()
@@ -722,7 +722,7 @@ namespace Tests
             Xdo(gomb.Owner, new System.Drawing.Point(gomb.Bounds.X + gomb.Width / 2, gomb.Bounds.Y + gomb.Height / 2));
         }
 
-        // Issue 77/1: in the main window, Lekérdezés of a report clicked with the mouse while its ribbon date box has the focus (the
+        // In the main window, Lekérdezés of a report clicked with the mouse while its ribbon date box has the focus (the
         // query hides and shows ribbon groups, which rebuilds the ribbon), a date typed after a click into the box arrives.
         [Fact]
         public void DateTypedAfterAQueryFromTheDateBoxArrives()
@@ -735,7 +735,7 @@ namespace Tests
             Gepel(f, DateTime.Today.AddDays(-3));
         }
 
-        // Issue 81/2: Lekérdezés of the divisional office-use report with no device chosen says "Válasszon hardvereket!"; after its
+        // Lekérdezés of the divisional office-use report with no device chosen says "Válasszon hardvereket!"; after its
         // OK is clicked, a date typed after a click into the date box arrives.
         [Fact]
         public void DateTypedAfterAMessageBoxArrives()
@@ -759,7 +759,7 @@ namespace Tests
             Gepel(f, DateTime.Today.AddDays(-3));
         }
 
-        // Issue 82/1: the locker events' auto-refresh goes on while the ribbon's date box holds the focus (the screen itself then
+        // The locker events' auto-refresh goes on while the ribbon's date box holds the focus (the screen itself then
         // has no active control under Mono) and ends in no error.
         [Fact]
         public void LockerEventsRefreshWhileTheDateBoxHasTheFocus()
@@ -772,7 +772,7 @@ namespace Tests
             NincsHiba();
         }
 
-        // A10: Home › Language offers English beside Hungarian (the culture folders beside the program); choosing it, with the
+        // Home › Language offers English beside Hungarian (the culture folders beside the program); choosing it, with the
         // online monitor and a hotel screen open, re-labels the ribbon and the DevExpress texts and stores the choice that the
         // next start reads from the database; choosing Hungarian brings it back.
         [Fact]

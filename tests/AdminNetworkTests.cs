@@ -194,7 +194,7 @@ namespace Tests
             return ertekek;
         }
 
-        // F010-3: a list closed just after a timer tick or its refresh button started the worker thread drops that
+        // A list closed just after a timer tick or its refresh button started the worker thread drops that
         // reload; the worker does not fail (which would end the program).
         [Fact]
         public void ClosedListDropsStartedReload()
@@ -213,7 +213,7 @@ namespace Tests
             Assert.Null(hiba);
         }
 
-        // B73: two displays saved in the display editor show in the display list.
+        // Two displays saved in the display editor show in the display list.
         [Fact]
         public void DisplaySavedInTheEditorShowsInTheList()
         {
@@ -243,7 +243,7 @@ namespace Tests
             return (szemely, jelado, hw, olvaso, mozgaskod);
         }
 
-        // B5: a passage of today made for the test shows in the movement events with the card holder, the reader and its remark;
+        // A passage of today made for the test shows in the movement events with the card holder, the reader and its remark;
         // the reader picker lists the reader by name.
         [Fact]
         public void MovementEventOfTodayShowsWithItsHolderAndReader()
@@ -253,7 +253,7 @@ namespace Tests
                 "@d", DateTime.Today.AddHours(8), "@j", a.jelado, "@o", a.olvaso, "@m", a.mozgaskod);
             Insert("INSERT INTO MozgasMegjegyzesek (ID_Mozgasesemeny, Megjegyzes) VALUES (@m, N'Kártyát felejtett')", "@m", me);
             var f = Megnyit(new Admin.mozgasesemenyek.frmMozgasesemenyek());
-            // Issue 70/7: the reader picker shows the readers' names in a column of its own.
+            // The reader picker shows the readers' names in a column of its own.
             var olvasok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(Mezo<SolraLor.Controlok.GridSelect>(f, "gridSelectOlvasok"), "gvAll");
             Assert.Contains("Olvasó Mozgó Márta", Oszlop(olvasok, olvasok.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Visible).FieldName));
             Kattint(f, "bbiLekerdezes");
@@ -269,7 +269,7 @@ namespace Tests
             f.Close();
         }
 
-        // Issue 60/7: a past day set in the list's date boxes on its ribbon lists that day's passage.
+        // A past day set in the list's date boxes on its ribbon lists that day's passage.
         [Fact]
         public void MovementEventsOfAPastDaySetInTheDateBoxes()
         {
@@ -286,7 +286,7 @@ namespace Tests
                 var p = dobozok.Last().Controls.OfType<DateTimePicker>().Single();
                 Assert.True(TextRenderer.MeasureText(p.Text, p.Font).Width <= p.Width - SystemInformation.VerticalScrollBarWidth, $"{mezo}: {p.Text} in {p.Width} px");
             }
-            // Issue 65/5: the "Idő -ig" box shows its 23:59:59, not the picker's first day at 0:00:00.
+            // The "Idő -ig" box shows its 23:59:59, not the picker's first day at 0:00:00.
             var ig = Mezo<List<BaseEdit>>(Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiIgIdo_"), "editors").Last();
             Assert.Equal(new TimeSpan(23, 59, 59), ig.Controls.OfType<DateTimePicker>().Single().Value.TimeOfDay);
             Kattint(f, "bbiLekerdezes");
@@ -296,7 +296,7 @@ namespace Tests
             f.Close();
         }
 
-        // B71, B56, B48, B49, B55, B57, B76: two records made with "New" in the list and saved in their editor are in the
+        // Two records made with "New" in the list and saved in their editor are in the
         // database and show in the list, also after the list is reloaded (a car with its tick boxes untouched, a gate with its
         // direction left as shown).
         [Theory]
@@ -329,9 +329,9 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 70/2: two hardware types made with "New", each with its parameters (and Látható unticked), reopened from the list show each its own.
-        // Issue 82/5: a third made with an Id already taken is refused with the editor's own message, its editor left open.
-        // Issue 85/1: both deleted from the list are gone with their parameters.
+        // Two hardware types made with "New", each with its parameters (and Látható unticked), reopened from the list show each its own.
+        // A third made with an Id already taken is refused with the editor's own message, its editor left open.
+        // Both deleted from the list are gone with their parameters.
         [Fact]
         public void HardwareTypesReopenedShowTheirOwnParameters()
         {
@@ -369,7 +369,7 @@ namespace Tests
             Assert.True(uj.Visible);
             Assert.Contains(Uzenetek, u => u.Contains("Ezzel az azonosítóval már van hardvertípus!"));
             uj.Dispose();
-            // Issue 85/1: Törlés, answered Yes, deletes each type with its parameters, from the list and the database.
+            // Törlés, answered Yes, deletes each type with its parameters, from the list and the database.
             foreach (var (id, nev, kulcsok) in tipusok)
             {
                 Fokusz(l.view, "id", id);
@@ -381,7 +381,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 69/2 (B71): a code typed into a new movement code's spin box (its "0,00" deleted) and left with Tab is saved.
+        // A code typed into a new movement code's spin box (its "0,00" deleted) and left with Tab is saved.
         [Fact]
         public void CodeTypedIntoANewMovementCodeIsSaved()
         {
@@ -393,7 +393,7 @@ namespace Tests
             Assert.Equal(101, Convert.ToInt32(Scalar("SELECT Kod FROM Mozgaskodok WHERE Nev = @n", "@n", "Gépelt kód")));
         }
 
-        // B76: two cars saved with their owner company and person (and no name) show each its own company and person in the
+        // Two cars saved with their owner company and person (and no name) show each its own company and person in the
         // reloaded car list, and open again in their editor.
         [Fact]
         public void CarsShowTheirCompanyAndPersonAfterAReload()
@@ -416,7 +416,7 @@ namespace Tests
                 Assert.Equal("Fuvaros Kft. " + k, r["CegekNev"]);
                 Assert.Equal("Sofőr " + k, r["SzemelyNev"]);
             }
-            // Issue 70/5: a car saved without a name opens again in its editor.
+            // A car saved without a name opens again in its editor.
             Fokusz(l.view, "rendszam", "CAR-001");
             Kattint(l, "bbiModosit");
             Nyitott<Admin.Jarmuvek.Gepkocsik.frmGepkocsiSzerkeszto>().Close();
@@ -432,7 +432,7 @@ namespace Tests
             Kattint(tallozo, "bbiOk");
         }
 
-        // B57: two gates, each given a device and a guest host with the editor's add buttons, keep their own device and
+        // Two gates, each given a device and a guest host with the editor's add buttons, keep their own device and
         // host by name when reopened from the reloaded list.
         [Fact]
         public void GatesKeepTheirOwnDevicesAndHosts()
@@ -469,8 +469,8 @@ namespace Tests
             l.Close();
         }
 
-        // B42, B45, B48, B49, B55, B56, B58, B71, B72, B76: an editor opened for a new record refuses it empty with the
-        // program's own message at the required fields (and the settings editor's box; a movement code's code, issue 70/5), and stores nothing.
+        // An editor opened for a new record refuses it empty with the
+        // program's own message at the required fields (and the settings editor's box; a movement code's code), and stores nothing.
         [Theory]
         [InlineData(typeof(Admin.beallitasok.frmBeallitasSzerkeszto), "teKulcs", "SELECT COUNT(*) FROM beallitas")]
         [InlineData(typeof(Admin.halozat.frmHardvereszkozokSzerkeszto), "nevTextEdit", "SELECT COUNT(*) FROM Hardvereszkozok")]
@@ -494,7 +494,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // Issue 88: a sensor whose device box was cleared is refused with the message at that box, not a crash.
+        // A sensor whose device box was cleared is refused with the message at that box, not a crash.
         [Fact]
         public void SensorWithAClearedDeviceIsRefused()
         {
@@ -506,7 +506,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // Issue 88: two of a car's three rights, selected together and removed in its editor, are the ones gone after saving.
+        // Two of a car's three rights, selected together and removed in its editor, are the ones gone after saving.
         [Fact]
         public void CarRightsRemovedTogetherAreTheSelectedOnes()
         {
@@ -523,7 +523,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Joghozzarendel WHERE id_jarmu = @a", "@a", auto)));
         }
 
-        // B45: a sensor saved without the device it belongs to, or with no name (the editor's empty value), is refused with the
+        // A sensor saved without the device it belongs to, or with no name (the editor's empty value), is refused with the
         // message at that box.
         [Fact]
         public void SensorWithoutADeviceOrANameIsRefused()
@@ -537,7 +537,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // B49: a new firmware type discarded in its editor, by Elvetés or by its × (the question answered Yes), leaves no blank
+        // A new firmware type discarded in its editor, by Elvetés or by its × (the question answered Yes), leaves no blank
         // row in the list: "New" again opens an editor that saves.
         [Fact]
         public void FirmwareTypeDiscardedLeavesNoBlankRow()
@@ -555,7 +555,7 @@ namespace Tests
             l.Close();
         }
 
-        // B48, B57, B73, B39: an editor with no check of its own on the name (a hardware type with its ID, a gate, a display,
+        // An editor with no check of its own on the name (a hardware type with its ID, a gate, a display,
         // a card-print field with its table and field) is refused a new record without a name by its data table, and stores
         // nothing.
         [Theory]
@@ -576,7 +576,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // B55: a new card saved in its editor comes back to the list with the identity the database gave it.
+        // A new card saved in its editor comes back to the list with the identity the database gave it.
         [Fact]
         public void NewCardComesBackWithItsId()
         {
@@ -591,8 +591,8 @@ namespace Tests
             l.Close();
         }
 
-        // B24: a time zone made with "New", with an interval for each day of its week, is saved with its seven intervals
-        // and shows in the list; an interval past the period is not added, and with a day missing (or, issue 70/5, its name) the
+        // A time zone made with "New", with an interval for each day of its week, is saved with its seven intervals
+        // and shows in the list; an interval past the period is not added, and with a day missing (or its name) the
         // editor does not save it, each saying why.
         [Fact]
         public void TimeZoneIsSavedOnlyWithAnIntervalForEachDay()
@@ -614,7 +614,7 @@ namespace Tests
             Assert.Contains(Uzenetek, u => u.Contains("A periódus minden napjához pontosan egy tétel tartozzon!"));
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiPozicio").EditValue = 6;
             Kattint(f, "bbiHozzaAd");
-            // Issue 70/5, 74/4: with every day but no name, its box untouched or typed and cleared, it is refused at the name.
+            // With every day but no name, its box untouched or typed and cleared, it is refused at the name.
             int zonak = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Idozonak"));
             Mentes(f);
             Assert.Equal("Kötelezően kitöltendő!", Mezo<ErrorProvider>(f, "errorProvider").GetError(Find(f, "teIdozonaNev")));
@@ -627,7 +627,7 @@ namespace Tests
             long id = Convert.ToInt64(Scalar("SELECT ID FROM Idozonak WHERE Nev = @n", "@n", "Teszt időzóna"));
             Assert.Equal(7, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM IdozonaTetelek WHERE ID_Idozona = @i", "@i", id)));
             Assert.Contains("Teszt időzóna", Oszlop(l, "Nev"));
-            // Issue 70/1: reopened after the shipped zone, it shows its own seven items.
+            // Reopened after the shipped zone, it shows its own seven items.
             Fokusz(l.view, "ID", id);
             Kattint(l, "bbiModosit");
             f = Nyitott<Admin.idozonak.frmIdozonaSzerkeszto>();
@@ -636,7 +636,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 60/4 (B24): the weekly generator of a new time zone, its from and to times typed into its empty
+        // The weekly generator of a new time zone, its from and to times typed into its empty
         // boxes as the user does, makes an item with those times for each ticked day.
         [Fact]
         public void WeeklyGeneratorMakesTheWeeksItems()
@@ -678,7 +678,7 @@ namespace Tests
             l.Close();
         }
 
-        // B72: two workstations made with "New" at a call place are saved with their NetBIOS name and place and show in the list.
+        // Two workstations made with "New" at a call place are saved with their NetBIOS name and place and show in the list.
         [Fact]
         public void WorkstationIsSavedWithItsPlace()
         {
@@ -698,7 +698,7 @@ namespace Tests
             l.Close();
         }
 
-        // B32: a new root area with no name is refused with the editor's message; a new root area of a site, saved
+        // A new root area with no name is refused with the editor's message; a new root area of a site, saved
         // in the area editor, is stored with its site and shows in the area tree; a sub-area made with "New" while the root is
         // focused is stored under it, at its site.
         [Fact]
@@ -737,10 +737,10 @@ namespace Tests
             Application.DoEvents();
         }
 
-        // Issue 69/3 (B46): a parameter's key typed into its cell of the device editor's grid, the cell clicked while the grid has
-        // the focus, is saved whole (its first key opens the cell's combo box); issue 73/2: the value typed after a click from the
+        // A parameter's key typed into its cell of the device editor's grid, the cell clicked while the grid has
+        // the focus, is saved whole (its first key opens the cell's combo box); the value typed after a click from the
         // open combo box to the row's value cell is saved; one typed after a double-click on that cell replaces it (9600, not 960019200).
-        // Issue 77/2: the grid is sorted by key; the row whose new key sorts before the other row's stays in place while it is edited
+        // The grid is sorted by key; the row whose new key sorts before the other row's stays in place while it is edited
         // (the value lands in it, not in the other row) and moves to its sorted place when another row is clicked.
         [Fact]
         public void ParameterKeyTypedIntoItsCellIsSaved()
@@ -772,8 +772,8 @@ namespace Tests
             Assert.Equal("5", Scalar("SELECT ertek FROM hardvereszkoz_parameter WHERE id = @p", "@p", masik));
         }
 
-        // B46: a controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and
-        // shows with its new name, its channel address and site; "Delete" asks before it deletes. Issue 82/6: "Töröltek"
+        // A controller of the hardware list, opened with "Modify" and renamed in the device editor, is saved and
+        // shows with its new name, its channel address and site; "Delete" asks before it deletes. "Töröltek"
         // ticked lists only the deleted devices, unticked only the live ones.
         [Fact]
         public void ControllerRenamedInTheDeviceEditorShowsInTheHardwareList()
@@ -804,7 +804,7 @@ namespace Tests
             l.Close();
         }
 
-        // B45: in the network tree a reader added under the focused controller is stored on that controller and shows as
+        // In the network tree a reader added under the focused controller is stored on that controller and shows as
         // its child node; a sensor there with its name cleared is refused, two named ones are stored and show as its child
         // nodes; "base state" on the controller clears its download flags so the server sends everything again.
         [Fact]
@@ -866,7 +866,7 @@ namespace Tests
             }
         }
 
-        // Issue 88: a hardware map's picture cleared in its editor is gone from the map once it is saved.
+        // A hardware map's picture cleared in its editor is gone from the map once it is saved.
         [Fact]
         public void HardwareMapPictureClearedIsSavedWithout()
         {
@@ -879,7 +879,7 @@ namespace Tests
             Assert.Equal(DBNull.Value, Scalar("SELECT Kep FROM HardverTerkep WHERE ID = @i", "@i", terkep));
         }
 
-        // B45, map: a controller dragged from the map tree onto the chosen map is placed where it was dropped, and the
+        // Map: a controller dragged from the map tree onto the chosen map is placed where it was dropped, and the
         // placement reaches the database only when the map is saved.
         [Fact]
         public void ControllerDroppedOnTheMapIsStoredOnSave()
@@ -914,7 +914,7 @@ namespace Tests
             }
         }
 
-        // B50: a CSV of controllers imported in the hardware import makes the missing channel and controller, and a second
+        // A CSV of controllers imported in the hardware import makes the missing channel and controller, and a second
         // run with the same file updates them instead of adding new ones.
         [Fact]
         public void HardwareImportCreatesTheChannelAndControllerOnce()
@@ -967,7 +967,7 @@ namespace Tests
             }
         }
 
-        // B53, B54: the hardware-server channel window lists the channels the server reports, and the log window shows the
+        // The hardware-server channel window lists the channels the server reports, and the log window shows the
         // server's communication log of the request.
         [Fact]
         public void HardwareServerChannelsAndLogArriveFromTheServer()
@@ -984,7 +984,7 @@ namespace Tests
             naplo.Close();
         }
 
-        // B52, B68: the server's device and sensor windows and the network online monitor ask the server for their lists;
+        // The server's device and sensor windows and the network online monitor ask the server for their lists;
         // the device and sensor windows list the controllers and sensors of the database that the server answers with.
         [Fact]
         public void DeviceSensorAndMonitorWindowsAskTheServerForTheirLists()
@@ -1014,7 +1014,7 @@ namespace Tests
             naplo.Close();
         }
 
-        // B52: a terminal state packet of the server fills or updates the device row with its type and state names.
+        // A terminal state packet of the server fills or updates the device row with its type and state names.
         [Fact]
         public void TerminalStatePacketUpdatesTheDeviceRow()
         {
@@ -1038,7 +1038,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // B66: a passage reported to the visual gatekeeper on the gate channel, at a reader of this workstation's gate,
+        // A passage reported to the visual gatekeeper on the gate channel, at a reader of this workstation's gate,
         // shows as a passage card with the card holder, reader and movement code; one at another gate's reader does not.
         [Fact]
         public void PassageAtThisGatesReaderShowsAsACardInTheVisualGatekeeper()
@@ -1069,7 +1069,7 @@ namespace Tests
             f.Close();
         }
 
-        // B66: the porter lets a passage refused for antipassback (code 155) through from its card: after two passages of
+        // The porter lets a passage refused for antipassback (code 155) through from its card: after two passages of
         // another holder, the jump to the next approval brings the card into the strip; a passage of the holder at the
         // reader is recorded as passed with the refusal's code and the porter's remark, and the card says so.
         [Fact]
@@ -1110,7 +1110,7 @@ namespace Tests
             f.Close();
         }
 
-        // B55: the transponder list's simulated swipe finds the card's row, and so does a card read at the desk reader
+        // The transponder list's simulated swipe finds the card's row, and so does a card read at the desk reader
         // (the serial-proxy reader, pointed at a port as the workstation settings point it).
         [Fact]
         public void CardSwipedOrReadAtTheDeskFindsTheTransponder()
@@ -1140,7 +1140,7 @@ namespace Tests
             f.Close();
         }
 
-        // B45: the reader simulator of the network tree, with the rights check on, records a swipe of a card whose holder
+        // The reader simulator of the network tree, with the rights check on, records a swipe of a card whose holder
         // has no right on the reader with the refusal code (101), and with a right with the entry code (100).
         [Fact]
         public void ReaderSimulatorRecordsTheSwipeByTheHoldersRight()
@@ -1165,7 +1165,7 @@ namespace Tests
             f.Close();
         }
 
-        // C1 and the event-kind rule of B5: by default the list shows access-control passages only; opened for viewing
+        // The event-kind rule of the movement events: by default the list shows access-control passages only; opened for viewing
         // (as the working-time menu opens it) it shows working-time clockings too.
         [Fact]
         public void WorkingTimeClockingsShowOnlyInTheViewingMode()
@@ -1188,7 +1188,7 @@ namespace Tests
             }
         }
 
-        // B45: who may pass a reader: the holders of a live right with an element on the reader, by the days of its time zone.
+        // Who may pass a reader: the holders of a live right with an element on the reader, by the days of its time zone.
         [Fact]
         public void WhoMayPassAReaderListsTheHoldersOfItsRights()
         {
@@ -1208,7 +1208,7 @@ namespace Tests
             f.Close();
         }
 
-        // B45, map: a device is on a map once (adding it again only refreshes it), it is found under the pointer and can
+        // Map: a device is on a map once (adding it again only refreshes it), it is found under the pointer and can
         // be taken off; the map scales to its area.
         [Fact]
         public void MapHoldsEachDeviceOnceAndFindsItUnderThePointer()
@@ -1236,7 +1236,7 @@ namespace Tests
             Assert.Empty(terkep.Markers);
         }
 
-        // Issue 90: a key handed out at one device and returned at another shows, as a return, on the map marker of the
+        // A key handed out at one device and returned at another shows, as a return, on the map marker of the
         // device it came back to, not on the marker of the one it was handed out at.
         [Fact]
         public void ReturnedKeyShowsAtTheDeviceItCameBackTo()

@@ -223,7 +223,7 @@ namespace Tests
                 + " VALUES (@n, @t, 1, 0, 0, GETDATE(), GETDATE(), 0, 0, 0, 0, 0, 1, 0)", "@n", nev, "@t", torzsszam);
         }
 
-        // B1, C28, C25: the person register, titled Személyek, lists a person made for the test, opened as the main window
+        // The person register, titled Személyek, lists a person made for the test, opened as the main window
         // opens it for Admin (mode 1, with the department tree), for SyreLio's KeySafe (mode 2) and for WelvaVel's production (mode 5).
         [Theory]
         [InlineData(1, true)]
@@ -255,7 +255,7 @@ namespace Tests
             Scalar("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva, Ideiglenes, Modositva) VALUES (@j, @sz, DATEADD(day, -1, GETDATE()), @i, GETDATE())", "@j", idJelado, "@sz", idSzemely, "@i", ideiglenes);
         }
 
-        // B22: the current state of the lockers, opened as the ribbon opens it, shows an occupied locker with its card and
+        // The current state of the lockers, opened as the ribbon opens it, shows an occupied locker with its card and
         // holder, and its title is restored when the query ends.
         [Fact]
         public void LockerStateShowsTheOccupiedLocker()
@@ -275,7 +275,7 @@ namespace Tests
             f.Close();
         }
 
-        // B22: the locker event log lists the events of the chosen period, and each filter (locker, card, movement code),
+        // The locker event log lists the events of the chosen period, and each filter (locker, card, movement code),
         // set to an item of its list, keeps only the matching event.
         [Fact]
         public void LockerEventLogListsTheEvent()
@@ -307,7 +307,7 @@ namespace Tests
             f.Close();
         }
 
-        // B22: the occupancy log shows the day and night snapshots of a day side by side, the day and check time chosen on its ribbon (issue 74/2).
+        // The occupancy log shows the day and night snapshots of a day side by side, the day and check time chosen on its ribbon.
         [Fact]
         public void LockerOccupancyLogPairsDayAndNight()
         {
@@ -328,7 +328,7 @@ namespace Tests
             f.Close();
         }
 
-        // B21: a locker alarm waiting for acknowledgement is listed and acknowledged on the screen with a type and a remark.
+        // A locker alarm waiting for acknowledgement is listed and acknowledged on the screen with a type and a remark.
         [Fact]
         public void LockerAlarmIsListedAndAcknowledged()
         {
@@ -359,7 +359,7 @@ namespace Tests
             }
         }
 
-        // B21: the kinds ticked in the filter decide which alarms are read.
+        // The kinds ticked in the filter decide which alarms are read.
         [Fact]
         public void LockerAlarmFilterReadsOnlyTheTickedKinds()
         {
@@ -373,7 +373,7 @@ namespace Tests
             Assert.DoesNotContain(nyitva, idk);
         }
 
-        // B21: with two kinds ticked in the screen's type filter ("0, 3": door open and forcing) the live list reads the
+        // With two kinds ticked in the screen's type filter ("0, 3": door open and forcing) the live list reads the
         // alarms of both kinds.
         [Fact]
         public void LockerAlarmsOfTwoTickedKindsAreListed()
@@ -398,7 +398,7 @@ namespace Tests
             }
         }
 
-        // B51: an acknowledgement type with no name is refused, nothing stored; two saved in its editor show in the list.
+        // An acknowledgement type with no name is refused, nothing stored; two saved in its editor show in the list.
         [Fact]
         public void AcknowledgementTypeSavedShowsInTheList()
         {
@@ -420,7 +420,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 88 (B51): an acknowledgement type deleted from its list, through an editor the list does not show, leaves
+        // An acknowledgement type deleted from its list, through an editor the list does not show, leaves
         // the database.
         [Fact]
         public void AcknowledgementTypeDeletedFromTheList()
@@ -430,7 +430,7 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM NyugtazasTipusok WHERE ID = @t", "@t", t)));
         }
 
-        // B3: a person alert is listed with the person's name, and the last run of the check is shown.
+        // A person alert is listed with the person's name, and the last run of the check is shown.
         [Fact]
         public void PersonAlertIsListed()
         {
@@ -443,7 +443,7 @@ namespace Tests
             f.Close();
         }
 
-        // B25: an access right's reader and time zone (its elements) show in the access-right list.
+        // An access right's reader and time zone (its elements) show in the access-right list.
         [Fact]
         public void AccessRightElementsShowInTheList()
         {
@@ -459,7 +459,7 @@ namespace Tests
             f.Close();
         }
 
-        // B25: "who holds it" lists the person the right is given to.
+        // "who holds it" lists the person the right is given to.
         [Fact]
         public void RightAssignmentsListTheHolder()
         {
@@ -472,7 +472,7 @@ namespace Tests
             f.Close();
         }
 
-        // B26: a right group shows in the right-group list.
+        // A right group shows in the right-group list.
         [Fact]
         public void RightGroupIsListed()
         {
@@ -483,7 +483,7 @@ namespace Tests
             f.Close();
         }
 
-        // B26 / B1: the rights in force for a person come directly and through the person's right groups.
+        // The rights in force for a person come directly and through the person's right groups.
         [Fact]
         public void RightsInForceComeDirectlyAndThroughGroups()
         {
@@ -504,7 +504,7 @@ namespace Tests
             f.Close();
         }
 
-        // B29: an ad-hoc permission request of the period shows in its list.
+        // An ad-hoc permission request of the period shows in its list.
         [Fact]
         public void AdHocPermissionIsListed()
         {
@@ -516,7 +516,7 @@ namespace Tests
             f.Close();
         }
 
-        // B7: two conference-room readers, each given an owner and a viewer (a person with a user, or one with a staff-work
+        // Two conference-room readers, each given an owner and a viewer (a person with a user, or one with a staff-work
         // number, for whom a web user of that name is made and shown) through its editor's pickers, show in the list with
         // their device, the device's type and their owner, and reopened each holds its own.
         [Fact]
@@ -547,7 +547,7 @@ namespace Tests
                 var nezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogosultak");
                 if (tulajdonosok.RowCount > 0)
                 {
-                    // Issue 52/1: maximized in a window of a 1280×1024 screen, as the main window opens it, the viewers grid is
+                    // Maximized in a window of a 1280×1024 screen, as the main window opens it, the viewers grid is
                     // wider than a column's header and taller than the header with a row, and its add button lies in its group.
                     fo.Size = new System.Drawing.Size(1280, 1024);
                     e.WindowState = FormWindowState.Maximized;
@@ -588,7 +588,7 @@ namespace Tests
             l.Close();
         }
 
-        // B7, issue 57: of a reader's two viewers only the one clicked goes with "Dolgozo eltavolit"; a person picked with no
+        // Of a reader's two viewers only the one clicked goes with "Dolgozo eltavolit"; a person picked with no
         // staff-work number is left out at Mentés, as its message says. Reopened, only the other viewer is there, and it
         // saves again.
         [Fact]
@@ -635,7 +635,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 88: of two viewers added to a reader, the one whose staff-work number is already a user's name gets no user,
+        // Of two viewers added to a reader, the one whose staff-work number is already a user's name gets no user,
         // as its message says; the other's generated user is saved with its right to the reader.
         [Fact]
         public void ConferenceReaderKeepsTheRightOfTheUserGenerated()
@@ -663,7 +663,7 @@ namespace Tests
             l.Close();
         }
 
-        // B5: the history of a card issued twice lists both issues with the holders' names.
+        // The history of a card issued twice lists both issues with the holders' names.
         [Fact]
         public void CardHistoryListsEachHolder()
         {
@@ -676,7 +676,7 @@ namespace Tests
             f.Close();
         }
 
-        // B6: an event made through the list's Új, with a theme, an invitee and a reader picked from the editor's pickers
+        // An event made through the list's Új, with a theme, an invitee and a reader picked from the editor's pickers
         // (each offering both of two), shows in the event list and reopened holds the invitee and the reader.
         [Fact]
         public void EventSavedInTheEditorShowsInTheList()
@@ -721,7 +721,7 @@ namespace Tests
             l.Close();
         }
 
-        // B6: event themes are listed; a theme made with "New" with no name is refused, nothing stored, and two named ones
+        // Event themes are listed; a theme made with "New" with no name is refused, nothing stored, and two named ones
         // are saved and listed.
         [Fact]
         public void EventThemeIsListed()
@@ -750,7 +750,7 @@ namespace Tests
             f.Close();
         }
 
-        // B63: a guest on site (checked in at this gate with a card until tomorrow, not yet out) shows in the guest list as present.
+        // A guest on site (checked in at this gate with a card until tomorrow, not yet out) shows in the guest list as present.
         [Fact]
         public void GuestOnSiteIsListed()
         {
@@ -763,7 +763,7 @@ namespace Tests
             f.Close();
         }
 
-        // Issue 88 (B63): on a workstation in English (en-GB), "Minden vendég" lists the guests from its start date (one after
+        // On a workstation in English (en-GB), "Minden vendég" lists the guests from its start date (one after
         // the 12th of its month): a guest who left today shows, one whose visit ended before the start date does not.
         [Fact]
         public void AllGuestsListStartsAtTheStartDate()
@@ -806,7 +806,7 @@ namespace Tests
             Scalar("INSERT INTO KulcsSzemelyOsszerendelesek (id_belepjog, id_szemely) SELECT ID_BelepJog, @s FROM JogElemek WHERE ID_Kulcs = @k", "@k", kulcs, "@s", szemely);
         }
 
-        // B75: a card owner's card opens the pick-up window with the keys the person may take; the key's tag read next
+        // A card owner's card opens the pick-up window with the keys the person may take; the key's tag read next
         // hands it out (shown in the live log); read again with no window open, it is taken back.
         [Fact]
         public void KeyIsHandedOutAndTakenBackByCardReadings()
@@ -838,7 +838,7 @@ namespace Tests
             f.Close();
         }
 
-        // B75: a key that has not been brought back cannot be handed out again, and only a person allowed to take it
+        // A key that has not been brought back cannot be handed out again, and only a person allowed to take it
         // gets it unless the pick-up is authorised by hand (recorded as unauthorised).
         [Fact]
         public void KeyPickUpRulesOfTheProcedure()
@@ -859,7 +859,7 @@ namespace Tests
             Assert.True(Convert.ToBoolean(Scalar("SELECT JogosulatlanFelvetel FROM KulcsFelvetelek WHERE ID_Kulcs = @k AND ID_Szemely = @s", "@k", kulcs, "@s", idegen)));
         }
 
-        // B74: every key gets an access right named after it, which the key editor then uses.
+        // Every key gets an access right named after it, which the key editor then uses.
         [Fact]
         public void EveryKeyGetsItsAccessRight()
         {
@@ -869,7 +869,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k AND b.JogNev = N'Garázs'", "@k", kulcs)));
         }
 
-        // B1: the person editor opens a person with the name and the department's name (issue 65/4), and a card read while
+        // The person editor opens a person with the name and the department's name, and a card read while
         // it is open is issued to the person on save.
         [Fact]
         public void PersonEditorSavesNameAndIssuesTheCardRead()
@@ -891,8 +891,8 @@ namespace Tests
             Assert.Equal(9990001L, Convert.ToInt64(Scalar("SELECT j.Kartyaszam FROM JeladoNaplo n JOIN Jeladok j ON j.ID = n.ID_Jelado WHERE n.ID_Szemely = @s", "@s", sz)));
         }
 
-        // Issue 59/2 (B1): two clicks on the up arrow of the person editor's spin box step it to 2, which is saved and reopens;
-        // issue 74/3: a fraction typed into it is stored as the whole number of the int column, and the person reopens with it.
+        // Two clicks on the up arrow of the person editor's spin box step it to 2, which is saved and reopens;
+        // a fraction typed into it is stored as the whole number of the int column, and the person reopens with it.
         [Fact]
         public void SpinValueSteppedInThePersonEditorIsSaved()
         {
@@ -919,8 +919,8 @@ namespace Tests
             g.Close();
         }
 
-        // Issue 73/1: a number typed into the leave setter's "this year" spin cell, clicked, replaces the 0 it shows (25, not 250);
-        // so does one typed after a double-click on the cell (30, not 3025). A person with no department is listed with an empty one (issue 82/2).
+        // A number typed into the leave setter's "this year" spin cell, clicked, replaces the 0 it shows (25, not 250);
+        // so does one typed after a double-click on the cell (30, not 3025). A person with no department is listed with an empty one.
         [Fact]
         public void LeaveDaysTypedIntoTheirCellAreSaved()
         {
@@ -944,7 +944,7 @@ namespace Tests
             Fo().Bounds = hatar;
         }
 
-        // B1, B12: two top-ups in the person editor, each saved, move the person's balance: the editor reopens with it and
+        // Two top-ups in the person editor, each saved, move the person's balance: the editor reopens with it and
         // the second top-up's balance before is the first's result; the top-ups list names the session's user and machine.
         [Fact]
         public void CreditTopUpsMoveTheBalance()
@@ -975,7 +975,7 @@ namespace Tests
             Assert.Equal(new[] { ("admin", "PORTA-1"), ("admin", "PORTA-1") }, naplo.Select(r => (r.Jóváíró_személy, r.Gépazonosito)));
         }
 
-        // Issue 49/4 (B1): a deduction that arrives while the person editor is open stays when the editor saves a top-up.
+        // A deduction that arrives while the person editor is open stays when the editor saves a top-up.
         [Fact]
         public void CreditsMovedWhileTheEditorIsOpenStay()
         {
@@ -990,7 +990,7 @@ namespace Tests
             Assert.Equal(7, Convert.ToInt32(Scalar("SELECT belepeskreditek FROM Szemelyek WHERE ID = @s", "@s", sz)));
         }
 
-        // Issue 88 (B1): the list's "Osztályhoz rendel" moves the selected persons to the chosen department.
+        // The list's "Osztályhoz rendel" moves the selected persons to the chosen department.
         [Fact]
         public void ListAssignsTheSelectedPersonsToADepartment()
         {
@@ -1007,7 +1007,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 88 (B1): a person stored without a name is refused by the editor's save, the name marked as required.
+        // A person stored without a name is refused by the editor's save, the name marked as required.
         [Fact]
         public void PersonWithoutANameIsRefusedOnSave()
         {
@@ -1017,7 +1017,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // Issue 49/3 (B1): the list's "Kredit kioszt" tops up the ticked persons alone, each from its own balance.
+        // The list's "Kredit kioszt" tops up the ticked persons alone, each from its own balance.
         [Fact]
         public void ListCreditsTheTickedPersons()
         {
@@ -1036,7 +1036,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 49/2 (B1): a person's open card stays open through two saves in the person editor, the person still its
+        // A person's open card stays open through two saves in the person editor, the person still its
         // holder; revoking it in the editor dates the revocation.
         [Fact]
         public void OpenCardStaysOpenThroughSavesAndIsRevokedInTheEditor()
@@ -1058,7 +1058,7 @@ namespace Tests
             Assert.NotEqual(DBNull.Value, Scalar("SELECT Visszavonva FROM JeladoNaplo WHERE ID_Szemely = @s", "@s", sz));
         }
 
-        // B77, C29, B1: a person made by the import's procedure opens in the person editor (no credits, no phone as a card)
+        // A person made by the import's procedure opens in the person editor (no credits, no phone as a card)
         // and is saved from it.
         [Fact]
         public void ImportedPersonOpensInThePersonEditor()
@@ -1071,7 +1071,7 @@ namespace Tests
             Beir(f, "teNev", "Importált Imre Ödön");
             Mentes(f);
             Assert.Equal("Importált Imre Ödön", Scalar("SELECT Nev FROM Szemelyek WHERE ID = @s", "@s", sz));
-            // Issue 52/4 and 3 (C6): the attendance sheet opened from the list's Jelenletiiv still offers the person, and
+            // The attendance sheet opened from the list's Jelenletiiv still offers the person, and
             // maximized in a window of a 1920×1080 screen its drafts grid is wider than a column's header and taller than the
             // header with a row.
             Fo().Size = new System.Drawing.Size(1920, 1080);
@@ -1089,7 +1089,7 @@ namespace Tests
             l.Close();
         }
 
-        // B1: two persons added through the list's Új, each with a card read, a right group, a right and a photo,
+        // Two persons added through the list's Új, each with a card read, a right group, a right and a photo,
         // are saved with all four and read back in the list and in the register's CSV export with their group.
         [Fact]
         public void NewPersonsAreAddedThroughUj()
@@ -1171,7 +1171,7 @@ namespace Tests
             l.Close();
         }
 
-        // B64: in the temporary-card mode a temporary card is issued to the focused person and revoked again.
+        // In the temporary-card mode a temporary card is issued to the focused person and revoked again.
         [Fact]
         public void TemporaryCardIsIssuedAndRevoked()
         {
@@ -1193,7 +1193,7 @@ namespace Tests
             f.Close();
         }
 
-        // B63: the guest editor opens a guest on site with the data of the visit.
+        // The guest editor opens a guest on site with the data of the visit.
         [Fact]
         public void GuestEditorOpensTheGuestWithTheVisit()
         {
@@ -1207,7 +1207,7 @@ namespace Tests
             f.Close();
         }
 
-        // D5: the Active Directory import task, run from its command line against Debian's slapd with a made-up directory
+        // The Active Directory import task, run from its command line against Debian's slapd with a made-up directory
         // (tests/ldap): a user with a tax number matching a person becomes a program user (level 4, first password 1234)
         // linked to the person, with the e-mail copied; a user without a tax number is left out.
         [Fact]
@@ -1246,7 +1246,7 @@ namespace Tests
             }
         }
 
-        // B26: a right group saved in its editor with a member right and a member person holds both.
+        // A right group saved in its editor with a member right and a member person holds both.
         [Fact]
         public void RightGroupSavedWithMembers()
         {
@@ -1273,7 +1273,7 @@ namespace Tests
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c AND ID_Szemely IN (@s, @s2)", "@c", cs, "@s", sz, "@s2", sz2)));
         }
 
-        // Issue 88: two of a right group's three members, selected together and removed, are gone when it is saved; the third stays.
+        // Two of a right group's three members, selected together and removed, are gone when it is saved; the third stays.
         [Fact]
         public void RightGroupMembersRemovedTogetherLeaveTheThird()
         {
@@ -1290,7 +1290,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JogcsoportTagsag WHERE ID_JogCsoport = @c", "@c", cs)));
         }
 
-        // B25: two access rights made through the list's Új, each named before its reader is added, are saved with their
+        // Two access rights made through the list's Új, each named before its reader is added, are saved with their
         // names, show in the list, and reopened each shows its own reader (in a visible column) and no other.
         [Fact]
         public void AccessRightSavedShowsInTheList()
@@ -1333,7 +1333,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 88: an access right deleted from the list goes with its reader elements.
+        // An access right deleted from the list goes with its reader elements.
         [Fact]
         public void AccessRightDeletedFromTheListGoesWithItsElements()
         {
@@ -1348,7 +1348,7 @@ namespace Tests
             l.Close();
         }
 
-        // Issue 62/2: an access right with an empty name is refused, nothing stored.
+        // An access right with an empty name is refused, nothing stored.
         [Fact]
         public void AccessRightWithoutANameIsRefused()
         {
@@ -1360,7 +1360,7 @@ namespace Tests
             e.Dispose();
         }
 
-        // B24, B25: with a time zone stored as its editor stores it (rights may be generated from it) the time-zone list
+        // With a time zone stored as its editor stores it (rights may be generated from it) the time-zone list
         // reloads, and two readers added with it in the access-right editor are drawn as the right's elements and saved.
         [Fact]
         public void ReadersAddedWithASavedTimeZoneAreSavedAsTheRightsElements()
@@ -1391,7 +1391,7 @@ namespace Tests
             Assert.True(Uzenetek.Count == 0, string.Join("; ", Uzenetek));
         }
 
-        // B29: of two pending ad-hoc permissions, the designated approver approves one and rejects the other on the list;
+        // Of two pending ad-hoc permissions, the designated approver approves one and rejects the other on the list;
         // each decision is stored with its decider and the list shows it.
         [Fact]
         public void AdHocPermissionsAreApprovedAndRejectedOnTheList()
@@ -1413,7 +1413,7 @@ namespace Tests
             f.Close();
         }
 
-        // B74: a key saved in its editor with its tag and a person allowed to take it shows in the key list; the person
+        // A key saved in its editor with its tag and a person allowed to take it shows in the key list; the person
         // may then take it.
         [Fact]
         public void KeySavedWithTagAndPerson()
@@ -1442,7 +1442,7 @@ namespace Tests
             Assert.Contains("Titkárság", jogos.Select(k => k.Nev));
         }
 
-        // B74: two new keys, each given a right group with the editor's add button before their first save, reopen with
+        // Two new keys, each given a right group with the editor's add button before their first save, reopen with
         // their own group.
         [Fact]
         public void NewKeysKeepTheirRightGroups()
@@ -1467,13 +1467,13 @@ namespace Tests
                 long id = Convert.ToInt64(Scalar("SELECT ID FROM Kulcsok WHERE Nev = @n", "@n", kulcs));
                 var e = Megnyit(new Admin.kulcsok.frmKulcsSzerkeszto { Id = id });
                 Assert.Equal(new object[] { csoport }, Oszlop(Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(e, "viewJogCsoport"), "Nev"));
-                // Issue 49/5: the group's row is in view under the grid's header.
+                // The group's row is in view under the grid's header.
                 Assert.Equal(1, Mezo<Control>(e, "gridJogCsoport").Controls.OfType<DataGridView>().Single().DisplayedRowCount(false));
                 Mezo<DevExpress.XtraBars.BarButtonItem>(e, "bbiEldobas").PerformClick();
             }
         }
 
-        // B74: renaming a key renames its access right (named after the key), and the rename reaches the other
+        // Renaming a key renames its access right (named after the key), and the rename reaches the other
         // rights of the key as well.
         [Fact]
         public void RenamedKeyRenamesItsAccessRight()
@@ -1487,7 +1487,7 @@ namespace Tests
             Assert.Equal("Főraktár", Scalar("SELECT b.JogNev FROM JogElemek je JOIN Belepjogok b ON b.ID = je.ID_BelepJog WHERE je.ID_Kulcs = @k", "@k", kulcs));
         }
 
-        // B74: a key tag already on another key is refused, and the key is not saved.
+        // A key tag already on another key is refused, and the key is not saved.
         [Fact]
         public void KeyTagOfAnotherKeyIsRefused()
         {
@@ -1510,7 +1510,7 @@ namespace Tests
             return Megnyit(f);
         }
 
-        // B63: the safety data sheet and the regular-entry declaration stay valid for their number of days; an
+        // The safety data sheet and the regular-entry declaration stay valid for their number of days; an
         // older one is due again (unticked), a negative number of days switches the check off.
         [Fact]
         public void GuestDeclarationsExpireAfterTheirDays()
@@ -1532,7 +1532,7 @@ namespace Tests
             f.Close();
         }
 
-        // B63: a post code typed in the guest editor fills in its place; several places are offered in the picker,
+        // A post code typed in the guest editor fills in its place; several places are offered in the picker,
         // and an unknown code clears the place.
         [Fact]
         public void GuestPostCodeFillsInThePlace()
@@ -1568,7 +1568,7 @@ namespace Tests
             catch (TargetInvocationException ex) { throw ex.InnerException; }
         }
 
-        // B1: photos found by staff number: the number is padded to five digits and the file found is stored as the
+        // Photos found by staff number: the number is padded to five digits and the file found is stored as the
         // person's photo; a number matching several files stops the run.
         [Fact]
         public void PhotoIsFoundByStaffNumber()
@@ -1588,7 +1588,7 @@ namespace Tests
             System.IO.Directory.Delete(mappa, true);
         }
 
-        // B1: photos found by name ignore the accents of the name, and the photo is recompressed to the size limit.
+        // Photos found by name ignore the accents of the name, and the photo is recompressed to the size limit.
         [Fact]
         public void PhotoIsFoundByNameWithoutAccentsAndShrunk()
         {
@@ -1611,7 +1611,7 @@ namespace Tests
             System.IO.Directory.Delete(mappa, true);
         }
 
-        // B22: two locker events count as the same when hardware, kind and info match within the minute limit.
+        // Two locker events count as the same when hardware, kind and info match within the minute limit.
         [Fact]
         public void LockerEventsWithinTheMinuteLimitAreTheSame()
         {

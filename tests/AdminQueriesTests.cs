@@ -203,7 +203,7 @@ namespace Tests
 
         long Felhasznalo(string nev) => Uj("INSERT INTO Felhasznalok (Nev) VALUES (@n)", "@n", nev);
 
-        // B20: the web logins report lists a login with the user's name.
+        // The web logins report lists a login with the user's name.
         [Fact]
         public void WebLoginsListTheLogin()
         {
@@ -232,7 +232,7 @@ namespace Tests
             Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiVeg_").EditValue = ig.Date;
         }
 
-        // B10: a reader without movements in the last 30 days is listed, a reader in use is not.
+        // A reader without movements in the last 30 days is listed, a reader in use is not.
         [Fact]
         public void UnusedReadersListOnlyTheIdleReader()
         {
@@ -246,7 +246,7 @@ namespace Tests
             f.Close();
         }
 
-        // B14: the fingerprint-operations log lists an enrolment of the period with the person.
+        // The fingerprint-operations log lists an enrolment of the period with the person.
         [Fact]
         public void FingerprintOperationsListTheEnrolment()
         {
@@ -258,7 +258,7 @@ namespace Tests
             f.Close();
         }
 
-        // B9: a passage with a movement code that is not permitted is listed with the card's holder.
+        // A passage with a movement code that is not permitted is listed with the card's holder.
         [Fact]
         public void UnauthorisedPassagesListThePassage()
         {
@@ -275,7 +275,7 @@ namespace Tests
             f.Close();
         }
 
-        // B8: a rejection after a permission change of the card is listed with the change's time.
+        // A rejection after a permission change of the card is listed with the change's time.
         [Fact]
         public void ContradictoryMovementsListTheRejection()
         {
@@ -292,7 +292,7 @@ namespace Tests
             f.Close();
         }
 
-        // B16: a permission-change event shows how many of its items the devices have processed.
+        // A permission-change event shows how many of its items the devices have processed.
         [Fact]
         public void PermissionEventsCountTheProcessedItems()
         {
@@ -312,7 +312,7 @@ namespace Tests
             f.Close();
         }
 
-        // B19: today's meeting is listed.
+        // Today's meeting is listed.
         [Fact]
         public void MeetingParticipantsListTheMeeting()
         {
@@ -327,10 +327,10 @@ namespace Tests
             f.Close();
         }
 
-        // B17: a person saved as the person editor saves it, under admin's login and then under another user's (the login puts the
+        // A person saved as the person editor saves it, under admin's login and then under another user's (the login puts the
         // user's name into the connection's application name), and another deleted from the person list, are logged; the change
-        // log lists the chosen person's changes, every person's once the person's × clears it (issue 74/2: the person and the
-        // dates chosen on the ribbon), and the chosen user's only (issue 78/1).
+        // log lists the chosen person's changes, every person's once the person's × clears it (the person and the
+        // dates chosen on the ribbon), and the chosen user's only.
         [Fact]
         public void ChangeLogFiltersByPerson()
         {
@@ -373,7 +373,7 @@ namespace Tests
             f.Close();
         }
 
-        // B13: a search prescribed with no person is refused, nothing stored; two searches prescribed in the frisking screen's
+        // A search prescribed with no person is refused, nothing stored; two searches prescribed in the frisking screen's
         // editor are listed with their person as prescribed; Törlés deletes the focused one and after a new query only the
         // other is listed.
         [Fact]
@@ -435,7 +435,7 @@ namespace Tests
             ModulSegito.Szalagon(f, "beiVeg_").EditValue = ig;
         }
 
-        // B11: office utilisation per device lists who used the device and dates chosen on its ribbon (issue 74/2: the ribbon hid them).
+        // Office utilisation per device lists who used the device and dates chosen on its ribbon (the ribbon hid them).
         [Fact]
         public void OfficeUtilisationListsThePersonOfTheDevice()
         {
@@ -448,7 +448,7 @@ namespace Tests
             f.Close();
         }
 
-        // B11: per division, the day's row counts the persons of the division.
+        // Per division, the day's row counts the persons of the division.
         [Fact]
         public void OfficeUtilisationPerDivisionCountsThePersons()
         {
@@ -462,7 +462,7 @@ namespace Tests
             f.Close();
         }
 
-        // B11: the division summary ends with the grand total of the chosen devices.
+        // The division summary ends with the grand total of the chosen devices.
         [Fact]
         public void OfficeUtilisationSummaryAddsTheTotal()
         {
@@ -476,7 +476,7 @@ namespace Tests
             f.Close();
         }
 
-        // B11: per site and month, the person who passed a reader of the site is listed.
+        // Per site and month, the person who passed a reader of the site is listed.
         [Fact]
         public void OfficeUtilisationPerSiteListsThePerson()
         {
@@ -491,7 +491,7 @@ namespace Tests
             f.Close();
         }
 
-        // B11: a passage recorded by hand (the events list's Új stores the card only) is the card holder's and counts.
+        // A passage recorded by hand (the events list's Új stores the card only) is the card holder's and counts.
         [Fact]
         public void OfficeUtilisationCountsAManualPassage()
         {
@@ -527,8 +527,8 @@ namespace Tests
             return sz;
         }
 
-        // B65: the present-persons list shows who is inside now and leaves out who went out; the screen reads its layout
-        // when shown, as under the program's main window (issue 65/3: its bar items' values set in Load, not a user's choice).
+        // The present-persons list shows who is inside now and leaves out who went out; the screen reads its layout
+        // when shown, as under the program's main window (its bar items' values set in Load, not a user's choice).
         [Fact]
         public void PresentPersonsShowWhoIsInside()
         {
@@ -544,7 +544,7 @@ namespace Tests
             f.Close();
         }
 
-        // Issue 88: the user's default department filter of the present-persons list names a department since deleted: the
+        // The user's default department filter of the present-persons list names a department since deleted: the
         // screen opens without that term and lists who is inside.
         [Fact]
         public void PresentPersonsOpenWithADeletedDepartmentInTheDefaultFilter()
@@ -564,7 +564,7 @@ namespace Tests
             finally { Scalar("DELETE FROM FelhasznaloiBeallitasok WHERE ID = @b", "@b", beallitas); }
         }
 
-        // E1: the fire-alarm watcher marks an unprinted alarm printed and prints the people inside (to the default
+        // The fire-alarm watcher marks an unprinted alarm printed and prints the people inside (to the default
         // printer, the test's file printer).
         [Fact]
         public void FireAlarmWatcherMarksTheAlarmPrinted()
@@ -589,7 +589,7 @@ namespace Tests
             Assert.Contains("Riadó Róbert", nyomtato.PrintedText(), StringComparison.Ordinal);
         }
 
-        // E1 rule: with the setting off the watcher leaves the alarm unprinted.
+        // Rule: with the setting off the watcher leaves the alarm unprinted.
         [Fact]
         public void FireAlarmWatcherIsIdleWhenSwitchedOff()
         {
@@ -603,7 +603,7 @@ namespace Tests
             Scalar("UPDATE Tuzriadok SET Nyomtatva = GETDATE() WHERE ID = @id", "@id", riado);
         }
 
-        // B65 print: the ribbon's print button previews the detailed list of the people inside, its header naming the
+        // Print: the ribbon's print button previews the detailed list of the people inside, its header naming the
         // ribbon's site choice once (the grid holds it as an OR group of the site column) and the grid's other filters;
         // the preview prints the list.
         [Fact]
@@ -637,7 +637,7 @@ namespace Tests
             elonezet.Close();
             f.Close();
         }
-        // B60: the database documentation lists the tables and columns with their stored descriptions and previews the report.
+        // The database documentation lists the tables and columns with their stored descriptions and previews the report.
         [Fact]
         public void DatabaseDocumentationShowsTheDescription()
         {
@@ -656,7 +656,7 @@ namespace Tests
             elonezet.Close();
             f.Close();
         }
-        // B12: the entry-credit log lists a credit and a deduction of the period with the balance.
+        // The entry-credit log lists a credit and a deduction of the period with the balance.
         [Fact]
         public void EntryCreditLogListsCreditAndDeduction()
         {
@@ -671,7 +671,7 @@ namespace Tests
             f.Close();
         }
 
-        // B15: the employee query lists a current employee with department and leader, not a leaver.
+        // The employee query lists a current employee with department and leader, not a leaver.
         [Fact]
         public void EmployeeQueryListsTheEmployee()
         {
@@ -687,7 +687,7 @@ namespace Tests
             Assert.DoesNotContain("Kilépett Kálmán", Oszlop(Nezet(f), "Nev"));
             f.Close();
         }
-        // B82, B83: the currency and exchange-rate editors refuse an empty record with the program's own message and store nothing.
+        // The currency and exchange-rate editors refuse an empty record with the program's own message and store nothing.
         [Fact]
         public void EmptyCurrencyAndRateAreRefused()
         {
@@ -709,7 +709,7 @@ namespace Tests
             Assert.Equal(arfolyamok, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Arfolyam")));
         }
 
-        // B83: a new rate that the editor's MNB button fetches from the central bank's service (the stand-in, on a free
+        // A new rate that the editor's MNB button fetches from the central bank's service (the stand-in, on a free
         // port) is saved and shows in the exchange-rate list with its currency.
         [Fact]
         public void ExchangeRateFromTheBankIsSavedToTheList()
@@ -756,7 +756,7 @@ namespace Tests
                 mnb.Kill();
             }
         }
-        // B4: generating a ticket registers it and writes the cash-register file. (The slip goes to a serial ticket
+        // Generating a ticket registers it and writes the cash-register file. (The slip goes to a serial ticket
         // printer; Mono's serial port needs modem-control ioctls that no stand-in terminal offers, so the print
         // commands end in the program's per-command error message here.)
         [Fact]
@@ -789,7 +789,7 @@ namespace Tests
             Application.DoEvents();
         }
 
-        // B23: the timetable shows its lessons and the breaks; a lesson deleted leaves the database.
+        // The timetable shows its lessons and the breaks; a lesson deleted leaves the database.
         [Fact]
         public void TimetableShowsLessonsAndBreaks()
         {
@@ -807,7 +807,7 @@ namespace Tests
             f.Close();
         }
 
-        // B23: two breaks saved in the break editor, each with its teacher and student, and saved again from "Modify" (which
+        // Two breaks saved in the break editor, each with its teacher and student, and saved again from "Modify" (which
         // records the user), show their teacher, student and recording user by name in the reloaded break list.
         [Fact]
         public void BreaksShowTheirTeacherStudentAndRecorder()
@@ -845,7 +845,7 @@ namespace Tests
             f.Close();
         }
 
-        // B27: the list's new button opens the bulk creation; the chosen user gets every right picked in its right picker, and the list
+        // The list's new button opens the bulk creation; the chosen user gets every right picked in its right picker, and the list
         // then shows the saved record with the user.
         [Fact]
         public void BulkDispatcherCreationListsEveryRight()
@@ -883,7 +883,7 @@ namespace Tests
             Uj("INSERT INTO SzemelyTervezetek (Nev, Munkakor, Vendeg, BelepDatum, ID_Osztaly, ID_Telephely) VALUES (@n, @m, 0, GETDATE(), @o, @t)", "@n", nev, "@m", munkakor,
                 "@o", Uj("INSERT INTO Osztalyok (Nev) VALUES (@n)", "@n", "Tervezett osztály"), "@t", Uj("INSERT INTO Telephelyek (Nev) VALUES (@n)", "@n", "Tervezett telephely"));
 
-        // B28: approving a person draft creates the person (of the first type, as the person editor makes one) and marks
+        // Approving a person draft creates the person (of the first type, as the person editor makes one) and marks
         // the draft approved.
         [Fact]
         public void PersonDraftApprovalCreatesThePerson()
@@ -900,7 +900,7 @@ namespace Tests
             f.Close();
         }
 
-        // Issue 88 (B28): a pending person draft changed in its editor (opened from the list's "Módosít") keeps its request
+        // A pending person draft changed in its editor (opened from the list's "Módosít") keeps its request
         // pointing at the same draft.
         [Fact]
         public void PersonDraftChangedInItsEditorKeepsItsRequest()
@@ -921,7 +921,7 @@ namespace Tests
             l.Close();
         }
 
-        // B28 rule: rejecting records the decision only, and a decided draft is not carried out again.
+        // Rule: rejecting records the decision only, and a decided draft is not carried out again.
         [Fact]
         public void PersonDraftRejectionCreatesNothing()
         {
@@ -933,7 +933,7 @@ namespace Tests
             Assert.Equal(false, Scalar("SELECT Eredmeny FROM Tervezetek WHERE ID = @t", "@t", t));
         }
 
-        // B30: approving an access-right request assigns the right to the person.
+        // Approving an access-right request assigns the right to the person.
         [Fact]
         public void AccessRightDraftApprovalAssignsTheRight()
         {
@@ -961,7 +961,7 @@ namespace Tests
 
         string Allapot(long elojegyzes) => (string)Scalar("SELECT Status FROM Elojegyzesek WHERE ID = @id", "@id", elojegyzes);
 
-        // B69: a booking is made in the editor for a newly typed plate (a new vehicle, stored in upper case) and changed there,
+        // A booking is made in the editor for a newly typed plate (a new vehicle, stored in upper case) and changed there,
         // checked in (queue ticket), called to a desk with a remark, served and let out with a remark; the list shows who booked
         // it and the remarks.
         [Fact]
@@ -1029,7 +1029,7 @@ namespace Tests
             f.Close();
         }
 
-        // B69 rule: the row watcher alerts once for a booking that turned waiting elsewhere, not for one checked in here.
+        // Rule: the row watcher alerts once for a booking that turned waiting elsewhere, not for one checked in here.
         [Fact]
         public void RowWatcherReportsOnlyNewArrivalsFromElsewhere()
         {
@@ -1048,7 +1048,7 @@ namespace Tests
             Assert.Empty(figyelo.UjErkezok);
         }
 
-        // B69 archiving: the desk's archive button stores the cut-off chosen in its dialog, and deleting the archive removes
+        // Archiving: the desk's archive button stores the cut-off chosen in its dialog, and deleting the archive removes
         // the bookings before it.
         [Fact]
         public void ArchivingMovesOldBookingsAndDeletesThem()
@@ -1074,7 +1074,7 @@ namespace Tests
             }
             f.Close();
         }
-        // B70: calling a waiting truck to a place records the call and queues the SMS from the template.
+        // Calling a waiting truck to a place records the call and queues the SMS from the template.
         [Fact]
         public void TruckCallRecordsTheCallAndQueuesTheSms()
         {
@@ -1094,7 +1094,7 @@ namespace Tests
             Assert.Equal("KAM-001: menjen a(z) 3. rámpa helyre", Scalar("SELECT TOP 1 Szoveg FROM SMS_Kuldes WHERE Telszamok = N'+36301234567' ORDER BY ID DESC"));
             f.Close();
         }
-        // B67: the gatehouse event log shows today's passage with the person and reader.
+        // The gatehouse event log shows today's passage with the person and reader.
         [Fact]
         public void GatehouseEventLogShowsThePassage()
         {
@@ -1112,7 +1112,7 @@ namespace Tests
             f.Close();
         }
 
-        // B67: the event log's shift-handover button records the handover of the session with the note.
+        // The event log's shift-handover button records the handover of the session with the note.
         [Fact]
         public void PorterShiftHandoverIsRecorded()
         {
@@ -1129,7 +1129,7 @@ namespace Tests
             Assert.Equal("Minden rendben.", Scalar("SELECT Megjegyzes FROM PortasSzolgalatAtadasok WHERE ID_Munkafolyamat = @m", "@m", mf));
             f.Close();
         }
-        // B39: two card person fields made with "New", "Változás lényeges" ticked on one and left unticked on the other, are
+        // Two card person fields made with "New", "Változás lényeges" ticked on one and left unticked on the other, are
         // saved and listed.
         [Fact]
         public void CardFieldsMadeWithNewAreListed()
@@ -1150,14 +1150,14 @@ namespace Tests
             }
             Assert.Equal(new object[] { true, false }, new[] { "Vezetéknév", "Törzsszám" }.Select(n => Scalar("SELECT ValtozasLenyeges FROM Mezok WHERE Nev = @n", "@n", n)));
             Assert.Contains("Törzsszám", Oszlop(Nezet(f), "Nev"));
-            // Issue 70/3: the new field opens from its list row before any reload.
+            // The new field opens from its list row before any reload.
             Fokusz(f, "Nev", "Törzsszám");
             Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiModosit").PerformClick();
             var m = fo.MdiChildren.OfType<Admin.kartyanyomtatas.szemelymezok.frmMezoSzerkeszto>().Single(x => !x.IsDisposed);
             Wait(() => m.Visible);
             Assert.Equal("Törzsszám", Mezo<DevExpress.XtraEditors.TextEdit>(m, "teNev").Text);
             m.Close();
-            // Issue 85/1: Törlés, answered Yes, deletes each field from the list and the database.
+            // Törlés, answered Yes, deletes each field from the list and the database.
             foreach (string nev in new[] { "Vezetéknév", "Törzsszám" })
             {
                 Fokusz(f, "Nev", nev);
@@ -1168,7 +1168,7 @@ namespace Tests
             f.Close();
         }
 
-        // B40: two card template rules made with "New", each with its card template and right group, store both, and the
+        // Two card template rules made with "New", each with its card template and right group, store both, and the
         // reloaded rule list shows their department, site and right group by name.
         [Fact]
         public void CardTemplateRulesStoreTheTemplateAndRightGroup()
@@ -1202,7 +1202,7 @@ namespace Tests
             f.Close();
         }
 
-        // B41: a person changed since the chosen day is listed for printing with the most specific matching template.
+        // A person changed since the chosen day is listed for printing with the most specific matching template.
         [Fact]
         public void CardPrintingListsTheChangedPersonWithItsTemplate()
         {
@@ -1216,7 +1216,7 @@ namespace Tests
             Assert.Equal("Gyártási kártya", sor["KartyaSablonokNev"]);
             f.Close();
         }
-        // Issue 88: a query of the changed persons with the start date cleared ends in the query's error message, and the
+        // A query of the changed persons with the start date cleared ends in the query's error message, and the
         // query can be run again.
         [Fact]
         public void CardPrintingQueryWithoutADateShowsTheError()
@@ -1229,7 +1229,7 @@ namespace Tests
             Assert.True(Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiLekerdezes").Enabled);
             f.Close();
         }
-        // B41: two persons added by hand in the person picker are printed with the chosen card template: the card data are
+        // Two persons added by hand in the person picker are printed with the chosen card template: the card data are
         // prepared for the template (its data source), each card carries the person's own photo, and each print is logged.
         // Printing itself ends in the preview, whose print button does nothing under Mono: the test renders the preview's
         // document.
@@ -1237,7 +1237,7 @@ namespace Tests
         public void CardsOfPersonsAddedByHandCarryTheirOwnPhotosAndAreLogged()
         {
             Scalar("INSERT INTO Mezok (Nev, MezoNev, TablaNev, NyomtatasMezoNev, ValtozasLenyeges) VALUES (N'Név', N'Nev', N'Szemelyek', N'KNEV', 1)");
-            // The card template as the card designer (B38) saves it: the name from the prepared data, for the file printer.
+            // The card template as the card designer saves it: the name from the prepared data, for the file printer.
             IDesign.IDesign.setConnectionString(db.ConnectionString);
             var t = new IDesign.Data.Template();
             t.beginNew();
@@ -1288,7 +1288,7 @@ namespace Tests
             f.Close();
         }
 
-        // Issue 62/1, 66/2: a card template made in the card designer's host (name, data source and printer chosen with the
+        // A card template made in the card designer's host (name, data source and printer chosen with the
         // keys, one field on its data key) prints a person's card; the designer opened again shows no template until one is
         // chosen with the keys, and a printer not installed here stays the template's.
         [Fact]
@@ -1356,7 +1356,7 @@ namespace Tests
             f.Close();
         }
 
-        // B30: "Jog másolás" of the bulk access-right request adds a row for each right of the picked person, for the person
+        // "Jog másolás" of the bulk access-right request adds a row for each right of the picked person, for the person
         // chosen in the picker.
         [Fact]
         public void RightCopyAddsThePickedPersonsRights()
@@ -1378,7 +1378,7 @@ namespace Tests
             f.Close();
         }
 
-        // B27: the same right given to the same user again in the dispatcher editor is refused.
+        // The same right given to the same user again in the dispatcher editor is refused.
         [Fact]
         public void DispatcherGivenTheSameRightTwiceIsRefused()
         {
@@ -1394,7 +1394,7 @@ namespace Tests
             f.Close();
         }
 
-        // B28: a person draft with nothing filled in is refused at each required field, nothing stored; two drafts made with
+        // A person draft with nothing filled in is refused at each required field, nothing stored; two drafts made with
         // "New" are saved and listed (the entry date is the one the editor sets on its new row).
         [Fact]
         public void PersonDraftEditorRefusesAnEmptyDraftAndSavesTwo()
@@ -1431,7 +1431,7 @@ namespace Tests
             l.Close();
         }
 
-        // B28, B29: the approver lookups of the person-draft editor list the users (with their person).
+        // The approver lookups of the person-draft editor list the users (with their person).
         [Fact]
         public void ApproverLookupListsTheUsers()
         {
@@ -1445,7 +1445,7 @@ namespace Tests
             f.Close();
         }
 
-        // B78: the master-data export fills the time-zone and rights sheets of the template shipped beside the program and saves the workbook.
+        // The master-data export fills the time-zone and rights sheets of the template shipped beside the program and saves the workbook.
         [Fact]
         public void MasterDataExportFillsTheTemplate()
         {
@@ -1480,7 +1480,7 @@ namespace Tests
             }
             f.Close();
         }
-        // B77: importing a CSV creates the person in the named department, registers the card and writes the row's result.
+        // Importing a CSV creates the person in the named department, registers the card and writes the row's result.
         [Fact]
         public void PersonImportCreatesThePersonFromTheFile()
         {
@@ -1491,7 +1491,7 @@ namespace Tests
             Mezo<DevExpress.XtraEditors.TextEdit>(f, "teImportFile").Text = csv;
             Mezo<DevExpress.XtraEditors.SimpleButton>(f, "sbReload").PerformClick();
             Assert.Equal(1, ((DataTable)Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows.Count);
-            // Issue 52/2: the mapping grid lists every field, the file's four columns with their status; maximized in a window
+            // The mapping grid lists every field, the file's four columns with their status; maximized in a window
             // of a 1280×1024 screen, as the main window opens it, the group fits its panel, the grid and the template buttons
             // fit the group, and the grid shows those rows.
             var mezok = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridvMezoOsszerendel");
@@ -1513,7 +1513,7 @@ namespace Tests
             f.Close();
         }
 
-        // B77 rule: a second import of the same person by the same identifier updates the person instead of adding one.
+        // Rule: a second import of the same person by the same identifier updates the person instead of adding one.
         [Fact]
         public void PersonImportUpdatesByTheIdentifier()
         {

@@ -37,7 +37,7 @@ namespace Tests
         }
     }
 
-    /// <summary>F019: the parking module's jobs, each through its own screen against the stand-ins.</summary>
+    /// <summary>The parking module's jobs, each through its own screen against the stand-ins.</summary>
     [Collection("sql")]
     public class AlreFenTests : IClassFixture<KameraSzerver>
     {
@@ -98,7 +98,7 @@ namespace Tests
             }
         }
 
-        // F019-1: a time unit saved in its editor is stored and listed; a length under one minute is refused.
+        // A time unit saved in its editor is stored and listed; a length under one minute is refused.
         [Fact]
         public void F019_1_Idoegysegek()
         {
@@ -113,14 +113,14 @@ namespace Tests
             Assert.True(Sorok(Megnyit(new AlreFen.idoegyseg.frmIdoegyseg())) >= 1);
         }
 
-        // F019-2: the calculation modes are listed from the database.
+        // The calculation modes are listed from the database.
         [Fact]
         public void F019_2_SzamitasiModok()
         {
             Assert.Equal(Convert.ToInt32(Ertek("SELECT COUNT(*) FROM szamitasimod")), Sorok(Megnyit(new AlreFen.szamitasimod.frmSzamitasiMod())));
         }
 
-        // F019-3: a tariff with its time units and calculation mode chosen from the lookups is saved.
+        // A tariff with its time units and calculation mode chosen from the lookups is saved.
         [Fact]
         public void F019_3_Dijszabas()
         {
@@ -133,14 +133,14 @@ namespace Tests
             AlreFen.dijszabas.frmDijszabas lista = Megnyit(new AlreFen.dijszabas.frmDijszabas());
             Assert.True(Sorok(lista) >= 1);
 
-            // C19: the tariff deleted from the list, with the question answered Yes, leaves the database.
+            // The tariff deleted from the list, with the question answered Yes, leaves the database.
             DevExpress.XtraGrid.Views.Grid.GridView view = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "view");
             view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(h => Convert.ToInt64(view.GetDataRow(h)["id"]) == id);
             string[] uzenetek = Valaszol(() => Mezo<DevExpress.XtraBars.BarButtonItem>(lista, "bbiTorol").PerformClick());
             Assert.True(0 == Convert.ToInt32(Ertek("SELECT COUNT(*) FROM dijszabas WHERE id = @i", "i", id)), string.Join(" | ", uzenetek));
         }
 
-        // F019-4: a house rule with one permission ticked is saved; the unknown-trailer boxes of entry and of exit are
+        // A house rule with one permission ticked is saved; the unknown-trailer boxes of entry and of exit are
         // stored each in its own column.
         [Fact]
         public void F019_4_Hazirend()
@@ -154,7 +154,7 @@ namespace Tests
             Assert.Equal("01", Ertek("SELECT CAST(belephet_ismeretlen_potkocsi AS nvarchar) + CAST(kilephet_ismeretlen_potkocsi AS nvarchar) FROM hazirend WHERE nev = N'Éjszaka'"));
         }
 
-        // F019-5: a discount type is saved, and one with only its name with the defaults, both listed; one with no name is
+        // A discount type is saved, and one with only its name with the defaults, both listed; one with no name is
         // refused, and one with its percentage cleared is refused by its data table.
         [Fact]
         public void F019_5_Kedvezmenytipus()
@@ -178,7 +178,7 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Ertek("SELECT COUNT(*) FROM kedvezmenytipus WHERE nev = N'Nyugdíjas'")));
         }
 
-        // F019-6: a discount sticker added with Új and filled in the grid is stored with its discount type once its row is left.
+        // A discount sticker added with Új and filled in the grid is stored with its discount type once its row is left.
         [Fact]
         public void F019_6_Kedvezmenymatrica()
         {
@@ -194,8 +194,8 @@ namespace Tests
             }));
             Assert.Equal(tipus, Convert.ToInt64(Ertek("SELECT id_kedvezmenytipus FROM kedvezmenymatrica WHERE nev = N'M-01'")));
         }
-        // F019-7: a waiting vehicle at this workstation's gate is listed, gets the camera's snapshot
-        // over HTTP, and the gatekeeper's approval, clicked on the cell's captioned button (issue 65/6: the caption
+        // A waiting vehicle at this workstation's gate is listed, gets the camera's snapshot
+        // over HTTP, and the gatekeeper's approval, clicked on the cell's captioned button (the caption
         // drawn), is written back for the hardware server.
         [Fact]
         public void F019_7_JarmuBeleptetes()
@@ -245,7 +245,7 @@ namespace Tests
             }
         }
 
-        // F019-7: after the gatekeeper changes a date bound, the next refresh reloads the whole range, so the vehicles
+        // After the gatekeeper changes a date bound, the next refresh reloads the whole range, so the vehicles
         // listed before stay listed.
         [Fact]
         public void F019_7_JarmuBeleptetesDatumValtasUtan()
@@ -279,7 +279,7 @@ namespace Tests
             for (int i = 0; i < 500 && !kesz(); i++) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
-        // F019-8: a vehicle that came in today and has not left is listed as present by the ribbon's query
+        // A vehicle that came in today and has not left is listed as present by the ribbon's query
         // of the default week, whose dates the ribbon shows.
         [Fact]
         public void F019_8_JelenlevoJarmuvek()
@@ -295,7 +295,7 @@ namespace Tests
             f.Close();
         }
 
-        // F019-9: a parking session of today is listed, and its summary opens from the list by ticket number.
+        // A parking session of today is listed, and its summary opens from the list by ticket number.
         [Fact]
         public void F019_9_ParkolasokEsOsszesito()
         {
@@ -312,7 +312,7 @@ namespace Tests
             o.Close();
         }
 
-        // F019-10: today's cash movements are listed.
+        // Today's cash movements are listed.
         [Fact]
         public void F019_10_Penzmozgasok()
         {
@@ -322,7 +322,7 @@ namespace Tests
             Assert.Contains(Mezo<dsParkingLek>(f, "dsParkingLek1").P_PenzmozgasLek, r => !r.IsjegyszamNull() && r.jegyszam == "J-10");
         }
 
-        // F019-11: a payment of today appears in the parking revenue with its ticket.
+        // A payment of today appears in the parking revenue with its ticket.
         [Fact]
         public void F019_11_ParkoloBevetel()
         {
@@ -333,7 +333,7 @@ namespace Tests
             Assert.Equal(1200m, Mezo<dsParkingLek>(f, "dsParkingLek1").P_ParkoloBevetelLek.Single(r => r.Jegyszam == "J-11").Pakolasi_dij);
         }
 
-        // F019-13: the "FF" revenue statement lists the payment; the cash report in its third form adds withdrawals and top-ups.
+        // The "FF" revenue statement lists the payment; the cash report in its third form adds withdrawals and top-ups.
         [Fact]
         public void F019_13_BevetelEsPenzforgalomFF()
         {
@@ -351,7 +351,7 @@ namespace Tests
             Assert.True(Mezo<DevExpress.XtraGrid.Columns.GridColumn>(pf, "colPénzkivétel").Visible);
         }
 
-        // F019-14: the parking movements are listed filtered by movement code.
+        // The parking movements are listed filtered by movement code.
         [Fact]
         public void F019_14_ParkoloMozgasok()
         {
@@ -364,7 +364,7 @@ namespace Tests
             Assert.Equal("Belépés tiltva", sor.Mozgaskod);
         }
 
-        // F019-16: the pay stations are listed with their cash and error count; a station's log opens with its entries.
+        // The pay stations are listed with their cash and error count; a station's log opens with its entries.
         [Fact]
         public void F019_16_ParkoloOraStatusz()
         {

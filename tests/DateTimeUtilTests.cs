@@ -7,7 +7,7 @@ namespace Tests
 {
     public class DateTimeUtilTests
     {
-        // F004-1: ObroTro's attendance sheet lists periods as "M.d - M.d" joined by "; ".
+        // ObroTro's attendance sheet lists periods as "M.d - M.d" joined by "; ".
         [Fact]
         public void IntervalsAreWrittenAndJoined()
         {

@@ -24,7 +24,7 @@ namespace Tests
             Directory.Delete(mappa, true);
         }
 
-        // F001-2: an update script is cut into batches at its GO lines.
+        // An update script is cut into batches at its GO lines.
         [Fact]
         public void ScriptIsSplitAtGoLines()
         {
@@ -47,7 +47,7 @@ namespace Tests
             Assert.Equal(batches, sqlUtasitasTordelo.execute(script));
         }
 
-        // F001-1 / F009-2: the script version is the highest verzio in the file, whatever the row
+        // The script version is the highest verzio in the file, whatever the row
         // order; a database that cannot be opened makes the version check throw.
         [Fact]
         public void ScriptVersionIsHighestRowAndUnopenedDatabaseThrows()
@@ -70,7 +70,7 @@ namespace Tests
             Assert.Throws<InvalidOperationException>(() => u.needDbUpdate());
         }
 
-        // F009-2: the sample update file written by the updater is the format ProxerNetDBTool
+        // The sample update file written by the updater is the format ProxerNetDBTool
         // reads (dsUpdate of http://tempuri.org/dsUpdate.xsd).
         [Fact]
         public void SampleUpdateFileIsReadByTheUpdateTool()
@@ -82,7 +82,7 @@ namespace Tests
             Assert.Equal(0, new ProxerNetDBTool.DbUpdate().LoadDdlFromFile(fajl));
         }
 
-        // F001-3: the result of a run, with its failed step, is mailed to the fixed error address
+        // The result of a run, with its failed step, is mailed to the fixed error address
         // and appended to the log file.
         [Fact]
         public void ResultIsMailedAndFileLogged()

@@ -161,7 +161,7 @@ namespace Tests
 
     public class EmailTests
     {
-        // F007-1: LibMunkaidosSzabalyEllenorzo sends its rule-violation notices through Sender to the SMTP server in beallitas.
+        // LibMunkaidosSzabalyEllenorzo sends its rule-violation notices through Sender to the SMTP server in beallitas.
         [Fact]
         public void SendsMailWithCopyThroughTheSmtpServer()
         {

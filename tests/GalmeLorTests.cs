@@ -144,13 +144,13 @@ namespace Tests
         }
     }
 
-    /// <summary>F012 (GalmeLor, hotel): each job through its own screen against the SQL Server stand-in.</summary>
+    /// <summary>GalmeLor (hotel): each job through its own screen against the SQL Server stand-in.</summary>
     [Collection("sql")]
     public class GalmeLorTests
     {
         public GalmeLorTests(SqlServerFixture db) { }
 
-        // F012-1: Admin loads the module with its Hotel ribbon; its guests button opens the guest
+        // Admin loads the module with its Hotel ribbon; its guests button opens the guest
         // list, which shows the hotel guests only; deleting takes the person off the list.
         [Fact]
         public void F012_1_Vendegek()
@@ -182,7 +182,7 @@ namespace Tests
             ModulSegito.Bezar(f);
         }
 
-        // F012-2: a room saved in its editor is stored and listed.
+        // A room saved in its editor is stored and listed.
         [Fact]
         public void F012_2_Szobak()
         {
@@ -199,7 +199,7 @@ namespace Tests
             ModulSegito.Bezar(f);
         }
 
-        // F012-3: the booking list shows every booking with its room and the booker's name, document, address and phone.
+        // The booking list shows every booking with its room and the booker's name, document, address and phone.
         [Fact]
         public void F012_3_Foglalasok()
         {
@@ -220,7 +220,7 @@ namespace Tests
             ModulSegito.Bezar(f);
         }
 
-        // F012-4: a booking that overlaps another one of the same room is refused; the next free
+        // A booking that overlaps another one of the same room is refused; the next free
         // days are booked from 14:00 to 10:00 with the guest as booker; an opened booking keeps its
         // times on saving, and a guest taken off it stays on the other bookings.
         [Fact]
@@ -274,7 +274,7 @@ namespace Tests
             f.Dispose();
         }
 
-        // F012-5: a new guest saved in the guest editor with a new card read at the reader becomes a hotel
+        // A new guest saved in the guest editor with a new card read at the reader becomes a hotel
         // guest holding that card.
         [Fact]
         public void F012_5_VendegSzerkeszto()

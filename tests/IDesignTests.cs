@@ -1,4 +1,4 @@
-// Tests of IDesign (card templates): one per job of jobs-others.md F006, through the library's own template,
+// Tests of IDesign (card templates): one per job of the library, through the library's own template,
 // printer and designer controls, against the SQL Server stand-in (stubs/SqlServer) with a new database made from db/.
 using System;
 using System.Collections.Generic;
@@ -78,7 +78,7 @@ namespace Tests
             return Convert.ToInt64(Ertek("SELECT ID FROM Templates WHERE Name = @n", "@n", t.Name));
         }
 
-        // F006-1: the connection set by Admin is the one the library reads the database through.
+        // The connection set by Admin is the one the library reads the database through.
         [Fact]
         public void SetConnectionStringPointsTheLibraryAtTheDatabase()
         {
@@ -90,7 +90,7 @@ namespace Tests
             Assert.Contains("Templates", forrasok);
         }
 
-        // F006-2: a new template and its items are saved and load back the same (size, margin, printer, rotation,
+        // A new template and its items are saved and load back the same (size, margin, printer, rotation,
         // item kinds, places, fonts, colours, alignment, sides, data keys, order); a loaded template saves over its
         // rows (a removed item is deleted), setNew saves a copy, delete removes template and items.
         [Fact]
@@ -156,7 +156,7 @@ namespace Tests
             Assert.Null(((PictureItem)c.Items[1]).Picture);
         }
 
-        // F006-3: printing a card for one record fills the items from the record's columns (text, and a picture from
+        // Printing a card for one record fills the items from the record's columns (text, and a picture from
         // binary data) and stops when the template names no printer; its pages are the front, then the back.
         [Fact]
         public void PrintFillsItemsFromTheRecordAndPrintsFrontThenBack()
@@ -200,7 +200,7 @@ namespace Tests
             Assert.Equal(new[] { true, false }, oldalak);
         }
 
-        // F006-4: the designer's canvas adds a text item from its menu, selects the item under the mouse (the topmost
+        // The designer's canvas adds a text item from its menu, selects the item under the mouse (the topmost
         // of overlapping ones), drags it, and the properties panel lists the items and shows the selected one.
         [Fact]
         public void DesignerAddsSelectsAndMovesItems()
@@ -242,7 +242,7 @@ namespace Tests
             finally { ablak.Close(); }
         }
 
-        // F006-4: the data-key field of the properties panel offers the columns of the template's data source.
+        // The data-key field of the properties panel offers the columns of the template's data source.
         [Fact]
         public void FieldNameConverterOffersTheDataSourceColumns()
         {

@@ -13,7 +13,7 @@ namespace Tests
 {
     public class LandeLiaTests
     {
-        // F014-1: a server-wide setting that is missing from the store is created with its default on first read.
+        // A server-wide setting that is missing from the store is created with its default on first read.
         [Fact]
         public void MissingSettingIsCreatedWithItsDefault()
         {
@@ -27,7 +27,7 @@ namespace Tests
             Assert.Equal(4321, hws.PortasModulPort.Value);
         }
 
-        // F014-2: a packet the hardware server sends in two pieces reaches PacketReceived whole, and its fields read back.
+        // A packet the hardware server sends in two pieces reaches PacketReceived whole, and its fields read back.
         [Fact]
         public void HardwareServerPacketArrivesThroughTheTcpClient()
         {
@@ -60,7 +60,7 @@ namespace Tests
             Assert.Equal("Kapu #1; nyitás=ok * árvíztűrő", packet.Field["S"].AsString());
         }
 
-        // F014-4: card numbers are cleaned to digits and converted to the Evnenor format.
+        // Card numbers are cleaned to digits and converted to the Evnenor format.
         [Fact]
         public void CardNumbersAreConverted()
         {
@@ -69,7 +69,7 @@ namespace Tests
             Assert.Equal(3, KartyaszamKezelo.HanyKarakterEgyezik("12345", "12399"));
         }
 
-        // F014-5: a receipt text item draws its text in black onto the page.
+        // A receipt text item draws its text in black onto the page.
         [Fact]
         public void ReceiptTextItemDrawsText()
         {
@@ -87,7 +87,7 @@ namespace Tests
             }
         }
 
-        // F014-6: the card-print tool is started with the printer, filter and template options.
+        // The card-print tool is started with the printer, filter and template options.
         [Fact]
         public void CardPrintToolIsStartedWithItsOptions()
         {
@@ -100,7 +100,7 @@ namespace Tests
             Assert.Equal("->/printer Kartyanyomtato /filter ID=12000162 sablon.idd", output);
         }
 
-        // F014-8: the raw HTTP GET reads the body by its Content-Length.
+        // The raw HTTP GET reads the body by its Content-Length.
         [Fact]
         public void RawHttpGetReadsTheBody()
         {
@@ -127,7 +127,7 @@ namespace Tests
             Assert.Equal("hello", html);
         }
 
-        // F014-9: a negative "h:mm" limit, as PercToStr writes it, reads back as the same negative minutes.
+        // A negative "h:mm" limit, as PercToStr writes it, reads back as the same negative minutes.
         [Fact]
         public void NegativeHourMinuteTextReadsBackWhole()
         {
@@ -136,7 +136,7 @@ namespace Tests
             Assert.Equal(-30, DateTimeUtils.StrToPerc(DateTimeUtils.PercToStr(-30)));
         }
 
-        // F014-9: time spans are written as days, hours, minutes and seconds; periods intersect.
+        // Time spans are written as days, hours, minutes and seconds; periods intersect.
         [Fact]
         public void TimeSpanFormatAndPeriodIntersection()
         {
@@ -146,7 +146,7 @@ namespace Tests
             Assert.Equal(4 * 3600, metszet.OsszesMasodperc);
         }
 
-        // F014-10: string and DataTable helpers.
+        // String and DataTable helpers.
         [Fact]
         public void StringAndTableHelpers()
         {

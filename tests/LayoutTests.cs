@@ -51,13 +51,13 @@ namespace Tests
             return f;
         }
 
-        // Issues 56, 58/8, 62/5 and 66/3-5: the editors' labels each beside its own field, the buttons above the grids of their
+        // The editors' labels each beside its own field, the buttons above the grids of their
         // groups, the second tab pages' lists and search boxes each in its place, the reader editor's recompute button wide enough for
         // its captions, the vehicle editor's look-ups in its left panel
         // and its rows under its group's caption, the export types with their captions, the person picker's buttons in their
         // panels and its labels over its grids, inside the popup's drop-down (attendance sheet, movement events, drafts, exports, faulty
         // clockings, norms, rota planner's departments and persons, balance closing, entry credits and office use, whose "Kik" items
-        // get their captions' widths on the ribbon: issue 74/2).
+        // get their captions' widths on the ribbon).
         [Fact]
         public void LabelsAndButtonsLieInTheirPlaces()
         {
@@ -127,7 +127,7 @@ namespace Tests
             fo.Dispose();
         }
 
-        // Issues 58, 62/5, 66/1 and 70/4: screens whose placements hid their content show it (the movement-code editor's restriction grid
+        // Screens whose placements hid their content show it (the movement-code editor's restriction grid
         // with its navigator); the key editor's buttons show their captions.
         [Fact]
         public void Kepernyok_TartalmukLathato()
@@ -176,9 +176,9 @@ namespace Tests
             }
         }
 
-        // Issues 74/5 and 78/2: no label, button, group, column or ribbon item shows a text made from its control's name ("Colc name", "L focus:",
+        // No label, button, group, column or ribbon item shows a text made from its control's name ("Colc name", "L focus:",
         // "Group control", "Check edit", "Xtra tab page", …); the leave setter's focus label stays hidden; a ribbon
-        // check item shows no "Check" of its editor beside its caption; issue 82/6: nor "Colm 1 nev" (schedule list) or "Bcheck torolve" (hardware list).
+        // check item shows no "Check" of its editor beside its caption; nor "Colm 1 nev" (schedule list) or "Bcheck torolve" (hardware list).
         [Fact]
         public void Feliratok_NemVezerloNevek()
         {
@@ -186,7 +186,7 @@ namespace Tests
             fo.Show();
             Form Program(Type t) => Megnyit(fo, SolraLor.FormActivator.ActivateMdiChild(t, fo));
             var nevek = new System.Text.RegularExpressions.Regex("^(Col[cm]? [a-z0-9]|Col[a-z]+$|Bcheck |L [a-z]|Group control|Group box|Label control|Simple button|Check( edit|$)|Xtra tab page|Page [a-z]|Grp [a-z]|U [a-z])");
-            // issue 78/2: English words made from the control's name ("Delete" of sbDelete, "Db user" of colDBUser, "Skin:" of lcSkin)
+            // English words made from the control's name ("Delete" of sbDelete, "Db user" of colDBUser, "Skin:" of lcSkin)
             var angol = new System.Text.RegularExpressions.Regex(@"\b(new|delete|left|right|main|name|status|user|print|cancel|copy|nodes|marker|daily|auto|get|skin|file|save|personal|stop)\b");
             string Szavak(string n) => System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(n, "^[a-z]+", ""), "(?<=[a-z])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ").ToLower();
             var rossz = new List<string>();
@@ -231,7 +231,7 @@ namespace Tests
             fo.Dispose();
         }
 
-        // Issue 78/2: the messages and titles these screens read by name (resources.GetString) say something ("Delete
+        // The messages and titles these screens read by name (resources.GetString) say something ("Delete
         // question", "Save error text" and empty ones no more), and the card-field editor's check box is not "Properties".
         [Fact]
         public void Uzenetek_NemKulcsNevek()

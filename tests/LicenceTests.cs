@@ -28,7 +28,7 @@ namespace Tests
             return ByteListManager.ByteListToKeyCode(bl);
         }
 
-        // F003-1: the records written into a key come back from its text unchanged.
+        // The records written into a key come back from its text unchanged.
         [Fact]
         public void KeyIsWrittenAndReadBack()
         {
@@ -46,7 +46,7 @@ namespace Tests
             Assert.Empty(bl);
         }
 
-        // F003-2/3: a key opens its modules' rights until its expiry; rights in no module stay
+        // A key opens its modules' rights until its expiry; rights in no module stay
         // visible, and a count module holds its limit as days after DateTime.MinValue.
         [Fact]
         public void KeyOpensModuleRightsUntilExpiry()
@@ -92,7 +92,7 @@ namespace Tests
             Assert.False(lm.modulhozVanFelvittLicensz("M2"));
         }
 
-        // F003-2: with no key the product's module list reads every module as disabled, by its
+        // With no key the product's module list reads every module as disabled, by its
         // Hungarian name.
         [Fact]
         public void ModuleListIsLocalized()

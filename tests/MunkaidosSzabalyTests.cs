@@ -16,7 +16,7 @@ namespace Tests
         readonly CalroNexAdatbazis db;
         public MunkaidosSzabalyTests(CalroNexAdatbazis db) { this.db = db; }
 
-        // F008-1: the person hired this year; eleven hours at work on the last weekday (three hours' overtime) break
+        // The person hired this year; eleven hours at work on the last weekday (three hours' overtime) break
         // the monthly rule of one hour: the department's manager gets one mail naming the person, the log gets the
         // violation of that month, and a second run sends nothing new.
         [Fact]

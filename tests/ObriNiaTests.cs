@@ -32,7 +32,7 @@ namespace Tests
 
         JelenletiIv Het(bool szepites) => new JelenletiIvLekerdezo().getJelenletiIv(Marc11, Marc11.AddDays(8).AddMinutes(-1), db.Szemely, null, szepites);
 
-        // F022-1: the week of 11 March and the Monday after: a punch list for each working day, 9:10 on
+        // The week of 11 March and the Monday after: a punch list for each working day, 9:10 on
         // Wednesday, the holiday marked and its work counted as rest-day overtime; 41:50 worked against 40 hours
         // due (the Monday after is empty), 110 minutes of balance.
         [Fact]
@@ -49,7 +49,7 @@ namespace Tests
             Assert.Equal(110, iv.IdoszakiBalanszPerc);
         }
 
-        // F022-2: the balance opens at the hire date until there is a closing, then at the closing; the year's
+        // The balance opens at the hire date until there is a closing, then at the closing; the year's
         // leave days come from the person's row for that year.
         [Fact]
         public void Zaras_es_eves_szabadsag()
@@ -90,7 +90,7 @@ namespace Tests
             }
         }
 
-        // F022-3: beautified, the early entry moves to the shift's start and the empty Monday gets the shift's pair.
+        // Beautified, the early entry moves to the shift's start and the empty Monday gets the shift's pair.
         [Fact]
         public void Szepites()
         {
@@ -104,7 +104,7 @@ namespace Tests
             Assert.Equal(Marc11.AddDays(7).AddHours(16), ures.Ki.DatumKerekitett);
         }
 
-        // F022-4: the global settings are read from table beallitas; a yes/no setting is "true"/"false" in any case
+        // The global settings are read from table beallitas; a yes/no setting is "true"/"false" in any case
         // or 1, anything else is no.
         [Theory]
         [InlineData("TRUE", true)]
@@ -126,7 +126,7 @@ namespace Tests
             }
         }
 
-        // F022-6: the printed sheet's data: the header of the person (a beautified sheet's number ends in a dot),
+        // The printed sheet's data: the header of the person (a beautified sheet's number ends in a dot),
         // a line per day with its pairs, the footer with the time worked.
         [Fact]
         public void Nyomtatasi_adatok()
@@ -292,7 +292,7 @@ namespace Tests
         [Fact]
         public void JelenletiIvGridSorai()
         {
-            // F022-5: a day with two pairs gives a header and a footer row, the person shown on
+            // A day with two pairs gives a header and a footer row, the person shown on
             // the header only; a day without punches gives one empty-marker row.
             Szemely sz = Dolgozo();
             BlokkolasLista ketPar = Lista(sz, (8, 0, Be), (12, 0, Ki), (12, 30, Be), (16, 30, Ki));

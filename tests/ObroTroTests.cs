@@ -37,7 +37,7 @@ namespace Tests
         static Mozgas Blokkolas(int ora, int perc, long kod, Mozgas.BlokkolasTipus tipus = ObroTro.Mozgas.BlokkolasTipus.NORMAL) =>
             new Mozgas { datum = Marc4.AddHours(ora).AddMinutes(perc), naphozTartozik = Marc4, blokkolasTipus = tipus, mozgasKod = new MozgasKod { Kod = kod, Fizetette = true } };
 
-        // F018-1: the week of 11 March and the Monday after: each day's punches paired (7:55-16:05), the
+        // The week of 11 March and the Monday after: each day's punches paired (7:55-16:05), the
         // shift's 8 hours due on the four working days and the Monday, not on the holiday; the Monday
         // without punches is 8 hours missing; the time outside the shift is overtime (10 minutes a day,
         // 70 on Wednesday), the holiday's work holiday work.
@@ -58,7 +58,7 @@ namespace Tests
             Assert.Equal(new TimeSpan(41, 50, 0), iv.LedolgozottMunkaido);
         }
 
-        // F018-2: with overtime filling the shortfall, a day worked 9:00-17:30 is 7 hours in the shift and 1.5 hours
+        // With overtime filling the shortfall, a day worked 9:00-17:30 is 7 hours in the shift and 1.5 hours
         // of overtime: worked 8.5 hours, the filled hour is not counted a second time.
         [Fact]
         public void Muszakhiany_potlasa_tulorabol()
@@ -79,7 +79,7 @@ namespace Tests
             }
         }
 
-        // F018-2: Wednesday 6 March (7:55-17:05, 550 minutes) under the work schedule's rounding, read from the
+        // Wednesday 6 March (7:55-17:05, 550 minutes) under the work schedule's rounding, read from the
         // schedule's row: the day's total (1) down, up and mathematically (a tie goes down), or each punch (2).
         [Theory]
         [InlineData(1, 15, 1, 540)]
@@ -101,7 +101,7 @@ namespace Tests
             }
         }
 
-        // F018-2: Wednesday 6 March has 70 minutes of overtime; the schedule rounds it to 15 minutes mathematically
+        // Wednesday 6 March has 70 minutes of overtime; the schedule rounds it to 15 minutes mathematically
         // (10 minutes are nearer 15), down or up, so the day's worked time becomes 555, 540 or 555 minutes.
         [Theory]
         [InlineData(0, 555)]
@@ -121,7 +121,7 @@ namespace Tests
             }
         }
 
-        // F018-2: beautified to the expected time, each worked day of the week of 4 March is the shift's 8:00-16:00.
+        // Beautified to the expected time, each worked day of the week of 4 March is the shift's 8:00-16:00.
         [Fact]
         public void Szepites_elvart_idore()
         {
@@ -132,7 +132,7 @@ namespace Tests
             Assert.Equal(TimeSpan.FromHours(40), iv.LedolgozottMunkaido);
         }
 
-        // F018-2: each punch rounded up to 15 minutes: an entry at 8:00 stays 8:00, an exit at 16:05 becomes 16:15.
+        // Each punch rounded up to 15 minutes: an entry at 8:00 stays 8:00, an exit at 16:05 becomes 16:15.
         [Fact]
         public void Blokkolas_kerekites_felfele()
         {
@@ -153,7 +153,7 @@ namespace Tests
         [Fact]
         public void UtolagosMuszakMegallapitas_LegnagyobbAtfedes()
         {
-            // F018-3: punches 13:00-21:30 overlap the 14-22 shift most, so that shift is chosen.
+            // Punches 13:00-21:30 overlap the 14-22 shift most, so that shift is chosen.
             MuszakIdoszak Muszak(MuszakTipus tipus, int tol, int ig) => new MuszakIdoszak
             {
                 Tol = Marc4.AddHours(tol), Ig = Marc4.AddHours(ig), naphozTartozik = Marc4,
@@ -167,7 +167,7 @@ namespace Tests
             Assert.Equal(MuszakTipus.MASODIK, eredmeny[Marc4].muszak.MuszakTipus);
         }
 
-        // F018-4: the week of 4 March has 110 minutes of overtime (10 a day, 70 on Wednesday); a weekly rule of
+        // The week of 4 March has 110 minutes of overtime (10 a day, 70 on Wednesday); a weekly rule of
         // one hour is broken by 50 minutes in that week.
         [Fact]
         public void Heti_tulora_szabaly()
@@ -183,7 +183,7 @@ namespace Tests
             Assert.Equal(TimeSpan.FromMinutes(50), sertes.SzabalysertesMerteke);
         }
 
-        // F018-4: the consecutive-workday check over two sheets that share their days (two people, or old and current
+        // The consecutive-workday check over two sheets that share their days (two people, or old and current
         // days of the same dates) runs through; the week from Saturday 9 March starts with its weekend and has five
         // worked days, so no day is flagged.
         [Fact]
@@ -198,7 +198,7 @@ namespace Tests
             Assert.All(iv.NapiJelenletik.Values.Concat(masik.NapiJelenletik.Values), nap => Assert.Empty(nap.Hibalista));
         }
 
-        // F018-5: a draft that moves a punch, rejected: the punch stays as it was and the draft can't be
+        // A draft that moves a punch, rejected: the punch stays as it was and the draft can't be
         // rejected again.
         [Fact]
         public void Modosito_tervezet_elutasitasa()
@@ -215,7 +215,7 @@ namespace Tests
             Assert.Throws<TervezetJovahagyasaNemLehetsegesException>(() => TervezetManager.TervezetElutasitas(tervezet, 1));
         }
 
-        // F018-6: a schedule logged for the person from a day on holds from that day; deleting the entry gives
+        // A schedule logged for the person from a day on holds from that day; deleting the entry gives
         // the person's own schedule back.
         [Fact]
         public void Munkarend_naplo()
@@ -236,7 +236,7 @@ namespace Tests
             Assert.Equal(db.Munkarend, MunkarendKezelo.AdjMunkarendet(db.Szemely, tol.AddDays(1)).ID);
         }
 
-        // F018-7: the sheet's rows for display: one header-and-footer row for each worked day with its pair and
+        // The sheet's rows for display: one header-and-footer row for each worked day with its pair and
         // status text, an empty-marker row for each day of the weekend.
         [Fact]
         public void Blokkolas_sorok_megjelenitesre()

@@ -31,7 +31,7 @@ namespace Tests
             public override void SetConnectionString(string connectionString) { Kapcsolat = connectionString; }
         }
 
-        // F010-1: loaded by the host, a module main form knows the host and gets the connection string.
+        // Loaded by the host, a module main form knows the host and gets the connection string.
         [Fact]
         public void ModuleMainFormGetsHostAndConnection()
         {
@@ -53,7 +53,7 @@ namespace Tests
             protected override void SetLayout(string layout) { Beallitott = layout; }
         }
 
-        // F010-2: when shown, a window asks the main window's layout manager for its stored layout (by window name) and applies it.
+        // When shown, a window asks the main window's layout manager for its stored layout (by window name) and applies it.
         [Fact]
         public void WindowAppliesItsStoredLayout()
         {
@@ -74,7 +74,7 @@ namespace Tests
             public void Mentes() => bbiMentes_ItemClick(null, null);
         }
 
-        // F010-4: saving runs validation first; only a valid record is saved and reported back to the caller by its id.
+        // Saving runs validation first; only a valid record is saved and reported back to the caller by its id.
         [Fact]
         public void EditorSavesOnlyValidRecord()
         {
@@ -96,7 +96,7 @@ namespace Tests
             Assert.Equal(42, visszatoltve);
         }
 
-        // F010-5: a report's print preview opens as a child of the MDI main window.
+        // A report's print preview opens as a child of the MDI main window.
         [Fact]
         public void ReportPreviewOpensInMdiParent()
         {
@@ -123,7 +123,7 @@ namespace Tests
             public void Ok() => ribbon.Items["bbiOk"].PerformClick();
         }
 
-        // F010-6: the picker hands the selected rows to the caller when OK is pressed.
+        // The picker hands the selected rows to the caller when OK is pressed.
         [Fact]
         public void PickerReturnsSelectedRows()
         {
@@ -143,7 +143,7 @@ namespace Tests
             Assert.Equal(new[] { "Anna", "Cecil" }, kapott.Select(r => (string)r["Nev"]).ToArray());
         }
 
-        // F010-6: a picker opened by Enter in the caller gets that key's release; it waits for the user's choice.
+        // A picker opened by Enter in the caller gets that key's release; it waits for the user's choice.
         [Fact]
         public void PickerWaitsAfterOpeningEnterIsReleased()
         {
@@ -174,7 +174,7 @@ namespace Tests
             public bool Fut => backgroundWorker.IsBusy;
         }
 
-        // F010-7: Start runs the job in the background until Stop sets the stop flag.
+        // Start runs the job in the background until Stop sets the stop flag.
         [Fact]
         public void BackgroundJobRunsUntilStopped()
         {
@@ -190,7 +190,7 @@ namespace Tests
             Assert.True(f.Korok > 0);
         }
 
-        // F010-8: the picture browser steps through the given pictures, showing "n/count" and disabling the button at either end.
+        // The picture browser steps through the given pictures, showing "n/count" and disabling the button at either end.
         [Fact]
         public void PictureBrowserStepsThroughPictures()
         {
@@ -223,7 +223,7 @@ namespace Tests
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        // F010-8: a found recording that is no picture is skipped; with no picture left the browser opens nothing.
+        // A found recording that is no picture is skipped; with no picture left the browser opens nothing.
         [Fact]
         public void PictureBrowserWithNoReadablePictureOpensNothing()
         {

@@ -37,7 +37,7 @@ namespace Tests
             }
         }
 
-        // F009-1: Admin's ExHandler reports an exception of the UI thread to its log file, by
+        // Admin's ExHandler reports an exception of the UI thread to its log file, by
         // mail and through the database delegate.
         [Fact]
         public void ExHandlerReportsToFileMailAndDatabase()
@@ -130,7 +130,7 @@ namespace Tests
             Assert.Equal(1, hibak);
         }
 
-        // F009-3: the logger writes each message on a timestamped line with control characters made
+        // The logger writes each message on a timestamped line with control characters made
         // visible, and halves the file once it grows past the limit.
         [Fact]
         public void LoggerWritesPrintableLinesAndTrimsTheFile()
@@ -150,7 +150,7 @@ namespace Tests
             }
         }
 
-        // F009-4: CSV cells are read with 1-based indexes; a quoted delimiter stays in its cell.
+        // CSV cells are read with 1-based indexes; a quoted delimiter stays in its cell.
         [Fact]
         public void CsvCellsAreReadByRowAndColumn()
         {

@@ -34,7 +34,7 @@ namespace Tests
             Assert.Equal(2, new Database(sql.ConnectionString).GetDbVer());
         }
 
-        // F017-2: the manual Update (the tool started with no arguments) takes its connection from KeySafeGui.exe.Config
+        // The manual Update (the tool started with no arguments) takes its connection from KeySafeGui.exe.Config
         // beside the tool, as start.sh writes it, and its steps from .\dbUpdate.xml of the current folder.
         [Fact]
         public void ManualUpdateTakesTheConnectionBesideTheTool()
@@ -46,7 +46,7 @@ namespace Tests
             finally { File.Delete(config); }
         }
 
-        // F001-1: the versioned updater runs the next version's script in its named transaction, cut at its GO lines
+        // The versioned updater runs the next version's script in its named transaction, cut at its GO lines
         // (CRLF line ends, as the shipped dbUpdate.xml has them), and records the version.
         [Fact]
         public void VersionedUpdateRunsTheNextScriptSplitAtGo()

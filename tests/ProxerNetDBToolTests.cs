@@ -29,7 +29,7 @@ namespace Tests
         private const string EgySzkript =
             "<dsUpdate xmlns=\"http://tempuri.org/dsUpdate.xsd\"><update><verzio>2</verzio><sqlUtasitas>select 2</sqlUtasitas></update></dsUpdate>";
 
-        // F017-1: the script file is checked before any connection: a missing file gives 1, an
+        // The script file is checked before any connection: a missing file gives 1, an
         // unreadable or empty one 2 (the exit codes Admin gets with /close).
         [Theory]
         [InlineData(null, 1)]

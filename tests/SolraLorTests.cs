@@ -76,7 +76,7 @@ namespace Tests
             }
         }
 
-        // F015-1: a module's ribbon is merged into the host's by caption: same page and group get the new buttons, a new page moves over.
+        // A module's ribbon is merged into the host's by caption: same page and group get the new buttons, a new page moves over.
         [Fact]
         public void ModuleRibbonIsMergedIntoHost()
         {
@@ -94,7 +94,7 @@ namespace Tests
             Assert.Equal("C", ribbon.Pages["Modul"].Groups[0].ItemLinks[0].Caption);
         }
 
-        // F015-2: ribbon items tagged with a right the user lacks are hidden and disabled, and so are groups and pages left empty.
+        // Ribbon items tagged with a right the user lacks are hidden and disabled, and so are groups and pages left empty.
         [Fact]
         public void RightsHideItemsGroupsAndPages()
         {
@@ -119,7 +119,7 @@ namespace Tests
             Assert.False(ribbon.Pages["P2"].Visible);
         }
 
-        // F015-3: without a licence key no licensed right is visible and no limit applies, so the usage checks pass without asking the database.
+        // Without a licence key no licensed right is visible and no limit applies, so the usage checks pass without asking the database.
         [Fact]
         public void NoLicenceKeyMeansNoLicensedRightsAndNoLimits()
         {
@@ -132,7 +132,7 @@ namespace Tests
             Assert.True(LicenceManager.HardverEszkozokSzamaEllenorzes());
         }
 
-        // F015-4: a grid layout taken as a string brings back column visibility, order, width and sorting.
+        // A grid layout taken as a string brings back column visibility, order, width and sorting.
         [Fact]
         public void GridLayoutRoundTrips()
         {
@@ -158,7 +158,7 @@ namespace Tests
             public void Key(Keys k) => OnKeyDown(new KeyEventArgs(k));
         }
 
-        // F015-5: a keyboard-wedge Ethernet reader types "high low" and Enter fast; the card number is high*65536+low.
+        // A keyboard-wedge Ethernet reader types "high low" and Enter fast; the card number is high*65536+low.
         [Fact]
         public void HidReaderInputBecomesCardNumber()
         {
@@ -175,7 +175,7 @@ namespace Tests
             Assert.Equal(new[] { "786777" }, kapott);
         }
 
-        // F015-6: a table exported to xlsx is read back through the Excel automation path (ExcelManager) and saved as CSV.
+        // A table exported to xlsx is read back through the Excel automation path (ExcelManager) and saved as CSV.
         [Fact]
         public void TableExportedToXlsxAndSheetToCsv()
         {
@@ -199,7 +199,7 @@ namespace Tests
             Directory.Delete(dir, true);
         }
 
-        // F015-6: under a decimal-comma culture the xlsx keeps 1,5 hours as the number 1.5, a row without a date
+        // Under a decimal-comma culture the xlsx keeps 1,5 hours as the number 1.5, a row without a date
         // exports too, and the same exporter exports again.
         [Fact]
         public void XlsxExportKeepsDecimalsAndEmptyDates()
@@ -229,7 +229,7 @@ namespace Tests
             finally { Thread.CurrentThread.CurrentCulture = kultura; File.Delete(xlsx); }
         }
 
-        // F015-6: a grid's CSV export writes I/H for a bool column and leaves a row without a value empty.
+        // A grid's CSV export writes I/H for a bool column and leaves a row without a value empty.
         [Fact]
         public void GridCsvExportTakesEmptyBoolCells()
         {
@@ -255,7 +255,7 @@ namespace Tests
 
         public class Gyerek : Form { }
 
-        // F015-7: activating an MDI child opens it once; the second call brings the same window forward.
+        // Activating an MDI child opens it once; the second call brings the same window forward.
         [Fact]
         public void MdiChildIsOpenedOnce()
         {

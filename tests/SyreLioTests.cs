@@ -72,7 +72,7 @@ namespace Tests
         public RibbonPage KorabbanAktivRibbonPage { get; set; }
     }
 
-    /// <summary>F013 (SyreLio, KeySafe key cabinets): each job through its own screen against the SQL Server stand-in.</summary>
+    /// <summary>SyreLio (KeySafe key cabinets): each job through its own screen against the SQL Server stand-in.</summary>
     [Collection("sql")]
     public class SyreLioTests : IDisposable
     {
@@ -102,7 +102,7 @@ namespace Tests
         static BarItem Gomb(LibMainForm modul, string nev) =>
             ((IRibbonForm)modul).Ribbon.Items.Cast<BarItem>().Single(i => i.Name == nev);
 
-        // F013-1: Admin loads the module with its KeySafe ribbon; the people button opens Admin's
+        // Admin loads the module with its KeySafe ribbon; the people button opens Admin's
         // person list in mode 2, and a user without the right does not see it.
         [Fact]
         public void F013_1_Modul_es_szemelyek()
@@ -124,7 +124,7 @@ namespace Tests
             }
         }
 
-        // F013-2: the person import reads the CSV file with its header row and maps the file's
+        // The person import reads the CSV file with its header row and maps the file's
         // columns to the fields of the same name.
         [Fact]
         public void F013_2_Import_CSV()
@@ -145,7 +145,7 @@ namespace Tests
             File.Delete(fajl);
         }
 
-        // F013-2: a data row with more fields than the header row is read; the fields past the header are left out.
+        // A data row with more fields than the header row is read; the fields past the header are left out.
         [Fact]
         public void F013_2_Import_CSV_tobb_mezovel()
         {
@@ -161,7 +161,7 @@ namespace Tests
             File.Delete(fajl);
         }
 
-        // F013-3: a key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
+        // A key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
         // with the tag and its default take-out limit (720 minutes, set on the new row) and listed.
         [Fact]
         public void F013_3_Kulcsok()
@@ -188,7 +188,7 @@ namespace Tests
             Assert.Contains(ModulSegito.Mezo<dsKulcs>(kulcsok, "dsKulcs1").KUL_KulcsokLek, r => r.Nev == nev);
         }
 
-        // C30: a person picked in the key editor for each of two keys is shown by name under its own key when the key is
+        // A person picked in the key editor for each of two keys is shown by name under its own key when the key is
         // opened again.
         [Fact]
         public void F013_3_Kulcsok_szemelyei()
@@ -220,7 +220,7 @@ namespace Tests
             }
         }
 
-        // F013-4: a sub-key with no name is refused; a sub-key saved in its editor on a key is stored and listed with
+        // A sub-key with no name is refused; a sub-key saved in its editor on a key is stored and listed with
         // the key's name and type.
         [Fact]
         public void F013_4_Alkulcsok()
@@ -242,7 +242,7 @@ namespace Tests
             Assert.Equal("Kódkulcs", sor["Tipus_Kulcs"]);
         }
 
-        // Issue 61/1, 66/1: a new key given two persons, two right groups and two sub-keys with the editor's add buttons
+        // A new key given two persons, two right groups and two sub-keys with the editor's add buttons
         // before its first save reopens with both of each.
         [Fact]
         public void Uj_kulcs_alkulcsai()
@@ -281,7 +281,7 @@ namespace Tests
             ujra.Dispose();
         }
 
-        // F013-5: a key taken and not yet returned shows in the taken-keys report (live mode).
+        // A key taken and not yet returned shows in the taken-keys report (live mode).
         [Fact]
         public void F013_5_Felvett_kulcsok()
         {
@@ -293,7 +293,7 @@ namespace Tests
             }
         }
 
-        // F013-6: a reservation saved in its editor (its date boxes laid out) is stored (procedure kulcsFoglal); an overlapping
+        // A reservation saved in its editor (its date boxes laid out) is stored (procedure kulcsFoglal); an overlapping
         // one for the same key is refused; the list shows the reservations.
         [Fact]
         public void F013_6_Kulcsfoglalasok()
@@ -324,7 +324,7 @@ namespace Tests
             Assert.Contains(ModulSegito.Mezo<dsKulcsFoglalasok>(lista, "dsKulcsFoglal1").KF_SzemelyKulcsfoglalasokLek, r => r.KulcsNev == kulcsNev);
         }
 
-        // F013-7: the cabinet log shows the events of the last days (live mode).
+        // The cabinet log shows the events of the last days (live mode).
         [Fact]
         public void F013_7_Szekrenynaplo()
         {
@@ -336,7 +336,7 @@ namespace Tests
             }
         }
 
-        // F013-8: a vehicle saved in its editor is stored and listed.
+        // A vehicle saved in its editor is stored and listed.
         [Fact]
         public void F013_8_Jarmuvek()
         {
@@ -351,7 +351,7 @@ namespace Tests
             Assert.Contains(ModulSegito.Mezo<dsJarmu>(jarmuvek, "dsJarmu1").JAR_JarmuvekLek, r => r.rendszam == rendszam);
         }
 
-        // F013-9: an SMS saved in its editor is queued (status 1) and listed as waiting.
+        // An SMS saved in its editor is queued (status 1) and listed as waiting.
         [Fact]
         public void F013_9_SMS_kuldesek()
         {
@@ -368,7 +368,7 @@ namespace Tests
             Assert.Contains(ModulSegito.Mezo<dsKulcs>(kuldesek, "dsKulcs1").SMSKuldesEdit, r => r.Szoveg == uzenet);
         }
 
-        // F013-10: the rights buttons hand over to Admin's access-rights and right-group windows;
+        // The rights buttons hand over to Admin's access-rights and right-group windows;
         // the people and right-group pickers list their rows.
         [Fact]
         public void F013_10_Jogok()
@@ -388,7 +388,7 @@ namespace Tests
             emberek.Dispose();
         }
 
-        // F013-10: the access-rights button sits in the module's rights group, where the user reaches it.
+        // The access-rights button sits in the module's rights group, where the user reaches it.
         [Fact]
         public void F013_10_Belepesi_jogok_gomb()
         {
@@ -401,7 +401,7 @@ namespace Tests
             }
         }
 
-        // F013-12 (C28): Új on the KeySafe people list (Admin's list in mode 2) opens a new person of the first type with
+        // Új on the KeySafe people list (Admin's list in mode 2) opens a new person of the first type with
         // a generated staff number, and the person typed in is saved.
         [Fact]
         public void F013_12_Uj_szemely()
@@ -419,7 +419,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT TipusCODE FROM Szemelyek WHERE Nev = @n AND Torzsszam = @t", "n", nev, "t", torzsszam.Text)));
         }
 
-        // F013-11: the English flag saves the forced language and asks Admin to apply it.
+        // The English flag saves the forced language and asks Admin to apply it.
         [Fact]
         public void F013_11_Nyelvvaltas()
         {

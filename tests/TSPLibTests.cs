@@ -8,7 +8,7 @@ namespace Tests
 {
     public class TSPLibTests
     {
-        // F023-1: Admin's ticket printout sends a barcode line to the thermal printer.
+        // Admin's ticket printout sends a barcode line to the thermal printer.
         [Fact]
         public void BarcodeCommandHasStarLineModeLayout()
         {
@@ -40,7 +40,7 @@ namespace Tests
             Assert.Equal(new byte[] { 0x1B, 0x1D, 0x52, low, high }, PrinterCommands.generateMoveRelativePositionCommand(ertek));
         }
 
-        // F023-2: a logo bitmap is registered 8 times wider, column by column, dark pixels solid,
+        // A logo bitmap is registered 8 times wider, column by column, dark pixels solid,
         // with the size of the original image; it is printed by number.
         [Fact]
         public void LogoIsRegisteredAndPrinted()

@@ -1,4 +1,4 @@
-// Tests of WelvaVel (production module): one per job of jobs-others.md F020, through the module's own
+// Tests of WelvaVel (production module): one per job of the module, through the module's own
 // forms, reports and data layer, against the SQL Server stand-in (stubs/SqlServer) with a new database made
 // from db/.
 using System;
@@ -160,7 +160,7 @@ namespace Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !kivetel.Contains(f)).ToList()) f.Dispose();
         }
 
-        // F020-1 and F020-11: Admin loads the module's main form into its ribbon; the rights hide what
+        // Admin loads the module's main form into its ribbon; the rights hide what
         // the user may not use, the persons button opens Admin's persons window in mode 5, and the
         // buttons with no function open nothing.
         [Fact]
@@ -187,7 +187,7 @@ namespace Tests
             }
         }
 
-        // F020-2: products and their operations — a new operation name through its dialog, a new
+        // Products and their operations — a new operation name through its dialog, a new
         // product with a normed operation, the product list, and copying a product.
         [Fact]
         public void Termek_muveletekkel_es_masolasa()
@@ -221,7 +221,7 @@ namespace Tests
                 "WHERE gt.rajzszam = @r AND tm.norma_perc = 60", "@r", "T-" + db.Jel + " (Copy)"));
         }
 
-        // Issue 61/2: the product editor opens with its operation entry panel closed; a new product's first operation
+        // The product editor opens with its operation entry panel closed; a new product's first operation
         // entered in the panel that "Új" opens, with its norm, is listed by "Hozzáad" and saved.
         [Fact]
         public void Uj_termek_elso_muvelete()
@@ -246,7 +246,7 @@ namespace Tests
             szerk.Dispose();
         }
 
-        // Issue 90: a saved product's first operation deleted and its last one moved up; the save keeps the
+        // A saved product's first operation deleted and its last one moved up; the save keeps the
         // operations' keys (no second row for the moved one) and numbers the rest from 1.
         [Fact]
         public void Termek_muvelet_torlese_es_mozgatasa()
@@ -277,7 +277,7 @@ namespace Tests
             szerk.Dispose();
         }
 
-        // F020-3: an order with a product, its barcodes generated, the A4 barcode sheet, deleting it.
+        // An order with a product, its barcodes generated, the A4 barcode sheet, deleting it.
         [Fact]
         public void Megrendeles_vonalkodokkal()
         {
@@ -309,7 +309,7 @@ namespace Tests
             Assert.Equal(0, db.Ertek("SELECT COUNT(*) FROM Vonalkodok WHERE id_GyartottTermekek_GyartasiMuveletek = @tm", "@tm", termekMuvelet));
         }
 
-        // Issue 90: the order list's print buttons with no order focused print nothing and raise no error.
+        // The order list's print buttons with no order focused print nothing and raise no error.
         [Fact]
         public void Megrendeles_nyomtatas_fokuszalt_sor_nelkul()
         {
@@ -322,7 +322,7 @@ namespace Tests
             lista.Dispose();
         }
 
-        // F020-4: a break kind with its movement code in the break list; deleting marks it deleted.
+        // A break kind with its movement code in the break list; deleting marks it deleted.
         [Fact]
         public void Szunet_torzsadat()
         {
@@ -345,7 +345,7 @@ namespace Tests
             Assert.Equal(true, db.Ertek("SELECT Torolve FROM GyartasiSzunetek WHERE ID = @id", "@id", id));
         }
 
-        // F020-2 and F020-4: modifying in the product list and in the break list with no row focused (the list
+        // Modifying in the product list and in the break list with no row focused (the list
         // filtered to nothing) opens no editor.
         [Fact]
         public void Modositas_kijelolt_sor_nelkul()
@@ -364,7 +364,7 @@ namespace Tests
             }
         }
 
-        // F020-5: the norm calculated from what the chosen workers did (120 minutes for 40 pieces gives
+        // The norm calculated from what the chosen workers did (120 minutes for 40 pieces gives
         // 30 minutes for 10 pieces) is set on the product operation.
         [Fact]
         public void Norma_beallitas()
@@ -383,7 +383,7 @@ namespace Tests
             frm.Dispose();
         }
 
-        // Issue 90: a minute target replaced by a piece target (the piece target entered again, as the first entry
+        // A minute target replaced by a piece target (the piece target entered again, as the first entry
         // clears both), calculated and transferred on a list filtered to a row that is not the first of the data
         // source, then saved unfiltered while the other rows hold no new norm.
         [Fact]
@@ -416,7 +416,7 @@ namespace Tests
             frm.Dispose();
         }
 
-        // F020-6: the online monitor shows who is at an operation and who is on a break, opens the running
+        // The online monitor shows who is at an operation and who is on a break, opens the running
         // operation and break from the buttons captioned for them, filters by status, and shows a signed-out
         // worker as out of shift.
         [Fact]
@@ -461,7 +461,7 @@ namespace Tests
             frm.Dispose();
         }
 
-        // F020-7: a production record entered in its editor appears in today's production log with its
+        // A production record entered in its editor appears in today's production log with its
         // worked and norm minutes; deleting it removes it.
         [Fact]
         public void Gyartasi_naplo()
@@ -488,7 +488,7 @@ namespace Tests
             Assert.Equal(0, db.Ertek("SELECT COUNT(*) FROM ElvegzettMuveletek WHERE ID = @id", "@id", id));
         }
 
-        // F020-8: a break entered for a worker takes the movement code of its kind and appears in the
+        // A break entered for a worker takes the movement code of its kind and appears in the
         // break log with its minutes; changing its end records the times before the change.
         [Fact]
         public void Szunet_naplo()
@@ -530,7 +530,7 @@ namespace Tests
             Assert.Equal(0L, Sor<dsGyartas.SzunetNaploRow>(masik, "bsSzunetNaplo").ID_MozgasKod);
         }
 
-        // F020-9: the statistics of a period sum the production log by worker, product and product
+        // The statistics of a period sum the production log by worker, product and product
         // operation, and the breaks by worker.
         [Fact]
         public void Gyartasi_kimutatasok()
@@ -557,7 +557,7 @@ namespace Tests
             Assert.Equal(20m, ds.StatGyartasMuveletekLek.Rows.Find(termekMuvelet)["NormaMennyiseg"]);
         }
 
-        // F020-10: the state of the orders, opened from the module's page in Admin's ribbon, counts what was made for
+        // The state of the orders, opened from the module's page in Admin's ribbon, counts what was made for
         // each operation of an order line.
         [Fact]
         public void Megrendelesek_allapota()

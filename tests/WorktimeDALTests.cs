@@ -49,9 +49,9 @@ namespace Tests
             Assert.True(jogok.Count < mind);
         }
 
-        // Issue 46/1: the editors' look-ups show the names of the rows they point at: a right group's and a car's rights
-        // (B26, B76), a key's sub-key (C30), a workstation's display (B72), a right's and a reader's site (B27, B29), a
-        // person's department and kind (B29) and a site's officer (B29).
+        // The editors' look-ups show the names of the rows they point at: a right group's and a car's rights,
+        // a key's sub-key, a workstation's display, a right's and a reader's site, a
+        // person's department and kind and a site's officer.
         [Fact]
         public void LookupsShowTheNamesOfTheRowsTheyPointAt()
         {
@@ -91,8 +91,8 @@ namespace Tests
             Assert.Equal("Déli telep", ds.ESE_OlvasokLek.FindByID(olvaso).TelephelyNev);
             Assert.Equal(("Logisztika", "Külső"), (ds.ESE_SzemelyekLek.FindByID(szemely).osztalynev, ds.ESE_SzemelyekLek.FindByID(szemely).Szemelytipus));
             Assert.Equal("admin", ds.ESE_TelephelyekLek.FindByID(telep).IgRenEl);
-            // A site's officer is picked among the users with their person (B31); every employee may host a guest (B63);
-            // the reader simulator's cards show their holder (B45).
+            // A site's officer is picked among the users with their person; every employee may host a guest;
+            // the reader simulator's cards show their holder.
             var px = new dsProxerNet();
             new WorktimeDAL.dsProxerNetTableAdapters.FelhasznalokEsSzemelyekLekTableAdapter().Fill(px.FelhasznalokEsSzemelyekLek, null);
             Assert.Equal("Kis Ede", px.FelhasznalokEsSzemelyekLek.Single(r => r.ID == felhasznalo).szemelyek);
@@ -103,8 +103,8 @@ namespace Tests
             Assert.Equal(("Kis Ede", szemely), (kartyak.Single(r => r.Kartyaszam == 46046).Nev, kartyak.Single(r => r.Kartyaszam == 46046).id_szemely));
         }
 
-        // Issue 49/1: the fills that take a parent's Id read that parent's rows: a card-print field's values (B39), an
-        // ad-hoc request's readers (B29) and a card's log (the card editor deletes a card only when it has none).
+        // The fills that take a parent's Id read that parent's rows: a card-print field's values, an
+        // ad-hoc request's readers and a card's log (the card editor deletes a card only when it has none).
         [Fact]
         public void FillsByAParentReadThatParentsRows()
         {
@@ -143,7 +143,7 @@ namespace Tests
             long jelado = ModulSegito.Uj("INSERT INTO Jeladok (Kartyaszam) VALUES (@k)", "k", ksz);
             ModulSegito.Uj("INSERT INTO JeladoNaplo (ID_Jelado, ID_Szemely, Kiadva) VALUES (@j, @sz, DATEADD(day, -1, GETDATE()))", "j", jelado, "sz", szemely);
 
-            // B57 gate: the guest checkout sends its gate command to the device of the gate's reader.
+            // Gate: the guest checkout sends its gate command to the device of the gate's reader.
             dsPortak portak = new dsPortak();
             new WorktimeDAL.dsPortakTableAdapters.PortakTableAdapter().FillByMunkaallomasnev(portak.Portak, n);
             Assert.Equal(hw, portak.Portak[0].ID_Hardvereszkoz);
