@@ -16,8 +16,8 @@ namespace DevExpress.XtraEditors
         /// The form's bindings before it loads: the designer makes every binding with formatting enabled, which Mono's
         /// Binding constructor drops, so a value its control can't take (DBNull for a check box's Checked) would throw out
         /// of the push and leave the bindings after it unfilled. After Load they show the rows as Load left them, which the
-        /// screens read back: a default Load sets on a new row in code after AddNew raises no change of the row (C8 saves
-        /// its spin editors' values, C30 shows a new key's take-out limit).
+        /// screens read back: a default Load sets on a new row in code after AddNew raises no change of the row (the work-schedule editor saves
+        /// its spin editors' values, the key editor shows a new key's take-out limit).
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
