@@ -82,7 +82,7 @@ namespace Tests
         // Admin loads the module: its "Parkoló" page joins Admin's ribbon, a button opens its screen inside
         // Admin's window, and a button whose right the user lacks stays hidden.
         [Fact]
-        public void F019_0_ModulAdminSzalagjan()
+        public void ModulAdminSzalagjan()
         {
             using (FoAblakMinta fo = new FoAblakMinta(57, 58, 59, 60, 61, 63) { Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl() })
             {
@@ -100,7 +100,7 @@ namespace Tests
 
         // A time unit saved in its editor is stored and listed; a length under one minute is refused.
         [Fact]
-        public void F019_1_Idoegysegek()
+        public void Idoegysegek()
         {
             Ment(Megnyit(new AlreFen.idoegyseg.frmIdoegysegSzerkeszto() { Record = new dsParking().idoegyseg.NewRow() }), "textEdit1", "Negyedóra", "spinEdit1", 15m);
             Assert.Equal(15, Convert.ToInt32(Ertek("SELECT perc FROM idoegyseg WHERE nev = N'Negyedóra'")));
@@ -115,14 +115,14 @@ namespace Tests
 
         // The calculation modes are listed from the database.
         [Fact]
-        public void F019_2_SzamitasiModok()
+        public void SzamitasiModok()
         {
             Assert.Equal(Convert.ToInt32(Ertek("SELECT COUNT(*) FROM szamitasimod")), Sorok(Megnyit(new AlreFen.szamitasimod.frmSzamitasiMod())));
         }
 
         // A tariff with its time units and calculation mode chosen from the lookups is saved.
         [Fact]
-        public void F019_3_Dijszabas()
+        public void Dijszabas()
         {
             long ora = Uj("INSERT INTO idoegyseg (nev, perc) VALUES (N'Óra', 60)");
             long mod = Convert.ToInt64(Ertek("SELECT MIN(id) FROM szamitasimod"));
@@ -143,7 +143,7 @@ namespace Tests
         // A house rule with one permission ticked is saved; the unknown-trailer boxes of entry and of exit are
         // stored each in its own column.
         [Fact]
-        public void F019_4_Hazirend()
+        public void Hazirend()
         {
             Ment(Megnyit(new AlreFen.hazirend.frmHazirendSzerkeszto() { Record = new dsParking().P_hazirend.NewRow() }),
                 "teNev", "Hétvége", "deTol", new DateTime(2024, 1, 1), "checkEdit8", true, "checkEdit1", true);
@@ -157,7 +157,7 @@ namespace Tests
         // A discount type is saved, and one with only its name with the defaults, both listed; one with no name is
         // refused, and one with its percentage cleared is refused by its data table.
         [Fact]
-        public void F019_5_Kedvezmenytipus()
+        public void Kedvezmenytipus()
         {
             Ment(Megnyit(new AlreFen.kedvezmenytipus.frmKedvezmenytipusSzerkeszto() { Record = new dsParking().kedvezmenytipus.NewRow() }),
                 "textEdit1", "Vásárló", "calcEdit1", 50m, "calcEdit2", 1m);
@@ -180,7 +180,7 @@ namespace Tests
 
         // A discount sticker added with Új and filled in the grid is stored with its discount type once its row is left.
         [Fact]
-        public void F019_6_Kedvezmenymatrica()
+        public void Kedvezmenymatrica()
         {
             long tipus = Uj("INSERT INTO kedvezmenytipus (nev, kedvezmenyszazalek) VALUES (N'Mozi', 100)");
             AlreFen.kedvezmenymatrica.frmKedvezmenymatrica f = Megnyit(new AlreFen.kedvezmenymatrica.frmKedvezmenymatrica());
@@ -198,7 +198,7 @@ namespace Tests
         // over HTTP, and the gatekeeper's approval, clicked on the cell's captioned button (the caption
         // drawn), is written back for the hardware server.
         [Fact]
-        public void F019_7_JarmuBeleptetes()
+        public void JarmuBeleptetes()
         {
             long olvaso = Uj("INSERT INTO Olvasok (Nev, idkamera) VALUES (N'Sorompó', N'3')");
             long video = Uj("INSERT INTO videoservers (nev, ip, port) VALUES (N'Videó', '127.0.0.1', @p)", "p", kamera.Port);
@@ -248,7 +248,7 @@ namespace Tests
         // After the gatekeeper changes a date bound, the next refresh reloads the whole range, so the vehicles
         // listed before stay listed.
         [Fact]
-        public void F019_7_JarmuBeleptetesDatumValtasUtan()
+        public void JarmuBeleptetesDatumValtasUtan()
         {
             long olvaso = Uj("INSERT INTO Olvasok (Nev, idkamera) VALUES (N'Kapu', N'4')");
             long video = Uj("INSERT INTO videoservers (nev, ip, port) VALUES (N'Videó', '127.0.0.1', @p)", "p", kamera.Port);
@@ -282,7 +282,7 @@ namespace Tests
         // A vehicle that came in today and has not left is listed as present by the ribbon's query
         // of the default week, whose dates the ribbon shows.
         [Fact]
-        public void F019_8_JelenlevoJarmuvek()
+        public void JelenlevoJarmuvek()
         {
             long jarmu = Uj("INSERT INTO Jarmu (rendszam, nev) VALUES (N'JEL-001', N'Teherautó')");
             Uj("INSERT INTO parkolasok (jegyszam, id_jarmu, rendszam, erkezes) VALUES (N'J-8', @j, N'JEL-001', GETDATE())", "j", jarmu);
@@ -297,7 +297,7 @@ namespace Tests
 
         // A parking session of today is listed, and its summary opens from the list by ticket number.
         [Fact]
-        public void F019_9_ParkolasokEsOsszesito()
+        public void ParkolasokEsOsszesito()
         {
             Uj("INSERT INTO parkolasok (jegyszam, rendszam, erkezes, fizetendo) VALUES (N'J-9', N'PRK-009', GETDATE(), 800)");
             AlreFen.lekerdezesek.parkolasok.frmParkolasokLek f = Megnyit(new AlreFen.lekerdezesek.parkolasok.frmParkolasokLek());
@@ -314,7 +314,7 @@ namespace Tests
 
         // Today's cash movements are listed.
         [Fact]
-        public void F019_10_Penzmozgasok()
+        public void Penzmozgasok()
         {
             Uj("INSERT INTO Penzmozgas (idopont, jogcim, ertek, penznem, ertekft, jegyszam) VALUES (GETDATE(), N'Befizetés', 500, N'HUF', 500, N'J-10')");
             AlreFen.lekerdezesek.penzmozgasok.frmPenzmozgasokLek f = Riport(new AlreFen.lekerdezesek.penzmozgasok.frmPenzmozgasokLek());
@@ -324,7 +324,7 @@ namespace Tests
 
         // A payment of today appears in the parking revenue with its ticket.
         [Fact]
-        public void F019_11_ParkoloBevetel()
+        public void ParkoloBevetel()
         {
             long p = Uj("INSERT INTO parkolasok (jegyszam, erkezes) VALUES (N'J-11', GETDATE())");
             Uj("INSERT INTO prk_befizetesek (id_parkolas, idopont, osszeg, automata) VALUES (@p, GETDATE(), 1200, N'AP80-1')", "p", p);
@@ -335,7 +335,7 @@ namespace Tests
 
         // The "FF" revenue statement lists the payment; the cash report in its third form adds withdrawals and top-ups.
         [Fact]
-        public void F019_13_BevetelEsPenzforgalomFF()
+        public void BevetelEsPenzforgalomFF()
         {
             long p = Uj("INSERT INTO parkolasok (jegyszam, erkezes) VALUES (N'J-13', GETDATE())");
             Uj("INSERT INTO prk_befizetesek (id_parkolas, idopont, osszeg) VALUES (@p, GETDATE(), 700)", "p", p);
@@ -353,7 +353,7 @@ namespace Tests
 
         // The parking movements are listed filtered by movement code.
         [Fact]
-        public void F019_14_ParkoloMozgasok()
+        public void ParkoloMozgasok()
         {
             Uj("INSERT INTO varakozok (rendszam, id_mozgasesemeny, mozgaskodhwserver) VALUES (N'MOZ-014', 14, 250)");
             AlreFen.lekerdezesek.parkolomozgasok.frmParkoloMozgasok f = Riport(new AlreFen.lekerdezesek.parkolomozgasok.frmParkoloMozgasok());
@@ -366,7 +366,7 @@ namespace Tests
 
         // The pay stations are listed with their cash and error count; a station's log opens with its entries.
         [Fact]
-        public void F019_16_ParkoloOraStatusz()
+        public void ParkoloOraStatusz()
         {
             long ora = Uj("INSERT INTO Hardvereszkozok (Nev) VALUES (N'Fizetőautomata 1')");
             Ertek("INSERT INTO prk_parkoloora_allapot (id_eszkoz, HUF, HUFdb, hibaszam) VALUES (@e, 15000, 12, 2)", "e", ora);

@@ -153,7 +153,7 @@ namespace Tests
         // Admin loads the module with its Hotel ribbon; its guests button opens the guest
         // list, which shows the hotel guests only; deleting takes the person off the list.
         [Fact]
-        public void F012_1_Vendegek()
+        public void Vendegek()
         {
             using (ModulFoAblak fo = new ModulFoAblak(205))
             {
@@ -184,7 +184,7 @@ namespace Tests
 
         // A room saved in its editor is stored and listed.
         [Fact]
-        public void F012_2_Szobak()
+        public void Szobak()
         {
             string szam = ModulSegito.Egyedi("101");
             frmSzobaSzerkeszto sz = ModulSegito.Megnyit(new frmSzobaSzerkeszto());
@@ -201,7 +201,7 @@ namespace Tests
 
         // The booking list shows every booking with its room and the booker's name, document, address and phone.
         [Fact]
-        public void F012_3_Foglalasok()
+        public void Foglalasok()
         {
             string szam = ModulSegito.Egyedi("301");
             long szoba = ModulSegito.Uj("INSERT INTO Szobak (Nev, SzobaSzam) VALUES (N'Zöld', @s)", "s", szam);
@@ -224,7 +224,7 @@ namespace Tests
         // days are booked from 14:00 to 10:00 with the guest as booker; an opened booking keeps its
         // times on saving, and a guest taken off it stays on the other bookings.
         [Fact]
-        public void F012_4_FoglalasSzerkeszto()
+        public void FoglalasSzerkeszto()
         {
             long szoba = ModulSegito.Uj("INSERT INTO Szobak (Nev, SzobaSzam) VALUES (N'Piros', @s)", "s", ModulSegito.Egyedi("401"));
             long vendeg = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Vendeg, HotelVendeg) VALUES (N'Utazó Ubul', 1, 1)");
@@ -277,7 +277,7 @@ namespace Tests
         // A new guest saved in the guest editor with a new card read at the reader becomes a hotel
         // guest holding that card.
         [Fact]
-        public void F012_5_VendegSzerkeszto()
+        public void VendegSzerkeszto()
         {
             string klara = ModulSegito.Egyedi("Kártyás Klára");
             long kartyaszam = new Random().Next(100000000, 999999999);

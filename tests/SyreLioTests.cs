@@ -105,7 +105,7 @@ namespace Tests
         // Admin loads the module with its KeySafe ribbon; the people button opens Admin's
         // person list in mode 2, and a user without the right does not see it.
         [Fact]
-        public void F013_1_Modul_es_szemelyek()
+        public void Modul_es_szemelyek()
         {
             using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
             {
@@ -127,7 +127,7 @@ namespace Tests
         // The person import reads the CSV file with its header row and maps the file's
         // columns to the fields of the same name.
         [Fact]
-        public void F013_2_Import_CSV()
+        public void Import_CSV()
         {
             string fajl = Path.Combine(Path.GetTempPath(), ModulSegito.Egyedi("import").Replace(' ', '_') + ".csv");
             File.WriteAllText(fajl, "Torzsszam;Nev;Tel1\r\n1001;Import Ilona;+36301234567\r\n1002;Import Imre;\r\n", System.Text.Encoding.UTF8);
@@ -147,7 +147,7 @@ namespace Tests
 
         // A data row with more fields than the header row is read; the fields past the header are left out.
         [Fact]
-        public void F013_2_Import_CSV_tobb_mezovel()
+        public void Import_CSV_tobb_mezovel()
         {
             string fajl = Path.Combine(Path.GetTempPath(), ModulSegito.Egyedi("import").Replace(' ', '_') + ".csv");
             File.WriteAllText(fajl, "Torzsszam;Nev;Tel1\r\n1003;Import Irma;+36301234568;Budapest;1111\r\n", System.Text.Encoding.UTF8);
@@ -164,7 +164,7 @@ namespace Tests
         // A key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
         // with the tag and its default take-out limit (720 minutes, set on the new row) and listed.
         [Fact]
-        public void F013_3_Kulcsok()
+        public void Kulcsok()
         {
             string nev = ModulSegito.Egyedi("Raktárkulcs");
             long kartya = 730000 + new Random().Next(9999);
@@ -191,7 +191,7 @@ namespace Tests
         // A person picked in the key editor for each of two keys is shown by name under its own key when the key is
         // opened again.
         [Fact]
-        public void F013_3_Kulcsok_szemelyei()
+        public void Kulcsok_szemelyei()
         {
             for (int k = 1; k <= 2; k++)
             {
@@ -223,7 +223,7 @@ namespace Tests
         // A sub-key with no name is refused; a sub-key saved in its editor on a key is stored and listed with
         // the key's name and type.
         [Fact]
-        public void F013_4_Alkulcsok()
+        public void Alkulcsok()
         {
             string nev = ModulSegito.Egyedi("Alkulcs");
             string kulcsNev = ModulSegito.Egyedi("Főkulcs");
@@ -283,7 +283,7 @@ namespace Tests
 
         // A key taken and not yet returned shows in the taken-keys report (live mode).
         [Fact]
-        public void F013_5_Felvett_kulcsok()
+        public void Felvett_kulcsok()
         {
             long felvetel = ModulSegito.Uj("INSERT INTO KulcsFelvetelek (Kiadva, FelvetelKulcsHely) VALUES (@t, N'Porta 1')", "t", DateTime.Now.AddHours(-1));
             using (SyreLio.frmTakenKeys f = new SyreLio.frmTakenKeys())
@@ -296,7 +296,7 @@ namespace Tests
         // A reservation saved in its editor (its date boxes laid out) is stored (procedure kulcsFoglal); an overlapping
         // one for the same key is refused; the list shows the reservations.
         [Fact]
-        public void F013_6_Kulcsfoglalasok()
+        public void Kulcsfoglalasok()
         {
             long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam) VALUES (@n, N'F1')", "n", ModulSegito.Egyedi("Foglaló Flóra"));
             string kulcsNev = ModulSegito.Egyedi("Teremkulcs");
@@ -326,7 +326,7 @@ namespace Tests
 
         // The cabinet log shows the events of the last days (live mode).
         [Fact]
-        public void F013_7_Szekrenynaplo()
+        public void Szekrenynaplo()
         {
             ModulSegito.Ertek("INSERT INTO Szekrenyesemenyek (bejegyzes_idopontja) VALUES (@t)", "t", DateTime.Now.AddMinutes(-5));
             using (SyreLio.frmLog f = new SyreLio.frmLog())
@@ -338,7 +338,7 @@ namespace Tests
 
         // A vehicle saved in its editor is stored and listed.
         [Fact]
-        public void F013_8_Jarmuvek()
+        public void Jarmuvek()
         {
             string rendszam = ModulSegito.Egyedi("ABC");
             SyreLio.frmVehicleEditor f = Ablak(new SyreLio.frmVehicleEditor());
@@ -353,7 +353,7 @@ namespace Tests
 
         // An SMS saved in its editor is queued (status 1) and listed as waiting.
         [Fact]
-        public void F013_9_SMS_kuldesek()
+        public void SMS_kuldesek()
         {
             string uzenet = ModulSegito.Egyedi("A kulcs lejárt");
             var f = Ablak(new SyreLio.Forms.SMSNotifications.frmSMSSendingEditor());
@@ -371,7 +371,7 @@ namespace Tests
         // The rights buttons hand over to Admin's access-rights and right-group windows;
         // the people and right-group pickers list their rows.
         [Fact]
-        public void F013_10_Jogok()
+        public void Jogok()
         {
             using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
             {
@@ -390,7 +390,7 @@ namespace Tests
 
         // The access-rights button sits in the module's rights group, where the user reaches it.
         [Fact]
-        public void F013_10_Belepesi_jogok_gomb()
+        public void Belepesi_jogok_gomb()
         {
             using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
             {
@@ -404,7 +404,7 @@ namespace Tests
         // Új on the KeySafe people list (Admin's list in mode 2) opens a new person of the first type with
         // a generated staff number, and the person typed in is saved.
         [Fact]
-        public void F013_12_Uj_szemely()
+        public void Uj_szemely()
         {
             string nev = ModulSegito.Egyedi("Kulcsos Kornél");
             Form lista = FormActivator.ActivateMdiChild(typeof(Admin.szemelyek.frmSzemelyek), fo, 2);
@@ -421,7 +421,7 @@ namespace Tests
 
         // The English flag saves the forced language and asks Admin to apply it.
         [Fact]
-        public void F013_11_Nyelvvaltas()
+        public void Nyelvvaltas()
         {
             using (ModulFoAblak fo = new ModulFoAblak(MindenJog))
             {
