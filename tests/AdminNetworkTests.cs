@@ -896,7 +896,7 @@ namespace Tests
                 Application.DoEvents();
                 var img = Mezo<Admin.halozat.ImageMarkers>(f, "_img");
                 var sor = Mezo<WorktimeDAL.dsHalozat>(f, "dsHalozat1").halozat.FindByid("h_" + hw);
-                var pick = new Admin.halozat.PickMarker { Marker = new Admin.halozat.Marker(sor, 0, 0, img.ResizeFactor, ((Admin.halozat.frmHalozat)f).MarkerSize), PickX = -1, PickY = -1 };
+                var pick = new Admin.halozat.PickMarker { Marker = new Admin.halozat.Marker(sor, 0, 0, img.ResizeFactor, f.MarkerSize), PickX = -1, PickY = -1 };
                 var kepdoboz = Mezo<PictureBox>(f, "imHardverTerkep");
                 var hova = kepdoboz.PointToScreen(new System.Drawing.Point(40, 20));
                 typeof(Admin.halozat.frmHalozat).GetMethod("ImHardverTerkep_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
