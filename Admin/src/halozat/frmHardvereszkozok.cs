@@ -511,7 +511,7 @@ namespace Admin.halozat
             // fkhardvereszkozoktipusBindingSource
             // 
             // Not bound to bsHardverekAll (nothing reads it): under Mono a BindingSource over another one sets its own
-            // empty filter on it whenever the list resets, which undid the "Töröltek" filter (issue 82/6).
+            // empty filter on it whenever the list resets, which undid the "Töröltek" filter.
             // 
             // colMegjegyzes
             // 
