@@ -258,7 +258,7 @@ namespace Admin
 
         private void bbiVizualPortas_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool nemLetezik = false;
+            bool letezik = false;
             // Every open form is scanned; if one or more visual gatekeeper windows exist they are
             // all brought up and no new one is created.
             foreach (var item in Application.OpenForms)
@@ -266,11 +266,10 @@ namespace Admin
                 if (item is vizualportas.frmVP)
                 {
                     (item as vizualportas.frmVP).showUp();
-                    // Despite its name, this flag becomes true when a window already exists.
-                    nemLetezik = true;
+                    letezik = true;
                 }
             }
-            if (!nemLetezik)
+            if (!letezik)
             {
                 // This window is not an MDI child; it gets this form as a constructor argument and
                 // stands as its own top-level window.
