@@ -117,7 +117,7 @@ namespace Admin
                 }
 
                 frmMain foAblak = new frmMain();
-                foAblak.WindowState = (FormWindowState)((LandeLia.ProgramSettings.WSParameters.StartMaximized) ? FormWindowState.Maximized : FormWindowState.Normal);
+                foAblak.WindowState = (LandeLia.ProgramSettings.WSParameters.StartMaximized) ? FormWindowState.Maximized : FormWindowState.Normal;
 
                 if (ips != null)
                     ips.Stop();

@@ -77,11 +77,9 @@ namespace Admin
 
             // The editor's OK and cancel buttons are found by control name and hooked here;
             // renaming them in the editor makes IndexOfKey return -1 and the cast throw.
-            int b = frm.Controls.IndexOfKey("okButton");
-            Button bOK = ((Button)frm.Controls[b]);
+            Button bOK = ((Button)frm.Controls[frm.Controls.IndexOfKey("okButton")]);
             bOK.Click += new EventHandler(DbSelectOKButon_Click);
-            int c = frm.Controls.IndexOfKey("MegseButton");
-            Button bMegse = ((Button)frm.Controls[c]);
+            Button bMegse = ((Button)frm.Controls[frm.Controls.IndexOfKey("MegseButton")]);
             bMegse.Click += new System.EventHandler(DBSelectMegseButton_Click);
 
 
@@ -100,12 +98,10 @@ namespace Admin
 
             // frmLogin is never added to a visible container; it is kept only for its credential
             // check and user data, and this form's fields are mirrored into it.
-            int d = login.Controls.IndexOfKey("teNev");
-            teNev_eredeti = (TextEdit)login.Controls[d];
+            teNev_eredeti = (TextEdit)login.Controls[login.Controls.IndexOfKey("teNev")];
             teNev.EditValue = teNev_eredeti.EditValue;
 
-            int e = login.Controls.IndexOfKey("teJelszo");
-            teJelszo_eredeti = (TextEdit)login.Controls[e];
+            teJelszo_eredeti = (TextEdit)login.Controls[login.Controls.IndexOfKey("teJelszo")];
 
             // The panel stays disabled until Shown has loaded settings and tried automatic login,
             // so clicks cannot start a second sign-in meanwhile.
@@ -148,8 +144,7 @@ namespace Admin
                 LbNyitoZaro_Click(null, null);
             }
 
-            int b = login.Controls.IndexOfKey("teNev");
-            TextEdit te = (TextEdit)login.Controls[b];
+            TextEdit te = (TextEdit)login.Controls[login.Controls.IndexOfKey("teNev")];
             frm.AutoLoginEnabled = ProgramSettings.WSParameters.AutomataIndulasEngedelyezve;
             te.Focus();
 
