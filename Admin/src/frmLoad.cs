@@ -378,7 +378,7 @@ namespace Admin
                 retValue = true;
                 SetLabel(resources.GetString("bejelentkezes"));
                 Application.DoEvents();
-                bool async_hack = false;
+                bool forceNormalLogin = false;
                 foreach (string s in Environment.GetCommandLineArgs())
                 {
                     // Matches the argument case-insensitively and ignoring spaces, so
@@ -386,12 +386,12 @@ namespace Admin
                     // hardware setting says.
                     if (s.ToLower().Replace(" ", "") == "bejelentkezesmod=0")
                     {
-                        async_hack = true;
+                        forceNormalLogin = true;
                         break;
                     }
                 }
                 // ha parancssori paraméter nincs és a hwsetting szerinti érték 0 (vagy habana híba miatt bejelentkezes=0 parancssori argumentumot kapott), akkor felhasználói tábla szerint belépés
-                if ((ProgramSettings.HWSParameters.BejelentkezesMod.Value == 0) | async_hack)
+                if ((ProgramSettings.HWSParameters.BejelentkezesMod.Value == 0) | forceNormalLogin)
                 {
                     bejelentkezesiMod = BejelentkezesiMod.Normal;
                 }
