@@ -68,8 +68,7 @@ namespace Admin.belepjogok
             // focus stays where it was.
             for (int i = 0; i < view.RowCount; i++)
             {
-                DataRow rw = view.GetDataRow(i);
-                dsProxerNet.BelepJogokLekRow row = rw as dsProxerNet.BelepJogokLekRow;
+                dsProxerNet.BelepJogokLekRow row = view.GetDataRow(i) as dsProxerNet.BelepJogokLekRow;
                 if (row != null && row.ID == e.Id)
                 {
                     view.FocusedRowHandle = i;

@@ -111,7 +111,6 @@ namespace Admin.diszponalok
                 // message instead of the raw text.
                 if (ex.Number == 2601)
                 {
-                    _ = ex.ErrorCode;
                     MessageBox.Show("Már van ilyen összerendelés");
                     eventArgs.Success = false;
                 }

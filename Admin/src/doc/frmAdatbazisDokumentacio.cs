@@ -106,8 +106,7 @@ namespace Admin.doc {
             // Only rows visible in the grid view, after its filtering and sorting, go into the
             // report; pk is the match key.
             for (int i = 0; (i < this.view.RowCount); i++) {
-                string pk = (this.view.GetDataRow(i) as dsProxerNet.DBDocGenRow).pk;
-                pks.Add(pk);
+                pks.Add((this.view.GetDataRow(i) as dsProxerNet.DBDocGenRow).pk);
             }
             dsDBDocGen localds = new dsDBDocGen();
             foreach (dsProxerNet.DBDocGenRow docrow in this.dsDBDoc1.DBDocGen) {

@@ -335,7 +335,7 @@ namespace Admin.esetijogosultsag
         private void glueSzemely_EditValueChanged(object sender, EventArgs e)
         {
             var row = (bsSzemelyek.Current as DataRowView).Row as dsEsetiJogosultsagok.ESE_SzemelyekLekRow;
-            tipuscode = (int)row.Tipuscode;
+            tipuscode = row.Tipuscode;
         }
     }
 }

@@ -236,9 +236,8 @@ namespace Admin.esetijogosultsag
 				{
 					try
 					{
-						var s = sor;
 						string subject =
-							$"{SUBJECT_PREFIX}{(engedelyez ? "Jóváhagyva:" : "Elutasítva:")} esetijog igénylés: {s.szemelynev}: {s.tol:g} - {s.ig:g}";
+							$"{SUBJECT_PREFIX}{(engedelyez ? "Jóváhagyva:" : "Elutasítva:")} esetijog igénylés: {sor.szemelynev}: {sor.tol:g} - {sor.ig:g}";
 						string body =
 							"Tisztelt jog igénylő!\n\n" +
 							"Tájékoztatjuk, hogy az Ön által igényelt eseti jogot " + (engedelyez ? "jóváhagyták" : "elutasították") + "." +

@@ -166,8 +166,7 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
         // not passed on and can still be offered in the picker.
         for (int i = 0; i < view.RowCount; i++)
         {
-            long iD = (view.GetDataRow(i) as dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekRow).ID;
-            list.Add(iD);
+            list.Add((view.GetDataRow(i) as dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekRow).ID);
         }
         // People already listed are hidden in the picker so they are not added twice.
         frmDolgozoTallozo.HideRows(list);

@@ -93,8 +93,7 @@ namespace Admin.kartyanyomtatas.szemelymezok
                 // The editor form performs the deletion from the Id alone. The local row is
                 // removed only when that succeeds, so the grid never drops a field the database
                 // kept.
-                bool flag = new frmMezoSzerkeszto { Id = base.Id }.Delete();
-                if (flag)
+                if (new frmMezoSzerkeszto { Id = base.Id }.Delete())
                 {
                     this.dsKartyaNyomtatas1.KNY_Mezok.FindByID(base.Id).Delete();
                 }
