@@ -129,11 +129,11 @@ namespace Admin.diszponalok
 
         private void SbJogHozzaad_Click(object sender, EventArgs e)
         {
-            frmJogTallozo frmJogTallozo2 = new frmJogTallozo();
-            frmJogTallozo2.MdiParent = base.MdiParent;
-            frmJogTallozo2.Text = Text + "/Olvasó hozzáadás";
-            frmJogTallozo2.AddRecordCallback += JgtAblak_addRecordCallback;
-            frmJogTallozo2.Show();
+            frmJogTallozo jogTallozo = new frmJogTallozo();
+            jogTallozo.MdiParent = base.MdiParent;
+            jogTallozo.Text = Text + "/Olvasó hozzáadás";
+            jogTallozo.AddRecordCallback += JgtAblak_addRecordCallback;
+            jogTallozo.Show();
             List<long> list = new List<long>();
             // Deleted rows are skipped because reading their columns throws; their rights become
             // selectable again in the browse window.
@@ -143,7 +143,7 @@ namespace Admin.diszponalok
             }
             // Rights already on the list are hidden so the same right cannot be picked twice for
             // this batch.
-            frmJogTallozo2.HideRows(list);
+            jogTallozo.HideRows(list);
         }
 
         private void JgtAblak_addRecordCallback(object sender, AddRecordEventArgs e)
@@ -169,7 +169,7 @@ namespace Admin.diszponalok
                 // The scroll position and first selected handle are captured before deleting,
                 // because the deletions shift the row handles.
                 int topRowIndex = viewJogok.TopRowIndex;
-                int num = viewJogok.GetSelectedRows()[0];
+                int elsoKijelolt = viewJogok.GetSelectedRows()[0];
                 int[] selectedRows = viewJogok.GetSelectedRows();
                 long[] selectedIds = selectedRows.Select((int rowHandle) => (viewJogok.GetDataRow(rowHandle) as WorktimeDAL.dsDiszponalok.Disz_DiszponalokRow).ID).ToArray();
                 foreach (long iD in selectedIds)
@@ -180,16 +180,16 @@ namespace Admin.diszponalok
                 }
                 // After removal the row just above the first removed one is focused, e.g. removing
                 // handle 3 selects 2; at the top handle 0 is used.
-                if (num > 0)
+                if (elsoKijelolt > 0)
                 {
-                    viewJogok.FocusedRowHandle = num - 1;
-                    viewJogok.SelectRow(num - 1);
+                    viewJogok.FocusedRowHandle = elsoKijelolt - 1;
+                    viewJogok.SelectRow(elsoKijelolt - 1);
                     viewJogok.TopRowIndex = topRowIndex;
                 }
                 else
                 {
                     viewJogok.FocusedRowHandle = 0;
-                    viewJogok.SelectRow(num);
+                    viewJogok.SelectRow(elsoKijelolt);
                 }
             }
         }

@@ -241,9 +241,9 @@ namespace Admin.esemenynaplo
                         string nev = row["Nev"].ToString();
                         string kartyaszam = row["Kartyaszam"].ToString();
                         string mozgaskodo = row["MozgaskodokNev"].ToString();
-                        string idoalap = row["Megjegyzes"].ToString();
+                        string megjegyzes = row["Megjegyzes"].ToString();
 
-                        frmEsemenySzerkeszto frmsz = new frmEsemenySzerkeszto(ID, datum, hardvar, olvaso, olvasoid, idoalap, nev, kartyaszam, mozgaskodo, Convert.ToInt64(FoAblak.MunkafolyamatID.Value));
+                        frmEsemenySzerkeszto frmsz = new frmEsemenySzerkeszto(ID, datum, hardvar, olvaso, olvasoid, megjegyzes, nev, kartyaszam, mozgaskodo, Convert.ToInt64(FoAblak.MunkafolyamatID.Value));
                         frmsz.FoAblak = FoAblak;
                         frmsz.ShowDialog(this);
 

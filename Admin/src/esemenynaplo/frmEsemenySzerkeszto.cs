@@ -205,7 +205,7 @@ namespace Admin.esemenynaplo
                 var ff = new List<byte[]>() { byteKep };
                 xf.loadPictureMemory(ff, 0, "");
             }
-            if (!TryTryFindPhotosDB())
+            if (!TryFindPhotosDB())
             {
                 TryFindPhotosFiles();
             }
@@ -292,7 +292,7 @@ namespace Admin.esemenynaplo
         /// Returns true only if at least one file named in the Fenykepek table exists under the
         /// recordings folder. The comment shown keeps the text from the last row processed.
         /// </summary>
-        private bool TryTryFindPhotosDB()
+        private bool TryFindPhotosDB()
         {
             bool result = false;
             var filelist = new List<string>();

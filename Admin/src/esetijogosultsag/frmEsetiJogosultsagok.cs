@@ -49,22 +49,22 @@ namespace Admin.esetijogosultsag
         protected override void DoLoadRecords()
         {
             if (!(beiTol.EditValue is DateTime) || !(beiIg.EditValue is DateTime)) return;
-            int cou = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek.Count;
+            int elozoDarab = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek.Count;
             // Fill clears and reloads the table because ClearBeforeFill is true, which drops the
             // focused row. HoldFocus before and RestoreFocus after keep the user's place across
             // refreshes and timer ticks.
             HoldFocus();
             taEsetiJogosultsagokLek.Fill(dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek, (DateTime) beiTol.EditValue, (DateTime) beiIg.EditValue);
             RestoreFocus();
-            int cou2 = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek.Count;
+            int ujDarab = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek.Count;
 
             // Frissítésnél ha van ténylegesen új elem, hangjelzés kiadása
-            if (cou2 > cou && cou != 0)
+            if (ujDarab > elozoDarab && elozoDarab != 0)
             {
                 // Only the last row after the refill is checked. The alert fires for it when it
                 // has no designated approver or the current user is that approver; any other new
                 // rows are not examined.
-                dsEsetiJogosultsagok.ESE_EsetiJogosultsagokLekRow row = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek[cou2 - 1];
+                dsEsetiJogosultsagok.ESE_EsetiJogosultsagokLekRow row = dsEsetiJogosultsagok1.ESE_EsetiJogosultsagokLek[ujDarab - 1];
                 if (row.IsID_Felhasznalo_Kijelolt_JovahagyoNull() || row.ID_Felhasznalo_Kijelolt_Jovahagyo == FoAblak.FelhasznaloID)
                 {
                     SystemSounds.Beep.Play();
@@ -396,15 +396,15 @@ namespace Admin.esetijogosultsag
 								AdatokToStr(sor) +
 								"\n\nKérem, vizsgálja meg – szükség szerint egyeztesse – az érintett Vezetővel, a tevékenységhez szükséges-e biztonsági őr felügyeletet rendelni.";
 				string subject = $"{SUBJECT_PREFIX}Esetijog jóváhagyás!";
-				string youCannotRmoveIt = "rendeszet@ugyfel.example";
+				string rendeszetEmail = "rendeszet@ugyfel.example";
 				try
 				{
-					EmailKuldo.EmailKuld(new List<string> { youCannotRmoveIt }, new List<string>(), subject, body, null, false);
+					EmailKuldo.EmailKuld(new List<string> { rendeszetEmail }, new List<string>(), subject, body, null, false);
 				}
 				// Nem áll le a program, amiatt, hogy nem működik az Email küldés, csak az ügyfélnek szól
 				catch (Exception exc)
 				{
-					XtraMessageBox.Show($"Az email küldés nem sikerült a {youCannotRmoveIt} címre: \n{exc.Message}");
+					XtraMessageBox.Show($"Az email küldés nem sikerült a {rendeszetEmail} címre: \n{exc.Message}");
 				}
 			}
 

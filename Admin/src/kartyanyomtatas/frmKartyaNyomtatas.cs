@@ -256,38 +256,38 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
     /// </summary>
     private dsKartyaNyomtatas.KNY_SablonKeresRow Legrelevansabb(dsKartyaNyomtatas.KNY_SablonKeresDataTable dtSK)
     {
-        int num = 0;
+        int legtobbPont = 0;
         dsKartyaNyomtatas.KNY_SablonKeresRow result = dtSK[0];
         foreach (dsKartyaNyomtatas.KNY_SablonKeresRow kNY_SablonKeresRow in dtSK)
         {
-            int num2 = 0;
+            int pont = 0;
             if (!kNY_SablonKeresRow.IsID_OsztalyNull())
             {
-                num2++;
+                pont++;
             }
             if (!kNY_SablonKeresRow.IsID_TelephelyNull())
             {
-                num2++;
+                pont++;
             }
             if (!kNY_SablonKeresRow.IsDivizioNull() && kNY_SablonKeresRow.Divizio != string.Empty)
             {
-                num2++;
+                pont++;
             }
             if (!kNY_SablonKeresRow.IsMunkakorNull() && kNY_SablonKeresRow.Munkakor != string.Empty)
             {
-                num2++;
+                pont++;
             }
             if (!kNY_SablonKeresRow.IsMegjegyzesNull() && kNY_SablonKeresRow.Megjegyzes != string.Empty)
             {
-                num2++;
+                pont++;
             }
             if (!kNY_SablonKeresRow.IsJogallasNull() && kNY_SablonKeresRow.Jogallas != string.Empty)
             {
-                num2++;
+                pont++;
             }
-            if (num2 > num)
+            if (pont > legtobbPont)
             {
-                num = num2;
+                legtobbPont = pont;
                 result = kNY_SablonKeresRow;
             }
         }
@@ -410,8 +410,8 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
                 list.Add(kNY_NyomtatandoSzemelyekLekRow.ID);
             }
         }
-        string str = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Melririo/IDFlow_Nyomtat_Temp");
-        WorktimeDAL.AdatbazisKapcsolat.SqlGetBool("Declare @root varchar(1000); set @root = '" + str.Replace("'", "''") + "'; EXEC [dbo].[AdatokNyomtatashozKeszit] @root;");
+        string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Melririo/IDFlow_Nyomtat_Temp");
+        WorktimeDAL.AdatbazisKapcsolat.SqlGetBool("Declare @root varchar(1000); set @root = '" + folderPath.Replace("'", "''") + "'; EXEC [dbo].[AdatokNyomtatashozKeszit] @root;");
         foreach (dsKartyaNyomtatas.KNY_NyomtatandoSzemelyekLekRow kNY_NyomtatandoSzemelyekLekRow2 in dsKartyaNyomtatas1.KNY_NyomtatandoSzemelyekLek)
         {
             if (kNY_NyomtatandoSzemelyekLekRow2.RowState == DataRowState.Deleted)
@@ -424,15 +424,15 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
             // A row without a template file name is marked failed and skipped.
             if (!kNY_NyomtatandoSzemelyekLekRow2.IsKartyaSablonokFileNevNull())
             {
-                string text = Elokeszit(kNY_NyomtatandoSzemelyekLekRow2.ID);
+                string hianyzoAdat = Elokeszit(kNY_NyomtatandoSzemelyekLekRow2.ID);
                 // The person data check decides only in mode 0. In modes 1 and 2 the card is
                 // printed even when Elokeszit reports a gap.
-                if (text == null || mukMod == 1 || mukMod == 2)
+                if (hianyzoAdat == null || mukMod == 1 || mukMod == 2)
                 {
                     // The photo is written to the same temp folder passed to the stored procedure
                     // above.
-                    string text2 = DumpPhotoWithID(kNY_NyomtatandoSzemelyekLekRow2.ID, str);
-                    if (text2 == null)
+                    string fotoHiba = DumpPhotoWithID(kNY_NyomtatandoSzemelyekLekRow2.ID, folderPath);
+                    if (fotoHiba == null)
                     {
                         if (printRecordIDFlow(kNY_NyomtatandoSzemelyekLekRow2.KartyaSablonokFileNev, kNY_NyomtatandoSzemelyekLekRow2.ID))
                         {
@@ -446,12 +446,12 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
                     }
                     else
                     {
-                        kNY_NyomtatandoSzemelyekLekRow2.Status = text2;
+                        kNY_NyomtatandoSzemelyekLekRow2.Status = fotoHiba;
                     }
                 }
                 else
                 {
-                    kNY_NyomtatandoSzemelyekLekRow2.Status = text;
+                    kNY_NyomtatandoSzemelyekLekRow2.Status = hianyzoAdat;
                 }
                 // The stop flag is checked only after rows that have a template file name.
                 if (kartyaNyomtatasStop)
@@ -511,11 +511,11 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
     private bool printRecordIDFlow(string pfnSablon, long id_sz)
     {
         string iDFlowExeUtvonal = LandeLia.ProgramSettings.HWSParameters.IDFlowExeUtvonal.Value;
-        string text = null;
+        string nyomtato = null;
         // An empty default printer setting leaves the printer null.
         if (LandeLia.ProgramSettings.HWSParameters.AlapertelmezettNyomtato.Value != string.Empty)
         {
-            text = LandeLia.ProgramSettings.HWSParameters.AlapertelmezettNyomtato.Value;
+            nyomtato = LandeLia.ProgramSettings.HWSParameters.AlapertelmezettNyomtato.Value;
         }
         LandeLia.IDFlowCMDLineSynchronized iDFlowCMDLineSynchronized = new LandeLia.IDFlowCMDLineSynchronized();
         string pfnSablonPath = null;
@@ -529,16 +529,16 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
         {
             pfnSablonPath = string.Format("{0}/{1}", LandeLia.ProgramSettings.HWSParameters.IDFlowSablonUtvonal.Value, pfnSablon);
         }
-        string text2 = iDFlowCMDLineSynchronized.print(iDFlowExeUtvonal, text, pfnSablonPath, id_sz, out var err);
+        string valasz = iDFlowCMDLineSynchronized.print(iDFlowExeUtvonal, nyomtato, pfnSablonPath, id_sz, out var err);
         if (err != string.Empty)
         {
             XtraMessageBox.Show("A konzol alkalmazás közli: " + err);
         }
         // Only the exact reply "OK" counts as success. Any other reply is shown and the card is
         // not logged.
-        if (text2 != "OK")
+        if (valasz != "OK")
         {
-            XtraMessageBox.Show("A nyomtatás nem sikerült!\nA hiba: " + text2);
+            XtraMessageBox.Show("A nyomtatás nem sikerült!\nA hiba: " + valasz);
             return false;
         }
         return true;
