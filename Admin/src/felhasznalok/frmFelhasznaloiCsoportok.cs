@@ -58,7 +58,7 @@ namespace Admin.felhasznalok
             frm.Id = Id;
             // Find looks the row up by the table's primary key, using the id of the focused grid
             // row.
-            frm.Record = (DataRow)dsJogosultsag1.felhasznaloicsoportok.Rows.Find(Id);
+            frm.Record = dsJogosultsag1.felhasznaloicsoportok.Rows.Find(Id);
             frm.ReloadRowCallback = new ReloadRow(doReloadRow);
             frm.MdiParent = MdiParent;
             frm.Text = resources.GetString("groupText") + " / " + frm.Record.Field<string>("nev");
@@ -78,7 +78,7 @@ namespace Admin.felhasznalok
                 // never drops a group that is still stored.
                 if (form.Delete())
                 {
-                    ((DataRow)dsJogosultsag1.felhasznaloicsoportok.FindByid(Id)).Delete();
+                    dsJogosultsag1.felhasznaloicsoportok.FindByid(Id).Delete();
                 }
                 else
                     MessageBox.Show(resources.GetString("deleteError"));

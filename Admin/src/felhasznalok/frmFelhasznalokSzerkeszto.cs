@@ -534,8 +534,7 @@ namespace Admin.felhasznalok
         {
             jogok.Clear();
 
-            WorktimeDAL.dsJogosultsag.lookupfelhasznalojogokDataTable fj = new WorktimeDAL.dsJogosultsag.lookupfelhasznalojogokDataTable();
-            fj = this.dsJogosultsag1.lookupfelhasznalojogok;
+            WorktimeDAL.dsJogosultsag.lookupfelhasznalojogokDataTable fj = this.dsJogosultsag1.lookupfelhasznalojogok;
             if (fj.Rows.Count > 0)
             {
                 foreach (var row in fj)
@@ -547,8 +546,7 @@ namespace Admin.felhasznalok
                 }
             }
 
-            WorktimeDAL.dsJogosultsag.lookupfelhasznaloicsoportokDataTable fcs = new WorktimeDAL.dsJogosultsag.lookupfelhasznaloicsoportokDataTable();
-            fcs = this.dsJogosultsag1.lookupfelhasznaloicsoportok;
+            WorktimeDAL.dsJogosultsag.lookupfelhasznaloicsoportokDataTable fcs = this.dsJogosultsag1.lookupfelhasznaloicsoportok;
             if (fcs.Rows.Count > 0)
             {
                 WorktimeDAL.dsJogosultsag.felhasznaloicsoportjogaiDataTable fcsj = new WorktimeDAL.dsJogosultsag.felhasznaloicsoportjogaiDataTable();

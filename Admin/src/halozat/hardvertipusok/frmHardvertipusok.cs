@@ -44,7 +44,7 @@ namespace Admin.halozat.hardvertipusok
 			if (!this.BringToFrontIfAlreadyOpened(typeof(frmHardvertipusSzerkeszto)))
 			{
 				frmHardvertipusSzerkeszto f = new frmHardvertipusSzerkeszto(this.Id);
-				f.Record = (DataRow)this.dsHalozat1.mindenhardvertipus.FindByid(this.Id);
+				f.Record = this.dsHalozat1.mindenhardvertipus.FindByid(this.Id);
 				f.ReloadRowCallback += new ReloadRow(this.doReloadRow);
 				f.MdiParent = this.MdiParent;
 				f.Show();
