@@ -1248,8 +1248,7 @@ namespace Admin.import
                 bemenetOszlopFajlOszlop.Add(u.BemenetMezo, u.FajlMezo);
             }
 
-            object source = gridcImportFile.DataSource;
-            DataTable dtFajl = source as DataTable;
+            DataTable dtFajl = gridcImportFile.DataSource as DataTable;
             if (dtFajl != null)
             {
                 ((BackgroundWorker)sender).ReportProgress(0);
