@@ -35,7 +35,7 @@ namespace Admin.belepjogok
         /// a másolgatás miatt lehet érdemes utána sugni, hogy hát mindig csináljál vágólapmásolást
         /// </summary>
         private bool voltCopy;
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private IContainer components;
         #endregion
 
@@ -53,7 +53,7 @@ namespace Admin.belepjogok
             base.Dispose(disposing);
         }
 
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         /// <summary>
         /// idenni kerül általában a designer kód
         /// </summary>
@@ -355,8 +355,8 @@ namespace Admin.belepjogok
         }
         #endregion
 
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private void frmOlvasoTallozo_Load(object sender, EventArgs e)
         {
             // Loads readers, time zones and access rights once when the form opens. The copy
@@ -370,8 +370,8 @@ namespace Admin.belepjogok
         #endregion
         #endregion
 
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private void frmOlvasoTallozo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The clipboard prompt appears only after a copy has run in this session. Closing is
@@ -407,8 +407,8 @@ namespace Admin.belepjogok
         #endregion
         #endregion
         #region itt lesz a validate az időzónához
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private void frmOlvasoTallozo_Validate(object sender, ObviVia.OsFormok.ValidateEventArgs eventArgs)
         {
             // A null extraValue is rejected, and so is a missing time zone, because extraValue
@@ -424,8 +424,8 @@ namespace Admin.belepjogok
         #endregion
         #endregion
         #endregion
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private void beiIdozona_EditValueChanged(object sender, EventArgs e)
         {
             // extraValue always holds both settings in a fixed order: time zone first, then the
@@ -434,8 +434,8 @@ namespace Admin.belepjogok
         }
         #endregion
         #endregion
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private void beiPortasEng_EditValueChanged(object sender, EventArgs e)
         {
             // Reuses the time zone handler so the porter flag is stored together with the current
@@ -445,8 +445,8 @@ namespace Admin.belepjogok
         }
         #endregion
         #endregion
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
-        #region 19.04.03 57002 Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
+        #region Építsd be a személyek logikus listáját!
         private void riglueCopy_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // Index 1 is the second button added to riglueCopy. Index 0 is left to the editor's
