@@ -66,14 +66,14 @@ namespace Admin.vizualportas
 
             if (LandeLia.ProgramSettings.WSParameters.DebugMode) { TTrace.Debug.SendValue("Porta olvasói: ", machineNameList.ToArray()); }
             if (LandeLia.ProgramSettings.WSParameters.DebugMode) {
-                if (((DataTable)this.dsMEKarton1.VP_MozgasAdatok).Rows.Count > 0) { TTDTExt.SendDataTable(TTrace.Debug, "A mozgásesemény ID-ből lekérdezett mozgásadatok:", (DataTable)this.dsMEKarton1.VP_MozgasAdatok); }
+                if (this.dsMEKarton1.VP_MozgasAdatok.Rows.Count > 0) { TTDTExt.SendDataTable(TTrace.Debug, "A mozgásesemény ID-ből lekérdezett mozgásadatok:", this.dsMEKarton1.VP_MozgasAdatok); }
                 else { TTrace.Error.Send("A mozgáseseményhez kapcsolódó adatok lekérdezése nem adott vissza egy sort sem. ME ID:" + this.pml.AltlanosIntParam); } }
 
             // The event only counts as ours when its reader ID is among this workstation's
             // readers. Otherwise kapottCsomagRankTartozik keeps its prior value and no person
             // photo is shown.
-            if (((DataTable)this.dsMEKarton1.VP_MozgasAdatok).Rows.Count > 0 &&
-                machineNameList.Contains((((DataTable)this.dsMEKarton1.VP_MozgasAdatok).Rows[0] as dsMEKarton.VP_MozgasAdatokRow).OlvasokID))
+            if (this.dsMEKarton1.VP_MozgasAdatok.Rows.Count > 0 &&
+                machineNameList.Contains((this.dsMEKarton1.VP_MozgasAdatok.Rows[0] as dsMEKarton.VP_MozgasAdatokRow).OlvasokID))
             {
                 this.kapottCsomagRankTartozik = true;
                 if(dsMEKarton1.VP_MozgasAdatok.Count > 0 && !dsMEKarton1.VP_MozgasAdatok[0].IsVendegNull()) { vendeg = dsMEKarton1.VP_MozgasAdatok[0].Vendeg; }
@@ -90,8 +90,8 @@ namespace Admin.vizualportas
                 try {
                    // Fenykep is a file name relative to SzemelyFotokUtvonal. The path is joined
                    // without a separator, so the setting must end with one.
-                   if (!(((DataTable)this.dsMEKarton1.VP_MozgasAdatok).Rows[0] as dsMEKarton.VP_MozgasAdatokRow).IsFenykepNull()) {
-                       this.pbRendszer.ImageLocation = LandeLia.ProgramSettings.HWSParameters.SzemelyFotokUtvonal.Value + (((DataTable)this.dsMEKarton1.VP_MozgasAdatok).Rows[0] as dsMEKarton.VP_MozgasAdatokRow).Fenykep; } } catch { }
+                   if (!(this.dsMEKarton1.VP_MozgasAdatok.Rows[0] as dsMEKarton.VP_MozgasAdatokRow).IsFenykepNull()) {
+                       this.pbRendszer.ImageLocation = LandeLia.ProgramSettings.HWSParameters.SzemelyFotokUtvonal.Value + (this.dsMEKarton1.VP_MozgasAdatok.Rows[0] as dsMEKarton.VP_MozgasAdatokRow).Fenykep; } } catch { }
             }
             else
             {

@@ -172,7 +172,7 @@ namespace Admin.vizualportas
                 // while the rest of the card still shows.
                 try
                 {
-                    int portaKameraSzama = (int)(dsMEKarton1.VP_Olvasok.Rows[0] as dsMEKarton.VP_OlvasokRow).idKamera;
+                    int portaKameraSzama = (dsMEKarton1.VP_Olvasok.Rows[0] as dsMEKarton.VP_OlvasokRow).idKamera;
                     // Apostrophes are doubled so the machine name cannot end the SQL string
                     // literal early.
                     string dbIP = AdatbazisKapcsolat.SqlGetStr("select ip from videoservers inner join portak on portak.id_videoserver = videoservers.id where portak.munkaallomasnev='" + System.Environment.MachineName.Replace("'", "''") + "'");
