@@ -81,7 +81,7 @@ namespace Admin.vizualportas
         void Client_ConnectionLost(string message)
         {
             DelSS p = new DelSS(this.SetStatus);
-            var myObject = Invoke(p, new object[] { message });
+            Invoke(p, new object[] { message });
             gcStatus.Text = message;
         }
         void SetStatus(string s)
