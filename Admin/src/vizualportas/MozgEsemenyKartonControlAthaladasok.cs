@@ -58,13 +58,13 @@ namespace Admin.vizualportas
             // Readers are looked up by this workstation's name in lower case, so the stored
             // workstation names must match in lower case.
             this.taPortaOlvasoi.Fill(dsMEKarton1.VP_PortaOlvasoi, System.Environment.MachineName.ToLower());
-            var machineNameList = new List<long>();
+            var portaOlvasok = new List<long>();
             foreach (var select in dsMEKarton1.VP_PortaOlvasoi.Select())
             {
-                machineNameList.Add(((dsMEKarton.VP_PortaOlvasoiRow)select).ID);
+                portaOlvasok.Add(((dsMEKarton.VP_PortaOlvasoiRow)select).ID);
             }
 
-            if (LandeLia.ProgramSettings.WSParameters.DebugMode) { TTrace.Debug.SendValue("Porta olvasói: ", machineNameList.ToArray()); }
+            if (LandeLia.ProgramSettings.WSParameters.DebugMode) { TTrace.Debug.SendValue("Porta olvasói: ", portaOlvasok.ToArray()); }
             if (LandeLia.ProgramSettings.WSParameters.DebugMode) {
                 if (this.dsMEKarton1.VP_MozgasAdatok.Rows.Count > 0) { TTDTExt.SendDataTable(TTrace.Debug, "A mozgásesemény ID-ből lekérdezett mozgásadatok:", this.dsMEKarton1.VP_MozgasAdatok); }
                 else { TTrace.Error.Send("A mozgáseseményhez kapcsolódó adatok lekérdezése nem adott vissza egy sort sem. ME ID:" + this.pml.AltlanosIntParam); } }
@@ -73,7 +73,7 @@ namespace Admin.vizualportas
             // readers. Otherwise kapottCsomagRankTartozik keeps its prior value and no person
             // photo is shown.
             if (this.dsMEKarton1.VP_MozgasAdatok.Rows.Count > 0 &&
-                machineNameList.Contains((this.dsMEKarton1.VP_MozgasAdatok.Rows[0] as dsMEKarton.VP_MozgasAdatokRow).OlvasokID))
+                portaOlvasok.Contains((this.dsMEKarton1.VP_MozgasAdatok.Rows[0] as dsMEKarton.VP_MozgasAdatokRow).OlvasokID))
             {
                 this.kapottCsomagRankTartozik = true;
                 if(dsMEKarton1.VP_MozgasAdatok.Count > 0 && !dsMEKarton1.VP_MozgasAdatok[0].IsVendegNull()) { vendeg = dsMEKarton1.VP_MozgasAdatok[0].Vendeg; }
