@@ -121,7 +121,7 @@ namespace Admin.penznem
             this.defaultToolTipController1.SetAllowHtmlText(this, ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("$this.AllowHtmlText"))));
             resources.ApplyResources(this, "$this");
             this.Name = "frmPenznemSzerkeszto";
-            this.Validate += new ObviVia.OsFormok.Validatedelegate(this.FrmPenznemSzerkesztoű_Validate);
+            this.Validate += new ObviVia.OsFormok.Validatedelegate(this.FrmPenznemSzerkeszto_Validate);
             this.Save += new ObviVia.OsFormok.Savedelegate(this.FrmPenznemSzerkeszto_Save);
             this.FillCallbackRecord += new ObviVia.OsFormok.Fillrecdelegate(this.FrmPenznemSzerkeszto_FillCallbackRecord);
             this.Load += new System.EventHandler(this.FrmPenznemSzerkeszto_Load);

@@ -29,7 +29,7 @@ namespace Admin.penznem
             bsPenznemekEdit.CancelEdit();
         }
 
-        private void FrmPenznemSzerkesztoű_Validate(object sender, ValidateEventArgs eventArgs)
+        private void FrmPenznemSzerkeszto_Validate(object sender, ValidateEventArgs eventArgs)
         {
             eventArgs.Success = DoValidation(teNev, dsProxerNet1.PenznemekEdit.nevColumn
                 );
