@@ -135,9 +135,8 @@ namespace Admin.lekerdezesek.jogesemenyek
                 // items at all is queried again on every focus.
                 if (childRows.Length == 0)
                 {
-                    Int64 id = dataRow.id;
                     // Items are filtered by the same Tol..Ig range as the headers.
-                    this.taJogosultsagEsemenyTetelek.Fill(this.dsEvtaRia1.JogosultsagEsemenyTetelek, id, Tol, Ig);
+                    this.taJogosultsagEsemenyTetelek.Fill(this.dsEvtaRia1.JogosultsagEsemenyTetelek, dataRow.id, Tol, Ig);
                 }
             }
 
