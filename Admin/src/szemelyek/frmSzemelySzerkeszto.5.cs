@@ -336,7 +336,7 @@ namespace Admin.szemelyek
         {
             if (e.Column == this.colCsonkoltKsz)
             {
-                DataRow dr = (DataRow)this.viewJeladoNaplo.GetDataRow(e.Column.View.GetRowHandle(e.ListSourceRowIndex));
+                DataRow dr = this.viewJeladoNaplo.GetDataRow(e.Column.View.GetRowHandle(e.ListSourceRowIndex));
                 if (dr != null && dr is WorktimeDAL.dsSzemelyek.SZ_JeladoNaploLekRow)
                 {
                     long ksz = (dr as WorktimeDAL.dsSzemelyek.SZ_JeladoNaploLekRow).Kartyaszam;

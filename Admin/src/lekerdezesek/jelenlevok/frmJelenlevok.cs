@@ -164,7 +164,7 @@ namespace Admin.lekerdezesek.jelenlevok
             // This value is overwritten at once by RefreshRibbon(LekMod.Most) two lines below, so
             // the effective starting mode is Most.
             lekerdezesMod = LekMod.MegfordultakIdoIntervallumban; //default
-            beiIdoSzures.EditValue = ((RepositoryItemRadioGroup)repoIdoSzures).Items[0].Value;
+            beiIdoSzures.EditValue = repoIdoSzures.Items[0].Value;
             RefreshRibbon(LekMod.Most);
 
             EnableAutoRefresh = true;
