@@ -372,8 +372,7 @@ namespace Admin.lekerdezesek.jelenlevok
 
         private string GetFilterStr(DevExpress.XtraEditors.CheckedComboBoxEdit ccbe, Func<long, string> nameSelect, string fieldName)
         {
-            object obi = ccbe.EditValue;
-            return GetFilterStr(obi, nameSelect, fieldName);
+            return GetFilterStr(ccbe.EditValue, nameSelect, fieldName);
         }
 
         /// <summary>
