@@ -1220,9 +1220,6 @@ namespace Admin.mozgasesemenyek {
                     else
                         id = Convert.ToInt64(view.GetRowCellValue(view.FocusedRowHandle, colid));
                     DateTime datum = new DateTime();
-                    // The editor receives the event ID in this parameter, not the movement code
-                    // ID.
-                    long mozgaskodid = id;
                     if (view.GetRowCellValue(view.FocusedRowHandle, cololvasoid) == DBNull.Value)
                         olvasoid = 0;
                     else
@@ -1270,7 +1267,7 @@ namespace Admin.mozgasesemenyek {
                         mozgaskodnev = (view.GetRowCellValue(view.FocusedRowHandle, colmozgaskodnev)).ToString();
 
                     jarmu = "";
-                    new Admin.esemenynaplo.frmEsemenySzerkeszto(mozgaskodid, datum, hardver, olvasonev,
+                    new Admin.esemenynaplo.frmEsemenySzerkeszto(id, datum, hardver, olvasonev,
                                                                 olvasoid, jarmu, szemelynev, jeladokod,
                                                                 mozgaskodnev,
                                                                 Convert.ToInt64(FoAblak.MunkafolyamatID.Value))
