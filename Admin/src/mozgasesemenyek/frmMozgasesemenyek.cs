@@ -938,20 +938,20 @@ namespace Admin.mozgasesemenyek {
                 dsMozgasesemenyek.M_MozgasesemenyekLekRow row = view.GetFocusedDataRow() as dsMozgasesemenyek.M_MozgasesemenyekLekRow;
                 if (!row.IsolvasoidNull())
                 {
-                    String JaradekKartyaszam = AdatbazisKapcsolat.SqlGetStr("SELECT idkamera FROM Olvasok WHERE ID=" + row.olvasoid);
+                    String idKamera = AdatbazisKapcsolat.SqlGetStr("SELECT idkamera FROM Olvasok WHERE ID=" + row.olvasoid);
                     DateTime Datum = row.Datum;
 
                     int maxIndex = 0;
                     int maxIndexDiff = 10; // maximum 10 másodpercnyi eltérést vesz figyelembe.
                     string FolyamatHelye = ProgramSettings.HWSParameters.MozgasFelvetelekUtvonal.Value;
 
-                    if (JaradekKartyaszam != string.Empty && Directory.Exists(FolyamatHelye))
+                    if (idKamera != string.Empty && Directory.Exists(FolyamatHelye))
                     {
                         List<string> fileList = new List<string>();
 
                         foreach (string s in Directory.GetDirectories(FolyamatHelye))
                         {
-                            if (s.EndsWith(("HWSID_" + JaradekKartyaszam)))
+                            if (s.EndsWith(("HWSID_" + idKamera)))
                             {
                                 foreach (string YYYYAlMappa in Directory.GetDirectories(s))
                                 {
