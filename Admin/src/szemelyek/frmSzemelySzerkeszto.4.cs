@@ -179,8 +179,7 @@ namespace Admin.szemelyek
             kiadva = kiadva ?? DateTime.Now;
 
             new dsSzemelyekTableAdapters.SZ_KiadhatoJeladokLekTableAdapter().FillByKiadva(dsSzemelyek1.SZ_KiadhatoJeladokLek, kiadva);
-            var kj = dsSzemelyek1.SZ_KiadhatoJeladokLek.Where(kj2 => kj2.Kartyaszam == kartyaszam).FirstOrDefault();
-            return kj;
+            return dsSzemelyek1.SZ_KiadhatoJeladokLek.Where(kj2 => kj2.Kartyaszam == kartyaszam).FirstOrDefault();
         }
 
         private void JeladoKiadas(dsSzemelyek.SZ_KiadhatoJeladokLekRow jelado)
