@@ -688,8 +688,8 @@ namespace Admin.ugyfelhivas.elojegyzesek
                 long? id_f = this.FoAblak.FelhasznaloID;
                 // A call passes 0 here while the other actions pass -1.
                 long? id_hu = 0;
-                var q6 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
-                q6.ujugyfelhivas(id_m, id_t, ref id_sorszam, megj, id_f, ref id_hu);
+                var ta1 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
+                ta1.ujugyfelhivas(id_m, id_t, ref id_sorszam, megj, id_f, ref id_hu);
             }
         }
 
@@ -703,8 +703,8 @@ namespace Admin.ugyfelhivas.elojegyzesek
                     long id_t = 8;
                     long? id_f = this.FoAblak.FelhasznaloID;
                     long? id_hu = -1;
-                    var q7 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
-                    q7.ujugyfelhivas(id_m, id_t, ref id_sorszam, megj, id_f, ref id_hu);
+                    var ta1 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
+                    ta1.ujugyfelhivas(id_m, id_t, ref id_sorszam, megj, id_f, ref id_hu);
                 }
             }
             catch (Exception ex)
@@ -715,8 +715,8 @@ namespace Admin.ugyfelhivas.elojegyzesek
 
         private void visszaVarakozoba(long? id_sorszam)
         {
-            var q8 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
-            q8.visszaVarakozasba(id_sorszam);
+            var ta1 = new dsUgyfelhivasTableAdapters.U_TarolEljarasok();
+            ta1.visszaVarakozasba(id_sorszam);
         }
     }
 }
