@@ -768,26 +768,26 @@ namespace Admin.szemelyek
                 // "10". Null, DBNull and non-numeric values count as 0.
                 e.Handled = true;
 
-                decimal i1 = 0;
+                decimal value1 = 0;
                 if (e.Value1 != DBNull.Value && e.Value1 != null)
                 {
                     decimal temp = 0;
                     if (decimal.TryParse(e.Value1.ToString(), out temp))
                     {
-                        i1 = temp;
+                        value1 = temp;
                     }
                 }
-                decimal i2 = 0;
+                decimal value2 = 0;
                 if (e.Value2 != DBNull.Value && e.Value2 != null)
                 {
                     decimal temp = 0;
                     if (decimal.TryParse(e.Value2.ToString(), out temp))
                     {
-                        i2 = temp;
+                        value2 = temp;
                     }
                 }
                 // decimal.Compare gives -1, 0 or 1, as the grid expects.
-                e.Result = decimal.Compare(i1, i2);
+                e.Result = decimal.Compare(value1, value2);
             }
             catch (Exception)
             {
