@@ -255,7 +255,7 @@ namespace Admin.tervezetek.jogosultsag
                 MdiParent = this.MdiParent,
                 Text = this.Text + "/Jog másolás személyekről"
             };
-            sztAblak.AddRecordCallback += SztAblak_addRTecordCallback;
+            sztAblak.AddRecordCallback += SztAblak_addRecordCallback;
             sztAblak.Show();
         }
 
@@ -263,7 +263,7 @@ namespace Admin.tervezetek.jogosultsag
         /// extraValue is the person who receives the rights. Every right of each selected source
         /// person becomes a new grid row for that person.
         /// </summary>
-        private void SztAblak_addRTecordCallback(object sender, AddRecordEventArgs e)
+        private void SztAblak_addRecordCallback(object sender, AddRecordEventArgs e)
         {
             var adapter = new WorktimeDAL.dsTervezetekTableAdapters.TER_SzemelyJogaiLekTableAdapter();
             if (e.extraValue != null)
