@@ -289,7 +289,7 @@ namespace Admin.osztalyok
             }
         }
 
-        private void frmOsztalyok2_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmOsztalyok_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing the form runs the same handler as the save button. Pending hierarchy changes
             // are therefore offered for saving on every close. When nothing is pending, no
@@ -657,7 +657,7 @@ namespace Admin.osztalyok
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "frmOsztalyok";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmOsztalyok2_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmOsztalyok_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.view)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.riGyorskereses)).EndInit();
