@@ -548,7 +548,7 @@ namespace Admin.vendegek
                 {
                     // Csatoljunk törzsszámot és típust
                     rowSzemely.Torzsszam = GenerateTorzsszam();
-                    rowSzemely.TipusCODE = 3;
+                    rowSzemely.TipusCODE = (int)szemelyek.SzemelyTipus.Vendeg;
                     rowSzemely.Vendeg = true;
                     rowSzemely.Motozasok_gyakorisaga = 0;
                 }
@@ -685,7 +685,7 @@ namespace Admin.vendegek
                 {
                     // Csatoljunk törzsszámot és típust
                     rowSzemely.Torzsszam = GenerateTorzsszam();
-                    rowSzemely.TipusCODE = 3;
+                    rowSzemely.TipusCODE = (int)szemelyek.SzemelyTipus.Vendeg;
                     rowSzemely.Vendeg = true;
                 }
 
