@@ -88,17 +88,17 @@ namespace CalroNex.jelenletiiv
                 if (megjelenoElemek.First(jm => jm.ID == 1).JelenletinSzerepel == true &&
                     !megjelenoElemek.First(jm => jm.ID == 5).JelenletinSzerepel.Value)
                 {
-                    List<long> tmp = new List<long>();
+                    List<long> balanszIdoszakosSzemelyIDk = new List<long>();
 
                     using (ProxernetEntities p = new ProxernetEntities(ProxernetEntities.GetConnectionString(), false))
                     {
                         // This collects the people whose schedule handles balance periods. The
-                        // query runs on its own short-lived context, separate from pe, and tmp is
+                        // query runs on its own short-lived context, separate from pe, and balanszIdoszakosSzemelyIDk is
                         // not used after this point.
-                        tmp.AddRange(p.Szemelyek.Where(x => lekerdezendok.Contains(x.ID) && x.Munkarend.BalanszIdoszakokKezelese).Select(x => x.ID).ToList());
+                        balanszIdoszakosSzemelyIDk.AddRange(p.Szemelyek.Where(x => lekerdezendok.Contains(x.ID) && x.Munkarend.BalanszIdoszakokKezelese).Select(x => x.ID).ToList());
                     }
 
-                    tmp2 = new JelenletiIvGenerator
+                    masodikLekerdezo = new JelenletiIvGenerator
                            {
                                Tol = tol.Value,
                                Ig = ig.Value,
@@ -111,11 +111,11 @@ namespace CalroNex.jelenletiiv
                                MegszakitasActive = lekerdezo.MegszakitasActive
                            };
 
-                    tmp2.SzemelyLekeresBefejezodott += MasodikReszStatuszKiir;
-                    tmp2.GeneralasInditasa();
+                    masodikLekerdezo.SzemelyLekeresBefejezodott += MasodikReszStatuszKiir;
+                    masodikLekerdezo.GeneralasInditasa();
 
                     //Az időhiányok korrigálásához a nyitó egyenleg és korábbi jelenetek átvétele a második lekérdezésből
-                    foreach (var ji in tmp2.JelenletiIvek)
+                    foreach (var ji in masodikLekerdezo.JelenletiIvek)
                     {
                         // The loop checks the first generator's cancel flag, because the second
                         // one was given only a copy of that flag's value when it was built. A
@@ -130,12 +130,12 @@ namespace CalroNex.jelenletiiv
                             // and earlier attendances on the displayed sheet come from the second
                             // generator's run, so the shown summary carries over time from before
                             // the month.
-                            this.lekerdezo.JelenletiIvek[ji.Value.Szemely.ID].RegiJelenletik = this.tmp2.JelenletiIvek[ji.Value.Szemely.ID].RegiJelenletik;
-                            this.lekerdezo.JelenletiIvek[ji.Value.Szemely.ID].NyitoBalansz = this.tmp2.JelenletiIvek[ji.Value.Szemely.ID].NyitoBalansz;
+                            this.lekerdezo.JelenletiIvek[ji.Value.Szemely.ID].RegiJelenletik = this.masodikLekerdezo.JelenletiIvek[ji.Value.Szemely.ID].RegiJelenletik;
+                            this.lekerdezo.JelenletiIvek[ji.Value.Szemely.ID].NyitoBalansz = this.masodikLekerdezo.JelenletiIvek[ji.Value.Szemely.ID].NyitoBalansz;
                         }
                     }
 
-                    tmp2.MegszakitasActive = false;
+                    masodikLekerdezo.MegszakitasActive = false;
                     RefreshData();
                 }
 
@@ -174,7 +174,7 @@ namespace CalroNex.jelenletiiv
                 HoldFocus();
 
 
-                var tmp = new JelenletiIvGenerator
+                var szemelyLekerdezo = new JelenletiIvGenerator
                           {
                               Tol = tol.Value,
                               Ig = ig.Value,
@@ -187,16 +187,16 @@ namespace CalroNex.jelenletiiv
                               MegszakitasActive = lekerdezo.MegszakitasActive
                           };
 
-                tmp.GeneralasInditasa();
+                szemelyLekerdezo.GeneralasInditasa();
 
                 // The key must already exist in both dictionaries of the current generator. The
                 // indexer replaces the sheet without creating a new combo entry, so the person
                 // list stays as it was.
-                lekerdezo.JelenletiIvek[personsToBeUpdated] = tmp.JelenletiIvek[personsToBeUpdated];
-                lekerdezo.JelenletiIvekTervezetekNelkul[personsToBeUpdated] = tmp.JelenletiIvekTervezetekNelkul[personsToBeUpdated];
+                lekerdezo.JelenletiIvek[personsToBeUpdated] = szemelyLekerdezo.JelenletiIvek[personsToBeUpdated];
+                lekerdezo.JelenletiIvekTervezetekNelkul[personsToBeUpdated] = szemelyLekerdezo.JelenletiIvekTervezetekNelkul[personsToBeUpdated];
                 RefreshData();
 
-                if ((tmp.JelenletiIvek[personsToBeUpdated].Szemely.Munkarend.BalanszIdoszakokKezelese
+                if ((szemelyLekerdezo.JelenletiIvek[personsToBeUpdated].Szemely.Munkarend.BalanszIdoszakokKezelese
                      && megjelenoElemek.First(jm => jm.ID == 1).JelenletinSzerepel == true)
                     || dsHBSzures1.AlapSzures.Count(a => a.ID == 21 && a.Pipa) > 0)
                 {
@@ -212,7 +212,7 @@ namespace CalroNex.jelenletiiv
 
                     // This generator is built without Tervezetekkel or the cancel flag, so it uses
                     // its own default values for both.
-                    tmp2 = new JelenletiIvGenerator
+                    masodikLekerdezo = new JelenletiIvGenerator
                                 {
                                     Tol = Tol,
                                     Ig = tol.Value,
@@ -222,12 +222,12 @@ namespace CalroNex.jelenletiiv
                                     UresNapokLetrehozasa = urespipak,
                                     CsakIdoszakiBalansz = CsakIdoszakiBalansz
                                 };
-                    tmp2.GeneralasInditasa();
-                    // The old attendances are taken from tmp2's daily attendances in the look-back window.
-                    lekerdezo.JelenletiIvek[personsToBeUpdated].RegiJelenletik = tmp2.JelenletiIvek[personsToBeUpdated].NapiJelenletik;
-                    lekerdezo.JelenletiIvek[personsToBeUpdated].NyitoBalansz = tmp2.JelenletiIvek[personsToBeUpdated].NyitoBalansz;
+                    masodikLekerdezo.GeneralasInditasa();
+                    // The old attendances are taken from masodikLekerdezo's daily attendances in the look-back window.
+                    lekerdezo.JelenletiIvek[personsToBeUpdated].RegiJelenletik = masodikLekerdezo.JelenletiIvek[personsToBeUpdated].NapiJelenletik;
+                    lekerdezo.JelenletiIvek[personsToBeUpdated].NyitoBalansz = masodikLekerdezo.JelenletiIvek[personsToBeUpdated].NyitoBalansz;
 
-                    tmp2.MegszakitasActive = false;
+                    masodikLekerdezo.MegszakitasActive = false;
                     RefreshData();
                 }
 
@@ -352,11 +352,11 @@ namespace CalroNex.jelenletiiv
                                                  {
                                                      HoldFocus();
 
-                                                     List<Szemely> tmp = new List<Szemely>();
+                                                     List<Szemely> kalkulaltSzemelyek = new List<Szemely>();
 
                                                      foreach (var ji in lekerdezo.JelenletiIvek)
                                                      {
-                                                         tmp.Add(ji.Value.Szemely);
+                                                         kalkulaltSzemelyek.Add(ji.Value.Szemely);
                                                      }
 
                                                      cbKalkulatSzemelyek.SuspendLayout();
@@ -369,9 +369,9 @@ namespace CalroNex.jelenletiiv
                                                      // through.
                                                      cbKalkulatSzemelyek.SelectedIndexChanged -= CbKalkulaltSzemelyek_SelectedIndexChanged;
 
-                                                     if (cbKalkulatSzemelyek.Items.Count < tmp.Count)
+                                                     if (cbKalkulatSzemelyek.Items.Count < kalkulaltSzemelyek.Count)
                                                      {
-                                                         cbKalkulatSzemelyek.DataSource = tmp;
+                                                         cbKalkulatSzemelyek.DataSource = kalkulaltSzemelyek;
                                                      }
 
                                                      cbKalkulatSzemelyek.ValueMember = "ID";
@@ -383,7 +383,7 @@ namespace CalroNex.jelenletiiv
                                                      // The previous selection is restored by reference,
                                                      // and the grid is then refreshed by hand because the
                                                      // event was detached at that moment.
-                                                     if (personInFocus != null && tmp.Count > 0)
+                                                     if (personInFocus != null && kalkulaltSzemelyek.Count > 0)
                                                      {
                                                          cbKalkulatSzemelyek.SelectedItem = personInFocus;
                                                          CbKalkulaltSzemelyek_SelectedIndexChanged(cbKalkulatSzemelyek, null);

@@ -165,7 +165,7 @@ namespace CalroNex.jelenletiiv
 		{
 			try
 			{
-				BlokkolasSor any = KivalasztottSor();
+				BlokkolasSor blokkolasSor = KivalasztottSor();
 				DateTime? idopont = null;
 				int? mozgasKod = null;
 				// Only BE and KI prefill the dialog. Any other direction opens it with no time and
@@ -174,18 +174,18 @@ namespace CalroNex.jelenletiiv
 				switch (mozgasIrany)
 				{
 				case MozgasIrany.BE:
-					idopont = JavasoltUj(any, be: true);
+					idopont = JavasoltUj(blokkolasSor, be: true);
 					// Clock-in entries use movement code 100 and clock-out entries use 200.
 					mozgasKod = 100;
 					break;
 				case MozgasIrany.KI:
-					idopont = JavasoltUj(any, be: false);
+					idopont = JavasoltUj(blokkolasSor, be: false);
 					mozgasKod = 200;
 					break;
 				}
 				new frmMozgasadatSzerkeszto
 				{
-					SzemelyID = any.ID_Szemely,
+					SzemelyID = blokkolasSor.ID_Szemely,
 					IgenyloFelhasznaloID = base.FoAblak.FelhasznaloID,
 					Idopont = idopont,
 					MozgasKod = mozgasKod,
@@ -193,7 +193,7 @@ namespace CalroNex.jelenletiiv
 				}.ShowDialog();
 				// Records the person the reload works on; it is set after the dialog closes,
 				// whatever its result.
-				personsToBeUpdated = any.ID_Szemely;
+				personsToBeUpdated = blokkolasSor.ID_Szemely;
 				ReloadSzemelyJelenleti(null, null);
 			}
 			catch (Exception ex)
@@ -207,7 +207,7 @@ namespace CalroNex.jelenletiiv
 			base.HoldFocus();
 			try
 			{
-				BlokkolasSor any = KivalasztottSor();
+				BlokkolasSor blokkolasSor = KivalasztottSor();
 				Mozgas mozgas = KivalasztottBlokkolas();
 				// Only an entry that has a stored event or a draft can be edited. Computed-only
 				// cells are ignored without a message.
@@ -215,13 +215,13 @@ namespace CalroNex.jelenletiiv
 				{
 					new frmMozgasadatSzerkeszto
 					{
-						SzemelyID = any.ID_Szemely,
+						SzemelyID = blokkolasSor.ID_Szemely,
 						IgenyloFelhasznaloID = base.FoAblak.FelhasznaloID,
 						MozgasesemenyID = mozgas.id,
 						TervezetID = mozgas.TervezetId,
 						Text = " - (szerkesztés)"
 					}.ShowDialog();
-					personsToBeUpdated = any.ID_Szemely;
+					personsToBeUpdated = blokkolasSor.ID_Szemely;
 					ReloadSzemelyJelenleti(null, null);
 				}
 			}
@@ -237,7 +237,7 @@ namespace CalroNex.jelenletiiv
 			try
 			{
 				Mozgas mozgas = KivalasztottBlokkolas();
-				BlokkolasSor any = KivalasztottSor();
+				BlokkolasSor blokkolasSor = KivalasztottSor();
 				KivalasztottIrany();
 				long? mozgasesemenyId = mozgas.id;
 				// Confirmation is asked only when there is something stored to delete.
@@ -245,12 +245,12 @@ namespace CalroNex.jelenletiiv
 				{
 					new frmMozgasadatSzerkeszto
 					{
-						SzemelyID = any.ID_Szemely,
+						SzemelyID = blokkolasSor.ID_Szemely,
 						IgenyloFelhasznaloID = base.FoAblak.FelhasznaloID,
 						MozgasesemenyID = mozgas.id,
 						TervezetID = mozgas.TervezetId
 					}.MozgasesemenyTorles();
-					personsToBeUpdated = any.ID_Szemely;
+					personsToBeUpdated = blokkolasSor.ID_Szemely;
 					ReloadSzemelyJelenleti(null, null);
 				}
 			}
@@ -431,14 +431,14 @@ namespace CalroNex.jelenletiiv
 			}
 		}
 
-		private DateTime? JavasoltUj(BlokkolasSor any, bool be)
+		private DateTime? JavasoltUj(BlokkolasSor blokkolasSor, bool be)
 		{
 			DateTime? result = null;
-			if (any.NapiJelenlet.ElmeletiIdoszak != null)
+			if (blokkolasSor.NapiJelenlet.ElmeletiIdoszak != null)
 			{
 				if (be)
 				{
-					result = any.NapiJelenlet.ElmeletiIdoszak.Tol;
+					result = blokkolasSor.NapiJelenlet.ElmeletiIdoszak.Tol;
 				}
 				else
 				{
@@ -446,7 +446,7 @@ namespace CalroNex.jelenletiiv
 					// plus the scheduled length: a schedule of 8:00–16:00 (8 hours) and a first
 					// clock-in at 7:30 give 15:30. With no pairs, it is the scheduled end. Without
 					// a schedule, it returns null.
-					result = ((any.NapiJelenlet.EredetiMozgasparok.Count <= 0) ? any.NapiJelenlet.ElmeletiIdoszak.Ig : (any.NapiJelenlet.EredetiMozgasparok.Min((Mozgaspar em) => em.Be.datum) + (any.NapiJelenlet.ElmeletiIdoszak.Ig - any.NapiJelenlet.ElmeletiIdoszak.Tol)));
+					result = ((blokkolasSor.NapiJelenlet.EredetiMozgasparok.Count <= 0) ? blokkolasSor.NapiJelenlet.ElmeletiIdoszak.Ig : (blokkolasSor.NapiJelenlet.EredetiMozgasparok.Min((Mozgaspar em) => em.Be.datum) + (blokkolasSor.NapiJelenlet.ElmeletiIdoszak.Ig - blokkolasSor.NapiJelenlet.ElmeletiIdoszak.Tol)));
 				}
 			}
 			return result;

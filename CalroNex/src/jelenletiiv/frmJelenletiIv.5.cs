@@ -18,7 +18,7 @@ namespace CalroNex.jelenletiiv
         /// <summary>
         /// Refreshes the report whenever a row reload is requested.
         /// </summary>
-        private void eo(Object s, ReloadRowEventArgs ev)
+        private void DoReloadRow(Object s, ReloadRowEventArgs ev)
         {
             LekerdezesJelzes();
         }

@@ -32,7 +32,7 @@ namespace CalroNex.jelenletiiv
         private Szepites szepites;
         private List<long> szemely_idk;
         private JelenletiIvGenerator lekerdezo;
-        private JelenletiIvGenerator tmp2;
+        private JelenletiIvGenerator masodikLekerdezo;
         private List<long> lekerdezendok;
         private bool closeIsRuning;
         private long id_szemely_osszesitobe_toltve;
@@ -534,8 +534,8 @@ namespace CalroNex.jelenletiiv
             if (this.lekerdezo != null)
             {
                 this.lekerdezo.MegszakitasActive = true;
-                if (this.tmp2 != null)
-                    this.tmp2.MegszakitasActive = true;
+                if (this.masodikLekerdezo != null)
+                    this.masodikLekerdezo.MegszakitasActive = true;
                 this.backgroundWorkerLekerdezo.WorkerSupportsCancellation = true;
                 this.backgroundWorkerLekerdezo.CancelAsync();
             }
