@@ -317,7 +317,7 @@ namespace CalroNex.hibasblokkolasok
                 var lastmozgaspar = value.KalkulaltJogcimKodok.Where(u => u.Key.fizetett).LastOrDefault();
                 //elejevege
                 TimeSpan firstTimeSpan = TimeSpan.Zero;
-                DateTime kkk = mi.Tol.Date;
+                DateTime tolNap = mi.Tol.Date;
                 DateTime elsokilepesTolerancialtFixTime = DateTime.MinValue;
                 if (ids == IdoSertesTipus.LeNemDolgozottBenne_TSES)
                 {
@@ -327,11 +327,11 @@ namespace CalroNex.hibasblokkolasok
                 {
                     elsokilepesTolerancialtFixTime = mi.Tol.AddMinutes(-1 * toleranciaPercK);
                 }
-                // kkk is the day of the start, so subtracting it turns the tolerated start time
+                // tolNap is the day of the start, so subtracting it turns the tolerated start time
                 // into a TimeSpan counted from that day, which is then compared with the duration
                 // stored for the first paid category. Example: Tol 08:00 with toleranceK 10 gives
                 // 8 hours 10 minutes.
-                firstTimeSpan = elsokilepesTolerancialtFixTime - kkk;
+                firstTimeSpan = elsokilepesTolerancialtFixTime - tolNap;
                 // Core and theoretical time (TSES) flag a lower-bound breach when the value is
                 // above the tolerated start, which is shifted later by toleranceK; edge time (PS)
                 // flags it when the value is below the start, which is shifted earlier. The &&
@@ -350,7 +350,7 @@ namespace CalroNex.hibasblokkolasok
                     });
                 }
                 TimeSpan lastTimeSpan = TimeSpan.Zero;
-                DateTime mmm = mi.Ig.Date;
+                DateTime igNap = mi.Ig.Date;
                 DateTime utolsobelepesTolerancialtFixTime = DateTime.MinValue;
                 if (ids == IdoSertesTipus.LeNemDolgozottBenne_TSES)
                 {
@@ -360,9 +360,9 @@ namespace CalroNex.hibasblokkolasok
                 {
                     utolsobelepesTolerancialtFixTime = mi.Ig.AddMinutes(toleranciaPercV);
                 }
-                // mmm is the day of the end, so as with the start, lastTimeSpan is the tolerated
+                // igNap is the day of the end, so as with the start, lastTimeSpan is the tolerated
                 // end measured from its own day.
-                lastTimeSpan = utolsobelepesTolerancialtFixTime - mmm;
+                lastTimeSpan = utolsobelepesTolerancialtFixTime - igNap;
                 // Mirrors the lower-bound check: for TSES the tolerated end is moved earlier by
                 // toleranceV and a smaller value breaches, for PS it is moved later and a larger
                 // value breaches.

@@ -273,14 +273,14 @@ namespace CalroNex.hibasblokkolasok
                 HibasBlokkolasok hba = new HibasBlokkolasok();
                 // Multi-day absences are a separate switch for the daily check. In the row filter
                 // they count as the same problem type as plain absences.
-                bool ell20 = szur.Keys.Any(u => u == SzuresTipus.napiHianyzasTobbNapos);
+                bool tobbnaposMinositesenLevoketIs = szur.Keys.Any(u => u == SzuresTipus.napiHianyzasTobbNapos);
                 // Every limit is read from the table whether or not its type is ticked. The tick
                 // only decides which found problems become rows (see the filters below).
                 List<HibasBlokkolasElem> napiHBs = hba.NapiHibasBlokkolasok(jelenletiIv,
                     TipusValasztErtekPerc(SzuresTipus.napiNettoIdo),
                     TipusValasztErtekPerc(SzuresTipus.napiHianyAbszolut),
                     TipusValasztErtekPerc(SzuresTipus.napiTulora),
-                    ell20,
+                    tobbnaposMinositesenLevoketIs,
                     kijelolt,
                     TipusValasztErtekPerc(SzuresTipus.torzsidoSertesNapiElsoKezdes),
                     TipusValasztErtekPerc(SzuresTipus.torzsidoSertesNapiUtolsoVegzes),
@@ -538,16 +538,16 @@ namespace CalroNex.hibasblokkolasok
         private void UpdateRibbon(string ev)
         {
             string[] s = ev.Split(',');
-            bool ell18 = false;
+            bool napiJogcimKijelolve = false;
             foreach (string si in s)
             {
                 if (si.Trim() != "" && int.Parse(si.Trim()) == (int)SzuresTipus.napiJogcim)
                 {
-                    ell18 = true;
+                    napiJogcimKijelolve = true;
                     break;
                 }
             }
-            beiMozgaskodok.Visibility = ell18 ? BarItemVisibility.Always : BarItemVisibility.Never;
+            beiMozgaskodok.Visibility = napiJogcimKijelolve ? BarItemVisibility.Always : BarItemVisibility.Never;
             Hide();
             Show();
         }
