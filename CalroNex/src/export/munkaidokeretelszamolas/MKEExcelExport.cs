@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Runtime.InteropServices;
 
-using X31 = Microsoft.Office.Interop.Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace CalroNex.export.munkaidokeretelszamolas
 {
@@ -16,9 +16,9 @@ namespace CalroNex.export.munkaidokeretelszamolas
     {
         // *** Excel kapcsolat
 
-        X31.Application prog;
-        X31.Workbook munkafuzet;
-        X31.Worksheet oldal;
+        Excel.Application prog;
+        Excel.Workbook munkafuzet;
+        Excel.Worksheet oldal;
 
         public void Start(string exportfilepath, DataTable dt, int startCol, List<string> haromKeretDatuma) 
         {
@@ -27,7 +27,7 @@ namespace CalroNex.export.munkaidokeretelszamolas
             try
             {
                 // A failure here leaves jo false, so no workbook is opened and nothing is saved.
-                prog = new X31.ApplicationClass();
+                prog = new Excel.ApplicationClass();
             }
             catch (Exception hiba)
             {
@@ -46,7 +46,7 @@ namespace CalroNex.export.munkaidokeretelszamolas
                     // opened read-only, so it is never overwritten; the result is written only
                     // through SaveAs.
                     munkafuzet = prog.Workbooks.Open(System.Windows.Forms.Application.StartupPath+"\\export\\munkaidokeretelszamolas\\Munkaidokeret_sablon.xlsx", false, true, Type.Missing, Type.Missing, Type.Missing, false, Type.Missing, Type.Missing, false, Type.Missing, Type.Missing, false, Type.Missing, Type.Missing);
-                    oldal = munkafuzet.Worksheets["Munka1"] as X31.Worksheet;
+                    oldal = munkafuzet.Worksheets["Munka1"] as Excel.Worksheet;
                 }
             }
             catch (Exception hiba)
@@ -68,7 +68,7 @@ namespace CalroNex.export.munkaidokeretelszamolas
                     oldal.Cells[1, 22] = haromKeretDatuma[1];
                     oldal.Cells[1, 40] = haromKeretDatuma[2];
 
-                    X31.Range rng2 = null;
+                    Excel.Range rng2 = null;
                     // Row 5 is the template data row; it is copied and inserted count-1 times
                     // below itself so every table row gets the template's formatting and formulas.
                     CopyRowsDown(5, dt.Rows.Count, rng2, oldal);
@@ -118,8 +118,8 @@ namespace CalroNex.export.munkaidokeretelszamolas
                         try
                         {
                             munkafuzet.SaveAs(exportfilepath,
-                                              X31.XlFileFormat.xlOpenXMLWorkbook, null, null,
-                                              false, false, X31.XlSaveAsAccessMode.xlNoChange,
+                                              Excel.XlFileFormat.xlOpenXMLWorkbook, null, null,
+                                              false, false, Excel.XlSaveAsAccessMode.xlNoChange,
                                               null, null,
                                               null, null, null);
                             ersz = false;
@@ -164,7 +164,7 @@ namespace CalroNex.export.munkaidokeretelszamolas
         }
 
         private void CopyRowsDown(int startrow, int count,
-            X31.Range oRange, X31.Worksheet oSheet)
+            Excel.Range oRange, Excel.Worksheet oSheet)
         {
             if (count < 2) return;
             // The oRange argument is overwritten here, so the value passed in is never used.
@@ -173,7 +173,7 @@ namespace CalroNex.export.munkaidokeretelszamolas
             // For count 3 from row 5 this selects rows 6:7, so with the copied row 5 there are 3
             // data rows. A count below 2 inserts nothing.
             oRange = oSheet.get_Range(string.Format("{0}:{1}", startrow + 1, startrow + count-1), Type.Missing); //hova
-            oRange.Insert(X31.XlInsertShiftDirection.xlShiftDown, Type.Missing); //beszúrjuk
+            oRange.Insert(Excel.XlInsertShiftDirection.xlShiftDown, Type.Missing); //beszúrjuk
         }
     }
 }
