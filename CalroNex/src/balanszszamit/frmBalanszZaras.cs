@@ -106,9 +106,7 @@ namespace CalroNex.balanszszamit
                 List<long> kivalasztottSzemelyek = new List<long>();
                 foreach (string edit_value_item in gsDolgozoValaszt.EditValueAsStringList)
                 {
-                    string Sz = edit_value_item.Trim();
-                    long id2 = long.Parse(Sz);
-                    kivalasztottSzemelyek.Add(id2);
+                    kivalasztottSzemelyek.Add(long.Parse(edit_value_item.Trim()));
                 }
                 // The selected IDs are reordered by name so the log lists people alphabetically.
                 foreach (long ID_Szemely in ctxSzemelyek.Szemelyek.Where(sz => kivalasztottSzemelyek.Contains(sz.ID)).OrderBy(sz => sz.Nev).Select(sz => sz.ID).ToList())

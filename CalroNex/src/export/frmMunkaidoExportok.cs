@@ -3150,8 +3150,7 @@ namespace CalroNex.export
                                 var _return = new List<long>();
                                 foreach (var v in idlist)
                                 {
-                                    long ev = long.Parse(v.Trim());
-                                    _return.Add(ev);
+                                    _return.Add(long.Parse(v.Trim()));
                                 }
                                 control.EditValue = _return;
 

@@ -430,9 +430,7 @@ namespace CalroNex.jelenletiiv
 
             torvek.EllenorzesInditasa(KivalasztottEllenorizendoTorvenyek);
 
-            var tmp = BlokkolasSorGenerator.BlokkolasSorok(toltendoJi.Value.Szemely, toltendoJi.Value, toltendoJiTervNelkul.Value, (bool) chCsakHibasBlokkolasok.EditValue, (bool?) beiTervezettel.EditValue);
-
-            fogridtartalom.AddRange(tmp.ToArray());
+            fogridtartalom.AddRange(BlokkolasSorGenerator.BlokkolasSorok(toltendoJi.Value.Szemely, toltendoJi.Value, toltendoJiTervNelkul.Value, (bool) chCsakHibasBlokkolasok.EditValue, (bool?) beiTervezettel.EditValue).ToArray());
 
             // Hours come from TotalHours so that values over 24 are not wrapped, and minutes come
             // from the mm custom TimeSpan format. For example, 37.5 hours shows as "37:30".
