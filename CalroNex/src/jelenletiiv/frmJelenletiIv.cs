@@ -308,14 +308,14 @@ namespace CalroNex.jelenletiiv
 
             // This is the last day of the previous month. For example, 17 March minus 17 days
             // gives the last day of February.
-            var mostINagy = DateTime.Now.Date.AddDays(-1 * DateTime.Now.Date.Day);
+            var elozoHonapUtolsoNapja = DateTime.Now.Date.AddDays(-1 * DateTime.Now.Date.Day);
 
             // The query range is one full calendar month. From 1 March it runs to 1 April minus
             // one second, which is 31 March 23:59:59.
-            var mostI = mostINagy.AddDays(1);
+            var honapElsoNapja = elozoHonapUtolsoNapja.AddDays(1);
 
-            this.beiTol.EditValue = mostI;
-            this.beiIg.EditValue = mostI.AddMonths(1).AddSeconds(-1);
+            this.beiTol.EditValue = honapElsoNapja;
+            this.beiIg.EditValue = honapElsoNapja.AddMonths(1).AddSeconds(-1);
 
             this.repoHonap.DataSource = GetHonapok();
 

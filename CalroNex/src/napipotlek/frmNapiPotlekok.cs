@@ -45,9 +45,9 @@ namespace CalroNex.napipotlek
             // filtered out, no row matches and the focus stays where it was.
             for (int i = 0; i < view.DataRowCount; i++)
             {
-                dsMunkaido.MU_NapiPotlekLekRow viruName = view.GetDataRow(i) as dsMunkaido.MU_NapiPotlekLekRow;
+                dsMunkaido.MU_NapiPotlekLekRow napiPotlekSor = view.GetDataRow(i) as dsMunkaido.MU_NapiPotlekLekRow;
                 
-                if (viruName.ID == e.Id)
+                if (napiPotlekSor.ID == e.Id)
                 {
                     view.FocusedRowHandle = i;
                     break;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using mozgalomlista = ObriNia.munkaidoszamitas.BlokkolasLista;
-using ivtomb = ObriNia.munkaidoszamitas.JelenletiIv;
 using System.Data;
 using LandeLia;
 using System.Windows.Forms;
@@ -35,7 +33,7 @@ namespace CalroNex.export.ber
         /// tol supplies only the year and month in the file names. Each day row takes its dates
         /// from the attendance data itself.
         /// </summary>
-        public void Export(string path, DateTime tol, List<ivtomb> lbl)
+        public void Export(string path, DateTime tol, List<ObriNia.munkaidoszamitas.JelenletiIv> lbl)
         {
             DataTable dt = new DataTable();
             dt.Columns.Add();
@@ -47,27 +45,27 @@ namespace CalroNex.export.ber
 
 
 
-            foreach (ivtomb ikp in lbl)
+            foreach (ObriNia.munkaidoszamitas.JelenletiIv jelenletiIv in lbl)
             {
-                foreach (mozgalomlista ml in ikp.Blokkolaslistak)
+                foreach (ObriNia.munkaidoszamitas.BlokkolasLista ml in jelenletiIv.Blokkolaslistak)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = ml.Szemely.Torzsszam;
                     dr[1] = string.Empty;
                     //Legtöbb ledolgozott mk
-                    Dictionary<int, double> napiloYidoadat = new Dictionary<int, double>();
+                    Dictionary<int, double> napiJogcimPercek = new Dictionary<int, double>();
                     // Only paid entries are summed, per category code, in minutes for this day.
                     foreach (ObriNia.munkaidoszamitas.JogcimenIdo mz in ml.JogcimenIdokMindNapiBontasFeltoltessel.FindAll(e => e.Fizetett))
                     {
-                        if (!napiloYidoadat.ContainsKey(mz.JogcimKod))
-                            napiloYidoadat.Add(mz.JogcimKod, 0);
-                        napiloYidoadat[mz.JogcimKod] += mz.Perc;
+                        if (!napiJogcimPercek.ContainsKey(mz.JogcimKod))
+                            napiJogcimPercek.Add(mz.JogcimKod, 0);
+                        napiJogcimPercek[mz.JogcimKod] += mz.Perc;
                     }
                     // The -1 starting value makes the first category always win the first
                     // comparison. Later ones replace it only if strictly larger, so on a tie the
                     // first one seen stays. With no paid time the code stays 0.
                     int napiLegjeltosebbMk = 0;double percMennyi=-1;
-                    foreach(KeyValuePair<int,double> pr in napiloYidoadat)
+                    foreach(KeyValuePair<int,double> pr in napiJogcimPercek)
                         if (percMennyi == -1 || pr.Value > percMennyi)
                         {
                             percMennyi = pr.Value;
@@ -248,9 +246,9 @@ namespace CalroNex.export.ber
 
 
 
-            foreach (ObroTro.Adatstrukturak.JelenletiIv ikp in jelenletiIvek)
+            foreach (ObroTro.Adatstrukturak.JelenletiIv jelenletiIv in jelenletiIvek)
             {
-                foreach (var mll in ikp.NapiJelenletik)
+                foreach (var mll in jelenletiIv.NapiJelenletik)
                 {
                     DataRow dr = dt.NewRow();
                     dr[0] = mll.Value.szemely.Torzsszam;
