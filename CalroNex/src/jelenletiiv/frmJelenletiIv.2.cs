@@ -47,14 +47,14 @@ namespace CalroNex.jelenletiiv
 
             List<JelenletinMegjelenoElem> megjelenoElemek = pe.JelenletinMegjelenoElemek.ToList();
 
-            jelenletiv_megjegyzes_aktiv = megjelenoElemek.First(jm => jm.ID == 5).JelenletinSzerepel.Value;
+            jelenletiv_megjegyzes_aktiv = megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.FizetettSzabadsagok).JelenletinSzerepel.Value;
 
 
-            var szabadsag = megjelenoElemek.First(jm => jm.ID == 5).JelenletinSzerepel.Value;
+            var szabadsag = megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.FizetettSzabadsagok).JelenletinSzerepel.Value;
 
             var tervezetekkel = (bool?) beiTervezettel.EditValue;
 
-            var urespipak = megjelenoElemek.First(jm => jm.ID == 22).JelenletinSzerepel.Value;
+            var urespipak = megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.UresPipak).JelenletinSzerepel.Value;
 
             var BalanszOsszesitesFeltetele = DbModelRepo.Beallitas("CsakIdoszakiBalanszSzamitas");
             var CsakIdoszakiBalansz = BalanszOsszesitesFeltetele == bool.TrueString || BalanszOsszesitesFeltetele == "1";
@@ -85,8 +85,8 @@ namespace CalroNex.jelenletiiv
                 // The second pass runs only when display element 1 is enabled and element 5 is
                 // disabled. Element 5 is the same element already read into the comment flag and
                 // into szabadsag.
-                if (megjelenoElemek.First(jm => jm.ID == 1).JelenletinSzerepel == true &&
-                    !megjelenoElemek.First(jm => jm.ID == 5).JelenletinSzerepel.Value)
+                if (megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.NyitoEsZaroBalansz).JelenletinSzerepel == true &&
+                    !megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.FizetettSzabadsagok).JelenletinSzerepel.Value)
                 {
                     List<long> balanszIdoszakosSzemelyIDk = new List<long>();
 
@@ -197,7 +197,7 @@ namespace CalroNex.jelenletiiv
                 RefreshData();
 
                 if ((szemelyLekerdezo.JelenletiIvek[personsToBeUpdated].Szemely.Munkarend.BalanszIdoszakokKezelese
-                     && megjelenoElemek.First(jm => jm.ID == 1).JelenletinSzerepel == true)
+                     && megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.NyitoEsZaroBalansz).JelenletinSzerepel == true)
                     || dsHBSzures1.AlapSzures.Count(a => a.ID == 21 && a.Pipa) > 0)
                 {
                     var Tol = tol.Value;

@@ -524,7 +524,7 @@ namespace CalroNex.jelenletiiv
 					CalroNex.jelenletiiv.nyomtat.INyomtatasiKep iNyomtatasiKep;
 					// First() throws when no display element with ID 18 exists. That element
 					// decides whether the simplified layout shows total time.
-					if (megjelenoElemek.Where((JelenletinMegjelenoElem jme) => jme.ID == 18).First().JelenletinSzerepel == true)
+					if (megjelenoElemek.Where((JelenletinMegjelenoElem jme) => jme.ID == (int)JelenletinMegjelenoElemField.OsszesIdo).First().JelenletinSzerepel == true)
 					{
 						iNyomtatasiKep = new EgyszerusitettXtraReport();
 					}

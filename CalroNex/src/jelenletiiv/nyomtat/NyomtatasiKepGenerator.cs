@@ -283,7 +283,7 @@ namespace CalroNex.jelenletiiv.nyomtat
                 row_Lablec.Ledolgozott = DateTimeUtils.OraPerc((int)jiv.LedolgozottMunkaido.TotalMinutes) + (jiv_GyujtesNapokMegjelenit ? $" ({jiv.LedolgozottNapok} nap)" : "");
                 // First() throws InvalidOperationException when the settings list has no element
                 // with this ID; every ID looked up in this class must be in the list.
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 15).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Ledolgozando).First().JelenletinSzerepel is true)
                     row_Lablec.Ledolgozando = $"-{DateTimeUtils.OraPerc((int)jiv.LedolgozandoMunkaido.TotalMinutes)}{(jiv_GyujtesNapokMegjelenit ? $" ({jiv.LedolgozandoNapok} nap)" : "")}";
                 row_Lablec.IdoszakiBalansz = DateTimeUtils.OraPerc((int)jiv.Balansz.TotalMinutes);
                 if (MunkaidosParameterek.Instance.JelenletiIvNyomtatasTipus == 0)
@@ -292,17 +292,17 @@ namespace CalroNex.jelenletiiv.nyomtat
                     // MinValue is only a placeholder; it is read again only under the same element
                     // 1 check that sets it, so it never goes into the closing sum.
                     TimeSpan nyitoBalansz = TimeSpan.MinValue;
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 1).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.NyitoEsZaroBalansz).First().JelenletinSzerepel is true)
                     {
                         nyitoBalansz = jiv.NyitoBalansz;
                         balanszOsszesites.Add(new HaromOszloposBalanszOsszesites("Nyitó balansz:", DateTimeUtils.OraPerc((int)nyitoBalansz.TotalMinutes), ""));
                         balanszOsszesites.Add(new HaromOszloposBalanszOsszesites("¯¯¯¯¯¯¯¯¯¯¯¯¯¯", "¯¯¯¯¯¯", ""));
                     }
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 14).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Ledolgozott).First().JelenletinSzerepel is true)
                         balanszOsszesites.Add(new HaromOszloposBalanszOsszesites("Ledolgozott:", DateTimeUtils.OraPerc((int)jiv.LedolgozottMunkaido.TotalMinutes), $"({jiv.LedolgozottNapok} nap)"));
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 15).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Ledolgozando).First().JelenletinSzerepel is true)
                         balanszOsszesites.Add(new HaromOszloposBalanszOsszesites("Ledolgozandó:", $"-{DateTimeUtils.OraPerc((int)jiv.LedolgozandoMunkaido.TotalMinutes)}", $"({jiv.LedolgozandoNapok} nap)"));
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 16).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.IdoszakiBalansz).First().JelenletinSzerepel is true)
                     {
                         if (jiv.Szemely.Munkarend.BalanszbolLevonjukAhetvegiTulorakat)
                         {
@@ -316,7 +316,7 @@ namespace CalroNex.jelenletiiv.nyomtat
                         // two zero times here, never computed values.
                         balanszOsszesites.Add(new HaromOszloposBalanszOsszesites("Időszaki balansz:", DateTimeUtils.OraPerc((int)jiv.Balansz.TotalMinutes), (MunkaidosParameterek.Instance.HaviPluszEsMinuszOrakKiszamitasa ? $"(+{DateTimeUtils.OraPerc(0)}, {DateTimeUtils.OraPerc(0)})" : "")));
                     }
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 1).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.NyitoEsZaroBalansz).First().JelenletinSzerepel is true)
                     {
                         balanszOsszesites.Add(new HaromOszloposBalanszOsszesites("¯¯¯¯¯¯¯¯¯¯¯¯¯¯", "¯¯¯¯¯¯", ""));
                         // Closing balance is opening plus period balance, e.g. 10:00 opening and
@@ -383,7 +383,7 @@ namespace CalroNex.jelenletiiv.nyomtat
         public string Osszesito(JelenletiIv jelenletiIv)
         {
             string osszesito = "";
-            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 17).First().JelenletinSzerepel is true)
+            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.JogcimekOsszesitese).First().JelenletinSzerepel is true)
             {
                 // The titles are calculated on this sheet before they are listed, so the list
                 // reflects the current data.
@@ -399,19 +399,19 @@ namespace CalroNex.jelenletiiv.nyomtat
             // only the core time, edge time, worked time and deduction lines.
             if (jelenletiIv.Szemely.Munkarend.Kotott)
             {
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 7).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Alap).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nAlap (A): {String.Format("{0}:{1:mm}", (int)jelenletiIv.NormalLedolgozott.TotalHours, jelenletiIv.NormalLedolgozott)} ({jelenletiIv.NormalLedolgozottNapok} nap)";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 8).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Tulora).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nTúlóra (T): {String.Format("{0}:{1:mm}", (int)jelenletiIv.Tulora.TotalHours, jelenletiIv.Tulora)} ({jelenletiIv.TuloraNapokSzama} nap)";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 9).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Hianyzas).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nHiányzás (H): {String.Format("{0}:{1:mm}", (int)jelenletiIv.Hianyzas.TotalHours, jelenletiIv.Hianyzas)} ({jelenletiIv.HianyzasNapokSzama} nap)";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 19).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Levonas).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nLevonás (H): {String.Format("{0}:{1:mm}", (int)jelenletiIv.Levonas.TotalHours, jelenletiIv.Levonas)} ({jelenletiIv.LevonasNapokSzama} nap)";
                 // Per-shift totals are listed only when there are at least two shifts; a single
                 // shift would repeat the overall total.
                 if (jelenletiIv.MuszakbanEltoltottIdo.Count > 1)
                 {
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 13).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.MuszakbanEltoltottIdo).First().JelenletinSzerepel is true)
                     {
                         //Összesek
                         osszesito += "\r\n";
@@ -423,7 +423,7 @@ namespace CalroNex.jelenletiiv.nyomtat
                 }
                 if (jelenletiIv.MuszakbanEltoltottNormalIdo.Count > 1)
                 {
-                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 21).First().JelenletinSzerepel is true)
+                    if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.MuszakbanEltoltottNormalIdo).First().JelenletinSzerepel is true)
                     {
                         //Szak összesek
                         osszesito += "\r\n";
@@ -434,41 +434,41 @@ namespace CalroNex.jelenletiiv.nyomtat
                     }
                 }
                 osszesito += "\r\n";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 2).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.MunkanapiTulora).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nMunkanapi túlóra: {String.Format("{0}:{1:mm}", (int)jelenletiIv.MunkanapiTulora.TotalHours, jelenletiIv.MunkanapiTulora)} ({jelenletiIv.MunkanapiTulorakSzama} nap)";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 3).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.PihenonapiTulora).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nPihenőnapi túlóra: {String.Format("{0}:{1:mm}", (int)jelenletiIv.PihenonapiTulora.TotalHours, jelenletiIv.PihenonapiTulora)} ({jelenletiIv.PihenonapiTulorakSzama} nap)";
             }
             else  //részmunkaidő
             {
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 10).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.TorzsidoSertes).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nTörzsidő sértés (TS): {String.Format("{0}:{1:mm}", (int)jelenletiIv.TorzsidoSertes.TotalHours, jelenletiIv.TorzsidoSertes)}";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 23).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.PeremidoSertes).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nPeremidő sértés (PS): {String.Format("{0}:{1:mm}", (int)jelenletiIv.PeremidoSertes.TotalHours, jelenletiIv.PeremidoSertes)}";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 11).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.MunkavalToltott).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nMunkával töltött (M): {String.Format("{0}:{1:mm}", (int)jelenletiIv.LedolgozottMunkaido.TotalHours, jelenletiIv.LedolgozottMunkaido)}";
-                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 12).First().JelenletinSzerepel is true)
+                if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.LevonasReszmunkaido).First().JelenletinSzerepel is true)
                     osszesito += $"\r\nLevonás (L): {String.Format("{0}:{1:mm}", (int)jelenletiIv.Levonas.TotalHours, jelenletiIv.Levonas)}";
             }
             // Empty lines separate the blocks of the summary, so a disabled element leaves no
             // line, but its block's gap remains.
             osszesito += "\r\n";
-            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 4).First().JelenletinSzerepel is true)
+            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.MuszakpotlekIdoszakiMunka).First().JelenletinSzerepel is true)
             {
                 osszesito += $"\r\nMűszakpótlék időszaki ({jelenletiIv.Szemely.Munkarend.MuszakPotlekKezdes}-{jelenletiIv.Szemely.Munkarend.MuszakPotlekZaras}) munka: {String.Format("{0}:{1:mm}", (int)jelenletiIv.MuszakPotlekIdoszakabaEsoMunkavegzes.TotalHours, jelenletiIv.MuszakPotlekIdoszakabaEsoMunkavegzes)} ({jelenletiIv.MuszakPotlekNapokSzama} nap)";
                 osszesito += $"\r\nEbből túlóra: {String.Format("{0}:{1:mm}", (int)jelenletiIv.MuszakPotlekIdoszakabaEsoTulora.TotalHours, jelenletiIv.MuszakPotlekIdoszakabaEsoTulora)}";
             }
-            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 24).First().JelenletinSzerepel is true)
+            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.UnnepnapiMunkavegzes).First().JelenletinSzerepel is true)
                 osszesito += $"\r\n\r\nÜnnepnapi munkavégzés: {String.Format("{0}:{1:mm}", (int)jelenletiIv.UnnepnapokonVegzettMunka.TotalHours, jelenletiIv.UnnepnapokonVegzettMunka)} ({jelenletiIv.UnnepnapokonVegzettMunkanapokSzama} nap)";
             osszesito += "\r\n";
-            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 5).First().JelenletinSzerepel is true)
+            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.FizetettSzabadsagok).First().JelenletinSzerepel is true)
             {
                 osszesito += $"\r\nFelhasználható fiz. szab. száma: {jelenletiIv.FelhasznalhatoFizSzab} nap";
                 osszesito += $"\r\nFelhasznált fiz. szab. száma: {jelenletiIv.FelhasznaltSzabadnapokSzama} nap";
             }
-            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 20).First().JelenletinSzerepel is true)
+            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.Betegszabadsag).First().JelenletinSzerepel is true)
                 osszesito += $"\r\nBetegszab. száma: {jelenletiIv.BetegszabadsagokSzama} nap";
-            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == 6).First().JelenletinSzerepel is true)
+            if (jelenletinMegjelenoElemek.Where(jm => jm.ID == (int)JelenletinMegjelenoElemField.UnnepEsPihenonapok).First().JelenletinSzerepel is true)
             {
                 osszesito += $"\r\nÜnnepnapok száma: {jelenletiIv.UnnepnapokSzamaAJelenletin} nap";
                 osszesito += $"\r\nPihenőnapok száma: {jelenletiIv.PihenonapokSzamaAJelenletin} nap";
