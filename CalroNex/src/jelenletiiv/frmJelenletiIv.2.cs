@@ -198,16 +198,16 @@ namespace CalroNex.jelenletiiv
 
                 if ((szemelyLekerdezo.JelenletiIvek[personsToBeUpdated].Szemely.Munkarend.BalanszIdoszakokKezelese
                      && megjelenoElemek.First(jm => jm.ID == (int)JelenletinMegjelenoElemField.NyitoEsZaroBalansz).JelenletinSzerepel == true)
-                    || dsHBSzures1.AlapSzures.Count(a => a.ID == 21 && a.Pipa) > 0)
+                    || dsHBSzures1.AlapSzures.Count(a => a.ID == (int)SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama && a.Pipa) > 0)
                 {
                     var Tol = tol.Value;
 
                     // Rule 21 shifts the start of the look-back window by its stored number of
                     // days. The window runs from that shifted date to the month start. For
                     // example, a value of -30 with a start of 1 March gives 30 January to 1 March.
-                    if (dsHBSzures1.AlapSzures.Count(a => a.ID == 21 && a.Pipa) > 0)
+                    if (dsHBSzures1.AlapSzures.Count(a => a.ID == (int)SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama && a.Pipa) > 0)
                     {
-                        Tol = Tol.AddDays((int)szabalyok[21].Ertek);
+                        Tol = Tol.AddDays((int)szabalyok[(int)SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama].Ertek);
                     }
 
                     // This generator is built without Tervezetekkel or the cancel flag, so it uses

@@ -266,7 +266,7 @@ namespace CalroNex.jelenletiiv
             // hours a day minimum, 6 consecutive workdays and 3 Sundays a month.
             szabalyok.Add(19, new BlokkolasSzabaly("Napi maximum ledolgozható", SzabalyTipus.NapiMaximumLedolgozhato, "Mennyit dolgozhat egy munkanapon.", "Túl sok a ledolgozott munkaóra", 12, ObroTro.ErtekTipus.ORA));
             szabalyok.Add(20, new BlokkolasSzabaly("Napi minimum ledolgozandó", SzabalyTipus.NapiMinimumLedolgozando, "Mennyit kell ledolgozni egy munkanapon.", "Kevés a ledolgozott munkaóra", 4, ObroTro.ErtekTipus.ORA));
-            szabalyok.Add(21, new BlokkolasSzabaly("Egymás utáni ledolgozható munkanapok", SzabalyTipus.KiralyLedolgozhato, "Egymás után ledolgozható munkanapok", "Túl sok munkanap van ledolgozva egymás után", 6, ObroTro.ErtekTipus.NAP));
+            szabalyok.Add(21, new BlokkolasSzabaly("Egymás utáni ledolgozható munkanapok", SzabalyTipus.EgymasUtaniMaximumMunkanapokSzama, "Egymás után ledolgozható munkanapok", "Túl sok munkanap van ledolgozva egymás után", 6, ObroTro.ErtekTipus.NAP));
             szabalyok.Add(22, new BlokkolasSzabaly("Ledolgozható vasárnapok száma", SzabalyTipus.VasarnapMunkanapos, "A hónapban ennyi vasárnapot dolgozható le", "Túl sok vasárnap van ledolgozva", 3, ObroTro.ErtekTipus.NAP));
 
 
