@@ -503,9 +503,9 @@ namespace CalroNex.jelenletiiv
                                 {
                                     // Muvelet 0 adds a movement, 1 changes one, and 2 deletes one.
                                     // Any other value is skipped without a row being added.
-                                    switch (terv.MozgasesemenyModositasTervezet.Muvelet)
+                                    switch ((TervezetManager.MozgasTervezetTipus)terv.MozgasesemenyModositasTervezet.Muvelet)
                                     {
-                                        case 0:
+                                        case TervezetManager.MozgasTervezetTipus.Uj:
                                             var newTSor = TervezetSor.NewUjTervezetSor(terv.ID_MozgasesemenyModositasTervezet.Value,
                                                                                        terv.MozgasesemenyModositasTervezet.Uj_Datum.Value,
                                                                                        terv.MozgasesemenyModositasTervezet.MozgaskodUj.Nev,
@@ -515,7 +515,7 @@ namespace CalroNex.jelenletiiv
                                                                                        terv.Megjegyzes);
                                             tervezetek.Add(newTSor);
                                             break;
-                                        case 1:
+                                        case TervezetManager.MozgasTervezetTipus.Modositas:
                                             var modTSor = TervezetSor.NewModositoTervezetSor(terv.ID_MozgasesemenyModositasTervezet.Value,
                                                                                              terv.MozgasesemenyModositasTervezet.ID_Mozgasesemeny,
                                                                                              terv.MozgasesemenyModositasTervezet.Eredeti_Datum.Value,
@@ -528,7 +528,7 @@ namespace CalroNex.jelenletiiv
                                                                                              terv.Megjegyzes);
                                             tervezetek.Add(modTSor);
                                             break;
-                                        case 2:
+                                        case TervezetManager.MozgasTervezetTipus.Torles:
                                             var delTSor = TervezetSor.NewToroloTervezetSor(terv.ID_MozgasesemenyModositasTervezet.Value,
                                                                                            terv.MozgasesemenyModositasTervezet.ID_Mozgasesemeny,
                                                                                            terv.MozgasesemenyModositasTervezet.Eredeti_Datum.Value,
