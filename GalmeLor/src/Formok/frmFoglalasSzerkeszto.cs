@@ -63,7 +63,7 @@ namespace GalmeLor.Formok
 			else
 			{
 				ezModositas = true;
-				szobafoglalas = dbContext.SzobaFoglalasok.First(s => s.ID == (long)Id);
+				szobafoglalas = dbContext.SzobaFoglalasok.First(s => s.ID == Id);
 			}
 			// The handler is detached before the person list is filled, so filling the combo box
 			// and setting its selection do not build a guest editor or prompt about unsaved
@@ -356,7 +356,7 @@ namespace GalmeLor.Formok
 		{
 			try
 			{
-				szobafoglalas = dbContext.SzobaFoglalasok.First(s => s.ID == (long)Id);
+				szobafoglalas = dbContext.SzobaFoglalasok.First(s => s.ID == Id);
 				dbContext.SzobaFoglalasok.Remove(szobafoglalas);
 				dbContext.SaveChanges();
 				e.Success = true;
