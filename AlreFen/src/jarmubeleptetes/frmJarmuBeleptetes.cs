@@ -388,7 +388,7 @@ namespace AlreFen.jarmubeleptetes
 		private Int64? eportaID() {
 			dsPortak dsPortak = new dsPortak();
 			new WorktimeDAL.dsPortakTableAdapters.PortakTableAdapter().FillByMunkaallomasnev(dsPortak.Portak, System.Environment.MachineName);
-			Int64? portaId = (Int64?)null;
+			Int64? portaId = null;
 			// When no gate is registered for this machine, null is passed as the gate.
 			if (dsPortak.Portak.Count > 0) portaId = dsPortak.Portak[0].ID;
 			return portaId;

@@ -60,7 +60,7 @@ namespace AlreFen.lekerdezesek.parkolasok
             EnableRibbon();
             if (e.Error != null)
             {
-                XtraMessageBox.Show((e.Error as Exception).Message);
+                XtraMessageBox.Show(e.Error.Message);
             }
         }
 
