@@ -46,12 +46,12 @@ namespace AlreFen.lekerdezesek.parkolobevetel_ff
 		{
 			// Subtracting today's day number lands on the last day of the previous month, e.g. 15
 			// May gives 30 Apr.
-			DateTime val = DateTime.Today.AddDays(0 - DateTime.Today.Day);
+			DateTime ig = DateTime.Today.AddDays(0 - DateTime.Today.Day);
 			// Stepping back to day 1 of that month gives 1 Apr, so the default range is the whole
 			// previous month.
-			DateTime dateTime = val.AddDays(1 - val.Day);
-			base.beiTol_.EditValue = dateTime;
-			base.beiVeg_.EditValue = val;
+			DateTime tol = ig.AddDays(1 - ig.Day);
+			base.beiTol_.EditValue = tol;
+			base.beiVeg_.EditValue = ig;
 		}
 
 		protected override void BbiLekerdezes_ItemClick(object sender, ItemClickEventArgs e)
