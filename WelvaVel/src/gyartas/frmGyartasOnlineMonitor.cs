@@ -240,7 +240,7 @@ namespace WelvaVel.gyartas
 
                     // The sign is split off and the absolute value is used, because % on a
                     // negative int gives a negative remainder, which would format as "-1:-15".
-                    if ((int)ido < 0)
+                    if (ido < 0)
                     {
                         elojel = "-";
                     }

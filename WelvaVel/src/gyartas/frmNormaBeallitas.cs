@@ -24,7 +24,7 @@ namespace WelvaVel.gyartas
         public frmNormaBeallitas()
         {
             InitializeComponent();
-            ((DevExpress.XtraGrid.Views.Grid.GridView)this.view).OptionsBehavior.Editable = true;
+            this.view.OptionsBehavior.Editable = true;
             this.beiDolgozoValaszt.Enabled = true;
         }
 

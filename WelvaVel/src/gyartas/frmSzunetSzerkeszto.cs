@@ -59,7 +59,7 @@ namespace WelvaVel.gyartas {
                 // them. For a new record both stay null. This line assumes FillByID returned a
                 // row, and it throws if none was found.
                 kezdes_ido_regi = (DateTime?)dsGyartas1.SzunetNaplo[0].Kezdes_Idopont;
-                befejezes_ido_regi = (DateTime?)dsGyartas1.SzunetNaplo[0].Befejezes_Idopont;
+                befejezes_ido_regi = dsGyartas1.SzunetNaplo[0].Befejezes_Idopont;
             }
             else {
                 bsSzunetNaplo.AddNew();
