@@ -248,9 +248,7 @@ namespace WelvaVel.gyartas
                     int ora = Convert.ToInt32(Math.Abs(ido) / 60);
                     int perc = Math.Abs(ido) % 60;
 
-                    string szoveg = String.Format("{0:}{1:00}:{2:00}", elojel, ora, perc);
-
-                    e.Value = szoveg;
+                    e.Value = String.Format("{0:}{1:00}:{2:00}", elojel, ora, perc);
                 }
             }
         }

@@ -211,9 +211,8 @@ namespace WelvaVel.gyartas
 
         private void view_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {
-            string FieldName = e.Column.FieldName;
             // Rows with a null SzunetIdo get no value, so their cell stays empty.
-            if (FieldName == "UIdotartamPerc")
+            if (e.Column.FieldName == "UIdotartamPerc")
                 if (this.view.GetListSourceRowCellValue(e.ListSourceRowIndex, "SzunetIdo") != DBNull.Value)
                     e.Value = LandeLia.DateTimeUtils.IdoFormaz((decimal)this.view.GetListSourceRowCellValue(e.ListSourceRowIndex, "SzunetIdo"));
         }
