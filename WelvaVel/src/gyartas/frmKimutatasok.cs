@@ -68,11 +68,11 @@ namespace WelvaVel.gyartas
 
         private void DoReloadSzunetRow(object sender, ReloadRecordArgs e)
         {
-            data.dsGyartas.StatSzunetNaploLekDataTable dataGyartas = new data.dsGyartas.StatSzunetNaploLekDataTable();
-            taSzunetNaploLek.FillByID(dataGyartas, e.Id);
-            if (dataGyartas.Count > 0)
+            data.dsGyartas.StatSzunetNaploLekDataTable dataSzunet = new data.dsGyartas.StatSzunetNaploLekDataTable();
+            taSzunetNaploLek.FillByID(dataSzunet, e.Id);
+            if (dataSzunet.Count > 0)
             {
-                dsGyartas1.StatSzunetNaploLek.LoadDataRow(dataGyartas[0].ItemArray, true);
+                dsGyartas1.StatSzunetNaploLek.LoadDataRow(dataSzunet[0].ItemArray, true);
             }
         }
 
