@@ -562,8 +562,7 @@ namespace SyreLio
              {
                  // Editing the file column marks the field for update. Any edit, including
                  // unticking Frissit, revalidates the row.
-                 var handle = gridvMezoOsszerendel.GetDataRow(e.RowHandle);
-                 if (handle is SyreLio.Forms.Import.dsMezok.MezokRow sor)
+                 if (gridvMezoOsszerendel.GetDataRow(e.RowHandle) is SyreLio.Forms.Import.dsMezok.MezokRow sor)
                  {
                      if (e.Column == colFajlMezo)
                      {
@@ -576,8 +575,7 @@ namespace SyreLio
             {
                 if (gridvMezoOsszerendel.FocusedColumn == colStatusz)
                 {
-                    var handle = gridvMezoOsszerendel.GetDataRow(e.FocusedRowHandle);
-                    if (handle is SyreLio.Forms.Import.dsMezok.MezokRow sor)
+                    if (gridvMezoOsszerendel.GetDataRow(e.FocusedRowHandle) is SyreLio.Forms.Import.dsMezok.MezokRow sor)
                     {
                         if (sor.Frissit && (
                             sor.IsStatuszNull()
@@ -694,8 +692,7 @@ namespace SyreLio
                 }
                 if (e.RowHandle >= 0)
                 {
-                    var handle = gridvMezoOsszerendel.GetDataRow(e.RowHandle);
-                    if (handle is SyreLio.Forms.Import.dsMezok.MezokRow sor)
+                    if (gridvMezoOsszerendel.GetDataRow(e.RowHandle) is SyreLio.Forms.Import.dsMezok.MezokRow sor)
                     {
                         if (sor.Frissit)
                         {
@@ -1422,8 +1419,7 @@ namespace SyreLio
             saveFileDialog1.Filter = resources.GetString("sampleFilter");
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                string fileName = saveFileDialog1.FileName;
-                CSVImporter.toCSV(dt, fileName);
+                CSVImporter.toCSV(dt, saveFileDialog1.FileName);
 
             }
         }

@@ -109,11 +109,9 @@ namespace SyreLio
                     // The local row is removed only after the editor reports a successful delete,
                     // so the grid never drops a row that still exists.
                     dsJarmu1.JAR_JarmuvekLek.FindByid(this.Id).Delete();
-                    var view1 = view;
-                    var hnd = view1.FocusedRowHandle;
                     // Moves focus to the row above so the selection does not vanish; on the first
                     // row this gives -1.
-                    view1.FocusedRowHandle = hnd - 1;
+                    view.FocusedRowHandle = view.FocusedRowHandle - 1;
                 }
                 else
                 {
