@@ -25,15 +25,15 @@ namespace AlreFen.lekerdezesek.ParkoloStatusz
             #region Időzítő beállítása
 
             int Frissit = 5;
-            WorktimeDAL.dsNorlavoNetTableAdapters.BeallitasokEditTableAdapter H =
+            WorktimeDAL.dsNorlavoNetTableAdapters.BeallitasokEditTableAdapter taBeallitasok =
                 new WorktimeDAL.dsNorlavoNetTableAdapters.BeallitasokEditTableAdapter();
-            WorktimeDAL.dsNorlavoNet.BeallitasokEditDataTable BETa = new WorktimeDAL.dsNorlavoNet.BeallitasokEditDataTable();
-            H.WSParametersByKulcs(BETa, "ParkoloOraStatusFrissitesPerc");
-            if (BETa.Count > 0)
+            WorktimeDAL.dsNorlavoNet.BeallitasokEditDataTable beallitasok = new WorktimeDAL.dsNorlavoNet.BeallitasokEditDataTable();
+            taBeallitasok.WSParametersByKulcs(beallitasok, "ParkoloOraStatusFrissitesPerc");
+            if (beallitasok.Count > 0)
             {
                 // Only the first matching row is read; if the setting is missing, the 5 minute
                 // default stays.
-                Frissit = Convert.ToInt32(BETa.Rows[0]["ertek"]);
+                Frissit = Convert.ToInt32(beallitasok.Rows[0]["ertek"]);
             }
 
             // Minutes to timer milliseconds: the default 5 gives 300000 ms. A setting of 0 or less
