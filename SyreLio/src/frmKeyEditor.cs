@@ -141,11 +141,11 @@ namespace SyreLio
                 if (dsKulcs1.KUL_HardvereszkozokLek.Count == 1)
                 {
                     sor.id_hardvereszkoz = dsKulcs1.KUL_HardvereszkozokLek[0].ID;
-                    object temp = taKulcsok.MaxSorszam(sor.id_hardvereszkoz);
+                    object maxSorszam = taKulcsok.MaxSorszam(sor.id_hardvereszkoz);
 
-                    if (temp != null)
+                    if (maxSorszam != null)
                     {
-                        if (int.TryParse(temp.ToString(), out maxKeyPlaceNo)) //check the highest place no
+                        if (int.TryParse(maxSorszam.ToString(), out maxKeyPlaceNo)) //check the highest place no
                         {
                             sor.Sorszam = maxKeyPlaceNo + 1;
                         }
