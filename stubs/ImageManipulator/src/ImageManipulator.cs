@@ -1,5 +1,5 @@
 // Stand-in for the ImageManipulator library (Exif, Resize, Converter), written from the callers in
-// Admin szemelyek/frmSzemelySzerkeszto.5.cs: photos are turned upright by their EXIF orientation,
+// Admin szemelyek/frmSzemelySzerkeszto.EditorEvents.cs: photos are turned upright by their EXIF orientation,
 // shrunk to fit a box and stored as JPEG bytes.
 using System;
 using System.Drawing;
