@@ -1274,9 +1274,9 @@ namespace CalroNex.jelenletiiv
             this.KeyPreview = true;
             this.Name = "frmJelenletiIv";
             this.Print += new System.Action<ObviVia.OsFormok.PrintEventArgs>(this.FrmJelenletiIv_Print);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmJelenletiIv4_FormClosing);
-            this.Load += new System.EventHandler(this.FrmJelenletiIv4_Load);
-            this.Shown += new System.EventHandler(this.FrmJelenletiIv4_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmJelenletiIv_FormClosing);
+            this.Load += new System.EventHandler(this.FrmJelenletiIv_Load);
+            this.Shown += new System.EventHandler(this.FrmJelenletiIv_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmJelenletiIv_KeyDown);
             this.Controls.SetChildIndex(this.ribbon, 0);
             this.Controls.SetChildIndex(this.clientPanel, 0);

@@ -285,7 +285,7 @@ namespace CalroNex.jelenletiiv
             }
         }
 
-        private void FrmJelenletiIv4_Load(object sender, EventArgs e)
+        private void FrmJelenletiIv_Load(object sender, EventArgs e)
         {
             this.infoProgressBarMozgasok.DisplayStyle = ProgressBarDisplayText.Percent;
             this.infoProgressBarBalansz.DisplayStyle = ProgressBarDisplayText.Percent;
@@ -405,7 +405,7 @@ namespace CalroNex.jelenletiiv
                 = FoAblak.FelhasznaloJogosult(133L);
         }
 
-        private void FrmJelenletiIv4_Shown(object sender, EventArgs e)
+        private void FrmJelenletiIv_Shown(object sender, EventArgs e)
         {
             // With attendance markings turned off, the corrections panel is hidden and the edit
             // option is forced to false. This keeps a query from running with a hidden setting
@@ -422,7 +422,7 @@ namespace CalroNex.jelenletiiv
             }
         }
 
-        private void FrmJelenletiIv4_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmJelenletiIv_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The flag is set before cancelling so that code running after the worker stops can
             // tell the form is closing.
