@@ -212,7 +212,7 @@ namespace SolraLor
                         if (dc.ExtendedProperties["isbool"] != null && (bool)dc.ExtendedProperties["isbool"] == true)
                         {
                             bool? Id = gv.GetRowCellValue(i, dc.ColumnName) as bool?;
-                            if (Id != null) { nev = (bool)(Id == true) ? "I" : "H"; }
+                            if (Id != null) { nev = Id == true ? "I" : "H"; }
                            
                         }
                         else

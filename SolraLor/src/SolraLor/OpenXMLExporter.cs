@@ -332,7 +332,7 @@ namespace SolraLor
                 // over to "A0".
                 modifier = (dividend - 1) % 26;
                 columnName = Convert.ToChar(65 + modifier).ToString() + columnName;
-                dividend = (int)((dividend - modifier) / 26);
+                dividend = (dividend - modifier) / 26;
             }
 
             return columnName;

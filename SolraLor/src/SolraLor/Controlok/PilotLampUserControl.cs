@@ -33,7 +33,7 @@ namespace SolraLor.Controlok
         {
             if (s == PilotLampState.Invalid)
             {
-                this.pbImage.Image = (Image)null;
+                this.pbImage.Image = null;
                 this.label1.Text = "";
             }
             else
