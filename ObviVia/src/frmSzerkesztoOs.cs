@@ -334,7 +334,7 @@ namespace ObviVia.OsFormok
             // is reset, so any later close (title bar, Alt+F4) asks again. Answering No cancels
             // the close.
             if (!bezarasGombbal)
-                e.Cancel = SolraLor.Dialogusok.ConfirmationDialog.Show((string)null, this.resources.GetString("CloseQuestion"))
+                e.Cancel = SolraLor.Dialogusok.ConfirmationDialog.Show(null, this.resources.GetString("CloseQuestion"))
                     == DialogResult.No;
             else
             {
