@@ -33,13 +33,13 @@ namespace TSPLib.Tools
             // The caller owns the returned bitmap and must dispose it. The source image is not
             // disposed here.
             Bitmap b = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage((System.Drawing.Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = InterpolationMode.Bilinear;
 
             g.DrawImage(imgToResize, 0, 0, destWidth, destHeight);
             g.Dispose();
 
-            return (System.Drawing.Image)b;
+            return b;
         }
 
         /// <summary>
@@ -49,17 +49,17 @@ namespace TSPLib.Tools
         {
             // Aspect ratio is ignored; the register-logo code depends on this to stretch only the
             // width.
-            int destWidth = (int)size.Width;
-            int destHeight = (int)size.Height;
+            int destWidth = size.Width;
+            int destHeight = size.Height;
 
             Bitmap b = new Bitmap(destWidth, destHeight);
-            Graphics g = Graphics.FromImage((System.Drawing.Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = InterpolationMode.Bilinear;
 
             g.DrawImage(imgToResize, 0, 0, destWidth, destHeight);
             g.Dispose();
 
-            return (System.Drawing.Image)b;
+            return b;
         }
     }
 }
