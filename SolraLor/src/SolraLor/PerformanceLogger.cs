@@ -40,8 +40,7 @@ namespace SolraLor
             sw.Stop();
             // Each lap measures time since the previous StoreElapsed or Begin, because the
             // stopwatch is reset after every lap.
-            string tmp = "\n|" + tag + ": " + sw.ElapsedMilliseconds.ToString() + " ms";
-            sb.Append(tmp);
+            sb.Append("\n|" + tag + ": " + sw.ElapsedMilliseconds.ToString() + " ms");
             sw.Reset();
             sw.Start();
         }
