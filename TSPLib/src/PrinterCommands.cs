@@ -203,8 +203,7 @@ namespace TSPLib
             }
 
             // UTF-16 little-endian output gives two bytes per character, the low byte first.
-            var t2 = Encoding.Unicode.GetBytes(replaceBuilder.ToString());
-            return t2;
+            return Encoding.Unicode.GetBytes(replaceBuilder.ToString());
 
         }
 
