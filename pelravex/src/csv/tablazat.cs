@@ -95,8 +95,7 @@ namespace pelravex.csv
 
         foreach (string  cella in cellak)
         {
-          var sor1 = sorfeldolgozo(cella);
-          adatok.Add(sor1);
+          adatok.Add(sorfeldolgozo(cella));
         }
       }
     }
