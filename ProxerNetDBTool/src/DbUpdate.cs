@@ -144,8 +144,7 @@ namespace ProxerNetDBTool
             {
                  Trace.TraceInformation("Create Databse backup...");
                 
-                bool backup = database.BackUp();
-                if (!backup)
+                if (!database.BackUp())
                 {
                     Trace.TraceInformation("Databse back up creating error");
                     return 7; ;
@@ -158,8 +157,7 @@ namespace ProxerNetDBTool
             Trace.TraceInformation("{0} Update sql found.", changeset.Count());
          
 
-            int res = database.StartTransaction();
-            if (res != 0)
+            if (database.StartTransaction() != 0)
             {
                 Trace.TraceError("Cannot start transaction");
                 return 6;
