@@ -25,7 +25,7 @@ namespace ObviVia.OsFormok
 	/// </summary>
 	public class frmDbGridOs : frmDbOs
 	{
-		private int tri;
+		private int topRowIndex;
 		private IContainer components;
 		protected GridColumn dbcId;
 		public DevExpress.XtraGrid.GridControl grid;
@@ -88,7 +88,7 @@ namespace ObviVia.OsFormok
 		{
 			// The scroll position is saved first so RestoreFocus can put the same rows back on
 			// screen after refocusing.
-			tri = view.TopRowIndex;
+			topRowIndex = view.TopRowIndex;
 
 			Cursor.Current = Cursors.WaitCursor;
 			DataRow row = view.GetFocusedDataRow();
@@ -136,7 +136,7 @@ namespace ObviVia.OsFormok
 					if (row != null && (long)row["ID"] == focusedID) { view.FocusedRowHandle = i; break; }
 				}
 			// Restored after refocusing, because moving focus can scroll the view.
-			view.TopRowIndex = tri;
+			view.TopRowIndex = topRowIndex;
 
 			Cursor.Current = Cursors.Default;
 		}
@@ -276,10 +276,10 @@ namespace ObviVia.OsFormok
 			GridColumn fc = view.Columns.ColumnByName(dbcId.Name);
 			if (fc != null)
 			{
-				var rrr = view.GetRowCellValue(FocusedRowHandle, fc);
-				if (rrr != null)
+				var cellValue = view.GetRowCellValue(FocusedRowHandle, fc);
+				if (cellValue != null)
 				{
-					ret = Convert.ToInt64(rrr);
+					ret = Convert.ToInt64(cellValue);
 				}
 			}
 
