@@ -335,10 +335,9 @@ namespace ObviVia.OsFormok
 			string ret = base.GetLayout();
 			// Layouts are collected only when the parent window and its layout manager exist;
 			// otherwise the base layout is returned.
-			var FoAblakXX = FoAblak;
-			if (FoAblakXX != null)
+			if (FoAblak != null)
 			{
-				if (FoAblakXX.LayoutManager != null)
+				if (FoAblak.LayoutManager != null)
 				{
 					foreach (var itemXTP in this.xtraTabControl.TabPages)
 					{
@@ -358,7 +357,7 @@ namespace ObviVia.OsFormok
 										// Keys are "this." plus the view name, and SetLayout looks
 										// up the same keys, so renaming a view drops its saved
 										// layout.
-										clg.Add("this." + gv.Name, FoAblakXX.LayoutManager.GetGridLayout(gv));
+										clg.Add("this." + gv.Name, FoAblak.LayoutManager.GetGridLayout(gv));
 									}
 								}
 
@@ -367,7 +366,7 @@ namespace ObviVia.OsFormok
 									if (item2 is DevExpress.XtraGrid.GridControl)
 									{
 										GridView gv = (GridView)(item2 as DevExpress.XtraGrid.GridControl).MainView;
-										clg.Add("this." + gv.Name, FoAblakXX.LayoutManager.GetGridLayout(gv));
+										clg.Add("this." + gv.Name, FoAblak.LayoutManager.GetGridLayout(gv));
 									}
 								}
 							}
@@ -376,7 +375,7 @@ namespace ObviVia.OsFormok
 								if (item is DevExpress.XtraGrid.GridControl)
 								{
 									GridView gv = (GridView)(item as DevExpress.XtraGrid.GridControl).MainView;
-									clg.Add("this." + gv.Name, FoAblakXX.LayoutManager.GetGridLayout(gv));
+									clg.Add("this." + gv.Name, FoAblak.LayoutManager.GetGridLayout(gv));
 								}
 							}
 						}
