@@ -525,7 +525,7 @@ namespace HardverParameterek
             var Filtered = from he in HweCurrent.eepromparancsoks
                            where he.Kulcs == HwepCurrent.kulcs
                                  && he.Parancskod == (int)eepromparancsok.ParancskodEnum.WriteSingle
-                                 && he.Eredmenykod != 1
+                                 && he.Eredmenykod != (int)eepromparancsok.EredmenykodEnum.Success
                            select he;
 
             // Filtered.Max is evaluated inside the filter for each element. An empty Filtered
@@ -567,7 +567,7 @@ namespace HardverParameterek
 
             // Result code 1 marks a successfully executed command, and such a command cannot be
             // withdrawn. Pending (0), failed or other codes can be deleted.
-            if (EC.Eredmenykod == 1)
+            if (EC.Eredmenykod == (int)eepromparancsok.EredmenykodEnum.Success)
             {
                 XtraMessageBox.Show("Sikeresen végrehajtott művelet nem vonható vissza!", "",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using HardverParameterek.DAL;
 using DevExpress.Utils;
 
 namespace HardverParameterek.ValueEditor
@@ -33,11 +34,11 @@ namespace HardverParameterek.ValueEditor
         {
             set
             {
-                if (value == 0) { teValue = new TextEdit(); }
-                else if (value == 1) { teValue = new CheckEdit(); ((teValue as CheckEdit)).Text = ""; }
-                else if (value == 2) { teValue = new SpinEdit(); ((teValue as SpinEdit)).Properties.EditMask = "n0"; }
-                else if (value == 3) { teValue = new SpinEdit(); ((teValue as SpinEdit)).Properties.MinValue = 0; ((teValue as SpinEdit)).Properties.EditMask = "n0"; }
-                else if ((value == 4) || (value == 5)) 
+                if (value == (int)hardvereszkoz_parameter.ValueTypeEnum.Text) { teValue = new TextEdit(); }
+                else if (value == (int)hardvereszkoz_parameter.ValueTypeEnum.Bool) { teValue = new CheckEdit(); ((teValue as CheckEdit)).Text = ""; }
+                else if (value == (int)hardvereszkoz_parameter.ValueTypeEnum.Int) { teValue = new SpinEdit(); ((teValue as SpinEdit)).Properties.EditMask = "n0"; }
+                else if (value == (int)hardvereszkoz_parameter.ValueTypeEnum.UInt) { teValue = new SpinEdit(); ((teValue as SpinEdit)).Properties.MinValue = 0; ((teValue as SpinEdit)).Properties.EditMask = "n0"; }
+                else if ((value == (int)hardvereszkoz_parameter.ValueTypeEnum.Date1) || (value == (int)hardvereszkoz_parameter.ValueTypeEnum.Date2)) 
                 { 
                     teValue = new DateEdit();
                     (teValue as DateEdit).Properties.VistaDisplayMode = DefaultBoolean.False;
@@ -46,8 +47,8 @@ namespace HardverParameterek.ValueEditor
                     (teValue as DateEdit).Properties.EditFormat.FormatType = FormatType.DateTime;
                     (teValue as DateEdit).Properties.ShowClear = true;
                 }
-                else if ((value == 6)) { teValue = new TextEdit(); }
-                else if ((value == 7)) { teValue = new TextEdit(); }
+                else if ((value == (int)hardvereszkoz_parameter.ValueTypeEnum.CommaSeparatedBoolArray)) { teValue = new TextEdit(); }
+                else if ((value == (int)hardvereszkoz_parameter.ValueTypeEnum.CommaSeparatedIntArray)) { teValue = new TextEdit(); }
 
                 teValue.Anchor = ((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
 

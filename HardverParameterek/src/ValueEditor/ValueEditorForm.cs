@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using HardverParameterek.DAL;
 
 namespace HardverParameterek.ValueEditor
 {
@@ -18,9 +19,9 @@ namespace HardverParameterek.ValueEditor
         private void teValue_Validating(object sender, CancelEventArgs e)
         {
             string val = teValue.EditValue.ToString();
-            if (tipusKod != 0)
+            if (tipusKod != (int)hardvereszkoz_parameter.ValueTypeEnum.Text)
             {
-                if (tipusKod == 1)
+                if (tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.Bool)
                 {
                     if (val != "True" && val != "False")
                     {
@@ -28,7 +29,7 @@ namespace HardverParameterek.ValueEditor
                         e.Cancel = true;
                     }
                 }
-                else if (tipusKod == 2)
+                else if (tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.Int)
                 {
                     int intval = int.MinValue;
                     if (!int.TryParse(val, out intval))
@@ -37,7 +38,7 @@ namespace HardverParameterek.ValueEditor
                         e.Cancel = true;
                     }
                 }
-                else if (tipusKod == 3)
+                else if (tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.UInt)
                 {
                     int intval = int.MinValue;
                     if (!int.TryParse(val, out intval))
@@ -54,7 +55,7 @@ namespace HardverParameterek.ValueEditor
                         }
                     }
                 }
-                else if (tipusKod == 4 || tipusKod == 5)
+                else if (tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.Date1 || tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.Date2)
                 {
                     DateTime dtval = DateTime.MinValue;
                     if (!DateTime.TryParse(val, out dtval))
@@ -63,7 +64,7 @@ namespace HardverParameterek.ValueEditor
                         e.Cancel = true;
                     }
                 }
-                else if (tipusKod == 6)
+                else if (tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.CommaSeparatedBoolArray)
                 {
                     string[] vals = val.Split(',');
                     bool bval = false;
@@ -77,7 +78,7 @@ namespace HardverParameterek.ValueEditor
                         }
                     }
                 }
-                else if (tipusKod == 7)
+                else if (tipusKod == (int)hardvereszkoz_parameter.ValueTypeEnum.CommaSeparatedIntArray)
                 {
                     string[] vals = val.Split(',');
                     int intval = int.MinValue;
