@@ -156,7 +156,7 @@ namespace IDesign.Data
             {
                 // Type 0 is a text item. Any type code that is neither 0 nor ItemTypeCode is
                 // skipped without an error.
-                if (tir.ItemType == 0)
+                if (tir.ItemType == TextItem.ItemTypeCode)
                     Items.Add(new TextItem()
                     {
                         ID = tir.ID,
@@ -248,7 +248,7 @@ namespace IDesign.Data
                     tr_item.ForeColor = (item as TextItem).Color.ToArgb().ToString();
                     tr_item.Font = tcFont.ConvertToString((item as TextItem).Font);
                     tr_item.Text = (item as TextItem).Text;
-                    tr_item.ItemType = 0;
+                    tr_item.ItemType = TextItem.ItemTypeCode;
                     tr_item.Alignment = alignDic.Find(a => a.Value == (item as TextItem).Alignment).Key;
                 }
                 else if (item is PictureItem) 
