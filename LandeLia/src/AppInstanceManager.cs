@@ -70,8 +70,7 @@ namespace LandeLia
                     {
                         if (hWnd == p.MainWindowHandle)
                         {
-                            // 3 is SW_SHOWMAXIMIZED.
-                            ShowWindow(hWnd.ToInt32(), 3);
+                            ShowWindow(hWnd.ToInt32(), SW_SHOWMAXIMIZED);
                             ret = true;
                         }
                     }
