@@ -436,8 +436,8 @@ namespace ObviVia.OsFormok
 
         private void LayoutSave()
         {
-            String temp = GetLayout();
-            if (temp != null)
+            String layout = GetLayout();
+            if (layout != null)
             {
                 if (bbiAutoSave.Checked)
                 {
@@ -467,7 +467,7 @@ namespace ObviVia.OsFormok
 
                     // This writes under LayoutFelhasznaloId, which the branch above has just set
                     // to the new record if one was created.
-                    FoAblak.LayoutManager.StoreLayoutSablon(this.Name, FoAblak.LayoutFelhasznaloId, temp);
+                    FoAblak.LayoutManager.StoreLayoutSablon(this.Name, FoAblak.LayoutFelhasznaloId, layout);
                 }
 
                 // The auto save choice is written back only when it changed.
@@ -495,7 +495,7 @@ namespace ObviVia.OsFormok
         }
 
         //Többiek
-        private void StroreLayoutSablon(long layoutSablonId)
+        private void StoreLayoutSablon(long layoutSablonId)
         {
             if (this.FoAblak != null && this.FoAblak.LayoutManager != null)
             {
@@ -512,11 +512,11 @@ namespace ObviVia.OsFormok
         /// Falls back to the layout captured at Shown when nothing is stored for the given ids.
         /// This is how the default choice, with ids 0 and 0, restores the designer layout.
         /// </summary>
-        private void RetrieveLayoutSablon(long id1, long id2)
+        private void RetrieveLayoutSablon(long layoutFelhasznaloId, long layoutRendszerId)
         {
             if (this.FoAblak != null && this.FoAblak.LayoutManager != null)
             {
-                String layout = this.FoAblak.LayoutManager.RetrieveLayoutSablon(this.Name, id1, id2);
+                String layout = this.FoAblak.LayoutManager.RetrieveLayoutSablon(this.Name, layoutFelhasznaloId, layoutRendszerId);
                 if (layout != null)
                 {
                     //Beállítjuk
@@ -620,7 +620,7 @@ namespace ObviVia.OsFormok
             // announced.
             if (layout > 0)
             {
-                StroreLayoutSablon(layout);
+                StoreLayoutSablon(layout);
                 MessageBox.Show(resources.GetString("UserLayoutMessage2"));
             }
         }
@@ -688,7 +688,7 @@ namespace ObviVia.OsFormok
                 // An id of 0 means nothing was selected or allowed, so the click does nothing.
                 if (layout > 0)
                 {
-                    StroreLayoutSablon(layout);
+                    StoreLayoutSablon(layout);
                     // The template choices are cleared after a successful save, so the next save
                     // goes to the own layout unless a template is picked again.
                     beiFelhasznaloSablon.EditValue = null;
