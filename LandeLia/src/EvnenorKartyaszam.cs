@@ -26,9 +26,9 @@ namespace LandeLia
         private static long EncodeKsz(uint ksz)
         {
             int pKod = 18;
-            uint p1 = (uint)ksz >> 19;
+            uint p1 = ksz >> 19;
             uint p2 = ((uint)(pKod << 13)) + p1;
-            uint p3 = (uint)(ksz & 0x0007ffff);
+            uint p3 = ksz & 0x0007ffff;
             // Example: a low part of 300000 becomes 233394, while 100000 stays unchanged.
             if (p3 >= 262144) //2^18
             {
