@@ -20,16 +20,16 @@ namespace SeltaFen
             // Enum.GetValues returns every defined value sorted by numeric value, not by
             // declaration order. Names that share a number appear once per name, each with that
             // same value.
-            System.Array allec = System.Enum.GetValues(typeof(DevExpress.XtraPrinting.Localization.PreviewStringId));
+            System.Array values = System.Enum.GetValues(typeof(DevExpress.XtraPrinting.Localization.PreviewStringId));
             // StreamWriter with only a path replaces any existing file and writes UTF-8, so Arabic
             // text survives in the output.
             System.IO.StreamWriter sw = new System.IO.StreamWriter(fajlnev);
-            for (int i = 0; i < allec.Length; i++)
+            for (int i = 0; i < values.Length; i++)
             {
                 // {0} becomes the enum name, because the boxed value formats through
                 // Enum.ToString. {1} is the current text inserted as is. A line looks like: case
                 // PreviewStringId.Open: return "...";
-                sw.WriteLine("case PreviewStringId.{0}: return \"{1}\";", allec.GetValue(i), DevExpress.XtraPrinting.Localization.PreviewLocalizer.Active.GetLocalizedString((DevExpress.XtraPrinting.Localization.PreviewStringId)allec.GetValue(i)));
+                sw.WriteLine("case PreviewStringId.{0}: return \"{1}\";", values.GetValue(i), DevExpress.XtraPrinting.Localization.PreviewLocalizer.Active.GetLocalizedString((DevExpress.XtraPrinting.Localization.PreviewStringId)values.GetValue(i)));
             }
             // Buffered lines reach the disk only once the writer is flushed here, so the file is
             // incomplete until this call.
