@@ -1042,18 +1042,18 @@ namespace ObroTro
 
             Idoszak ki = new Idoszak();
 
-            MozgasIdoszak masnapiMozgasok = napiJelenlet.Idoszakok
+            MozgasIdoszak elsoMozgas = napiJelenlet.Idoszakok
                 .OrderBy(i => i.Tol).First();
 
-            MozgasIdoszak mostMozgas = napiJelenlet.Idoszakok
+            MozgasIdoszak utolsoMozgas = napiJelenlet.Idoszakok
                 .OrderBy(i => i.Tol).Last();
 
-            ki.Tol = masnapiMozgasok.Tol;
-            ki.Ig = mostMozgas.Ig;
+            ki.Tol = elsoMozgas.Tol;
+            ki.Ig = utolsoMozgas.Ig;
 
-            List<Idoszak> iiss = keresendoIdoszak.Kulonbseg(ki);
+            List<Idoszak> hianyzoIdoszakok = keresendoIdoszak.Kulonbseg(ki);
 
-            foreach (Idoszak idoszak in iiss)
+            foreach (Idoszak idoszak in hianyzoIdoszakok)
             {
                 idoszak.IdoszakTipus = IdoszakTipus.HIANYZO;
 

@@ -651,7 +651,7 @@ namespace ObroTro
         /// </summary>
         private static void HianyFeltolteseTulorabol(ref NaptarEsMozgasparFeldolgozo naptarEsMozgasparFeldolgozo)
         {
-            List<DateTime> visszaenniho = new List<DateTime>();
+            List<DateTime> honapok = new List<DateTime>();
             List<DateTime> visszamozgatastag = new List<DateTime>();
             // Months are collected from the first to the last stored day of both collections. Only
             // months that have a month sheet are kept, and each month appears once.
@@ -660,10 +660,10 @@ namespace ObroTro
                 var kvp = naptarEsMozgasparFeldolgozo.jelenletiIv.RegiJelenletik.First();
                 DateTime honap = kvp.Key.FirstDayOfMonth();
                 while (honap <= naptarEsMozgasparFeldolgozo.jelenletiIv.RegiJelenletik.Last().Key)
-                    if (!visszaenniho.Contains(honap.FirstDayOfMonth()))
+                    if (!honapok.Contains(honap.FirstDayOfMonth()))
                     {
                         if (naptarEsMozgasparFeldolgozo.jelenletiIv.HaviJelenletiIvek.ContainsKey(honap.FirstDayOfMonth()))
-                            visszaenniho.Add(honap.FirstDayOfMonth());
+                            honapok.Add(honap.FirstDayOfMonth());
                         honap = honap.FirstDayOfNextMonth();
                     }
                     else
@@ -674,16 +674,16 @@ namespace ObroTro
                 var kvp = naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik.First();
                 DateTime honap = kvp.Key.FirstDayOfMonth();
                 while (honap <= naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik.Last().Key)
-                    if (!visszaenniho.Contains(honap.FirstDayOfMonth()))
+                    if (!honapok.Contains(honap.FirstDayOfMonth()))
                     {
                         if (naptarEsMozgasparFeldolgozo.jelenletiIv.HaviJelenletiIvek.ContainsKey(honap.FirstDayOfMonth()))
-                            visszaenniho.Add(honap.FirstDayOfMonth());
+                            honapok.Add(honap.FirstDayOfMonth());
                         honap = honap.FirstDayOfNextMonth();
                     }
                     else
                         honap = honap.FirstDayOfNextMonth();
             }
-            foreach (DateTime honapleje in visszaenniho)
+            foreach (DateTime honapleje in honapok)
             {
                 // Each month gets at most 100 rounds, and stops early once either its missing time
                 // or its overtime reaches zero.
@@ -1128,11 +1128,11 @@ namespace ObroTro
                         return;
                     else
                     {
-                        NapiJelenlet jeggy = new NapiJelenlet();
-                        jeggy.Nap = hova.Value;
-                        jeggy.napAllapot = NapAllapot.LEDOLGOZOTT;
-                        jeggy.szemely = naptarEsMozgasparFeldolgozo.jelenletiIv.Szemely;
-                        naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik.Add(hova.Value, jeggy);
+                        NapiJelenlet ujNapiJelenlet = new NapiJelenlet();
+                        ujNapiJelenlet.Nap = hova.Value;
+                        ujNapiJelenlet.napAllapot = NapAllapot.LEDOLGOZOTT;
+                        ujNapiJelenlet.szemely = naptarEsMozgasparFeldolgozo.jelenletiIv.Szemely;
+                        naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik.Add(hova.Value, ujNapiJelenlet);
                     }
 
 
@@ -1599,17 +1599,17 @@ namespace ObroTro
                 List<MozgasIdoszak> foposzlop = naptarEsMozgasparFeldolgozo.jelenletiIv.RegiJelenletik[honnan].Idoszakok;
                 if (foposzlop.Count() > 0)
                 {
-                    // Here max holds the earliest remaining start and min the latest remaining
+                    // Here minBe holds the earliest remaining start and maxKi the latest remaining
                     // end. Pairs fully outside this span become zero length and are dropped, and
                     // the others are clipped to it.
-                    DateTime max = foposzlop.Min(i => i.Tol);
-                    DateTime min = foposzlop.Max(i => i.Ig);
+                    DateTime minBe = foposzlop.Min(i => i.Tol);
+                    DateTime maxKi = foposzlop.Max(i => i.Ig);
                     foreach (Mozgaspar mp in naptarEsMozgasparFeldolgozo.jelenletiIv.RegiJelenletik[honnan].VirtualisMozgasparokNelkuliMozgasparokNapiBontasban.OrderByDescending(nj => nj.Be.datum).ToList())
                     {
-                        if (mp.Ki.datum < max || mp.Be.datum > min) mp.Ki = mp.Be; else
+                        if (mp.Ki.datum < minBe || mp.Be.datum > maxKi) mp.Ki = mp.Be; else
                         {
-                            if (mp.Be.datum < max) { Mozgas acsi1 = mp.Be; acsi1.datum = max; mp.Be = acsi1; }
-                            if (mp.Ki.datum > min) { Mozgas acsi2 = mp.Ki; acsi2.datum = min; mp.Ki = acsi2; }
+                            if (mp.Be.datum < minBe) { Mozgas acsi1 = mp.Be; acsi1.datum = minBe; mp.Be = acsi1; }
+                            if (mp.Ki.datum > maxKi) { Mozgas acsi2 = mp.Ki; acsi2.datum = maxKi; mp.Ki = acsi2; }
                         }
                     }
                     naptarEsMozgasparFeldolgozo.jelenletiIv.RegiJelenletik[honnan].VirtualisMozgasparokNelkuliMozgasparokNapiBontasban.RemoveAll(m => m.Idoszak.Idotartam == new TimeSpan(0));
@@ -1651,14 +1651,14 @@ namespace ObroTro
                 List<MozgasIdoszak> foposzlop = naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik[honnan].Idoszakok;
                 if (foposzlop.Count() > 0)
                 {
-                    DateTime max = foposzlop.Min(i => i.Tol);
-                    DateTime min = foposzlop.Max(i => i.Ig);
+                    DateTime minBe = foposzlop.Min(i => i.Tol);
+                    DateTime maxKi = foposzlop.Max(i => i.Ig);
                     foreach (Mozgaspar mp in naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik[honnan].VirtualisMozgasparokNelkuliMozgasparokNapiBontasban.OrderByDescending(nj => nj.Be.datum).ToList())
                     {
-                        if (mp.Ki.datum < max || mp.Be.datum > min) mp.Ki = mp.Be; else
+                        if (mp.Ki.datum < minBe || mp.Be.datum > maxKi) mp.Ki = mp.Be; else
                         {
-                            if (mp.Be.datum < max) { Mozgas acsi1 = mp.Be; acsi1.datum = max; mp.Be = acsi1; }
-                            if (mp.Ki.datum > min) { Mozgas acsi2 = mp.Ki; acsi2.datum = min; mp.Ki = acsi2; }
+                            if (mp.Be.datum < minBe) { Mozgas acsi1 = mp.Be; acsi1.datum = minBe; mp.Be = acsi1; }
+                            if (mp.Ki.datum > maxKi) { Mozgas acsi2 = mp.Ki; acsi2.datum = maxKi; mp.Ki = acsi2; }
                         }
                     }
                     naptarEsMozgasparFeldolgozo.jelenletiIv.NapiJelenletik[honnan].VirtualisMozgasparokNelkuliMozgasparokNapiBontasban.RemoveAll(m => m.Idoszak.Idotartam == new TimeSpan(0));

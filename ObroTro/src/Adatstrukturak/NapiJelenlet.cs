@@ -194,9 +194,9 @@ namespace ObroTro.Adatstrukturak
                 {
                     // Only fixed-deduction periods are summed. A negative or zero total is clamped
                     // to 0.
-                    int oo = (int)idoszakok.Where(i => i.IdoszakTipus == IdoszakTipus.ALLANDO_LEVONAS)
+                    int levonasMasodperc = (int)idoszakok.Where(i => i.IdoszakTipus == IdoszakTipus.ALLANDO_LEVONAS)
                         .Sum(i => i.OsszesMasodperc);
-                    return oo <= 0 ? 0 : oo;
+                    return levonasMasodperc <= 0 ? 0 : levonasMasodperc;
                 }
 
                 return 0;
@@ -1203,14 +1203,14 @@ namespace ObroTro.Adatstrukturak
                     {
                         // The fill applies only to bound schedules that allow overtime to make up
                         // shortfall.
-                        TimeSpan dia = NormalTulora;
+                        TimeSpan normalTulora = NormalTulora;
 
                         TimeSpan hiany = Hianyzas;
 
                         // Overtime fills the shortfall only up to the smaller of the two. Example:
                         // owed 8h, normal 7h, overtime 2h gives a shortfall of 1h, so 1h is
                         // filled.
-                        ki = hiany < dia ? hiany : dia;
+                        ki = hiany < normalTulora ? hiany : normalTulora;
                     }
                 }
 
