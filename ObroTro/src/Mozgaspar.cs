@@ -226,8 +226,7 @@ namespace ObroTro
             // The constructor reclassifies the pair from the same Be and Ki, so the copy gets the
             // derived type, not a manually set blokkolasTipusa or NaphozTartozik; the movements
             // themselves are shared.
-            Mozgaspar klonozott = new Mozgaspar(this.Be, this.Ki);
-            return klonozott;
+            return new Mozgaspar(this.Be, this.Ki);
         }
         #endregion
     }

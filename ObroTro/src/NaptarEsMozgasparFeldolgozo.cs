@@ -1696,9 +1696,8 @@ namespace ObroTro
                         // azonos napra rögzített több jogcím esetén csak az elsőt vesszük figyelembe
                         if (!jogcimkodok.ContainsKey(dt.Date))
                         {
-                            // mbt.Mozgaskod is read through navigation on the same context. Kod is
-                            // cast to long for use as a dictionary value.
-                            jogcimkodok.Add(dt.Date, (long)mbt.Mozgaskod.Kod);
+                            // mbt.Mozgaskod is read through navigation on the same context.
+                            jogcimkodok.Add(dt.Date, mbt.Mozgaskod.Kod);
                         }
                     }
                 }

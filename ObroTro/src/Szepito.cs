@@ -1574,8 +1574,7 @@ namespace ObroTro
                     if (mi.Idotartam <= levivendo)
                     {
                         TimeSpan vantobben = mi.Idotartam;
-                        DateTime vissza = mi.Tol;
-                        mi.Ig = vissza;
+                        mi.Ig = mi.Tol;
                         levivendo -= vantobben;
                     }
                     else
@@ -1628,8 +1627,7 @@ namespace ObroTro
                     if (mi.Idotartam <= levivendo)
                     {
                         TimeSpan vantobben = mi.Idotartam;
-                        DateTime vissza = mi.Tol;
-                        mi.Ig = vissza;
+                        mi.Ig = mi.Tol;
                         levivendo -= vantobben;
                     }
                     else

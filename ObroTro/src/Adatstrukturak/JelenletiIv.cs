@@ -387,8 +387,7 @@ namespace ObroTro.Adatstrukturak
                     // Adds the balance of older days from BalanszSzamitasKezdete, inclusive, up to
                     // the start, exclusive, to the assigned value. With the default MinValue,
                     // every day in RegiJelenletik counts.
-                    TimeSpan temp = new TimeSpan(0, 0, (int)RegiJelenletik.Where(j => (j.Value.Nap.Date >= BalanszSzamitasKezdete.Date) && (j.Value.Nap.Date < lekerdezendoIdoszakEleje.Date)).Sum(j => j.Value.Balansz.TotalSeconds));
-                    return nyitoBalansz + temp;
+                    return nyitoBalansz + new TimeSpan(0, 0, (int)RegiJelenletik.Where(j => (j.Value.Nap.Date >= BalanszSzamitasKezdete.Date) && (j.Value.Nap.Date < lekerdezendoIdoszakEleje.Date)).Sum(j => j.Value.Balansz.TotalSeconds));
                 }
             }
 

@@ -216,10 +216,9 @@ namespace ObroTro.Megjelenites
                     return "";
                 else
                 {
-                    Mozgas Be_ = Be;
                     // If the index is beyond the list, Be is a new empty Mozgas, so this depends
                     // on how that object sets up mozgasKod.
-                    return Be_.mozgasKod.RovidNev;
+                    return Be.mozgasKod.RovidNev;
                 }
             }
         }
@@ -278,8 +277,7 @@ namespace ObroTro.Megjelenites
                     return null;
                 else
                 {
-                    Mozgas Ki_ = Ki;
-                    return Ki_.mozgasKod.RovidNev;
+                    return Ki.mozgasKod.RovidNev;
                 }
             }
         }
