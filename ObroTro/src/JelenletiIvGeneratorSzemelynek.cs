@@ -182,11 +182,11 @@ namespace ObroTro
         {
             Muszakok muszakok;
 
-            // Schedule types 0 and 1 derive shifts after the fact from the movement pairs, so
+            // Periodikus and Utolagos derive shifts after the fact from the movement pairs, so
             // shifts are reloaded per call; other types reuse the shifts loaded once.
-            if (Szemely.Munkarend.MuszakUtemezesTipus == 1
+            if (Szemely.Munkarend.MuszakUtemezesTipus == (int)MuszakUtemezesTipus.Utolagos
                 ||
-                Szemely.Munkarend.MuszakUtemezesTipus == 0
+                Szemely.Munkarend.MuszakUtemezesTipus == (int)MuszakUtemezesTipus.Periodikus
                 )
             {
                 Dictionary<DateTime, MuszakIdoszak> utoMuszak =

@@ -780,7 +780,7 @@ namespace ObroTro.Adatstrukturak
                 if (NapiMunkarend != null)
                 {
                     //kerekítése?
-                    if (NapiMunkarend.KerekitesAlkalmazas == 1 && NapiMunkarend.Kerekites>0)
+                    if (NapiMunkarend.KerekitesAlkalmazas == (int)KerekitesAlkalmazasTipus.NapiOsszesitettet && NapiMunkarend.Kerekites>0)
                     {
 
                         // When rounding applies, the result returns here. The fixed paid-absence
@@ -965,7 +965,7 @@ namespace ObroTro.Adatstrukturak
 
                 if (NapiMunkarend != null)
                 {
-                    if (NapiMunkarend.TuloraKerekitesAlkalmazasTipus == 1 && NapiMunkarend.TuloraKerekites > 0)
+                    if (NapiMunkarend.TuloraKerekitesAlkalmazasTipus == (int)TuloraKerekitesAlkalmazasTipus.NapiOsszesitettet && NapiMunkarend.TuloraKerekites > 0)
                     {
 
                         return Kerekito.IdotartamKerekites(talal, NapiMunkarend.TuloraKerekites, NapiMunkarend.TuloraKerekitesMod, IdoEgyseg.PERC);
@@ -1123,7 +1123,7 @@ namespace ObroTro.Adatstrukturak
                         kilep = new TimeSpan((hos + ehos) / 3600, 0, 0);
                     }
 
-                    if (NapiMunkarend.TuloraKerekitesAlkalmazasTipus == 1 && NapiMunkarend.TuloraKerekites > 0)
+                    if (NapiMunkarend.TuloraKerekitesAlkalmazasTipus == (int)TuloraKerekitesAlkalmazasTipus.NapiOsszesitettet && NapiMunkarend.TuloraKerekites > 0)
                     {
                         // Overtime rounding in minutes is applied on top of the premium hours.
                         return Kerekito.IdotartamKerekites(kilep, NapiMunkarend.TuloraKerekites, NapiMunkarend.TuloraKerekitesMod, IdoEgyseg.PERC);
