@@ -122,8 +122,8 @@ namespace ObriNia
             // schedule apply only when the person's own are null.
             BalanszZaras utolsoBalanszZaras = getUtolsoZaras(id_szemely, sz.AtvihetoOraPlusz ?? sz.Munkarend.AtvihetoOraPlusz, sz.AtvihetoOraMinusz ?? sz.Munkarend.AtvihetoOraMinusz, ig);
             dsBalansz db = new dsBalansz();
-            BAL_BalanszKorrekciokLekTableAdapter ded = new BAL_BalanszKorrekciokLekTableAdapter();
-            ded.FillByID_Szemely_TolIg(db.BAL_BalanszKorrekciokLek, id_szemely, tol, ig);
+            BAL_BalanszKorrekciokLekTableAdapter korrekciokAdapter = new BAL_BalanszKorrekciokLekTableAdapter();
+            korrekciokAdapter.FillByID_Szemely_TolIg(db.BAL_BalanszKorrekciokLek, id_szemely, tol, ig);
             List<BalanszKorrekcio> korrekciok = new List<BalanszKorrekcio>();
             foreach (dsBalansz.BAL_BalanszKorrekciokLekRow row in db.BAL_BalanszKorrekciokLek)
             {
@@ -238,8 +238,8 @@ namespace ObriNia
         public int getSzemelyEvesSzabadsagNapokSzama(long ID_szemely, DateTime aktualisDatum)
         {
             int ret = 0;
-            MUSZ_SzabadsagokLekTableAdapter a = new MUSZ_SzabadsagokLekTableAdapter();
-            a.FillByID_Szemely(dsMunkaidoSzamitas1.MUSZ_SzabadsagokLek, ID_szemely);
+            MUSZ_SzabadsagokLekTableAdapter szabadsagokAdapter = new MUSZ_SzabadsagokLekTableAdapter();
+            szabadsagokAdapter.FillByID_Szemely(dsMunkaidoSzamitas1.MUSZ_SzabadsagokLek, ID_szemely);
             foreach (dsMunkaidoSzamitas.MUSZ_SzabadsagokLekRow e in dsMunkaidoSzamitas1.MUSZ_SzabadsagokLek)
             {
                 if (e.Ev.Year == aktualisDatum.Year)

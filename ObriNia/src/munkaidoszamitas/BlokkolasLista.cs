@@ -743,18 +743,18 @@ namespace ObriNia.munkaidoszamitas
                 {
                     kezdonapMintMunkarendiNapBetween1_PeriodusNapHossz2 = m1 + m2 + m3 + kezdonapMintMunkarendiNapBetween1_PeriodusNapHossz2;
                 }
-                int kelmunkasckmut = 0;
+                int muszakIndex = 0;
                 if (kezdonapMintMunkarendiNapBetween1_PeriodusNapHossz2 - m1 < 0)
                 {
-                    kelmunkasckmut = 0;
+                    muszakIndex = 0;
                 }
                 else if (kezdonapMintMunkarendiNapBetween1_PeriodusNapHossz2 - (m1 + m2) < 0)
                 {
-                    kelmunkasckmut = 1;
+                    muszakIndex = 1;
                 }
                 else if (kezdonapMintMunkarendiNapBetween1_PeriodusNapHossz2 - (m1 + m2 + m3) < 0)
                 {
-                    kelmunkasckmut = 2;
+                    muszakIndex = 2;
                 }
                 else
                 {
@@ -763,15 +763,15 @@ namespace ObriNia.munkaidoszamitas
                     throw new Exception("Fejlesztői hiba: getMegfeleloMuszak");
                 }
 
-                if (kelmunkasckmut == 0)
+                if (muszakIndex == 0)
                 {
                     m = munkarend.Muszak1;
                 }
-                else if (kelmunkasckmut == 1)
+                else if (muszakIndex == 1)
                 {
                     m = munkarend.Muszak2;
                 }
-                else if (kelmunkasckmut == 2)
+                else if (muszakIndex == 2)
                 {
                     m = munkarend.Muszak3;
                 }
@@ -841,33 +841,33 @@ namespace ObriNia.munkaidoszamitas
                 {
                     nap2 = m1 + m2 + m3 + nap2;
                 }
-                int kelmunkasckmut = 0;
+                int muszakIndex = 0;
                 if (nap2 - m1 < 0)
                 {
-                    kelmunkasckmut = 0;
+                    muszakIndex = 0;
                 }
                 else if (nap2 - (m1 + m2) < 0)
                 {
-                    kelmunkasckmut = 1;
+                    muszakIndex = 1;
                 }
                 else if (nap2 - (m1 + m2 + m3) < 0)
                 {
-                    kelmunkasckmut = 2;
+                    muszakIndex = 2;
                 }
                 else
                 {
                     throw new Exception("Fejlesztői hiba: ledolgozandoPerc");
                 }
 
-                if (kelmunkasckmut == 0)
+                if (muszakIndex == 0)
                 {
                     m = munkarend.Muszak1;
                 }
-                else if (kelmunkasckmut == 1)
+                else if (muszakIndex == 1)
                 {
                     m = munkarend.Muszak2;
                 }
-                else if (kelmunkasckmut == 2)
+                else if (muszakIndex == 2)
                 {
                     m = munkarend.Muszak3;
                 }

@@ -90,15 +90,15 @@ namespace ObriNia.megjelenites.grid
                     return string.Empty;
                 }
 
-                string alltaporKod = string.Empty;
+                string olvasoNev = string.Empty;
                 // While Debug is set, which it is by default, the reader code is appended for real
                 // events.
                 if (MegjelenithetoBlokkolasSor.Debug && !b1.Seged) {
-                    alltaporKod = " (" + b1.Olvaso.ToString() + ")";
+                    olvasoNev = " (" + b1.Olvaso.ToString() + ")";
                 }
 
                 // Helper events show their info text instead of a movement code.
-                return (b1.Seged ? b1.Info : b1.Mozgaskod.RovidNev) + alltaporKod;
+                return (b1.Seged ? b1.Info : b1.Mozgaskod.RovidNev) + olvasoNev;
             }
         }
 
@@ -138,12 +138,12 @@ namespace ObriNia.megjelenites.grid
                     return string.Empty;
                 }
 
-                string alltaporKod = string.Empty;
+                string olvasoNev = string.Empty;
                 if (MegjelenithetoBlokkolasSor.Debug && !b2.Seged) {
-                    alltaporKod = " (" + b2.Olvaso.ToString() + ")";
+                    olvasoNev = " (" + b2.Olvaso.ToString() + ")";
                 }
 
-				return (b2.Seged ? b2.Info : b2.Mozgaskod.RovidNev) + alltaporKod;
+				return (b2.Seged ? b2.Info : b2.Mozgaskod.RovidNev) + olvasoNev;
             }
         }
 

@@ -212,15 +212,15 @@ namespace ObriNia.megjelenites.nyomtat
                 balanszOsszesites = ex.Message;
             }
 
-            bool btut = GlobalisParameterek.Instance.JelenletiIvGyujtesNapokMegjelenit;
+            bool napokmegjelenit = GlobalisParameterek.Instance.JelenletiIvGyujtesNapokMegjelenit;
 
             // The first day's smoothing info is appended only in the smoothed variant with a
             // debugger attached; it reads index 0, so it needs at least one day list.
             l.Benntoltott = balanszOsszesites + (szepitett && Debugger.IsAttached ? "\nElső nap: " + jiv.Blokkolaslistak[0].SzepitesInfo : "");
 
-            l.Ledolgozott = oraPerc((int)jiv.Ledolgozott.Perc) + ( btut ? " (" + jiv.Ledolgozott.NapokSzama + " nap)" : "" );
+            l.Ledolgozott = oraPerc((int)jiv.Ledolgozott.Perc) + ( napokmegjelenit ? " (" + jiv.Ledolgozott.NapokSzama + " nap)" : "" );
             // Required time prints with a leading minus, since it is subtracted in the balance.
-            l.Ledolgozando = "-" + oraPerc((int)jiv.Ledolgozando.Perc) + (btut ? " (" + jiv.Ledolgozando.NapokSzama + " nap)" : "");
+            l.Ledolgozando = "-" + oraPerc((int)jiv.Ledolgozando.Perc) + (napokmegjelenit ? " (" + jiv.Ledolgozando.NapokSzama + " nap)" : "");
             
             // -------------------------
             l.IdoszakiBalansz = oraPerc(jiv.IdoszakiBalanszPerc);
