@@ -39,8 +39,7 @@ namespace ObriNia
             // before it, so that day itself is left out.
             if (CONST_ForceMaxDate != null && ig.Date >= CONST_ForceMaxDate.Value)
             {
-                DateTime maxDt = CONST_ForceMaxDate.Value;
-                ig = maxDt.AddMinutes(-1);
+                ig = CONST_ForceMaxDate.Value.AddMinutes(-1);
             }
 
             // The global parameters are reset before each run, so the tolerances used by Szepit
@@ -170,8 +169,7 @@ namespace ObriNia
 
         public JelenletiIv Szepit(JelenletiIv jiv)
         {
-            BlokkolasListaSzepito2 b = new BlokkolasListaSzepito2();
-            return b.Szepit(jiv, GlobalisParameterek.Instance.PozitivMunkanapiMunkaidoToleranciaPerc, GlobalisParameterek.Instance.NegativMunkanapiMunkaidoToleranciaPerc, GlobalisParameterek.Instance.MinPihenonapiTuloraPerc, GlobalisParameterek.Instance.MaxPihenonapiTuloraPerc, GlobalisParameterek.Instance.KoraiKezdesToleanciaPerc, GlobalisParameterek.Instance.KeseiVegzesToleanciaPerc, new List<int>()
+            return new BlokkolasListaSzepito2().Szepit(jiv, GlobalisParameterek.Instance.PozitivMunkanapiMunkaidoToleranciaPerc, GlobalisParameterek.Instance.NegativMunkanapiMunkaidoToleranciaPerc, GlobalisParameterek.Instance.MinPihenonapiTuloraPerc, GlobalisParameterek.Instance.MaxPihenonapiTuloraPerc, GlobalisParameterek.Instance.KoraiKezdesToleanciaPerc, GlobalisParameterek.Instance.KeseiVegzesToleanciaPerc, new List<int>()
         {
           1,
           2,
@@ -188,7 +186,7 @@ namespace ObriNia
         {
             dsBalansz d = new dsBalansz();
             BAL_BalanszZarasokLekTableAdapter ad = new BAL_BalanszZarasokLekTableAdapter();
-            ad.FillByID_Szemely_utolso(d.BAL_BalanszZarasokLek, id_szemely, new DateTime?(ig + new TimeSpan(0, 0, 0, 0, 0)));
+            ad.FillByID_Szemely_utolso(d.BAL_BalanszZarasokLek, id_szemely, ig);
 
             int balanszNyit;
             DateTime zarasUtani;
@@ -243,7 +241,7 @@ namespace ObriNia
             foreach (dsMunkaidoSzamitas.MUSZ_SzabadsagokLekRow e in dsMunkaidoSzamitas1.MUSZ_SzabadsagokLek)
             {
                 if (e.Ev.Year == aktualisDatum.Year)
-                    ret = (int)e.EvesSzabadsagNapok;
+                    ret = e.EvesSzabadsagNapok;
             }
 
             return ret;

@@ -878,8 +878,7 @@ namespace ObriNia.munkaidoszamitas
             TimeSpanPar elmeletiIdo = m.ElmeletiIdo.getMegfelelo(nap.Date, munkarend);
             if (elmeletiIdo != null)
             {
-                DateTimeRange bl = new DateTimeRange(elmeletiIdo.Tol, elmeletiIdo.Ig);
-                return bl.TotalPercNaponBelul;
+                return new DateTimeRange(elmeletiIdo.Tol, elmeletiIdo.Ig).TotalPercNaponBelul;
             }
             else
             {

@@ -699,8 +699,7 @@ namespace ObriNia.munkaidoszamitas
                                             DateTimeRange elMetsz = d1.metszeteNaponBelul(d);                                            
                                             if (elMetsz != null)
                                             {
-                                                double p = elMetsz.TotalPercNaponBelul;
-                                                percBeszamolt += p;
+                                                percBeszamolt += elMetsz.TotalPercNaponBelul;
                                             }
                                         }
                                     }
@@ -1549,8 +1548,7 @@ namespace ObriNia.munkaidoszamitas
         private TimeSpan getModositottBlokkolasIdopont(ObriNia.munkaidoszamitas.model.Blokkolas blokkolas, ObriNia.munkaidoszamitas.model.Munkarend munkarend)
         {
             int percModositasErteke = getPercModositasErteke(blokkolas, munkarend);
-            TimeSpan modositott = new TimeSpan(0, percModositasErteke, 0);
-            return modositott;
+            return new TimeSpan(0, percModositasErteke, 0);
         }
 
         private int getPercModositasErteke(ObriNia.munkaidoszamitas.model.Blokkolas blokkolas, ObriNia.munkaidoszamitas.model.Munkarend munkarend)

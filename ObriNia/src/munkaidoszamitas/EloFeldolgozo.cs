@@ -427,8 +427,7 @@ namespace ObriNia.munkaidoszamitas
                         DateTimeRange metszeet = new DateTimeRange(ki.DatumKerekitett - nap, be.DatumKerekitett - nap).metszete(new DateTimeRange(dpMegf.Tol, dpMegf.Ig));
                         if (metszeet != null)
                         {
-                            double val = metszeet.TotalPercNaponBelul;
-                            ido += val;
+                            ido += metszeet.TotalPercNaponBelul;
                         }
                     }
                 }
@@ -759,8 +758,7 @@ namespace ObriNia.munkaidoszamitas
                             DateTimeRange metszeet = new DateTimeRange(ki.DatumKerekitett - nap, be.DatumKerekitett - nap).metszete(new DateTimeRange(dpMegf.Tol, dpMegf.Ig));
                             if (metszeet != null)
                             {
-                                double val = metszeet.TotalPercNaponBelul;
-                                ido += val;
+                                ido += metszeet.TotalPercNaponBelul;
                             }
                         }
                     }
