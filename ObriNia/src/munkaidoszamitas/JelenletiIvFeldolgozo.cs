@@ -263,10 +263,10 @@ namespace ObriNia.munkaidoszamitas
                                         if (metszet != null)
                                         {
                                             double perc = metszet.TotalPerc;
-                                            // A value of 0 for the rounding mode means each
+                                            // Rounding mode MindenMozgatasEgyenkent means each
                                             // overlap is rounded on its own. The daily-total mode
                                             // rounds the day's window sum after the loop instead.
-                                            if ((int)bl.Szemely.Munkarend.KerekitesAlkalmazas == 0)
+                                            if (bl.Szemely.Munkarend.KerekitesAlkalmazas == KerekitesAlkalmazasTipus2.MindenMozgatasEgyenkent)
                                             {
                                                 perc = Kerekites.KerekitPerc(jiv.Szemely.Munkarend.KerekitesModTipus, jiv.Szemely.Munkarend.Kerekites, perc);
                                             }
@@ -306,7 +306,7 @@ namespace ObriNia.munkaidoszamitas
                                             {
                                                 double perc = metszet.TotalPerc;
 
-                                                if ((int)bl.Szemely.Munkarend.KerekitesAlkalmazas == 0)
+                                                if (bl.Szemely.Munkarend.KerekitesAlkalmazas == KerekitesAlkalmazasTipus2.MindenMozgatasEgyenkent)
                                                 {
                                                     perc = Kerekites.KerekitPerc(jiv.Szemely.Munkarend.KerekitesModTipus, jiv.Szemely.Munkarend.Kerekites, perc);
                                                 }
@@ -427,7 +427,7 @@ namespace ObriNia.munkaidoszamitas
                             {
                                 double d = delutanMetszet.TotalPerc;
 
-                                if ((int)blokkolasLista.Szemely.Munkarend.KerekitesAlkalmazas == 0)
+                                if (blokkolasLista.Szemely.Munkarend.KerekitesAlkalmazas == KerekitesAlkalmazasTipus2.MindenMozgatasEgyenkent)
                                 {
                                     d = Kerekites.KerekitPerc(jiv.Szemely.Munkarend.KerekitesModTipus, jiv.Szemely.Munkarend.Kerekites, d);
                                 }
@@ -439,7 +439,7 @@ namespace ObriNia.munkaidoszamitas
                             {
 
                                 double d = ejszakaMetszet.TotalPerc;
-                                if ((int)blokkolasLista.Szemely.Munkarend.KerekitesAlkalmazas == 0)
+                                if (blokkolasLista.Szemely.Munkarend.KerekitesAlkalmazas == KerekitesAlkalmazasTipus2.MindenMozgatasEgyenkent)
                                 {
                                     d = Kerekites.KerekitPerc(jiv.Szemely.Munkarend.KerekitesModTipus, jiv.Szemely.Munkarend.Kerekites, d);
                                 }
