@@ -199,13 +199,13 @@ namespace LibMunkaidosSzabalyEllenorzo
             {
                 // The SMTP settings are read from the "HWServer\SMTP" category on every send. A
                 // missing key leaves its value null.
-                List<WorktimeDAL.Beallitas> beasutgatasok = entit.Beallitasok.Where(b => b.kategoria == @"HWServer\SMTP")
+                List<WorktimeDAL.Beallitas> beallitasok = entit.Beallitasok.Where(b => b.kategoria == @"HWServer\SMTP")
                     .ToList();
-                string smtpServer = beasutgatasok.Where(b => b.kulcs == "SMTPServer")?.FirstOrDefault()?.ertek;
-                string smtpPort = beasutgatasok.Where(b => b.kulcs == "SMTPPort")?.FirstOrDefault()?.ertek;
-                string username = beasutgatasok.Where(b => b.kulcs == "SMTPUsername")?.FirstOrDefault()?.ertek;
-                string password = beasutgatasok.Where(b => b.kulcs == "SMTPPassword")?.FirstOrDefault()?.ertek;
-                string fromAddress = beasutgatasok.Where(b => b.kulcs == "SMTPFromAddress")?.FirstOrDefault()?.ertek;
+                string smtpServer = beallitasok.Where(b => b.kulcs == "SMTPServer")?.FirstOrDefault()?.ertek;
+                string smtpPort = beallitasok.Where(b => b.kulcs == "SMTPPort")?.FirstOrDefault()?.ertek;
+                string username = beallitasok.Where(b => b.kulcs == "SMTPUsername")?.FirstOrDefault()?.ertek;
+                string password = beallitasok.Where(b => b.kulcs == "SMTPPassword")?.FirstOrDefault()?.ertek;
+                string fromAddress = beallitasok.Where(b => b.kulcs == "SMTPFromAddress")?.FirstOrDefault()?.ertek;
 
                 // When the port is null or empty, the constructor without a port is used.
                 // Otherwise the port must parse as an Int32, or Convert.ToInt32 throws.
