@@ -44,8 +44,7 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
 
             if (!osztalyonkentiHibasanBlokkoltSzemelyek.ContainsKey(szemely.Osztaly.ID))
             {
-                OsztalyonkentiHibasanBlokkoltSzemelyek hibasbk = new OsztalyonkentiHibasanBlokkoltSzemelyek(szemely, megsertettSzabaly);
-                osztalyonkentiHibasanBlokkoltSzemelyek.Add(szemely.Osztaly.ID, hibasbk);
+                osztalyonkentiHibasanBlokkoltSzemelyek.Add(szemely.Osztaly.ID, new OsztalyonkentiHibasanBlokkoltSzemelyek(szemely, megsertettSzabaly));
                 
             }
             else
@@ -107,9 +106,7 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
 
         public OsztalyonkentiHibasanBlokkoltSzemelyek(WorktimeDAL.Szemely szemely, MunkaidosSzabalysertes megsertettSzabaly) : this(szemely.Osztaly)
         {
-        SzemelyHibasBlokkolasai sh = new SzemelyHibasBlokkolasai(szemely, megsertettSzabaly);
-
-        szemelyekHibasBlokkolasai.Add(szemely.ID, sh);
+        szemelyekHibasBlokkolasai.Add(szemely.ID, new SzemelyHibasBlokkolasai(szemely, megsertettSzabaly));
         }
 
         /// <summary>
