@@ -201,7 +201,7 @@ namespace Admin.idozonak
 				// pointing at a removed header.
 				foreach (dsEvtaRia.IdozonaTetelekEditRow r in dsEvtaRia1.IdozonaTetelekEdit.Rows)
 				{
-					((dsEvtaRia.IdozonaTetelekEditRow)r).Delete();
+					r.Delete();
 				}
 				taIdozonaTetelekEdit.Update(dsEvtaRia1.IdozonaTetelekEdit);
 				dsEvtaRia1.IdozonakEdit.Rows[0].Delete();

@@ -424,7 +424,7 @@ namespace Admin.import
                     }
 
                     //Korábbi oszlopok törlése, új adatforrás beállítása
-                    ((ColumnView)gridvImportFile).Columns.Clear();
+                    gridvImportFile.Columns.Clear();
                     gridcImportFile.DataSource = importFile;
 
                     gridvImportFile.OptionsView.ColumnAutoWidth = false;

@@ -35,7 +35,7 @@ namespace Admin.halozat.firmwaretipusok
             szerkeszto.Id = 0;
             // AddNew inserts a blank row into the bound table at once; the editor fills it in, and
             // the list is reloaded afterwards through the callback.
-            szerkeszto.Record = (System.Data.DataRow)(bindingSource1.AddNew() as System.Data.DataRowView)?.Row;
+            szerkeszto.Record = (bindingSource1.AddNew() as System.Data.DataRowView)?.Row;
             szerkeszto.ReloadRecordCallback += (s, ev) => doReloadRecord(s, ev);
             szerkeszto.MdiParent = MdiParent;
             szerkeszto.Show();
@@ -45,7 +45,7 @@ namespace Admin.halozat.firmwaretipusok
         {
             frmFirmwareSzerkeszto szerkeszto = new frmFirmwareSzerkeszto();
             szerkeszto.Id = Id;
-            szerkeszto.Record = (System.Data.DataRow)(view.GetRow(view.FocusedRowHandle) as System.Data.DataRowView)?.Row;
+            szerkeszto.Record = (view.GetRow(view.FocusedRowHandle) as System.Data.DataRowView)?.Row;
             szerkeszto.ReloadRecordCallback += (s, ev) => doReloadRecord(s, ev);
             szerkeszto.MdiParent = MdiParent;
             szerkeszto.Show();

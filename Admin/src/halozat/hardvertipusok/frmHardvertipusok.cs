@@ -58,7 +58,7 @@ namespace Admin.halozat.hardvertipusok
             // deleted in the DataSet rather than detaching it.
             if (MessageBox.Show(resources.GetString("deleteQuestionText"), resources.GetString("deleteQuestionCaption"), MessageBoxButtons.YesNo) == DialogResult.Yes)
                 if (new frmHardvertipusSzerkeszto(Id).Delete())
-                    (dsHalozat1.mindenhardvertipus.FindByid(Id) as DataRow).Delete();
+                    dsHalozat1.mindenhardvertipus.FindByid(Id).Delete();
                 else
                     MessageBox.Show(resources.GetString("deleteErrorText"));
             }
