@@ -1183,8 +1183,7 @@ namespace Admin.halozat
                         }
                         else
                         {
-                            long id = pkMk.Marker.ID;
-                            tn = treeList2.FindNodeByFieldValue("id_hardvereszkoz", id);
+                            tn = treeList2.FindNodeByFieldValue("id_hardvereszkoz", pkMk.Marker.ID);
                         }
                         treeList2.SetFocusedNode(tn);
 

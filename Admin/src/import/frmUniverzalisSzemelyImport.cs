@@ -1060,8 +1060,7 @@ namespace Admin.import
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                string fileName = saveFileDialog1.FileName;
-                CSVManager.ToCSV(mintaTabla, fileName);
+                CSVManager.ToCSV(mintaTabla, saveFileDialog1.FileName);
             }
         }
 
