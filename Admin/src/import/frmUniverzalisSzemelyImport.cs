@@ -254,7 +254,7 @@ namespace Admin.import
             {
                 if (e.Info.IsRowIndicator && e.RowHandle >= 0)
                 {
-                    int rowHandle = 0;
+                    int sorIndex = 0;
 
                     DataRow r = gridvImportFile.GetDataRow(e.RowHandle);
                     if (r != null)
@@ -266,12 +266,12 @@ namespace Admin.import
                             // not its visual handle. When the auto filter row hides or reorders
                             // rows, the numbers still match the 1-based numbers in the status
                             // messages and in the file.
-                            rowHandle = dt.Rows.IndexOf(r);
+                            sorIndex = dt.Rows.IndexOf(r);
                         }
                     }
-                    // A row not found in the table, or a table that is not set, keeps rowHandle at
+                    // A row not found in the table, or a table that is not set, keeps sorIndex at
                     // 0 and so shows "1.".
-                    e.Info.DisplayText = (rowHandle + 1).ToString() + ".";
+                    e.Info.DisplayText = (sorIndex + 1).ToString() + ".";
                 }
             };
 
@@ -1186,8 +1186,8 @@ namespace Admin.import
             // Before anything is written, the user sees which sites, departments, work schedules,
             // companies, users, company groups and card numbers are missing from the database by
             // name.
-            DialogResult open = XtraMessageBox.Show(string.Format("{0}\r\n{1}", ujKapcsolodoAdatokReport(), resources.GetString("continueText")), resources.GetString("continueText"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-            if (open == DialogResult.No)
+            DialogResult folytatas = XtraMessageBox.Show(string.Format("{0}\r\n{1}", ujKapcsolodoAdatokReport(), resources.GetString("continueText")), resources.GetString("continueText"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            if (folytatas == DialogResult.No)
             {
                 return;
             }

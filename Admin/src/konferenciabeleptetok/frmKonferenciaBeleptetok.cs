@@ -42,13 +42,13 @@ namespace Admin.konferenciabeleptetok {
                 return;
             }
             WorktimeDAL.dsKonferenciaBeleptetok.KB_OlvasokLekRow r = view.GetFocusedDataRow() as WorktimeDAL.dsKonferenciaBeleptetok.KB_OlvasokLekRow;
-            frmKonferenciaBeleptetoSzerkeszto frmSzallasTipusok = new frmKonferenciaBeleptetoSzerkeszto();
-            frmSzallasTipusok.Id = this.Id;
-            frmSzallasTipusok.Record = r;
-            frmSzallasTipusok.ReloadRowCallback = new ReloadRow(this.DoReloadRow);
-            frmSzallasTipusok.MdiParent = this.MdiParent;
-            frmSzallasTipusok.Text = $"{this.Text} / {r.Nev}";
-            frmSzallasTipusok.Show();
+            frmKonferenciaBeleptetoSzerkeszto szerkeszto = new frmKonferenciaBeleptetoSzerkeszto();
+            szerkeszto.Id = this.Id;
+            szerkeszto.Record = r;
+            szerkeszto.ReloadRowCallback = new ReloadRow(this.DoReloadRow);
+            szerkeszto.MdiParent = this.MdiParent;
+            szerkeszto.Text = $"{this.Text} / {r.Nev}";
+            szerkeszto.Show();
         }
     }
 }
