@@ -840,9 +840,9 @@ namespace Admin.halozat
                     if (sid == "h")
                     {
                         // The cast to long assumes that "h" nodes always carry a controller id.
-                        long i = (long)treeList1.FocusedNode.GetValue("id_hardvereszkoz");
-                        bool b = (bool)treeList1.FocusedNode.GetValue("JavitasAlatt");
-                        taHalozat.szekrenyJavitasraKijeloles(i, b, DateTime.Today);
+                        long hardverId = (long)treeList1.FocusedNode.GetValue("id_hardvereszkoz");
+                        bool javitasAlatt = (bool)treeList1.FocusedNode.GetValue("JavitasAlatt");
+                        taHalozat.szekrenyJavitasraKijeloles(hardverId, javitasAlatt, DateTime.Today);
                         SorFrissit(treeList1.FocusedNode);
                     }
                 }
@@ -851,7 +851,7 @@ namespace Admin.halozat
             {
                 if (treeList1.FocusedNode.GetValue("id") != null)
                 {
-                    bool i = (bool)treeList1.FocusedNode.GetValue("aktiv");
+                    bool aktiv = (bool)treeList1.FocusedNode.GetValue("aktiv");
                     var sid = treeList1.FocusedNode.GetValue("id").ToString().Substring(0, 1);
                     if (sid == "h" || sid == "k")
                     {
@@ -859,11 +859,11 @@ namespace Admin.halozat
                         {
                             case "h":
                                 var hw = Convert.ToInt64(treeList1.FocusedNode.GetValue("id_hardvereszkoz").ToString());
-                                taHalozat.harvereszkozAktivModosit(i, hw);
+                                taHalozat.harvereszkozAktivModosit(aktiv, hw);
                                 break;
                             case "k":
                                 var kk = Convert.ToInt64(treeList1.FocusedNode.GetValue("id_kommcsatorna").ToString());
-                                taHalozat.kommcsatornakAktivModosit(i, kk);
+                                taHalozat.kommcsatornakAktivModosit(aktiv, kk);
                                 break;
                         }
                     }

@@ -70,14 +70,14 @@ namespace Admin.halozat.firmwaretipusok
         private void frmFirmwareSzerkeszto_FillCallbackRecord(object sender, FillRecEventArgs eventArgs)
         {
             // Without a row from the list nothing is filled; the list reloads itself through ReloadRecordCallback.
-            dsHalozat.firmware_tipusokRow temp = eventArgs.Record as dsHalozat.firmware_tipusokRow;
-            if (temp == null)
+            dsHalozat.firmware_tipusokRow record = eventArgs.Record as dsHalozat.firmware_tipusokRow;
+            if (record == null)
                 return;
             dsHalozat.firmware_tipusokRow currentRecord = dsHalozat1.firmware_tipusok[0];
-            if (temp.id < 0)
-            { temp.id = currentRecord.id; }
-            temp.nev = currentRecord.nev;
-            temp.nev_loc = currentRecord.nev;
+            if (record.id < 0)
+            { record.id = currentRecord.id; }
+            record.nev = currentRecord.nev;
+            record.nev_loc = currentRecord.nev;
         }
     }
 }
