@@ -105,7 +105,8 @@ namespace Tests
                 while (true)
                 {
                     TcpClient c = listener.AcceptTcpClient();
-                    new Thread(() => Serve(c)) { IsBackground = true }.Start();
+                    // A client that gives up (no STARTTLS offered) closes the connection mid-dialogue.
+                    new Thread(() => { try { Serve(c); } catch (IOException) { } }) { IsBackground = true }.Start();
                 }
             }
             catch (SocketException) { }
@@ -192,6 +193,19 @@ namespace Tests
                 SmtpSink.Mail mail = Assert.Single(sink.Mails);
                 Assert.Equal("noreply@mailer.example", mail.From);
                 Assert.Equal(new[] { "jo@teszt.example" }, mail.To);
+            }
+        }
+
+        // A username set in the SMTP settings sends only over SSL: a server that offers no STARTTLS gets no mail.
+        [Fact]
+        public void MailWithUsernameIsNotSentInPlainText()
+        {
+            using (SmtpSink sink = new SmtpSink())
+            {
+                Sender sender = new Sender("127.0.0.1", sink.Port, "kuldo", "titok", "kuldo@teszt.example");
+                Assert.ThrowsAny<Exception>(() => sender.EmailKuld_munkaallomasrol(
+                    new List<string> { "vezeto@teszt.example" }, null, "t", "b", false));
+                Assert.Empty(sink.Mails);
             }
         }
 

@@ -30,6 +30,27 @@ namespace Tests
             }
         }
 
+        // With an SMTP username set, the mail and the credentials go only over SSL: a server that offers no
+        // STARTTLS gets nothing.
+        [Fact]
+        public void MailWithCredentialsIsNotSentInPlainText()
+        {
+            using (SmtpSink sink = new SmtpSink())
+            {
+                using (SqlConnection c = new SqlConnection(sql.ConnectionString))
+                {
+                    c.Open();
+                    SqlCommand q = new SqlCommand("UPDATE beallitas SET ertek = @p WHERE kulcs = N'SMTPPort'; " +
+                        "INSERT INTO beallitas (kulcs, ertek, kategoria) VALUES (N'SMTPUsername', N'kuldo', N'HWServer\\SMTP'), (N'SMTPPassword', N'titok', N'HWServer\\SMTP')", c);
+                    q.Parameters.AddWithValue("@p", sink.Port.ToString());
+                    q.ExecuteNonQuery();
+                }
+                Assert.ThrowsAny<System.Exception>(() => LandeLia.EmailKuldo.EmailKuld_munkaallomasrol(
+                    new List<string> { "a@pelda.hu" }, null, "Hiányzók", "Szöveg", null, false));
+                Assert.Empty(sink.Mails);
+            }
+        }
+
         [Fact]
         public void HardwareMapReadsItsEventCountSetting()
         {

@@ -28,8 +28,8 @@ namespace LandeLia
 
             SmtpClient client = new SmtpClient(SMTPServer, nSMTPPort);
             client.Credentials = new System.Net.NetworkCredential(SMTPUsername, SMTPPassword);
-            // Only port 465 turns on SSL. Other ports, including 587, send without it.
-            client.EnableSsl = nSMTPPort == 465 ? true : false;
+            // With a username set, or on port 465, the mail goes only over SSL (STARTTLS).
+            client.EnableSsl = nSMTPPort == 465 || !string.IsNullOrEmpty(SMTPUsername) ? true : false;
             try
             {
                 MailMessage msg = new MailMessage();

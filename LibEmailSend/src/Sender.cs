@@ -48,8 +48,10 @@ namespace LibEmailSend
         public void EmailKuld_munkaallomasrol(List<String> cimzettek, List<String> masolat, String targy, String szoveg, bool isHtml)
         {
             SmtpClient client = new SmtpClient(server, port);
-            // The credentials are always set, even when userName and password are empty.
+            // The credentials are always set, even when userName and password are empty; with a
+            // userName the mail goes only over SSL (STARTTLS).
             client.Credentials = new NetworkCredential(userName, password);
+            client.EnableSsl = !String.IsNullOrEmpty(userName);
             try
             {
                 // Create a message and set up the recipients. 

@@ -155,8 +155,8 @@ namespace pelravex.exception
 				// not used.
 				if (smtpuser != string.Empty)
 				{
-					// As LandeLia.EmailKuldo does with the same settings, only port 465 turns on SSL.
-					smtp.EnableSsl = smtpport2 == 465;
+					// As LandeLia.EmailKuldo does with the same settings, a username turns on SSL.
+					smtp.EnableSsl = true;
 					smtp.Credentials = new NetworkCredential(smtpuser, smtppass);
 				}
 
