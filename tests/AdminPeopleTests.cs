@@ -1208,7 +1208,7 @@ namespace Tests
         }
 
         // The Active Directory import task, run from its command line against Debian's slapd with a made-up directory
-        // (tests/ldap): a user with a tax number matching a person becomes a program user (level 4, first password 1234)
+        // (tests/ldap): a user with a tax number matching a person becomes a program user (level 4, a random first password)
         // linked to the person, with the e-mail copied; a user without a tax number is left out.
         [Fact]
         public void ActiveDirectoryImportLinksUsersToPersonsByTaxNumber()
@@ -1232,7 +1232,7 @@ namespace Tests
                 Assert.Contains("Nincs több feladat", kimenet);
                 long felhasznalo = Convert.ToInt64(Scalar("SELECT ID FROM Felhasznalok WHERE Nev = @n", "@n", "akovacs"));
                 Assert.Equal(4, Convert.ToInt32(Scalar("SELECT JogSzint FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo)));
-                Assert.Equal("1234", Scalar("SELECT Jelszo FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo));
+                Assert.Matches("^[0-9a-f]{16}$", (string)Scalar("SELECT Jelszo FROM Felhasznalok WHERE ID = @f", "@f", felhasznalo));
                 Assert.Equal(felhasznalo, Convert.ToInt64(Scalar("SELECT ID_Felhasznalo FROM Szemelyek WHERE ID = @s", "@s", anna)));
                 Assert.Equal("anna.kovacs@proxer.teszt", Scalar("SELECT Email FROM Szemelyek WHERE ID = @s", "@s", anna));
                 Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Felhasznalok WHERE Nev = @n", "@n", "svc")));

@@ -101,7 +101,7 @@ namespace Admin.szemelyek.ADImportalas {
                             frow.NincsSzuresOsztalyra = true;
                             frow.JogSzint = 4;
                             frow.Portas = false;
-                            frow.Jelszo = "1234";
+                            frow.Jelszo = Guid.NewGuid().ToString("N").Substring(0, 16);
 
                             ds.ADI_Felhasznalok.AddADI_FelhasznalokRow(frow);
                             felhasznalokModositottak += adFelhTA.Update(ds.ADI_Felhasznalok);
