@@ -574,7 +574,7 @@ namespace Tests
                 if (felhasznalo == "M6004")
                 {
                     Assert.Contains("M6004 - M6004", Uzenetek.Single());
-                    Assert.EndsWith(";M6004;M6004", System.IO.File.ReadAllLines(Application.StartupPath + "/GeneraltFelhasznalok.csv").Last());
+                    Assert.EndsWith(";M6004;M6004", System.IO.File.ReadAllLines(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GeneraltFelhasznalok.csv")).Last());
                     Uzenetek.Clear();
                 }
                 Assert.True(Uzenetek.Count == 0, string.Join("; ", Uzenetek));

@@ -111,9 +111,9 @@ namespace Admin.konferenciabeleptetok
             {
                 dsKonferenciaBeleptetok.KB_FelhasznalokLekRow fR = dsKonferenciaBeleptetok1.KB_FelhasznalokLek[0];
                 XtraMessageBox.Show(dolgozoNev + " dolgozóhoz a következő felhasználónév - jelszó páros került rögzítésre: \n" + fR.Nev + " - " + fR.Jelszo, "Felhasználó generálás történt", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                //mentés fájlba
+                //mentés fájlba, a bejelentkezett Windows-felhasználó saját mappájába
                 bool kilep = true;
-                string csvFile = Application.StartupPath + "/GeneraltFelhasznalok.csv";
+                string csvFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "GeneraltFelhasznalok.csv");
                 while (kilep)
                 {
                     try
