@@ -110,13 +110,18 @@ namespace LibMunkaidosSzabalyEllenorzo.Strukturak
         }
 
         /// <summary>
-        /// The person must already be in this department's dictionary, or the indexer throws
-        /// KeyNotFoundException. The callers only reach this after the department was created from
-        /// the same person.
+        /// A person not yet in this department's dictionary is added with this violation.
         /// </summary>
         public void MegsertettSzabalyHozzaadasa(WorktimeDAL.Szemely szemely, MunkaidosSzabalysertes megsertettSzabaly)
         {
-            szemelyekHibasBlokkolasai[szemely.ID].MegsertettSzabalyHozzaadasa(megsertettSzabaly);
+            if (!szemelyekHibasBlokkolasai.ContainsKey(szemely.ID))
+            {
+                szemelyekHibasBlokkolasai.Add(szemely.ID, new SzemelyHibasBlokkolasai(szemely, megsertettSzabaly));
+            }
+            else
+            {
+                szemelyekHibasBlokkolasai[szemely.ID].MegsertettSzabalyHozzaadasa(megsertettSzabaly);
+            }
         }
 
         /// <summary>
