@@ -1698,7 +1698,7 @@ namespace CalroNex.export
                     // Without "everyone their own", every person gets the same chosen user. With
                     // it, each person gets the user linked to their own row, or null when there is
                     // none.
-                    if (!this.mindenkinekASajatjat)
+                    if (!this.MindenkinekASajatjat)
                     {
                         if (this.FelhTervezetei.HasValue)
                         {
