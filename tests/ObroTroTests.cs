@@ -255,11 +255,13 @@ namespace Tests
         public void MozgasparTipusa()
         {
             // Movement pairing: an ordinary pair is normal; a missing entry is faulty unless the exit
-            // is a title code (201-299) that qualifies the pair; two virtual ends give a virtual pair.
+            // is a title code (201-299) that qualifies the pair; two virtual ends give a virtual pair;
+            // a pair with only an exit has a period that ends at the exit.
             Assert.Equal(Mozgaspar.Tipus.NORMAL, new Mozgaspar(Blokkolas(8, 0, 100), Blokkolas(16, 0, 200)).blokkolasTipusa);
             Assert.Equal(Mozgaspar.Tipus.HIBAS, new Mozgaspar(Blokkolas(8, 0, 100, ObroTro.Mozgas.BlokkolasTipus.HIANYZO), Blokkolas(16, 0, 200)).blokkolasTipusa);
             Assert.Equal(Mozgaspar.Tipus.MINOSITETT, new Mozgaspar(Blokkolas(8, 0, 100, ObroTro.Mozgas.BlokkolasTipus.HIANYZO), Blokkolas(16, 0, 210)).blokkolasTipusa);
             Assert.Equal(Mozgaspar.Tipus.VIRTUALIS, new Mozgaspar(Blokkolas(8, 0, 100, ObroTro.Mozgas.BlokkolasTipus.VIRTUALIS), Blokkolas(16, 0, 200, ObroTro.Mozgas.BlokkolasTipus.VIRTUALIS)).blokkolasTipusa);
+            Assert.Equal(Marc4.AddHours(16), new Mozgaspar(default(ObroTro.Mozgas), Blokkolas(16, 0, 200)).Idoszak.Ig);
         }
     }
 }

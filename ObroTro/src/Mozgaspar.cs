@@ -125,8 +125,8 @@ namespace ObroTro
                     }
                     else if(Be.IsNull() && !Ki.IsNull())
                     {
-                        // Only the exit is known, so only Tol is filled; Ig stays unset.
-                        idoszak.Tol = Ki.datum;
+                        // Only the exit is known, so only Ig is filled; Tol stays unset.
+                        idoszak.Ig = Ki.datum;
                     }
                     else if (!Be.IsNull() && Ki.IsNull())
                     {
