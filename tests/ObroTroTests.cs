@@ -12,10 +12,15 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The CalroNex tests' working-time data (shift 8-16, punches from 2024-03-04) and 15 March 2024 as a holiday.</summary>
+    /// <summary>The CalroNex tests' working-time data (shift 8-16, punches from 2024-03-04), 15 March 2024 as a holiday and the
+    /// plain schedule as the engine's default schedule.</summary>
     public class ObroTroAdatbazis : CalroNexAdatbazis
     {
-        public ObroTroAdatbazis() { Beszur("INSERT INTO KivNapok (Datum, MunkaszunetiNap) VALUES ('2024-03-15', 1)"); }
+        public ObroTroAdatbazis()
+        {
+            Beszur("INSERT INTO KivNapok (Datum, MunkaszunetiNap) VALUES ('2024-03-15', 1)");
+            Beszur("INSERT INTO beallitas (kulcs, ertek) SELECT N'DefaultSzemelyMunkarendID', ertek FROM beallitas WHERE kulcs = N'Új személy alapértelmezett munkarend'");
+        }
     }
 
     /// <summary>ObroTro: attendance sheets made by JelenletiIvGenerator from the rows in the SQL Server stand-in.</summary>
@@ -215,8 +220,8 @@ namespace Tests
             Assert.Throws<TervezetJovahagyasaNemLehetsegesException>(() => TervezetManager.TervezetElutasitas(tervezet, 1));
         }
 
-        // A schedule logged for the person from a day on holds from that day; deleting the entry gives
-        // the person's own schedule back.
+        // A schedule logged for the person from a day on holds from that day; before it, and after deleting
+        // the entry, the person's own schedule holds, not the default one.
         [Fact]
         public void Munkarend_naplo()
         {

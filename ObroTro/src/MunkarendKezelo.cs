@@ -167,9 +167,9 @@ namespace ObroTro
                     }
                 }
 
-                // When a default is configured it overrides the person's own schedule and is
-                // logged over the same 1980-01-01 entry.
-                if (defaultSzemelyMunkarendID > 0)
+                // When a default is configured it is taken for a person without an own schedule and
+                // logged as the same 1980-01-01 entry.
+                if (munkarendId == 0 && defaultSzemelyMunkarendID > 0)
                 {
                     munkarendId = defaultSzemelyMunkarendID;
                     MunkarendNaploMentes(idSzemely, munkarendId, new DateTime(1980, 01, 01));
