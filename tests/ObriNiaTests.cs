@@ -334,6 +334,7 @@ namespace Tests
         [InlineData(KerekitesTipus.Matematikai, 15, 68.0, 75.0)]
         [InlineData(KerekitesTipus.Le, 15, 67.0, 60.0)]
         [InlineData(KerekitesTipus.Fel, 15, 61.0, 75.0)]
+        [InlineData(KerekitesTipus.Fel, 15, 30.0, 30.0)]            // an exact multiple stays
         [InlineData(KerekitesTipus.Le, 0, 67.5, 67.5)]             // step 0: no rounding
         public void Kerekites_Percre(KerekitesTipus tipus, int lepes, double perc, double vart)
         {

@@ -45,9 +45,9 @@ namespace ObriNia.munkaidoszamitas
                 {
                     int maradek = -1;
                     if (kerekitesperc < ts.TotalMinutes) maradek = (int)ts.TotalMinutes % kerekitesperc; else maradek = ((int)ts.TotalMinutes);
-                    // A full step is always added, even on an exact multiple. With step 15, 30
-                    // minutes becomes 45, and 0 becomes 15.
-                    ts = ts.Add(new TimeSpan(0, kerekitesperc - maradek, 0));
+                    // An exact multiple and zero stay unchanged. With step 15, 30 minutes stays 30,
+                    // and 31 becomes 45.
+                    ts = ts.Add(new TimeSpan(0, (kerekitesperc - maradek) % kerekitesperc, 0));
                 }
             }
             // Leftover seconds stay in the result, so it may not be a whole number.
