@@ -69,6 +69,24 @@ namespace Tests
             f.Close();
         }
 
+        // Opening a chosen user template and setting it for everyone stores that template as the user's layout.
+        [Fact]
+        public void ChosenTemplateBecomesUsersLayout()
+        {
+            long? tarolt = null;
+            var lm = SolraLorTests.Fake<ILayoutManager>.Make((n, a) => { if (n == "SetFelhasznalokIDSablon") tarolt = (long)a[1]; return null; });
+            var sablonok = new List<LayoutListak> { new LayoutListak { ID = 5, Nev = "Sablon" } };
+            var main = SolraLorTests.Fake<IMain>.Make((n, a) => n == "get_LayoutManager" ? lm : n == "get_JogLayoutFelhasznaloOpen" ? (object)true : n == "get_LayoutFelhasznaloSablon" ? sablonok : null);
+            var f = new Ablak { Name = "tesztAblak" };
+            f.FoAblak = main;
+            ModulSegito.Mezo<DevExpress.XtraBars.BarEditItem>(f, "beiFelhasznaloSablon").EditValue = 5L;
+
+            ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "BbiOpenLayoutSetAll_ItemClick", null, null));
+
+            Assert.Equal(5L, tarolt);
+            f.Dispose();
+        }
+
         class Szerkeszto : frmSzerkesztoOs
         {
             public void Mentes() => bbiMentes_ItemClick(null, null);

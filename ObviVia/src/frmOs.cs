@@ -627,13 +627,12 @@ namespace ObviVia.OsFormok
 
         private void BbiOpenLayoutSetAll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Both values are read before the open step below, which overwrites
-            // alkalmazottLayoutID. Id is therefore the layout that was applied before this click.
             long userID = foAblak.FelhasznaloID;
-            long Id = alkalmazottLayoutID;
 
             //1-Elrendezés megnyitása
             BbiOpenLayout_ItemClick(sender, e);           
+            // Read after the open step, which sets alkalmazottLayoutID to the layout just chosen.
+            long Id = alkalmazottLayoutID;
 
             //2-A választot elrendezés lesz a felhasználói alapelrendezés
             SetFelhasznalokIDSablon(userID, Id, false);
