@@ -1,3 +1,4 @@
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Localization;
 using Xunit;
 
@@ -11,6 +12,16 @@ namespace Tests
         {
             SeltaFen.huLocalizer.execute();
             Assert.Equal("Oszlopok", GridLocalizer.Active.GetLocalizedString(GridStringId.MenuColumnColumns));
+        }
+
+        // An editor text that the Swedish or Hungarian localizer does not translate keeps the vendor's wording.
+        [Fact]
+        public void UntranslatedEditorTextKeepsDefault()
+        {
+            SeltaFen.svLocalizer.Execute();
+            Assert.Equal("OK", Localizer.Active.GetLocalizedString(StringId.XtraMessageBoxOkButtonText));
+            SeltaFen.huLocalizer.execute();
+            Assert.Equal("OK", Localizer.Active.GetLocalizedString(StringId.XtraMessageBoxOkButtonText));
         }
     }
 }

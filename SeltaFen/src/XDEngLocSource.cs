@@ -363,8 +363,8 @@ namespace SeltaFen
 
     /// <summary>
     /// Editor strings: Swedish overrides for calculator, date, filter builder, memo edit, navigator
-    /// and image dialog text. Its fallback differs from the grid, layout and bar localizers:
-    /// anything not listed comes back empty rather than as the vendor default.
+    /// and image dialog text; like the grid, layout and bar localizers, anything not listed comes
+    /// back as the vendor default.
     /// </summary>
     class svEditorsLocalizer : DevExpress.XtraEditors.Controls.Localizer
     {
@@ -545,15 +545,12 @@ namespace SeltaFen
                 case StringId.FilterBuilderOkCaption: return "OK";
                 case StringId.FilterBuilderRetryCaption: return "Försök igen";
                 case StringId.FilterBuilderYesCaption: return "Ja";
-                // FilterPanelCustomizeButtonCaption is the one identifier passed through to the
-                // base localizer on purpose, so it keeps the vendor wording while the default
-                // branch below blanks everything else.
+                // FilterPanelCustomizeButtonCaption keeps the vendor wording, as the default
+                // branch below does for everything else.
                 case StringId.FilterPanelCustomizeButtonCaption: return base.GetLocalizedString(id);
-                // Only the identifiers listed above get wording here; every other StringId returns
-                // an empty string instead of falling back to the base localizer, unlike the other
-                // localizers in this file. A newly used identifier shows as blank until a case is
-                // added for it.
-                default: return "";
+                // Only the identifiers listed above get wording here; every other StringId falls
+                // back to the base localizer, as in the other localizers in this file.
+                default: return base.GetLocalizedString(id);
             }
         }
 
@@ -575,8 +572,8 @@ namespace SeltaFen
             {
                 // Localizer.Active is read at call time, so the file holds this class's wording
                 // only after an instance has been made active. Until then it lists the defaults,
-                // and with this class active, untranslated identifiers appear as empty strings in
-                // the dump.
+                // and with this class active, untranslated identifiers appear with their default
+                // text in the dump.
                 mentoFajl.WriteLine("case StringId.{0}: return \"{1}\";", StringIdErtekei.GetValue(i), 
                     Localizer.Active.GetLocalizedString((StringId)StringIdErtekei.GetValue(i)));
             }

@@ -6,14 +6,13 @@ using DevExpress.XtraEditors;
 namespace SeltaFen
 {
     /// <summary>
-    /// Hungarian texts for the editors library. Unlike the other two localizers, ids not named here
-    /// return an empty string rather than the base text.
+    /// Hungarian texts for the editors library. Ids not named here return the base text.
     /// </summary>
     class huEditorsLocalizer : DevExpress.XtraEditors.Controls.Localizer
     {
         /// <summary>
-        /// Every case returns a literal except SearchControlNullValuePrompt. Any new StringId must
-        /// get its own case, or it shows up blank.
+        /// Every case returns a literal except SearchControlNullValuePrompt. A StringId without its
+        /// own case shows the base text.
         /// </summary>
         public override string GetLocalizedString(DevExpress.XtraEditors.Controls.StringId id)
         {
@@ -367,15 +366,13 @@ namespace SeltaFen
                 case DevExpress.XtraEditors.Controls.StringId.CanvasMessageDialogYesButtonText:
                     return "Igen";
 
-                // The only id passed to the base localizer. Without this case the default below
-                // would make the search box prompt blank.
+                // Passed to the base localizer, as the default below does.
                 case DevExpress.XtraEditors.Controls.StringId.SearchControlNullValuePrompt:
                     return base.GetLocalizedString(id);
 
-                // Any id without a case, including enum members added later, shows as empty text,
-                // not the English text.
+                // Any id without a case, including enum members added later, shows the base text.
                 default:
-                    return "";
+                    return base.GetLocalizedString(id);
             }
         }
 
