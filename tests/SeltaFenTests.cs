@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Localization;
+using DevExpress.XtraPrinting.Localization;
 using Xunit;
 
 namespace Tests
@@ -22,6 +23,15 @@ namespace Tests
             Assert.Equal("OK", Localizer.Active.GetLocalizedString(StringId.XtraMessageBoxOkButtonText));
             SeltaFen.huLocalizer.execute();
             Assert.Equal("OK", Localizer.Active.GetLocalizedString(StringId.XtraMessageBoxOkButtonText));
+        }
+
+        // The watermark picture's top and bottom alignment buttons are captioned as such in Hungarian.
+        [Fact]
+        public void HungarianWatermarkAlignmentButtons()
+        {
+            SeltaFen.huLocalizer.execute();
+            Assert.Equal("Felül", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_ThumbnailAlignment_TopAlignmentButton_Text));
+            Assert.Equal("Alul", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_ThumbnailAlignment_BottomAlignmentButton_Text));
         }
     }
 }

@@ -296,11 +296,11 @@ namespace SeltaFen
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_LayoutForwardDiagonalButtonGroup_Text:
                     return "ElőreÁtlós";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_ThumbnailAlignment_TopAlignmentButton_Text:
-                    return "Alul";
+                    return "Felül";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_ThumbnailAlignment_MiddleAlignmentButton_Text:
                     return "Középen";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_ThumbnailAlignment_BottomAlignmentButton_Text:
-                    return "Felül";
+                    return "Alul";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_ThumbnailAlignment_LeftAlignmentButton_Text:
                     return "Bal";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_ThumbnailAlignment_CenterAlignmentButton_Text:
