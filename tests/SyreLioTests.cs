@@ -324,6 +324,32 @@ namespace Tests
             Assert.Contains(ModulSegito.Mezo<dsKulcsFoglalasok>(lista, "dsKulcsFoglal1").KF_SzemelyKulcsfoglalasokLek, r => r.KulcsNev == kulcsNev);
         }
 
+        // Picking a person and a key in the reservation editor leaves the lists of people and keys offered as they were.
+        [Fact]
+        public void Kulcsfoglalas_valasztas()
+        {
+            long szemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam) VALUES (@n, N'F2')", "n", ModulSegito.Egyedi("Foglaló Fanni"));
+            long masikSzemely = ModulSegito.Uj("INSERT INTO Szemelyek (Nev, Torzsszam) VALUES (@n, N'F3')", "n", ModulSegito.Egyedi("Foglaló Frigyes"));
+            long kulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev, Aktiv, Torolve, MindenkiFelveheti) VALUES (@n, 1, 0, 1)", "n", ModulSegito.Egyedi("Kulcs A"));
+            long masikKulcs = ModulSegito.Uj("INSERT INTO Kulcsok (Nev, Aktiv, Torolve, MindenkiFelveheti) VALUES (@n, 1, 0, 1)", "n", ModulSegito.Egyedi("Kulcs B"));
+            var f = Ablak(new SyreLio.frmKeyReservationEditor());
+            Action<string, string, string, long, long> valaszt = (lista, mezo, szerkeszto, egyik, masik) =>
+            {
+                var sor = (System.Data.DataRowView)ModulSegito.Mezo<BindingSource>(f, lista).Current;
+                object eredeti = sor[mezo];
+                var glue = ModulSegito.Mezo<GridLookUpEdit>(f, szerkeszto);
+                glue.Focus();
+                glue.EditValue = Equals(eredeti, egyik) ? masik : egyik;
+                ModulSegito.Mezo<Control>(f, "labelPerson").Focus();
+                Application.DoEvents();
+                Assert.Equal(eredeti, sor[mezo]);
+            };
+
+            valaszt("bsSzemelyek", "ID", "gluePerson", szemely, masikSzemely);
+            valaszt("bsSzemelyJogosultKulcsok", "KulcsId", "glueKey", kulcs, masikKulcs);
+            f.Dispose();
+        }
+
         // The cabinet log shows the events of the last days (live mode).
         [Fact]
         public void Szekrenynaplo()

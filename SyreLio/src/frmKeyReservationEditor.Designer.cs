@@ -203,7 +203,7 @@ namespace SyreLio
             // 
             // glueKey
             // 
-            this.glueKey.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsSzemelyJogosultKulcsok, "KulcsId", true));
+            this.glueKey.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsSzemelyJogosultKulcsok, "KulcsId", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             resources.ApplyResources(this.glueKey, "glueKey");
             this.glueKey.MenuManager = this.ribbon;
             this.glueKey.Name = "glueKey";
@@ -333,7 +333,7 @@ namespace SyreLio
             // 
             // gluePerson
             // 
-            this.gluePerson.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsSzemelyek, "ID", true));
+            this.gluePerson.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsSzemelyek, "ID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             resources.ApplyResources(this.gluePerson, "gluePerson");
             this.gluePerson.MenuManager = this.ribbon;
             this.gluePerson.Name = "gluePerson";
