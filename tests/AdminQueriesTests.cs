@@ -589,6 +589,31 @@ namespace Tests
             Assert.Contains("Riadó Róbert", nyomtato.PrintedText(), StringComparison.Ordinal);
         }
 
+        // A print that throws (here the list's header lacks the company name) leaves the alarm unprinted, so the next
+        // tick prints it.
+        [Fact]
+        public void FireAlarmWatcherLeavesTheAlarmUnprintedWhenPrintingFails()
+        {
+            long riado = Uj("INSERT INTO Tuzriadok (Kezdet) VALUES (GETDATE())");
+            string cegnev = LandeLia.ProgramSettings.HWSParameters.Cegnev.Value;
+            LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 1;
+            LandeLia.ProgramSettings.HWSParameters.Cegnev.Value = null;
+            try
+            {
+                Type t = typeof(Admin.lekerdezesek.jelenlevok.frmJelenlevok).Assembly.GetType("Admin.tuzriado.TuzriadoFigyelo");
+                object figyelo = Activator.CreateInstance(t, 3600000);
+                t.GetMethod("SendPrintCommand").Invoke(figyelo, new object[] { null, null });
+                ((System.Timers.Timer)t.GetField("timer").GetValue(figyelo)).Dispose();
+            }
+            finally
+            {
+                LandeLia.ProgramSettings.WSParameters.TuzriadoEsetenBentlevokNyomtatasa = 0;
+                LandeLia.ProgramSettings.HWSParameters.Cegnev.Value = cegnev;
+            }
+            Assert.Null(Scalar("SELECT Nyomtatva FROM Tuzriadok WHERE ID = @id", "@id", riado));
+            Scalar("UPDATE Tuzriadok SET Nyomtatva = GETDATE() WHERE ID = @id", "@id", riado);
+        }
+
         // Rule: with the setting off the watcher leaves the alarm unprinted.
         [Fact]
         public void FireAlarmWatcherIsIdleWhenSwitchedOff()

@@ -54,15 +54,15 @@ namespace Admin.tuzriado
                     false;
                 jlForm.RefreshData();
 
-                Console.WriteLine( "Nyomtatás dátumának mentése" );
-                // The alarm is marked printed before printing, so a failed print is never retried
-                // for that alarm.
-                DbModelRepo.SetPrintedFireAlarm( printedFireAlarm );
-
                 Console.WriteLine( "Nyomtatás az alapértelmezett nyomtatóra" );
                 // Prints only the people currently inside, to the default printer.
                 jlForm.Nyomtatas( 1, 1, LekMod.Most, false, true,
                     lekerdezesek.jelenlevok.frmJelenlevok.Tartozkodas.BENT );
+
+                Console.WriteLine( "Nyomtatás dátumának mentése" );
+                // The alarm is marked printed only after printing, so after a failed print the
+                // next tick prints it again.
+                DbModelRepo.SetPrintedFireAlarm( printedFireAlarm );
             }
             catch( Exception exc )
             {
