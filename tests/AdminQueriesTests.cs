@@ -832,8 +832,8 @@ namespace Tests
             f.Close();
         }
 
-        // Two breaks saved in the break editor, each with its teacher and student, and saved again from "Modify" (which
-        // records the user), show their teacher, student and recording user by name in the reloaded break list.
+        // Two breaks saved in the break editor (which records the user), each with its teacher and student, and saved
+        // again from "Modify", show their teacher, student and recording user by name in the reloaded break list.
         [Fact]
         public void BreaksShowTheirTeacherStudentAndRecorder()
         {
@@ -867,6 +867,31 @@ namespace Tests
                 var r = szunetek.GetDataRow(Oszlop(szunetek, "megjegyzes").IndexOf("Szünet " + k));
                 Assert.Equal(new object[] { "Tanár " + k, "Diák " + k, "admin" }, new[] { r["tanarNev"], r["diakNev"], r["felhasznaloNev"] });
             }
+            f.Close();
+        }
+
+        // A new break records the logged-in user; one stored with another user keeps that user when saved again from
+        // "Modify".
+        [Fact]
+        public void BreakEditorRecordsTheUserOfNewBreaksOnly()
+        {
+            long masik = Felhasznalo("rogzito");
+            Scalar("INSERT INTO Szunet (datumTol, datumIg, megjegyzes, id_felhasznalok) VALUES (@t, @t, N'Régi szünet', @u)", "@t", DateTime.Today, "@u", masik);
+            var f = Megnyit<Admin.orarend.frmOrarend>();
+            var szunetek = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "viewSzunet");
+            Mezo<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl").SelectedTabPageIndex = 1;
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiUj").PerformClick();
+            var uj = fo.MdiChildren.OfType<Admin.orarend.frmSzunetSzerkeszto>().Single(x => !x.IsDisposed);
+            Wait(() => uj.Visible);
+            Beir(Mezo<DevExpress.XtraEditors.TextEdit>(uj, "teMegjegyzes"), "Új szünet");
+            uj.frmSzerkesztoOs_KeyDown(uj, new KeyEventArgs(Keys.Control | Keys.Return));
+            Assert.Equal(AppFelhasznalo.FelhasznaloID, Scalar("SELECT id_felhasznalok FROM Szunet WHERE megjegyzes = N'Új szünet'"));
+            szunetek.FocusedRowHandle = Oszlop(szunetek, "megjegyzes").IndexOf("Régi szünet");
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiModosit").PerformClick();
+            var e = fo.MdiChildren.OfType<Admin.orarend.frmSzunetSzerkeszto>().Single(x => !x.IsDisposed);
+            Wait(() => e.Visible);
+            e.frmSzerkesztoOs_KeyDown(e, new KeyEventArgs(Keys.Control | Keys.Return));
+            Assert.Equal(masik, Scalar("SELECT id_felhasznalok FROM Szunet WHERE megjegyzes = N'Régi szünet'"));
             f.Close();
         }
 

@@ -51,12 +51,12 @@ namespace Admin.orarend
             taDiakok.Fill(dsOrarend1.Diakok);
             taOsztalyokDiak.Fill(dsOrarend1.OsztalyokDiak);
             taFelhasznalokDiak.Fill(dsOrarend1.FelhasznalokDiak);
-            // Preset before the new row is added, so for an existing record the editor shows the
-            // logged-in user in place of the stored one.
-            lueFelhasznalo.EditValue = FoAblak.FelhasznaloID;
             if (Id == 0)
             {
                 bsSzunetEdit.AddNew();
+                // Preset after the new row is added, so the new row takes the logged-in user and an
+                // existing record keeps the stored one.
+                lueFelhasznalo.EditValue = FoAblak.FelhasznaloID;
             }
         }
 
