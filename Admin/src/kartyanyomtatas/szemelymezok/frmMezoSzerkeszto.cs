@@ -62,8 +62,9 @@ namespace Admin.kartyanyomtatas.szemelymezok
                 Id = dsKartyaNyomtatas1.KNY_Mezok[0].ID;
             }
             // A new field gets its ID only after the update above, so values added before the
-            // first save are relinked here; deleted rows are skipped because writing to them
-            // throws.
+            // first save are relinked here, after a value row still in edit is committed into the
+            // table; deleted rows are skipped because writing to them throws.
+            bsMezokErtekek.EndEdit();
             foreach (dsKartyaNyomtatas.KNY_MezokErtekekRow row in dsKartyaNyomtatas1.KNY_MezokErtekek)
             {
                 if (row.RowState != DataRowState.Deleted)
@@ -71,7 +72,6 @@ namespace Admin.kartyanyomtatas.szemelymezok
                     row.ID_Mezok = Id;
                 }
             }
-            bsMezokErtekek.EndEdit();
             taMezokErtekek.Update(dsKartyaNyomtatas1.KNY_MezokErtekek);
         }
 
