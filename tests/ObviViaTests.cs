@@ -241,6 +241,39 @@ namespace Tests
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
+        // The caller's start index (the recording nearest in time) counts the found files; a file
+        // before it that is no picture is skipped, and the browser still opens on that recording.
+        [Fact]
+        public void PictureBrowserStartsAtTheChosenFileWhenAnEarlierOneIsNoPicture()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "obvivia-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var files = new List<string> { Path.Combine(dir, "rossz.jpg") };
+            File.WriteAllText(files[0], "nem kép");
+            for (int i = 0; i < 3; i++)
+            {
+                string p = Path.Combine(dir, i + ".png");
+                using (var b = new Bitmap(8 + i, 8)) b.Save(p, ImageFormat.Png);
+                files.Add(p);
+            }
+            var f = new frmPictureBrowser();
+            string latott = null;
+            f.Shown += (s, e) => f.BeginInvoke(new Action(() =>
+            {
+                latott = f.Controls.Find("lbTh", true).Single().Text + " " + ((PictureBox)f.Controls.Find("pbCurrentPicture", true).Single()).Image.Width;
+                f.Close();
+            }));
+
+            // files[2] is the chosen one: the second picture, 9 pixels wide.
+            f.LoadPicturesAndShow(files, 2, "info");
+
+            Assert.Equal("2/3 9", latott);
+            f.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+
         // A found recording that is no picture is skipped; with no picture left the browser opens nothing.
         [Fact]
         public void PictureBrowserWithNoReadablePictureOpensNothing()

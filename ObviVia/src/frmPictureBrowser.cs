@@ -18,8 +18,8 @@ namespace ObviVia.OsFormok
         public void loadPictureMemory(List<byte[]> images, int initialIndex, string info)
         {
             lInfo.ToolTip = info;
-            // A picture that fails to decode is reported and skipped, so later indices shift
-            // against the input list.
+            // A picture that fails to decode is reported and skipped; one skipped before the start
+            // picture moves the start index back with it.
             foreach (byte[] im in images)
             {
                 try
@@ -31,6 +31,7 @@ namespace ObviVia.OsFormok
                 }
                 catch (System.Exception ee)
                 {
+                    if (lPictures.Count < initialIndex) initialIndex--;
                     XtraMessageBox.Show(ee.Message);
                 }
             }
@@ -55,12 +56,13 @@ namespace ObviVia.OsFormok
                 {
                     try
                     {
-                        // Unreadable files are skipped silently.
+                        // Unreadable files are skipped silently; one skipped before the start
+                        // picture moves the start index back with it.
                         lPictures.Add(Image.FromFile(pfn));
                     }
                     catch
                     {
-
+                        if (lPictures.Count < initialIndex) initialIndex--;
                     }
                 }
                 if (lPictures.Count == 0) return;

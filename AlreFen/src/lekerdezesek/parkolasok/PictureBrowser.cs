@@ -51,7 +51,8 @@ namespace AlreFen.lekerdezesek.parkolasok
                 catch (Exception ex)
                 {
                     // An image that fails to decode is reported and skipped, and the rest still
-                    // load.
+                    // load; one skipped before the start image moves the start index back with it.
+                    if (lPictures.Count < initialIndex) initialIndex--;
                     XtraMessageBox.Show(ex.Message);
                 }
             }
@@ -83,10 +84,11 @@ namespace AlreFen.lekerdezesek.parkolasok
                 {
                     try
                     {
-                        // A file that cannot be read is skipped without any message.
+                        // A file that cannot be read is skipped without any message; one skipped
+                        // before the start image moves the start index back with it.
                         lPictures.Add(Image.FromFile(fn));
                     }
-                    catch { }
+                    catch { if (lPictures.Count < initialIndex) initialIndex--; }
                 }
                 numOfPictures = lPictures.Count;
                 if (numOfPictures == 0)
