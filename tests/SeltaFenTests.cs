@@ -33,5 +33,14 @@ namespace Tests
             Assert.Equal("Felül", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_ThumbnailAlignment_TopAlignmentButton_Text));
             Assert.Equal("Alul", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_ThumbnailAlignment_BottomAlignmentButton_Text));
         }
+
+        // The watermark's "behind" option is captioned behind (mögötte), the "in front" one in front (előtérben), in Hungarian.
+        [Fact]
+        public void HungarianWatermarkPlacementOptions()
+        {
+            SeltaFen.huLocalizer.execute();
+            Assert.Equal("Mögötte", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_BehindRadioButton_Text));
+            Assert.Equal("Előtérben", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_HeadUnderRadioButton_Text));
+        }
     }
 }

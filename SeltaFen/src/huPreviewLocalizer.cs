@@ -66,9 +66,9 @@ namespace SeltaFen
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.Message_LoadingCorruptedFile:
                     return "The specified file doesn't contain valid XML data in the PRNX format. Loading is stopped.";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_BehindRadioButton_Text:
-                    return "Előtérben";
-                case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_HeadUnderRadioButton_Text:
                     return "Mögötte";
+                case DevExpress.XtraPrinting.Localization.PreviewStringId.WatermarkForm_HeadUnderRadioButton_Text:
+                    return "Előtérben";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.PrintPreview_TabPageSetup_Title:
                     // In Windows Forms captions, "&" marks the next letter as the Alt access key
                     // and is not shown. Here Alt+M is the key, and "&&" would be needed for a
