@@ -42,5 +42,14 @@ namespace Tests
             Assert.Equal("Mögötte", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_BehindRadioButton_Text));
             Assert.Equal("Előtérben", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.WatermarkForm_HeadUnderRadioButton_Text));
         }
+
+        // The Arabic page setup's millimetre unit reads "مم"; the centimetre unit is not labelled millimetres.
+        [Fact]
+        public void ArabicMeasurementUnits()
+        {
+            SeltaFen.arLocalizer.execute();
+            Assert.Equal("مم", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.MeasurementUnit_Millimeter));
+            Assert.NotEqual("مم", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.MeasurementUnit_Centimeter));
+        }
     }
 }

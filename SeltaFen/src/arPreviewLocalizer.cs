@@ -162,7 +162,7 @@ namespace SeltaFen
                     // all is shown for this id.
                     case PreviewStringId.Msg_BusyWhileExporting: return "";
                     case PreviewStringId.MeasurementUnit_Inch: return "بوصة";
-                    case PreviewStringId.MeasurementUnit_Centimeter: return "مم";
+                    case PreviewStringId.MeasurementUnit_Millimeter: return "مم";
                     case PreviewStringId.PageSetup_TopMargin: return "الهامش العلوي";
                     case PreviewStringId.PageSetup_BottomMargin: return "الهامش السفلي";
                     case PreviewStringId.PageSetup_LeftMargin: return "الهامش الأيسر";
