@@ -51,5 +51,18 @@ namespace Tests
             Assert.Equal("مم", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.MeasurementUnit_Millimeter));
             Assert.NotEqual("مم", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.MeasurementUnit_Centimeter));
         }
+
+        // In English the export option forms have their captions, and the print, file, view, zoom and background
+        // commands are not captioned as export options.
+        [Fact]
+        public void EnglishExportOptionCaptionsAndCommands()
+        {
+            SeltaFen.enLocalizer.Execute();
+            Assert.Equal("Text Export options", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.SendPgf_TextExportOptions));
+            Assert.Equal("Native Format options", PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.SendPgf_DocumentSettings));
+            foreach (var id in new[] { PreviewStringId.CmdPrint, PreviewStringId.CmdCsv, PreviewStringId.CmdFile, PreviewStringId.CmdView,
+                PreviewStringId.CmdZoom, PreviewStringId.CmdBackground, PreviewStringId.CmdExportTo })
+                Assert.DoesNotContain("options", PreviewLocalizer.Active.GetLocalizedString(id));
+        }
     }
 }
