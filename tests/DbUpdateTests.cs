@@ -35,13 +35,15 @@ namespace Tests
         }
 
         // Separator variants: GO with trailing blanks, "go" in any case, GO ending the text, a
-        // script with no GO, one that is only separators, and a line ending in a word that ends in "go".
+        // script with no GO, one that is only separators, a line ending in a word that ends in "go", and a
+        // "go" between blanks inside a string literal, which SQL Server leaves in the statement.
         [Theory]
         [InlineData("select 1\r\nGO   \r\nselect 2", new[] { "select 1", "select 2" })]
         [InlineData("select * from tango\r\nGO\r\nselect 2", new[] { "select * from tango", "select 2" })]
         [InlineData("select 1\r\nGo\r\nselect 2\r\ngO", new[] { "select 1", "select 2" })]
         [InlineData("select 1", new[] { "select 1" })]
         [InlineData("\r\nGO\r\n\r\nGO\r\n", new string[0])]
+        [InlineData("insert into t values ('ready to go now')\r\nGO\r\nselect 2", new[] { "insert into t values ('ready to go now')", "select 2" })]
         public void ScriptSplitRules(string script, string[] batches)
         {
             Assert.Equal(batches, sqlUtasitasTordelo.execute(script));

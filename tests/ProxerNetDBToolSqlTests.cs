@@ -22,7 +22,8 @@ namespace Tests
             string script = Path.Combine(Path.GetTempPath(), "dbUpdate-step.xml");
             File.WriteAllText(script, "<dsUpdate xmlns=\"http://tempuri.org/dsUpdate.xsd\">" +
                 "<update><verzio>1</verzio><sqlUtasitas>SELECT 1</sqlUtasitas></update>" +
-                "<update><verzio>2</verzio><sqlUtasitas>CREATE TABLE FrissitesTeszt (ID int IDENTITY(1,1) PRIMARY KEY, Nev nvarchar(50))</sqlUtasitas></update>" +
+                "<update><verzio>2</verzio><sqlUtasitas>CREATE TABLE FrissitesTeszt (ID int IDENTITY(1,1) PRIMARY KEY, Nev nvarchar(50))\r\nGO\r\n" +
+                "CREATE TABLE FrissitesSzoveg (Nev nvarchar(50))\r\nGO\r\nINSERT INTO FrissitesSzoveg VALUES ('ready to go now')</sqlUtasitas></update>" +
                 "</dsUpdate>");
             Assert.Equal(0, new DbUpdate { CreateBackUp = false }.UpdateDatabase(sql.ConnectionString, script));
             using (SqlConnection c = new SqlConnection(sql.ConnectionString))
@@ -30,6 +31,8 @@ namespace Tests
                 c.Open();
                 Assert.Equal("2", new SqlCommand("SELECT ertek FROM beallitas WHERE kulcs = 'adatbazisVerzio'", c).ExecuteScalar().ToString());
                 Assert.Equal(0, new SqlCommand("SELECT COUNT(*) FROM FrissitesTeszt", c).ExecuteScalar());
+                // The step is cut at its GO lines only: the "go" inside the text stays in the INSERT.
+                Assert.Equal("ready to go now", new SqlCommand("SELECT Nev FROM FrissitesSzoveg", c).ExecuteScalar());
             }
             Assert.Equal(2, new Database(sql.ConnectionString).GetDbVer());
         }

@@ -120,16 +120,17 @@ namespace ProxerNetDBTool
             return 0;
         }
         /// <summary>
-        /// Splits a script into batches at each GO word not preceded by a line comment marker. The
-        /// appended space lets a GO at the very end still match the required trailing non-letter.
-        /// Empty pieces are dropped.
+        /// Splits a script into batches at each line that holds only GO (blanks around it allowed),
+        /// as SQL Server takes it; a go inside a statement's text (a literal or a comment) is left
+        /// alone. The appended space only adds a blank after a GO at the very end. Empty pieces are
+        /// dropped.
         /// </summary>
         static IEnumerable<string> SplitSqlStatements(string sqlScript)
         {
             // Split by "GO" statements
             var statements = Regex.Split(
                     sqlScript + " ",
-                    @"\b(?<!-{2,}.*)go[^a-zA-Z]",
+                    @"^[\t\x20]*go[\t\x20]*\r?$",
                     RegexOptions.Multiline |
                     RegexOptions.IgnorePatternWhitespace |
                     RegexOptions.IgnoreCase);

@@ -45,8 +45,9 @@ namespace dbUpdate
             // them all; matching ignores case, so "go" and "Go" are caught too.
             teljesUtasitas = Replace(teljesUtasitas, "\r\nGO ", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
             teljesUtasitas = Replace(teljesUtasitas, " GO\r\n", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
-            // Any " GO " inside a statement text is also treated as a separator.
-            teljesUtasitas = Replace(teljesUtasitas, " GO ", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
+            // A GO with blanks around it is a separator only on a line of its own, as SQL Server
+            // takes it; a " GO " inside a statement's text (a literal or a comment) is left alone.
+            teljesUtasitas = Regex.Replace(teljesUtasitas, @"(?<=^|\r\n)[\t ]*GO[\t ]*(?=\r\n|$)", "\r\nGO\r\n", RegexOptions.IgnoreCase);
             teljesUtasitas = Regex.Replace(teljesUtasitas, @"\r\nGO\b", "\r\nGO\r\n", RegexOptions.IgnoreCase);
             teljesUtasitas = Regex.Replace(teljesUtasitas, @"\bGO\r\n", "\r\nGO\r\n", RegexOptions.IgnoreCase);
             teljesUtasitas = Replace(teljesUtasitas, "\r\ngo\r\n", "\r\nGO\r\n", StringComparison.CurrentCultureIgnoreCase);
