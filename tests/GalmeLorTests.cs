@@ -275,7 +275,7 @@ namespace Tests
         }
 
         // A new guest saved in the guest editor with a new card read at the reader becomes a hotel
-        // guest holding that card.
+        // guest holding that card; a reading that is not a number is only reported.
         [Fact]
         public void VendegSzerkeszto()
         {
@@ -286,6 +286,13 @@ namespace Tests
             ucVendegSzerkeszto uc = ModulSegito.Mezo<ucVendegSzerkeszto>(f, "vendegszerkeszto");
             ModulSegito.Beir(ModulSegito.Mezo<TextBox>(uc, "nevTextBox1"), klara);
             ModulSegito.Beir(ModulSegito.Mezo<TextBox>(uc, "vendegOkmanyTextBox1"), "AB123456");
+            // A reading that is not a number is reported and creates or selects no card.
+            object kartyak = ModulSegito.Ertek("SELECT COUNT(*) FROM Jeladok");
+            ComboBox kartyaLista = ModulSegito.Mezo<ComboBox>(uc, "kiadottKartyaszamComboBox");
+            object kivalasztott = kartyaLista.SelectedItem;
+            Assert.Contains(ModulSegito.Valaszol(() => ModulSegito.Hiv(uc, "cardNumberReceived", "ABC")), u => u.Contains("'ABC'"));
+            Assert.Equal(kartyak, ModulSegito.Ertek("SELECT COUNT(*) FROM Jeladok"));
+            Assert.Same(kivalasztott, kartyaLista.SelectedItem);
             var olvaso = SolraLor.CardReader.CardReaderCommon.CardReaderSource;
             olvaso.ActiveForm = f;
             ModulSegito.Valaszol(() => olvaso.SimulateCardReading(kartyaszam));

@@ -212,6 +212,7 @@ namespace GalmeLor.Formok
 				if (!long.TryParse(input, out kartyaszam))
 				{
 					XtraMessageBox.Show("Értelmezhetettlen kártyaszám: '" + input + "'");
+					return;
 				}
 
 				// A separate context saves the card, so the booking's pending edits in the form's

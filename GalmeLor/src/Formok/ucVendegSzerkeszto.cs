@@ -182,6 +182,7 @@ namespace GalmeLor.Formok
                 if (!long.TryParse(input, out kartyaszam))
                 {
                     XtraMessageBox.Show("Értelmezhetettlen kártyaszám: '" + input + "'");
+                    return;
                 }
 
                 // A short-lived context is used here so that SaveChanges stores only the new card
