@@ -221,8 +221,9 @@ namespace Tests
         }
 
         // A booking that overlaps another one of the same room is refused; the next free
-        // days are booked from 14:00 to 10:00 with the guest as booker; an opened booking keeps its
-        // times on saving, and a guest taken off it stays on the other bookings.
+        // days are booked from 14:00 to 10:00 with the guest as booker, also when an unknown card is
+        // read before saving; an opened booking keeps its times on saving, and a guest taken off it
+        // stays on the other bookings.
         [Fact]
         public void FoglalasSzerkeszto()
         {
@@ -249,6 +250,10 @@ namespace Tests
 
             ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtTol").DateTime = new DateTime(2024, 5, 12);
             ModulSegito.Mezo<DevExpress.XtraEditors.DateEdit>(f, "dtIg").DateTime = new DateTime(2024, 5, 14);
+            // A card not known yet is read before saving: it is stored, and the booking is still saved with its guest.
+            long kartya = new Random().Next(100000000, 999999999);
+            Assert.Empty(ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "cardNumberReceived", kartya.ToString())));
+            Assert.Equal(1, Convert.ToInt32(ModulSegito.Ertek("SELECT COUNT(*) FROM Jeladok WHERE Kartyaszam = @k", "k", kartya)));
             ModulSegito.Valaszol(() => ModulSegito.Mentes(f));
             Assert.Equal(vendeg, Convert.ToInt64(ModulSegito.Ertek("SELECT SzemelyID FROM SzobaFoglalasok WHERE SzobaID = @s AND Tol = @t AND Ig = @i",
                 "s", szoba, "t", new DateTime(2024, 5, 12, 14, 0, 0), "i", new DateTime(2024, 5, 14, 10, 0, 0))));

@@ -228,10 +228,8 @@ namespace GalmeLor.Formok
 						dbContext2.Jeladok.Add(jelado);
 						dbContext2.SaveChanges();
 
-						// The form's context is replaced so the combo box list includes the newly
-						// saved card. Pending changes tracked by the old context are no longer
-						// held by this field.
-						dbContext = new ProxernetEntities(ProxernetEntities.GetConnectionString(), false);
+						// The list is read again through the form's own context, so it includes the
+						// newly saved card and the booking's pending changes stay tracked.
 						JeladokComboBox.DataSource = dbContext.Jeladok.ToList();
 					}
 					JeladokComboBox.SelectedValue = jelado.ID;
