@@ -161,6 +161,27 @@ namespace Tests
             File.Delete(fajl);
         }
 
+        // A file written by the module's CSV export is imported back cell for cell, also when a
+        // cell holds the field separator or quotes.
+        [Fact]
+        public void Import_CSV_exportalt_fajl()
+        {
+            string fajl = Path.Combine(Path.GetTempPath(), ModulSegito.Egyedi("export").Replace(' ', '_') + ".csv");
+            System.Data.DataTable ki = new System.Data.DataTable();
+            foreach (string oszlop in new[] { "Torzsszam", "Nev", "Megjegyzes", "Tel1" }) ki.Columns.Add(oszlop);
+            ki.Rows.Add("1004", "Import Ivett", "Budapest; \"Fő\" utca 1", "+36301234569");
+            typeof(SyreLio.frmImport).Assembly.GetType("SyreLio.CSVImporter").GetMethod("toCSV").Invoke(null, new object[] { ki, fajl });
+            SyreLio.frmImport f = Ablak(new SyreLio.frmImport());
+            ModulSegito.Mezo<TextEdit>(f, "teImportFile").Text = fajl;
+            Assert.Empty(ModulSegito.Valaszol(() => ModulSegito.Hiv(f, "Reload")));
+
+            System.Data.DataRow sor = ((System.Data.DataTable)ModulSegito.Mezo<DevExpress.XtraGrid.GridControl>(f, "gridcImportFile").DataSource).Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { "1004", "Import Ivett", "Budapest; \"Fő\" utca 1", "+36301234569" },
+                new[] { "Torzsszam", "Nev", "Megjegyzes", "Tel1" }.Select(o => sor[o]).ToArray());
+            f.Dispose();
+            File.Delete(fajl);
+        }
+
         // A key with no name is refused; a key saved in the key editor with a known card read as its tag is stored
         // with the tag and its default take-out limit (720 minutes, set on the new row) and listed.
         [Fact]

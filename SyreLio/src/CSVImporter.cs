@@ -33,7 +33,7 @@ namespace SyreLio
 
             line = tr.ReadLine();
             string[] values;
-            values = line.Split(';');
+            values = splitLine(line);
             
             // Colums
             for (int i = topLeft.X; i < values.Length; i++)
@@ -51,7 +51,7 @@ namespace SyreLio
             while (line != null)
             {
                 DataRow newRow = dt.NewRow();
-                values = line.Split(';');
+                values = splitLine(line);
 
                 for (int i = topLeft.X; i < values.Length && i - topLeft.X < dt.Columns.Count - (resultColumnName != null ? 1 : 0); i++)
                 {
@@ -77,7 +77,7 @@ namespace SyreLio
             int rowPos = 0;
             while (line != null)
             {
-                string[] values = line.Split(';');
+                string[] values = splitLine(line);
                 for (int i = 0; i < values.Length; i++)
                 {
                     // The cell is trimmed and both sides are lowercased before comparing. The
@@ -112,7 +112,7 @@ namespace SyreLio
 
             if (line != null)
             {
-                string[] values = line.Split(';');
+                string[] values = splitLine(line);
                 for (int i = 0; i < values.Length; i++)
                 {
                     dt.Columns.Add();
@@ -123,7 +123,7 @@ namespace SyreLio
             while (line != null)
             {
                 DataRow newRow = dt.NewRow();
-                string[] values = line.Split(';');
+                string[] values = splitLine(line);
                 for (int i = 0; i < values.Length && i < dt.Columns.Count; i++)
                 {
                     newRow[i] = removeEncapsulation(values[i]);
@@ -179,9 +179,9 @@ namespace SyreLio
         {
             string returnString = s;
 
-            // A value containing a quote, comma, CR or LF is wrapped in quotes, with inner quotes
-            // doubled. For example, a"b becomes "a""b".
-            if (returnString.IndexOfAny("\",\n\r".ToCharArray()) > -1)
+            // A value containing a quote, semicolon, comma, CR or LF is wrapped in quotes, with inner
+            // quotes doubled. For example, a"b becomes "a""b".
+            if (returnString.IndexOfAny("\";,\n\r".ToCharArray()) > -1)
             {
                 returnString = "\"" + returnString.Replace("\"", "\"\"") + "\"";
             }
@@ -192,13 +192,39 @@ namespace SyreLio
         private static string removeEncapsulation (string s)
         {
             string returnString = s;
-            // Only one outer pair of quotes is removed. The text between them is kept unchanged.
+            // Only one outer pair of quotes is removed, and the quotes doubled between them are
+            // halved. For example, "a""b" becomes a"b.
             if (s.StartsWith("\"") && s.EndsWith("\""))
             {
-                returnString = s.Substring(1, s.Length -2);
+                returnString = s.Substring(1, s.Length -2).Replace("\"\"", "\"");
             }
 
             return returnString;
+        }
+
+        private static string[] splitLine(string line)
+        {
+            // Splits at each ';' outside quotes: in a field that starts with a quote, a ';' before
+            // its closing quote belongs to the field. The quotes stay on the field for
+            // removeEncapsulation.
+            List<string> values = new List<string>();
+            int start = 0;
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                if (line[i] == '"' && line[start] == '"')
+                {
+                    quoted = !quoted;
+                }
+                else if (line[i] == ';' && !quoted)
+                {
+                    values.Add(line.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            values.Add(line.Substring(start));
+
+            return values.ToArray();
         }
     }
 }
