@@ -175,6 +175,45 @@ namespace Tests
             Assert.Equal(new[] { "786777" }, kapott);
         }
 
+        // With the serial card reader off and the barcode proxy reader on in the settings, Start connects the
+        // proxy reader, and a line it sends comes through as a card number.
+        [Fact]
+        public void BarcodeProxyReaderStartsWithoutSerialReader()
+        {
+            var ws = LandeLia.ProgramSettings.WSParameters;
+            var elotte = (ws.EnableCardReader, ws.SerialProxyKartyaolvasoEngedelyez, ws.SerialProxyKartyaolvasoHost, ws.SerialProxyKartyaolvasoPort);
+            var figyelo = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            figyelo.Start();
+            SolraLor.CardReader.CardReaderSources olvaso = null;
+            try
+            {
+                ws.EnableCardReader = false;
+                ws.SerialProxyKartyaolvasoEngedelyez = true;
+                ws.SerialProxyKartyaolvasoHost = "127.0.0.1";
+                ws.SerialProxyKartyaolvasoPort = ((System.Net.IPEndPoint)figyelo.LocalEndpoint).Port;
+                olvaso = new SolraLor.CardReader.CardReaderSources();
+                var kapott = new System.Collections.Concurrent.BlockingCollection<long>();
+                olvaso.CardNumberReceived += n => kapott.Add(n);
+                olvaso.Start();
+
+                var kapcsolat = figyelo.AcceptTcpClientAsync();
+                Assert.True(kapcsolat.Wait(5000), "the barcode reader did not connect");
+                using (var kliens = kapcsolat.Result)
+                {
+                    byte[] sor = System.Text.Encoding.ASCII.GetBytes("123456\r\n");
+                    kliens.GetStream().Write(sor, 0, sor.Length);
+                    Assert.True(kapott.TryTake(out long szam, 5000), "no card number came through");
+                    Assert.Equal(123456, szam);
+                }
+            }
+            finally
+            {
+                olvaso?.Stop();
+                figyelo.Stop();
+                (ws.EnableCardReader, ws.SerialProxyKartyaolvasoEngedelyez, ws.SerialProxyKartyaolvasoHost, ws.SerialProxyKartyaolvasoPort) = elotte;
+            }
+        }
+
         // A table exported to xlsx is read back through the Excel automation path (ExcelManager) and saved as CSV.
         [Fact]
         public void TableExportedToXlsxAndSheetToCsv()

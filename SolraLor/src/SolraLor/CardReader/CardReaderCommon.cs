@@ -128,15 +128,16 @@ namespace SolraLor.CardReader
         public event Action<long> CardNumberReceived;
 
         /// <summary>
-        /// The TCP reader is started before the serial port, so a serial failure does not stop the
-        /// barcode reader. The rethrown exception keeps only the original message.
+        /// The TCP reader is started before the serial port and whether or not the serial reader is
+        /// enabled (it checks its own setting), so a serial failure does not stop the barcode reader.
+        /// The rethrown exception keeps only the original message.
         /// </summary>
         public void Start()
         {
+            SPC.ConnectAsync();
+
             if (LandeLia.ProgramSettings.WSParameters.EnableCardReader == true)
             {
-                SPC.ConnectAsync();
-
                 try
                 {
                     SCR.Connect();
