@@ -283,6 +283,31 @@ namespace Tests
             Assert.Contains("Teszt osztály", Oszlop(l, "Nev"));
         }
 
+        // A department dragged onto another in the department tree joins its children there; the children are numbered
+        // in their order and, once saved, that order is in the database for every one of them.
+        [Fact]
+        public void DepartmentsOrderAfterADragIsSaved()
+        {
+            long szulo = Convert.ToInt64(Scalar("INSERT INTO Osztalyok (Nev) VALUES (@n); SELECT SCOPE_IDENTITY()", "@n", "Sorrend szülő"));
+            long[] gyerek = new[] { "Sorrend A", "Sorrend B" }.Select(n => Convert.ToInt64(Scalar("INSERT INTO Osztalyok (Nev, SzuloID) VALUES (@n, @s); SELECT SCOPE_IDENTITY()", "@n", n, "@s", szulo))).ToArray();
+            long mozgo = Convert.ToInt64(Scalar("INSERT INTO Osztalyok (Nev) VALUES (@n); SELECT SCOPE_IDENTITY()", "@n", "Sorrend C"));
+            var l = Megnyit(new Admin.osztalyok.frmOsztalyok());
+            var fa = (DevExpress.XtraTreeList.TreeList)Mezo(l, "treeList1");
+            var cel = fa.FindNodeByKeyID(szulo);
+            var hol = Enumerable.Range(0, fa.Height).Select(y => new System.Drawing.Point(fa.Width / 2, y)).First(p => fa.CalcHitInfo(p).Node == cel);
+            hol = fa.PointToScreen(hol);
+            typeof(DevExpress.XtraTreeList.TreeList).GetMethod("OnDragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(fa, new object[] { new DragEventArgs(new DataObject(fa.FindNodeByKeyID(mozgo)), 0, hol.X, hol.Y, DragDropEffects.Move, DragDropEffects.Move) });
+            NincsHiba();
+            var sorszam = fa.FindNodeByKeyID(szulo).Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().ToDictionary(n => Convert.ToInt64(n.GetValue("ID")), n => Convert.ToString(n.GetValue("HierarchiaSorszam")));
+            Assert.Equal(3, sorszam.Count);
+            ModulSegito.Valaszol(() => Katt(l, "bbiMentes"));
+            Assert.Equal(szulo, Convert.ToInt64(Scalar("SELECT SzuloID FROM Osztalyok WHERE ID = @i", "@i", mozgo)));
+            foreach (var s in sorszam)
+                Assert.Equal(s.Value, Scalar("SELECT HierarchiaSorszam FROM Osztalyok WHERE ID = @i", "@i", s.Key));
+            Assert.Equal(new[] { "0", "1", "2" }, sorszam.Values.OrderBy(v => v));
+        }
+
         // A user group saved with a right in the group editor holds that right.
         [Fact]
         public void UserGroupSavedWithARightHoldsIt()

@@ -189,8 +189,10 @@ namespace Admin.osztalyok
             {
                 // Renumbers the HierarchiaSorszam of every sibling at the drop level to its
                 // current position, starting at 0. For example, dropping a node as the second of
-                // three children gives the siblings 0, 1 and 2.
+                // three children gives the siblings 0, 1 and 2. Each sibling is marked, so the
+                // save writes its new number too.
                 nodes[i].SetValue(hs, i);
+                nodes[i].SetValue(colModositva, true);
             }
         }
 
@@ -310,6 +312,8 @@ namespace Admin.osztalyok
                         // A null parent is written as 0 because of GetValueOrDefault. Root
                         // departments therefore get parent ID 0 in the database, not NULL.
                         tabla[0].SzuloID = szuloid.GetValueOrDefault();
+                        // The position among the siblings, as the last drag numbered it.
+                        tabla[0]["HierarchiaSorszam"] = dsOsztalyok1.Osztalyok.FindByID(id)["HierarchiaSorszam"];
                         ta.Update(tabla);
                     }
                 }

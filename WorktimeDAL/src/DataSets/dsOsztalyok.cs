@@ -132,6 +132,7 @@ namespace WorktimeDAL
                 Col("SzuloID", typeof(long));
                 Col("Nev", typeof(string));
                 Col("Vendeg", typeof(bool));
+                Col("HierarchiaSorszam", typeof(string));
                 Key("ID");
             }
 
@@ -165,9 +166,9 @@ namespace WorktimeDAL.dsOsztalyokTableAdapters
         protected override string DbTable { get { return "Osztalyok"; } }
         protected override string[] DbKey { get { return new string[] { "ID" }; } }
         protected override bool DbIdentity { get { return true; } }
-        protected override string[] DbColumns { get { return new string[] { "SzuloID", "Nev", "Vendeg" }; } }
+        protected override string[] DbColumns { get { return new string[] { "SzuloID", "Nev", "Vendeg", "HierarchiaSorszam" }; } }
         protected override string DataTableName { get { return "editOsztalyok"; } }
-        private const string SelectSql = @"SELECT ID, SzuloID, Nev, Vendeg FROM Osztalyok";
+        private const string SelectSql = @"SELECT ID, SzuloID, Nev, Vendeg, HierarchiaSorszam FROM Osztalyok";
 
         public virtual int Fill(dsOsztalyok.editOsztalyokDataTable dataTable, long ID) { return FillTable(dataTable, SelectSql + @" WHERE ID = @ID", "ID", ID); }
         public virtual int Update(dsOsztalyok.editOsztalyokDataTable dataTable) { return UpdateTable(dataTable); }
