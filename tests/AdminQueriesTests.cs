@@ -1338,6 +1338,51 @@ namespace Tests
             f.Close();
         }
 
+        // Cancel clicked while the first of three cards is printing: that card is finished and logged, the others are
+        // not printed.
+        [Fact]
+        public void CardPrintingCancelledStopsAfterTheCardInProgress()
+        {
+            IDesign.IDesign.setConnectionString(db.ConnectionString);
+            var t = new IDesign.Data.Template();
+            t.beginNew();
+            t.Name = "Megszakított kártya";
+            t.DBDataSource = "AdatokNyomtatashoz";
+            t.PrinterName = "file";
+            t.Items.Add(new IDesign.Data.Items.TextItem { Name = "cim", Text = "Belépő", Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 12f),
+                                                         Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(200, 30) });
+            t.save();
+            long sablon = Convert.ToInt64(Scalar("SELECT ID FROM Templates WHERE Name = @n", "@n", t.Name));
+            Scalar("INSERT INTO KartyaSablonok (Nev, ID_Template, Prioritas) VALUES (N'Megszakított', @t, N'1')", "@t", sablon);
+            long[] sz = { Szemely("Megszakított Márta", "MSZ-1"), Szemely("Megszakított Miklós", "MSZ-2"), Szemely("Megszakított Mónika", "MSZ-3") };
+            var f = Megnyit<Admin.kartyanyomtatas.frmKartyaNyomtatas>();
+            int elonezetek = 0;
+            Kitoltok[typeof(PrintPreviewDialog)] = d =>
+            {
+                // The user clicks cancel while the first card is in progress: the click waits in the message queue.
+                if (elonezetek++ == 0) f.BeginInvoke(new Action(() => Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiCancelPrint").PerformClick()));
+                d.DialogResult = DialogResult.OK;
+            };
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "bbiHozzaad").PerformClick();
+            var p = fo.MdiChildren.OfType<Admin.kartyanyomtatas.frmDolgozoTallozo>().Single();
+            Wait(() => p.Visible);
+            var gv = Mezo<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gview");
+            gv.ClearSelection();
+            for (int i = 0; i < gv.RowCount; i++) if (sz.Contains((long)gv.GetDataRow(i)["ID"])) gv.SelectRow(i);
+            Mezo<DevExpress.XtraBars.BarButtonItem>(p, "bbiOk").PerformClick();
+            Assert.Equal(3, Nezet(f).RowCount);
+            Mezo<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = sablon;
+            Valasz = DialogResult.OK; // page setup
+            Mezo<DevExpress.XtraBars.BarButtonItem>(f, "beiKartyaNyom").PerformClick();
+            int Naplozva(long id) => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM KartyaNyomtatasok WHERE ID_Szemely = @s", "@s", id));
+            // The print loop runs on the UI thread, inside one of Wait's DoEvents: when a card is logged, the loop has ended.
+            Wait(() => sz.Any(i => Naplozva(i) > 0));
+            var elso = Mezo<dsKartyaNyomtatas>(f, "dsKartyaNyomtatas1").KNY_NyomtatandoSzemelyekLek[0].ID;
+            Assert.Equal(sz.Select(i => i == elso ? 1 : 0), sz.Select(Naplozva));
+            Assert.Equal(1, elonezetek);
+            f.Close();
+        }
+
         // A card template made in the card designer's host (name, data source and printer chosen with the
         // keys, one field on its data key) prints a person's card; the designer opened again shows no template until one is
         // chosen with the keys, and a printer not installed here stays the template's.

@@ -390,8 +390,10 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
                 SPBV method = StepPBValue;
                 Invoke(method);
             }
-            // The cancel button only sets a flag. The flag is read after each row, so the card in
-            // progress is always finished first.
+            // The cancel button only sets a flag. The loop runs on the UI thread, so DoEvents lets a
+            // waiting click set it. The flag is read after each row, so the card in progress is
+            // always finished first.
+            Application.DoEvents();
             if (kartyaNyomtatasStop)
             {
                 break;
@@ -453,7 +455,9 @@ public partial class frmKartyaNyomtatas : frmRiportGridOs
                 {
                     kNY_NyomtatandoSzemelyekLekRow2.Status = hianyzoAdat;
                 }
-                // The stop flag is checked only after rows that have a template file name.
+                // The stop flag is checked only after rows that have a template file name. DoEvents
+                // lets a waiting cancel click set it, as in NyomtatIDesignnal.
+                Application.DoEvents();
                 if (kartyaNyomtatasStop)
                 {
                     break;
