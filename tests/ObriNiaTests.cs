@@ -49,6 +49,25 @@ namespace Tests
             Assert.Equal(110, iv.IdoszakiBalanszPerc);
         }
 
+        // The week of 29 April 2024 has no punches and a holiday on Wednesday 1 May: the holiday is a rest
+        // day without work, so the rest-day overtime is 0 minutes on 0 days.
+        [Fact]
+        public void Pihenonapi_tulora_munka_nelkuli_unnepnappal()
+        {
+            DateTime hetfo = new DateTime(2024, 4, 29);
+            long unnep = db.Beszur("INSERT INTO KivNapok (Datum, MunkaszunetiNap) VALUES ('2024-05-01', 1)");
+            try
+            {
+                NapszamPerc pihenonapi = new JelenletiIvLekerdezo().getJelenletiIv(hetfo, hetfo.AddDays(7).AddMinutes(-1), db.Szemely, null, false).PihenonapiTulora;
+                Assert.Equal(0, pihenonapi.Perc, 3);
+                Assert.Equal(0, pihenonapi.NapokSzama);
+            }
+            finally
+            {
+                db.Ertek("DELETE FROM KivNapok WHERE ID = @k", "@k", unnep);
+            }
+        }
+
         // The balance opens at the hire date until there is a closing, then at the closing; the year's
         // leave days come from the person's row for that year.
         [Fact]

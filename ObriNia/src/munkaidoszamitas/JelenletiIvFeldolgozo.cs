@@ -621,12 +621,13 @@ namespace ObriNia.munkaidoszamitas
                     else //NEM DOLGOZOTT
                     {
                         // On a day off, every minute counts both as overtime and as rest-day
-                        // overtime, and the rest-day count goes up by one even when NapiPerc is
-                        // zero.
+                        // overtime, and the rest-day count goes up by one only when the day has
+                        // minutes.
                         tuloraolas += bl.NapiPerc;
                         pihenonapiTuloraAlas += bl.NapiPerc;  //EZ ILYEN, PIHENÖNAPOS TÚLÓRA LESZ!!!!!!
 
-                        pihenonaPTuloraNapszam++;
+                        if (bl.NapiPerc > 0)
+                            pihenonaPTuloraNapszam++;
                     }
                 }
                 else
