@@ -352,6 +352,7 @@ namespace Tests
         [InlineData(KerekitesTipus.Matematikai, 10, 25.0, 30.0)]   // a tie rounds up
         [InlineData(KerekitesTipus.Matematikai, 15, 68.0, 75.0)]
         [InlineData(KerekitesTipus.Le, 15, 67.0, 60.0)]
+        [InlineData(KerekitesTipus.Le, 45, 67.0, 45.0)]            // a step not dividing an hour: down to a multiple of 45
         [InlineData(KerekitesTipus.Fel, 15, 61.0, 75.0)]
         [InlineData(KerekitesTipus.Fel, 15, 30.0, 30.0)]            // an exact multiple stays
         [InlineData(KerekitesTipus.Le, 0, 67.5, 67.5)]             // step 0: no rounding

@@ -36,9 +36,9 @@ namespace ObriNia.munkaidoszamitas
                 }
                 else if (kt == KerekitesTipus.Le)
                 {
-                    // Only the minute component is used, not TotalMinutes, so hours are ignored.
-                    // With step 15, 1:07 gives 7 % 15 = 7, so the result is 1:00.
-                    int maradek = ts.Minutes % kerekitesperc;
+                    // The remainder is taken from the whole length, like in the other modes. With
+                    // step 45, 1:07 gives 67 % 45 = 22, so the result is 0:45.
+                    int maradek = (int)ts.TotalMinutes % kerekitesperc;
                     ts = ts.Add(new TimeSpan(0, (-1) * maradek, 0));
                 }
                 else if (kt == KerekitesTipus.Fel)
