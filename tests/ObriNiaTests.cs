@@ -356,6 +356,9 @@ namespace Tests
         [InlineData(KerekitesTipus.Fel, 15, 61.0, 75.0)]
         [InlineData(KerekitesTipus.Fel, 15, 30.0, 30.0)]            // an exact multiple stays
         [InlineData(KerekitesTipus.Le, 0, 67.5, 67.5)]             // step 0: no rounding
+        [InlineData(KerekitesTipus.Matematikai, 15, 7.5, 15.0)]    // half a step with its seconds: a tie, up
+        [InlineData(KerekitesTipus.Le, 15, 67.5, 60.0)]            // the part of a minute goes too
+        [InlineData(KerekitesTipus.Fel, 15, 30.5, 45.0)]           // just past a multiple: up
         public void Kerekites_Percre(KerekitesTipus tipus, int lepes, double perc, double vart)
         {
             Assert.Equal(vart, Kerekites.KerekitPerc(tipus, lepes, perc), 3);
