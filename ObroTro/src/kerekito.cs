@@ -90,14 +90,14 @@ namespace ObroTro
             switch (kerekitesiEgyseg)
             {
                 case IdoEgyseg.ORA:
-                    // The cast truncates to whole units before rounding, so 1 h 59 min rounded in
-                    // hours starts from 1.
-                    egyseg = ErtekKerekitese((int)kerekitendoIdotartam.TotalHours, erreKerekitendo, kerekitesiMod);
-                    ret = new TimeSpan(egyseg, 0, 0);
+                    // Hours and minutes are rounded in seconds with the step converted, so a part
+                    // of the unit counts: 1 h 30 min rounded up in hours gives 2 h.
+                    egyseg = ErtekKerekitese((int)kerekitendoIdotartam.TotalSeconds, erreKerekitendo * 3600, kerekitesiMod);
+                    ret = new TimeSpan(0, 0, egyseg);
                     break;
                 case IdoEgyseg.PERC:
-                    egyseg = ErtekKerekitese((int)kerekitendoIdotartam.TotalMinutes, erreKerekitendo, kerekitesiMod);
-                    ret = new TimeSpan(0, egyseg, 0);
+                    egyseg = ErtekKerekitese((int)kerekitendoIdotartam.TotalSeconds, erreKerekitendo * 60, kerekitesiMod);
+                    ret = new TimeSpan(0, 0, egyseg);
                     break;
                 case IdoEgyseg.MASODPERC:
                     egyseg = ErtekKerekitese((int)kerekitendoIdotartam.TotalSeconds, erreKerekitendo, kerekitesiMod);
