@@ -76,8 +76,8 @@ namespace ObriNia
             jelenletiIvAlapLekTableAdapter.Fill(dsMunkaidoSzamitas1.MUSZ_JelenletiIvAlapLek, mindenTervezesKezdet, ig.AddDays(1), id_szemely, null, ID_Felhasznalo_Tervezeteivel);
 
             Dictionary<Szemely, List<Blokkolas>> blokkolasListaPerSzemely = AdatStrukturaFeltolto.BlokkolasListaFeltolt(new List<long>() { id_szemely }, dsMunkaidoSzamitas1.MUSZ_JelenletiIvAlapLek);
-            // Only one person is requested, so the first key is taken. If no clock-in rows come
-            // back, the key is null and the dictionary lookup on the next line throws.
+            // Only one person is requested, so the first key is taken. The person has a key even
+            // when no clock-in rows come back, with an empty list.
             Szemely sz = blokkolasListaPerSzemely.Keys.ElementAtOrDefault(0);
             List<Blokkolas> blokkolasList = blokkolasListaPerSzemely[sz];
 
