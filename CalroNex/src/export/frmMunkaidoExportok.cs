@@ -3101,12 +3101,15 @@ namespace CalroNex.export
                                 if (control is DateEdit)
                                 {
                                     // Each stored string is converted back by control type,
-                                    // because the editors expect typed values, not text.
-                                    control.EditValue = DateTime.Parse(ds[$"{control.Name}.EditValue"],System.Globalization.CultureInfo.InvariantCulture);
+                                    // because the editors expect typed values, not text. Dates
+                                    // are read in the current culture that AsXml wrote them in;
+                                    // an empty date or type, written as an empty string, stays
+                                    // empty.
+                                    control.EditValue = ds[$"{control.Name}.EditValue"] == string.Empty ? (object)null : DateTime.Parse(ds[$"{control.Name}.EditValue"]);
                                 }
                                 else if (control is RadioGroup)
                                 {
-                                    control.EditValue = int.Parse(ds[$"{control.Name}.EditValue"],System.Globalization.CultureInfo.InvariantCulture);
+                                    control.EditValue = ds[$"{control.Name}.EditValue"] == string.Empty ? (object)null : int.Parse(ds[$"{control.Name}.EditValue"],System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 else if (control is CheckEdit)
                                 {
