@@ -94,6 +94,12 @@ namespace CalroNex.munkabesztastervezo
 
         private void frmMunkabeosztasSzerkeszto_Validate(object sender, ValidateEventArgs eventArgs)
         {
+            // Save stores only the chosen mode's shift or code, so without it nothing would be saved.
+            if ((int)rgValaszto.EditValue == 0 ? row.ID_Muszak == null : row.ID_Mozgaskod == null)
+            {
+                XtraMessageBox.Show((int)rgValaszto.EditValue == 0 ? "Válasszon ki egy műszakot!" : "Válasszon ki egy jogcímet!");
+                eventArgs.Success = false;
+            }
         }
 
         private void frmMunkabeosztasSzerkeszto_Save(object sender, SaveEventArgs eventArgs)
