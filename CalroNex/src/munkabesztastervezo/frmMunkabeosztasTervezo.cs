@@ -371,6 +371,7 @@ namespace CalroNex.munkabesztastervezo
         private void SbOsztalyOK_Click(object sender, EventArgs e)
         {
             (pccOsztaly.OwnerEdit as PopupBaseEdit).ClosePopup();
+            DoLoadRecords();
         }
 
         private void RepoOsztaly_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
